@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using com.jniwrapper.win32.automation.impl;
+
+namespace com.jniwrapper.win32
+{
+  public class DispatchParameterFactory : java.lang.Object, IParameterFactory
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public virtual Parameter CreateDispatchParameter(java.lang.Class cls)
+    {
+      IDispatchImpl dispatchImpl = new IDispatchImpl();
+      ((Parameter) dispatchImpl).setAutoDelete(false);
+      return (Parameter) dispatchImpl;
+    }
+  }
+}

@@ -1,0 +1,93 @@
+using System;
+using IKVM.Attributes;
+using com.jniwrapper;
+using com.jniwrapper.win32.mshtml;
+using com.jniwrapper.win32.mshtml.types;
+using com.jniwrapper.win32.automation;
+using com.jniwrapper.win32.ole;
+using com.jniwrapper.win32.com;
+using com.jniwrapper.win32.com.types;
+using com.jniwrapper.win32.automation.types;
+
+namespace com.jniwrapper.win32.mshtml
+{
+    /// <summary>
+    /// Extends IUnknown directly and repeats every IDocHostUIHandler member. An instance is
+    /// therefore not an IDocHostUIHandler unless its class implements both interfaces.
+    /// </summary>
+    [Implements(new String[] { "com.jniwrapper.win32.com.IUnknown" })]
+    [SourceFile("SourceFile")]
+    public interface IDocHostUIHandler2 : global::com.jniwrapper.win32.com.IUnknown
+    {
+        public const String INTERFACE_IDENTIFIER = "{3050F6D0-98B5-11CF-BB82-00AA00BDCE0B}"
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void showContextMenu(ContextMenuTarget cmt, Point p, IOleCommandTarget ioct, IDispatch id)
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void getHostInfo(DocHostUIInfo dhuii)
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void showUI(int i, IOleInPlaceActiveObject ioipao, IOleCommandTarget ioct, IOleInPlaceFrame ioipf, IOleInPlaceUIWindow ioipuiw)
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void hideUI()
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void updateUI()
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void enableModeless(VariantBool vb)
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void onDocWindowActivate(VariantBool vb)
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void onFrameWindowActivate(VariantBool vb)
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void resizeBorder(Rect r, IOleInPlaceUIWindow ioipuiw, VariantBool vb)
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void translateAccelerator(Msg m, GUID guid, int i)
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void getOptionKeyPath(int i1, int i2)
+        ;
+
+        // Takes the proposed drop target and returns the one to use, as in IDocHostUIHandler.
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        IDropTarget getDropTarget(IDropTarget idt)
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        IDispatch getExternal()
+        ;
+
+        // Returns nothing; the translated result is delivered through the Pointer p.
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void translateUrl(int i, OleStr os, Pointer p)
+        ;
+
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        IDataObject filterDataObject(IDataObject ido)
+        ;
+
+        // The one member beyond IDocHostUIHandler; like getOptionKeyPath, it takes two ints and
+        // returns nothing.
+        [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
+        void getOverrideKeyPath(int i1, int i2)
+        ;
+    }
+}

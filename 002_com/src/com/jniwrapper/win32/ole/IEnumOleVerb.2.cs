@@ -1,0 +1,46 @@
+using System.Runtime.CompilerServices;
+using com.jniwrapper.win32.com;
+using com.jniwrapper.win32.com.types;
+using IKVM.Attributes;
+namespace com.jniwrapper.win32.ole
+{
+	[Implements(new string[]
+	{
+		"com.jniwrapper.win32.com.IUnknown"
+	})]
+	[SourceFile("SourceFile")]
+	public interface IEnumOleVerb : IUnknown, AutoDeleteParameter
+	{
+		public const string INTERFACE_IDENTIFIER = "{00000104-0000-0000-C000-000000000046}";
+		// next returns an int status and declares no ComException. The remaining members throw
+		// ComException on failure.
+		int next(int i1, ComplexArray ca, int i2);
+
+		[Throws(new string[]
+		{
+			"com.jniwrapper.win32.com.ComException"
+		})]
+		void skip(int i);
+
+		[Throws(new string[]
+		{
+			"com.jniwrapper.win32.com.ComException"
+		})]
+		void reset();
+
+		[Throws(new string[]
+		{
+			"com.jniwrapper.win32.com.ComException"
+		})]
+		IEnumOleVerb invokeClone();
+
+		[HideFromJava]
+		public static class __Fields
+		{
+			/// <summary>
+			/// Must stay identical to INTERFACE_IDENTIFIER above.
+			/// </summary>
+			public const string INTERFACE_IDENTIFIER = "{00000104-0000-0000-C000-000000000046}";
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using com.sun.mail.jaldelix;
+namespace com.sun.mail.jaldelix
+{
+    /// <summary>
+    /// Handles each protocol response received.
+    /// </summary>
+    public interface ResponseHandler
+    {
+        void handleResponse(Response r);
+    }
+}

@@ -1,0 +1,53 @@
+using ikvm.lang;
+using IKVM.Attributes;
+using java.io;
+using java.lang;
+using java.nio;
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices;
+
+namespace com.talrotrolp.bravelor.impl
+{
+#pragma warning disable 1591
+	/// <summary>
+	/// Contract for finding service definitions by name and converting them between id, element and
+	/// message forms.
+	/// </summary>
+	[global::IKVM.Attributes.SourceFile("DownloadServiceHelper.java")]
+	public interface IServiceDownloader
+	{
+		public static readonly global::com.talrotrolp.bravelor.Name DownloadService;
+		public static readonly global::com.talrotrolp.bravelor.Name DownloadTopic;
+		public static readonly global::com.talrotrolp.bravelor.Name DownloadUser;
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static class __Fields
+		{
+			public static readonly global::com.talrotrolp.bravelor.Name DownloadService = IServiceDownloader.DownloadService;
+			public static readonly global::com.talrotrolp.bravelor.Name DownloadTopic = IServiceDownloader.DownloadTopic;
+			public static readonly global::com.talrotrolp.bravelor.Name DownloadUser = IServiceDownloader.DownloadUser;
+		}
+
+		global::com.talrotrolp.bravelor.impl.IElement FindByName(string name);
+
+		/// <summary>
+		/// Wrap and Unwrap run in opposite directions: Wrap takes a ServiceDefinitionId and Unwrap
+		/// returns one.
+		/// </summary>
+		global::com.talrotrolp.bravelor.impl.IElement Wrap(global::com.talrotrolp.bravelor.impl.ServiceDefinitionId id);
+
+		/// <summary>
+		/// Declared to throw java.io.IOException, which Java callers must handle.
+		/// </summary>
+		[global::IKVM.Attributes.Throws("java.io.IOException")]
+		global::com.talrotrolp.bravelor.impl.Element2 ReadMessage(global::com.talrotrolp.bravelor.impl.MessageProlog prolog, global::java.nio.ByteBuffer buffer);
+
+		global::com.talrotrolp.bravelor.impl.ServiceDefinitionId Unwrap(global::com.talrotrolp.bravelor.impl.Element2 element);
+
+		int WriteMessage(long id, global::com.talrotrolp.bravelor.impl.Element2 element);
+
+		void Release(long id);
+
+		global::com.talrotrolp.bravelor.impl.ServiceDefinitionStore Lookup(long id);
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using com.talrotrolp.bravelor;
+using ikvm.@internal;
+
+using String = System.String;
+
+namespace com.talrotrolp.bravelor.impl
+{
+	[global::IKVM.Attributes.EnclosingMethod("com.talrotrolp.bravelor.impl.aT", "a", "(Lcom.talrotrolp.bravelor.impl.S$c;Lcom.talrotrolp.bravelor.impl.aT$a;)V")]
+	[global::IKVM.Attributes.SourceFile("SubscriptionProbeStrategy.java")]
+	[global::IKVM.Attributes.InnerClass(null, 0)]
+	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Super)]
+	[global::IKVM.Attributes.Implements(new string[] { "com.talrotrolp.bravelor.impl.S$d" })]
+	internal sealed class ProbeStatusForwarder : java.lang.Object, ProbeStrategy.IProbeResponseHandler
+	{
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
+		internal SubscriptionProbeStrategy.ProbeState Context;
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
+		internal SubscriptionProbeStrategy Target;
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(511)]
+		internal ProbeStatusForwarder(SubscriptionProbeStrategy target, SubscriptionProbeStrategy.ProbeState context)
+			: base()
+		{
+			// Target and state are fixed for the life of this instance; a different probe needs a
+			// new forwarder.
+			Target = target;
+			Context = context;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 148, 250, 70 })]
+		public void OnResponse(ProbeStrategy.ProbeBatch batch, MessageProlog prolog, java.nio.ByteBuffer buffer, RequestProvider.RequestId requestId, PrioritizedItem item)
+		{
+			// Same routing as the other unsubscribe forwarders: all arguments pass through as
+			// received, with the captured state added at the end.
+			Target.OnUnsubscribeResponse(batch, prolog, buffer, requestId, item, Context);
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using java.lang;
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.io;
+using java.util;
+
+namespace com.talrotrolp.bravelor.impl
+{
+	/// <summary>
+	/// Dispatcher that passes each event to the owning manager's handler c, with no filtering.
+	/// </summary>
+	[SourceFile("SessionEventManager.java")]
+	[Modifiers(Modifiers.Super)]
+	[InnerClass(null, default(Modifiers))]
+	[EnclosingMethod("com.talrotrolp.bravelor.impl.aA", "<init>", "(Lcom.talrotrolp.bravelor.impl.aB$g;Lcom.talrotrolp.bravelor.impl.eu;Lcom.talrotrolp.bravelor.impl.aC;Lcom.talrotrolp.bravelor.impl.ah;I)V")]
+	[Implements(new string[]
+	{
+		"com.talrotrolp.bravelor.impl.D"
+	})]
+	internal sealed class SessionEventForwarderC : java.lang.Object, EventDispatcher3
+	{
+		[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
+		internal SessionEventManager Owner;
+
+		[LineNumberTable(321)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal SessionEventForwarderC(SessionEventManager owner)
+		{
+			// The owner is set once; the forwarder holds no other state, so it keeps no per-event
+			// data.
+			this.Owner = owner;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160,
+			209,
+			110
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Handle(EventBase ev)
+		{
+			// Runs on the caller's thread; any exception from handler c reaches the caller.
+			SessionEventManager.c(this.Owner, ev);
+		}
+	}
+}

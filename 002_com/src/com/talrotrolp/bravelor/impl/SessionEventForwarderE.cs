@@ -1,0 +1,49 @@
+using java.lang;
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.io;
+using java.util;
+
+namespace com.talrotrolp.bravelor.impl
+{
+	/// <summary>
+	/// Dispatcher that passes each event to the owning manager's handler e, with no filtering.
+	/// </summary>
+	[InnerClass(null, default(Modifiers))]
+	[SourceFile("SessionEventManager.java")]
+	[Modifiers(Modifiers.Super)]
+	[Implements(new string[]
+	{
+		"com.talrotrolp.bravelor.impl.D"
+	})]
+	[EnclosingMethod("com.talrotrolp.bravelor.impl.aA", "<init>", "(Lcom.talrotrolp.bravelor.impl.aB$g;Lcom.talrotrolp.bravelor.impl.eu;Lcom.talrotrolp.bravelor.impl.aC;Lcom.talrotrolp.bravelor.impl.ah;I)V")]
+	internal sealed class SessionEventForwarderE : java.lang.Object, EventDispatcher3
+	{
+		[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
+		internal SessionEventManager Owner;
+
+		[LineNumberTable(335)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal SessionEventForwarderE(SessionEventManager owner)
+		{
+			// The owner is set once; the forwarder holds no other state, so it keeps no per-event
+			// data.
+			this.Owner = owner;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			160,
+			223,
+			110
+		})]
+		public void Handle(EventBase ev)
+		{
+			// Runs on the caller's thread; any exception from handler e reaches the caller.
+			SessionEventManager.e(this.Owner, ev);
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace com.telnenix.api.filter
+{
+	public interface FilterListEventListener
+	{
+		
+		// Methods
+		void filterListRequestComplete(com.telnenix.api.filter.FilterListEvent fle);
+	}
+}

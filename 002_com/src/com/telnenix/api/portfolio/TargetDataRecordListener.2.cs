@@ -1,0 +1,10 @@
+namespace com.telnenix.api.portfolio
+{
+	/// <summary>
+	/// Receives TargetDataRecordEvent notifications, and handleEvent is its only callback.
+	/// </summary>
+	public interface TargetDataRecordListener
+	{
+		void handleEvent(TargetDataRecordEvent tdre);
+	}
+}

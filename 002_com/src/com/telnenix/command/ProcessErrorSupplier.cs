@@ -1,0 +1,26 @@
+using global::System;
+using global::IKVM.Runtime;
+using ikvm.@internal;
+
+namespace com.telnenix.command
+{
+	/// <summary>
+	/// Supplies the process's standard error stream, the counterpart of ProcessOutputSupplier.
+	/// </summary>
+	sealed class ProcessErrorSupplier : java.lang.Object, com.google.common.io.InputSupplier
+	{
+		internal CommandLineCallable callable;
+		private java.lang.Process process;
+
+		public java.io.InputStream getInput()
+		{
+			return process.getErrorStream();
+		}
+
+		internal ProcessErrorSupplier(CommandLineCallable callable, java.lang.Process process)
+		{
+			this.callable = callable;
+			this.process = process;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace com.telnenix.fa.data
+{
+	public interface FieldServerListCompleteListener
+	{
+		/// <summary>
+		/// Signals completion only and carries no arguments.
+		/// </summary>
+		void fieldServerListComplete();
+	}
+}

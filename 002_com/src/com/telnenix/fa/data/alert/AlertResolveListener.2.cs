@@ -1,0 +1,10 @@
+namespace com.telnenix.fa.data.alert
+{
+	public interface AlertResolveListener
+	{
+		/// <summary>
+		/// Receives the Alert that was resolved.
+		/// </summary>
+		void fireResolved(Alert a);
+	}
+}

@@ -1,0 +1,60 @@
+using System.Runtime.CompilerServices;
+using System;
+using java.lang;
+
+
+namespace com.telnenix.fa.data.oe.basket
+{
+	public partial class BasketSettingsData
+	{
+		[Serializable]
+		public sealed partial class BasketSubSettingsData : SettingsData
+		{
+			
+			private  string name;
+			
+			private  bool createNew;
+			
+			/// <summary>
+			/// Must be set before get runs on a layout not marked new, since loading goes through
+			/// the owner's store identifier.
+			/// </summary>
+			internal BasketSettingsData Owner;
+			
+			public override void setName(string name)
+			{
+				this.name = name;
+			}
+			
+			
+			public  void setCreateNew(bool createNew)
+			{
+				this.createNew = createNew;
+			}
+			
+			
+			public  bool isCreateNew()
+			{
+				return createNew;
+			}
+			
+			public override string getName()
+			{
+				return name;
+			}
+			
+			/// <summary>
+			/// Layouts load lazily: the first read with no properties, unless the layout is marked
+			/// new, pulls this sub-layout from the owner's store identifier.
+			/// </summary>
+			public override string get(string propertyName)
+			{
+				if (!isCreateNew() && getProperties() == null)
+				{
+					this.Owner.basketStoreIdentifier.loadLayout(getName(), this);
+				}
+				return base.get(propertyName);
+			}
+		}
+	}
+}

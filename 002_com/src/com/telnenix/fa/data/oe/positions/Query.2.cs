@@ -1,0 +1,10 @@
+namespace com.telnenix.fa.data.oe.positions
+{
+	/// <summary>
+	/// Each query exposes its request as an OEMessage.
+	/// </summary>
+	public interface Query
+	{
+		OEMessage getQueryMessage();
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.telnenix.fa.data.plugin
+{
+	public interface NeoStartupPlugin
+	{
+		void initialize();
+	}
+}

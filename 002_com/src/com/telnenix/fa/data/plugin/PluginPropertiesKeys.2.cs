@@ -1,0 +1,23 @@
+using IKVM.Attributes;
+
+namespace com.telnenix.fa.data.plugin
+{
+    public interface PluginPropertiesKeys
+    {
+		public const string NAME_KEY = "name";
+		public const string CLASS_NAME_KEY = "class";
+		public const string ID_KEY = "idKey";
+		public const string TYPE_KEY = "type";
+		public const string SYSTEM_KEY = "system";
+
+        [HideFromJava]
+        public static class __Fields
+        {
+            public const string NAME_KEY = "name";
+            public const string CLASS_NAME_KEY = "class";
+            public const string ID_KEY = "idKey";
+            public const string TYPE_KEY = "type";
+            public const string SYSTEM_KEY = "system";
+        }
+    }
+}

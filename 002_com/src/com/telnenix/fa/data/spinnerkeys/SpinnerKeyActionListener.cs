@@ -1,0 +1,7 @@
+namespace com.telnenix.fa.data.spinnerkeys
+{
+	public interface SpinnerKeyActionListener
+	{
+		void applySpinnerKeyAction(com.telnenix.fa.data.spinnerkeys.SpinnerKeyActionEvent skae);
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.telnenix.fa.data.syntheticSymbol.multileg
+{
+	public interface MLSStrategyCacheListener
+	{
+		void cacheUpdated();
+	}
+}

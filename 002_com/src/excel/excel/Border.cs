@@ -1,0 +1,107 @@
+namespace excel.excel {
+
+    /// <summary>
+    /// Typed binding to a single border line through COM dispatch. Methods are invoked by the
+    /// DISPIDs declared below.
+    /// </summary>
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.jniwrapper.win32.automation.IDispatch" })]
+    public interface Border : com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
+
+        // The IID for this interface. It must match the copy in __Fields.
+        public const string INTERFACE_IDENTIFIER = "{00020854-0000-0000-C000-000000000046}";
+        // Getter and setter pairs share a DISPID and are distinguished by the invoke kind.
+        public const int DISPID_getColorIndex = 97;
+        public const int DISPID_setColorIndex = 97;
+        public const int DISPID_getColor = 99;
+        public const int DISPID_setColor = 99;
+        public const int DISPID_getLineStyle = 119;
+        public const int DISPID_setLineStyle = 119;
+        public const int DISPID_getWeight = 120;
+        public const int DISPID_setWeight = 120;
+        public const int DISPID_getApplication = 148;
+        public const int DISPID_getCreator = 149;
+        public const int DISPID_getParent = 150;
+        public const int DISPID_getThemeColor = 2365;
+        public const int DISPID_setThemeColor = 2365;
+        public const int DISPID_getTintAndShade = 2366;
+        public const int DISPID_setTintAndShade = 2366;
+        // 0x60000002 is the Release slot in the IUnknown range of a dual interface.
+        public const int DISPID_release_ = 1610612738;
+
+        com.jniwrapper.UInt32 release_();
+        _Application getApplication();
+        XlCreator getCreator();
+        com.jniwrapper.win32.automation.IDispatch getParent();
+        // Color and ColorIndex are separate members, each with its own DISPID, and both are passed
+        // as Variants.
+        com.jniwrapper.win32.automation.types.Variant getColor();
+        void setColor(com.jniwrapper.win32.automation.types.Variant color);
+        com.jniwrapper.win32.automation.types.Variant getColorIndex();
+        void setColorIndex(com.jniwrapper.win32.automation.types.Variant colorIndex);
+        com.jniwrapper.win32.automation.types.Variant getLineStyle();
+        void setLineStyle(com.jniwrapper.win32.automation.types.Variant lineStyle);
+        com.jniwrapper.win32.automation.types.Variant getWeight();
+        void setWeight(com.jniwrapper.win32.automation.types.Variant weight);
+        com.jniwrapper.win32.automation.types.Variant getThemeColor();
+        void setThemeColor(com.jniwrapper.win32.automation.types.Variant themeColor);
+        com.jniwrapper.win32.automation.types.Variant getTintAndShade();
+        void setTintAndShade(com.jniwrapper.win32.automation.types.Variant tintAndShade);
+
+        // Mirror of the interface constants. Every value must stay equal to the one declared on
+        // the interface.
+        [global::IKVM.Attributes.HideFromJavaAttribute()]
+        public static class __Fields {
+
+            /// <summary>INTERFACE_IDENTIFIER field</summary>
+            public const string INTERFACE_IDENTIFIER = "{00020854-0000-0000-C000-000000000046}";
+
+            /// <summary>DISPID_getColorIndex field</summary>
+            public const int DISPID_getColorIndex = 97;
+
+            /// <summary>DISPID_setColorIndex field</summary>
+            public const int DISPID_setColorIndex = 97;
+
+            /// <summary>DISPID_getColor field</summary>
+            public const int DISPID_getColor = 99;
+
+            /// <summary>DISPID_setColor field</summary>
+            public const int DISPID_setColor = 99;
+
+            /// <summary>DISPID_getLineStyle field</summary>
+            public const int DISPID_getLineStyle = 119;
+
+            /// <summary>DISPID_setLineStyle field</summary>
+            public const int DISPID_setLineStyle = 119;
+
+            /// <summary>DISPID_getWeight field</summary>
+            public const int DISPID_getWeight = 120;
+
+            /// <summary>DISPID_setWeight field</summary>
+            public const int DISPID_setWeight = 120;
+
+            /// <summary>DISPID_getApplication field</summary>
+            public const int DISPID_getApplication = 148;
+
+            /// <summary>DISPID_getCreator field</summary>
+            public const int DISPID_getCreator = 149;
+
+            /// <summary>DISPID_getParent field</summary>
+            public const int DISPID_getParent = 150;
+
+            /// <summary>DISPID_getThemeColor field</summary>
+            public const int DISPID_getThemeColor = 2365;
+
+            /// <summary>DISPID_setThemeColor field</summary>
+            public const int DISPID_setThemeColor = 2365;
+
+            /// <summary>DISPID_getTintAndShade field</summary>
+            public const int DISPID_getTintAndShade = 2366;
+
+            /// <summary>DISPID_setTintAndShade field</summary>
+            public const int DISPID_setTintAndShade = 2366;
+
+            /// <summary>DISPID_release_ field</summary>
+            public const int DISPID_release_ = 1610612738;
+        }
+    }
+}

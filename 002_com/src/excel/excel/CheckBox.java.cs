@@ -1,0 +1,240 @@
+using System;
+using com.jniwrapper;
+using com.jniwrapper.util;
+using com.jniwrapper.win32.automation;
+using com.jniwrapper.win32.automation.types;
+using com.jniwrapper.win32.com;
+using IKVM.Attributes;
+using ikvm.@internal;
+using Int32 = com.jniwrapper.Int32;
+using UInt32 = com.jniwrapper.UInt32;
+
+namespace excel.excel
+{
+	
+
+	[Implements(new string[]{"com.jniwrapper.win32.automation.IDispatch"})]
+	public interface CheckBox : IDispatch
+	{
+		[HideFromJava]
+		public static class __Fields
+		{
+			/// <summary>
+			/// Interface id of the check box type. It must match the server's type library.
+			/// </summary>
+			public const String INTERFACE_IDENTIFIER = "{0002087F-0000-0000-C000-000000000046}";
+			/// <summary>
+			/// Id 0 is the standard COM default member. _Default (Int32) and Value (Variant, id 6)
+			/// are separate dispatch members, so reading one does not go through the other.
+			/// </summary>
+			public const int DISPID_get_Default = 0;
+			public const int DISPID_set_Default = 0;
+			public const int DISPID_getValue = 6;
+			public const int DISPID_setValue = 6;
+			public const int DISPID_getName = 110;
+			public const int DISPID_setName = 110;
+			public const int DISPID_delete = 117;
+			public const int DISPID_getWidth = 122;
+			public const int DISPID_setWidth = 122;
+			public const int DISPID_getHeight = 123;
+			public const int DISPID_setHeight = 123;
+			public const int DISPID_getTop = 126;
+			public const int DISPID_setTop = 126;
+			public const int DISPID_getLeft = 127;
+			public const int DISPID_setLeft = 127;
+			public const int DISPID_getBorder = 128;
+			public const int DISPID_getInterior = 129;
+			public const int DISPID_getText = 138;
+			public const int DISPID_setText = 138;
+			public const int DISPID_getCaption = 139;
+			public const int DISPID_setCaption = 139;
+			public const int DISPID_getApplication = 148;
+			public const int DISPID_getCreator = 149;
+			public const int DISPID_getParent = 150;
+			public const int DISPID_copyPicture = 213;
+			public const int DISPID_select = 235;
+			public const int DISPID_getLocked = 269;
+			public const int DISPID_setLocked = 269;
+			public const int DISPID_getIndex = 486;
+			public const int DISPID_checkSpelling = 505;
+			public const int DISPID_copy = 551;
+			public const int DISPID_getVisible = 558;
+			public const int DISPID_setVisible = 558;
+			public const int DISPID_cut = 565;
+			public const int DISPID_getOnAction = 596;
+			public const int DISPID_setOnAction = 596;
+			public const int DISPID_getEnabled = 600;
+			public const int DISPID_setEnabled = 600;
+			public const int DISPID_bringToFront = 602;
+			public const int DISPID_getCharacters = 603;
+			public const int DISPID_sendToBack = 605;
+			/// <summary>
+			/// BottomRightCell, TopLeftCell, Index and ZOrder have no setter ids, so they are
+			/// read-only through this interface.
+			/// </summary>
+			public const int DISPID_getBottomRightCell = 615;
+			public const int DISPID_getLockedText = 616;
+			public const int DISPID_setLockedText = 616;
+			public const int DISPID_getPlacement = 617;
+			public const int DISPID_setPlacement = 617;
+			public const int DISPID_getPrintObject = 618;
+			public const int DISPID_setPrintObject = 618;
+			public const int DISPID_getTopLeftCell = 620;
+			public const int DISPID_getZOrder = 622;
+			public const int DISPID_getAccelerator = 846;
+			public const int DISPID_setAccelerator = 846;
+			public const int DISPID_duplicate = 1039;
+			public const int DISPID_getLinkedCell = 1058;
+			public const int DISPID_setLinkedCell = 1058;
+			public const int DISPID_getPhoneticAccelerator = 1121;
+			public const int DISPID_setPhoneticAccelerator = 1121;
+			public const int DISPID_getDisplay3DShading = 1122;
+			public const int DISPID_setDisplay3DShading = 1122;
+			public const int DISPID_getShapeRange = 1528;
+			public const int DISPID_release_ = 1610612738;
+		}
+		
+		UInt32 release_();
+		
+		Variant bringToFront();
+		
+		Variant copy();
+		
+		// The typed form takes both enums directly. The array form takes the same arguments
+		// wrapped as Variants, and the empty form takes none.
+		Variant copyPicture(XlPictureAppearance xpa, XlCopyPictureFormat xcpf);
+		
+		Variant copyPicture(Variant[] varr);
+		
+		Variant copyPicture();
+		
+		Variant cut();
+		
+		Variant delete();
+		
+		// The duplicate comes back as plain IDispatch, so query it for a typed interface before
+		// use.
+		IDispatch /*IDispatch*/ duplicate();
+		
+		// Select takes one optional Variant. Use the no-argument overload to leave it out.
+		Variant select(Variant v);
+		
+		Variant select();
+		Variant sendToBack();
+		
+		// Four optional arguments share one dispatch id with the array and empty forms.
+		Variant checkSpelling(Variant v1, Variant v2, Variant v3, Variant v4);
+		
+		Variant checkSpelling(Variant[] varr);
+		
+		Variant checkSpelling();
+		
+		_Application getApplication();
+		
+		XlCreator getCreator();
+		
+		IDispatch /*IDispatch*/ getParent();
+		
+		Range getBottomRightCell();
+		
+		VariantBool getEnabled();
+		
+		void setEnabled(VariantBool vb);
+		
+		DoubleFloat getHeight();
+		
+		void setHeight(DoubleFloat df);
+		
+		Int32 getIndex();
+		
+		DoubleFloat getLeft();
+		
+		void setLeft(DoubleFloat df);
+		
+		VariantBool getLocked();
+		
+		void setLocked(VariantBool vb);
+		
+		BStr getName();
+		
+		void setName(BStr bs);
+		
+		BStr getOnAction();
+		
+		void setOnAction(BStr bs);
+		
+		Variant getPlacement();
+		
+		void setPlacement(Variant v);
+		
+		VariantBool getPrintObject();
+		
+		void setPrintObject(VariantBool vb);
+		
+		DoubleFloat getTop();
+		
+		void setTop(DoubleFloat df);
+		
+		Range getTopLeftCell();
+		
+		VariantBool getVisible();
+		
+		void setVisible(VariantBool vb);
+		
+		DoubleFloat getWidth();
+		
+		void setWidth(DoubleFloat df);
+		
+		Int32 getZOrder();
+		
+		ShapeRange getShapeRange();
+		
+		BStr getCaption();
+		
+		void setCaption(BStr bs);
+		
+		Characters getCharacters(Variant v1, Variant v2);
+		
+		Characters getCharacters(Variant[] varr);
+		
+		Characters getCharacters();
+		
+		VariantBool getLockedText();
+		
+		void setLockedText(VariantBool vb);
+		
+		BStr getText();
+		
+		void setText(BStr bs);
+		
+		Variant getAccelerator();
+		
+		void setAccelerator(Variant v);
+		
+		Border getBorder();
+		
+		Int32 get_Default();
+		
+		void set_Default(Int32 i);
+		
+		VariantBool getDisplay3DShading();
+		
+		void setDisplay3DShading(VariantBool vb);
+		
+		Interior getInterior();
+		
+		// The linked cell is passed as a BStr, not as a Range object.
+		BStr getLinkedCell();
+		
+		void setLinkedCell(BStr bs);
+		
+		Variant getPhoneticAccelerator();
+		
+		void setPhoneticAccelerator(Variant v);
+		
+		Variant getValue();
+		
+		void setValue(Variant v);
+		
+	}
+}

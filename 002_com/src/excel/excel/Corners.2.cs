@@ -1,0 +1,38 @@
+#pragma warning disable 1591
+
+namespace excel.excel
+{
+	using System.Runtime.CompilerServices;
+
+
+	#if !COREJAVA
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.jniwrapper.win32.automation.IDispatch" })]
+	#endif
+	public interface Corners : com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	{
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		public static class __Fields
+		{
+			public const string INTERFACE_IDENTIFIER = "{000208C0-0000-0000-C000-000000000046}";
+			public const int DISPID_getName = 110;
+			public const int DISPID_getApplication = 148;
+			public const int DISPID_getCreator = 149;
+			public const int DISPID_getParent = 150;
+			public const int DISPID_select = 235;
+			public const int DISPID_release_ = 1610612738;
+		}
+		
+		
+		com.jniwrapper.UInt32 release_();
+		
+		com.jniwrapper.win32.automation.types.Variant select();
+		
+		global::excel.excel._Application getApplication();
+		
+		global::excel.excel.XlCreator getCreator();
+		
+		com.jniwrapper.win32.automation.IDispatch getParent();
+		
+		com.jniwrapper.win32.automation.types.BStr getName();
+	}
+}

@@ -1,0 +1,73 @@
+namespace excel.excel
+{
+	/// <summary>
+	/// Colour of a conditional format element. Unlike Font, the colour index is typed as
+	/// XlColorIndex, while colour, theme colour and tint stay Variant.
+	/// </summary>
+	[global::IKVM.Attributes.ImplementsAttribute("com.jniwrapper.win32.automation.IDispatch")]
+	public interface FormatColor : global::com.jniwrapper.win32.automation.IDispatch, global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.AutoDeleteParameter
+	{
+		new global::com.jniwrapper.UInt32 release_();
+		
+		global::excel.excel._Application getApplication();
+		
+		global::excel.excel.XlCreator getCreator();
+		
+		global::com.jniwrapper.win32.automation.IDispatch getParent();
+		
+		global::com.jniwrapper.win32.automation.types.Variant getColor();
+		
+		void setColor(global::com.jniwrapper.win32.automation.types.Variant v);
+		
+		/// <summary>
+		/// Same identifier 97 as Font.getColorIndex, but the result arrives as XlColorIndex rather
+		/// than a Variant.
+		/// </summary>
+		global::excel.excel.XlColorIndex getColorIndex();
+		
+		void setColorIndex(global::excel.excel.XlColorIndex xci);
+		
+		global::com.jniwrapper.win32.automation.types.Variant getThemeColor();
+		
+		void setThemeColor(global::com.jniwrapper.win32.automation.types.Variant v);
+		
+		/// <summary>
+		/// Tint and shade share 2366 with Font, so a change here should be matched there.
+		/// </summary>
+		global::com.jniwrapper.win32.automation.types.Variant getTintAndShade();
+		
+		void setTintAndShade(global::com.jniwrapper.win32.automation.types.Variant v);
+		
+		new static class __Fields
+		{
+			public const string INTERFACE_IDENTIFIER = "{00024491-0000-0000-C000-000000000046}";
+			
+			public const int DISPID_getColorIndex = 97;
+			
+			public const int DISPID_setColorIndex = 97;
+			
+			public const int DISPID_getColor = 99;
+			
+			public const int DISPID_setColor = 99;
+			
+			public const int DISPID_getApplication = 148;
+			
+			public const int DISPID_getCreator = 149;
+			
+			public const int DISPID_getParent = 150;
+			
+			public const int DISPID_getThemeColor = 2365;
+			
+			public const int DISPID_setThemeColor = 2365;
+			
+			public const int DISPID_getTintAndShade = 2366;
+			
+			public const int DISPID_setTintAndShade = 2366;
+			
+			public const int DISPID_release_ = 1610612738;
+			
+		}
+		
+	}
+	
+}

@@ -1,0 +1,46 @@
+using IKVM.Attributes;
+
+#pragma warning disable 1717
+
+namespace excel.excel
+{
+    [Implements(new string[] {"com.jniwrapper.win32.automation.IDispatch"})]
+    public interface IconSet : com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+    {
+        [HideFromJava]
+        public static class __Fields
+        {
+            public const string INTERFACE_IDENTIFIER = "{0002449B-0000-0000-C000-000000000046}";
+            public const int DISPID_get_NewEnum = -4;
+            public const int DISPID_get_Default = 0;
+            public const int DISPID_getCount = 118;
+            public const int DISPID_getApplication = 148;
+            public const int DISPID_getCreator = 149;
+            public const int DISPID_getParent = 150;
+            public const int DISPID_getItem = 170;
+            public const int DISPID_getID = 570;
+            public const int DISPID_release_ = 1610612738;
+        }
+
+        com.jniwrapper.UInt32 release_();
+
+        _Application getApplication();
+
+        XlCreator getCreator();
+
+        com.jniwrapper.win32.automation.IDispatch getParent();
+
+        // Identifies which built-in icon set this is through the XlIconSet enum. It has no setter.
+        XlIconSet getID();
+
+        com.jniwrapper.Int32 getCount();
+
+        // The default member and getItem both return an Icon for a Variant key.
+        Icon get_Default(com.jniwrapper.win32.automation.types.Variant v);
+
+        com.jniwrapper.win32.com.IUnknown get_NewEnum();
+
+        // Item uses dispatch number 170, the same as Item in the other collections here.
+        Icon getItem(com.jniwrapper.win32.automation.types.Variant v);
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+
+namespace excel.excel
+{
+	/// <summary>
+	/// Typed view of the ODBC error collection. It uses the standard -4 enumerator and 0
+	/// default-member DISPIDs, like the other collections here.
+	/// </summary>
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
+		"com.jniwrapper.win32.automation.IDispatch"
+	})]
+	public interface ODBCErrors : com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	{
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		public static class __Fields
+		{
+			public const string INTERFACE_IDENTIFIER = "{0002442D-0000-0000-C000-000000000046}";
+			public const int DISPID__NewEnum = -4;
+			public const int DISPID_get_Default = 0;
+			public const int DISPID_getCount = 118;
+			public const int DISPID_getApplication = 148;
+			public const int DISPID_getCreator = 149;
+			public const int DISPID_getParent = 150;
+			public const int DISPID_item = 170;
+			public const int DISPID_release_ = 1610612738;
+		}
+
+
+		com.jniwrapper.UInt32 release_();
+
+		// The Int32 index is passed to the server unchanged. Whether it counts from zero or one,
+		// and what happens when it is out of range, is decided by the server.
+		excel.excel.ODBCError item(com.jniwrapper.Int32 i);
+
+		com.jniwrapper.win32.com.IUnknown _NewEnum();
+
+		excel.excel._Application getApplication();
+
+		excel.excel.XlCreator getCreator();
+
+		com.jniwrapper.win32.automation.IDispatch getParent();
+
+		com.jniwrapper.Int32 getCount();
+
+		// Default-member access (DISPID 0) with the same index argument as item.
+		excel.excel.ODBCError get_Default(com.jniwrapper.Int32 i);
+	}
+}

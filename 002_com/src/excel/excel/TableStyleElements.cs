@@ -1,0 +1,78 @@
+using System.Runtime.CompilerServices;
+using com.jniwrapper;
+using com.jniwrapper.win32.automation;
+using com.jniwrapper.win32.automation.types;
+using com.jniwrapper.win32.com;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using ikvm.@internal;
+
+namespace excel.excel
+{
+    /// <summary>
+    /// Collection of the elements of one table style. It is indexed by element type, not by a
+    /// position or a name.
+    /// </summary>
+    [Implements(new string[] { "com.jniwrapper.win32.automation.IDispatch" })]
+    public interface TableStyleElements : IDispatch, IUnknown, AutoDeleteParameter
+    {
+        const string INTERFACE_IDENTIFIER = "{000244A6-0000-0000-C000-000000000046}";
+
+        const int DISPID_get_NewEnum = -4;
+
+        const int DISPID_get_Default = 0;
+
+        const int DISPID_getCount = 118;
+
+        const int DISPID_getApplication = 148;
+
+        const int DISPID_getCreator = 149;
+
+        const int DISPID_getParent = 150;
+
+        const int DISPID_item = 170;
+
+        const int DISPID_release_ = 1610612738;
+
+        UInt32 release_();
+
+        // item and get_Default both take an XlTableStyleElementType and return that element. item
+        // uses dispatch 170 and the default member uses 0.
+        TableStyleElement item(XlTableStyleElementType xtset);
+
+        _Application getApplication();
+
+        XlCreator getCreator();
+
+        IDispatch getParent();
+
+        Int32 getCount();
+
+        TableStyleElement get_Default(XlTableStyleElementType xtset);
+
+        IUnknown get_NewEnum();
+
+        // Copy of the interface constants. Keep its values equal to the declarations above.
+        [HideFromJava]
+        public static class __Fields
+        {
+            public const string INTERFACE_IDENTIFIER = "{000244A6-0000-0000-C000-000000000046}";
+
+            public const int DISPID_get_NewEnum = -4;
+
+            public const int DISPID_get_Default = 0;
+
+            public const int DISPID_getCount = 118;
+
+            public const int DISPID_getApplication = 148;
+
+            public const int DISPID_getCreator = 149;
+
+            public const int DISPID_getParent = 150;
+
+            public const int DISPID_item = 170;
+
+            public const int DISPID_release_ = 1610612738;
+        }
+    }
+}

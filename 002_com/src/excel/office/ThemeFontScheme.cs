@@ -1,0 +1,31 @@
+namespace excel.office
+{
+	/// <summary>
+	/// Typed view of a theme font scheme: load and save by path plus the minor and major font sets.
+	/// </summary>
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "excel.office._IMsoDispObj" })]
+	public interface ThemeFontScheme : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	{
+		// COM interface ID; it must match the type library.
+		public const string INTERFACE_IDENTIFIER = "{000C03A5-0000-0000-C000-000000000046}";
+		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
+		void load(com.jniwrapper.win32.automation.types.BStr bs);
+		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
+		void save(com.jniwrapper.win32.automation.types.BStr bs);
+		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
+		global::com.jniwrapper.win32.automation.IDispatch getParent();
+		// Both the minor and major sets return the same font collection type, indexed by language.
+		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
+		excel.office.ThemeFonts getMinorFont();
+		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
+		excel.office.ThemeFonts getMajorFont();
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		public static class __Fields
+		{
+			/// <summary>
+			/// Kept equal to the interface constant above.
+			/// </summary>
+			public const string INTERFACE_IDENTIFIER = excel.office.ThemeFontScheme.INTERFACE_IDENTIFIER;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace priretec.lib.finance.options.exotic
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.Serialization;
+	using IKVM.Attributes;
+	using IKVM.Runtime;
+	using ikvm.@internal;
+
+	public partial class BlackScholes
+	{
+		public sealed partial class BlackScholesImplementation : object, java.io.Serializable.__Interface, ISerializable
+		{
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using java.lang;
+
+namespace priretec.lib.finance.options.jdbc
+{
+	/// <summary>
+	/// Exceptions for the OptionStrategies JDBC classes.
+	/// </summary>
+	[Serializable]
+	public class OptionStrategiesJDBCException : RuntimeException
+	{
+		/// <summary>
+		/// Unchecked, so callers are not forced to catch it.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			159,
+			152,
+			105
+		})]
+		public OptionStrategiesJDBCException(string str) : base(str)
+		{
+		}
+	}
+}

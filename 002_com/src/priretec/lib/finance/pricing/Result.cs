@@ -1,0 +1,7 @@
+namespace priretec.lib.finance.pricing
+{
+	public interface Result
+	{
+		double getPrice();
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace priretec.lib.finance.pricing.contracts.standard
+{
+	using priretec.lib.finance.pricing.contexts;
+
+	using priretec.lib.finance.pricing.models;
+
+	using priretec.lib.finance.pricing.core.contracts;
+
+	/// <summary>
+	/// All behaviour is inherited from VanillaOption unchanged.
+	/// </summary>
+	[Serializable()]
+	public class ZeroCouponBondOption : VanillaOption, RegularPayoffContract
+	{
+	}
+}

@@ -1,0 +1,14 @@
+namespace com.telnenix.beans
+{
+    public interface PacketStats
+    {
+        /// <summary>
+        /// Only meaningful when isSerialized() is true.
+        /// </summary>
+        int getBytesSerialized();
+
+        int getSequenceNumber();
+
+        bool isSerialized();
+    }
+}

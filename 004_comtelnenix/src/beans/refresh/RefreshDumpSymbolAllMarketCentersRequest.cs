@@ -1,0 +1,52 @@
+namespace com.telnenix.beans.refresh {
+    
+    [System.Serializable()]
+    [IKVM.Attributes.Implements(new string[] {
+            "com.telnenix.beans.FrameworkBean"})]
+    public class RefreshDumpSymbolAllMarketCentersRequest : java.lang.Object, FrameworkBean, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable {
+        
+        public const long serialVersionUID = 1L;
+        
+        private string symbol;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(new byte[] {
+                159, 155, 136, 103})]
+        public RefreshDumpSymbolAllMarketCentersRequest(string symbol) {
+            this.symbol = symbol;
+        }
+        
+        public virtual string getSymbol() {
+            return this.symbol;
+        }
+        
+        public virtual int getBrokerKey() {
+            return 14;
+        }
+        
+        public virtual int getMessageId() {
+            return 1534;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(35)]
+        public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
+            return com.telnenix.serialization.Cerealizable.MessageType.sr;
+        }
+        
+        [System.Security.SecurityCritical()]
+        [IKVM.Attributes.HideFromJava()]
+        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) {
+            ikvm.@internal.Serialization.writeObject(((object)(this)), info);
+        }
+        
+        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1) {
+            this.GetObjectData(p0, p1);
+        }
+        
+        [IKVM.Attributes.HideFromJava()]
+        protected RefreshDumpSymbolAllMarketCentersRequest(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) {
+            ikvm.@internal.Serialization.readObject(((object)(this)), info);
+        }
+    }
+}

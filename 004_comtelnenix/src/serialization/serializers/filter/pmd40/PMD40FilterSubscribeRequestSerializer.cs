@@ -1,0 +1,49 @@
+using System;
+using java.nio;
+
+using com.telnenix.utility;
+
+using com.telnenix.beans.filter;
+
+namespace com.telnenix.serialization.serializers.filter.pmd40
+{
+	public class PMD40FilterSubscribeRequestSerializer : AbstractSerializer
+	{
+		public static AbstractSerializer getInstance()
+		{
+			return instance;
+		}
+		
+		/// <summary>
+		/// Writes only the 4-byte filter id.
+		/// </summary>
+		protected internal override void  serializeBean(Cerealizable fmMsg, ByteBuffer buffer)
+		{
+			FilterSubscribeRequest bean = (FilterSubscribeRequest) fmMsg.getBean();
+			buffer.putInt(bean.getFilterId());
+		}
+		
+		protected internal override System.Object deserializeBean(ByteBuffer buffer)
+		{
+			FilterSubscribeRequest bean = new FilterSubscribeRequest();
+			bean.setFilterId(buffer.getInt());
+			return bean;
+		}
+		
+		/// <summary>
+		/// Reports 8 bytes although serializeBean writes a single 4-byte int.
+		/// </summary>
+		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
+		{
+			return 8;
+		}
+
+
+        static PMD40FilterSubscribeRequestSerializer()
+        {
+            instance = new PMD40FilterSubscribeRequestSerializer();
+        }
+
+private static new PMD40FilterSubscribeRequestSerializer instance;
+	}
+}

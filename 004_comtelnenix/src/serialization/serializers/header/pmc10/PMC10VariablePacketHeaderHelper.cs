@@ -1,0 +1,40 @@
+using com.telnenix.serialization.constants;
+using com.telnenix.serialization.serializers.header.poe41.util;
+using java.nio;
+
+namespace com.telnenix.serialization.serializers.header.pmc10
+{
+	/// <summary>
+	/// Declares the wire fields of the PMC10 variable-length packet header; each pairs a numeric
+	/// field tag with the header key its value is stored under.
+	/// </summary>
+	[net.jcip.annotations.Immutable]
+	public sealed class PMC10VariablePacketHeaderHelper : AbstractPMCVariableHeaderHelper
+	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public PMC10VariablePacketHeaderHelper()
+			: base()
+		{
+			// Tags 2006, 2003 and 2009 sit outside the 2101-2113 run used by the other fields, so
+			// a new field should not assume tags are sequential.
+			addWireField(new UnsignedShortWireField(2106, java.lang.Integer.valueOf(com.telnenix.serialization.constants.BrokerConst.SERVICE_ID)));
+			addWireField(new SignedIntWireField(2003, java.lang.Integer.valueOf(com.telnenix.serialization.constants.BrokerConst.REQUEST_ID)));
+			addWireField(new UnsignedByteWireField(2102, java.lang.Integer.valueOf(com.telnenix.serialization.constants.ResponseHeaderConst.RESPONSE_STATUS)));
+			addWireField(new SignedIntWireField(2103, java.lang.Integer.valueOf(com.telnenix.serialization.constants.BrokerConst.CLIENT_ID)));
+			addWireField(new SignedIntWireField(2104, java.lang.Integer.valueOf(com.telnenix.serialization.constants.PacketHeaderConst.SOURCE_ID)));
+			addWireField(new SignedIntWireField(2105, java.lang.Integer.valueOf(com.telnenix.serialization.constants.PacketHeaderConst.DESTINATION_ID)));
+			addWireField(new SignedIntWireField(2006, java.lang.Integer.valueOf(com.telnenix.serialization.constants.RequestHeaderConst.REQUEST_OPTIONS)));
+			addWireField(new SignedIntWireField(2107, java.lang.Integer.valueOf(com.telnenix.serialization.constants.PacketHeaderConst.PACKET_SEQUENCE)));
+			// The packet length is written in the compact variable-length form, so its size on the
+			// wire depends on its value rather than being fixed.
+			addWireField(new UnsignedVariableLengthWireField(2108, java.lang.Integer.valueOf(com.telnenix.serialization.constants.PacketHeaderConst.PACKET_LENGTH), UnsignedVariableLengthWireField.WriteType.COMPACT));
+			addWireField(new SignedIntWireField(2109, java.lang.Integer.valueOf(com.telnenix.serialization.constants.PacketHeaderConst.PACKET_COUNT)));
+			addWireField(new SignedIntWireField(2110, java.lang.Integer.valueOf(com.telnenix.serialization.constants.PacketHeaderConst.PACKET_INDEX)));
+			addWireField(new SignedIntWireField(2111, java.lang.Integer.valueOf(com.telnenix.serialization.constants.BrokerConst.SERVER_ID)));
+			addWireField(new PacketTypeWireField(2101, java.lang.Integer.valueOf(com.telnenix.serialization.constants.PacketHeaderConst.PACKET_TYPE)));
+			addWireField(new StringWireField(2112, java.lang.Integer.valueOf(com.telnenix.serialization.constants.PacketHeaderConst.PACKET_NAME)));
+			addWireField(new SignedIntWireField(2113, java.lang.Integer.valueOf(com.telnenix.serialization.constants.PacketHeaderConst.PACKET_FLAGS)));
+			addWireField(new SignedLongWireField(2009, java.lang.Integer.valueOf(com.telnenix.serialization.constants.BrokerConst.TIMESTAMP)));
+		}
+	}
+}

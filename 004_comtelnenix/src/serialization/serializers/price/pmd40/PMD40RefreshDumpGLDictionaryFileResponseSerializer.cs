@@ -1,0 +1,67 @@
+using System;
+using com.telnenix.beans.refresh;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using ikvm.@internal;
+using java.nio;
+
+
+namespace com.telnenix.serialization.serializers.price.pmd40
+{
+	/// <summary>
+	/// Response with no body in either direction. Decoding builds an empty bean without reading,
+	/// and encoding writes and sizes zero bytes.
+	/// </summary>
+	public class PMD40RefreshDumpGLDictionaryFileResponseSerializer : AbstractMDSerializer
+	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[System.Runtime.CompilerServices.SpecialName]
+		public new static void amr()
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[LineNumberTable(9)]
+		public PMD40RefreshDumpGLDictionaryFileResponseSerializer()
+		{
+		}
+
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		[LineNumberTable(15), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected internal override object deserializeBean(ByteBuffer buffer)
+		{
+			// Consumes none of the buffer.
+			return new RefreshDumpGLDictionaryFileResponse();
+		}
+
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
+		{
+			return 0;
+		}
+
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		protected internal override void serializeBean(Cerealizable fmMsg, ByteBuffer buffer)
+		{
+		}
+
+		protected internal override void setHeaderValues(Cerealizable fmMsg)
+		{
+		}
+
+		[HideFromJava]
+		static PMD40RefreshDumpGLDictionaryFileResponseSerializer()
+		{
+			AbstractMDSerializer.zq();
+		}
+	}
+}

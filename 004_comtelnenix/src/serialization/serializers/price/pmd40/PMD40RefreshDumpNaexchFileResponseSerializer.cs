@@ -1,0 +1,67 @@
+using System;
+using com.telnenix.beans.refresh;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using ikvm.@internal;
+using java.nio;
+
+
+namespace com.telnenix.serialization.serializers.price.pmd40
+{
+	/// <summary>
+	/// Response without a body. Decoding returns a fresh empty bean and reads nothing; encoding
+	/// writes no bytes and sets no header values.
+	/// </summary>
+	public class PMD40RefreshDumpNaexchFileResponseSerializer : AbstractMDSerializer
+	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[System.Runtime.CompilerServices.SpecialName]
+		public new static void amp()
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[LineNumberTable(9)]
+		public PMD40RefreshDumpNaexchFileResponseSerializer()
+		{
+		}
+
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		[LineNumberTable(15), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected internal override object deserializeBean(ByteBuffer buffer)
+		{
+			// Leaves the buffer position unchanged.
+			return new RefreshDumpNaexchFileResponse();
+		}
+
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
+		{
+			return 0;
+		}
+
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		protected internal override void serializeBean(Cerealizable fmMsg, ByteBuffer buffer)
+		{
+		}
+
+		protected internal override void setHeaderValues(Cerealizable fmMsg)
+		{
+		}
+
+		[HideFromJava]
+		static PMD40RefreshDumpNaexchFileResponseSerializer()
+		{
+			AbstractMDSerializer.zq();
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System.Runtime.CompilerServices;
+using com;
+using com.telnenix.beans.refresh;
+using com.telnenix.serialization.serializers;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.lang;
+using java.nio;
+
+namespace com.telnenix.serialization.serializers.price.pmd40
+{
+	/// <summary>
+	/// This response has no body. Deserializing ignores the buffer and returns an empty bean.
+	/// </summary>
+	public class PMD40RefreshReloadExchangeTimeResponseSerializer : AbstractMDSerializer
+	{
+		protected internal override void setHeaderValues(Cerealizable cerealizable)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal override object deserializeBean(ByteBuffer byteBuffer)
+		{
+			return new RefreshReloadExchangeTimeResponse();
+		}
+
+		protected internal override int getBeanSerializeSize(Cerealizable cerealizable)
+		{
+			return 0;
+		}
+
+		protected internal override void serializeBean(Cerealizable cerealizable, ByteBuffer byteBuffer)
+		{
+		}
+
+		[LineNumberTable(9)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public PMD40RefreshReloadExchangeTimeResponseSerializer()
+		{
+		}
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using com.telnenix.beans.refresh;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using ikvm.@internal;
+using java.nio;
+
+
+namespace com.telnenix.serialization.serializers.price.pmd40
+{
+	/// <summary>
+	/// Response with no payload. Decoding returns a new bean without reading, and serializing
+	/// writes zero bytes and sets no header values.
+	/// </summary>
+	public class PMD40RefreshUpdateCompanyNameForSymbolResponseSerializer : AbstractMDSerializer
+	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[System.Runtime.CompilerServices.SpecialName]
+		public new static void amu()
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[LineNumberTable(9)]
+		public PMD40RefreshUpdateCompanyNameForSymbolResponseSerializer()
+		{
+		}
+
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		[LineNumberTable(15), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected internal override object deserializeBean(ByteBuffer buffer)
+		{
+			// Reads nothing, so the buffer position does not move.
+			RefreshUpdateCompanyNameForSymbolResponse response = new RefreshUpdateCompanyNameForSymbolResponse();
+			return response;
+		}
+
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
+		{
+			return 0;
+		}
+
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		protected internal override void serializeBean(Cerealizable fmMsg, ByteBuffer buffer)
+		{
+		}
+
+		protected internal override void setHeaderValues(Cerealizable fmMsg)
+		{
+		}
+
+		[HideFromJava]
+		static PMD40RefreshUpdateCompanyNameForSymbolResponseSerializer()
+		{
+			AbstractMDSerializer.zq();
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace com.telnenix.utility.pooling {
+    /// <summary>
+    /// Clears an object's state before it is reused.
+    /// </summary>
+    public interface PooledObject {
+
+        void reset();
+    }
+}
