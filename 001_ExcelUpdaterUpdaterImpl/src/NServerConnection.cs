@@ -215,13 +215,13 @@ namespace ExcelUpdater.UpdaterImpl
                 pendingRequestCollection.AddRequest(pendingRequest);
 
                 WriteBSShort((short)GROUP_REQ);
-                // When UpdateType is neither TelnenixCustomerData nor Installer, no message id is
+                // When UpdateType is neither TelnenixCustomerData nor TelnenixExcel, no message id is
                 // written and the request goes out without one.
                 if (DownloadUpdate.UpdateType == UpdateType.TelnenixCustomerData)
                 {
                     WriteBSShort((short)MESS_NGET_FILE);
                 }
-                else if(DownloadUpdate.UpdateType == UpdateType.Installer)
+                else if(DownloadUpdate.UpdateType == UpdateType.TelnenixExcel)
                 {
                     WriteBSShort((short)MESS_GET_FILE);
                 }
@@ -269,7 +269,7 @@ namespace ExcelUpdater.UpdaterImpl
                 {
                     WriteBSShort((short)MESS_NGET_FILE_INFO);
                 }
-                else if (DownloadUpdate.UpdateType == UpdateType.Installer)
+                else if (DownloadUpdate.UpdateType == UpdateType.TelnenixExcel)
                 {
                     WriteBSShort((short)MESS_GET_FILE_INFO);
                 }
