@@ -704,6 +704,7 @@ namespace ExcelUpdater.UpdaterImpl
                     //Md5sum sums are different, probable that we got a partial file, delete it
                     DownloadUpdate.Log.ErrorFormat("Error saving {0}. Original hash {1} computed hash {2}. Deleting the file", fileName, System.Text.Encoding.UTF8.GetString(md5), System.Text.Encoding.UTF8.GetString(computedMd5));
                     File.Delete(fileName);
+                    IsValid=false;
                 }
             }
             catch(IOException ioException)
