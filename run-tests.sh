@@ -11,6 +11,6 @@ set -e
 python3 - tests/bin/results.xml <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")
-print(f"{int(a.get('passed'))} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed")
+print(f"{int(a.get('passed') or 0)} passed, {int(a.get('failed') or 0) + int(a.get('errors') or 0)} failed")
 PY
 exit $rc
