@@ -35,7 +35,7 @@ namespace excel{namespace excel{namespace server
                 methods[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[] {
                             new global::com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl())}, 0);
                 methods[1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[] {
-                            new global::com.jniwrapper.Pointer(new global::excel.excel.server.XlCreator())}, 0);
+                            new global::com.jniwrapper.Pointer(new global::excel.excel.XlCreator())}, 0);
                 methods[2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[] {
                             new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl())}, 0);
                 methods[3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getBottomRightCell", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[] {
@@ -45,7 +45,7 @@ namespace excel{namespace excel{namespace server
                 methods[5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "copy", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[] {
                             new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant())}, 0);
                 methods[6] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "copyPicture", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[] {
-                            new global::excel.excel.server.XlPictureAppearance(), new global::excel.excel.server.XlCopyPictureFormat(), new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant())}, 2);
+                            new global::excel.excel.XlPictureAppearance(), new global::excel.excel.XlCopyPictureFormat(), new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant())}, 2);
                 methods[7] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "cut", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[] {
                             new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant())}, 0);
                 methods[8] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[] {

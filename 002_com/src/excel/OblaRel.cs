@@ -8,7 +8,7 @@ namespace office
 /// attribute and the base list in step when you edit either one.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface PropertyTest : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface PropertyTest : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     // This string and the copy in __Fields below must stay identical. Code that reads either
     // constant expects them to name the same interface.
@@ -18,13 +18,13 @@ public interface PropertyTest : excel.office._IMsoDispObj, com.jniwrapper.win32.
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     com.jniwrapper.win32.automation.types.BStr getName();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.MsoCondition getCondition();
+    global::excel.office.MsoCondition getCondition();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     com.jniwrapper.win32.automation.types.Variant getValue();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     com.jniwrapper.win32.automation.types.Variant getSecondValue();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.MsoConnector getConnector();
+    global::excel.office.MsoConnector getConnector();
 
     // __Fields repeats the interface constant for callers that read it through the nested class.
     // HideFromJava keeps this class out of the Java view, where the interface constant already
@@ -50,7 +50,7 @@ namespace office
 /// types.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface PropertyTests : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface PropertyTests : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C0334-0000-0000-C000-000000000046}";
     // There are three add overloads: five arguments, a Variant array, or only the name and
@@ -58,28 +58,28 @@ public interface PropertyTests : excel.office._IMsoDispObj, com.jniwrapper.win32
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void add(
     	com.jniwrapper.win32.automation.types.BStr bs,
-    	excel.office.MsoCondition mc1,
+    	global::excel.office.MsoCondition mc1,
     	com.jniwrapper.win32.automation.types.Variant v1,
     	com.jniwrapper.win32.automation.types.Variant v2,
-    	excel.office.MsoConnector mc2
+    	global::excel.office.MsoConnector mc2
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void add(
     	com.jniwrapper.win32.automation.types.BStr bs,
-    	excel.office.MsoCondition mc,
+    	global::excel.office.MsoCondition mc,
     	com.jniwrapper.win32.automation.types.Variant[] varr
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void add(
     	com.jniwrapper.win32.automation.types.BStr bs,
-    	excel.office.MsoCondition mc
+    	global::excel.office.MsoCondition mc
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void remove(
     	com.jniwrapper.PlatformInt i
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.PropertyTest getItem(
+    global::excel.office.PropertyTest getItem(
     	com.jniwrapper.PlatformInt i1,
     	com.jniwrapper.Int32 i2
     );
@@ -110,13 +110,13 @@ namespace office
 /// the COM object, not from a field held here.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface ReflectionFormat : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface ReflectionFormat : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C03BE-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.MsoReflectionType getType();
+    global::excel.office.MsoReflectionType getType();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    void setType(excel.office.MsoReflectionType mrt);
+    void setType(global::excel.office.MsoReflectionType mrt);
 
     [IKVM.Attributes.HideFromJava()]
     public static class __Fields
@@ -138,15 +138,15 @@ namespace office
 /// the parent for a concrete interface before calling anything specific on it.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface Ruler2 : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface Ruler2 : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C03C1-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     com.jniwrapper.win32.automation.IDispatch getParent();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.RulerLevels2 getLevels();
+    global::excel.office.RulerLevels2 getLevels();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.TabStops2 getTabStops();
+    global::excel.office.TabStops2 getTabStops();
 
     [IKVM.Attributes.HideFromJava()]
     public static class __Fields
@@ -168,7 +168,7 @@ namespace office
 /// here reads back as 0.100000001..., which does not equal a double 0.1.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface RulerLevel2 : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface RulerLevel2 : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C03C3-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -202,11 +202,11 @@ namespace office
 /// PropertyTests, getCount here returns PlatformInt.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface RulerLevels2 : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface RulerLevels2 : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C03C2-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.RulerLevel2 item(
+    global::excel.office.RulerLevel2 item(
     	com.jniwrapper.win32.automation.types.Variant v
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -236,7 +236,7 @@ namespace office
 /// over every folder has to recurse through each level.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface ScopeFolder : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface ScopeFolder : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C0368-0000-0000-C000-000000000046}";
     // addToSearchFolders takes no argument and acts on this folder itself. The collection-side
@@ -248,7 +248,7 @@ public interface ScopeFolder : excel.office._IMsoDispObj, com.jniwrapper.win32.a
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     com.jniwrapper.win32.automation.types.BStr getPath();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.ScopeFolders getScopeFolders();
+    global::excel.office.ScopeFolders getScopeFolders();
 
     [IKVM.Attributes.HideFromJava()]
     public static class __Fields
@@ -266,11 +266,11 @@ namespace office
 {
 
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface ScopeFolders : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface ScopeFolders : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C0369-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.ScopeFolder getItem(
+    global::excel.office.ScopeFolder getItem(
     	com.jniwrapper.PlatformInt i
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -298,7 +298,7 @@ namespace office
 /// so this interface gives no way to change a script's location after Scripts.add.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface Script : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface Script : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C0341-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -314,11 +314,11 @@ public interface Script : excel.office._IMsoDispObj, com.jniwrapper.win32.automa
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void setId(com.jniwrapper.win32.automation.types.BStr bs);
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.MsoScriptLanguage getLanguage();
+    global::excel.office.MsoScriptLanguage getLanguage();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    void setLanguage(excel.office.MsoScriptLanguage msl);
+    void setLanguage(global::excel.office.MsoScriptLanguage msl);
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.MsoScriptLocation getLocation();
+    global::excel.office.MsoScriptLocation getLocation();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     com.jniwrapper.win32.automation.IDispatch getShape();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -346,31 +346,31 @@ namespace office
 /// delete sits on the collection itself, separate from Script.delete.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface Scripts : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface Scripts : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C0340-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.Script item(
+    global::excel.office.Script item(
     	com.jniwrapper.win32.automation.types.Variant v
     );
     // The six-argument add takes the anchor as IDispatch, then location, language and three BStr
     // values. The three strings share one type, so the compiler will not catch them being passed
     // in the wrong order.
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.Script add(
+    global::excel.office.Script add(
     	com.jniwrapper.win32.automation.IDispatch id,
-    	excel.office.MsoScriptLocation msl1,
-    	excel.office.MsoScriptLanguage msl2,
+    	global::excel.office.MsoScriptLocation msl1,
+    	global::excel.office.MsoScriptLanguage msl2,
     	com.jniwrapper.win32.automation.types.BStr bs1,
     	com.jniwrapper.win32.automation.types.BStr bs2,
     	com.jniwrapper.win32.automation.types.BStr bs3
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.Script add(
+    global::excel.office.Script add(
     	com.jniwrapper.win32.automation.types.Variant[] varr
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.Script add();
+    global::excel.office.Script add();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void delete();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -402,19 +402,19 @@ namespace office
 /// position. To remove a known folder, find its index through getItem first.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface SearchFolders : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface SearchFolders : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C036A-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void add(
-    	excel.office.ScopeFolder sf
+    	global::excel.office.ScopeFolder sf
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void remove(
     	com.jniwrapper.PlatformInt i
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.ScopeFolder getItem(
+    global::excel.office.ScopeFolder getItem(
     	com.jniwrapper.PlatformInt i
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -442,13 +442,13 @@ namespace office
 /// nested folders.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface SearchScope : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface SearchScope : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C0367-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.MsoSearchIn getType();
+    global::excel.office.MsoSearchIn getType();
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.ScopeFolder getScopeFolder();
+    global::excel.office.ScopeFolder getScopeFolder();
 
     [IKVM.Attributes.HideFromJava()]
     public static class __Fields
@@ -466,11 +466,11 @@ namespace office
 {
 
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface SearchScopes : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface SearchScopes : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C0366-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.SearchScope getItem(
+    global::excel.office.SearchScope getItem(
     	com.jniwrapper.PlatformInt i
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -498,11 +498,11 @@ namespace office
 /// value in a Variant.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-public interface ServerPolicy : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+public interface ServerPolicy : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 {
     public const string INTERFACE_IDENTIFIER = "{000C0390-0000-0000-C000-000000000046}";
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.office.PolicyItem getItem(
+    global::excel.office.PolicyItem getItem(
     	com.jniwrapper.win32.automation.types.Variant v
     );
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

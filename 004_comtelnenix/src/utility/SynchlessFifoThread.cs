@@ -264,7 +264,7 @@ namespace com.telnenix.utility
 					{
 						this.getThreadLogger().warn(java.lang.String.format("Throttling: a task has waited %s to be added to the %s queue, capacity=%,d", new object[]
 						{
-							com.telnenix.ntime.Duration.seconds((long)num5).toString(),
+							com.telnenix.utility.Duration.seconds((long)num5).toString(),
 							java.lang.Object.instancehelper_getClass(this).getSimpleName(),
 							java.lang.Integer.valueOf(this.capacity)
 						}), new java.lang.Throwable());

@@ -7,7 +7,7 @@ namespace com.jniwrapper
 	
 	using global::java.lang;
 	
-	[Implements(new System.String[]{ "com.jniwrapper.CompositeParameter", "com.jniwrapper.AlignmentAwareParameter" })]
+	[Implements(new global::System.String[]{ "com.jniwrapper.CompositeParameter", "com.jniwrapper.AlignmentAwareParameter" })]
 	[SourceFile("SourceFile")]
 	public class Union:Parameter, CompositeParameter, AlignmentAwareParameter
 	{
@@ -34,7 +34,7 @@ namespace com.jniwrapper
 			for (int i = 0; i < this.members.Length; i++)
 			{
 				Parameter member = this.members[i];
-				this.length = System.Math.Max(this.length, member.getLength());
+				this.length = global::System.Math.Max(this.length, member.getLength());
 			}
 			
 			// The buffer is built after length is final because getLength() supplies its size; it
@@ -103,7 +103,7 @@ namespace com.jniwrapper
 						
 						if (!found)
 						{
-							System.String message = "Member are not defined.";
+							global::System.String message = "Member are not defined.";
 							Throwable.__n350b49d78442d68bfb57f494();
 							throw new IllegalStateException(message);
 						}
@@ -131,7 +131,7 @@ namespace com.jniwrapper
 			// or empty array gets this message.
 			if (object.ReferenceEquals(this.members, null) || this.members.Length == 0)
 			{
-				System.String message = "Members are not defined, or member array is empty.";
+				global::System.String message = "Members are not defined, or member array is empty.";
 				Throwable.__n350b49d78442d68bfb57f494();
 				throw new IllegalStateException(message);
 			}
@@ -198,7 +198,7 @@ namespace com.jniwrapper
 		}
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		[LineNumberTable(210)]
-		public override System.Object clone()
+		public override global::System.Object clone()
 		{
 			return new Union(this);
 		}
@@ -208,7 +208,7 @@ namespace com.jniwrapper
 			return 2L;
 		}
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		[Throws(new System.String[]{ "com.jniwrapper.MemoryAccessViolationException" })]
+		[Throws(new global::System.String[]{ "com.jniwrapper.MemoryAccessViolationException" })]
 		[LineNumberTable(new byte[]{ 159, 84, 162, 136, 208, 190, 135, 104 })]
 		public override void  read(DataBuffer db, int i, bool b)
 		{
@@ -239,7 +239,7 @@ namespace com.jniwrapper
 			this.checkMembers = b;
 		}
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		[Throws(new System.String[]{ "com.jniwrapper.MemoryAccessViolationException" })]
+		[Throws(new global::System.String[]{ "com.jniwrapper.MemoryAccessViolationException" })]
 		[LineNumberTable(new byte[]{ 159, 76, 130, 103, 136, 176 })]
 		public override void  write(DataBuffer db, int i, bool b)
 		{
@@ -253,7 +253,7 @@ namespace com.jniwrapper
 			}
 		}
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		[Throws(new System.String[]{ "com.jniwrapper.MemoryAccessViolationException" })]
+		[Throws(new global::System.String[]{ "com.jniwrapper.MemoryAccessViolationException" })]
 		[LineNumberTable(new byte[]{ 160, 163, 103, 113 })]
 		public override void  push(DataBuffer db, int i, bool b)
 		{
@@ -262,7 +262,7 @@ namespace com.jniwrapper
 			db.writeByteArray(i, bytes, 0, getLength());
 		}
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		[Throws(new System.String[]{ "com.jniwrapper.MemoryAccessViolationException" })]
+		[Throws(new global::System.String[]{ "com.jniwrapper.MemoryAccessViolationException" })]
 		[LineNumberTable(new byte[]{ 160, 170, 110, 106 })]
 		public override void  pop(DataBuffer db, int i, bool b)
 		{
@@ -302,19 +302,19 @@ namespace com.jniwrapper
 		}
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 160, 201, 104, 131, 255, 160, 85, 70, 134, 105, 109, 112, 236, 59, 230, 72, 140 })]
-		public override System.String getDebugInfo()
+		public override global::System.String getDebugInfo()
 		{
 			int i = this.members.Length;
 			
 			StringBuffer.__n3f1040d18b54b1c2cd1e4b5e();
 			
-			StringBuffer stringbuffer = new StringBuffer(new System.Text.StringBuilder().Append(global::java.lang.Object.instancehelper_getClass(this).getName()).Append(" value: \\\n").Append("    Active memeber: ").Append(object.ReferenceEquals(this.activeMember, null) ? "not set" : global::java.lang.Object.instancehelper_getClass(this.activeMember).getName()).Append(" \\\n").Append("    Union length: ").Append(System.Convert.ToString(this.length)).Append(" \\\n").Append("    Union member count: ").Append(System.Convert.ToString(i)).Append(" \\\n").Append("    Union members: \\\n{\n").ToString());
+			StringBuffer stringbuffer = new StringBuffer(new global::System.Text.StringBuilder().Append(global::java.lang.Object.instancehelper_getClass(this).getName()).Append(" value: \\\n").Append("    Active memeber: ").Append(object.ReferenceEquals(this.activeMember, null) ? "not set" : global::java.lang.Object.instancehelper_getClass(this.activeMember).getName()).Append(" \\\n").Append("    Union length: ").Append(global::System.Convert.ToString(this.length)).Append(" \\\n").Append("    Union member count: ").Append(global::System.Convert.ToString(i)).Append(" \\\n").Append("    Union members: \\\n{\n").ToString());
 			
 			for (int j = 0; j < i; j++)
 			{
 				Parameter member = this.members[j];
 				
-				System.String memberName = global::java.lang.Object.instancehelper_getClass(member).getName();
+				global::System.String memberName = global::java.lang.Object.instancehelper_getClass(member).getName();
 				stringbuffer.append(Parameter.indent(memberName, 25));
 				stringbuffer.append("\n");
 			}

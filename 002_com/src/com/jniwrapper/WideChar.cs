@@ -49,7 +49,7 @@ namespace com.jniwrapper
 				default: 
 					// The width is read again for the message; it is the same value the switch
 					// tested.
-					System.String message = new System.Text.StringBuilder().Append("Wide character length is not supported: ").Append(System.Convert.ToString(PlatformContext.getWideCharLength())).ToString();
+					global::System.String message = new global::System.Text.StringBuilder().Append("Wide character length is not supported: ").Append(global::System.Convert.ToString(PlatformContext.getWideCharLength())).ToString();
 					Throwable.__n350b49d78442d68bfb57f494();
 					throw new IllegalStateException(message);
 				
@@ -79,15 +79,15 @@ namespace com.jniwrapper
 		}
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		[LineNumberTable(66)]
-		public override System.Object clone()
+		public override global::System.Object clone()
 		{
 			return new WideChar(this);
 		}
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		[LineNumberTable(87)]
-		public override System.String toString()
+		public override global::System.String toString()
 		{
-			return new System.Text.StringBuilder().Append(global::java.lang.Object.instancehelper_getClass(this).getName()).Append(" value: ").Append(System.Convert.ToString(getValue())).ToString();
+			return new global::System.Text.StringBuilder().Append(global::java.lang.Object.instancehelper_getClass(this).getName()).Append(" value: ").Append(global::System.Convert.ToString(getValue())).ToString();
 		}
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		[LineNumberTable(92)]

@@ -195,7 +195,7 @@ namespace excel.excel {
         
         global::excel.excel._Application getApplication();
         
-        global::excel.office.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
         
         global::com.jniwrapper.win32.automation.IDispatch getParent();
         

@@ -86,7 +86,7 @@ namespace excel.excel {
         
         global::excel.excel._Application getApplication();
         
-        global::excel.office.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
         
         // The parent is a plain IDispatch with no narrower type, so a caller must query it for the
         // interface it needs.

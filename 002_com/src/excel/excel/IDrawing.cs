@@ -45,7 +45,7 @@ namespace excel.excel
 		{
 			"com.jniwrapper.win32.com.ComException"
 		})]
-		global::com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.XlPictureAppearance xpa, global::excel.XlCopyPictureFormat xcpf);
+		global::com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf);
 
 		// Takes the arguments packed into a Variant array. The order of the elements must match
 		// the order of the typed overload above.
@@ -156,13 +156,13 @@ namespace excel.excel
 		{
 			"com.jniwrapper.win32.com.ComException"
 		})]
-		global::excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 
 		[Throws(new string[]
 		{
 			"com.jniwrapper.win32.com.ComException"
 		})]
-		global::excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 
 		// The parent is typed only as IDispatch, so its real interface has to be queried before
 		// use.

@@ -31,7 +31,7 @@ namespace excel.excel
 		com.jniwrapper.win32.automation.types.Variant copy();
 		// copyPicture has three forms: typed enum arguments, a raw Variant array, or no arguments.
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf);
+		com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.Variant copyPicture(com.jniwrapper.win32.automation.types.Variant[] varr);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -59,17 +59,17 @@ namespace excel.excel
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.Variant checkSpelling();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.GroupBox add(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4);
+		global::excel.excel.GroupBox add(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.GroupObject group();
+		global::excel.excel.GroupObject group();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch item(com.jniwrapper.win32.automation.types.Variant v);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.com.IUnknown _NewEnum();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -116,17 +116,17 @@ namespace excel.excel
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.Int32 getZOrder();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.ShapeRange getShapeRange();
+		global::excel.excel.ShapeRange getShapeRange();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.BStr getCaption();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		void setCaption(com.jniwrapper.win32.automation.types.BStr bs);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
+		global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Characters getCharacters();
+		global::excel.excel.Characters getCharacters();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.VariantBool getLockedText();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]

@@ -27,7 +27,7 @@ namespace excel.excel
 		com.jniwrapper.win32.automation.types.Variant copy();
 		// copyPicture has three forms: typed enum arguments, a Variant array, or none.
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf);
+		com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.Variant copyPicture(com.jniwrapper.win32.automation.types.Variant[] varr);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -92,13 +92,13 @@ namespace excel.excel
 		void _Dummy75();
 		void _Dummy77();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range getBottomRightCell();
+		global::excel.excel.Range getBottomRightCell();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.VariantBool getEnabled();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -138,7 +138,7 @@ namespace excel.excel
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		void setTop(com.jniwrapper.DoubleFloat df);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range getTopLeftCell();
+		global::excel.excel.Range getTopLeftCell();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.VariantBool getVisible();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -150,7 +150,7 @@ namespace excel.excel
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.Int32 getZOrder();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.ShapeRange getShapeRange();
+		global::excel.excel.ShapeRange getShapeRange();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.VariantBool getAddIndent();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -172,19 +172,19 @@ namespace excel.excel
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		void setAutoSize(com.jniwrapper.win32.automation.types.VariantBool vb);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Border getBorder();
+		global::excel.excel.Border getBorder();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.Int32 get_Default();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		void set_Default(com.jniwrapper.Int32 i);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Font getFont();
+		global::excel.excel.Font getFont();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.Variant getHorizontalAlignment();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		void setHorizontalAlignment(com.jniwrapper.win32.automation.types.Variant v);
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Interior getInterior();
+		global::excel.excel.Interior getInterior();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.Variant getOrientation();
 		[IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]

@@ -30,7 +30,7 @@ namespace excel.excel
         /// mismatch only shows up as a ComException when the call runs.
         /// </summary>
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance noname0, excel.excel.XlCopyPictureFormat noname1);
+        com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance noname0, global::excel.excel.XlCopyPictureFormat noname1);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.types.Variant copyPicture(com.jniwrapper.win32.automation.types.Variant[] noname0);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
@@ -109,7 +109,7 @@ namespace excel.excel
         void _Dummy75();
         void _Dummy77();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.GroupObject group();
+        global::excel.excel.GroupObject group();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.IDispatch item(com.jniwrapper.win32.automation.types.Variant noname0);
         /// <summary>
@@ -119,9 +119,9 @@ namespace excel.excel
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.com.IUnknown _NewEnum();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.IDispatch getParent();
         /// <summary>
@@ -183,7 +183,7 @@ namespace excel.excel
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.Int32 getZOrder();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.ShapeRange getShapeRange();
+        global::excel.excel.ShapeRange getShapeRange();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.types.VariantBool getAddIndent();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
@@ -209,19 +209,19 @@ namespace excel.excel
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         void setAutoSize(com.jniwrapper.win32.automation.types.VariantBool noname0);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.Border getBorder();
+        global::excel.excel.Border getBorder();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.Int32 get_Default();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         void set_Default(com.jniwrapper.Int32 noname0);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.Font getFont();
+        global::excel.excel.Font getFont();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.types.Variant getHorizontalAlignment();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         void setHorizontalAlignment(com.jniwrapper.win32.automation.types.Variant noname0);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.Interior getInterior();
+        global::excel.excel.Interior getInterior();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.types.Variant getOrientation();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]

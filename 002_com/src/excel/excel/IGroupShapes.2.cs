@@ -8,13 +8,13 @@ namespace excel.excel
     {
 
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.Shape item(com.jniwrapper.win32.automation.types.Variant noname0);
+        global::excel.excel.Shape item(com.jniwrapper.win32.automation.types.Variant noname0);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.Shape _Default(com.jniwrapper.win32.automation.types.Variant noname0);
+        global::excel.excel.Shape _Default(com.jniwrapper.win32.automation.types.Variant noname0);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.IDispatch getParent();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
@@ -26,7 +26,7 @@ namespace excel.excel
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.com.IUnknown get_NewEnum();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.ShapeRange getRange(com.jniwrapper.win32.automation.types.Variant noname0);
+        global::excel.excel.ShapeRange getRange(com.jniwrapper.win32.automation.types.Variant noname0);
 
         [global::IKVM.Attributes.HideFromJava]
         public static class __Fields

@@ -13,30 +13,30 @@ namespace excel.excel
         /// wrap the number.
         /// </summary>
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        void dragOff(excel.excel.XlDirection noname0, com.jniwrapper.Int32 noname1);
+        void dragOff(global::excel.excel.XlDirection noname0, com.jniwrapper.Int32 noname1);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
         /// <summary>
         /// Unlike the other wrappers here, the parent comes back typed as a worksheet, so no cast
         /// from IDispatch is needed.
         /// </summary>
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel._Worksheet getParent();
+        global::excel.excel._Worksheet getParent();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.XlPageBreak getType();
+        global::excel.excel.XlPageBreak getType();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        void setType(excel.excel.XlPageBreak noname0);
+        void setType(global::excel.excel.XlPageBreak noname0);
         /// <summary>
         /// Type has a setter but Extent does not; the extent is read-only through this interface.
         /// </summary>
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.XlPageBreakExtent getExtent();
+        global::excel.excel.XlPageBreakExtent getExtent();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.Range getLocation();
+        global::excel.excel.Range getLocation();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        void setLocation(excel.excel.Range noname0);
+        void setLocation(global::excel.excel.Range noname0);
 
         [global::IKVM.Attributes.HideFromJava]
         public static class __Fields

@@ -8,11 +8,11 @@ namespace excel.excel
         /// object. An unsuitable one fails as a ComException at call time.
         /// </summary>
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.HPageBreak add(com.jniwrapper.win32.automation.IDispatch noname0);
+        global::excel.excel.HPageBreak add(com.jniwrapper.win32.automation.IDispatch noname0);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.IDispatch getParent();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
@@ -22,9 +22,9 @@ namespace excel.excel
         /// automation collections count from 1, so index 0 raises a ComException.
         /// </summary>
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.HPageBreak getItem(com.jniwrapper.Int32 noname0);
+        global::excel.excel.HPageBreak getItem(com.jniwrapper.Int32 noname0);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.HPageBreak get_Default(com.jniwrapper.Int32 noname0);
+        global::excel.excel.HPageBreak get_Default(com.jniwrapper.Int32 noname0);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.com.IUnknown get_NewEnum();
 

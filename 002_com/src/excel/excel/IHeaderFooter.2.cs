@@ -12,7 +12,7 @@ namespace excel.excel
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         void setText(com.jniwrapper.win32.automation.types.BStr noname0);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.Graphic getPicture();
+        global::excel.excel.Graphic getPicture();
 
         [global::IKVM.Attributes.HideFromJava]
         public static class __Fields

@@ -12,9 +12,9 @@ namespace excel.excel
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.types.Variant delete();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.IDispatch getParent();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
@@ -24,9 +24,9 @@ namespace excel.excel
         /// objects these getters return.
         /// </summary>
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.Border getBorder();
+        global::excel.excel.Border getBorder();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.ChartFormat getFormat();
+        global::excel.excel.ChartFormat getFormat();
 
         [global::IKVM.Attributes.HideFromJava]
         public static class __Fields

@@ -28,17 +28,17 @@ namespace excel.excel
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         void createNewDocument(com.jniwrapper.win32.automation.types.BStr noname0, com.jniwrapper.win32.automation.types.VariantBool noname1, com.jniwrapper.win32.automation.types.VariantBool noname2);
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.IDispatch getParent();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         com.jniwrapper.win32.automation.types.BStr getName();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.Range getRange();
+        global::excel.excel.Range getRange();
         [global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-        excel.excel.Shape getShape();
+        global::excel.excel.Shape getShape();
         /// <summary>
         /// SubAddress and Address are separate properties with separate setters. Changing a link's
         /// target can take two calls, and if the second one fails, the first has already been

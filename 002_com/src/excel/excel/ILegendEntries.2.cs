@@ -13,7 +13,7 @@ namespace excel.excel
         new const string INTERFACE_IDENTIFIER = "{000208BB-0001-0000-C000-000000000046}";
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.LegendEntry item(com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.excel.LegendEntry item(com.jniwrapper.win32.automation.types.Variant v);
 
         // Returns a bare IUnknown. By COM convention the caller queries it for an enumerator over
         // the entries.
@@ -22,13 +22,13 @@ namespace excel.excel
 
         // Takes the same Variant argument as item and returns the same type.
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.LegendEntry _Default(com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.excel.LegendEntry _Default(com.jniwrapper.win32.automation.types.Variant v);
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.IDispatch getParent();

@@ -20,22 +20,22 @@ namespace excel.excel
         com.jniwrapper.win32.automation.types.Variant select();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.IDispatch getParent();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.Font getFont();
+        global::excel.excel.Font getFont();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.Int32 getIndex();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.LegendKey getLegendKey();
+        global::excel.excel.LegendKey getLegendKey();
 
         // AutoScaleFont travels as an untyped Variant rather than a VariantBool. Callers build and
         // unpack the Variant themselves.
@@ -59,7 +59,7 @@ namespace excel.excel
         com.jniwrapper.DoubleFloat getHeight();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.ChartFormat getFormat();
+        global::excel.excel.ChartFormat getFormat();
 
         [global::IKVM.Attributes.HideFromJava]
         public new static class __Fields {

@@ -23,22 +23,22 @@ namespace excel.excel
         com.jniwrapper.win32.automation.types.Variant select();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.IDispatch getParent();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.Border getBorder();
+        global::excel.excel.Border getBorder();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.Interior getInterior();
+        global::excel.excel.Interior getInterior();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.ChartFillFormat getFill();
+        global::excel.excel.ChartFillFormat getFill();
 
         // Flags on this interface use VariantBool, the COM boolean, not bool.
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
@@ -57,10 +57,10 @@ namespace excel.excel
         void setMarkerBackgroundColor(com.jniwrapper.Int32 i);
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.XlColorIndex getMarkerBackgroundColorIndex();
+        global::excel.excel.XlColorIndex getMarkerBackgroundColorIndex();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        void setMarkerBackgroundColorIndex(excel.excel.XlColorIndex xci);
+        void setMarkerBackgroundColorIndex(global::excel.excel.XlColorIndex xci);
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.Int32 getMarkerForegroundColor();
@@ -69,10 +69,10 @@ namespace excel.excel
         void setMarkerForegroundColor(com.jniwrapper.Int32 i);
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.XlColorIndex getMarkerForegroundColorIndex();
+        global::excel.excel.XlColorIndex getMarkerForegroundColorIndex();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        void setMarkerForegroundColorIndex(excel.excel.XlColorIndex xci);
+        void setMarkerForegroundColorIndex(global::excel.excel.XlColorIndex xci);
 
         // Marker size is a plain Int32 with no range enforced here. A value the spreadsheet
         // rejects can only come back as the declared ComException.
@@ -83,10 +83,10 @@ namespace excel.excel
         void setMarkerSize(com.jniwrapper.Int32 i);
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.XlMarkerStyle getMarkerStyle();
+        global::excel.excel.XlMarkerStyle getMarkerStyle();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        void setMarkerStyle(excel.excel.XlMarkerStyle xms);
+        void setMarkerStyle(global::excel.excel.XlMarkerStyle xms);
 
         // Picture type and picture unit are raw Int32 values with no enumeration wrapping them.
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
@@ -135,7 +135,7 @@ namespace excel.excel
         void setPictureUnit2(com.jniwrapper.DoubleFloat df);
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.ChartFormat getFormat();
+        global::excel.excel.ChartFormat getFormat();
 
         [global::IKVM.Attributes.HideFromJava]
         public new static class __Fields {

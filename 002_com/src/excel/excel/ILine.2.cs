@@ -22,7 +22,7 @@ namespace excel.excel
         // copyPicture has three overloads. One takes both options typed as enums, one takes an
         // array of Variants, and one takes no arguments.
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf);
+        com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf);
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.types.Variant copyPicture(com.jniwrapper.win32.automation.types.Variant[] varr);
@@ -53,17 +53,17 @@ namespace excel.excel
         com.jniwrapper.win32.automation.types.Variant sendToBack();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.IDispatch getParent();
 
         // The anchoring cells come back as Range objects and have no setters.
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.Range getBottomRightCell();
+        global::excel.excel.Range getBottomRightCell();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.types.VariantBool getEnabled();
@@ -125,7 +125,7 @@ namespace excel.excel
         void setTop(com.jniwrapper.DoubleFloat df);
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.Range getTopLeftCell();
+        global::excel.excel.Range getTopLeftCell();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.types.VariantBool getVisible();
@@ -143,7 +143,7 @@ namespace excel.excel
         com.jniwrapper.Int32 getZOrder();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.ShapeRange getShapeRange();
+        global::excel.excel.ShapeRange getShapeRange();
 
         // Arrowhead length, style and width are also Variant-typed. A value of the wrong kind is
         // rejected only on the COM side, as ComException.
@@ -167,7 +167,7 @@ namespace excel.excel
 
         // The border is reachable only through a getter; no setter replaces it.
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.Border getBorder();
+        global::excel.excel.Border getBorder();
 
         // Repeats the identifier in a nested class hidden from Java. It must match the constant
         // declared on the interface.

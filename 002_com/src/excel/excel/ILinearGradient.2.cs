@@ -13,16 +13,16 @@ namespace excel.excel
         new const string INTERFACE_IDENTIFIER = "{000244AF-0001-0000-C000-000000000046}";
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel._Application getApplication();
+        global::excel.excel._Application getApplication();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.XlCreator getCreator();
+        global::excel.excel.XlCreator getCreator();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.IDispatch getParent();
 
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.excel.ColorStops getColorStops();
+        global::excel.excel.ColorStops getColorStops();
 
         // Degree is a DoubleFloat wrapper, and no range is checked on this side.
         [global::IKVM.Attributes.Throws(new[] { "com.jniwrapper.win32.com.ComException" })]

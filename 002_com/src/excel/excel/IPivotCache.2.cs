@@ -15,9 +15,9 @@ namespace excel.excel
         /// This form passes every trailing argument explicitly. The Variant[] overload carries only
         /// the ones the caller supplies, and the single-argument form leaves them all out.
         /// </summary>
-        excel.excel.PivotTable createPivotTable(com.jniwrapper.win32.automation.types.Variant tableDestination, com.jniwrapper.win32.automation.types.Variant tableName, com.jniwrapper.win32.automation.types.Variant readData, com.jniwrapper.win32.automation.types.Variant defaultVersion);
-        excel.excel.PivotTable createPivotTable(com.jniwrapper.win32.automation.types.Variant tableDestination, com.jniwrapper.win32.automation.types.Variant[] optionalArguments);
-        excel.excel.PivotTable createPivotTable(com.jniwrapper.win32.automation.types.Variant tableDestination);
+        global::excel.excel.PivotTable createPivotTable(com.jniwrapper.win32.automation.types.Variant tableDestination, com.jniwrapper.win32.automation.types.Variant tableName, com.jniwrapper.win32.automation.types.Variant readData, com.jniwrapper.win32.automation.types.Variant defaultVersion);
+        global::excel.excel.PivotTable createPivotTable(com.jniwrapper.win32.automation.types.Variant tableDestination, com.jniwrapper.win32.automation.types.Variant[] optionalArguments);
+        global::excel.excel.PivotTable createPivotTable(com.jniwrapper.win32.automation.types.Variant tableDestination);
         void makeConnection();
         /// <summary>
         /// Follows the same overload pattern as createPivotTable, so description and keywords may
@@ -31,8 +31,8 @@ namespace excel.excel
         /// getQueryType, getRecordCount or getMemoryUsed, cannot be assigned through this
         /// interface.
         /// </summary>
-        excel.excel._Application getApplication();
-        excel.excel.XlCreator getCreator();
+        global::excel.excel._Application getApplication();
+        global::excel.excel.XlCreator getCreator();
         com.jniwrapper.win32.automation.IDispatch getParent();
         /// <summary>
         /// VariantBool is the COM boolean type, not a .NET bool, so values must be wrapped before
@@ -68,9 +68,9 @@ namespace excel.excel
         void setSourceData(com.jniwrapper.win32.automation.types.Variant value);
         com.jniwrapper.win32.automation.types.Variant getCommandText();
         void setCommandText(com.jniwrapper.win32.automation.types.Variant value);
-        excel.excel.XlCmdType getCommandType();
-        void setCommandType(excel.excel.XlCmdType value);
-        excel.excel.XlQueryType getQueryType();
+        global::excel.excel.XlCmdType getCommandType();
+        void setCommandType(global::excel.excel.XlCmdType value);
+        global::excel.excel.XlQueryType getQueryType();
         com.jniwrapper.win32.automation.types.VariantBool getMaintainConnection();
         void setMaintainConnection(com.jniwrapper.win32.automation.types.VariantBool value);
         com.jniwrapper.Int32 getRefreshPeriod();
@@ -84,16 +84,16 @@ namespace excel.excel
         com.jniwrapper.win32.automation.IDispatch getADOConnection();
         com.jniwrapper.win32.automation.types.VariantBool getIsConnected();
         com.jniwrapper.win32.automation.types.VariantBool getOLAP();
-        excel.excel.XlPivotTableSourceType getSourceType();
-        excel.excel.XlPivotTableMissingItems getMissingItemsLimit();
-        void setMissingItemsLimit(excel.excel.XlPivotTableMissingItems value);
+        global::excel.excel.XlPivotTableSourceType getSourceType();
+        global::excel.excel.XlPivotTableMissingItems getMissingItemsLimit();
+        void setMissingItemsLimit(global::excel.excel.XlPivotTableMissingItems value);
         com.jniwrapper.win32.automation.types.BStr getSourceConnectionFile();
         void setSourceConnectionFile(com.jniwrapper.win32.automation.types.BStr value);
         com.jniwrapper.win32.automation.types.BStr getSourceDataFile();
-        excel.excel.XlRobustConnect getRobustConnect();
-        void setRobustConnect(excel.excel.XlRobustConnect value);
-        excel.excel.WorkbookConnection getWorkbookConnection();
-        excel.excel.XlPivotTableVersionList getVersion();
+        global::excel.excel.XlRobustConnect getRobustConnect();
+        void setRobustConnect(global::excel.excel.XlRobustConnect value);
+        global::excel.excel.WorkbookConnection getWorkbookConnection();
+        global::excel.excel.XlPivotTableVersionList getVersion();
         com.jniwrapper.win32.automation.types.VariantBool getUpgradeOnRefresh();
         void setUpgradeOnRefresh(com.jniwrapper.win32.automation.types.VariantBool value);
         public static class __Fields

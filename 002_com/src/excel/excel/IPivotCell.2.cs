@@ -9,21 +9,21 @@ namespace excel.excel
     /// </summary>
     public interface IPivotCell : com.jniwrapper.win32.automation.IDispatch
     {
-        excel.excel._Application getApplication();
-        excel.excel.XlCreator getCreator();
+        global::excel.excel._Application getApplication();
+        global::excel.excel.XlCreator getCreator();
         com.jniwrapper.win32.automation.IDispatch getParent();
-        excel.excel.XlPivotCellType getPivotCellType();
-        excel.excel.PivotTable getPivotTable();
-        excel.excel.PivotField getDataField();
-        excel.excel.PivotField getPivotField();
-        excel.excel.PivotItem getPivotItem();
-        excel.excel.PivotItemList getRowItems();
-        excel.excel.PivotItemList getColumnItems();
-        excel.excel.Range getRange();
+        global::excel.excel.XlPivotCellType getPivotCellType();
+        global::excel.excel.PivotTable getPivotTable();
+        global::excel.excel.PivotField getDataField();
+        global::excel.excel.PivotField getPivotField();
+        global::excel.excel.PivotItem getPivotItem();
+        global::excel.excel.PivotItemList getRowItems();
+        global::excel.excel.PivotItemList getColumnItems();
+        global::excel.excel.Range getRange();
         com.jniwrapper.win32.automation.types.BStr getDummy18();
-        excel.excel.XlConsolidationFunction getCustomSubtotalFunction();
-        excel.excel.PivotLine getPivotRowLine();
-        excel.excel.PivotLine getPivotColumnLine();
+        global::excel.excel.XlConsolidationFunction getCustomSubtotalFunction();
+        global::excel.excel.PivotLine getPivotRowLine();
+        global::excel.excel.PivotLine getPivotColumnLine();
         public static class __Fields
         {
             /// <summary>

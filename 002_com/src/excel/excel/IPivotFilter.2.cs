@@ -29,10 +29,10 @@ namespace excel.excel
 		void delete();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch getParent();
@@ -44,7 +44,7 @@ namespace excel.excel
 		void setOrder(com.jniwrapper.Int32 i);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlPivotFilterType getFilterType();
+		global::excel.excel.XlPivotFilterType getFilterType();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.BStr getName();
@@ -58,13 +58,13 @@ namespace excel.excel
 		com.jniwrapper.win32.automation.types.VariantBool getActive();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotField getPivotField();
+		global::excel.excel.PivotField getPivotField();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotField getDataField();
+		global::excel.excel.PivotField getDataField();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.CubeField getDataCubeField();
+		global::excel.excel.CubeField getDataCubeField();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.Variant getValue1();
@@ -73,7 +73,7 @@ namespace excel.excel
 		com.jniwrapper.win32.automation.types.Variant getValue2();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotField getMemberPropertyField();
+		global::excel.excel.PivotField getMemberPropertyField();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.VariantBool getIsMemberPropertyFilter();

@@ -20,26 +20,26 @@ namespace excel.excel
 		// This is one of three overloads of add, taking seven trailing Variants after the filter
 		// type. The others take them as an array or leave them all out.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotFilter @add(excel.excel.XlPivotFilterType xpft, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7);
+		global::excel.excel.PivotFilter @add(global::excel.excel.XlPivotFilterType xpft, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotFilter @add(excel.excel.XlPivotFilterType xpft, com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.excel.PivotFilter @add(global::excel.excel.XlPivotFilterType xpft, com.jniwrapper.win32.automation.types.Variant[] varr);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotFilter @add(excel.excel.XlPivotFilterType xpft);
+		global::excel.excel.PivotFilter @add(global::excel.excel.XlPivotFilterType xpft);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		
 		// Both get_Default and getItem take a Variant key and return a PivotFilter.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotFilter get_Default(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.PivotFilter get_Default(com.jniwrapper.win32.automation.types.Variant v);
 		
 		// This returns the raw IUnknown of a COM enumerator. It must be queried for an enumerator
 		// interface before the filters can be walked.
@@ -47,7 +47,7 @@ namespace excel.excel
 		com.jniwrapper.win32.com.IUnknown get_NewEnum();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotFilter getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.PivotFilter getItem(com.jniwrapper.win32.automation.types.Variant v);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.Int32 getCount();

@@ -23,10 +23,10 @@ namespace excel.excel
 		void delete();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch getParent();

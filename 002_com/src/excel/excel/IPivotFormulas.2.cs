@@ -18,10 +18,10 @@ namespace excel.excel
 		// The interface carries _Add, item and _NewEnum alongside add and get_Default. Both sets
 		// are declared, and nothing here ties one to the other.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotFormula _Add(com.jniwrapper.win32.automation.types.BStr bs);
+		global::excel.excel.PivotFormula _Add(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotFormula item(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.PivotFormula item(com.jniwrapper.win32.automation.types.Variant v);
 		
 		// This returns the raw IUnknown of a COM enumerator, which must be queried before use.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -29,16 +29,16 @@ namespace excel.excel
 		
 		// These are two overloads of add, one with a trailing Variant and one without it.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotFormula @add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.PivotFormula @add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotFormula @add(com.jniwrapper.win32.automation.types.BStr bs);
+		global::excel.excel.PivotFormula @add(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch getParent();
@@ -47,6 +47,6 @@ namespace excel.excel
 		com.jniwrapper.Int32 getCount();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotFormula get_Default(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.PivotFormula get_Default(com.jniwrapper.win32.automation.types.Variant v);
 	}
 }

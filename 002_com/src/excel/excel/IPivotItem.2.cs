@@ -22,15 +22,15 @@ namespace excel.excel
 		void drillTo(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		// Unlike most getParent members in these bindings, this one is typed as PivotField, so no
 		// wrapping of an IDispatch is needed.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotField getParent();
+		global::excel.excel.PivotField getParent();
 		
 		// These are two overloads, one keyed by a Variant and one with no argument. The result is
 		// a Variant, so check what it holds before converting it.
@@ -41,7 +41,7 @@ namespace excel.excel
 		com.jniwrapper.win32.automation.types.Variant getChildItems();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range getDataRange();
+		global::excel.excel.Range getDataRange();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.BStr get_Default();
@@ -50,7 +50,7 @@ namespace excel.excel
 		void set_Default(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range getLabelRange();
+		global::excel.excel.Range getLabelRange();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.BStr getName();
@@ -59,7 +59,7 @@ namespace excel.excel
 		void setName(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotItem getParentItem();
+		global::excel.excel.PivotItem getParentItem();
 		
 		// A VariantBool reads -1 for true and 0 for false.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]

@@ -20,7 +20,7 @@ namespace excel.excel
 		
 		// Both item and get_Default take a Variant key and return a typed PivotItem.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotItem item(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.PivotItem item(com.jniwrapper.win32.automation.types.Variant v);
 		
 		// This returns the raw IUnknown of a COM enumerator, which must be queried for an
 		// enumerator interface first.
@@ -28,10 +28,10 @@ namespace excel.excel
 		com.jniwrapper.win32.com.IUnknown _NewEnum();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch getParent();
@@ -40,6 +40,6 @@ namespace excel.excel
 		com.jniwrapper.Int32 getCount();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotItem get_Default(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.PivotItem get_Default(com.jniwrapper.win32.automation.types.Variant v);
 	}
 }

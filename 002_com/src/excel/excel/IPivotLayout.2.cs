@@ -30,10 +30,10 @@ namespace excel.excel
 		void addFields();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch getParent();
@@ -85,13 +85,13 @@ namespace excel.excel
 		// CubeFields, PivotCache and PivotTable come back already typed, unlike the field getters
 		// above.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.CubeFields getCubeFields();
+		global::excel.excel.CubeFields getCubeFields();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotCache getPivotCache();
+		global::excel.excel.PivotCache getPivotCache();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotTable getPivotTable();
+		global::excel.excel.PivotTable getPivotTable();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.BStr getInnerDetail();

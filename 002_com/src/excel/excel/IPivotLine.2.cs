@@ -16,17 +16,17 @@ namespace excel.excel
 		}
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		
 		// The line type comes back as an XlPivotLineType value rather than a raw integer.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlPivotLineType getLineType();
+		global::excel.excel.XlPivotLineType getLineType();
 		
 		// Position is a read-only Int32 here, with no setter.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -34,6 +34,6 @@ namespace excel.excel
 		
 		// This returns the typed cell collection for this line.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotLineCells getPivotLineCells();
+		global::excel.excel.PivotLineCells getPivotLineCells();
 	}
 }

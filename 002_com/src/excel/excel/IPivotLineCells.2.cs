@@ -16,17 +16,17 @@ namespace excel.excel
 		}
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		
 		// Both get_Default and getItem take a Variant key and return a typed PivotCell.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotCell get_Default(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.PivotCell get_Default(com.jniwrapper.win32.automation.types.Variant v);
 		
 		// This returns the raw IUnknown of a COM enumerator, which must be queried before the
 		// cells can be walked.
@@ -34,7 +34,7 @@ namespace excel.excel
 		com.jniwrapper.win32.com.IUnknown get_NewEnum();
 		
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.PivotCell getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.PivotCell getItem(com.jniwrapper.win32.automation.types.Variant v);
 		
 		// The count is a JNIWrapper Int32.
 		[Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]

@@ -9,7 +9,7 @@ namespace excel.excel {
 public interface IPivotTables : com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.PivotTable item(com.jniwrapper.win32.automation.types.Variant v);
+    global::excel.excel.PivotTable item(com.jniwrapper.win32.automation.types.Variant v);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.com.IUnknown _NewEnum();
@@ -18,19 +18,19 @@ public interface IPivotTables : com.jniwrapper.win32.automation.IDispatch, com.j
     // They differ only in how many optional arguments are given, either spelled out or packed in
     // an array.
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.PivotTable add(excel.excel.PivotCache pc, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4);
+    global::excel.excel.PivotTable add(global::excel.excel.PivotCache pc, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.PivotTable add(excel.excel.PivotCache pc, com.jniwrapper.win32.automation.types.Variant v, com.jniwrapper.win32.automation.types.Variant[] varr);
+    global::excel.excel.PivotTable add(global::excel.excel.PivotCache pc, com.jniwrapper.win32.automation.types.Variant v, com.jniwrapper.win32.automation.types.Variant[] varr);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.PivotTable add(excel.excel.PivotCache pc, com.jniwrapper.win32.automation.types.Variant v);
+    global::excel.excel.PivotTable add(global::excel.excel.PivotCache pc, com.jniwrapper.win32.automation.types.Variant v);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel._Application getApplication();
+    global::excel.excel._Application getApplication();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.XlCreator getCreator();
+    global::excel.excel.XlCreator getCreator();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.automation.IDispatch getParent();

@@ -13,10 +13,10 @@ public interface IPlotArea : com.jniwrapper.win32.automation.IDispatch, com.jniw
     com.jniwrapper.win32.automation.types.Variant clearFormats();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel._Application getApplication();
+    global::excel.excel._Application getApplication();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.XlCreator getCreator();
+    global::excel.excel.XlCreator getCreator();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.automation.IDispatch getParent();
@@ -25,7 +25,7 @@ public interface IPlotArea : com.jniwrapper.win32.automation.IDispatch, com.jniw
     com.jniwrapper.win32.automation.types.BStr getName();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.Border getBorder();
+    global::excel.excel.Border getBorder();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.DoubleFloat getHeight();
@@ -34,10 +34,10 @@ public interface IPlotArea : com.jniwrapper.win32.automation.IDispatch, com.jniw
     void setHeight(com.jniwrapper.DoubleFloat df);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.Interior getInterior();
+    global::excel.excel.Interior getInterior();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.ChartFillFormat getFill();
+    global::excel.excel.ChartFillFormat getFill();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.DoubleFloat getLeft();
@@ -102,13 +102,13 @@ public interface IPlotArea : com.jniwrapper.win32.automation.IDispatch, com.jniw
     // The position type comes from the excel.office namespace, not excel.excel. Keep that import
     // when moving code between the two.
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.office.XlChartElementPosition getPosition();
+    global::excel.office.XlChartElementPosition getPosition();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    void setPosition(excel.office.XlChartElementPosition xcep);
+    void setPosition(global::excel.office.XlChartElementPosition xcep);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.ChartFormat getFormat();
+    global::excel.excel.ChartFormat getFormat();
     // Must match the identifier the server publishes for this interface. A mismatch breaks the
     // interface lookup, not compilation.
     [global::IKVM.Attributes.HideFromJavaAttribute]

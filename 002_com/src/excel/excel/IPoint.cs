@@ -12,7 +12,7 @@ public interface IPoint : com.jniwrapper.win32.automation.IDispatch, com.jniwrap
     // label type. The applyDataLabels overloads below take nine. These are separate COM members,
     // so do not treat one set as the other.
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    com.jniwrapper.win32.automation.types.Variant _ApplyDataLabels(excel.office.XlDataLabelsType xdlt, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3);
+    com.jniwrapper.win32.automation.types.Variant _ApplyDataLabels(global::excel.office.XlDataLabelsType xdlt, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3);
 
     // The array overload packs the optional Variant arguments. Here the label type is not a
     // separate typed parameter, so it goes into the array as well.
@@ -40,7 +40,7 @@ public interface IPoint : com.jniwrapper.win32.automation.IDispatch, com.jniwrap
     com.jniwrapper.win32.automation.types.Variant select();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    com.jniwrapper.win32.automation.types.Variant applyDataLabels(excel.office.XlDataLabelsType xdlt, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9);
+    com.jniwrapper.win32.automation.types.Variant applyDataLabels(global::excel.office.XlDataLabelsType xdlt, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.automation.types.Variant applyDataLabels(com.jniwrapper.win32.automation.types.Variant[] varr);
@@ -49,19 +49,19 @@ public interface IPoint : com.jniwrapper.win32.automation.IDispatch, com.jniwrap
     com.jniwrapper.win32.automation.types.Variant applyDataLabels();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel._Application getApplication();
+    global::excel.excel._Application getApplication();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.XlCreator getCreator();
+    global::excel.excel.XlCreator getCreator();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.automation.IDispatch getParent();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.Border getBorder();
+    global::excel.excel.Border getBorder();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.DataLabel getDataLabel();
+    global::excel.excel.DataLabel getDataLabel();
 
     // Explosion and marker sizes are plain Int32 values. The ranges the server accepts are not
     // checked on this side, so out-of-range values surface as ComException.
@@ -78,7 +78,7 @@ public interface IPoint : com.jniwrapper.win32.automation.IDispatch, com.jniwrap
     void setHasDataLabel(com.jniwrapper.win32.automation.types.VariantBool vb);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.Interior getInterior();
+    global::excel.excel.Interior getInterior();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.automation.types.VariantBool getInvertIfNegative();
@@ -95,10 +95,10 @@ public interface IPoint : com.jniwrapper.win32.automation.IDispatch, com.jniwrap
     void setMarkerBackgroundColor(com.jniwrapper.Int32 i);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.XlColorIndex getMarkerBackgroundColorIndex();
+    global::excel.excel.XlColorIndex getMarkerBackgroundColorIndex();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    void setMarkerBackgroundColorIndex(excel.excel.XlColorIndex xci);
+    void setMarkerBackgroundColorIndex(global::excel.excel.XlColorIndex xci);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.Int32 getMarkerForegroundColor();
@@ -107,10 +107,10 @@ public interface IPoint : com.jniwrapper.win32.automation.IDispatch, com.jniwrap
     void setMarkerForegroundColor(com.jniwrapper.Int32 i);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.XlColorIndex getMarkerForegroundColorIndex();
+    global::excel.excel.XlColorIndex getMarkerForegroundColorIndex();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    void setMarkerForegroundColorIndex(excel.excel.XlColorIndex xci);
+    void setMarkerForegroundColorIndex(global::excel.excel.XlColorIndex xci);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.Int32 getMarkerSize();
@@ -119,16 +119,16 @@ public interface IPoint : com.jniwrapper.win32.automation.IDispatch, com.jniwrap
     void setMarkerSize(com.jniwrapper.Int32 i);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.XlMarkerStyle getMarkerStyle();
+    global::excel.excel.XlMarkerStyle getMarkerStyle();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    void setMarkerStyle(excel.excel.XlMarkerStyle xms);
+    void setMarkerStyle(global::excel.excel.XlMarkerStyle xms);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.XlChartPictureType getPictureType();
+    global::excel.excel.XlChartPictureType getPictureType();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    void setPictureType(excel.excel.XlChartPictureType xcpt);
+    void setPictureType(global::excel.excel.XlChartPictureType xcpt);
 
     // getPictureUnit returns Int32, while getPictureUnit2 returns DoubleFloat. Use the second form
     // to keep fractional values.
@@ -169,7 +169,7 @@ public interface IPoint : com.jniwrapper.win32.automation.IDispatch, com.jniwrap
     void setSecondaryPlot(com.jniwrapper.win32.automation.types.VariantBool vb);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.ChartFillFormat getFill();
+    global::excel.excel.ChartFillFormat getFill();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.automation.types.VariantBool getHas3DEffect();
@@ -184,7 +184,7 @@ public interface IPoint : com.jniwrapper.win32.automation.IDispatch, com.jniwrap
     void setPictureUnit2(com.jniwrapper.DoubleFloat df);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.ChartFormat getFormat();
+    global::excel.excel.ChartFormat getFormat();
     // Must match the identifier registered for the point interface, or the cast to it fails at run
     // time.
     [global::IKVM.Attributes.HideFromJavaAttribute]

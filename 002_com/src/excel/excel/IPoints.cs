@@ -9,20 +9,20 @@ namespace excel.excel {
 public interface IPoints : com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.Point item(com.jniwrapper.Int32 i);
+    global::excel.excel.Point item(com.jniwrapper.Int32 i);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.com.IUnknown _NewEnum();
 
     // _Default takes the same Int32 argument as item and returns the same Point type.
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.Point _Default(com.jniwrapper.Int32 i);
+    global::excel.excel.Point _Default(com.jniwrapper.Int32 i);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel._Application getApplication();
+    global::excel.excel._Application getApplication();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.XlCreator getCreator();
+    global::excel.excel.XlCreator getCreator();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.automation.IDispatch getParent();

@@ -43,7 +43,7 @@ public interface IProtection : com.jniwrapper.win32.automation.IDispatch, com.jn
 
     // Returns the collection of editable ranges allowed under protection, not a flag.
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.AllowEditRanges getAllowEditRanges();
+    global::excel.excel.AllowEditRanges getAllowEditRanges();
     // Must match the identifier the server registers for the protection interface.
     [global::IKVM.Attributes.HideFromJavaAttribute]
     public static class __Fields {

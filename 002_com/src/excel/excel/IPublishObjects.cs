@@ -11,13 +11,13 @@ public interface IPublishObjects : com.jniwrapper.win32.automation.IDispatch, co
     // The source type and the BStr are always required. The five trailing Variants are optional,
     // and the array overload packs them instead.
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.PublishObject add(excel.excel.XlSourceType xst, com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5);
+    global::excel.excel.PublishObject add(global::excel.excel.XlSourceType xst, com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.PublishObject add(excel.excel.XlSourceType xst, com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant[] varr);
+    global::excel.excel.PublishObject add(global::excel.excel.XlSourceType xst, com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant[] varr);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.PublishObject add(excel.excel.XlSourceType xst, com.jniwrapper.win32.automation.types.BStr bs);
+    global::excel.excel.PublishObject add(global::excel.excel.XlSourceType xst, com.jniwrapper.win32.automation.types.BStr bs);
 
     // delete and publish act on the collection as a whole and take no item argument.
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
@@ -27,10 +27,10 @@ public interface IPublishObjects : com.jniwrapper.win32.automation.IDispatch, co
     void publish();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel._Application getApplication();
+    global::excel.excel._Application getApplication();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.XlCreator getCreator();
+    global::excel.excel.XlCreator getCreator();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.automation.IDispatch getParent();
@@ -39,11 +39,11 @@ public interface IPublishObjects : com.jniwrapper.win32.automation.IDispatch, co
     com.jniwrapper.Int32 getCount();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.PublishObject getItem(com.jniwrapper.win32.automation.types.Variant v);
+    global::excel.excel.PublishObject getItem(com.jniwrapper.win32.automation.types.Variant v);
 
     // get_Default takes the same Variant key as getItem and returns the same PublishObject type.
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.PublishObject get_Default(com.jniwrapper.win32.automation.types.Variant v);
+    global::excel.excel.PublishObject get_Default(com.jniwrapper.win32.automation.types.Variant v);
 
     // get_NewEnum returns a raw IUnknown enumerator, and the caller has to query it for an
     // enumeration interface.

@@ -11,24 +11,24 @@ public interface IQueryTables : com.jniwrapper.win32.automation.IDispatch, com.j
     // The first Variant comes before the Range. The three-argument form adds one more Variant
     // after it.
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel._QueryTable add(com.jniwrapper.win32.automation.types.Variant v1, excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v2);
+    global::excel.excel._QueryTable add(com.jniwrapper.win32.automation.types.Variant v1, global::excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v2);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel._QueryTable add(com.jniwrapper.win32.automation.types.Variant v, excel.excel.Range r);
+    global::excel.excel._QueryTable add(com.jniwrapper.win32.automation.types.Variant v, global::excel.excel.Range r);
 
     // item and get_Default take the same Variant key and return _QueryTable, the
     // underscore-prefixed type.
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel._QueryTable item(com.jniwrapper.win32.automation.types.Variant v);
+    global::excel.excel._QueryTable item(com.jniwrapper.win32.automation.types.Variant v);
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.com.IUnknown _NewEnum();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel._Application getApplication();
+    global::excel.excel._Application getApplication();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel.XlCreator getCreator();
+    global::excel.excel.XlCreator getCreator();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
     com.jniwrapper.win32.automation.IDispatch getParent();
@@ -37,7 +37,7 @@ public interface IQueryTables : com.jniwrapper.win32.automation.IDispatch, com.j
     com.jniwrapper.Int32 getCount();
 
     [global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-    excel.excel._QueryTable get_Default(com.jniwrapper.win32.automation.types.Variant v);
+    global::excel.excel._QueryTable get_Default(com.jniwrapper.win32.automation.types.Variant v);
     // Must match the registered identifier for this collection.
     [global::IKVM.Attributes.HideFromJavaAttribute]
     public static class __Fields {

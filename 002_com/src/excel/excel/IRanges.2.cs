@@ -22,11 +22,11 @@ namespace excel.excel
 		// Methods
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -35,7 +35,7 @@ namespace excel.excel
 		// Takes the same Variant argument type as getItem and also yields a Range.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range get_Default(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Range get_Default(com.jniwrapper.win32.automation.types.Variant v);
 		
 		// Returns the collection's enumerator as IUnknown, following the COM _NewEnum convention.
 		// Query it for the enumeration interface before iterating.
@@ -45,7 +45,7 @@ namespace excel.excel
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Range getItem(com.jniwrapper.win32.automation.types.Variant v);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]

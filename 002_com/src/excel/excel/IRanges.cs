@@ -17,11 +17,11 @@ namespace excel.excel
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -29,7 +29,7 @@ namespace excel.excel
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range get_Default(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Range get_Default(com.jniwrapper.win32.automation.types.Variant v);
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -37,7 +37,7 @@ namespace excel.excel
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Range getItem(com.jniwrapper.win32.automation.types.Variant v);
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]

@@ -21,7 +21,7 @@ namespace excel.excel
 		// Methods
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Workbook open();
+		global::excel.excel._Workbook open();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -29,11 +29,11 @@ namespace excel.excel
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]

@@ -17,7 +17,7 @@ namespace excel.excel
 		// Returns the opened workbook as a _Workbook.
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Workbook open();
+		global::excel.excel._Workbook open();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -25,11 +25,11 @@ namespace excel.excel
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]

@@ -21,15 +21,15 @@ namespace excel.excel
 		// Methods
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.RecentFile add(com.jniwrapper.win32.automation.types.BStr bs);
+		global::excel.excel.RecentFile add(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -53,11 +53,11 @@ namespace excel.excel
 		// Int32 argument.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.RecentFile getItem(com.jniwrapper.Int32 i);
+		global::excel.excel.RecentFile getItem(com.jniwrapper.Int32 i);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.RecentFile get_Default(com.jniwrapper.Int32 i);
+		global::excel.excel.RecentFile get_Default(com.jniwrapper.Int32 i);
 		
 		// Returns the COM enumerator as IUnknown, following the _NewEnum convention.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {

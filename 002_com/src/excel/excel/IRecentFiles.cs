@@ -18,15 +18,15 @@ namespace excel.excel
 		// Adds an entry for the file named by the BStr and returns the new RecentFile.
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.RecentFile add(com.jniwrapper.win32.automation.types.BStr bs);
+		global::excel.excel.RecentFile add(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -48,11 +48,11 @@ namespace excel.excel
 		// getItem and get_Default take the same Int32 argument and both return a RecentFile.
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.RecentFile getItem(com.jniwrapper.Int32 i);
+		global::excel.excel.RecentFile getItem(com.jniwrapper.Int32 i);
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.RecentFile get_Default(com.jniwrapper.Int32 i);
+		global::excel.excel.RecentFile get_Default(com.jniwrapper.Int32 i);
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]

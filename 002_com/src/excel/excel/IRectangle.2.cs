@@ -32,7 +32,7 @@ namespace excel.excel
 		// arguments.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf);
+		com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -85,11 +85,11 @@ namespace excel.excel
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -99,7 +99,7 @@ namespace excel.excel
 		// coordinates. They have no setters, so the shape is moved through Left and Top.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range getBottomRightCell();
+		global::excel.excel.Range getBottomRightCell();
 		
 		// VariantBool follows OLE Automation, where true is -1 (all bits set) and false is 0. A
 		// true value read back is therefore -1, not 1.
@@ -186,7 +186,7 @@ namespace excel.excel
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range getTopLeftCell();
+		global::excel.excel.Range getTopLeftCell();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -211,7 +211,7 @@ namespace excel.excel
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.ShapeRange getShapeRange();
+		global::excel.excel.ShapeRange getShapeRange();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -250,21 +250,21 @@ namespace excel.excel
 		// getCharacters comes in three forms: two Variants, a Variant array, or no arguments.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
+		global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Characters getCharacters();
+		global::excel.excel.Characters getCharacters();
 		
 		// getFont, getBorder and getInterior have no setters. Formatting is changed through the
 		// objects they return.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Font getFont();
+		global::excel.excel.Font getFont();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -326,11 +326,11 @@ namespace excel.excel
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Border getBorder();
+		global::excel.excel.Border getBorder();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Interior getInterior();
+		global::excel.excel.Interior getInterior();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]

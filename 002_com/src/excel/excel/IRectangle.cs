@@ -29,7 +29,7 @@ namespace excel.excel
 		// arguments generically, and no arguments at all.
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf);
+		com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf);
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -82,11 +82,11 @@ namespace excel.excel
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -96,7 +96,7 @@ namespace excel.excel
 		// matching top-left cell.
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range getBottomRightCell();
+		global::excel.excel.Range getBottomRightCell();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -179,7 +179,7 @@ namespace excel.excel
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Range getTopLeftCell();
+		global::excel.excel.Range getTopLeftCell();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -205,7 +205,7 @@ namespace excel.excel
 		// Returns the ShapeRange for this rectangle.
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.ShapeRange getShapeRange();
+		global::excel.excel.ShapeRange getShapeRange();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -245,20 +245,20 @@ namespace excel.excel
 		// or as an array; the parameterless overload passes none.
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
+		global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr);
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Characters getCharacters();
+		global::excel.excel.Characters getCharacters();
 		
 		// getFont is read-only. Font settings are changed on the returned Font object.
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Font getFont();
+		global::excel.excel.Font getFont();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
@@ -323,11 +323,11 @@ namespace excel.excel
 		// changed. The rectangle has no setters for them.
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Border getBorder();
+		global::excel.excel.Border getBorder();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]
-		excel.excel.Interior getInterior();
+		global::excel.excel.Interior getInterior();
 		
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 			"com.jniwrapper.win32.com.ComException"})]

@@ -53,32 +53,32 @@ namespace excel.excel
 
 		// All eleven arguments are positional Variants. Optional ones are passed as empty or
 		// missing Variants rather than omitted.
-		excel.excel.Name @add(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11);
+		global::excel.excel.Name @add(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11);
 
 		// Array form of add. The elements map in order onto the same positional parameters as the
 		// eleven-argument overload.
-		excel.excel.Name @add(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.excel.Name @add(com.jniwrapper.win32.automation.types.Variant[] varr);
 
 		// Calls add with no arguments, leaving every optional parameter to the server's default.
-		excel.excel.Name @add();
+		global::excel.excel.Name @add();
 
 		// Names may be looked up by index, name or reference text, each in its own positional
 		// Variant.
-		excel.excel.Name item(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3);
+		global::excel.excel.Name item(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3);
 
-		excel.excel.Name item(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.excel.Name item(com.jniwrapper.win32.automation.types.Variant[] varr);
 
-		excel.excel.Name item();
+		global::excel.excel.Name item();
 
-		excel.excel.Name _Default(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3);
+		global::excel.excel.Name _Default(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3);
 
-		excel.excel.Name _Default(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.excel.Name _Default(com.jniwrapper.win32.automation.types.Variant[] varr);
 
-		excel.excel.Name _Default();
+		global::excel.excel.Name _Default();
 
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 
 		com.jniwrapper.win32.automation.IDispatch getParent();
 

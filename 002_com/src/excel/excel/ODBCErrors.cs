@@ -30,19 +30,19 @@ namespace excel.excel
 
 		// The Int32 index is passed to the server unchanged. Whether it counts from zero or one,
 		// and what happens when it is out of range, is decided by the server.
-		excel.excel.ODBCError item(com.jniwrapper.Int32 i);
+		global::excel.excel.ODBCError item(com.jniwrapper.Int32 i);
 
 		com.jniwrapper.win32.com.IUnknown _NewEnum();
 
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 
 		com.jniwrapper.win32.automation.IDispatch getParent();
 
 		com.jniwrapper.Int32 getCount();
 
 		// Default-member access (DISPID 0) with the same index argument as item.
-		excel.excel.ODBCError get_Default(com.jniwrapper.Int32 i);
+		global::excel.excel.ODBCError get_Default(com.jniwrapper.Int32 i);
 	}
 }

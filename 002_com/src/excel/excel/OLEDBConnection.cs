@@ -96,9 +96,9 @@ namespace excel.excel
 
 		void saveAsODC(com.jniwrapper.win32.automation.types.BStr bs);
 
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 
 		com.jniwrapper.win32.automation.IDispatch getParent();
 
@@ -112,9 +112,9 @@ namespace excel.excel
 
 		void setCommandText(com.jniwrapper.win32.automation.types.Variant v);
 
-		excel.excel.XlCmdType getCommandType();
+		global::excel.excel.XlCmdType getCommandType();
 
-		void setCommandType(excel.excel.XlCmdType xct);
+		void setCommandType(global::excel.excel.XlCmdType xct);
 
 		com.jniwrapper.win32.automation.types.Variant getConnection();
 
@@ -144,9 +144,9 @@ namespace excel.excel
 
 		void setRefreshPeriod(com.jniwrapper.Int32 i);
 
-		excel.excel.XlRobustConnect getRobustConnect();
+		global::excel.excel.XlRobustConnect getRobustConnect();
 
-		void setRobustConnect(excel.excel.XlRobustConnect xrc);
+		void setRobustConnect(global::excel.excel.XlRobustConnect xrc);
 
 		com.jniwrapper.win32.automation.types.VariantBool getSavePassword();
 
@@ -172,9 +172,9 @@ namespace excel.excel
 
 		com.jniwrapper.win32.automation.types.VariantBool getIsConnected();
 
-		excel.excel.XlCredentialsMethod getServerCredentialsMethod();
+		global::excel.excel.XlCredentialsMethod getServerCredentialsMethod();
 
-		void setServerCredentialsMethod(excel.excel.XlCredentialsMethod xcm);
+		void setServerCredentialsMethod(global::excel.excel.XlCredentialsMethod xcm);
 
 		com.jniwrapper.win32.automation.types.BStr getServerSSOApplicationID();
 

@@ -32,9 +32,9 @@ namespace excel.excel
 
 		com.jniwrapper.UInt32 release_();
 
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 
 		com.jniwrapper.win32.automation.IDispatch getParent();
 

@@ -29,18 +29,18 @@ namespace excel.excel
 
 		// The index is forwarded unchanged, so its base and the out-of-range behaviour belong to
 		// the server.
-		excel.excel.OLEDBError item(com.jniwrapper.Int32 i);
+		global::excel.excel.OLEDBError item(com.jniwrapper.Int32 i);
 
 		com.jniwrapper.win32.com.IUnknown _NewEnum();
 
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 
 		com.jniwrapper.win32.automation.IDispatch getParent();
 
 		com.jniwrapper.Int32 getCount();
 
-		excel.excel.OLEDBError get_Default(com.jniwrapper.Int32 i);
+		global::excel.excel.OLEDBError get_Default(com.jniwrapper.Int32 i);
 	}
 }

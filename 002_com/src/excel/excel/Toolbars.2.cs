@@ -17,14 +17,14 @@ namespace excel.excel
 	{
 		global::com.jniwrapper.UInt32 release_();
 		// Both add overloads dispatch through DISPID_add 181. The second one sends no argument.
-		excel.excel.Toolbar @add(com.jniwrapper.win32.automation.types.Variant v);
-		excel.excel.Toolbar @add();
-		excel.excel._Application getApplication();
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.Toolbar @add(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Toolbar @add();
+		global::excel.excel._Application getApplication();
+		global::excel.excel.XlCreator getCreator();
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		global::com.jniwrapper.Int32 getCount();
-		excel.excel.Toolbar get_Default(com.jniwrapper.win32.automation.types.Variant v);
-		excel.excel.Toolbar getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Toolbar get_Default(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Toolbar getItem(com.jniwrapper.win32.automation.types.Variant v);
 		com.jniwrapper.win32.com.IUnknown get_NewEnum();
 		public const global::System.String INTERFACE_IDENTIFIER = "{0002085D-0000-0000-C000-000000000046}";
 		public const global::System.Int32 DISPID_get_NewEnum = -4;

@@ -23,35 +23,35 @@ namespace excel.excel
 		void delete();
 		// modifyAppliesToRange (2627) is a method taking a Range. getAppliesTo (2626) has no
 		// setter.
-		void modifyAppliesToRange(excel.excel.Range r);
-		excel.excel._Application getApplication();
-		excel.excel.XlCreator getCreator();
+		void modifyAppliesToRange(global::excel.excel.Range r);
+		global::excel.excel._Application getApplication();
+		global::excel.excel.XlCreator getCreator();
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		global::com.jniwrapper.Int32 getPriority();
 		void setPriority(global::com.jniwrapper.Int32 i);
 		com.jniwrapper.win32.automation.types.VariantBool getStopIfTrue();
 		void setStopIfTrue(com.jniwrapper.win32.automation.types.VariantBool vb);
-		excel.excel.Range getAppliesTo();
+		global::excel.excel.Range getAppliesTo();
 		// TopBottom, Rank, Percent and CalcFor use ids 2728 to 2730, which UniqueValues does not
 		// declare. The other ids match UniqueValues.
-		excel.excel.XlTopBottom getTopBottom();
-		void setTopBottom(excel.excel.XlTopBottom xtb);
+		global::excel.excel.XlTopBottom getTopBottom();
+		void setTopBottom(global::excel.excel.XlTopBottom xtb);
 		global::com.jniwrapper.Int32 getRank();
 		void setRank(global::com.jniwrapper.Int32 i);
 		com.jniwrapper.win32.automation.types.VariantBool getPercent();
 		void setPercent(com.jniwrapper.win32.automation.types.VariantBool vb);
-		excel.excel.Interior getInterior();
-		excel.excel.Borders getBorders();
-		excel.excel.Font getFont();
+		global::excel.excel.Interior getInterior();
+		global::excel.excel.Borders getBorders();
+		global::excel.excel.Font getFont();
 		global::com.jniwrapper.Int32 getType();
 		com.jniwrapper.win32.automation.types.Variant getNumberFormat();
 		void setNumberFormat(com.jniwrapper.win32.automation.types.Variant v);
 		// PTCondition has only a getter here.
 		com.jniwrapper.win32.automation.types.VariantBool getPTCondition();
-		excel.excel.XlPivotConditionScope getScopeType();
-		void setScopeType(excel.excel.XlPivotConditionScope xpcs);
-		excel.excel.XlCalcFor getCalcFor();
-		void setCalcFor(excel.excel.XlCalcFor xcf);
+		global::excel.excel.XlPivotConditionScope getScopeType();
+		void setScopeType(global::excel.excel.XlPivotConditionScope xpcs);
+		global::excel.excel.XlCalcFor getCalcFor();
+		void setCalcFor(global::excel.excel.XlCalcFor xcf);
 		// The IID string must equal the type library's interface identifier, or queries for this
 		// interface fail.
 		public const global::System.String INTERFACE_IDENTIFIER = "{0002449D-0000-0000-C000-000000000046}";

@@ -22,9 +22,9 @@ namespace excel.excel
 		// Each member carries IKVM's Throws attribute, so Java callers see ComException as a
 		// declared checked exception.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.XlCreator getCreator();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		// Hidden and Drilled are untyped Variants in both directions, so the caller supplies and

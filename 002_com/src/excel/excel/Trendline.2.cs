@@ -20,16 +20,16 @@ namespace excel.excel
 		com.jniwrapper.win32.automation.types.Variant clearFormats();
 		com.jniwrapper.win32.automation.types.Variant delete();
 		com.jniwrapper.win32.automation.types.Variant select();
-		excel.excel._Application getApplication();
-		excel.excel.XlCreator getCreator();
+		global::excel.excel._Application getApplication();
+		global::excel.excel.XlCreator getCreator();
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		// Backward and Forward are Int32 (ids 185 and 191). Backward2 and Forward2 are DoubleFloat
 		// (ids 2650 and 2651). These are separate members, so a fractional distance can only go
 		// through the pair ending in 2.
 		global::com.jniwrapper.Int32 getBackward();
 		void setBackward(global::com.jniwrapper.Int32 i);
-		excel.excel.Border getBorder();
-		excel.excel.DataLabel getDataLabel();
+		global::excel.excel.Border getBorder();
+		global::excel.excel.DataLabel getDataLabel();
 		com.jniwrapper.win32.automation.types.VariantBool getDisplayEquation();
 		void setDisplayEquation(com.jniwrapper.win32.automation.types.VariantBool vb);
 		com.jniwrapper.win32.automation.types.VariantBool getDisplayRSquared();
@@ -54,13 +54,13 @@ namespace excel.excel
 		void setOrder(global::com.jniwrapper.Int32 i);
 		global::com.jniwrapper.Int32 getPeriod();
 		void setPeriod(global::com.jniwrapper.Int32 i);
-		excel.excel.XlTrendlineType getType();
-		void setType(excel.excel.XlTrendlineType xtt);
+		global::excel.excel.XlTrendlineType getType();
+		void setType(global::excel.excel.XlTrendlineType xtt);
 		global::com.jniwrapper.DoubleFloat getBackward2();
 		void setBackward2(global::com.jniwrapper.DoubleFloat df);
 		global::com.jniwrapper.DoubleFloat getForward2();
 		void setForward2(global::com.jniwrapper.DoubleFloat df);
-		excel.excel.ChartFormat getFormat();
+		global::excel.excel.ChartFormat getFormat();
 		public const global::System.String INTERFACE_IDENTIFIER = "{000208BE-0000-0000-C000-000000000046}";
 		public const global::System.Int32 DISPID_getType = 108;
 		public const global::System.Int32 DISPID_setType = 108;

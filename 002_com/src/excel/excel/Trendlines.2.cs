@@ -18,18 +18,18 @@ namespace excel.excel
 		global::com.jniwrapper.UInt32 release_();
 		// The long add overload takes the XlTrendlineType first and then eight Variants. All three
 		// add overloads share DISPID_add 181.
-		excel.excel.Trendline @add(excel.excel.XlTrendlineType xtt, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8);
-		excel.excel.Trendline @add(com.jniwrapper.win32.automation.types.Variant[] varr);
-		excel.excel.Trendline @add();
-		excel.excel.Trendline item(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Trendline @add(global::excel.excel.XlTrendlineType xtt, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8);
+		global::excel.excel.Trendline @add(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.excel.Trendline @add();
+		global::excel.excel.Trendline item(com.jniwrapper.win32.automation.types.Variant v);
 		// item and _Default each have an overload without an argument, which sends the call with
 		// no index.
-		excel.excel.Trendline item();
+		global::excel.excel.Trendline item();
 		com.jniwrapper.win32.com.IUnknown _NewEnum();
-		excel.excel.Trendline _Default(com.jniwrapper.win32.automation.types.Variant v);
-		excel.excel.Trendline _Default();
-		excel.excel._Application getApplication();
-		excel.excel.XlCreator getCreator();
+		global::excel.excel.Trendline _Default(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Trendline _Default();
+		global::excel.excel._Application getApplication();
+		global::excel.excel.XlCreator getCreator();
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		global::com.jniwrapper.Int32 getCount();
 		public const global::System.String INTERFACE_IDENTIFIER = "{000208BD-0000-0000-C000-000000000046}";

@@ -23,28 +23,28 @@ namespace excel.excel
 		void setLastPriority();
 		void delete();
 		// modifyAppliesToRange (2627) takes a Range. AppliesTo (2626) has no setter.
-		void modifyAppliesToRange(excel.excel.Range r);
-		excel.excel._Application getApplication();
-		excel.excel.XlCreator getCreator();
+		void modifyAppliesToRange(global::excel.excel.Range r);
+		global::excel.excel._Application getApplication();
+		global::excel.excel.XlCreator getCreator();
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		global::com.jniwrapper.Int32 getPriority();
 		void setPriority(global::com.jniwrapper.Int32 i);
 		com.jniwrapper.win32.automation.types.VariantBool getStopIfTrue();
 		void setStopIfTrue(com.jniwrapper.win32.automation.types.VariantBool vb);
-		excel.excel.Range getAppliesTo();
+		global::excel.excel.Range getAppliesTo();
 		// getDupeUnique and setDupeUnique share DISPID 2733.
-		excel.excel.XlDupeUnique getDupeUnique();
-		void setDupeUnique(excel.excel.XlDupeUnique xdu);
-		excel.excel.Interior getInterior();
-		excel.excel.Borders getBorders();
-		excel.excel.Font getFont();
+		global::excel.excel.XlDupeUnique getDupeUnique();
+		void setDupeUnique(global::excel.excel.XlDupeUnique xdu);
+		global::excel.excel.Interior getInterior();
+		global::excel.excel.Borders getBorders();
+		global::excel.excel.Font getFont();
 		global::com.jniwrapper.Int32 getType();
 		com.jniwrapper.win32.automation.types.Variant getNumberFormat();
 		void setNumberFormat(com.jniwrapper.win32.automation.types.Variant v);
 		// PTCondition (2631) has only a getter.
 		com.jniwrapper.win32.automation.types.VariantBool getPTCondition();
-		excel.excel.XlPivotConditionScope getScopeType();
-		void setScopeType(excel.excel.XlPivotConditionScope xpcs);
+		global::excel.excel.XlPivotConditionScope getScopeType();
+		void setScopeType(global::excel.excel.XlPivotConditionScope xpcs);
 		public const global::System.String INTERFACE_IDENTIFIER = "{0002449F-0000-0000-C000-000000000046}";
 		public const global::System.Int32 DISPID_getType = 108;
 		public const global::System.Int32 DISPID_delete = 117;

@@ -19,15 +19,15 @@ namespace excel.excel
 		// select and delete return a Variant, not void.
 		com.jniwrapper.win32.automation.types.Variant select();
 		com.jniwrapper.win32.automation.types.Variant delete();
-		excel.excel._Application getApplication();
-		excel.excel.XlCreator getCreator();
+		global::excel.excel._Application getApplication();
+		global::excel.excel.XlCreator getCreator();
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		com.jniwrapper.win32.automation.types.BStr getName();
-		excel.excel.Border getBorder();
-		excel.excel.Interior getInterior();
+		global::excel.excel.Border getBorder();
+		global::excel.excel.Interior getInterior();
 		// Fill (1663) and Format (116) are distinct members with their own ids.
-		excel.excel.ChartFillFormat getFill();
-		excel.excel.ChartFormat getFormat();
+		global::excel.excel.ChartFillFormat getFill();
+		global::excel.excel.ChartFormat getFormat();
 		public const global::System.String INTERFACE_IDENTIFIER = "{000208C5-0000-0000-C000-000000000046}";
 		public const global::System.Int32 DISPID_getName = 110;
 		public const global::System.Int32 DISPID_getFormat = 116;

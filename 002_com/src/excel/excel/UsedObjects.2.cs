@@ -16,8 +16,8 @@ namespace excel.excel
 	public interface UsedObjects : com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		global::com.jniwrapper.UInt32 release_();
-		excel.excel._Application getApplication();
-		excel.excel.XlCreator getCreator();
+		global::excel.excel._Application getApplication();
+		global::excel.excel.XlCreator getCreator();
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		global::com.jniwrapper.Int32 getCount();
 		com.jniwrapper.win32.com.IUnknown get_NewEnum();

@@ -17,12 +17,12 @@ namespace excel.excel
 		global::com.jniwrapper.UInt32 release_();
 		// add takes the user name as a BStr and the edit flag as a VariantBool, the same type
 		// setAllowEdit uses.
-		excel.excel.UserAccess @add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.VariantBool vb);
+		global::excel.excel.UserAccess @add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.VariantBool vb);
 		// deleteAll has its own id 2239, distinct from delete (117) on a single UserAccess.
 		void deleteAll();
 		global::com.jniwrapper.Int32 getCount();
-		excel.excel.UserAccess getItem(com.jniwrapper.win32.automation.types.Variant v);
-		excel.excel.UserAccess get_Default(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.UserAccess getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.UserAccess get_Default(com.jniwrapper.win32.automation.types.Variant v);
 		com.jniwrapper.win32.com.IUnknown get_NewEnum();
 		public const global::System.String INTERFACE_IDENTIFIER = "{0002446C-0000-0000-C000-000000000046}";
 		public const global::System.Int32 DISPID_get_NewEnum = -4;

@@ -215,7 +215,7 @@ namespace excel.excel
 
 		com.jniwrapper.win32.automation.types.Variant printOut();
 
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 
 		XlCreator getCreator();
 
@@ -225,11 +225,11 @@ namespace excel.excel
 		/// </summary>
 		com.jniwrapper.win32.automation.IDispatch getParent();
 
-		excel.excel.Range getActiveCell();
+		global::excel.excel.Range getActiveCell();
 
-		excel.excel._Chart getActiveChart();
+		global::excel.excel._Chart getActiveChart();
 
-		excel.excel.Pane getActivePane();
+		global::excel.excel.Pane getActivePane();
 
 		com.jniwrapper.win32.automation.IDispatch getActiveSheet();
 
@@ -319,9 +319,9 @@ namespace excel.excel
 
 		void setOnWindow(com.jniwrapper.win32.automation.types.BStr bs);
 
-		excel.excel.Panes getPanes();
+		global::excel.excel.Panes getPanes();
 
-		excel.excel.Range getRangeSelection();
+		global::excel.excel.Range getRangeSelection();
 
 		com.jniwrapper.Int32 getScrollColumn();
 
@@ -331,7 +331,7 @@ namespace excel.excel
 
 		void setScrollRow(com.jniwrapper.Int32 i);
 
-		excel.excel.Sheets getSelectedSheets();
+		global::excel.excel.Sheets getSelectedSheets();
 
 		com.jniwrapper.win32.automation.IDispatch getSelection();
 
@@ -377,7 +377,7 @@ namespace excel.excel
 
 		void setVisible(com.jniwrapper.win32.automation.types.VariantBool vb);
 
-		excel.excel.Range getVisibleRange();
+		global::excel.excel.Range getVisibleRange();
 
 		com.jniwrapper.DoubleFloat getWidth();
 

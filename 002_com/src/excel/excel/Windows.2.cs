@@ -40,7 +40,7 @@ namespace excel.excel
 
 		void resetPositionsSideBySide();
 
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 
 		XlCreator getCreator();
 
@@ -52,7 +52,7 @@ namespace excel.excel
 		/// getItem (170) and get_Default (0) both take a Variant key and return a Window, but they
 		/// go through different DISPIDs.
 		/// </summary>
-		excel.excel.Window getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Window getItem(com.jniwrapper.win32.automation.types.Variant v);
 
 		/// <summary>
 		/// Returns a bare IUnknown enumerator, which callers query for IEnumVARIANT to walk the
@@ -60,7 +60,7 @@ namespace excel.excel
 		/// </summary>
 		com.jniwrapper.win32.com.IUnknown get_NewEnum();
 
-		excel.excel.Window get_Default(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.excel.Window get_Default(com.jniwrapper.win32.automation.types.Variant v);
 
 		com.jniwrapper.win32.automation.types.VariantBool getSyncScrollingSideBySide();
 

@@ -34,7 +34,7 @@ namespace excel.excel
 
 		void refresh();
 
-		excel.excel._Application getApplication();
+		global::excel.excel._Application getApplication();
 
 		XlCreator getCreator();
 
@@ -58,10 +58,10 @@ namespace excel.excel
 		/// Both typed connection getters are declared for every connection. getType reports the
 		/// kind as an XlConnectionType.
 		/// </summary>
-		excel.excel.OLEDBConnection getOLEDBConnection();
+		global::excel.excel.OLEDBConnection getOLEDBConnection();
 
-		excel.excel.ODBCConnection getODBCConnection();
+		global::excel.excel.ODBCConnection getODBCConnection();
 
-		excel.excel.Ranges getRanges();
+		global::excel.excel.Ranges getRanges();
 	}
 }

@@ -51,11 +51,11 @@ com.jniwrapper.win32.automation.types.Variant executeExcel4Macro(com.jniwrapper.
 // The explicit form takes two ranges plus exactly 28 further Variants. Every slot must be
 // supplied; use the array overload below to pass fewer.
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range intersect(excel.excel.Range r1, excel.excel.Range r2, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11, com.jniwrapper.win32.automation.types.Variant v12, com.jniwrapper.win32.automation.types.Variant v13, com.jniwrapper.win32.automation.types.Variant v14, com.jniwrapper.win32.automation.types.Variant v15, com.jniwrapper.win32.automation.types.Variant v16, com.jniwrapper.win32.automation.types.Variant v17, com.jniwrapper.win32.automation.types.Variant v18, com.jniwrapper.win32.automation.types.Variant v19, com.jniwrapper.win32.automation.types.Variant v20, com.jniwrapper.win32.automation.types.Variant v21, com.jniwrapper.win32.automation.types.Variant v22, com.jniwrapper.win32.automation.types.Variant v23, com.jniwrapper.win32.automation.types.Variant v24, com.jniwrapper.win32.automation.types.Variant v25, com.jniwrapper.win32.automation.types.Variant v26, com.jniwrapper.win32.automation.types.Variant v27, com.jniwrapper.win32.automation.types.Variant v28, com.jniwrapper.Int32 i);
+global::excel.excel.Range intersect(global::excel.excel.Range r1, global::excel.excel.Range r2, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11, com.jniwrapper.win32.automation.types.Variant v12, com.jniwrapper.win32.automation.types.Variant v13, com.jniwrapper.win32.automation.types.Variant v14, com.jniwrapper.win32.automation.types.Variant v15, com.jniwrapper.win32.automation.types.Variant v16, com.jniwrapper.win32.automation.types.Variant v17, com.jniwrapper.win32.automation.types.Variant v18, com.jniwrapper.win32.automation.types.Variant v19, com.jniwrapper.win32.automation.types.Variant v20, com.jniwrapper.win32.automation.types.Variant v21, com.jniwrapper.win32.automation.types.Variant v22, com.jniwrapper.win32.automation.types.Variant v23, com.jniwrapper.win32.automation.types.Variant v24, com.jniwrapper.win32.automation.types.Variant v25, com.jniwrapper.win32.automation.types.Variant v26, com.jniwrapper.win32.automation.types.Variant v27, com.jniwrapper.win32.automation.types.Variant v28, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range intersect(excel.excel.Range r1, excel.excel.Range r2, com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i);
+global::excel.excel.Range intersect(global::excel.excel.Range r1, global::excel.excel.Range r2, com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range intersect(excel.excel.Range r1, excel.excel.Range r2, com.jniwrapper.Int32 i);
+global::excel.excel.Range intersect(global::excel.excel.Range r1, global::excel.excel.Range r2, com.jniwrapper.Int32 i);
 // The explicit form takes exactly 31 Variants. Unlike most members here, none of the run overloads
 // has a trailing Int32.
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -78,13 +78,13 @@ void sendKeys(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.w
 void sendKeys(com.jniwrapper.win32.automation.types.Variant v, com.jniwrapper.Int32 i);
 // This has the same shape as intersect: two ranges, 28 further Variants and a trailing Int32.
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range union(excel.excel.Range r1, excel.excel.Range r2, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11, com.jniwrapper.win32.automation.types.Variant v12, com.jniwrapper.win32.automation.types.Variant v13, com.jniwrapper.win32.automation.types.Variant v14, com.jniwrapper.win32.automation.types.Variant v15, com.jniwrapper.win32.automation.types.Variant v16, com.jniwrapper.win32.automation.types.Variant v17, com.jniwrapper.win32.automation.types.Variant v18, com.jniwrapper.win32.automation.types.Variant v19, com.jniwrapper.win32.automation.types.Variant v20, com.jniwrapper.win32.automation.types.Variant v21, com.jniwrapper.win32.automation.types.Variant v22, com.jniwrapper.win32.automation.types.Variant v23, com.jniwrapper.win32.automation.types.Variant v24, com.jniwrapper.win32.automation.types.Variant v25, com.jniwrapper.win32.automation.types.Variant v26, com.jniwrapper.win32.automation.types.Variant v27, com.jniwrapper.win32.automation.types.Variant v28, com.jniwrapper.Int32 i);
+global::excel.excel.Range union(global::excel.excel.Range r1, global::excel.excel.Range r2, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11, com.jniwrapper.win32.automation.types.Variant v12, com.jniwrapper.win32.automation.types.Variant v13, com.jniwrapper.win32.automation.types.Variant v14, com.jniwrapper.win32.automation.types.Variant v15, com.jniwrapper.win32.automation.types.Variant v16, com.jniwrapper.win32.automation.types.Variant v17, com.jniwrapper.win32.automation.types.Variant v18, com.jniwrapper.win32.automation.types.Variant v19, com.jniwrapper.win32.automation.types.Variant v20, com.jniwrapper.win32.automation.types.Variant v21, com.jniwrapper.win32.automation.types.Variant v22, com.jniwrapper.win32.automation.types.Variant v23, com.jniwrapper.win32.automation.types.Variant v24, com.jniwrapper.win32.automation.types.Variant v25, com.jniwrapper.win32.automation.types.Variant v26, com.jniwrapper.win32.automation.types.Variant v27, com.jniwrapper.win32.automation.types.Variant v28, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range union(excel.excel.Range r1, excel.excel.Range r2, com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i);
+global::excel.excel.Range union(global::excel.excel.Range r1, global::excel.excel.Range r2, com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range union(excel.excel.Range r1, excel.excel.Range r2, com.jniwrapper.Int32 i);
+global::excel.excel.Range union(global::excel.excel.Range r1, global::excel.excel.Range r2, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void activateMicrosoftApp(excel.excel.XlMSApplication xmsa, com.jniwrapper.Int32 i);
+void activateMicrosoftApp(global::excel.excel.XlMSApplication xmsa, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void addChartAutoFormat(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -103,11 +103,11 @@ com.jniwrapper.win32.automation.types.VariantBool checkSpelling(com.jniwrapper.w
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool checkSpelling(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-com.jniwrapper.win32.automation.types.Variant convertFormula(com.jniwrapper.win32.automation.types.Variant v1, excel.excel.XlReferenceStyle xrs, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.Int32 i);
+com.jniwrapper.win32.automation.types.Variant convertFormula(com.jniwrapper.win32.automation.types.Variant v1, global::excel.excel.XlReferenceStyle xrs, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-com.jniwrapper.win32.automation.types.Variant convertFormula(com.jniwrapper.win32.automation.types.Variant v, excel.excel.XlReferenceStyle xrs, com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i);
+com.jniwrapper.win32.automation.types.Variant convertFormula(com.jniwrapper.win32.automation.types.Variant v, global::excel.excel.XlReferenceStyle xrs, com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-com.jniwrapper.win32.automation.types.Variant convertFormula(com.jniwrapper.win32.automation.types.Variant v, excel.excel.XlReferenceStyle xrs, com.jniwrapper.Int32 i);
+com.jniwrapper.win32.automation.types.Variant convertFormula(com.jniwrapper.win32.automation.types.Variant v, global::excel.excel.XlReferenceStyle xrs, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.Variant dummy1(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -212,7 +212,7 @@ void mailLogon(com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrap
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void mailLogon(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel._Workbook nextLetter(com.jniwrapper.Int32 i);
+global::excel.excel._Workbook nextLetter(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void onKey(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -282,7 +282,7 @@ com.jniwrapper.win32.automation.types.BStr getPhonetic(com.jniwrapper.win32.auto
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.BStr getPhonetic();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void dummy12(excel.excel.PivotTable pt1, excel.excel.PivotTable pt2);
+void dummy12(global::excel.excel.PivotTable pt1, global::excel.excel.PivotTable pt2);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void calculateFull();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -316,21 +316,21 @@ void calculateUntilAsyncQueriesDone();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 sharePointVersion(com.jniwrapper.win32.automation.types.BStr bs);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel._Application getApplication();
+global::excel.excel._Application getApplication();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlCreator getCreator();
+global::excel.excel.XlCreator getCreator();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel._Application getParent();
+global::excel.excel._Application getParent();
 // This getter and the ones below return live references into the application's object model.
 // Repeated calls can yield different objects as the user changes the active workbook or sheet.
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range getActiveCell();
+global::excel.excel.Range getActiveCell();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel._Chart getActiveChart();
+global::excel.excel._Chart getActiveChart();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.DialogSheet getActiveDialog();
+global::excel.excel.DialogSheet getActiveDialog();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.MenuBar getActiveMenuBar();
+global::excel.excel.MenuBar getActiveMenuBar();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.BStr getActivePrinter(com.jniwrapper.Int32 i);
 // The setter takes the Int32 first and the value second, the reverse of reading the getter's
@@ -342,63 +342,63 @@ void setActivePrinter(com.jniwrapper.Int32 i, com.jniwrapper.win32.automation.ty
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.IDispatch getActiveSheet();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Window getActiveWindow();
+global::excel.excel.Window getActiveWindow();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel._Workbook getActiveWorkbook();
+global::excel.excel._Workbook getActiveWorkbook();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.AddIns getAddIns();
+global::excel.excel.AddIns getAddIns();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.Assistant getAssistant();
+global::excel.office.Assistant getAssistant();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range getCells();
+global::excel.excel.Range getCells();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Sheets getCharts();
+global::excel.excel.Sheets getCharts();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range getColumns();
+global::excel.excel.Range getColumns();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office._CommandBars getCommandBars();
+global::excel.office._CommandBars getCommandBars();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 getDDEAppReturnCode(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Sheets getDialogSheets();
+global::excel.excel.Sheets getDialogSheets();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.MenuBars getMenuBars();
+global::excel.excel.MenuBars getMenuBars();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Modules getModules();
+global::excel.excel.Modules getModules();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Names getNames();
+global::excel.excel.Names getNames();
 // The two-argument form takes the two corners of a rectangular range. The one-argument form takes
 // a single reference.
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range getRange(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
+global::excel.excel.Range getRange(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range getRange(com.jniwrapper.win32.automation.types.Variant v);
+global::excel.excel.Range getRange(com.jniwrapper.win32.automation.types.Variant v);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range getRows();
+global::excel.excel.Range getRows();
 // The result is a plain IDispatch because a selection need not be a Range. Query it for the
 // expected interface before use.
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.IDispatch getSelection(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Sheets getSheets();
+global::excel.excel.Sheets getSheets();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Menu getShortcutMenus(com.jniwrapper.Int32 i);
+global::excel.excel.Menu getShortcutMenus(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel._Workbook getThisWorkbook(com.jniwrapper.Int32 i);
+global::excel.excel._Workbook getThisWorkbook(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Toolbars getToolbars();
+global::excel.excel.Toolbars getToolbars();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Windows getWindows();
+global::excel.excel.Windows getWindows();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Workbooks getWorkbooks();
+global::excel.excel.Workbooks getWorkbooks();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.WorksheetFunction getWorksheetFunction();
+global::excel.excel.WorksheetFunction getWorksheetFunction();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Sheets getWorksheets();
+global::excel.excel.Sheets getWorksheets();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Sheets getExcel4IntlMacroSheets();
+global::excel.excel.Sheets getExcel4IntlMacroSheets();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Sheets getExcel4MacroSheets();
+global::excel.excel.Sheets getExcel4MacroSheets();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getAlertBeforeOverwriting(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -416,7 +416,7 @@ com.jniwrapper.win32.automation.types.VariantBool getEnableAnimations(com.jniwra
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setEnableAnimations(com.jniwrapper.Int32 i, com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.AutoCorrect getAutoCorrect();
+global::excel.excel.AutoCorrect getAutoCorrect();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 getBuild(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -424,11 +424,11 @@ com.jniwrapper.win32.automation.types.VariantBool getCalculateBeforeSave(com.jni
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setCalculateBeforeSave(com.jniwrapper.Int32 i, com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlCalculation getCalculation(com.jniwrapper.Int32 i);
+global::excel.excel.XlCalculation getCalculation(com.jniwrapper.Int32 i);
 // Switching calculation mode here affects the whole application, not just one workbook. Restore
 // the previous value read from getCalculation when done.
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setCalculation(com.jniwrapper.Int32 i, excel.excel.XlCalculation xc);
+void setCalculation(com.jniwrapper.Int32 i, global::excel.excel.XlCalculation xc);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.Variant getCaller(com.jniwrapper.win32.automation.types.Variant v, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -458,9 +458,9 @@ com.jniwrapper.win32.automation.types.VariantBool getColorButtons();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setColorButtons(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlCommandUnderlines getCommandUnderlines(com.jniwrapper.Int32 i);
+global::excel.excel.XlCommandUnderlines getCommandUnderlines(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setCommandUnderlines(com.jniwrapper.Int32 i, excel.excel.XlCommandUnderlines xcu);
+void setCommandUnderlines(com.jniwrapper.Int32 i, global::excel.excel.XlCommandUnderlines xcu);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getConstrainNumeric(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -470,15 +470,15 @@ com.jniwrapper.win32.automation.types.VariantBool getCopyObjectsWithCells(com.jn
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setCopyObjectsWithCells(com.jniwrapper.Int32 i, com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlMousePointer getCursor(com.jniwrapper.Int32 i);
+global::excel.excel.XlMousePointer getCursor(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setCursor(com.jniwrapper.Int32 i, excel.excel.XlMousePointer xmp);
+void setCursor(com.jniwrapper.Int32 i, global::excel.excel.XlMousePointer xmp);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 getCustomListCount(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlCutCopyMode getCutCopyMode(com.jniwrapper.Int32 i);
+global::excel.excel.XlCutCopyMode getCutCopyMode(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setCutCopyMode(com.jniwrapper.Int32 i, excel.excel.XlCutCopyMode xccm);
+void setCutCopyMode(com.jniwrapper.Int32 i, global::excel.excel.XlCutCopyMode xccm);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 getDataEntryMode(com.jniwrapper.Int32 i);
 // Both parameters are Int32. The leading Int32 comes first and the new value second, so swapping
@@ -492,7 +492,7 @@ com.jniwrapper.win32.automation.types.BStr getDefaultFilePath(com.jniwrapper.Int
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setDefaultFilePath(com.jniwrapper.Int32 i, com.jniwrapper.win32.automation.types.BStr bs);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Dialogs getDialogs();
+global::excel.excel.Dialogs getDialogs();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getDisplayAlerts(com.jniwrapper.Int32 i);
 // Turning alerts off suppresses prompts application-wide for later calls too. Restore the value
@@ -512,9 +512,9 @@ com.jniwrapper.win32.automation.types.VariantBool getDisplayNoteIndicator();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setDisplayNoteIndicator(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlCommentDisplayMode getDisplayCommentIndicator();
+global::excel.excel.XlCommentDisplayMode getDisplayCommentIndicator();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setDisplayCommentIndicator(excel.excel.XlCommentDisplayMode xcdm);
+void setDisplayCommentIndicator(global::excel.excel.XlCommentDisplayMode xcdm);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getDisplayExcel4Menus(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -540,9 +540,9 @@ com.jniwrapper.win32.automation.types.VariantBool getEnableAutoComplete();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setEnableAutoComplete(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlEnableCancelKey getEnableCancelKey(com.jniwrapper.Int32 i);
+global::excel.excel.XlEnableCancelKey getEnableCancelKey(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setEnableCancelKey(com.jniwrapper.Int32 i, excel.excel.XlEnableCancelKey xeck);
+void setEnableCancelKey(com.jniwrapper.Int32 i, global::excel.excel.XlEnableCancelKey xeck);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getEnableSound();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -558,9 +558,9 @@ com.jniwrapper.win32.automation.types.Variant getFileConverters(com.jniwrapper.w
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.Variant getFileConverters(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.FileSearch getFileSearch();
+global::excel.office.FileSearch getFileSearch();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.IFind getFileFind();
+global::excel.office.IFind getFileFind();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getFixedDecimal(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -604,7 +604,7 @@ com.jniwrapper.win32.automation.types.BStr getLibraryPath(com.jniwrapper.Int32 i
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.Variant getMailSession(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlMailSystem getMailSystem(com.jniwrapper.Int32 i);
+global::excel.excel.XlMailSystem getMailSystem(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getMathCoprocessorAvailable(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -630,17 +630,17 @@ com.jniwrapper.win32.automation.types.VariantBool getMoveAfterReturn(com.jniwrap
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setMoveAfterReturn(com.jniwrapper.Int32 i, com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlDirection getMoveAfterReturnDirection(com.jniwrapper.Int32 i);
+global::excel.excel.XlDirection getMoveAfterReturnDirection(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setMoveAfterReturnDirection(com.jniwrapper.Int32 i, excel.excel.XlDirection xd);
+void setMoveAfterReturnDirection(com.jniwrapper.Int32 i, global::excel.excel.XlDirection xd);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.RecentFiles getRecentFiles();
+global::excel.excel.RecentFiles getRecentFiles();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.BStr getName();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.BStr getNetworkTemplatesPath(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.ODBCErrors getODBCErrors();
+global::excel.excel.ODBCErrors getODBCErrors();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 getODBCTimeout();
 // Unlike most setters here, this one has no leading Int32 and takes only the new value.
@@ -697,9 +697,9 @@ void setPromptForSummaryInfo(com.jniwrapper.Int32 i, com.jniwrapper.win32.automa
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getRecordRelative(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlReferenceStyle getReferenceStyle(com.jniwrapper.Int32 i);
+global::excel.excel.XlReferenceStyle getReferenceStyle(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setReferenceStyle(com.jniwrapper.Int32 i, excel.excel.XlReferenceStyle xrs);
+void setReferenceStyle(com.jniwrapper.Int32 i, global::excel.excel.XlReferenceStyle xrs);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.Variant getRegisteredFunctions(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -756,9 +756,9 @@ com.jniwrapper.DoubleFloat getTop(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setTop(com.jniwrapper.Int32 i, com.jniwrapper.DoubleFloat df);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlFileFormat getDefaultSaveFormat();
+global::excel.excel.XlFileFormat getDefaultSaveFormat();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setDefaultSaveFormat(excel.excel.XlFileFormat xff);
+void setDefaultSaveFormat(global::excel.excel.XlFileFormat xff);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.BStr getTransitionMenuKey(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -786,7 +786,7 @@ void setUserName(com.jniwrapper.Int32 i, com.jniwrapper.win32.automation.types.B
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.BStr getValue();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.vbide.VBE getVBE();
+global::excel.vbide.VBE getVBE();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.BStr getVersion(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -800,9 +800,9 @@ void setWidth(com.jniwrapper.Int32 i, com.jniwrapper.DoubleFloat df);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getWindowsForPens(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlWindowState getWindowState(com.jniwrapper.Int32 i);
+global::excel.excel.XlWindowState getWindowState(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setWindowState(com.jniwrapper.Int32 i, excel.excel.XlWindowState xws);
+void setWindowState(com.jniwrapper.Int32 i, global::excel.excel.XlWindowState xws);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 getUILanguage(com.jniwrapper.Int32 i);
 // Both arguments are Int32. Put the leading Int32 first and the new value second.
@@ -837,11 +837,11 @@ com.jniwrapper.win32.automation.types.VariantBool getExtendList();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setExtendList(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.OLEDBErrors getOLEDBErrors();
+global::excel.excel.OLEDBErrors getOLEDBErrors();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.COMAddIns getCOMAddIns();
+global::excel.office.COMAddIns getCOMAddIns();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.DefaultWebOptions getDefaultWebOptions();
+global::excel.excel.DefaultWebOptions getDefaultWebOptions();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.BStr getProductCode();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -851,12 +851,12 @@ com.jniwrapper.win32.automation.types.VariantBool getAutoPercentEntry();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setAutoPercentEntry(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.LanguageSettings getLanguageSettings();
+global::excel.office.LanguageSettings getLanguageSettings();
 // This returns a bare IDispatch with no typed wrapper, so query it before use.
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.IDispatch getDummy101();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.AnswerWizard getAnswerWizard();
+global::excel.office.AnswerWizard getAnswerWizard();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 getCalculationVersion();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -864,39 +864,39 @@ com.jniwrapper.win32.automation.types.VariantBool getShowWindowsInTaskbar();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setShowWindowsInTaskbar(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.MsoFeatureInstall getFeatureInstall();
+global::excel.office.MsoFeatureInstall getFeatureInstall();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setFeatureInstall(excel.office.MsoFeatureInstall mfi);
+void setFeatureInstall(global::excel.office.MsoFeatureInstall mfi);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getReady();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.CellFormat getFindFormat();
+global::excel.excel.CellFormat getFindFormat();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setFindFormat(excel.excel.CellFormat cf);
+void setFindFormat(global::excel.excel.CellFormat cf);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.CellFormat getReplaceFormat();
+global::excel.excel.CellFormat getReplaceFormat();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setReplaceFormat(excel.excel.CellFormat cf);
+void setReplaceFormat(global::excel.excel.CellFormat cf);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.UsedObjects getUsedObjects();
+global::excel.excel.UsedObjects getUsedObjects();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlCalculationState getCalculationState();
+global::excel.excel.XlCalculationState getCalculationState();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlCalculationInterruptKey getCalculationInterruptKey();
+global::excel.excel.XlCalculationInterruptKey getCalculationInterruptKey();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setCalculationInterruptKey(excel.excel.XlCalculationInterruptKey xcik);
+void setCalculationInterruptKey(global::excel.excel.XlCalculationInterruptKey xcik);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Watches getWatches();
+global::excel.excel.Watches getWatches();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getDisplayFunctionToolTips();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setDisplayFunctionToolTips(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.MsoAutomationSecurity getAutomationSecurity();
+global::excel.office.MsoAutomationSecurity getAutomationSecurity();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setAutomationSecurity(excel.office.MsoAutomationSecurity mas);
+void setAutomationSecurity(global::excel.office.MsoAutomationSecurity mas);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.FileDialog getFileDialog(excel.office.MsoFileDialogType mfdt);
+global::excel.office.FileDialog getFileDialog(global::excel.office.MsoFileDialogType mfdt);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getDisplayPasteOptions();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -910,26 +910,26 @@ com.jniwrapper.win32.automation.types.VariantBool getGenerateGetPivotData();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setGenerateGetPivotData(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.AutoRecover getAutoRecover();
+global::excel.excel.AutoRecover getAutoRecover();
 // The handle is returned as a 32-bit Int32.
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 getHwnd();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 getHinstance();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.ErrorCheckingOptions getErrorCheckingOptions();
+global::excel.excel.ErrorCheckingOptions getErrorCheckingOptions();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getAutoFormatAsYouTypeReplaceHyperlinks();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setAutoFormatAsYouTypeReplaceHyperlinks(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.SmartTagRecognizers getSmartTagRecognizers();
+global::excel.excel.SmartTagRecognizers getSmartTagRecognizers();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.NewFile getNewWorkbook();
+global::excel.office.NewFile getNewWorkbook();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.SpellingOptions getSpellingOptions();
+global::excel.excel.SpellingOptions getSpellingOptions();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Speech getSpeech();
+global::excel.excel.Speech getSpeech();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getMapPaperSize();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -951,9 +951,9 @@ com.jniwrapper.win32.automation.types.VariantBool getUseSystemSeparators();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setUseSystemSeparators(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.Range getThisCell();
+global::excel.excel.Range getThisCell();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.RTD getRTD();
+global::excel.excel.RTD getRTD();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getDisplayDocumentActionTaskPane();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -1002,11 +1002,11 @@ com.jniwrapper.win32.automation.types.VariantBool getDisplayFormulaAutoComplete(
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setDisplayFormulaAutoComplete(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.XlGenerateTableRefs getGenerateTableRefs(com.jniwrapper.Int32 i);
+global::excel.excel.XlGenerateTableRefs getGenerateTableRefs(com.jniwrapper.Int32 i);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-void setGenerateTableRefs(com.jniwrapper.Int32 i, excel.excel.XlGenerateTableRefs xgtr);
+void setGenerateTableRefs(com.jniwrapper.Int32 i, global::excel.excel.XlGenerateTableRefs xgtr);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.office.IAssistance getAssistance();
+global::excel.office.IAssistance getAssistance();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.win32.automation.types.VariantBool getEnableLargeOperationAlert();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
@@ -1021,7 +1021,7 @@ com.jniwrapper.win32.automation.types.VariantBool getDeferAsyncQueries();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 void setDeferAsyncQueries(com.jniwrapper.win32.automation.types.VariantBool vb);
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-excel.excel.MultiThreadedCalculation getMultiThreadedCalculation();
+global::excel.excel.MultiThreadedCalculation getMultiThreadedCalculation();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 com.jniwrapper.Int32 getActiveEncryptionSession();
 [global::IKVM.Attributes.ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]

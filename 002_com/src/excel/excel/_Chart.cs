@@ -508,7 +508,7 @@ namespace excel.excel
 		void setOnSheetDeactivate(global::com.jniwrapper.Int32 i, global::com.jniwrapper.win32.automation.types.BStr bs);
 
 		/// <exception cref="com.jniwrapper.win32.com.ComException"></exception>
-		global::excel.office.PageSetup getPageSetup();
+		global::excel.excel.PageSetup getPageSetup();
 
 		/// <exception cref="com.jniwrapper.win32.com.ComException"></exception>
 		global::com.jniwrapper.win32.automation.IDispatch getPrevious();

@@ -13,7 +13,7 @@ namespace excel.office
 	/// must name the same interface as the declared base.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[]{"excel.office._IMsoDispObj"})]
-	public interface AnswerWizard : excel.office._IMsoDispObj
+	public interface AnswerWizard : global::excel.office._IMsoDispObj
 	{
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		void clearFileList() ;
@@ -28,7 +28,7 @@ namespace excel.office
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.AnswerWizardFiles getFiles() ;
+		global::excel.office.AnswerWizardFiles getFiles() ;
 
 		[IKVM.Attributes.HideFromJava]
 		public static class __Fields

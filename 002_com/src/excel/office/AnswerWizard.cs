@@ -12,7 +12,7 @@ namespace excel.office{
  /// process, so each may throw ComException instead of returning.
  /// </summary>
  [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-    public interface AnswerWizard  : excel.office._IMsoDispObj{
+    public interface AnswerWizard  : global::excel.office._IMsoDispObj{
         // Must stay identical to the copy in __Fields, since both name the same COM interface and
         // a mismatch would bind to a different one.
         public const String INTERFACE_IDENTIFIER = "{000C0360-0000-0000-C000-000000000046}" ;
@@ -25,7 +25,7 @@ namespace excel.office{
         // Returns the file-list collection bound to this wizard, so the list can be edited through
         // that object after this call.
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.AnswerWizardFiles getFiles();
+        global::excel.office.AnswerWizardFiles getFiles();
         [IKVM.Attributes.HideFromJava]
         public static class __Fields{
             /// <summary>

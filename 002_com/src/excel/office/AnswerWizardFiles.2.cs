@@ -9,7 +9,7 @@ using com.jniwrapper.win32.com.impl;
 namespace excel.office
 {
 	[IKVM.Attributes.Implements(new string[]{"excel.office._IMsoDispObj"})]
-	public interface AnswerWizardFiles : excel.office._IMsoDispObj
+	public interface AnswerWizardFiles : global::excel.office._IMsoDispObj
 	{
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		void add(com.jniwrapper.win32.automation.types.BStr bs) ;

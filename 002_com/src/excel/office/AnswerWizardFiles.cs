@@ -12,7 +12,7 @@ namespace excel.office{
  /// index.
  /// </summary>
  [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-    public interface AnswerWizardFiles  : excel.office._IMsoDispObj{
+    public interface AnswerWizardFiles  : global::excel.office._IMsoDispObj{
         // Must match the constant in __Fields; the two name the same COM interface.
         public const String INTERFACE_IDENTIFIER = "{000C0361-0000-0000-C000-000000000046}" ;
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

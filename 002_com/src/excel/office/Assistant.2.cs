@@ -15,7 +15,7 @@ namespace excel.office
 	/// ComException. Any call, including a plain getter, can throw.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[]{"excel.office._IMsoDispObj"})]
-	public interface Assistant : excel.office._IMsoDispObj
+	public interface Assistant : global::excel.office._IMsoDispObj
 	{
 		// The ThrowsAttribute records ComException as a declared Java exception, so Java callers
 		// must handle it. Both arguments share one type, so only their order tells them apart.
@@ -97,7 +97,7 @@ namespace excel.office
 		// Returns a typed Balloon, while Balloon.getCheckboxes and getLabels return bare
 		// IDispatch.
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.Balloon getNewBalloon() ;
+		global::excel.office.Balloon getNewBalloon() ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]

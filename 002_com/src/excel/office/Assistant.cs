@@ -12,7 +12,7 @@ namespace excel.office{
  /// effect is seen at once and a refused value raises ComException.
  /// </summary>
  [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-    public interface Assistant  : excel.office._IMsoDispObj{
+    public interface Assistant  : global::excel.office._IMsoDispObj{
         // Must match the constant in __Fields; the two name the same COM interface.
         public const String INTERFACE_IDENTIFIER = "{000C0322-0000-0000-C000-000000000046}" ;
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -48,7 +48,7 @@ namespace excel.office{
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.Int getLeft();
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.Balloon getNewBalloon();
+        global::excel.office.Balloon getNewBalloon();
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
         MsoBalloonErrorType getBalloonError();
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

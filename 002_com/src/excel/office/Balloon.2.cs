@@ -14,7 +14,7 @@ namespace excel.office
 	/// Assistant.getNewBalloon returns this type.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[]{"excel.office._IMsoDispObj"})]
-	public interface Balloon : excel.office._IMsoDispObj
+	public interface Balloon : global::excel.office._IMsoDispObj
 	{
 		// Four PlatformInt values of one type; only their order tells them apart.
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
@@ -24,7 +24,7 @@ namespace excel.office
 		// Returns an MsoBalloonButtonType, which is a different type from the MsoButtonSetType
 		// used by setButton and getButton.
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoBalloonButtonType show() ;
+		global::excel.office.MsoBalloonButtonType show() ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
@@ -46,19 +46,19 @@ namespace excel.office
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void setBalloonType(excel.office.MsoBalloonType mbt) ;
+		void setBalloonType(global::excel.office.MsoBalloonType mbt) ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoBalloonType getBalloonType() ;
+		global::excel.office.MsoBalloonType getBalloonType() ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void setIcon(excel.office.MsoIconType mit) ;
+		void setIcon(global::excel.office.MsoIconType mit) ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoIconType getIcon() ;
+		global::excel.office.MsoIconType getIcon() ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
@@ -78,28 +78,28 @@ namespace excel.office
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void setMode(excel.office.MsoModeType mmt) ;
+		void setMode(global::excel.office.MsoModeType mmt) ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoModeType getMode() ;
+		global::excel.office.MsoModeType getMode() ;
 
 
 		// Uses the same MsoAnimationType as Assistant.setAnimation.
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void setAnimation(excel.office.MsoAnimationType mat) ;
+		void setAnimation(global::excel.office.MsoAnimationType mat) ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoAnimationType getAnimation() ;
+		global::excel.office.MsoAnimationType getAnimation() ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void setButton(excel.office.MsoButtonSetType mbst) ;
+		void setButton(global::excel.office.MsoButtonSetType mbst) ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoButtonSetType getButton() ;
+		global::excel.office.MsoButtonSetType getButton() ;
 
 
 		// The callback is given as a string (BStr), not a delegate.

@@ -11,7 +11,7 @@ namespace excel.office{
  /// Binding for one assistant balloon. Set its properties first, then call show; close ends it.
  /// </summary>
  [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-    public interface Balloon  : excel.office._IMsoDispObj{
+    public interface Balloon  : global::excel.office._IMsoDispObj{
         // Must match the constant in __Fields; the two name the same COM interface.
         public const String INTERFACE_IDENTIFIER = "{000C0324-0000-0000-C000-000000000046}" ;
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

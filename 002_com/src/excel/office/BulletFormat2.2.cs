@@ -13,7 +13,7 @@ namespace excel.office
 	/// Assistant flags use. Values of one kind cannot be passed where the other is expected.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[]{"excel.office._IMsoDispObj"})]
-	public interface BulletFormat2 : excel.office._IMsoDispObj
+	public interface BulletFormat2 : global::excel.office._IMsoDispObj
 	{
 		// picture is a one-way call taking a BStr, and no getter is declared for it.
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
@@ -34,7 +34,7 @@ namespace excel.office
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.Font2 getFont() ;
+		global::excel.office.Font2 getFont() ;
 
 
 		// Number has no setter here, so it can only be read.
@@ -61,43 +61,43 @@ namespace excel.office
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoNumberedBulletStyle getStyle() ;
+		global::excel.office.MsoNumberedBulletStyle getStyle() ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void setStyle(excel.office.MsoNumberedBulletStyle mnbs) ;
+		void setStyle(global::excel.office.MsoNumberedBulletStyle mnbs) ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoBulletType getType() ;
+		global::excel.office.MsoBulletType getType() ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void setType(excel.office.MsoBulletType mbt) ;
+		void setType(global::excel.office.MsoBulletType mbt) ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoTriState getUseTextColor() ;
+		global::excel.office.MsoTriState getUseTextColor() ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void setUseTextColor(excel.office.MsoTriState mts) ;
+		void setUseTextColor(global::excel.office.MsoTriState mts) ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoTriState getUseTextFont() ;
+		global::excel.office.MsoTriState getUseTextFont() ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void setUseTextFont(excel.office.MsoTriState mts) ;
+		void setUseTextFont(global::excel.office.MsoTriState mts) ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoTriState getVisible() ;
+		global::excel.office.MsoTriState getVisible() ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void setVisible(excel.office.MsoTriState mts) ;
+		void setVisible(global::excel.office.MsoTriState mts) ;
 
 		[IKVM.Attributes.HideFromJava]
 		public static class __Fields

@@ -12,7 +12,7 @@ namespace excel.office{
  /// VariantBool, so pass enum values to them, not booleans.
  /// </summary>
  [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-    public interface BulletFormat2  : excel.office._IMsoDispObj{
+    public interface BulletFormat2  : global::excel.office._IMsoDispObj{
         // Must match the constant in __Fields; the two name the same COM interface.
         public const String INTERFACE_IDENTIFIER = "{000C03B9-0000-0000-C000-000000000046}" ;
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -24,7 +24,7 @@ namespace excel.office{
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
         void setCharacter(com.jniwrapper.Int i);
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.Font2 getFont();
+        global::excel.office.Font2 getFont();
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.Int getNumber();
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

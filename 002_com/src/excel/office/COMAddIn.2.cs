@@ -9,7 +9,7 @@ using com.jniwrapper.win32.com.impl;
 namespace excel.office
 {
 	[IKVM.Attributes.Implements(new string[]{"excel.office._IMsoDispObj"})]
-	public interface COMAddIn : excel.office._IMsoDispObj
+	public interface COMAddIn : global::excel.office._IMsoDispObj
 	{
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.BStr getDescription() ;

@@ -8,7 +8,7 @@ using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.types;
 namespace excel.office{
  [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-    public interface COMAddIn  : excel.office._IMsoDispObj{
+    public interface COMAddIn  : global::excel.office._IMsoDispObj{
         // Must match the constant in __Fields; the two name the same COM interface.
         public const String INTERFACE_IDENTIFIER = "{000C033A-0000-0000-C000-000000000046}" ;
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

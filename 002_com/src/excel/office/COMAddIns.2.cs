@@ -11,12 +11,12 @@ using com.jniwrapper.win32.com.impl;
 namespace excel.office
 {
 	[IKVM.Attributes.Implements(new string[]{"excel.office._IMsoDispObj"})]
-	public interface COMAddIns : excel.office._IMsoDispObj
+	public interface COMAddIns : global::excel.office._IMsoDispObj
 	{
 		// The key is a Variant, so its kind is chosen by the caller at runtime rather than fixed
 		// by the signature.
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.COMAddIn item(com.jniwrapper.win32.automation.types.Variant v) ;
+		global::excel.office.COMAddIn item(com.jniwrapper.win32.automation.types.Variant v) ;
 
 
 		[IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]

@@ -12,11 +12,11 @@ namespace excel.office{
  /// does not wrap it into a .NET enumerator.
  /// </summary>
  [IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-    public interface COMAddIns  : excel.office._IMsoDispObj{
+    public interface COMAddIns  : global::excel.office._IMsoDispObj{
         // Must match the constant in __Fields; the two name the same COM interface.
         public const String INTERFACE_IDENTIFIER = "{000C0339-0000-0000-C000-000000000046}" ;
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.COMAddIn item(com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.office.COMAddIn item(com.jniwrapper.win32.automation.types.Variant v);
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
         void update();
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

@@ -7,7 +7,7 @@ namespace excel.office
 	/// control has been deleted or Office has closed.
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] {"excel.office._IMsoOleAccDispObj"})]
-	public interface CommandBarControl : excel.office._IMsoOleAccDispObj
+	public interface CommandBarControl : global::excel.office._IMsoOleAccDispObj
 	{
 		// The COM interface ID this wrapper is bound to. It must match the host's type library
 		// exactly, or binding to the interface fails.
@@ -24,13 +24,13 @@ namespace excel.office
 		// Three overloads share one COM method: explicit arguments, an argument array in parameter
 		// order, or no arguments so the host applies its defaults.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CommandBarControl copy(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
+		global::excel.office.CommandBarControl copy(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CommandBarControl copy(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.office.CommandBarControl copy(com.jniwrapper.win32.automation.types.Variant[] varr);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CommandBarControl copy();
+		global::excel.office.CommandBarControl copy();
 		
 		// After delete this wrapper refers to a removed control, and further calls on it are
 		// expected to raise ComException.
@@ -45,13 +45,13 @@ namespace excel.office
 		
 		// Follows the same overload scheme as copy and returns the control at its new location.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CommandBarControl move(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
+		global::excel.office.CommandBarControl move(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CommandBarControl move(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.office.CommandBarControl move(com.jniwrapper.win32.automation.types.Variant[] varr);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CommandBarControl move();
+		global::excel.office.CommandBarControl move();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		void reset();
@@ -146,10 +146,10 @@ namespace excel.office
 		com.jniwrapper.Int getLeft();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.MsoControlOLEUsage getOLEUsage();
+		global::excel.office.MsoControlOLEUsage getOLEUsage();
 
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void setOLEUsage(excel.office.MsoControlOLEUsage mcoleu);
+		void setOLEUsage(global::excel.office.MsoControlOLEUsage mcoleu);
 		
 		// The value is passed to the host as a BStr, and the host decides how it is run when the
 		// control fires.
@@ -160,7 +160,7 @@ namespace excel.office
 		void setOnAction(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CommandBar getParent();
+		global::excel.office.CommandBar getParent();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.win32.automation.types.BStr getParameter();
@@ -190,7 +190,7 @@ namespace excel.office
 		com.jniwrapper.Int getTop();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.MsoControlType getType();
+		global::excel.office.MsoControlType getType();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.win32.automation.types.VariantBool getVisible();

@@ -6,7 +6,7 @@ namespace excel.office
 	/// symmetric members.
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] {"excel.office._IMsoDispObj"})]
-	public interface ConnectorFormat : excel.office._IMsoDispObj
+	public interface ConnectorFormat : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000C0313-0000-0000-C000-000000000046}";
 		#region Runtime
@@ -19,13 +19,13 @@ namespace excel.office
 		// The integer selects a connection site on the target shape. Valid values depend on that
 		// shape, and an out-of-range site is reported as ComException.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void beginConnect(excel.office.Shape s, com.jniwrapper.Int i);
+		void beginConnect(global::excel.office.Shape s, com.jniwrapper.Int i);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		void beginDisconnect();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void endConnect(excel.office.Shape s, com.jniwrapper.Int i);
+		void endConnect(global::excel.office.Shape s, com.jniwrapper.Int i);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		void endDisconnect();
@@ -36,27 +36,27 @@ namespace excel.office
 		// Returns a tri-state value, not a plain bool, so the state is checked against
 		// MsoTriState.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.MsoTriState getBeginConnected();
+		global::excel.office.MsoTriState getBeginConnected();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.Shape getBeginConnectedShape();
+		global::excel.office.Shape getBeginConnectedShape();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.Int getBeginConnectionSite();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.MsoTriState getEndConnected();
+		global::excel.office.MsoTriState getEndConnected();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.Shape getEndConnectedShape();
+		global::excel.office.Shape getEndConnectedShape();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.Int getEndConnectionSite();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.MsoConnectorType getType();
+		global::excel.office.MsoConnectorType getType();
 
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void setType(excel.office.MsoConnectorType mct);
+		void setType(global::excel.office.MsoConnectorType mct);
 	}
 }

@@ -5,7 +5,7 @@ namespace excel.office
 	/// One node in a custom XML part's tree. Every edit goes through COM to the host's document.
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] {"excel.office._IMsoDispObj"})]
-	public interface CustomXMLNode : excel.office._IMsoDispObj
+	public interface CustomXMLNode : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CDB04-0000-0000-C000-000000000046}";
 		#region Runtime
@@ -18,7 +18,7 @@ namespace excel.office
 		// Overloads follow the same explicit, array and default pattern. The explicit form passes
 		// three strings plus a node type.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void appendChildNode(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, excel.office.MsoCustomXMLNodeType mcxmlnt, com.jniwrapper.win32.automation.types.BStr bs3);
+		void appendChildNode(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, global::excel.office.MsoCustomXMLNodeType mcxmlnt, com.jniwrapper.win32.automation.types.BStr bs3);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		void appendChildNode(com.jniwrapper.win32.automation.types.Variant[] varr);
@@ -40,7 +40,7 @@ namespace excel.office
 		// The trailing node argument gives the reference sibling that the new node is inserted in
 		// front of.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void insertNodeBefore(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, excel.office.MsoCustomXMLNodeType mcxmlnt, com.jniwrapper.win32.automation.types.BStr bs3, excel.office.CustomXMLNode cxmln);
+		void insertNodeBefore(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, global::excel.office.MsoCustomXMLNodeType mcxmlnt, com.jniwrapper.win32.automation.types.BStr bs3, global::excel.office.CustomXMLNode cxmln);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		void insertNodeBefore(com.jniwrapper.win32.automation.types.Variant[] varr);
@@ -51,62 +51,62 @@ namespace excel.office
 		// Subtree methods take one BStr as their content. The single-argument overload leaves the
 		// reference node to the host's default.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void insertSubtreeBefore(com.jniwrapper.win32.automation.types.BStr bs, excel.office.CustomXMLNode cxmln);
+		void insertSubtreeBefore(com.jniwrapper.win32.automation.types.BStr bs, global::excel.office.CustomXMLNode cxmln);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		void insertSubtreeBefore(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void removeChild(excel.office.CustomXMLNode cxmln);
+		void removeChild(global::excel.office.CustomXMLNode cxmln);
 		
 		// The first argument is the existing child that gets replaced. The remaining arguments
 		// describe the new node, as in appendChildNode.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void replaceChildNode(excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, excel.office.MsoCustomXMLNodeType mcxmlnt, com.jniwrapper.win32.automation.types.BStr bs3);
+		void replaceChildNode(global::excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, global::excel.office.MsoCustomXMLNodeType mcxmlnt, com.jniwrapper.win32.automation.types.BStr bs3);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void replaceChildNode(excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.Variant[] varr);
+		void replaceChildNode(global::excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.Variant[] varr);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void replaceChildNode(excel.office.CustomXMLNode cxmln);
+		void replaceChildNode(global::excel.office.CustomXMLNode cxmln);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		void replaceChildSubtree(com.jniwrapper.win32.automation.types.BStr bs, excel.office.CustomXMLNode cxmln);
+		void replaceChildSubtree(com.jniwrapper.win32.automation.types.BStr bs, global::excel.office.CustomXMLNode cxmln);
 		
 		// Takes a query string and returns a live COM collection. An empty result still comes back
 		// as a collection object.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLNodes selectNodes(com.jniwrapper.win32.automation.types.BStr bs);
+		global::excel.office.CustomXMLNodes selectNodes(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLNode selectSingleNode(com.jniwrapper.win32.automation.types.BStr bs);
+		global::excel.office.CustomXMLNode selectSingleNode(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLNodes getAttributes();
+		global::excel.office.CustomXMLNodes getAttributes();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.win32.automation.types.BStr getBaseName();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLNodes getChildNodes();
+		global::excel.office.CustomXMLNodes getChildNodes();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLNode getFirstChild();
+		global::excel.office.CustomXMLNode getFirstChild();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLNode getLastChild();
+		global::excel.office.CustomXMLNode getLastChild();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.win32.automation.types.BStr getNamespaceURI();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLNode getNextSibling();
+		global::excel.office.CustomXMLNode getNextSibling();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.MsoCustomXMLNodeType getNodeType();
+		global::excel.office.MsoCustomXMLNodeType getNodeType();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.win32.automation.types.BStr getNodeValue();
@@ -120,13 +120,13 @@ namespace excel.office
 		// Returns the owning part through its underscore-prefixed interface, not a coclass
 		// wrapper.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office._CustomXMLPart getOwnerPart();
+		global::excel.office._CustomXMLPart getOwnerPart();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLNode getPreviousSibling();
+		global::excel.office.CustomXMLNode getPreviousSibling();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLNode getParentNode();
+		global::excel.office.CustomXMLNode getParentNode();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.win32.automation.types.BStr getText();

@@ -5,7 +5,7 @@ namespace excel.office
 	/// A single prefix-to-namespace pair, read-only through this interface.
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] {"excel.office._IMsoDispObj"})]
-	public interface CustomXMLPrefixMapping : excel.office._IMsoDispObj
+	public interface CustomXMLPrefixMapping : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CDB10-0000-0000-C000-000000000046}";
 		#region Runtime

@@ -5,7 +5,7 @@ namespace excel.office
 	/// Prefix mappings used when resolving qualified names in queries against a part.
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] {"excel.office._IMsoDispObj"})]
-	public interface CustomXMLPrefixMappings : excel.office._IMsoDispObj
+	public interface CustomXMLPrefixMappings : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CDB00-0000-0000-C000-000000000046}";
 		#region Runtime
@@ -36,7 +36,7 @@ namespace excel.office
 		
 		// Takes a Variant key, unlike CustomXMLNodes.getItem, which takes an Int32.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLPrefixMapping getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.office.CustomXMLPrefixMapping getItem(com.jniwrapper.win32.automation.types.Variant v);
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.win32.com.IUnknown get_NewEnum();

@@ -5,7 +5,7 @@ namespace excel.office
 	/// One schema in a schema collection. The location and namespace URI are read-only here.
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] {"excel.office._IMsoDispObj"})]
-	public interface CustomXMLSchema : excel.office._IMsoDispObj
+	public interface CustomXMLSchema : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CDB01-0000-0000-C000-000000000046}";
 		#region Runtime

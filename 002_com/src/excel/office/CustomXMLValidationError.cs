@@ -5,7 +5,7 @@ namespace excel.office
 	/// One validation error raised against a custom XML node.
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] {"excel.office._IMsoDispObj"})]
-	public interface CustomXMLValidationError : excel.office._IMsoDispObj
+	public interface CustomXMLValidationError : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CDB0E-0000-0000-C000-000000000046}";
 		#region Runtime
@@ -27,13 +27,13 @@ namespace excel.office
 		// Returns the node the error applies to, which is useful for navigating back into the
 		// tree.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.CustomXMLNode getNode();
+		global::excel.office.CustomXMLNode getNode();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
 		com.jniwrapper.win32.automation.types.BStr getText();
 		
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]
-		excel.office.MsoCustomXMLValidationErrorType getType();
+		global::excel.office.MsoCustomXMLValidationErrorType getType();
 		
 		// Numeric error code, reported separately from the error type and its text.
 		[global::IKVM.Attributes.Throws(@"com.jniwrapper.win32.com.ComException")]

@@ -11,19 +11,19 @@ namespace excel.office
 	/// interfaces the type implements.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"excel.office._IMsoDispObj"})]
-	public interface CustomXMLValidationErrors : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface CustomXMLValidationErrors : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		
 		// The add overloads differ only in how many arguments reach the COM call. Each one
 		// declares the checked ComException for Java callers.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void  add(excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.VariantBool vb);
+		void  add(global::excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.VariantBool vb);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void  add(excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant[] varr);
+		void  add(global::excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant[] varr);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void  add(excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs);
+		void  add(global::excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.IDispatch  getParent();
@@ -33,7 +33,7 @@ namespace excel.office
 		
 		// Takes an Int32 index, the same type that getCount returns.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.CustomXMLValidationError  getItem(com.jniwrapper.Int32 i);
+		global::excel.office.CustomXMLValidationError  getItem(com.jniwrapper.Int32 i);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.com.IUnknown get_NewEnum();

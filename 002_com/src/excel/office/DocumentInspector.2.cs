@@ -7,16 +7,16 @@ namespace excel.office
 	/// Wraps one inspector. Every member goes through COM dispatch and can throw ComException.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"excel.office._IMsoDispObj"})]
-	public interface DocumentInspector : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface DocumentInspector : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		
 		// inspect and fix take the same argument types. The status is a typed wrapper, not a Java
 		// int.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void  inspect(excel.office.MsoDocInspectorStatus mdis, com.jniwrapper.win32.automation.types.BStr bs);
+		void  inspect(global::excel.office.MsoDocInspectorStatus mdis, com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void  fix(excel.office.MsoDocInspectorStatus mdis, com.jniwrapper.win32.automation.types.BStr bs);
+		void  fix(global::excel.office.MsoDocInspectorStatus mdis, com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.BStr getName();

@@ -7,7 +7,7 @@ namespace excel.office
 	/// Collection of DocumentInspector wrappers, reached over COM dispatch.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"excel.office._IMsoDispObj"})]
-	public interface DocumentInspectors : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface DocumentInspectors : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
@@ -16,7 +16,7 @@ namespace excel.office
 		// Index and count both use PlatformInt here, whereas several other collections in this
 		// namespace use Int32.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.DocumentInspector  getItem(com.jniwrapper.PlatformInt i);
+		global::excel.office.DocumentInspector  getItem(com.jniwrapper.PlatformInt i);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.PlatformInt getCount();

@@ -10,11 +10,11 @@ namespace excel.office
 	/// Collection of DocumentLibraryVersion wrappers. Count and index both use Int32.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"excel.office._IMsoDispObj"})]
-	public interface DocumentLibraryVersions : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface DocumentLibraryVersions : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.DocumentLibraryVersion  getItem(com.jniwrapper.Int32 i);
+		global::excel.office.DocumentLibraryVersion  getItem(com.jniwrapper.Int32 i);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.Int32 getCount();

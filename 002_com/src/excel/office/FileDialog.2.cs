@@ -8,7 +8,7 @@ namespace excel.office
 	/// can throw ComException.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"excel.office._IMsoDispObj"})]
-	public interface FileDialog : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface FileDialog : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		
 		// show returns a PlatformInt result, not a boolean. execute is a separate call that
@@ -23,7 +23,7 @@ namespace excel.office
 		com.jniwrapper.win32.automation.IDispatch  getParent();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.FileDialogFilters  getFilters();
+		global::excel.office.FileDialogFilters  getFilters();
 		
 		// The filter index is a PlatformInt on both get and set, so a value read here can be
 		// passed back unchanged.
@@ -54,12 +54,12 @@ namespace excel.office
 		void  setAllowMultiSelect(com.jniwrapper.win32.automation.types.VariantBool vb);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoFileDialogView getInitialView();
+		global::excel.office.MsoFileDialogView getInitialView();
 		
 		// The initial view and the dialog type are typed wrapper values, so raw integers cannot be
 		// passed.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void  setInitialView(excel.office.MsoFileDialogView mfdv);
+		void  setInitialView(global::excel.office.MsoFileDialogView mfdv);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.BStr getInitialFileName();
@@ -70,10 +70,10 @@ namespace excel.office
 		// The selected items arrive as their own collection. Its count is an Int32, while its item
 		// index is a PlatformInt.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.FileDialogSelectedItems  getSelectedItems();
+		global::excel.office.FileDialogSelectedItems  getSelectedItems();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoFileDialogType getDialogType();
+		global::excel.office.MsoFileDialogType getDialogType();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.BStr getItem();

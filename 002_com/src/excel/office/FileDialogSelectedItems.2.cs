@@ -10,7 +10,7 @@ namespace excel.office
 	/// Items are returned as BStr strings rather than wrapper objects.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"excel.office._IMsoDispObj"})]
-	public interface FileDialogSelectedItems : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface FileDialogSelectedItems : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		
 		// The index is a PlatformInt, but getCount gives an Int32. Convert between them when

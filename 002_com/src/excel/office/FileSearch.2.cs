@@ -8,13 +8,13 @@ namespace excel.office
 	/// every call can throw ComException.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"excel.office._IMsoDispObj"})]
-	public interface FileSearch : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface FileSearch : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		
 		// There are three execute overloads: sort field, order and a VariantBool flag; a Variant
 		// array; or no arguments. Each returns a PlatformInt.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		com.jniwrapper.PlatformInt execute(excel.office.MsoSortBy msb, excel.office.MsoSortOrder mso, com.jniwrapper.win32.automation.types.VariantBool vb);
+		com.jniwrapper.PlatformInt execute(global::excel.office.MsoSortBy msb, global::excel.office.MsoSortOrder mso, com.jniwrapper.win32.automation.types.VariantBool vb);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.PlatformInt execute(com.jniwrapper.win32.automation.types.Variant[] varr);
@@ -56,18 +56,18 @@ namespace excel.office
 		void  setFileName(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoFileType getFileType();
+		global::excel.office.MsoFileType getFileType();
 		
 		// The file type, last-modified and sort settings are typed wrappers, so raw integers
 		// cannot be passed.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void  setFileType(excel.office.MsoFileType mft);
+		void  setFileType(global::excel.office.MsoFileType mft);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoLastModified getLastModified();
+		global::excel.office.MsoLastModified getLastModified();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void  setLastModified(excel.office.MsoLastModified mlm);
+		void  setLastModified(global::excel.office.MsoLastModified mlm);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.win32.automation.types.BStr getTextOrProperty();
@@ -84,20 +84,20 @@ namespace excel.office
 		// Found files, property tests, scopes, folders and file types each come back as their own
 		// collection wrapper.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.FoundFiles  getFoundFiles();
+		global::excel.office.FoundFiles  getFoundFiles();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.PropertyTests  getPropertyTests();
+		global::excel.office.PropertyTests  getPropertyTests();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.SearchScopes  getSearchScopes();
+		global::excel.office.SearchScopes  getSearchScopes();
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.SearchFolders  getSearchFolders();
+		global::excel.office.SearchFolders  getSearchFolders();
 		
 		// The returned FileTypes collection indexes with a PlatformInt.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.FileTypes  getFileTypes();
+		global::excel.office.FileTypes  getFileTypes();
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		public static class __Fields

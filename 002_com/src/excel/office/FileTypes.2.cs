@@ -7,11 +7,11 @@ namespace excel.office
 	/// Collection of MsoFileType values. It holds typed wrappers, not objects.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"excel.office._IMsoDispObj"})]
-	public interface FileTypes : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface FileTypes : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		void  add(excel.office.MsoFileType mft);
+		void  add(global::excel.office.MsoFileType mft);
 		
 		// remove and getItem take a PlatformInt index, the same type getCount returns. add takes
 		// an MsoFileType value, not an index.
@@ -19,7 +19,7 @@ namespace excel.office
 		void  remove(com.jniwrapper.PlatformInt i);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
-		excel.office.MsoFileType getItem(com.jniwrapper.PlatformInt i);
+		global::excel.office.MsoFileType getItem(com.jniwrapper.PlatformInt i);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]{"com.jniwrapper.win32.com.ComException"})]
 		com.jniwrapper.PlatformInt getCount();

@@ -5,7 +5,7 @@ namespace excel.office
 	/// to throw ComException, so any getter or setter can fail on its own.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-	public  interface Font2 : excel.office._IMsoDispObj
+	public  interface Font2 : global::excel.office._IMsoDispObj
 	{
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		com.jniwrapper.win32.automation.IDispatch getParent();
@@ -14,37 +14,37 @@ namespace excel.office
 		// getter can return a value that is neither plain true nor false; do not map it straight
 		// to bool.
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getBold();
+		global::excel.office.MsoTriState getBold();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setBold(excel.office.MsoTriState mts);
+		void setBold(global::excel.office.MsoTriState mts);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getItalic();
+		global::excel.office.MsoTriState getItalic();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setItalic(excel.office.MsoTriState mts);
+		void setItalic(global::excel.office.MsoTriState mts);
 
 		// Strike takes an MsoTextStrike value, while StrikeThrough and DoubleStrikeThrough below
 		// take tri-state flags. Use the accessor that matches the type the caller holds.
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTextStrike getStrike();
+		global::excel.office.MsoTextStrike getStrike();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setStrike(excel.office.MsoTextStrike mts);
+		void setStrike(global::excel.office.MsoTextStrike mts);
 
 		// Caps uses MsoTextCaps, while Allcaps and Smallcaps are separate tri-state accessors.
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTextCaps getCaps();
+		global::excel.office.MsoTextCaps getCaps();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setCaps(excel.office.MsoTextCaps mtc);
+		void setCaps(global::excel.office.MsoTextCaps mtc);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getAutorotateNumbers();
+		global::excel.office.MsoTriState getAutorotateNumbers();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setAutorotateNumbers(excel.office.MsoTriState mts);
+		void setAutorotateNumbers(global::excel.office.MsoTriState mts);
 
 		// Baseline offset, kerning, size and spacing travel as SingleFloat. A double held by the
 		// caller is narrowed to single precision when it is passed in.
@@ -73,94 +73,94 @@ namespace excel.office
 		void setSpacing(com.jniwrapper.SingleFloat sf);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTextUnderlineType getUnderlineStyle();
+		global::excel.office.MsoTextUnderlineType getUnderlineStyle();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setUnderlineStyle(excel.office.MsoTextUnderlineType mtut);
+		void setUnderlineStyle(global::excel.office.MsoTextUnderlineType mtut);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getAllcaps();
+		global::excel.office.MsoTriState getAllcaps();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setAllcaps(excel.office.MsoTriState mts);
+		void setAllcaps(global::excel.office.MsoTriState mts);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getDoubleStrikeThrough();
+		global::excel.office.MsoTriState getDoubleStrikeThrough();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setDoubleStrikeThrough(excel.office.MsoTriState mts);
+		void setDoubleStrikeThrough(global::excel.office.MsoTriState mts);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getEqualize();
+		global::excel.office.MsoTriState getEqualize();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setEqualize(excel.office.MsoTriState mts);
+		void setEqualize(global::excel.office.MsoTriState mts);
 
 		// Fill, glow, reflection, line, shadow, highlight and underline colour have getters only.
 		// Further calls go through the returned format object.
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.excel.FillFormat getFill();
+		global::excel.excel.FillFormat getFill();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.GlowFormat getGlow();
+		global::excel.office.GlowFormat getGlow();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.ReflectionFormat getReflection();
+		global::excel.office.ReflectionFormat getReflection();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.excel.LineFormat getLine();
+		global::excel.excel.LineFormat getLine();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.excel.ShadowFormat getShadow();
+		global::excel.excel.ShadowFormat getShadow();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.excel.ColorFormat getHighlight();
+		global::excel.excel.ColorFormat getHighlight();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.excel.ColorFormat getUnderlineColor();
+		global::excel.excel.ColorFormat getUnderlineColor();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getSmallcaps();
+		global::excel.office.MsoTriState getSmallcaps();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setSmallcaps(excel.office.MsoTriState mts);
+		void setSmallcaps(global::excel.office.MsoTriState mts);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoSoftEdgeType getSoftEdgeFormat();
+		global::excel.office.MsoSoftEdgeType getSoftEdgeFormat();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setSoftEdgeFormat(excel.office.MsoSoftEdgeType mset);
+		void setSoftEdgeFormat(global::excel.office.MsoSoftEdgeType mset);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getStrikeThrough();
+		global::excel.office.MsoTriState getStrikeThrough();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setStrikeThrough(excel.office.MsoTriState mts);
+		void setStrikeThrough(global::excel.office.MsoTriState mts);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getSubscript();
+		global::excel.office.MsoTriState getSubscript();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setSubscript(excel.office.MsoTriState mts);
+		void setSubscript(global::excel.office.MsoTriState mts);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getSuperscript();
+		global::excel.office.MsoTriState getSuperscript();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setSuperscript(excel.office.MsoTriState mts);
+		void setSuperscript(global::excel.office.MsoTriState mts);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoPresetTextEffect getWordArtformat();
+		global::excel.office.MsoPresetTextEffect getWordArtformat();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setWordArtformat(excel.office.MsoPresetTextEffect mpte);
+		void setWordArtformat(global::excel.office.MsoPresetTextEffect mpte);
 
 		// Embeddable and Embedded are read-only; no setter is declared for either.
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getEmbeddable();
+		global::excel.office.MsoTriState getEmbeddable();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getEmbedded();
+		global::excel.office.MsoTriState getEmbedded();
 
 		// Name and its Ascii, ComplexScript, FarEast and Other variants are five independent
 		// string accessors. Changing all of them takes five setter calls.

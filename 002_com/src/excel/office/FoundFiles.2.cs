@@ -5,7 +5,7 @@ namespace excel.office
 	/// PlatformInt counts in GradientStops and GroupShapes.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-	public  interface FoundFiles : excel.office._IMsoDispObj
+	public  interface FoundFiles : global::excel.office._IMsoDispObj
 	{
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		com.jniwrapper.win32.automation.types.BStr getItem(PlatformInt i1, com.jniwrapper.Int32 i2);

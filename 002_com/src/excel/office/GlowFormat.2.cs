@@ -5,7 +5,7 @@ namespace excel.office
 	/// and is reached through the returned ColorFormat.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-	public  interface GlowFormat : excel.office._IMsoDispObj
+	public  interface GlowFormat : global::excel.office._IMsoDispObj
 	{
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		com.jniwrapper.SingleFloat getRadius();
@@ -14,7 +14,7 @@ namespace excel.office
 		void setRadius(com.jniwrapper.SingleFloat sf);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.excel.ColorFormat getColor();
+		global::excel.excel.ColorFormat getColor();
 
 		[IKVM.Attributes.HideFromJava]
 		public static class __Fields

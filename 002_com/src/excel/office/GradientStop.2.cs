@@ -5,10 +5,10 @@ namespace excel.office
 	/// Colour has a getter only and is reachable just through the returned ColorFormat.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-	public  interface GradientStop : excel.office._IMsoDispObj
+	public  interface GradientStop : global::excel.office._IMsoDispObj
 	{
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.excel.ColorFormat getColor();
+		global::excel.excel.ColorFormat getColor();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		com.jniwrapper.SingleFloat getPosition();

@@ -4,7 +4,7 @@ namespace excel.office
 	/// Collection of gradient stops. Item lookup and Count both use PlatformInt, not Int32.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-	public  interface GradientStops : excel.office._IMsoDispObj
+	public  interface GradientStops : global::excel.office._IMsoDispObj
 	{
 		// The indexed overload names the stop to remove; the parameterless overload leaves the
 		// index argument out.
@@ -17,16 +17,16 @@ namespace excel.office
 		// Every insert overload takes an RGB colour and a position. They then add a float and an
 		// index, a Variant array, or nothing more.
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void insert(excel.office.MsoRGBType mrgbt, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, PlatformInt i);
+		void insert(global::excel.office.MsoRGBType mrgbt, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, PlatformInt i);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void insert(excel.office.MsoRGBType mrgbt, com.jniwrapper.SingleFloat sf, com.jniwrapper.win32.automation.types.Variant[] varr);
+		void insert(global::excel.office.MsoRGBType mrgbt, com.jniwrapper.SingleFloat sf, com.jniwrapper.win32.automation.types.Variant[] varr);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void insert(excel.office.MsoRGBType mrgbt, com.jniwrapper.SingleFloat sf);
+		void insert(global::excel.office.MsoRGBType mrgbt, com.jniwrapper.SingleFloat sf);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.GradientStop getItem(PlatformInt i);
+		global::excel.office.GradientStop getItem(PlatformInt i);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		PlatformInt getCount();

@@ -5,13 +5,13 @@ namespace excel.office
 	/// the caller builds. item yields a single Shape, and range yields a ShapeRange.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-	public  interface GroupShapes : excel.office._IMsoDispObj
+	public  interface GroupShapes : global::excel.office._IMsoDispObj
 	{
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.Shape item(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.office.Shape item(com.jniwrapper.win32.automation.types.Variant v);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.ShapeRange range(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.office.ShapeRange range(com.jniwrapper.win32.automation.types.Variant v);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		com.jniwrapper.win32.automation.IDispatch getParent();

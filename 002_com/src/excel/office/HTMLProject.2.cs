@@ -4,7 +4,7 @@ namespace excel.office
 	/// Web-page project of a document. Its items are reached only through getHTMLProjectItems.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-	public  interface HTMLProject : excel.office._IMsoDispObj
+	public  interface HTMLProject : global::excel.office._IMsoDispObj
 	{
 		// The VariantBool overload passes a COM boolean flag, and the parameterless one omits it.
 		// refreshDocument and open follow the same pattern with their own argument types.
@@ -21,17 +21,17 @@ namespace excel.office
 		void refreshDocument();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void open(excel.office.MsoHTMLProjectOpen mhtmlpo);
+		void open(global::excel.office.MsoHTMLProjectOpen mhtmlpo);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void open();
 
 		// State comes back as MsoHTMLProjectState, not as a boolean.
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoHTMLProjectState getState();
+		global::excel.office.MsoHTMLProjectState getState();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.HTMLProjectItems getHTMLProjectItems();
+		global::excel.office.HTMLProjectItems getHTMLProjectItems();
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		com.jniwrapper.win32.automation.IDispatch getParent();

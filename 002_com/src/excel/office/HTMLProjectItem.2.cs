@@ -4,7 +4,7 @@ namespace excel.office
 	/// One item of a web-page project. Paths, names and text all travel as BStr strings.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-	public  interface HTMLProjectItem : excel.office._IMsoDispObj
+	public  interface HTMLProjectItem : global::excel.office._IMsoDispObj
 	{
 		// Reads content from the given path; saveCopyAs writes to another path. Either can fail
 		// with ComException.
@@ -12,7 +12,7 @@ namespace excel.office
 		void loadFromFile(com.jniwrapper.win32.automation.types.BStr bs);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void open(excel.office.MsoHTMLProjectOpen mhtmlpo);
+		void open(global::excel.office.MsoHTMLProjectOpen mhtmlpo);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void open();

@@ -5,10 +5,10 @@ namespace excel.office
 	/// not a PlatformInt.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "excel.office._IMsoDispObj" })]
-	public  interface HTMLProjectItems : excel.office._IMsoDispObj
+	public  interface HTMLProjectItems : global::excel.office._IMsoDispObj
 	{
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.HTMLProjectItem item(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.office.HTMLProjectItem item(com.jniwrapper.win32.automation.types.Variant v);
 
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		com.jniwrapper.Int32 getCount();

@@ -400,7 +400,7 @@ namespace excel.office {
 		/// override this method gets back a plain MsoCondition.
 		/// </summary>
 		public override  object clone() {
-			return new excel.office.MsoCondition((com.jniwrapper.IntegerParameter)this);
+			return new global::excel.office.MsoCondition((com.jniwrapper.IntegerParameter)this);
 		}
 		
 		/// <summary>

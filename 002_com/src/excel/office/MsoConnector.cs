@@ -40,7 +40,7 @@ namespace excel.office {
 		/// Copies the value into a new MsoConnector, so the clone keeps its concrete wrapper type.
 		/// </summary>
 		public override  object clone() {
-			return new excel.office.MsoConnector((com.jniwrapper.IntegerParameter)this);
+			return new global::excel.office.MsoConnector((com.jniwrapper.IntegerParameter)this);
 		}
 		
 		/// <summary>

@@ -52,7 +52,7 @@ namespace excel.office {
 		/// Copies the value into a new MsoConnectorType, keeping the concrete type.
 		/// </summary>
 		public override  object clone() {
-			return new excel.office.MsoConnectorType((com.jniwrapper.IntegerParameter)this);
+			return new global::excel.office.MsoConnectorType((com.jniwrapper.IntegerParameter)this);
 		}
 		
 		/// <summary>

@@ -51,7 +51,7 @@ namespace excel.office {
 		/// Copies the value into a new MsoControlOLEUsage, keeping the concrete type.
 		/// </summary>
 		public override  object clone() {
-			return new excel.office.MsoControlOLEUsage((com.jniwrapper.IntegerParameter)this);
+			return new global::excel.office.MsoControlOLEUsage((com.jniwrapper.IntegerParameter)this);
 		}
 		
 		/// <summary>

@@ -164,7 +164,7 @@ namespace excel.office {
 		/// Copies the value into a new MsoControlType, keeping the concrete type.
 		/// </summary>
 		public override  object clone() {
-			return new excel.office.MsoControlType((com.jniwrapper.IntegerParameter)this);
+			return new global::excel.office.MsoControlType((com.jniwrapper.IntegerParameter)this);
 		}
 		
 		/// <summary>

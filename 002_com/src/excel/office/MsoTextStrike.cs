@@ -60,7 +60,7 @@ namespace excel.office
 		{
 			// Builds the copy from this instance, so clone returns a MsoTextStrike and not the
 			// base type. Callers can cast the result back safely.
-			return new excel.office.MsoTextStrike(this);
+			return new global::excel.office.MsoTextStrike(this);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(9)]

@@ -79,7 +79,7 @@ namespace excel.office
 		{
 			// Constructs the copy from this instance, so the clone keeps the MsoTextUnderlineType
 			// type and its value.
-			return new excel.office.MsoTextUnderlineType(this);
+			return new global::excel.office.MsoTextUnderlineType(this);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(9)]

@@ -66,7 +66,7 @@ namespace excel.office
 		{
 			// Constructs the copy from this instance, so the clone is a MsoTextureAlignment with
 			// the same value.
-			return new excel.office.MsoTextureAlignment(this);
+			return new global::excel.office.MsoTextureAlignment(this);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(9)]

@@ -59,7 +59,7 @@ namespace excel.office
 		public override object clone()
 		{
 			// Constructs the copy from this instance, so the clone stays a MsoTextureType.
-			return new excel.office.MsoTextureType(this);
+			return new global::excel.office.MsoTextureType(this);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(9)]

@@ -77,7 +77,7 @@ namespace excel.office
 		{
 			// Constructs the copy from this instance, so the clone is a MsoThemeColorIndex with
 			// the same value.
-			return new excel.office.MsoThemeColorIndex(this);
+			return new global::excel.office.MsoThemeColorIndex(this);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(9)]

@@ -66,7 +66,7 @@ namespace excel.office
 		public override object clone()
 		{
 			// Constructs the copy from this instance, so the clone keeps this type.
-			return new excel.office.MsoThemeColorSchemeIndex(this);
+			return new global::excel.office.MsoThemeColorSchemeIndex(this);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(9)]

@@ -8,7 +8,7 @@ using IKVM.Attributes;
 namespace excel.office
 {
 
-	public interface UserPermission : excel.office._IMsoDispObj
+	public interface UserPermission : global::excel.office._IMsoDispObj
 	{
 		/// <summary>
 		/// The interface ID used when asking the COM object for this interface; it has to match the
@@ -41,7 +41,7 @@ namespace excel.office
 		}
 	}
 
-	public interface WebPageFont : excel.office._IMsoDispObj
+	public interface WebPageFont : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000C0913-0000-0000-C000-000000000046}";
 
@@ -67,7 +67,7 @@ namespace excel.office
 		}
 	}
 
-	public interface WebPageFonts : excel.office._IMsoDispObj
+	public interface WebPageFonts : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000C0914-0000-0000-C000-000000000046}";
 
@@ -91,7 +91,7 @@ namespace excel.office
 		}
 	}
 
-	public interface WorkflowTask : excel.office._IMsoDispObj
+	public interface WorkflowTask : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CD900-0000-0000-C000-000000000046}";
 
@@ -121,7 +121,7 @@ namespace excel.office
 		}
 	}
 
-	public interface WorkflowTasks : excel.office._IMsoDispObj
+	public interface WorkflowTasks : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CD901-0000-0000-C000-000000000046}";
 
@@ -141,7 +141,7 @@ namespace excel.office
 		}
 	}
 
-	public interface WorkflowTemplate : excel.office._IMsoDispObj
+	public interface WorkflowTemplate : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CD902-0000-0000-C000-000000000046}";
 
@@ -163,7 +163,7 @@ namespace excel.office
 		}
 	}
 
-	public interface WorkflowTemplates : excel.office._IMsoDispObj
+	public interface WorkflowTemplates : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CD903-0000-0000-C000-000000000046}";
 
@@ -179,39 +179,39 @@ namespace excel.office
 		}
 	}
 
-	public interface _CommandBars : excel.office._IMsoDispObj
+	public interface _CommandBars : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000C0302-0000-0000-C000-000000000046}";
 
-		excel.office.CommandBar add(Variant v1, Variant v2, Variant v3, Variant v4);
+		global::excel.office.CommandBar add(Variant v1, Variant v2, Variant v3, Variant v4);
 
 		/// <summary>
 		/// Overloads of add; the Variant[] form should carry arguments in the same order as the
 		/// four-argument form.
 		/// </summary>
-		excel.office.CommandBar add(Variant[] varr);
+		global::excel.office.CommandBar add(Variant[] varr);
 
-		excel.office.CommandBar add();
+		global::excel.office.CommandBar add();
 
-		excel.office.CommandBarControl findControl(Variant v1, Variant v2, Variant v3, Variant v4);
+		global::excel.office.CommandBarControl findControl(Variant v1, Variant v2, Variant v3, Variant v4);
 
-		excel.office.CommandBarControl findControl(Variant[] varr);
+		global::excel.office.CommandBarControl findControl(Variant[] varr);
 
-		excel.office.CommandBarControl findControl();
+		global::excel.office.CommandBarControl findControl();
 
 		void releaseFocus();
 
-		excel.office.CommandBarControls findControls(Variant v1, Variant v2, Variant v3, Variant v4);
+		global::excel.office.CommandBarControls findControls(Variant v1, Variant v2, Variant v3, Variant v4);
 
-		excel.office.CommandBarControls findControls(Variant[] varr);
+		global::excel.office.CommandBarControls findControls(Variant[] varr);
 
-		excel.office.CommandBarControls findControls();
+		global::excel.office.CommandBarControls findControls();
 
-		excel.office.CommandBar addEx(Variant v1, Variant v2, Variant v3, Variant v4, Variant v5);
+		global::excel.office.CommandBar addEx(Variant v1, Variant v2, Variant v3, Variant v4, Variant v5);
 
-		excel.office.CommandBar addEx(Variant[] varr);
+		global::excel.office.CommandBar addEx(Variant[] varr);
 
-		excel.office.CommandBar addEx();
+		global::excel.office.CommandBar addEx();
 
 		void executeMso(BStr bs);
 
@@ -229,9 +229,9 @@ namespace excel.office
 
 		Pointer getImageMso(BStr bs, PlatformInt i1, PlatformInt i2);
 
-		excel.office.CommandBarControl getActionControl();
+		global::excel.office.CommandBarControl getActionControl();
 
-		excel.office.CommandBar getActiveMenuBar();
+		global::excel.office.CommandBar getActiveMenuBar();
 
 		PlatformInt getCount();
 
@@ -243,7 +243,7 @@ namespace excel.office
 
 		void setDisplayKeysInTooltips(VariantBool vb);
 
-		excel.office.CommandBar getItem(Variant v);
+		global::excel.office.CommandBar getItem(Variant v);
 
 		VariantBool getLargeButtons();
 
@@ -317,15 +317,15 @@ namespace excel.office
 	/// <summary>
 	/// One custom XML part; _CustomXMLParts hands it out from add, selectByID and getItem.
 	/// </summary>
-	public interface _CustomXMLPart : excel.office._IMsoDispObj
+	public interface _CustomXMLPart : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CDB05-0000-0000-C000-000000000046}";
 
-		void addNode(excel.office.CustomXMLNode cxmln1, BStr bs1, BStr bs2, excel.office.CustomXMLNode cxmln2, excel.office.MsoCustomXMLNodeType mcxmlnt, BStr bs3);
+		void addNode(global::excel.office.CustomXMLNode cxmln1, BStr bs1, BStr bs2, global::excel.office.CustomXMLNode cxmln2, global::excel.office.MsoCustomXMLNodeType mcxmlnt, BStr bs3);
 
-		void addNode(excel.office.CustomXMLNode cxmln, Variant[] varr);
+		void addNode(global::excel.office.CustomXMLNode cxmln, Variant[] varr);
 
-		void addNode(excel.office.CustomXMLNode cxmln);
+		void addNode(global::excel.office.CustomXMLNode cxmln);
 
 		void delete();
 
@@ -333,13 +333,13 @@ namespace excel.office
 
 		VariantBool loadXML(BStr bs);
 
-		excel.office.CustomXMLNodes selectNodes(BStr bs);
+		global::excel.office.CustomXMLNodes selectNodes(BStr bs);
 
-		excel.office.CustomXMLNode selectSingleNode(BStr bs);
+		global::excel.office.CustomXMLNode selectSingleNode(BStr bs);
 
 		IDispatch getParent();
 
-		excel.office.CustomXMLNode getDocumentElement();
+		global::excel.office.CustomXMLNode getDocumentElement();
 
 		BStr getId();
 
@@ -349,11 +349,11 @@ namespace excel.office
 
 		void setSchemaCollection(_CustomXMLSchemaCollection cxmlsc);
 
-		excel.office.CustomXMLPrefixMappings getNamespaceManager();
+		global::excel.office.CustomXMLPrefixMappings getNamespaceManager();
 
 		BStr getXML();
 
-		excel.office.CustomXMLValidationErrors getErrors();
+		global::excel.office.CustomXMLValidationErrors getErrors();
 
 		VariantBool getBuiltIn();
 		[HideFromJava]
@@ -385,11 +385,11 @@ namespace excel.office
 
 		UInt32 release_();
 
-		void nodeAfterInsert(excel.office.CustomXMLNode cxmln, VariantBool vb);
+		void nodeAfterInsert(global::excel.office.CustomXMLNode cxmln, VariantBool vb);
 
-		void nodeAfterDelete(excel.office.CustomXMLNode cxmln1, excel.office.CustomXMLNode cxmln2, excel.office.CustomXMLNode cxmln3, VariantBool vb);
+		void nodeAfterDelete(global::excel.office.CustomXMLNode cxmln1, global::excel.office.CustomXMLNode cxmln2, global::excel.office.CustomXMLNode cxmln3, VariantBool vb);
 
-		void nodeAfterReplace(excel.office.CustomXMLNode cxmln1, excel.office.CustomXMLNode cxmln2, VariantBool vb);
+		void nodeAfterReplace(global::excel.office.CustomXMLNode cxmln1, global::excel.office.CustomXMLNode cxmln2, VariantBool vb);
 		[HideFromJava]
 		public static class __Fields
 		{
@@ -405,7 +405,7 @@ namespace excel.office
 		}
 	}
 
-	public interface _CustomXMLParts : excel.office._IMsoDispObj
+	public interface _CustomXMLParts : global::excel.office._IMsoDispObj
 	{
 		public const string INTERFACE_IDENTIFIER = "{000CDB09-0000-0000-C000-000000000046}";
 

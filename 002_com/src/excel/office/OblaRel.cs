@@ -4,7 +4,7 @@ namespace excel.office
 	/// Declares the permission entry members bound over automation. Every getter and setter maps to
 	/// a COM property, so the names and order are fixed by that contract.
 	/// </summary>
-	public interface UserPermission : excel.office._IMsoDispObj
+	public interface UserPermission : global::excel.office._IMsoDispObj
 	{
 		void remove();
 		
@@ -41,7 +41,7 @@ namespace excel.office
 
 namespace excel.office
 {
-	public interface WebPageFont : excel.office._IMsoDispObj
+	public interface WebPageFont : global::excel.office._IMsoDispObj
 	{
 		global::com.jniwrapper.win32.automation.types.BStr getProportionalFont();
 		
@@ -72,14 +72,14 @@ namespace excel.office
 
 namespace excel.office
 {
-	public interface WebPageFonts : excel.office._IMsoDispObj
+	public interface WebPageFonts : global::excel.office._IMsoDispObj
 	{
 		global::com.jniwrapper.Int getCount();
 		
 		/// <summary>
 		/// Fonts are indexed by character set, not by position, even though getCount exists.
 		/// </summary>
-		excel.office.WebPageFont getItem(excel.office.MsoCharacterSet mcs);
+		global::excel.office.WebPageFont getItem(global::excel.office.MsoCharacterSet mcs);
 		
 		/// <summary>
 		/// get_NewEnum returns a bare IUnknown enumerator. The caller must query it for the
@@ -100,7 +100,7 @@ namespace excel.office
 
 namespace excel.office
 {
-	public interface WorkflowTask : excel.office._IMsoDispObj
+	public interface WorkflowTask : global::excel.office._IMsoDispObj
 	{
 		/// <summary>
 		/// show returns an Int result instead of void, so the outcome of displaying the task is
@@ -142,13 +142,13 @@ namespace excel.office
 
 namespace excel.office
 {
-	public interface WorkflowTasks : excel.office._IMsoDispObj
+	public interface WorkflowTasks : global::excel.office._IMsoDispObj
 	{
 		/// <summary>
 		/// Items here are addressed by a 32-bit integer only; unlike getItem on command bars and
 		/// custom XML parts, no key form is available.
 		/// </summary>
-		excel.office.WorkflowTask getItem(com.jniwrapper.Int32 i);
+		global::excel.office.WorkflowTask getItem(com.jniwrapper.Int32 i);
 		
 		com.jniwrapper.Int32 getCount();
 		
@@ -167,7 +167,7 @@ namespace excel.office
 
 namespace excel.office
 {
-	public interface WorkflowTemplate : excel.office._IMsoDispObj
+	public interface WorkflowTemplate : global::excel.office._IMsoDispObj
 	{
 		global::com.jniwrapper.Int show();
 		
@@ -194,9 +194,9 @@ namespace excel.office
 
 namespace excel.office
 {
-	public interface WorkflowTemplates : excel.office._IMsoDispObj
+	public interface WorkflowTemplates : global::excel.office._IMsoDispObj
 	{
-		excel.office.WorkflowTemplate getItem(com.jniwrapper.Int32 i);
+		global::excel.office.WorkflowTemplate getItem(com.jniwrapper.Int32 i);
 		
 		com.jniwrapper.Int32 getCount();
 		
@@ -215,49 +215,49 @@ namespace excel.office
 
 namespace excel.office
 {
-	public interface _CommandBars : excel.office._IMsoDispObj
+	public interface _CommandBars : global::excel.office._IMsoDispObj
 	{
 		/// <summary>
 		/// Each add, findControl, findControls and addEx comes in three overloads: explicit
 		/// Variants, a Variant array, and no arguments. They all reach the same COM member, so all
 		/// three must be kept in step.
 		/// </summary>
-		excel.office.CommandBar add(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4);
+		global::excel.office.CommandBar add(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4);
 		
 		/// <summary>
 		/// This array form takes the four optional arguments positionally. A shorter array leaves
 		/// the trailing arguments out.
 		/// </summary>
-		excel.office.CommandBar add(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.office.CommandBar add(com.jniwrapper.win32.automation.types.Variant[] varr);
 		
 		/// <summary>
 		/// The no-argument form passes none of the optional arguments.
 		/// </summary>
-		excel.office.CommandBar add();
+		global::excel.office.CommandBar add();
 		
-		excel.office.CommandBarControl findControl(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4);
+		global::excel.office.CommandBarControl findControl(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4);
 		
-		excel.office.CommandBarControl findControl(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.office.CommandBarControl findControl(com.jniwrapper.win32.automation.types.Variant[] varr);
 		
-		excel.office.CommandBarControl findControl();
+		global::excel.office.CommandBarControl findControl();
 		
 		void releaseFocus();
 		
-		excel.office.CommandBarControls findControls(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4);
+		global::excel.office.CommandBarControls findControls(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4);
 		
-		excel.office.CommandBarControls findControls(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.office.CommandBarControls findControls(com.jniwrapper.win32.automation.types.Variant[] varr);
 		
-		excel.office.CommandBarControls findControls();
+		global::excel.office.CommandBarControls findControls();
 		
 		/// <summary>
 		/// addEx takes five optional Variants, one more than add, and its array form follows the
 		/// same positional order.
 		/// </summary>
-		excel.office.CommandBar addEx(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5);
+		global::excel.office.CommandBar addEx(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5);
 		
-		excel.office.CommandBar addEx(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.office.CommandBar addEx(com.jniwrapper.win32.automation.types.Variant[] varr);
 		
-		excel.office.CommandBar addEx();
+		global::excel.office.CommandBar addEx();
 		
 		void executeMso(com.jniwrapper.win32.automation.types.BStr bs);
 		
@@ -279,9 +279,9 @@ namespace excel.office
 		/// </summary>
 		com.jniwrapper.Pointer getImageMso(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.Int i1, com.jniwrapper.Int i2);
 		
-		excel.office.CommandBarControl getActionControl();
+		global::excel.office.CommandBarControl getActionControl();
 		
-		excel.office.CommandBar getActiveMenuBar();
+		global::excel.office.CommandBar getActiveMenuBar();
 		
 		com.jniwrapper.Int getCount();
 		
@@ -297,15 +297,15 @@ namespace excel.office
 		/// The command bar is selected by a Variant for the same reason, so it can take either
 		/// form.
 		/// </summary>
-		excel.office.CommandBar getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.office.CommandBar getItem(com.jniwrapper.win32.automation.types.Variant v);
 		
 		com.jniwrapper.win32.automation.types.VariantBool getLargeButtons();
 		
 		void setLargeButtons(com.jniwrapper.win32.automation.types.VariantBool vb);
 		
-		excel.office.MsoMenuAnimation getMenuAnimationStyle();
+		global::excel.office.MsoMenuAnimation getMenuAnimationStyle();
 		
-		void setMenuAnimationStyle(excel.office.MsoMenuAnimation mma);
+		void setMenuAnimationStyle(global::excel.office.MsoMenuAnimation mma);
 		
 		global::com.jniwrapper.win32.com.IUnknown get_NewEnum();
 		
@@ -388,18 +388,18 @@ namespace excel.office
 
 namespace excel.office
 {
-	public interface _CustomXMLPart : excel.office._IMsoDispObj
+	public interface _CustomXMLPart : global::excel.office._IMsoDispObj
 	{
 		/// <summary>
 		/// The full overload passes the parent node, two strings, a reference node, a node type and
 		/// a final string, in that order. The Variant-array overload carries the optional arguments
 		/// after the first node, and the one-argument form omits them all.
 		/// </summary>
-		void addNode(excel.office.CustomXMLNode cxmln1, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, excel.office.CustomXMLNode cxmln2, excel.office.MsoCustomXMLNodeType mcxmlnt, com.jniwrapper.win32.automation.types.BStr bs3);
+		void addNode(global::excel.office.CustomXMLNode cxmln1, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, global::excel.office.CustomXMLNode cxmln2, global::excel.office.MsoCustomXMLNodeType mcxmlnt, com.jniwrapper.win32.automation.types.BStr bs3);
 		
-		void addNode(excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.Variant[] varr);
+		void addNode(global::excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.Variant[] varr);
 		
-		void addNode(excel.office.CustomXMLNode cxmln);
+		void addNode(global::excel.office.CustomXMLNode cxmln);
 		
 		void delete();
 		
@@ -411,27 +411,27 @@ namespace excel.office
 		
 		com.jniwrapper.win32.automation.types.VariantBool loadXML(com.jniwrapper.win32.automation.types.BStr bs);
 		
-		excel.office.CustomXMLNodes selectNodes(com.jniwrapper.win32.automation.types.BStr bs);
+		global::excel.office.CustomXMLNodes selectNodes(com.jniwrapper.win32.automation.types.BStr bs);
 		
-		excel.office.CustomXMLNode selectSingleNode(com.jniwrapper.win32.automation.types.BStr bs);
+		global::excel.office.CustomXMLNode selectSingleNode(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		global::com.jniwrapper.win32.automation.IDispatch getParent();
 		
-		excel.office.CustomXMLNode getDocumentElement();
+		global::excel.office.CustomXMLNode getDocumentElement();
 		
 		com.jniwrapper.win32.automation.types.BStr getId();
 		
 		com.jniwrapper.win32.automation.types.BStr getNamespaceURI();
 		
-		excel.office._CustomXMLSchemaCollection getSchemaCollection();
+		global::excel.office._CustomXMLSchemaCollection getSchemaCollection();
 		
-		void setSchemaCollection(excel.office._CustomXMLSchemaCollection cxmlsc);
+		void setSchemaCollection(global::excel.office._CustomXMLSchemaCollection cxmlsc);
 		
-		excel.office.CustomXMLPrefixMappings getNamespaceManager();
+		global::excel.office.CustomXMLPrefixMappings getNamespaceManager();
 		
 		com.jniwrapper.win32.automation.types.BStr getXML();
 		
-		excel.office.CustomXMLValidationErrors getErrors();
+		global::excel.office.CustomXMLValidationErrors getErrors();
 		
 		com.jniwrapper.win32.automation.types.VariantBool getBuiltIn();
 		
@@ -452,11 +452,11 @@ namespace excel.office
 	{
 		com.jniwrapper.UInt32 release_();
 		
-		void nodeAfterInsert(excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.VariantBool vb);
+		void nodeAfterInsert(global::excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.VariantBool vb);
 		
-		void nodeAfterDelete(excel.office.CustomXMLNode cxmln1, excel.office.CustomXMLNode cxmln2, excel.office.CustomXMLNode cxmln3, com.jniwrapper.win32.automation.types.VariantBool vb);
+		void nodeAfterDelete(global::excel.office.CustomXMLNode cxmln1, global::excel.office.CustomXMLNode cxmln2, global::excel.office.CustomXMLNode cxmln3, com.jniwrapper.win32.automation.types.VariantBool vb);
 		
-		void nodeAfterReplace(excel.office.CustomXMLNode cxmln1, excel.office.CustomXMLNode cxmln2, com.jniwrapper.win32.automation.types.VariantBool vb);
+		void nodeAfterReplace(global::excel.office.CustomXMLNode cxmln1, global::excel.office.CustomXMLNode cxmln2, com.jniwrapper.win32.automation.types.VariantBool vb);
 		
 		new sealed class __Fields
 		{
@@ -488,21 +488,21 @@ namespace excel.office
 
 namespace excel.office
 {
-	public interface _CustomXMLParts : excel.office._IMsoDispObj
+	public interface _CustomXMLParts : global::excel.office._IMsoDispObj
 	{
 		/// <summary>
 		/// The array and no-argument overloads mirror this one, with the string and Variant given
 		/// positionally or left out.
 		/// </summary>
-		excel.office._CustomXMLPart add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.office._CustomXMLPart add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v);
 		
-		excel.office._CustomXMLPart add(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.office._CustomXMLPart add(com.jniwrapper.win32.automation.types.Variant[] varr);
 		
-		excel.office._CustomXMLPart add();
+		global::excel.office._CustomXMLPart add();
 		
-		excel.office._CustomXMLPart selectByID(com.jniwrapper.win32.automation.types.BStr bs);
+		global::excel.office._CustomXMLPart selectByID(com.jniwrapper.win32.automation.types.BStr bs);
 		
-		excel.office._CustomXMLParts selectByNamespace(com.jniwrapper.win32.automation.types.BStr bs);
+		global::excel.office._CustomXMLParts selectByNamespace(com.jniwrapper.win32.automation.types.BStr bs);
 		
 		global::com.jniwrapper.win32.automation.IDispatch getParent();
 		
@@ -511,7 +511,7 @@ namespace excel.office
 		/// <summary>
 		/// The item is selected by a Variant, so one call can take an index or a key.
 		/// </summary>
-		excel.office._CustomXMLPart getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.office._CustomXMLPart getItem(com.jniwrapper.win32.automation.types.Variant v);
 		
 		global::com.jniwrapper.win32.com.IUnknown get_NewEnum();
 		

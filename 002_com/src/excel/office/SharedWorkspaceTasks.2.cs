@@ -25,18 +25,18 @@ namespace excel.office
         // The title BStr is always required. The five trailing Variants can be passed one by one,
         // packed in an array, or left out by choosing a shorter overload.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.SharedWorkspaceTask add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5);
+        global::excel.office.SharedWorkspaceTask add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.SharedWorkspaceTask add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant[] varr);
+        global::excel.office.SharedWorkspaceTask add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant[] varr);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.SharedWorkspaceTask add(com.jniwrapper.win32.automation.types.BStr bs);
+        global::excel.office.SharedWorkspaceTask add(com.jniwrapper.win32.automation.types.BStr bs);
 
         // The index is a pointer-sized PlatformInt, the same type getCount returns, so a count can
         // be used as a bound without conversion.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.SharedWorkspaceTask getItem(com.jniwrapper.PlatformInt i);
+        global::excel.office.SharedWorkspaceTask getItem(com.jniwrapper.PlatformInt i);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.PlatformInt getCount();

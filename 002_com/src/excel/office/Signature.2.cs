@@ -78,14 +78,14 @@ namespace excel.office
         // Details and setup come back as typed interfaces. The signature line shape comes back
         // only as a bare IDispatch.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.SignatureInfo getDetails();
+        global::excel.office.SignatureInfo getDetails();
 
         // The setup flag comes back as a VariantBool, like the other flags here.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.types.VariantBool getCanSetup();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.SignatureSetup getSetup();
+        global::excel.office.SignatureSetup getSetup();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.types.VariantBool getIsSignatureLine();

@@ -25,10 +25,10 @@ namespace excel.office
         // One untyped Variant return serves every SignatureDetail value, so the caller checks the
         // Variant's type before using it. The same holds for getCertificateDetail.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        com.jniwrapper.win32.automation.types.Variant getSignatureDetail(excel.office.SignatureDetail sd);
+        com.jniwrapper.win32.automation.types.Variant getSignatureDetail(global::excel.office.SignatureDetail sd);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        com.jniwrapper.win32.automation.types.Variant getCertificateDetail(excel.office.CertificateDetail cd);
+        com.jniwrapper.win32.automation.types.Variant getCertificateDetail(global::excel.office.CertificateDetail cd);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         void showSignatureCertificate(com.jniwrapper.win32.com.IUnknown iu);
@@ -69,10 +69,10 @@ namespace excel.office
         // Content and certificate verification results are separate typed objects, reported apart
         // from the VariantBool flags below.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.ContentVerificationResults getContentVerificationResults();
+        global::excel.office.ContentVerificationResults getContentVerificationResults();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.CertificateVerificationResults getCertificateVerificationResults();
+        global::excel.office.CertificateVerificationResults getCertificateVerificationResults();
 
         // Validity, expiry, revocation and trust are four independent VariantBool flags. Checking
         // one says nothing about the others.

@@ -23,7 +23,7 @@ namespace excel.office
         }
         
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.Signature add();
+        global::excel.office.Signature add();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         void commit();
@@ -31,16 +31,16 @@ namespace excel.office
         // The overloads with and without a Variant express one optional argument. The no-argument
         // form simply omits it. The same pattern is used for addSignatureLine.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.Signature addNonVisibleSignature(com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.office.Signature addNonVisibleSignature(com.jniwrapper.win32.automation.types.Variant v);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.Signature addNonVisibleSignature();
+        global::excel.office.Signature addNonVisibleSignature();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.Signature addSignatureLine(com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.office.Signature addSignatureLine(com.jniwrapper.win32.automation.types.Variant v);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.Signature addSignatureLine();
+        global::excel.office.Signature addSignatureLine();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.com.IUnknown get_NewEnum();
@@ -50,7 +50,7 @@ namespace excel.office
         com.jniwrapper.PlatformInt getCount();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.Signature getItem(com.jniwrapper.PlatformInt i);
+        global::excel.office.Signature getItem(com.jniwrapper.PlatformInt i);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.IDispatch getParent();
@@ -60,10 +60,10 @@ namespace excel.office
 
         // The subset is a get/set pair typed by the MsoSignatureSubset enum.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.MsoSignatureSubset getSubset();
+        global::excel.office.MsoSignatureSubset getSubset();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        void setSubset(excel.office.MsoSignatureSubset mss);
+        void setSubset(global::excel.office.MsoSignatureSubset mss);
 
         // This property is write-only: no getter is declared, so the current pane state cannot be
         // read back through this interface.

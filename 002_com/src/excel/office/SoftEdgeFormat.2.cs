@@ -24,10 +24,10 @@ namespace excel.office
         
         // The only property is the edge type, a get/set pair typed by the MsoSoftEdgeType enum.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.MsoSoftEdgeType getType();
+        global::excel.office.MsoSoftEdgeType getType();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        void setType(excel.office.MsoSoftEdgeType mset);
+        void setType(global::excel.office.MsoSoftEdgeType mset);
 
 
     }

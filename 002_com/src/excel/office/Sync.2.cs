@@ -32,17 +32,17 @@ namespace excel.office
 
         // The version to open and the conflict resolution are each chosen by an enum argument.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        void openVersion(excel.office.MsoSyncVersionType msvt);
+        void openVersion(global::excel.office.MsoSyncVersionType msvt);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        void resolveConflict(excel.office.MsoSyncConflictResolutionType mscrt);
+        void resolveConflict(global::excel.office.MsoSyncConflictResolutionType mscrt);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         void unsuspend();
 
         // Status and error type are separate enums and are read independently.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.MsoSyncStatusType getStatus();
+        global::excel.office.MsoSyncStatusType getStatus();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.types.BStr getWorkspaceLastChangedBy();
@@ -53,7 +53,7 @@ namespace excel.office
         com.jniwrapper.win32.automation.types.Variant getLastSyncTime();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.MsoSyncErrorType getErrorType();
+        global::excel.office.MsoSyncErrorType getErrorType();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.IDispatch getParent();

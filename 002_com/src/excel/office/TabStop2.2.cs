@@ -38,10 +38,10 @@ namespace excel.office
 
         // The stop type is a get/set pair typed by the MsoTabStopType enum.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.MsoTabStopType getType();
+        global::excel.office.MsoTabStopType getType();
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        void setType(excel.office.MsoTabStopType mtst);
+        void setType(global::excel.office.MsoTabStopType mtst);
 
 
     }

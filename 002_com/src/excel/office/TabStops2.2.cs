@@ -25,12 +25,12 @@ namespace excel.office
         // Unlike the other collections, which use getItem with a PlatformInt, this lookup is named
         // item and takes an untyped Variant.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.TabStop2 item(com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.office.TabStop2 item(com.jniwrapper.win32.automation.types.Variant v);
 
         // The type comes first and the position second, as a SingleFloat, the same float type as
         // TabStop2.getPosition.
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        excel.office.TabStop2 add(excel.office.MsoTabStopType mtst, com.jniwrapper.SingleFloat sf);
+        global::excel.office.TabStop2 add(global::excel.office.MsoTabStopType mtst, com.jniwrapper.SingleFloat sf);
 
         [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         com.jniwrapper.win32.automation.IDispatch getParent();

@@ -5,7 +5,7 @@ namespace excel.office
 	/// ComException.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "excel.office._IMsoDispObj" })]
-	public interface TextColumn2 : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface TextColumn2 : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// COM interface ID used to query this interface; it must match the type library, or the
 		// query fails.
@@ -19,9 +19,9 @@ namespace excel.office
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void setSpacing(com.jniwrapper.SingleFloat sf);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTextDirection getTextDirection();
+		global::excel.office.MsoTextDirection getTextDirection();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setTextDirection(excel.office.MsoTextDirection mtd);
+		void setTextDirection(global::excel.office.MsoTextDirection mtd);
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static class __Fields
 		{
@@ -29,7 +29,7 @@ namespace excel.office
 			/// Mirrors the interface constant for callers that read it through the nested fields
 			/// class; keep the two equal.
 			/// </summary>
-			public const string INTERFACE_IDENTIFIER = excel.office.TextColumn2.INTERFACE_IDENTIFIER;
+			public const string INTERFACE_IDENTIFIER = global::excel.office.TextColumn2.INTERFACE_IDENTIFIER;
 		}
 	}
 }

@@ -5,7 +5,7 @@ namespace excel.office
 	/// throw ComException.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "excel.office._IMsoDispObj" })]
-	public interface TextFrame : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface TextFrame : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// COM interface ID for this interface; changing it makes the interface query fail at run
 		// time.
@@ -29,16 +29,16 @@ namespace excel.office
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void setMarginTop(com.jniwrapper.SingleFloat sf);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTextOrientation getOrientation();
+		global::excel.office.MsoTextOrientation getOrientation();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setOrientation(excel.office.MsoTextOrientation mto);
+		void setOrientation(global::excel.office.MsoTextOrientation mto);
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static class __Fields
 		{
 			/// <summary>
 			/// Must stay equal to the interface constant above, as callers may read either one.
 			/// </summary>
-			public const string INTERFACE_IDENTIFIER = excel.office.TextFrame.INTERFACE_IDENTIFIER;
+			public const string INTERFACE_IDENTIFIER = global::excel.office.TextFrame.INTERFACE_IDENTIFIER;
 		}
 	}
 }

@@ -5,7 +5,7 @@ namespace excel.office
 	/// column and ruler.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "excel.office._IMsoDispObj" })]
-	public interface TextFrame2 : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface TextFrame2 : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// COM interface ID; it differs from the older text frame interface, so the two cannot be
 		// queried interchangeably.
@@ -31,55 +31,55 @@ namespace excel.office
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void setMarginTop(com.jniwrapper.SingleFloat sf);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTextOrientation getOrientation();
+		global::excel.office.MsoTextOrientation getOrientation();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setOrientation(excel.office.MsoTextOrientation mto);
+		void setOrientation(global::excel.office.MsoTextOrientation mto);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoHorizontalAnchor getHorizontalAnchor();
+		global::excel.office.MsoHorizontalAnchor getHorizontalAnchor();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setHorizontalAnchor(excel.office.MsoHorizontalAnchor mha);
+		void setHorizontalAnchor(global::excel.office.MsoHorizontalAnchor mha);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoVerticalAnchor getVerticalAnchor();
+		global::excel.office.MsoVerticalAnchor getVerticalAnchor();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setVerticalAnchor(excel.office.MsoVerticalAnchor mva);
+		void setVerticalAnchor(global::excel.office.MsoVerticalAnchor mva);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoPathFormat getPathFormat();
+		global::excel.office.MsoPathFormat getPathFormat();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setPathFormat(excel.office.MsoPathFormat mpf);
+		void setPathFormat(global::excel.office.MsoPathFormat mpf);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoWarpFormat getWarpFormat();
+		global::excel.office.MsoWarpFormat getWarpFormat();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setWarpFormat(excel.office.MsoWarpFormat mwf);
+		void setWarpFormat(global::excel.office.MsoWarpFormat mwf);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoPresetTextEffect getWordArtformat();
+		global::excel.office.MsoPresetTextEffect getWordArtformat();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setWordArtformat(excel.office.MsoPresetTextEffect mpte);
+		void setWordArtformat(global::excel.office.MsoPresetTextEffect mpte);
 		// Word wrap uses the tri-state type rather than a boolean, so a mixed value can come back.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getWordWrap();
+		global::excel.office.MsoTriState getWordWrap();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setWordWrap(excel.office.MsoTriState mts);
+		void setWordWrap(global::excel.office.MsoTriState mts);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoAutoSize getAutoSize();
+		global::excel.office.MsoAutoSize getAutoSize();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setAutoSize(excel.office.MsoAutoSize mas);
+		void setAutoSize(global::excel.office.MsoAutoSize mas);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		global::excel.excel.ThreeDFormat getThreeD();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.MsoTriState getHasText();
+		global::excel.office.MsoTriState getHasText();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.TextRange2 getTextRange();
+		global::excel.office.TextRange2 getTextRange();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.TextColumn2 getColumn();
+		global::excel.office.TextColumn2 getColumn();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.Ruler2 getRuler();
+		global::excel.office.Ruler2 getRuler();
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static class __Fields
 		{
 			/// <summary>
 			/// Kept equal to the interface constant so both access paths give the same ID.
 			/// </summary>
-			public const string INTERFACE_IDENTIFIER = excel.office.TextFrame2.INTERFACE_IDENTIFIER;
+			public const string INTERFACE_IDENTIFIER = global::excel.office.TextFrame2.INTERFACE_IDENTIFIER;
 		}
 	}
 }

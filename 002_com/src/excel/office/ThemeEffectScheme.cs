@@ -4,7 +4,7 @@ namespace excel.office
 	/// Typed view of a theme effect scheme; it can only be loaded, as there is no save here.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "excel.office._IMsoDispObj" })]
-	public interface ThemeEffectScheme : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface ThemeEffectScheme : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// COM interface ID; it must match the type library.
 		public const string INTERFACE_IDENTIFIER = "{000C03A6-0000-0000-C000-000000000046}";
@@ -18,7 +18,7 @@ namespace excel.office
 			/// <summary>
 			/// Kept equal to the interface constant above.
 			/// </summary>
-			public const string INTERFACE_IDENTIFIER = excel.office.ThemeEffectScheme.INTERFACE_IDENTIFIER;
+			public const string INTERFACE_IDENTIFIER = global::excel.office.ThemeEffectScheme.INTERFACE_IDENTIFIER;
 		}
 	}
 }

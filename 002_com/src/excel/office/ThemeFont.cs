@@ -4,7 +4,7 @@ namespace excel.office
 	/// Typed view of one theme font entry, exposing its name for read and write.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "excel.office._IMsoDispObj" })]
-	public interface ThemeFont : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface ThemeFont : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// COM interface ID; it must match the type library.
 		public const string INTERFACE_IDENTIFIER = "{000C03A3-0000-0000-C000-000000000046}";
@@ -21,7 +21,7 @@ namespace excel.office
 			/// <summary>
 			/// Kept equal to the interface constant above.
 			/// </summary>
-			public const string INTERFACE_IDENTIFIER = excel.office.ThemeFont.INTERFACE_IDENTIFIER;
+			public const string INTERFACE_IDENTIFIER = global::excel.office.ThemeFont.INTERFACE_IDENTIFIER;
 		}
 	}
 }

@@ -4,7 +4,7 @@ namespace excel.office
 	/// Typed view of a theme font scheme: load and save by path plus the minor and major font sets.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "excel.office._IMsoDispObj" })]
-	public interface ThemeFontScheme : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface ThemeFontScheme : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// COM interface ID; it must match the type library.
 		public const string INTERFACE_IDENTIFIER = "{000C03A5-0000-0000-C000-000000000046}";
@@ -16,16 +16,16 @@ namespace excel.office
 		global::com.jniwrapper.win32.automation.IDispatch getParent();
 		// Both the minor and major sets return the same font collection type, indexed by language.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.ThemeFonts getMinorFont();
+		global::excel.office.ThemeFonts getMinorFont();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.ThemeFonts getMajorFont();
+		global::excel.office.ThemeFonts getMajorFont();
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static class __Fields
 		{
 			/// <summary>
 			/// Kept equal to the interface constant above.
 			/// </summary>
-			public const string INTERFACE_IDENTIFIER = excel.office.ThemeFontScheme.INTERFACE_IDENTIFIER;
+			public const string INTERFACE_IDENTIFIER = global::excel.office.ThemeFontScheme.INTERFACE_IDENTIFIER;
 		}
 	}
 }

@@ -4,12 +4,12 @@ namespace excel.office
 	/// Typed collection of theme fonts, one per font language index.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "excel.office._IMsoDispObj" })]
-	public interface ThemeFonts : excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public interface ThemeFonts : global::excel.office._IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// COM interface ID; it must match the type library.
 		public const string INTERFACE_IDENTIFIER = "{000C03A4-0000-0000-C000-000000000046}";
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		excel.office.ThemeFont item(excel.office.MsoFontLanguageIndex mfli);
+		global::excel.office.ThemeFont item(global::excel.office.MsoFontLanguageIndex mfli);
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		global::com.jniwrapper.win32.automation.IDispatch getParent();
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
@@ -23,7 +23,7 @@ namespace excel.office
 			/// <summary>
 			/// Kept equal to the interface constant above.
 			/// </summary>
-			public const string INTERFACE_IDENTIFIER = excel.office.ThemeFonts.INTERFACE_IDENTIFIER;
+			public const string INTERFACE_IDENTIFIER = global::excel.office.ThemeFonts.INTERFACE_IDENTIFIER;
 		}
 	}
 }

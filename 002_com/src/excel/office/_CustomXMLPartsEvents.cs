@@ -16,10 +16,10 @@ namespace excel.office
 		public const int DISPID_release_ = 1610612738;
 		com.jniwrapper.UInt32 release_();
 		
-		void  partAfterAdd(excel.office._CustomXMLPart cxmlp);
+		void  partAfterAdd(global::excel.office._CustomXMLPart cxmlp);
 		
-		void  partBeforeDelete(excel.office._CustomXMLPart cxmlp);
+		void  partBeforeDelete(global::excel.office._CustomXMLPart cxmlp);
 		
-		void  partAfterLoad(excel.office._CustomXMLPart cxmlp);
+		void  partAfterLoad(global::excel.office._CustomXMLPart cxmlp);
 	}
 }

@@ -4,7 +4,7 @@ namespace excel.office
 	/// Collection of custom XML schemas, also exposing the shared application and creator members
 	/// of _IMsoDispObj.
 	/// </summary>
-	public interface _CustomXMLSchemaCollection : excel.office._IMsoDispObj {
+	public interface _CustomXMLSchemaCollection : global::excel.office._IMsoDispObj {
 		
 		public const System.String INTERFACE_IDENTIFIER = "{000CDB02-0000-0000-C000-000000000046}";
 		
@@ -12,16 +12,16 @@ namespace excel.office
 		/// Overloads of add take four arguments, a Variant array, or nothing, so callers can pass
 		/// only what they need.
 		/// </summary>
-		excel.office.CustomXMLSchema add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.BStr bs3, com.jniwrapper.win32.automation.types.VariantBool vb);
+		global::excel.office.CustomXMLSchema add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.BStr bs3, com.jniwrapper.win32.automation.types.VariantBool vb);
 		
-		excel.office.CustomXMLSchema add(com.jniwrapper.win32.automation.types.Variant[] varr);
+		global::excel.office.CustomXMLSchema add(com.jniwrapper.win32.automation.types.Variant[] varr);
 		
-		excel.office.CustomXMLSchema add();
+		global::excel.office.CustomXMLSchema add();
 		
 		/// <summary>
 		/// Merges the schemas of another collection into this one.
 		/// </summary>
-		void  addCollection(excel.office._CustomXMLSchemaCollection cxmlsc);
+		void  addCollection(global::excel.office._CustomXMLSchemaCollection cxmlsc);
 		
 		com.jniwrapper.win32.automation.types.VariantBool validate();
 		
@@ -32,7 +32,7 @@ namespace excel.office
 		/// <summary>
 		/// The Variant argument selects the schema to return.
 		/// </summary>
-		excel.office.CustomXMLSchema getItem(com.jniwrapper.win32.automation.types.Variant v);
+		global::excel.office.CustomXMLSchema getItem(com.jniwrapper.win32.automation.types.Variant v);
 		
 		com.jniwrapper.win32.automation.types.BStr getNamespaceURI(com.jniwrapper.Int32 i);
 		

@@ -65,27 +65,27 @@ namespace excel.office
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
 		Shape addTextbox(MsoTextOrientation orientation, SingleFloat left, SingleFloat top, SingleFloat width, SingleFloat height);
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
-		excel.office.FreeformBuilder buildFreeform(excel.office.MsoEditingType MsoEditingType, com.jniwrapper.SingleFloat X1, com.jniwrapper.SingleFloat Y1);
+		global::excel.office.FreeformBuilder buildFreeform(global::excel.office.MsoEditingType MsoEditingType, com.jniwrapper.SingleFloat X1, com.jniwrapper.SingleFloat Y1);
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
-		excel.office.ShapeRange range(Variant Index);
+		global::excel.office.ShapeRange range(Variant Index);
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
 		void selectAll();
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
-		excel.office.Shape addDiagram(excel.office.MsoDiagramType Type, com.jniwrapper.SingleFloat Left, com.jniwrapper.SingleFloat Top, com.jniwrapper.SingleFloat Width, com.jniwrapper.SingleFloat Height);
+		global::excel.office.Shape addDiagram(global::excel.office.MsoDiagramType Type, com.jniwrapper.SingleFloat Left, com.jniwrapper.SingleFloat Top, com.jniwrapper.SingleFloat Width, com.jniwrapper.SingleFloat Height);
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
-		excel.office.Shape addCanvas(com.jniwrapper.SingleFloat Left, com.jniwrapper.SingleFloat Top, com.jniwrapper.SingleFloat Width, com.jniwrapper.SingleFloat Height);
+		global::excel.office.Shape addCanvas(com.jniwrapper.SingleFloat Left, com.jniwrapper.SingleFloat Top, com.jniwrapper.SingleFloat Width, com.jniwrapper.SingleFloat Height);
 		// Chart creation has three forms: typed position and size, arguments packed in a Variant
 		// array, or no arguments at all.
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
-		excel.office.Shape addChart(XlChartType Type, com.jniwrapper.SingleFloat Left, com.jniwrapper.SingleFloat Top, com.jniwrapper.SingleFloat Width, com.jniwrapper.SingleFloat Height);
+		global::excel.office.Shape addChart(XlChartType Type, com.jniwrapper.SingleFloat Left, com.jniwrapper.SingleFloat Top, com.jniwrapper.SingleFloat Width, com.jniwrapper.SingleFloat Height);
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
-		excel.office.Shape addChart(Variant[] SafeArray);
+		global::excel.office.Shape addChart(Variant[] SafeArray);
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
-		excel.office.Shape addChart();
+		global::excel.office.Shape addChart();
 		// Row and column counts are PlatformInt, so their width follows the bitness of the
 		// process.
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
-		excel.office.Shape addTable(PlatformInt NumRows, PlatformInt NumColumns, com.jniwrapper.SingleFloat Left, com.jniwrapper.SingleFloat Top, com.jniwrapper.SingleFloat Width, com.jniwrapper.SingleFloat Height);
+		global::excel.office.Shape addTable(PlatformInt NumRows, PlatformInt NumColumns, com.jniwrapper.SingleFloat Left, com.jniwrapper.SingleFloat Top, com.jniwrapper.SingleFloat Width, com.jniwrapper.SingleFloat Height);
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
 		IDispatch getParent();
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
@@ -95,8 +95,8 @@ namespace excel.office
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
 		IUnknown get_NewEnum();
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
-		excel.office.Shape getBackground();
+		global::excel.office.Shape getBackground();
 		[global::IKVM.Attributes.Throws(typeof(ComException))]
-		excel.office.Shape getDefault();
+		global::excel.office.Shape getDefault();
 	}
 }

@@ -26,15 +26,15 @@ namespace excel.stdole
 		/// Width and height are passed in HIMETRIC units through their own wrapper types, not raw
 		/// integers.
 		/// </summary>
-		void  render(com.jniwrapper.Int i1, com.jniwrapper.Int32 i2, com.jniwrapper.Int32 i3, com.jniwrapper.Int32 i4, com.jniwrapper.Int32 i5, excel.stdole.OLE_XPOS_HIMETRIC olexposhimetric, excel.stdole.OLE_YPOS_HIMETRIC oleyposhimetric, excel.stdole.OLE_XSIZE_HIMETRIC olexsizehimetric, excel.stdole.OLE_YSIZE_HIMETRIC oleysizehimetric, com.jniwrapper.Pointer.Void pv);
+		void  render(com.jniwrapper.Int i1, com.jniwrapper.Int32 i2, com.jniwrapper.Int32 i3, com.jniwrapper.Int32 i4, com.jniwrapper.Int32 i5, global::excel.stdole.OLE_XPOS_HIMETRIC olexposhimetric, global::excel.stdole.OLE_YPOS_HIMETRIC oleyposhimetric, global::excel.stdole.OLE_XSIZE_HIMETRIC olexsizehimetric, global::excel.stdole.OLE_YSIZE_HIMETRIC oleysizehimetric, com.jniwrapper.Pointer.Void pv);
 		
-		excel.stdole.OLE_HANDLE getHandle();
+		global::excel.stdole.OLE_HANDLE getHandle();
 		
-		void  setHandle(excel.stdole.OLE_HANDLE olehandle);
+		void  setHandle(global::excel.stdole.OLE_HANDLE olehandle);
 		
-		excel.stdole.OLE_HANDLE getHPal();
+		global::excel.stdole.OLE_HANDLE getHPal();
 		
-		void  setHPal(excel.stdole.OLE_HANDLE olehandle);
+		void  setHPal(global::excel.stdole.OLE_HANDLE olehandle);
 		
 		com.jniwrapper.Int16 getType();
 		
@@ -44,12 +44,12 @@ namespace excel.stdole
 		/// Width and height use the HIMETRIC size types, unlike the Int32 pixel-style sizes of a
 		/// vbide Window.
 		/// </summary>
-		excel.stdole.OLE_XSIZE_HIMETRIC getWidth();
+		global::excel.stdole.OLE_XSIZE_HIMETRIC getWidth();
 		
-		void  setWidth(excel.stdole.OLE_XSIZE_HIMETRIC olexsizehimetric);
+		void  setWidth(global::excel.stdole.OLE_XSIZE_HIMETRIC olexsizehimetric);
 		
-		excel.stdole.OLE_YSIZE_HIMETRIC getHeight();
+		global::excel.stdole.OLE_YSIZE_HIMETRIC getHeight();
 		
-		void  setHeight(excel.stdole.OLE_YSIZE_HIMETRIC oleysizehimetric);
+		void  setHeight(global::excel.stdole.OLE_YSIZE_HIMETRIC oleysizehimetric);
 	}
 }

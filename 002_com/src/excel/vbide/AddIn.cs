@@ -11,9 +11,9 @@ namespace excel.vbide
 		
 		void  setDescription(com.jniwrapper.win32.automation.types.BStr bs);
 		
-		excel.vbide.VBE getVBE();
+		global::excel.vbide.VBE getVBE();
 		
-		excel.vbide._AddIns getCollection();
+		global::excel.vbide._AddIns getCollection();
 		
 		com.jniwrapper.win32.automation.types.BStr getProgId();
 		

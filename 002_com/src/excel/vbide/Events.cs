@@ -10,8 +10,8 @@ namespace excel.vbide
 		/// <summary>
 		/// References events are tied to the project passed in.
 		/// </summary>
-		excel.vbide._ReferencesEvents getReferencesEvents(excel.vbide._VBProject vbp);
+		global::excel.vbide._ReferencesEvents getReferencesEvents(global::excel.vbide._VBProject vbp);
 		
-		excel.vbide._CommandBarControlEvents getCommandBarEvents(com.jniwrapper.win32.automation.IDispatch id);
+		global::excel.vbide._CommandBarControlEvents getCommandBarEvents(com.jniwrapper.win32.automation.IDispatch id);
 	}
 }

@@ -36,15 +36,15 @@ namespace excel.vbide
 		/// </summary>
 		com.jniwrapper.Int16 getNumIndices();
 		
-		excel.vbide.Application getApplication();
+		global::excel.vbide.Application getApplication();
 		
-		excel.vbide._Properties getParent();
+		global::excel.vbide._Properties getParent();
 		
 		com.jniwrapper.win32.automation.types.BStr getName();
 		
-		excel.vbide.VBE getVBE();
+		global::excel.vbide.VBE getVBE();
 		
-		excel.vbide._Properties getCollection();
+		global::excel.vbide._Properties getCollection();
 		
 		/// <summary>
 		/// Object form of the value, exchanged as IUnknown rather than IDispatch.

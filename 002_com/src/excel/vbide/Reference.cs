@@ -7,9 +7,9 @@ namespace excel.vbide
 		
 		public const System.String INTERFACE_IDENTIFIER = "{0002E17E-0000-0000-C000-000000000046}";
 		
-		excel.vbide._References getCollection();
+		global::excel.vbide._References getCollection();
 		
-		excel.vbide.VBE getVBE();
+		global::excel.vbide.VBE getVBE();
 		
 		com.jniwrapper.win32.automation.types.BStr getName();
 		
@@ -31,7 +31,7 @@ namespace excel.vbide
 		/// </summary>
 		com.jniwrapper.win32.automation.types.VariantBool getIsBroken();
 		
-		excel.vbide.vbext_RefKind getType();
+		global::excel.vbide.vbext_RefKind getType();
 		
 		com.jniwrapper.win32.automation.types.BStr getDescription();
 	}

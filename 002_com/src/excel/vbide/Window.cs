@@ -11,7 +11,7 @@ namespace excel.vbide
 		
 		void  setFocus();
 		
-		void  setKind(excel.vbide.vbext_WindowType wt);
+		void  setKind(global::excel.vbide.vbext_WindowType wt);
 		
 		/// <summary>
 		/// detach and attach move a window out of and into a linked frame; attach takes an Int32.
@@ -20,9 +20,9 @@ namespace excel.vbide
 		
 		void  attach(com.jniwrapper.Int32 i);
 		
-		excel.vbide.VBE getVBE();
+		global::excel.vbide.VBE getVBE();
 		
-		excel.vbide._Windows getCollection();
+		global::excel.vbide._Windows getCollection();
 		
 		com.jniwrapper.win32.automation.types.BStr getCaption();
 		
@@ -49,18 +49,18 @@ namespace excel.vbide
 		
 		void  setHeight(com.jniwrapper.Int32 i);
 		
-		excel.vbide.vbext_WindowState getWindowState();
+		global::excel.vbide.vbext_WindowState getWindowState();
 		
-		void  setWindowState(excel.vbide.vbext_WindowState ws);
+		void  setWindowState(global::excel.vbide.vbext_WindowState ws);
 		
-		excel.vbide.vbext_WindowType getType();
+		global::excel.vbide.vbext_WindowType getType();
 		
-		excel.vbide._LinkedWindows getLinkedWindows();
+		global::excel.vbide._LinkedWindows getLinkedWindows();
 		
 		/// <summary>
 		/// Frame that holds this window when it is linked with others.
 		/// </summary>
-		excel.vbide.Window getLinkedWindowFrame();
+		global::excel.vbide.Window getLinkedWindowFrame();
 		
 		/// <summary>
 		/// Native window handle returned as Int32.

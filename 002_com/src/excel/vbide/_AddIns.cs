@@ -16,7 +16,7 @@ namespace excel.vbide
 		/// </summary>
 		void  update();
 		
-		excel.vbide.VBE getVBE();
+		global::excel.vbide.VBE getVBE();
 		
 		com.jniwrapper.win32.automation.IDispatch getParent();
 		

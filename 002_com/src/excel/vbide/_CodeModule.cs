@@ -71,11 +71,11 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBComponent getParent();
+        global::excel.vbide._VBComponent getParent();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.VBE getVBE();
+        global::excel.vbide.VBE getVBE();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
@@ -98,19 +98,19 @@ namespace excel.vbide {
         // several kinds of procedure.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        global::com.jniwrapper.Int32 getProcStartLine(global::com.jniwrapper.win32.automation.types.BStr bs, excel.vbide.vbext_ProcKind pk);
+        global::com.jniwrapper.Int32 getProcStartLine(global::com.jniwrapper.win32.automation.types.BStr bs, global::excel.vbide.vbext_ProcKind pk);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        global::com.jniwrapper.Int32 getProcCountLines(global::com.jniwrapper.win32.automation.types.BStr bs, excel.vbide.vbext_ProcKind pk);
+        global::com.jniwrapper.Int32 getProcCountLines(global::com.jniwrapper.win32.automation.types.BStr bs, global::excel.vbide.vbext_ProcKind pk);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        global::com.jniwrapper.Int32 getProcBodyLine(global::com.jniwrapper.win32.automation.types.BStr bs, excel.vbide.vbext_ProcKind pk);
+        global::com.jniwrapper.Int32 getProcBodyLine(global::com.jniwrapper.win32.automation.types.BStr bs, global::excel.vbide.vbext_ProcKind pk);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        global::com.jniwrapper.win32.automation.types.BStr getProcOfLine(global::com.jniwrapper.Int32 i, excel.vbide.vbext_ProcKind pk);
+        global::com.jniwrapper.win32.automation.types.BStr getProcOfLine(global::com.jniwrapper.Int32 i, global::excel.vbide.vbext_ProcKind pk);
         
         // Declaration lines come before the first procedure, so this count bounds the header area
         // of the module.
@@ -120,7 +120,7 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._CodePane getCodePane();
+        global::excel.vbide._CodePane getCodePane();
         
         // Mirror of the interface ID for Java-side callers, hidden from Java. Keep it equal to the
         // constant above.

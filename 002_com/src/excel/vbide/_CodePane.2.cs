@@ -21,7 +21,7 @@ namespace excel.vbide {
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
     VBE getVBE();
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.vbide.Window getWindow();
+    global::excel.vbide.Window getWindow();
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
     Int32 getTopLine();
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]

@@ -30,15 +30,15 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._CodePanes getCollection();
+        global::excel.vbide._CodePanes getCollection();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.VBE getVBE();
+        global::excel.vbide.VBE getVBE();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Window getWindow();
+        global::excel.vbide.Window getWindow();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
@@ -56,11 +56,11 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._CodeModule getCodeModule();
+        global::excel.vbide._CodeModule getCodeModule();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.vbext_CodePaneview getCodePaneView();
+        global::excel.vbide.vbext_CodePaneview getCodePaneView();
         
         // Java-side copy of the ID; keep it equal to the constant above.
         [global::IKVM.Attributes.HideFromJavaAttribute()]

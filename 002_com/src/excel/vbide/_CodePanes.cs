@@ -16,7 +16,7 @@ namespace excel.vbide {
         // index or as something else is decided by the COM server.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._CodePane item(global::com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.vbide._CodePane item(global::com.jniwrapper.win32.automation.types.Variant v);
         
         // Returns the raw COM enumerator; iterate it through the COM enumeration protocol.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
@@ -25,11 +25,11 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.VBE getParent();
+        global::excel.vbide.VBE getParent();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.VBE getVBE();
+        global::excel.vbide.VBE getVBE();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
@@ -37,12 +37,12 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._CodePane getCurrent();
+        global::excel.vbide._CodePane getCurrent();
         
         // Makes the given pane current. Pass a pane from this same collection.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        void setCurrent(excel.vbide._CodePane cp);
+        void setCurrent(global::excel.vbide._CodePane cp);
         
         // Java-side ID copy; keep it in sync with the constant above.
         [global::IKVM.Attributes.HideFromJavaAttribute()]

@@ -15,7 +15,7 @@ namespace excel.vbide {
         // Item lookup by Variant; its meaning is set by the COM server.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Window item(global::com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.vbide.Window item(global::com.jniwrapper.win32.automation.types.Variant v);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
@@ -24,21 +24,21 @@ namespace excel.vbide {
         // Removes a window from the linked set. The COM call can fail, so expect ComException.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        void remove(excel.vbide.Window w);
+        void remove(global::excel.vbide.Window w);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        void add(excel.vbide.Window w);
+        void add(global::excel.vbide.Window w);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.VBE getVBE();
+        global::excel.vbide.VBE getVBE();
         
         // The parent is itself a Window, unlike other collections here whose parent is VBE or a
         // project.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Window getParent();
+        global::excel.vbide.Window getParent();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]

@@ -15,12 +15,12 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Application getApplication();
+        global::excel.vbide.Application getApplication();
         
         // Both getters return the Application type, so the parent is typed as that same object.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Application getParent();
+        global::excel.vbide.Application getParent();
         
         // Java-side ID copy; keep it equal to the constant above.
         [global::IKVM.Attributes.HideFromJavaAttribute()]

@@ -17,7 +17,7 @@ namespace excel.vbide {
         // ComException.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Property item(global::com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.vbide.Property item(global::com.jniwrapper.win32.automation.types.Variant v);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
@@ -25,7 +25,7 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Application getApplication();
+        global::excel.vbide.Application getApplication();
         
         // Weakly typed parent; do not assume it is a component.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
@@ -38,7 +38,7 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.VBE getVBE();
+        global::excel.vbide.VBE getVBE();
         
         // Java-side ID copy; keep it in sync with the constant above.
         [global::IKVM.Attributes.HideFromJavaAttribute()]

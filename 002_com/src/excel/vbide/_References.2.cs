@@ -11,15 +11,15 @@ namespace excel.vbide {
   public interface _References : com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
     // The key is a Variant, so one call serves whatever key types the collection accepts.
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.vbide.Reference item(Variant v);
+    global::excel.vbide.Reference item(Variant v);
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
     com.jniwrapper.win32.com.IUnknown _NewEnum();
     // There are two ways to add a reference: by a BStr plus two Int32s, or by a file. Both return
     // the new Reference.
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.vbide.Reference addFromGuid(BStr bs, Int32 i1, Int32 i2);
+    global::excel.vbide.Reference addFromGuid(BStr bs, Int32 i1, Int32 i2);
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.vbide.Reference addFromFile(BStr bs);
+    global::excel.vbide.Reference addFromFile(BStr bs);
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void remove(Reference r);
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]

@@ -15,7 +15,7 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Reference item(global::com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.vbide.Reference item(global::com.jniwrapper.win32.automation.types.Variant v);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
@@ -25,26 +25,26 @@ namespace excel.vbide {
         // meaning of the numbers are checked by the COM server.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Reference addFromGuid(global::com.jniwrapper.win32.automation.types.BStr bs, global::com.jniwrapper.Int32 i1, global::com.jniwrapper.Int32 i2);
+        global::excel.vbide.Reference addFromGuid(global::com.jniwrapper.win32.automation.types.BStr bs, global::com.jniwrapper.Int32 i1, global::com.jniwrapper.Int32 i2);
         
         // Adds a reference from a file path. A path that does not exist or cannot be loaded raises
         // ComException.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Reference addFromFile(global::com.jniwrapper.win32.automation.types.BStr bs);
+        global::excel.vbide.Reference addFromFile(global::com.jniwrapper.win32.automation.types.BStr bs);
         
         // Removes a reference. Pass an object taken from this collection.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        void remove(excel.vbide.Reference r);
+        void remove(global::excel.vbide.Reference r);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBProject getParent();
+        global::excel.vbide._VBProject getParent();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.VBE getVBE();
+        global::excel.vbide.VBE getVBE();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]

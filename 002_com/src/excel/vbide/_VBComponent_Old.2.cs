@@ -12,7 +12,7 @@ namespace excel.vbide {
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void export(BStr bs);
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-    excel.vbide.Window designerWindow();
+    global::excel.vbide.Window designerWindow();
     [ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
     void activate();
     // getSaved and getHasOpenDesigner return a COM VariantBool. It has to be converted before it

@@ -21,7 +21,7 @@ namespace excel.vbide {
         // Opens the designer window. Not every component kind has a designer, so this can fail.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.Window designerWindow();
+        global::excel.vbide.Window designerWindow();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
@@ -46,19 +46,19 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._CodeModule getCodeModule();
+        global::excel.vbide._CodeModule getCodeModule();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.vbext_ComponentType getType();
+        global::excel.vbide.vbext_ComponentType getType();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.VBE getVBE();
+        global::excel.vbide.VBE getVBE();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBComponents getCollection();
+        global::excel.vbide._VBComponents getCollection();
         
         // Use this before designerWindow or getDesigner to tell whether a designer is already
         // open.
@@ -68,7 +68,7 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._Properties getProperties();
+        global::excel.vbide._Properties getProperties();
         
         // Java-side ID copy; keep it in sync with the constant above.
         [global::IKVM.Attributes.HideFromJavaAttribute()]

@@ -15,17 +15,17 @@ namespace excel.vbide {
         // Creates a component from a string argument. The COM server checks that argument.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBComponent addCustom(global::com.jniwrapper.win32.automation.types.BStr bs);
+        global::excel.vbide._VBComponent addCustom(global::com.jniwrapper.win32.automation.types.BStr bs);
         
         // The Int32 argument is passed unchanged; the overload without it below leaves the value
         // to the server's default.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBComponent addMTDesigner(global::com.jniwrapper.Int32 i);
+        global::excel.vbide._VBComponent addMTDesigner(global::com.jniwrapper.Int32 i);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBComponent addMTDesigner();
+        global::excel.vbide._VBComponent addMTDesigner();
         
         // Java-side ID copy; keep it equal to the constant above.
         [global::IKVM.Attributes.HideFromJavaAttribute()]

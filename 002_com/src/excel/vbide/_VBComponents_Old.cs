@@ -14,7 +14,7 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBComponent item(global::com.jniwrapper.win32.automation.types.Variant v);
+        global::excel.vbide._VBComponent item(global::com.jniwrapper.win32.automation.types.Variant v);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
@@ -24,22 +24,22 @@ namespace excel.vbide {
         // taken from it should not be used afterwards.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        void remove(excel.vbide._VBComponent vbc);
+        void remove(global::excel.vbide._VBComponent vbc);
         
         // Creates an empty component of the given kind.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBComponent add(excel.vbide.vbext_ComponentType ct);
+        global::excel.vbide._VBComponent add(global::excel.vbide.vbext_ComponentType ct);
         
         // The trailing underscore is needed because "import" cannot be used as a method name here.
         // The path is read by the COM server, and a missing or malformed file throws.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBComponent import_(global::com.jniwrapper.win32.automation.types.BStr bs);
+        global::excel.vbide._VBComponent import_(global::com.jniwrapper.win32.automation.types.BStr bs);
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBProject getParent();
+        global::excel.vbide._VBProject getParent();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
@@ -47,7 +47,7 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.VBE getVBE();
+        global::excel.vbide.VBE getVBE();
         
         // Java-side ID copy; keep it in sync with the constant above.
         [global::IKVM.Attributes.HideFromJavaAttribute()]

@@ -41,12 +41,12 @@ namespace excel.vbide {
         // Read-only mode of the project; there is no setter in this interface.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.vbext_VBAMode getMode();
+        global::excel.vbide.vbext_VBAMode getMode();
         
         // References collection of this project; its getParent returns this project's interface.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._References getReferences();
+        global::excel.vbide._References getReferences();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
@@ -58,17 +58,17 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.VBE getVBE();
+        global::excel.vbide.VBE getVBE();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBProjects getCollection();
+        global::excel.vbide._VBProjects getCollection();
         
         // Protection state of the project. A protected project may refuse reads such as
         // getVBComponents, raising ComException.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide.vbext_ProjectProtection getProtection();
+        global::excel.vbide.vbext_ProjectProtection getProtection();
         
         // Saved state is read-only here. It changes only through operations on the COM side, such
         // as saveAs.
@@ -78,7 +78,7 @@ namespace excel.vbide {
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBComponents getVBComponents();
+        global::excel.vbide._VBComponents getVBComponents();
         
         // Java-side ID copy; keep it in sync with the constant above.
         [global::IKVM.Attributes.HideFromJavaAttribute()]

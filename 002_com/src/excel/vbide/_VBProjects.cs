@@ -15,18 +15,18 @@ namespace excel.vbide {
         // Creates a new project of the given type.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBProject add(excel.vbide.vbext_ProjectType pt);
+        global::excel.vbide._VBProject add(global::excel.vbide.vbext_ProjectType pt);
         
         // Removing a project invalidates any wrappers taken from it, including its components,
         // modules and panes.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        void remove(excel.vbide._VBProject vbp);
+        void remove(global::excel.vbide._VBProject vbp);
         
         // Opens a project from a path. A missing or unreadable file throws ComException.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        excel.vbide._VBProject open(global::com.jniwrapper.win32.automation.types.BStr bs);
+        global::excel.vbide._VBProject open(global::com.jniwrapper.win32.automation.types.BStr bs);
         
         // Java-side ID copy; keep it equal to the constant above.
         [global::IKVM.Attributes.HideFromJavaAttribute()]

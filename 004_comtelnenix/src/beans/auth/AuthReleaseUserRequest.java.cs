@@ -112,20 +112,20 @@ namespace com.telnenix.beans.auth
 			return Serializable.Cast(bean);
 		}
 
-		[System.Security.SecurityCritical]
+		[global::System.Security.SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1)
+		void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
 		{
 			GetObjectData(p0, p1);
 		}
 
 		[HideFromJava]
-		protected AuthReleaseUserRequest(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		protected AuthReleaseUserRequest(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			// .NET deserialization path; restores the final fields through IKVM rather than the
 			// constructor.

@@ -142,20 +142,20 @@ namespace com.telnenix.beans.auth
 			return Serializable.Cast(bean);
 		}
 
-		[System.Security.SecurityCritical]
+		[global::System.Security.SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1)
+		void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
 		{
 			GetObjectData(p0, p1);
 		}
 
 		[HideFromJava]
-		protected AuthSetLayoutBodyRequest(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		protected AuthSetLayoutBodyRequest(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			// Deserialization restores every field including the body bytes, bypassing the public
 			// constructor.

@@ -16,7 +16,7 @@ namespace com.telnenix.beans.fs
     /// Request for the list of field categories. It has no state besides the message constants.
     /// </summary>
     [Implements(new string[] { "com.telnenix.beans.FrameworkBean" }), Serializable]
-    public class CategoriesRequest : java.lang.Object, FrameworkBean, Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public class CategoriesRequest : java.lang.Object, FrameworkBean, Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         public const long serialVersionUID = 1L;
 
@@ -60,7 +60,7 @@ namespace com.telnenix.beans.fs
         }
 
         [HideFromJava, SecurityCritical]
-        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             // Nothing but the class identity is written, yet it still goes through the shared
             // helper so both ends use one path.
@@ -68,13 +68,13 @@ namespace com.telnenix.beans.fs
         }
         
         [HideFromJava, SecurityCritical]
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             this.GetObjectData(info, context);
         }
         
         [HideFromJava]
-        protected CategoriesRequest(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected CategoriesRequest(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             Serialization.readObject(this, info);
         }

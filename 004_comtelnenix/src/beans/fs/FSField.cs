@@ -15,7 +15,7 @@ namespace com.telnenix.beans.fs
     /// display settings. Only the id takes part in equality.
     /// </summary>
     [Implements(new string[] { "java.io.Serializable" }), Serializable]
-    public class FSField : java.lang.Object, Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public class FSField : java.lang.Object, Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         protected internal int id;
         protected internal string name;
@@ -178,20 +178,20 @@ namespace com.telnenix.beans.fs
 
         [HideFromJava]
         [SecurityCritical]
-        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             Serialization.writeObject(this, info);
         }
         
         [HideFromJava]
         [SecurityCritical]
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             this.GetObjectData(info, context);
         }
         
         [HideFromJava]
-        protected FSField(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected FSField(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             // Restores the fields written by GetObjectData; any field added must be handled by
             // that helper too.

@@ -18,7 +18,7 @@ namespace com.telnenix.beans.fs
     /// through the shared Serialization helper in both directions.
     /// </summary>
     [Implements(new string[] { "com.telnenix.beans.FrameworkResponseBean" }), Serializable]
-    public class FieldsResponse : java.lang.Object, FrameworkResponseBean, Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public class FieldsResponse : java.lang.Object, FrameworkResponseBean, Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         // Kept at 1 so both ends agree on the serialized form; changing it breaks reading objects
         // written by the other side.
@@ -111,7 +111,7 @@ namespace com.telnenix.beans.fs
 
         [HideFromJava]
         [SecurityCritical]
-        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             // Writes every field through the shared helper; the constructor at the bottom reads
             // them back in the same way.
@@ -120,13 +120,13 @@ namespace com.telnenix.beans.fs
         
         [HideFromJava]
         [SecurityCritical]
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             this.GetObjectData(info, context);
         }
         
         [HideFromJava]
-        protected FieldsResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected FieldsResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             Serialization.readObject(this, info);
         }

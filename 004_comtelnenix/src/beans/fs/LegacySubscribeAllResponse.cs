@@ -19,7 +19,7 @@ namespace com.telnenix.beans.fs
     /// symbol to its values.
     /// </summary>
     [Implements(new string[] { "com.telnenix.beans.FrameworkResponseBean" }), Serializable]
-    public class LegacySubscribeAllResponse : java.lang.Object, FrameworkResponseBean, Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public class LegacySubscribeAllResponse : java.lang.Object, FrameworkResponseBean, Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         public const long serialVersionUID = 1L;
         private int errorCode = 0;
@@ -100,7 +100,7 @@ namespace com.telnenix.beans.fs
         }
 
         [SecurityCritical, HideFromJava]
-        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             // The array and map go through the shared helper, so their elements must be
             // serializable too.
@@ -108,13 +108,13 @@ namespace com.telnenix.beans.fs
         }
         
         [SecurityCritical, HideFromJava]
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             this.GetObjectData(info, context);
         }
         
         [HideFromJava]
-        protected LegacySubscribeAllResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected LegacySubscribeAllResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             Serialization.readObject(this, info);
         }

@@ -16,7 +16,7 @@ namespace com.telnenix.beans.fs
     /// Reply to a value refresh: an error code plus the refreshed values in one PMD40Fields object.
     /// </summary>
     [Implements(new string[] { "com.telnenix.beans.FrameworkResponseBean" }), Serializable]
-    public class RefreshResponse : java.lang.Object, FrameworkResponseBean, Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public class RefreshResponse : java.lang.Object, FrameworkResponseBean, Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         public const long serialVersionUID = 1L;
         private int errorCode = 0;
@@ -79,7 +79,7 @@ namespace com.telnenix.beans.fs
         }
 
         [SecurityCritical, HideFromJava]
-        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             // Serializes the error code and values through the shared helper; the protected
             // constructor below reads them back.
@@ -87,13 +87,13 @@ namespace com.telnenix.beans.fs
         }
         
         [SecurityCritical, HideFromJava]
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             this.GetObjectData(info, context);
         }
         
         [HideFromJava]
-        protected RefreshResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected RefreshResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             Serialization.readObject(this, info);
         }

@@ -18,7 +18,7 @@ namespace com.telnenix.beans.fs
     /// key.
     /// </summary>
     [Implements(new string[] { "com.telnenix.beans.FrameworkResponseBean" }), Serializable]
-    public sealed class SubscribeResponseMult : java.lang.Object, FrameworkResponseBean, Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public sealed class SubscribeResponseMult : java.lang.Object, FrameworkResponseBean, Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         public const long serialVersionUID = 1L;
         // No initializer, but an int field starts at 0, the same as the others.
@@ -109,20 +109,20 @@ namespace com.telnenix.beans.fs
         }
 
         [SecurityCritical, HideFromJava]
-        protected void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             Serialization.writeObject(this, info);
         }
         
         [HideFromJava]
         [SecurityCritical]
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             this.GetObjectData(info, context);
         }
         
         [HideFromJava]
-        protected SubscribeResponseMult(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected SubscribeResponseMult(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             Serialization.readObject(this, info);
         }

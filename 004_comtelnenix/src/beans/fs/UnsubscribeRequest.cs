@@ -17,7 +17,7 @@ namespace com.telnenix.beans.fs
     /// Request to drop one field subscription for one symbol.
     /// </summary>
     [Implements(new string[] { "com.telnenix.beans.FrameworkBean" }), Serializable]
-    public class UnsubscribeRequest : java.lang.Object, FrameworkBean, Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public class UnsubscribeRequest : java.lang.Object, FrameworkBean, Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         public const long serialVersionUID = 1L;
         // Field id to unsubscribe; 0 is the default when it is not set.
@@ -102,19 +102,19 @@ namespace com.telnenix.beans.fs
         }
 
         [HideFromJava, SecurityCritical]
-        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             Serialization.writeObject(this, info);
         }
         
         [SecurityCritical, HideFromJava]
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             this.GetObjectData(info, context);
         }
         
         [HideFromJava]
-        protected UnsubscribeRequest(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected UnsubscribeRequest(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             Serialization.readObject(this, info);
         }

@@ -15,7 +15,7 @@ namespace com.telnenix.beans.fs
     /// Reply to an unsubscribe, carrying only the error code.
     /// </summary>
     [Implements(new string[] { "com.telnenix.beans.FrameworkResponseBean" }), Serializable]
-    public class UnsubscribeResponse : java.lang.Object, FrameworkResponseBean, Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public class UnsubscribeResponse : java.lang.Object, FrameworkResponseBean, Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         public const long serialVersionUID = 1L;
         private int errorCode = 0;
@@ -81,7 +81,7 @@ namespace com.telnenix.beans.fs
         }
 
         [HideFromJava, SecurityCritical]
-        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             // Only the error code is written, through the shared helper; the constructor below
             // reads it back.
@@ -89,13 +89,13 @@ namespace com.telnenix.beans.fs
         }
         
         [SecurityCritical, HideFromJava]
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             this.GetObjectData(info, context);
         }
         
         [HideFromJava]
-        protected UnsubscribeResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected UnsubscribeResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             Serialization.readObject(this, info);
         }

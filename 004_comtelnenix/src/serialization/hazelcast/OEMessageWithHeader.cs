@@ -6,7 +6,7 @@ namespace com.telnenix.serialization.hazelcast
 	using OEMessageFactory = com.telnenix.fa.data.oe.OEMessageFactory;
 	using BrokerConst = com.telnenix.serialization.constants.BrokerConst;
 	using RequestHeaderConst = com.telnenix.serialization.constants.RequestHeaderConst;
-	using Cerealizable = com.telnenix.serialization.protocols.Cerealizable;
+	using Cerealizable = com.telnenix.serialization.Cerealizable;
 	using Modifiers = global::IKVM.Attributes.Modifiers;
 	using ModifiersAttribute = global::IKVM.Attributes.ModifiersAttribute;
 	using LineNumberTableAttribute = global::IKVM.Attributes.LineNumberTableAttribute;
@@ -115,7 +115,7 @@ namespace com.telnenix.serialization.hazelcast
 		/// hold every key read here, with values of the matching type.
 		/// </summary>
 		[LineNumberTable(new byte[] { 31, 136, 103, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 118, 113, 114, 113, 113, 113 })]
-		public OEMessageWithHeader(global::com.telnenix.serialization.hazelcast.HashedHeader header, global::com.telnenix.fa.data.oe.OEMessage oeMessage)
+		public OEMessageWithHeader(global::com.telnenix.serialization.HashedHeader header, global::com.telnenix.fa.data.oe.OEMessage oeMessage)
 		{
 			// Unlike the user-order constructor, the given message is stored as passed, without
 			// rebuilding it from bytes.

@@ -65,7 +65,7 @@ namespace com.jniwrapper.util
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private static string getLibraryFileName()
 		{
-			return global::java.lang.System.mapLibraryName(com.jniwrapper.util.Library.LIBRARY_NAME);
+			return global::java.lang.System.mapLibraryName(com.jniwrapper.Library.LIBRARY_NAME);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -4,8 +4,8 @@ using System.Runtime.CompilerServices;
 namespace com.jniwrapper.win32
 {
 
-	using ComFunctions = com.jniwrapper.win32.com.ComFunctions;
-	using UInt32 = com.jniwrapper.UInt32;
+	using ComFunctions = global::com.jniwrapper.win32.com.ComFunctions;
+	using UInt32 = global::com.jniwrapper.UInt32;
 
 	/// <summary>
 	/// Runnable that revokes the class object registered for the given server lifetime, typically

@@ -14,7 +14,7 @@ namespace com.jniwrapper.win32
     /// Runs each proxied call on the OLE message thread and passes the outcome back to the calling
     /// thread.
     /// </summary>
-    [global::IKVM.Attributes.Implements(new System.String[]{"java.lang.reflect.InvocationHandler"})]
+    [global::IKVM.Attributes.Implements(new global::System.String[]{"java.lang.reflect.InvocationHandler"})]
     [global::IKVM.Attributes.SourceFile("SourceFile")]
     public class ComInvocationHandler : global::java.lang.Object, global::java.lang.reflect.InvocationHandler
     {
@@ -31,7 +31,7 @@ namespace com.jniwrapper.win32
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.ThrowsAttribute(new System.String[]{"java.lang.Throwable"})]
+        [global::IKVM.Attributes.ThrowsAttribute(new global::System.String[]{"java.lang.Throwable"})]
         [global::IKVM.Attributes.LineNumberTable(new byte[]{160, 125, 103, 103, 235, 79, 108, 133, 138, 105, 136, 104, 212, 231, 69, 238, 
 		        69})]
         public virtual object invoke(object obj, Method m, object[] objarr)
@@ -48,7 +48,7 @@ namespace com.jniwrapper.win32
             {
                 if (error[0] is InvocationTargetException)
                 {
-                    System.Exception cause = ((InvocationTargetException)error[0]).getCause();
+                    global::System.Exception cause = ((InvocationTargetException)error[0]).getCause();
                     // A ComException cause is rebuilt with its HRESULT, so callers get a
                     // ComException thrown from this thread.
                     if (cause is ComException)
@@ -67,7 +67,7 @@ namespace com.jniwrapper.win32
             return result[0];
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.ThrowsAttribute(new System.String[]{"java.lang.Throwable"})]
+        [global::IKVM.Attributes.ThrowsAttribute(new global::System.String[]{"java.lang.Throwable"})]
         [global::IKVM.Attributes.LineNumberTable(237)]
         public ComInvocationHandler(OleMessageLoop oml, IUnknown iu)
         {

@@ -6,6 +6,6 @@ namespace com.jniwrapper.win32
 	public interface MessageLoopListener : global::java.util.EventListener
 	{
 		// The bool result is reported back to the loop for each message m.
-		bool onMessage(global::com.jniwrapper.win32.Msg m);
+		bool onMessage(global::com.jniwrapper.win32.ui.Msg m);
 	}
 }

@@ -7,6 +7,6 @@ namespace com.jniwrapper.win32
 	{
 		// This has the same signature as MessageLoopListener but is a separate type, so the two
 		// are not interchangeable.
-		bool onMessage(global::com.jniwrapper.win32.Msg m);
+		bool onMessage(global::com.jniwrapper.win32.ui.Msg m);
 	}
 }

@@ -23,8 +23,8 @@ namespace com.telnenix.allocationBunching
 			com.telnenix.fa.data.plugin.action.MultiAction.InitializeStatics5();
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[System.Runtime.CompilerServices.SpecialName]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
 		public static void RunStaticInitializer()
 		{
 		}
@@ -33,7 +33,7 @@ namespace com.telnenix.allocationBunching
 		// Constructor methods
 		//
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[] { 3, 168, 104 })]
 		public MultiAllocationAction() : 
 				base()
@@ -43,7 +43,7 @@ namespace com.telnenix.allocationBunching
 			this.initAction();
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[] { 11, 137, 104 })]
 		public MultiAllocationAction(string name) : 
 				base(name)
@@ -51,7 +51,7 @@ namespace com.telnenix.allocationBunching
 			this.initAction();
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[] { 19, 102, 104 })]
 		public override void initAction()
 		{
@@ -61,7 +61,7 @@ namespace com.telnenix.allocationBunching
 			this.initAttributes();
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			25, 176, 107, 107, 107, 127, 10, 98, 
@@ -91,35 +91,35 @@ namespace com.telnenix.allocationBunching
 			base.setAbilityCollection(pluginAbilityCollection);
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[] { 46, 114 })]
 		public override void confirm()
 		{
 			this.abilityCollection.getConfirmAbility().performAbility(this);
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[] { 51, 114 })]
 		public override void edit()
 		{
 			this.abilityCollection.getEditAbility().performAbility(this);
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[] { 61, 109 })]
 		private void initAttributes()
 		{
 			base.setAttributes(new OrderAttributes());
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(106)]
 		public override bool initialize()
 		{
 			return this.abilityCollection.getInitializeAbility().performAbility(this);
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.Throws(new string[] { "java.lang.ClassNotFoundException", "java.lang.NoSuchMethodException", "java.lang.InstantiationException", "java.lang.IllegalAccessException", "java.lang.reflect.InvocationTargetException" })]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
@@ -187,7 +187,7 @@ namespace com.telnenix.allocationBunching
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			160, 69, 137, 17, 200
@@ -204,7 +204,7 @@ namespace com.telnenix.allocationBunching
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			160, 82, 103, 140, 103, 103, 137, 104, 
@@ -234,7 +234,7 @@ namespace com.telnenix.allocationBunching
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			66, 103, 136, 108, 131, 136, 162, 137
@@ -258,7 +258,7 @@ namespace com.telnenix.allocationBunching
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			160, 117, 162, 103, 115, 131, 159, 3, 
@@ -277,7 +277,7 @@ namespace com.telnenix.allocationBunching
 					result = integerAttribute.getInteger();
 				}
 			}
-			catch (System.Exception ex3)
+			catch (global::System.Exception ex3)
 			{
 				// Only Java-mapped exceptions are logged and swallowed. Anything that does not map
 				// to java.lang.Exception is rethrown unchanged.
@@ -291,7 +291,7 @@ namespace com.telnenix.allocationBunching
 			return result;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			160, 138, 103, 105, 127, 11, 98, 129, 
@@ -307,7 +307,7 @@ namespace com.telnenix.allocationBunching
 				global::com.telnenix.fa.data.attribute.IntegerAttribute integerAttribute = new global::com.telnenix.fa.data.attribute.IntegerAttribute(60, accountNumber);
 				attributes.put(java.lang.Integer.valueOf(integerAttribute.getID()), integerAttribute);
 			}
-			catch (System.Exception ex3)
+			catch (global::System.Exception ex3)
 			{
 				java.lang.Exception ex4 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(ex3, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (ex4 == null)
@@ -318,7 +318,7 @@ namespace com.telnenix.allocationBunching
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			160, 152, 103, 159, 17, 129, 134
@@ -332,7 +332,7 @@ namespace com.telnenix.allocationBunching
 				// result is null when it is unset or when the read fails.
 				return (global::com.telnenix.allocationBunching.data.commission.ABCommissionMap)attributes.get(java.lang.Integer.valueOf(65458));
 			}
-			catch (System.Exception ex3)
+			catch (global::System.Exception ex3)
 			{
 				java.lang.Exception ex4 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(ex3, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (ex4 == null)
@@ -344,7 +344,7 @@ namespace com.telnenix.allocationBunching
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			160, 166, 103, 127, 10, 98, 129, 134
@@ -356,7 +356,7 @@ namespace com.telnenix.allocationBunching
 				PluginAttributes attributes = this.getAttributes();
 				attributes.put(java.lang.Integer.valueOf(65458), commissionMap);
 			}
-			catch (System.Exception ex3)
+			catch (global::System.Exception ex3)
 			{
 				java.lang.Exception ex4 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(ex3, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (ex4 == null)
@@ -367,7 +367,7 @@ namespace com.telnenix.allocationBunching
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			160, 179, 103, 159, 17, 129, 134
@@ -381,7 +381,7 @@ namespace com.telnenix.allocationBunching
 				// result is null when it is unset or when the read fails.
 				return (OEMessage)attributes.get(java.lang.Integer.valueOf(65457));
 			}
-			catch (System.Exception ex3)
+			catch (global::System.Exception ex3)
 			{
 				java.lang.Exception ex4 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(ex3, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (ex4 == null)
@@ -393,7 +393,7 @@ namespace com.telnenix.allocationBunching
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			160, 193, 103, 127, 10, 98, 129, 134
@@ -405,7 +405,7 @@ namespace com.telnenix.allocationBunching
 				PluginAttributes attributes = this.getAttributes();
 				attributes.put(java.lang.Integer.valueOf(65457), message);
 			}
-			catch (System.Exception ex3)
+			catch (global::System.Exception ex3)
 			{
 				java.lang.Exception ex4 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(ex3, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (ex4 == null)
@@ -428,7 +428,7 @@ namespace com.telnenix.allocationBunching
 			return ikvm.@internal.ClassLiteral<com.telnenix.allocationBunching.AllocationBunchingAction>.Value;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(219)]
 		public override string getComponentVarietyDescription()
 		{

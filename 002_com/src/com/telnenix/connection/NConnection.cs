@@ -436,7 +436,7 @@ namespace com.telnenix.connection
             findSyncPacket();
             // Sixteen bytes are added to account for the framing around the body: two four-byte
             // sync markers and four two-byte header fields.
-            com.telnenix.connection.debug.ConnectionStatistics.getInstance().addToTotalBytesRead(resultLen + 16);
+            com.telnenix.connection.ConnectionStatistics.getInstance().addToTotalBytesRead(resultLen + 16);
         }
 
         /// <summary>

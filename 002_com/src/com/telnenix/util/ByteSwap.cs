@@ -72,7 +72,7 @@ namespace com.telnenix.util
             array[start] = (byte)(int)(inLong & 255L);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public void DOUBLE2BA(double inDouble, byte[] array, int start)
         {
             IKVM.Runtime.DoubleConverter converter = new IKVM.Runtime.DoubleConverter();
@@ -80,7 +80,7 @@ namespace com.telnenix.util
             ByteSwap.LONG2BA(bits, array, start);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ByteSwap() : 
                 base()
         {
@@ -99,7 +99,7 @@ namespace com.telnenix.util
             return value;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public void main(string[] args)
         {
             byte[] bytes = new byte[] {1, 2, 3, 4, 5, 6, 7, 8};

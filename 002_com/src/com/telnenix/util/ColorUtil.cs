@@ -19,7 +19,7 @@ namespace com.telnenix.util
         /// <summary>
         /// Alpha must be 0 to 255 inclusive; anything else throws. RGB is kept as is.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public Color setAlpha(Color color, int alpha
         )
         {
@@ -36,7 +36,7 @@ namespace com.telnenix.util
         /// background, and the tile repeats from the origin. With an odd size such as 21, the
         /// quadrants are 10 pixels, so a 1-pixel strip of c1 stays at the right and bottom edges.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public Paint getCheckerPaint(Color c1
         , Color c2, int size)
         {
@@ -58,13 +58,13 @@ namespace com.telnenix.util
             return new TexturePaint(image, new Rectangle(0, 0, size, size));
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ColorUtil() : 
                 base()
         {
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public Color removeAlpha(Color color)
         {
             return ColorUtil.setAlpha(color, 255);
@@ -74,7 +74,7 @@ namespace com.telnenix.util
         /// getHSBColor returns an opaque color, so the original alpha is read first and put back
         /// afterwards.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public Color setSaturation(Color color, float saturation
         )
         {
@@ -93,7 +93,7 @@ namespace com.telnenix.util
         /// Same steps as setSaturation: the original alpha is read first and restored, because
         /// getHSBColor returns an opaque color.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public Color setBrightness(Color color, float brightness
         )
         {
@@ -108,7 +108,7 @@ namespace com.telnenix.util
             return ColorUtil.setAlpha(result, alpha);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public string toHexString(Color color)
         {
             // ORing in 0xFF000000 forces the top byte to ff, so toHexString always gives 8 digits
@@ -116,7 +116,7 @@ namespace com.telnenix.util
             return new StringBuilder().append("#").append(java.lang.String.instancehelper_substring(Integer.toHexString(color.getRGB() | -16777216), 2)).toString();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public Color computeForeground(Color bg)
         {
             float[] components = bg.getRGBColorComponents(null);
@@ -126,7 +126,7 @@ namespace com.telnenix.util
             return !(luminance > 0.5f) ? Color.WHITE : Color.BLACK;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public Color blend(Color origin, Color over
         )
         {
@@ -148,7 +148,7 @@ namespace com.telnenix.util
             return new Color(over.getRGB() & -16777216 | (redBlue | green) >> 8);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public Paint getCheckerPaint()
         {
             return ColorUtil.getCheckerPaint(Color.white, Color.gray, 20);
@@ -160,7 +160,7 @@ namespace com.telnenix.util
         /// center stretches both ways. This expects the component to be at least left + right wide
         /// and top + bottom high.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public void tileStretchPaint(Graphics g, JComponent comp, BufferedImage img
         , Insets ins)
         {
@@ -184,7 +184,7 @@ namespace com.telnenix.util
         /// components mixed linearly. A t outside 0..1 can push a component out of range, and then
         /// the Color constructor throws.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public Color interpolate(Color end, Color start, float t
         )
         {

@@ -26,19 +26,19 @@ namespace com.telnenix.util
 
         private const long serialVersionUID = 1L;
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public NCalendar() : 
                 base()
         {
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public NCalendar(int year, int month, int date, int hour, int minute, int second) : 
                 this(year, month, date, hour, minute, second, 0)
         {
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public NCalendar(int year, int month, int date, int hour, int minute, int second, int millis
         ) : 
                 base(year, month, date, hour, minute, second)
@@ -52,7 +52,7 @@ namespace com.telnenix.util
         /// Whole days from dateFirst to dateSecond, negative when dateSecond is earlier. Division
         /// truncates toward zero, so 36 hours gives 1 and -36 hours gives -1.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public int numDaysBetween(Date dateFirst, Date dateSecond
         )
         {
@@ -67,38 +67,38 @@ namespace com.telnenix.util
             TWENTY_FOUR_HOURS = NCalendar.MS_TO_DAY;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public NCalendar(java.util.TimeZone zone) : 
                 base(zone)
         {
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public NCalendar(Locale aLocale) : 
                 base(aLocale)
         {
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public NCalendar(java.util.TimeZone zone, Locale aLocale) : 
                 base(zone, aLocale)
         {
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public NCalendar(int year, int month, int date) : 
                 this(year, month, date, 0, 0, 0)
         {
         }
 
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public NCalendar(int year, int month, int date, int hour, int minute) : 
                 this(year, month, date, hour, minute, 0, 0)
         {
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override object clone()
         {
             // Fills in any computed fields first, so the copy carries a fully resolved state.
@@ -110,7 +110,7 @@ namespace com.telnenix.util
         /// Fields 6 and 1 are DAY_OF_YEAR and YEAR, both read in the default time zone. The year
         /// must match too, so the same day last year is not today.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public bool isToday(long timeInMillis)
         {
             Calendar now = Calendar.getInstance();
@@ -130,7 +130,7 @@ namespace com.telnenix.util
         /// <summary>
         /// The absolute value means a date after today also gives a positive count.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static public int numDaysBeforeToday(Date beforeDate)
         {
             GregorianCalendar today = new GregorianCalendar();

@@ -11,7 +11,7 @@ namespace excel.excel.impl
 	/// Wraps the COM Adjustments collection through vtable calls, so each method depends on its
 	/// fixed slot number in the interface.
 	/// </summary>
-	public class AdjustmentsImpl : global::excel.office.impl._IMsoDispObjImpl, excel.excel.Adjustments
+	public class AdjustmentsImpl : global::excel.office.impl._IMsoDispObjImpl, global::excel.excel.Adjustments
 	{
 		public const string INTERFACE_IDENTIFIER = "{000C0310-0000-0000-C000-000000000046}";
 		

@@ -69,7 +69,7 @@ namespace excel.excel.impl
 		public virtual _Application getApplication()
 		{
 			com.jniwrapper.Parameter[] @params = new com.jniwrapper.Parameter[0];
-			return (_Application) com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", @params, ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.impl._ApplicationImpl).TypeHandle));
+			return (_Application) com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", @params, ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.impl._ApplicationImpl).TypeHandle));
 		}
 
 
@@ -105,7 +105,7 @@ namespace excel.excel.impl
 		public virtual Range getItem(com.jniwrapper.Int32 i)
 		{
 			com.jniwrapper.Parameter[] @params = new com.jniwrapper.Parameter[] {i};
-			return (Range) com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Item", @params, ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.impl.RangeImpl).TypeHandle));
+			return (Range) com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Item", @params, ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.impl.RangeImpl).TypeHandle));
 		}
 
 
@@ -129,7 +129,7 @@ namespace excel.excel.impl
 		public virtual Range get_Default(com.jniwrapper.Int32 i)
 		{
 			com.jniwrapper.Parameter[] @params = new com.jniwrapper.Parameter[] {i};
-			return (Range) com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "_Default", @params, ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.impl.RangeImpl).TypeHandle));
+			return (Range) com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "_Default", @params, ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.impl.RangeImpl).TypeHandle));
 		}
 
 

@@ -145,7 +145,7 @@ namespace excel.excel.impl
 		{
 			// The copy wraps this same object through the IUnknown constructor, so both refer to
 			// one server-side collection rather than duplicating it.
-			return new excel.excel.impl.ChartGroupsImpl(this);
+			return new global::excel.excel.impl.ChartGroupsImpl(this);
 		}
 		
 		// The static constructor runs before any instance exists, so _iid is set before getIID can

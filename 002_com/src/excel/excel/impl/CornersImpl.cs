@@ -82,7 +82,7 @@ namespace excel.excel.impl {
 			object[] @__dummy__ = new global::com.jniwrapper.Parameter[0];
 			// The class literal names _ApplicationImpl so the returned dispatch pointer is wrapped
 			// in a concrete class that can be cast to the _Application interface.
-			return ((global::excel.excel._Application)(global::com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", @__dummy__, global::ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value)));
+			return ((global::excel.excel._Application)(global::com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", @__dummy__, global::ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value)));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -91,7 +91,7 @@ namespace excel.excel.impl {
 			object[] @__dummy__ = new global::com.jniwrapper.Parameter[0];
 			// Creator is read as the XlCreator type directly, so the server's value is converted
 			// without an intermediate Variant.
-			return ((global::excel.excel.XlCreator)(global::com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", @__dummy__, global::ikvm.@internal.ClassLiteral<excel.excel.XlCreator>.Value)));
+			return ((global::excel.excel.XlCreator)(global::com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", @__dummy__, global::ikvm.@internal.ClassLiteral<global::excel.excel.XlCreator>.Value)));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

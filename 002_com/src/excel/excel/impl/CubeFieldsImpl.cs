@@ -11,7 +11,7 @@ namespace excel.excel.impl
 	using com.jniwrapper.win32.automation.types;
 	using com.jniwrapper.win32.com;
 	using com.jniwrapper.win32.com.types;
-	using excel.excel;
+	using global::excel.excel;
 	using com.jniwrapper.win32.automation.impl;
 	using com.jniwrapper.win32.com.impl;
 	using com.jniwrapper.win32.com.ann;

@@ -92,7 +92,7 @@ namespace excel.excel.impl
          * Invokes "Convert" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 28, 203, 114 })]
-        public virtual void convert(excel.office.MsoDiagramType mdt)
+        public virtual void convert(global::excel.office.MsoDiagramType mdt)
         {
      	    // The diagram type is the only argument; Convert returns nothing, so Void.TYPE is
      	    // passed as the expected result type.
@@ -118,14 +118,14 @@ namespace excel.excel.impl
          * Invokes "Application" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 52, 135 })]
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
      	    // The property read takes no arguments; the class literal names the wrapper type that
      	    // the returned dispatch pointer is wrapped in, so the result can be cast to
      	    // _Application.
      	    com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};            
       
-            return (excel.excel._Application) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "Application", parameters, ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value);
+            return (global::excel.excel._Application) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "Application", parameters, ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value);
             
         }
 
@@ -133,13 +133,13 @@ namespace excel.excel.impl
          * Invokes "Creator" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 63, 135 })]
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
      	    // The creator value comes back as the XlCreator enumeration rather than a dispatch
      	    // object, so the enumeration type is given as the result class.
      	    com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};            
       
-            return (excel.excel.XlCreator) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "Creator", parameters, ikvm.@internal.ClassLiteral<excel.excel.XlCreator>.Value);
+            return (global::excel.excel.XlCreator) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "Creator", parameters, ikvm.@internal.ClassLiteral<global::excel.excel.XlCreator>.Value);
             
         }
 
@@ -161,13 +161,13 @@ namespace excel.excel.impl
          * Invokes "Nodes" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 85, 135 })]
-        public virtual excel.excel.DiagramNodes getNodes()
+        public virtual global::excel.excel.DiagramNodes getNodes()
         {
      	    // The node collection is wrapped in DiagramNodesImpl, so the cast to DiagramNodes
      	    // holds for every successful call.
      	    com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};            
       
-            return (excel.excel.DiagramNodes) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "Nodes", parameters, ikvm.@internal.ClassLiteral<excel.excel.impl.DiagramNodesImpl>.Value);
+            return (global::excel.excel.DiagramNodes) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "Nodes", parameters, ikvm.@internal.ClassLiteral<global::excel.excel.impl.DiagramNodesImpl>.Value);
             
         }
 
@@ -175,11 +175,11 @@ namespace excel.excel.impl
          * Invokes "Type" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 96, 135 })]
-        public virtual excel.office.MsoDiagramType getType()
+        public virtual global::excel.office.MsoDiagramType getType()
         {
      	    com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};            
       
-            return (excel.office.MsoDiagramType) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "Type", parameters, ikvm.@internal.ClassLiteral<excel.office.MsoDiagramType>.Value);
+            return (global::excel.office.MsoDiagramType) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "Type", parameters, ikvm.@internal.ClassLiteral<global::excel.office.MsoDiagramType>.Value);
             
         }
 
@@ -187,13 +187,13 @@ namespace excel.excel.impl
          * Invokes "AutoLayout" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 107, 135 })]
-        public virtual excel.office.MsoTriState getAutoLayout()
+        public virtual global::excel.office.MsoTriState getAutoLayout()
         {
      	    // AutoLayout is read as an MsoTriState value; the setter below writes the same
      	    // property name, so the two must keep the same spelling.
      	    com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};            
       
-            return (excel.office.MsoTriState) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "AutoLayout", parameters, ikvm.@internal.ClassLiteral<excel.office.MsoTriState>.Value);
+            return (global::excel.office.MsoTriState) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "AutoLayout", parameters, ikvm.@internal.ClassLiteral<global::excel.office.MsoTriState>.Value);
             
         }
 
@@ -201,7 +201,7 @@ namespace excel.excel.impl
          * Invokes "AutoLayout" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 119, 203, 110 })]
-        public virtual void setAutoLayout(excel.office.MsoTriState mts)
+        public virtual void setAutoLayout(global::excel.office.MsoTriState mts)
         {
      	    // A property put passes the new value as the single parameter, and no result type is
      	    // given because nothing is returned.
@@ -215,12 +215,12 @@ namespace excel.excel.impl
          * Invokes "Reverse" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 68, 135 })]
-        public virtual excel.office.MsoTriState getReverse()
+        public virtual global::excel.office.MsoTriState getReverse()
         {
      	    com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};            
       
             // Reverse is read and written under one property name, the same pattern as AutoLayout.
-            return (excel.office.MsoTriState) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "Reverse", parameters, ikvm.@internal.ClassLiteral<excel.office.MsoTriState>.Value);
+            return (global::excel.office.MsoTriState) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "Reverse", parameters, ikvm.@internal.ClassLiteral<global::excel.office.MsoTriState>.Value);
             
         }
 
@@ -228,7 +228,7 @@ namespace excel.excel.impl
          * Invokes "Reverse" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 80, 203, 110 })]
-        public virtual void setReverse(excel.office.MsoTriState mts)
+        public virtual void setReverse(global::excel.office.MsoTriState mts)
         {
      	    com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{mts};
       
@@ -240,11 +240,11 @@ namespace excel.excel.impl
          * Invokes "AutoFormat" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 93, 135 })]
-        public virtual excel.office.MsoTriState getAutoFormat()
+        public virtual global::excel.office.MsoTriState getAutoFormat()
         {
      	    com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};            
       
-            return (excel.office.MsoTriState) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "AutoFormat", parameters, ikvm.@internal.ClassLiteral<excel.office.MsoTriState>.Value);
+            return (global::excel.office.MsoTriState) com.jniwrapper.win32.automation.Automation.getDispatchProperty((com.jniwrapper.win32.automation.IDispatch) this, "AutoFormat", parameters, ikvm.@internal.ClassLiteral<global::excel.office.MsoTriState>.Value);
             
         }
 
@@ -252,7 +252,7 @@ namespace excel.excel.impl
          * Invokes "AutoFormat" method of IDispatch interface.
          */
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 105, 203, 110 })]
-        public virtual void setAutoFormat(excel.office.MsoTriState mts)
+        public virtual void setAutoFormat(global::excel.office.MsoTriState mts)
         {
      	    // AutoFormat is set through the same property name that getAutoFormat reads.
      	    com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{mts};

@@ -4,7 +4,7 @@ namespace excel.excel.impl
      * Generated wrapper for interface excel.DiagramNodeChildren.
      */
     [IKVM.Attributes.ImplementsAttribute(new string[] { "excel.excel.DiagramNodeChildren" })]
-    public class DiagramNodeChildrenImpl : excel.office.impl._IMsoDispObjImpl, DiagramNodeChildren
+    public class DiagramNodeChildrenImpl : global::excel.office.impl._IMsoDispObjImpl, DiagramNodeChildren
     {
         /// <summary>
         /// Constructs IDispatch implementation from given IUnknown.
@@ -74,13 +74,13 @@ namespace excel.excel.impl
          */
         [IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 16, 102, 255, 8, 72 })]
-        public virtual excel.excel.DiagramNode item(com.jniwrapper.win32.automation.types.Variant v)
+        public virtual global::excel.excel.DiagramNode item(com.jniwrapper.win32.automation.types.Variant v)
         {
             // Unlike the diagram wrapper, these calls go through the vtable instead of IDispatch
             // by name, so each vtable index must match the slot order of the native interface
             // exactly. Item sits in slot 10, Add in 11, SelectAll in 12, _NewEnum in 9, Parent in
             // 13, Count in 14, FirstChild in 15 and LastChild in 16.
-            excel.excel.impl.DiagramNodeImpl _retVal = new excel.excel.impl.DiagramNodeImpl();
+            global::excel.excel.impl.DiagramNodeImpl _retVal = new global::excel.excel.impl.DiagramNodeImpl();
             int __vtableIndex = 10;
             // Calling convention 2 is passed as a byte to every vtable call in this class and has
             // to agree with how the native methods were declared.
@@ -98,9 +98,9 @@ namespace excel.excel.impl
          */
         [IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 36, 102, 255, 12, 73 })]
-        public virtual excel.excel.DiagramNode addNode(com.jniwrapper.win32.automation.types.Variant v, excel.office.MsoDiagramNodeType mdnt)
+        public virtual global::excel.excel.DiagramNode addNode(com.jniwrapper.win32.automation.types.Variant v, global::excel.office.MsoDiagramNodeType mdnt)
         {
-            excel.excel.impl.DiagramNodeImpl _retVal = new excel.excel.impl.DiagramNodeImpl();
+            global::excel.excel.impl.DiagramNodeImpl _retVal = new global::excel.excel.impl.DiagramNodeImpl();
             int __vtableIndex = 11;
             int __callingConv = 2;
             // The Variant and the node type are passed in declaration order, ahead of the out
@@ -115,9 +115,9 @@ namespace excel.excel.impl
          */
         [IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 56, 102, 255, 46, 73 })]
-        public virtual excel.excel.DiagramNode addNode(com.jniwrapper.win32.automation.types.Variant[] varr)
+        public virtual global::excel.excel.DiagramNode addNode(com.jniwrapper.win32.automation.types.Variant[] varr)
         {
-            excel.excel.impl.DiagramNodeImpl _retVal = new excel.excel.impl.DiagramNodeImpl();
+            global::excel.excel.impl.DiagramNodeImpl _retVal = new global::excel.excel.impl.DiagramNodeImpl();
             int __vtableIndex = 11;
             int __callingConv = 2;
             // Missing array entries become unspecified Variants, so a null or empty array behaves
@@ -134,9 +134,9 @@ namespace excel.excel.impl
          */
         [IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 75, 102, 255, 20, 73 })]
-        public virtual excel.excel.DiagramNode addNode()
+        public virtual global::excel.excel.DiagramNode addNode()
         {
-            excel.excel.impl.DiagramNodeImpl _retVal = new excel.excel.impl.DiagramNodeImpl();
+            global::excel.excel.impl.DiagramNodeImpl _retVal = new global::excel.excel.impl.DiagramNodeImpl();
             int __vtableIndex = 11;
             int __callingConv = 2;
             // Both optional arguments are sent as unspecified Variants, so the native Add falls
@@ -214,9 +214,9 @@ namespace excel.excel.impl
          */
         [IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 94, 102, 255, 4, 71 })]
-        public virtual excel.excel.DiagramNode getFirstChild()
+        public virtual global::excel.excel.DiagramNode getFirstChild()
         {
-            excel.excel.impl.DiagramNodeImpl _retVal = new excel.excel.impl.DiagramNodeImpl();
+            global::excel.excel.impl.DiagramNodeImpl _retVal = new global::excel.excel.impl.DiagramNodeImpl();
             int __vtableIndex = 15;
             int __callingConv = 2;
             com.jniwrapper.Parameter[] __params = new com.jniwrapper.Parameter[] {(_retVal != null) ? (com.jniwrapper.Parameter) new com.jniwrapper.Pointer(_retVal) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL};
@@ -229,9 +229,9 @@ namespace excel.excel.impl
          */
         [IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 111, 102, 255, 4, 71 })]
-        public virtual excel.excel.DiagramNode getLastChild()
+        public virtual global::excel.excel.DiagramNode getLastChild()
         {
-            excel.excel.impl.DiagramNodeImpl _retVal = new excel.excel.impl.DiagramNodeImpl();
+            global::excel.excel.impl.DiagramNodeImpl _retVal = new global::excel.excel.impl.DiagramNodeImpl();
             int __vtableIndex = 16;
             int __callingConv = 2;
             com.jniwrapper.Parameter[] __params = new com.jniwrapper.Parameter[] {(_retVal != null) ? (com.jniwrapper.Parameter) new com.jniwrapper.Pointer(_retVal) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL};
@@ -280,7 +280,7 @@ namespace excel.excel.impl
         {
             // The base _IMsoDispObj type is initialised before the IID is created, for the same
             // reason the diagram wrapper prepares IDispatchImpl first.
-            excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
+            global::excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
             _iid = com.jniwrapper.win32.com.types.IID.create(INTERFACE_IDENTIFIER);
         }
     }

@@ -9,7 +9,7 @@ namespace excel.excel.impl
     /// <summary>
     /// WRAPPER FOR INTERFACE Dialog [INTERFACE: {0002087A-0000-0000-C000-000000000046}]
     /// </summary>
-    public class DialogImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.Dialog
+    public class DialogImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.Dialog
     {
         
         // constructors
@@ -120,25 +120,25 @@ namespace excel.excel.impl
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
             // Property getters pass an empty parameter array, since these properties take no
             // indexer arguments.
             com.jniwrapper.Parameter[] orgjniwrapperParameter = new com.jniwrapper.Parameter[0];
             // The property value is materialized as an _ApplicationImpl, then exposed only through
             // the _Application interface.
-            object @__getDispatchProperty = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", orgjniwrapperParameter, typeof(excel.excel.impl._ApplicationImpl));
-            return (excel.excel._Application)@__getDispatchProperty;
+            object @__getDispatchProperty = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", orgjniwrapperParameter, typeof(global::excel.excel.impl._ApplicationImpl));
+            return (global::excel.excel._Application)@__getDispatchProperty;
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             com.jniwrapper.Parameter[] orgjniwrapperParameter = new com.jniwrapper.Parameter[0];
             // Creator is read as the XlCreator type directly. The cast assumes getDispatchProperty
             // returns an instance of the type it was asked for.
-            object @__getDispatchProperty = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", orgjniwrapperParameter, typeof(excel.excel.XlCreator));
-            return (excel.excel.XlCreator)@__getDispatchProperty;
+            object @__getDispatchProperty = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", orgjniwrapperParameter, typeof(global::excel.excel.XlCreator));
+            return (global::excel.excel.XlCreator)@__getDispatchProperty;
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]

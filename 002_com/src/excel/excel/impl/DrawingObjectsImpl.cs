@@ -606,12 +606,12 @@ namespace excel.excel.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 162, 68, 135 })]
-		public virtual excel.excel._Application getApplication()
+		public virtual global::excel.excel._Application getApplication()
 		{
 			Parameter[] args = new Parameter[0];
 			// Property reads pass an empty argument array. The class literal decides which wrapper
 			// type the result is built as.
-			return (excel.excel._Application)Automation.getDispatchProperty(this, "Application", (object[])args, ClassLiteral<_ApplicationImpl>.Value);
+			return (global::excel.excel._Application)Automation.getDispatchProperty(this, "Application", (object[])args, ClassLiteral<_ApplicationImpl>.Value);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

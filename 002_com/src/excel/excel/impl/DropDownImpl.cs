@@ -12,7 +12,7 @@ namespace excel.excel.impl
     /// </summary>
     [Implements(new string[] {
             "excel.excel.DropDown"})]
-    public class DropDownImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.DropDown
+    public class DropDownImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.DropDown
     {
         
         // This GUID must match the spreadsheet's DropDown dispatch interface, because getIID hands
@@ -122,7 +122,7 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 53, 239, 69, 114})]
-        public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf)
+        public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf)
         {
             // Arguments are passed positionally: appearance first, then format, in that order.
             com.jniwrapper.Parameter[] parr = new com.jniwrapper.Parameter[] {
@@ -306,21 +306,21 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 160, 201, 135})]
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
             com.jniwrapper.Parameter[] parr = new com.jniwrapper.Parameter[0];
             // The Application object is wrapped as _ApplicationImpl, so the interface cast below
             // always fits.
-            return ((excel.excel._Application)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.impl._ApplicationImpl).TypeHandle))));
+            return ((global::excel.excel._Application)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.impl._ApplicationImpl).TypeHandle))));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 160, 212, 135})]
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             com.jniwrapper.Parameter[] parr = new com.jniwrapper.Parameter[0];
-            return ((excel.excel.XlCreator)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.XlCreator).TypeHandle))));
+            return ((global::excel.excel.XlCreator)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.XlCreator).TypeHandle))));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -337,11 +337,11 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 160, 234, 135})]
-        public virtual excel.excel.Range getBottomRightCell()
+        public virtual global::excel.excel.Range getBottomRightCell()
         {
             com.jniwrapper.Parameter[] parr = new com.jniwrapper.Parameter[0];
             // The returned range is wrapped as RangeImpl, which satisfies the Range cast.
-            return ((excel.excel.Range)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "BottomRightCell", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.impl.RangeImpl).TypeHandle))));
+            return ((global::excel.excel.Range)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "BottomRightCell", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.impl.RangeImpl).TypeHandle))));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -533,10 +533,10 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 161, 225, 135})]
-        public virtual excel.excel.Range getTopLeftCell()
+        public virtual global::excel.excel.Range getTopLeftCell()
         {
             com.jniwrapper.Parameter[] parr = new com.jniwrapper.Parameter[0];
-            return ((excel.excel.Range)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "TopLeftCell", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.impl.RangeImpl).TypeHandle))));
+            return ((global::excel.excel.Range)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "TopLeftCell", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.impl.RangeImpl).TypeHandle))));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -589,11 +589,11 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 162, 41, 135})]
-        public virtual excel.excel.ShapeRange getShapeRange()
+        public virtual global::excel.excel.ShapeRange getShapeRange()
         {
             com.jniwrapper.Parameter[] parr = new com.jniwrapper.Parameter[0];
             // The result is wrapped as ShapeRangeImpl to match the ShapeRange interface.
-            return ((excel.excel.ShapeRange)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ShapeRange", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.impl.ShapeRangeImpl).TypeHandle))));
+            return ((global::excel.excel.ShapeRange)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ShapeRange", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.impl.ShapeRangeImpl).TypeHandle))));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -860,39 +860,39 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 163, 111, 239, 69})]
-        public virtual excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
+        public virtual global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
         {
             com.jniwrapper.Parameter[] parr = new com.jniwrapper.Parameter[] {
                     v1, 
                     v2};
             // The result is wrapped as CharactersImpl, which fits the Characters cast.
-            return ((excel.excel.Characters)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.impl.CharactersImpl).TypeHandle))));
+            return ((global::excel.excel.Characters)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.impl.CharactersImpl).TypeHandle))));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 163, 126, 255, 18, 69})]
-        public virtual excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr)
+        public virtual global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr)
         {
             // As with copyPicture, null or short arrays are padded with unspecified parameters and
             // extra entries are ignored; the first is the start position, the second the length.
             com.jniwrapper.Parameter[] parr = new com.jniwrapper.Parameter[] {
                     ((varr == null) || (varr.Length <= 0)) ? com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : varr[0], 
                     ((varr == null) || (varr.Length <= 1)) ? com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : varr[1]};
-            return ((excel.excel.Characters)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.impl.CharactersImpl).TypeHandle))));
+            return ((global::excel.excel.Characters)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.impl.CharactersImpl).TypeHandle))));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 163, 140, 247, 69})]
-        public virtual excel.excel.Characters getCharacters()
+        public virtual global::excel.excel.Characters getCharacters()
         {
             // Both start and length are unspecified, so the server returns a Characters object
             // covering the whole text.
             com.jniwrapper.Parameter[] parr = new com.jniwrapper.Parameter[] {
                     com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), 
                     com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter()};
-            return ((excel.excel.Characters)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(excel.excel.impl.CharactersImpl).TypeHandle))));
+            return ((global::excel.excel.Characters)(com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", ((object[])parr), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::excel.excel.impl.CharactersImpl).TypeHandle))));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -948,7 +948,7 @@ namespace excel.excel.impl
         {
             // Cloning wraps the same underlying COM object through the IUnknown constructor rather
             // than creating a new spreadsheet control.
-            return new excel.excel.impl.DropDownImpl(this);
+            return new global::excel.excel.impl.DropDownImpl(this);
         }
         
         // The static constructor builds _iid from INTERFACE_IDENTIFIER, so getIID returns null

@@ -287,7 +287,7 @@ namespace excel.excel.impl
             Parameter[] varr = new Parameter[0];
             return (_Application)Automation.getDispatchProperty(
                 (IDispatch)this, "Application", varr,
-                ClassLiteral<excel.excel.impl._ApplicationImpl>.Value);
+                ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value);
         }
 
         [LineNumberTable(new byte[] {
@@ -319,7 +319,7 @@ namespace excel.excel.impl
         {
             Parameter[] varr = new Parameter[0];
             return (Range)Automation.getDispatchProperty((IDispatch)this,
-                "BottomRightCell", varr, ClassLiteral<excel.excel.impl.RangeImpl>.Value);
+                "BottomRightCell", varr, ClassLiteral<global::excel.excel.impl.RangeImpl>.Value);
         }
 
         [LineNumberTable(new byte[] {
@@ -560,7 +560,7 @@ namespace excel.excel.impl
         {
             Parameter[] varr = new Parameter[0];
             return (Range)Automation.getDispatchProperty((IDispatch)this,
-                "TopLeftCell", varr, ClassLiteral<excel.excel.impl.RangeImpl>.Value);
+                "TopLeftCell", varr, ClassLiteral<global::excel.excel.impl.RangeImpl>.Value);
         }
 
         [LineNumberTable(new byte[] {
@@ -624,7 +624,7 @@ namespace excel.excel.impl
         {
             Parameter[] varr = new Parameter[0];
             return (ShapeRange)Automation.getDispatchProperty((IDispatch)this,
-                "ShapeRange", varr, ClassLiteral<excel.excel.impl.ShapeRangeImpl>.Value);
+                "ShapeRange", varr, ClassLiteral<global::excel.excel.impl.ShapeRangeImpl>.Value);
         }
 
         [LineNumberTable(new byte[] {
@@ -669,7 +669,7 @@ namespace excel.excel.impl
         {
             Parameter[] varr = new Parameter[2] { v1, v2 };
             return (Characters)Automation.getDispatchProperty((IDispatch)this,
-                "Characters", varr, ClassLiteral<excel.excel.impl.CharactersImpl>.Value);
+                "Characters", varr, ClassLiteral<global::excel.excel.impl.CharactersImpl>.Value);
         }
 
         [LineNumberTable(new byte[] {
@@ -688,7 +688,7 @@ namespace excel.excel.impl
                     Variant.createUnspecifiedParameter() : varr[1]
             };
             return (Characters)Automation.getDispatchProperty((IDispatch)this,
-                "Characters", varr2, ClassLiteral<excel.excel.impl.CharactersImpl>.Value);
+                "Characters", varr2, ClassLiteral<global::excel.excel.impl.CharactersImpl>.Value);
         }
 
         [LineNumberTable(new byte[] {
@@ -704,7 +704,7 @@ namespace excel.excel.impl
                 (Parameter)Variant.createUnspecifiedParameter()
             };
             return (Characters)Automation.getDispatchProperty((IDispatch)this,
-                "Characters", varr, ClassLiteral<excel.excel.impl.CharactersImpl>.Value);
+                "Characters", varr, ClassLiteral<global::excel.excel.impl.CharactersImpl>.Value);
         }
 
         [LineNumberTable(new byte[] {

@@ -91,7 +91,7 @@ namespace excel.excel.impl
 		public virtual _Application getApplication()
 		{
 			com.jniwrapper.Parameter[] componentType = (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[0];
-			return (global::excel.excel._Application)Automation.getDispatchProperty(this, "Application", componentType, global::ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value);
+			return (global::excel.excel._Application)Automation.getDispatchProperty(this, "Application", componentType, global::ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -4,7 +4,7 @@ using IKVM.Attributes;
 
 namespace excel.excel.impl {
 	[ImplementsAttribute(new string[] { "excel.excel.IArc" })]
-	public class IArcImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.IArc, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
+	public class IArcImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.IArc, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
 		// This string must match the one parsed in the static constructor; if one changes without
 		// the other, INTERFACE_IDENTIFIER and getIID disagree.
 		public const string INTERFACE_IDENTIFIER = "{000208A0-0001-0000-C000-000000000046}";
@@ -78,7 +78,7 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 51, 102, 255, 12, 73 })]
-		public virtual  com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf) {
+		public virtual  com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf) {
 			com.jniwrapper.win32.automation.types.Variant v = new com.jniwrapper.win32.automation.types.Variant();
 			// Both enum arguments are passed as given, so a null here is handed to the native call
 			// unchanged rather than replaced with an omitted argument.
@@ -216,8 +216,8 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 160, 231, 102, 255, 3, 71 })]
-		public virtual excel.excel._Application getApplication() {
-			excel.excel.impl._ApplicationImpl v = new excel.excel.impl._ApplicationImpl();
+		public virtual global::excel.excel._Application getApplication() {
+			global::excel.excel.impl._ApplicationImpl v = new global::excel.excel.impl._ApplicationImpl();
 			// The application comes back wrapped in a new wrapper object on each call, so two
 			// calls give two wrappers around the same application.
 			invokeStandardVirtualMethod(7, 2, new com.jniwrapper.Parameter[] { (v != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(v) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
@@ -227,8 +227,8 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 160, 248, 102, 255, 3, 71 })]
-		public virtual excel.excel.XlCreator getCreator() {
-			excel.excel.XlCreator v = new excel.excel.XlCreator();
+		public virtual global::excel.excel.XlCreator getCreator() {
+			global::excel.excel.XlCreator v = new global::excel.excel.XlCreator();
 			invokeStandardVirtualMethod(8, 2, new com.jniwrapper.Parameter[] { (v != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(v) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
 			return v;
 		}
@@ -247,10 +247,10 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 161, 26, 102, 255, 4, 71 })]
-		public virtual excel.excel.Range getBottomRightCell() {
+		public virtual global::excel.excel.Range getBottomRightCell() {
 			// Each getter and setter pair uses adjacent slots, the getter first. Renumbering one
 			// of them without the other breaks the pair.
-			excel.excel.impl.RangeImpl v = new excel.excel.impl.RangeImpl();
+			global::excel.excel.impl.RangeImpl v = new global::excel.excel.impl.RangeImpl();
 			invokeStandardVirtualMethod(10, 2, new com.jniwrapper.Parameter[] { (v != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(v) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
 			return v;
 		}
@@ -430,8 +430,8 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 162, 101, 102, 255, 4, 71 })]
-		public virtual excel.excel.Range getTopLeftCell() {
-			excel.excel.impl.RangeImpl v = new excel.excel.impl.RangeImpl();
+		public virtual global::excel.excel.Range getTopLeftCell() {
+			global::excel.excel.impl.RangeImpl v = new global::excel.excel.impl.RangeImpl();
 			invokeStandardVirtualMethod(38, 2, new com.jniwrapper.Parameter[] { (v != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(v) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
 			return v;
 		}
@@ -484,8 +484,8 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 162, 201, 102, 255, 4, 71 })]
-		public virtual excel.excel.ShapeRange getShapeRange() {
-			excel.excel.impl.ShapeRangeImpl k = new excel.excel.impl.ShapeRangeImpl();
+		public virtual global::excel.excel.ShapeRange getShapeRange() {
+			global::excel.excel.impl.ShapeRangeImpl k = new global::excel.excel.impl.ShapeRangeImpl();
 			// Slot 44 starts the block of text and formatting members that runs up to slot 71.
 			invokeStandardVirtualMethod(44, 2, new com.jniwrapper.Parameter[] { (k != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(k) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
 			return k;
@@ -563,8 +563,8 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 163, 96, 102, 255, 12, 73 })]
-		public virtual excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2) {
-			excel.excel.impl.CharactersImpl chars = new excel.excel.impl.CharactersImpl();
+		public virtual global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2) {
+			global::excel.excel.impl.CharactersImpl chars = new global::excel.excel.impl.CharactersImpl();
 			// The start and length arguments are forwarded as given. Use the parameterless
 			// overload to cover all of the text.
 			invokeStandardVirtualMethod(53, 2, new com.jniwrapper.Parameter[] { v1, v2, (chars != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(chars) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
@@ -574,8 +574,8 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 163, 116, 102, 255, 46, 73 })]
-		public virtual excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr) {
-			excel.excel.impl.CharactersImpl chars = new excel.excel.impl.CharactersImpl();
+		public virtual global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr) {
+			global::excel.excel.impl.CharactersImpl chars = new global::excel.excel.impl.CharactersImpl();
 			// A null or short array is allowed, and missing positions are sent as unspecified so
 			// the native default applies. Only the first two elements are used.
 			invokeStandardVirtualMethod(53, 2, new com.jniwrapper.Parameter[] { varr != null && varr.Length > 0 ? varr[0] : com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), varr != null && varr.Length > 1 ? varr[1] : com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), (chars != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(chars) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
@@ -585,8 +585,8 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 163, 135, 102, 255, 20, 73 })]
-		public virtual excel.excel.Characters getCharacters() {
-			excel.excel.impl.CharactersImpl chars = new excel.excel.impl.CharactersImpl();
+		public virtual global::excel.excel.Characters getCharacters() {
+			global::excel.excel.impl.CharactersImpl chars = new global::excel.excel.impl.CharactersImpl();
 			// Both bounds are unspecified, so the returned characters object spans the whole text.
 			invokeStandardVirtualMethod(53, 2, new com.jniwrapper.Parameter[] { com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), (chars != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(chars) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
 			return chars;
@@ -595,8 +595,8 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 163, 154, 102, 255, 4, 71 })]
-		public virtual excel.excel.Font getFont() {
-			excel.excel.impl.FontImpl font = new excel.excel.impl.FontImpl();
+		public virtual global::excel.excel.Font getFont() {
+			global::excel.excel.impl.FontImpl font = new global::excel.excel.impl.FontImpl();
 			// The font wrapper refers to live formatting on the arc, so changes made through it
 			// change the shape.
 			invokeStandardVirtualMethod(55, 2, new com.jniwrapper.Parameter[] { (font != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(font) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
@@ -729,8 +729,8 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 164, 146, 102, 255, 4, 71 })]
-		public virtual excel.excel.Border getBorder() {
-			excel.excel.impl.BorderImpl b = new excel.excel.impl.BorderImpl();
+		public virtual global::excel.excel.Border getBorder() {
+			global::excel.excel.impl.BorderImpl b = new global::excel.excel.impl.BorderImpl();
 			// The border and interior objects returned below are new wrappers on each call, but
 			// they refer to the arc's own formatting.
 			invokeStandardVirtualMethod(70, 2, new com.jniwrapper.Parameter[] { (b != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(b) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
@@ -740,8 +740,8 @@ namespace excel.excel.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTableAttribute(new byte[] { 164, 163, 102, 255, 4, 71 })]
-		public virtual excel.excel.Interior getInterior() {
-			excel.excel.impl.InteriorImpl i = new excel.excel.impl.InteriorImpl();
+		public virtual global::excel.excel.Interior getInterior() {
+			global::excel.excel.impl.InteriorImpl i = new global::excel.excel.impl.InteriorImpl();
 			invokeStandardVirtualMethod(71, 2, new com.jniwrapper.Parameter[] { (i != null) ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(i) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
 			return i;
 		}
@@ -756,7 +756,7 @@ namespace excel.excel.impl {
 		public override object clone() {
 			// The clone wraps the same underlying COM object as this instance, so changes made
 			// through either wrapper affect the same arc.
-			return new excel.excel.impl.IArcImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+			return new global::excel.excel.impl.IArcImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
 		}
 		
 		[LineNumberTableAttribute(33)]

@@ -6,7 +6,7 @@ namespace excel.excel.impl
 	/// vtable slot with a trailing out pointer and returns the wrapper that pointer filled.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] {"excel.excel.IAxes"})]
-	public class IAxesImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.IAxes
+	public class IAxesImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.IAxes
 	{
 		// This identifier must match the interface the slot numbers below are laid out for; if it
 		// changes without them, calls would reach the wrong methods.
@@ -52,9 +52,9 @@ namespace excel.excel.impl
 			{
 				8, 102, 255, 12, 73
 			}), IKVM.Attributes.ThrowsAttribute(typeof(com.jniwrapper.win32.com.ComException))]
-		public virtual excel.excel.Axis GetItem(excel.excel.XlAxisType xat, excel.office.XlAxisGroup xag)
+		public virtual global::excel.excel.Axis GetItem(global::excel.excel.XlAxisType xat, global::excel.office.XlAxisGroup xag)
 		{
-			excel.excel.impl.AxisImpl _result = new excel.excel.impl.AxisImpl();
+			global::excel.excel.impl.AxisImpl _result = new global::excel.excel.impl.AxisImpl();
 			// Slot 11 is called with the axis type, the axis group and an out pointer; the callee
 			// fills _result in place, so the object returned is the one created just above rather
 			// than a new one.
@@ -65,9 +65,9 @@ namespace excel.excel.impl
 			{
 				28, 102, 255, 16, 73
 			}), IKVM.Attributes.ThrowsAttribute(typeof(com.jniwrapper.win32.com.ComException))]
-		public virtual excel.excel.Axis GetItemByType(excel.excel.XlAxisType xat)
+		public virtual global::excel.excel.Axis GetItemByType(global::excel.excel.XlAxisType xat)
 		{
-			excel.excel.impl.AxisImpl _result = new excel.excel.impl.AxisImpl();
+			global::excel.excel.impl.AxisImpl _result = new global::excel.excel.impl.AxisImpl();
 			// Same slot 11 as GetItem, but the group is passed as an unspecified variant so the
 			// callee chooses its own default group; the argument count must still match the
 			// three-parameter slot.
@@ -90,9 +90,9 @@ namespace excel.excel.impl
 			{
 				66, 102, 255, 12, 73
 			}), IKVM.Attributes.ThrowsAttribute(typeof(com.jniwrapper.win32.com.ComException))]
-		public virtual excel.excel.Axis _Default(excel.excel.XlAxisType xat, excel.office.XlAxisGroup xag)
+		public virtual global::excel.excel.Axis _Default(global::excel.excel.XlAxisType xat, global::excel.office.XlAxisGroup xag)
 		{
-			excel.excel.impl.AxisImpl _result = new excel.excel.impl.AxisImpl();
+			global::excel.excel.impl.AxisImpl _result = new global::excel.excel.impl.AxisImpl();
 			// Slot 13 takes the same arguments as slot 11, so this overload and GetItem differ
 			// only in the slot they call.
 			this.invokeStandardVirtualMethod(13, (byte)2, new com.jniwrapper.Parameter[]{xat, xag, _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : (com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL});
@@ -102,9 +102,9 @@ namespace excel.excel.impl
 			{
 				86, 102, 255, 16, 73
 			}), IKVM.Attributes.ThrowsAttribute(typeof(com.jniwrapper.win32.com.ComException))]
-		public virtual excel.excel.Axis _Default(excel.excel.XlAxisType xat)
+		public virtual global::excel.excel.Axis _Default(global::excel.excel.XlAxisType xat)
 		{
-			excel.excel.impl.AxisImpl _result = new excel.excel.impl.AxisImpl();
+			global::excel.excel.impl.AxisImpl _result = new global::excel.excel.impl.AxisImpl();
 			// As in GetItemByType, the missing group is sent as an unspecified variant rather than
 			// left out, which keeps the argument list at three entries.
 			this.invokeStandardVirtualMethod(13, (byte)2, new com.jniwrapper.Parameter[]{xat, com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : (com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL});
@@ -114,9 +114,9 @@ namespace excel.excel.impl
 			{
 				105, 102, 255, 3, 71
 			}), IKVM.Attributes.ThrowsAttribute(typeof(com.jniwrapper.win32.com.ComException))]
-		public virtual excel.excel._Application getApplication()
+		public virtual global::excel.excel._Application getApplication()
 		{
-			excel.excel.impl._ApplicationImpl _result = new excel.excel.impl._ApplicationImpl();
+			global::excel.excel.impl._ApplicationImpl _result = new global::excel.excel.impl._ApplicationImpl();
 			// Slots 7, 8 and 9 read the application, creator and parent in that order; each one
 			// fills a freshly made wrapper through its out pointer.
 			this.invokeStandardVirtualMethod(7, (byte)2, new com.jniwrapper.Parameter[]{_result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : (com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL});
@@ -126,9 +126,9 @@ namespace excel.excel.impl
 			{
 				122, 102, 255, 3, 71
 			}), IKVM.Attributes.ThrowsAttribute(typeof(com.jniwrapper.win32.com.ComException))]
-		public virtual excel.excel.XlCreator getCreator()
+		public virtual global::excel.excel.XlCreator getCreator()
 		{
-			excel.excel.XlCreator _result = new excel.excel.XlCreator();
+			global::excel.excel.XlCreator _result = new global::excel.excel.XlCreator();
 			this.invokeStandardVirtualMethod(8, (byte)2, new com.jniwrapper.Parameter[]{_result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : (com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL});
 			return _result;
 		}
@@ -165,7 +165,7 @@ namespace excel.excel.impl
 		{
 			// A clone wraps this same interface pointer in a new IAxesImpl, so it refers to the
 			// same underlying axes object and does not copy it.
-			return new excel.excel.impl.IAxesImpl(this);
+			return new global::excel.excel.impl.IAxesImpl(this);
 		}
 		[IKVM.Attributes.LineNumberTable(24)]
 		static IAxesImpl()

@@ -1,6 +1,6 @@
 namespace excel.excel.impl {
     [IKVM.Attributes.ImplementsAttribute(new string[]{"excel.excel.ICalculatedMember"})]
-    public class ICalculatedMemberImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.ICalculatedMember {
+    public class ICalculatedMemberImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.ICalculatedMember {
         public const string INTERFACE_IDENTIFIER = "{00024455-0001-0000-C000-000000000046}";
 
         [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
@@ -30,8 +30,8 @@ namespace excel.excel.impl {
             this.invokeStandardVirtualMethod(16, unchecked((byte)(2)), new com.jniwrapper.Parameter[0]);
         }
 
-        public virtual excel.excel._Application getApplication() {
-            excel.excel.impl._ApplicationImpl RetVal = new excel.excel.impl._ApplicationImpl();
+        public virtual global::excel.excel._Application getApplication() {
+            global::excel.excel.impl._ApplicationImpl RetVal = new global::excel.excel.impl._ApplicationImpl();
             // The result object is created before the call and passed by pointer, so the COM
             // method fills it in place; the null check can never pick PTR_NULL here because RetVal
             // was just constructed.
@@ -39,8 +39,8 @@ namespace excel.excel.impl {
             return RetVal;
         }
 
-        public virtual excel.excel.XlCreator getCreator() {
-            excel.excel.XlCreator RetVal = new excel.excel.XlCreator();
+        public virtual global::excel.excel.XlCreator getCreator() {
+            global::excel.excel.XlCreator RetVal = new global::excel.excel.XlCreator();
             this.invokeStandardVirtualMethod(8, unchecked((byte)(2)), new com.jniwrapper.Parameter[]{((com.jniwrapper.Parameter)RetVal) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(((com.jniwrapper.Parameter)RetVal)) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL});
             return RetVal;
         }
@@ -90,8 +90,8 @@ namespace excel.excel.impl {
             return RetVal;
         }
 
-        public virtual excel.excel.XlCalculatedMemberType getType() {
-            excel.excel.XlCalculatedMemberType RetVal = new excel.excel.XlCalculatedMemberType();
+        public virtual global::excel.excel.XlCalculatedMemberType getType() {
+            global::excel.excel.XlCalculatedMemberType RetVal = new global::excel.excel.XlCalculatedMemberType();
             this.invokeStandardVirtualMethod(17, unchecked((byte)(2)), new com.jniwrapper.Parameter[]{((com.jniwrapper.Parameter)RetVal) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(((com.jniwrapper.Parameter)RetVal)) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL});
             return RetVal;
         }

@@ -2,7 +2,7 @@ namespace excel.excel.impl
 {
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
 		"excel.excel.ICellFormat"})]
-	public class ICellFormatImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.ICellFormat, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class ICellFormatImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.ICellFormat, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		[global::IKVM.Attributes.LineNumberTable(22)]
 		static ICellFormatImpl()
@@ -90,9 +90,9 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			17, 102, 255, 3, 71})]
-		public virtual excel.excel._Application getApplication()
+		public virtual global::excel.excel._Application getApplication()
 		{
-			excel.excel.impl._ApplicationImpl __result = new excel.excel.impl._ApplicationImpl();
+			global::excel.excel.impl._ApplicationImpl __result = new global::excel.excel.impl._ApplicationImpl();
 			// Slots 7, 8 and 9 hold Application, Creator and Parent, ahead of the first format
 			// property at 10. The empty wrapper is created first and handed over by pointer so the
 			// native call can fill it in; the caller gets back the object that was passed, not a
@@ -140,9 +140,9 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			68, 102, 255, 4, 71})]
-		public virtual excel.excel.Borders getBorders()
+		public virtual global::excel.excel.Borders getBorders()
 		{
-			excel.excel.impl.BordersImpl __result = new excel.excel.impl.BordersImpl();
+			global::excel.excel.impl.BordersImpl __result = new global::excel.excel.impl.BordersImpl();
 			// Getter and setter share a property and sit at adjacent slots, getter even and setter
 			// odd: Borders is 10 and 11, Font 12 and 13, Interior 14 and 15, and so on up to
 			// MergeCells at 38 and 39.
@@ -157,7 +157,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			86, 255, 4, 71})]
-		public virtual void setBorders(excel.excel.Borders b)
+		public virtual void setBorders(global::excel.excel.Borders b)
 		{
 			// A null argument is sent as the library's null interface pointer instead of a null
 			// Parameter, so the native side receives an empty pointer rather than the marshaller
@@ -172,9 +172,9 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			101, 102, 255, 4, 71})]
-		public virtual excel.excel.Font getFont()
+		public virtual global::excel.excel.Font getFont()
 		{
-			excel.excel.impl.FontImpl __result = new excel.excel.impl.FontImpl();
+			global::excel.excel.impl.FontImpl __result = new global::excel.excel.impl.FontImpl();
 			invokeStandardVirtualMethod(12, 2, new com.jniwrapper.Parameter[] {
 				new com.jniwrapper.Pointer(__result)}
 			);
@@ -186,7 +186,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			119, 255, 4, 71})]
-		public virtual void setFont(excel.excel.Font f)
+		public virtual void setFont(global::excel.excel.Font f)
 		{
 			// Same null mapping as setBorders: a null font becomes PTR_NULL.
 			invokeStandardVirtualMethod(13, 2, new com.jniwrapper.Parameter[] {
@@ -199,9 +199,9 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			160, 70, 102, 255, 4, 71})]
-		public virtual excel.excel.Interior getInterior()
+		public virtual global::excel.excel.Interior getInterior()
 		{
-			excel.excel.impl.InteriorImpl __result = new excel.excel.impl.InteriorImpl();
+			global::excel.excel.impl.InteriorImpl __result = new global::excel.excel.impl.InteriorImpl();
 			invokeStandardVirtualMethod(14, 2, new com.jniwrapper.Parameter[] {
 				new com.jniwrapper.Pointer(__result)}
 			);
@@ -213,7 +213,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			160, 88, 255, 4, 71})]
-		public virtual void setInterior(excel.excel.Interior i)
+		public virtual void setInterior(global::excel.excel.Interior i)
 		{
 			// Same null mapping as setBorders: a null interior becomes PTR_NULL.
 			invokeStandardVirtualMethod(15, 2, new com.jniwrapper.Parameter[] {
@@ -567,7 +567,7 @@ namespace excel.excel.impl
 			// The clone is a second wrapper around the same interface, made through the protected
 			// constructor, so changes made through either wrapper reach the same native cell
 			// format.
-			return new excel.excel.impl.ICellFormatImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+			return new global::excel.excel.impl.ICellFormatImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
 		}
 	}
 }

@@ -66,7 +66,7 @@ namespace excel.excel.impl
 		/// </summary>
 		public virtual _Application getApplication()
 		{
-			excel.excel.impl._ApplicationImpl app = new excel.excel.impl._ApplicationImpl();
+			global::excel.excel.impl._ApplicationImpl app = new global::excel.excel.impl._ApplicationImpl();
 			invokeStandardVirtualMethod(7, 2, new com.jniwrapper.Parameter[]{app == null?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(app)});
 			return app;
 		}
@@ -118,7 +118,7 @@ namespace excel.excel.impl
 		/// </summary>
 		public virtual Font getFont()
 		{
-			excel.excel.impl.FontImpl font = new excel.excel.impl.FontImpl();
+			global::excel.excel.impl.FontImpl font = new global::excel.excel.impl.FontImpl();
 			invokeStandardVirtualMethod(14, 2, new com.jniwrapper.Parameter[]{font == null?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(font)});
 			return font;
 		}

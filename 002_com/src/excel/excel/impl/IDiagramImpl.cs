@@ -10,7 +10,7 @@ namespace excel.excel.impl
     /// </summary>
     #endregion
     [global::IKVM.Attributes.Implements(new string[] {"excel.excel.IDiagram"})]
-    public class IDiagramImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.IDiagram, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+    public class IDiagramImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.IDiagram, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
     {
         public const string INTERFACE_IDENTIFIER = "{0002446F-0001-0000-C000-000000000046}";
         
@@ -78,7 +78,7 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void convert(excel.office.MsoDiagramType pDiagramType)
+        public virtual void convert(global::excel.office.MsoDiagramType pDiagramType)
         {
             // The value goes straight in as the only parameter, in slot 18. No check is made that
             // it is a valid diagram type; the COM side decides what to do with an unsupported
@@ -105,11 +105,11 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
             // Starts as an empty wrapper. It only refers to the application object after
             // invokeStandardVirtualMethod fills it through the out pointer.
-            excel.excel.impl._ApplicationImpl ret_val = new excel.excel.impl._ApplicationImpl();
+            global::excel.excel.impl._ApplicationImpl ret_val = new global::excel.excel.impl._ApplicationImpl();
             // Slot 7 is the first of this interface's own entries as used here: 7 to 9 are the
             // owner properties, 10 to 17 the nodes, type and switch accessors, and 18 and 19 the
             // methods. Each getter or setter hard-codes its own slot, so reordering the interface
@@ -133,11 +133,11 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             // XlCreator is filled in place like the interface wrappers, through a Pointer to this
             // instance, rather than returned by value.
-            excel.excel.XlCreator ret_val = new excel.excel.XlCreator();
+            global::excel.excel.XlCreator ret_val = new global::excel.excel.XlCreator();
             int proto_index = 8;
             byte call_type = 2;
             com.jniwrapper.Parameter[] p_arr = new com.jniwrapper.Parameter[] {null};
@@ -172,9 +172,9 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual excel.excel.DiagramNodes getNodes()
+        public virtual global::excel.excel.DiagramNodes getNodes()
         {
-            excel.excel.impl.DiagramNodesImpl ret_val = new excel.excel.impl.DiagramNodesImpl();
+            global::excel.excel.impl.DiagramNodesImpl ret_val = new global::excel.excel.impl.DiagramNodesImpl();
             int proto_index = 10;
             byte call_type = 2;
             com.jniwrapper.Parameter[] p_arr = new com.jniwrapper.Parameter[] {null};
@@ -189,10 +189,10 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual excel.office.MsoDiagramType getType()
+        public virtual global::excel.office.MsoDiagramType getType()
         {
             // Type is read-only here. To change it, use convert, which takes the same enum type.
-            excel.office.MsoDiagramType ret_val = new excel.office.MsoDiagramType();
+            global::excel.office.MsoDiagramType ret_val = new global::excel.office.MsoDiagramType();
             int proto_index = 11;
             byte call_type = 2;
             com.jniwrapper.Parameter[] p_arr = new com.jniwrapper.Parameter[] {null};
@@ -207,11 +207,11 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual excel.office.MsoTriState getAutoLayout()
+        public virtual global::excel.office.MsoTriState getAutoLayout()
         {
             // The get/set pairs use adjacent slots, 12/13, 14/15 and 16/17. A getter and its
             // setter must keep this pairing.
-            excel.office.MsoTriState ret_val = new excel.office.MsoTriState();
+            global::excel.office.MsoTriState ret_val = new global::excel.office.MsoTriState();
             int proto_index = 12;
             byte call_type = 2;
             com.jniwrapper.Parameter[] p_arr = new com.jniwrapper.Parameter[] {null};
@@ -226,7 +226,7 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setAutoLayout(excel.office.MsoTriState param1)
+        public virtual void setAutoLayout(global::excel.office.MsoTriState param1)
         {
             // The setter passes the tri-state by value in the slot right after its getter. No
             // value is read back, so a value the COM side refuses is not seen here.
@@ -239,9 +239,9 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual excel.office.MsoTriState getReverse()
+        public virtual global::excel.office.MsoTriState getReverse()
         {
-            excel.office.MsoTriState ret_val = new excel.office.MsoTriState();
+            global::excel.office.MsoTriState ret_val = new global::excel.office.MsoTriState();
             int proto_index = 14;
             byte call_type = 2;
             com.jniwrapper.Parameter[] p_arr = new com.jniwrapper.Parameter[] {null};
@@ -256,7 +256,7 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setReverse(excel.office.MsoTriState param1)
+        public virtual void setReverse(global::excel.office.MsoTriState param1)
         {
             this.invokeStandardVirtualMethod(15, 2, new com.jniwrapper.Parameter[] {param1});
         }
@@ -267,9 +267,9 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual excel.office.MsoTriState getAutoFormat()
+        public virtual global::excel.office.MsoTriState getAutoFormat()
         {
-            excel.office.MsoTriState ret_val = new excel.office.MsoTriState();
+            global::excel.office.MsoTriState ret_val = new global::excel.office.MsoTriState();
             int proto_index = 16;
             byte call_type = 2;
             com.jniwrapper.Parameter[] p_arr = new com.jniwrapper.Parameter[] {null};
@@ -284,7 +284,7 @@ namespace excel.excel.impl
         /// </summary>
         #endregion
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setAutoFormat(excel.office.MsoTriState param1)
+        public virtual void setAutoFormat(global::excel.office.MsoTriState param1)
         {
             this.invokeStandardVirtualMethod(17, 2, new com.jniwrapper.Parameter[] {param1});
         }
@@ -299,7 +299,7 @@ namespace excel.excel.impl
         // constructor, so both objects refer to one COM object.
         public override object clone()
         {
-            return new excel.excel.impl.IDiagramImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+            return new global::excel.excel.impl.IDiagramImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
         }
 
         // Runs once before first use of the type, so getIID never sees an unset _iid.

@@ -6,7 +6,7 @@ namespace excel.excel.impl
 	/// Class <c>IDrawingsImpl</c> implements the interface <c>excel.excel.IDrawings</c>
 	/// </summary>
 	[IKVM.Attributes.ImplementsAttribute(new string[] { "excel.excel.IDrawings" })]
-	public class IDrawingsImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.IDrawings, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class IDrawingsImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.IDrawings, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// This string is parsed into the cached IID and returned from getIID. Changing it changes
 		// which interface every wrapper of this type reports.
@@ -110,7 +110,7 @@ namespace excel.excel.impl
 				64, 102, 255, 12, 
 				73
 			})]
-		public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf) {
+		public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf) {
 			com.jniwrapper.win32.automation.types.Variant variant;
 			// Both enum arguments are passed as given, ahead of the out pointer. The three
 			// copyPicture overloads all target slot 13 and differ only in how the two arguments
@@ -370,12 +370,12 @@ namespace excel.excel.impl
 				161, 117, 102, 255, 
 				26, 76
 			})]
-		public virtual excel.excel.Drawing add(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4, com.jniwrapper.win32.automation.types.VariantBool vb) {
-			excel.excel.impl.DrawingImpl drawingImpl;
+		public virtual global::excel.excel.Drawing add(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4, com.jniwrapper.win32.automation.types.VariantBool vb) {
+			global::excel.excel.impl.DrawingImpl drawingImpl;
 			// The four DoubleFloat values and the VariantBool are passed in the order given, with
 			// the Drawing result last. The returned DrawingImpl is the instance filled through
 			// that pointer.
-			invokeStandardVirtualMethod(76, (byte)2, new com.jniwrapper.Parameter[] { df1, df2, df3, df4, vb, new com.jniwrapper.Pointer(drawingImpl = new excel.excel.impl.DrawingImpl()) });
+			invokeStandardVirtualMethod(76, (byte)2, new com.jniwrapper.Parameter[] { df1, df2, df3, df4, vb, new com.jniwrapper.Pointer(drawingImpl = new global::excel.excel.impl.DrawingImpl()) });
 			return drawingImpl;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -385,10 +385,10 @@ namespace excel.excel.impl
 				161, 139, 102, 255, 
 				4, 71
 			})]
-		public virtual excel.excel.GroupObject group() {
-			excel.excel.impl.GroupObjectImpl groupObjectImpl;
+		public virtual global::excel.excel.GroupObject group() {
+			global::excel.excel.impl.GroupObjectImpl groupObjectImpl;
 			// The GroupObjectImpl is created empty and populated by the slot 78 call.
-			invokeStandardVirtualMethod(78, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(groupObjectImpl = new excel.excel.impl.GroupObjectImpl()) });
+			invokeStandardVirtualMethod(78, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(groupObjectImpl = new global::excel.excel.impl.GroupObjectImpl()) });
 			return groupObjectImpl;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -426,10 +426,10 @@ namespace excel.excel.impl
 				161, 192, 102, 255, 
 				3, 71
 			})]
-		public virtual excel.excel._Application getApplication() {
-			excel.excel.impl._ApplicationImpl applicationImpl;
+		public virtual global::excel.excel._Application getApplication() {
+			global::excel.excel.impl._ApplicationImpl applicationImpl;
 			// Slot 7 is the first slot after the seven IUnknown and IDispatch slots.
-			invokeStandardVirtualMethod(7, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(applicationImpl = new excel.excel.impl._ApplicationImpl()) });
+			invokeStandardVirtualMethod(7, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(applicationImpl = new global::excel.excel.impl._ApplicationImpl()) });
 			return applicationImpl;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -439,10 +439,10 @@ namespace excel.excel.impl
 				161, 209, 102, 255, 
 				3, 71
 			})]
-		public virtual excel.excel.XlCreator getCreator() {
-			excel.excel.XlCreator xlCreator;
+		public virtual global::excel.excel.XlCreator getCreator() {
+			global::excel.excel.XlCreator xlCreator;
 			// The XlCreator is filled in place through the pointer and then returned.
-			invokeStandardVirtualMethod(8, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(xlCreator = new excel.excel.XlCreator()) });
+			invokeStandardVirtualMethod(8, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(xlCreator = new global::excel.excel.XlCreator()) });
 			return xlCreator;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -710,10 +710,10 @@ namespace excel.excel.impl
 				163, 78, 102, 255, 
 				4, 71
 			})]
-		public virtual excel.excel.ShapeRange getShapeRange() {
-			excel.excel.impl.ShapeRangeImpl shapeRangeImpl;
+		public virtual global::excel.excel.ShapeRange getShapeRange() {
+			global::excel.excel.impl.ShapeRangeImpl shapeRangeImpl;
 			// The ShapeRangeImpl is filled by slot 43.
-			invokeStandardVirtualMethod(43, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(shapeRangeImpl = new excel.excel.impl.ShapeRangeImpl()) });
+			invokeStandardVirtualMethod(43, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(shapeRangeImpl = new global::excel.excel.impl.ShapeRangeImpl()) });
 			return shapeRangeImpl;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -816,11 +816,11 @@ namespace excel.excel.impl
 				163, 229, 102, 255, 
 				12, 73
 			})]
-		public virtual excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2) {
-			excel.excel.impl.CharactersImpl charactersImpl;
+		public virtual global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2) {
+			global::excel.excel.impl.CharactersImpl charactersImpl;
 			// Start and length go in order, before the out pointer. The three getCharacters
 			// overloads share slot 52.
-			invokeStandardVirtualMethod(52, (byte)2, new com.jniwrapper.Parameter[] { v1, v2, new com.jniwrapper.Pointer(charactersImpl = new excel.excel.impl.CharactersImpl()) });
+			invokeStandardVirtualMethod(52, (byte)2, new com.jniwrapper.Parameter[] { v1, v2, new com.jniwrapper.Pointer(charactersImpl = new global::excel.excel.impl.CharactersImpl()) });
 			return charactersImpl;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -830,12 +830,12 @@ namespace excel.excel.impl
 				163, 249, 102, 255, 
 				46, 73
 			})]
-		public virtual excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr) {
-			excel.excel.impl.CharactersImpl charactersImpl;
+		public virtual global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr) {
+			global::excel.excel.impl.CharactersImpl charactersImpl;
 			// A null or short array leaves the missing start and length arguments unspecified
 			// rather than throwing. Example: a length-0 array behaves exactly like
 			// getCharacters().
-			invokeStandardVirtualMethod(52, (byte)2, new com.jniwrapper.Parameter[] { (varr == null || varr.Length <= 0) ? com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : varr[0], (varr == null || varr.Length <= 1) ? com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : varr[1], new com.jniwrapper.Pointer(charactersImpl = new excel.excel.impl.CharactersImpl()) });
+			invokeStandardVirtualMethod(52, (byte)2, new com.jniwrapper.Parameter[] { (varr == null || varr.Length <= 0) ? com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : varr[0], (varr == null || varr.Length <= 1) ? com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : varr[1], new com.jniwrapper.Pointer(charactersImpl = new global::excel.excel.impl.CharactersImpl()) });
 			return charactersImpl;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -845,10 +845,10 @@ namespace excel.excel.impl
 				164, 12, 102, 255, 
 				20, 73
 			})]
-		public virtual excel.excel.Characters getCharacters() {
-			excel.excel.impl.CharactersImpl charactersImpl;
+		public virtual global::excel.excel.Characters getCharacters() {
+			global::excel.excel.impl.CharactersImpl charactersImpl;
 			// Both optional arguments are unspecified.
-			invokeStandardVirtualMethod(52, (byte)2, new com.jniwrapper.Parameter[] { com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), new com.jniwrapper.Pointer(charactersImpl = new excel.excel.impl.CharactersImpl()) });
+			invokeStandardVirtualMethod(52, (byte)2, new com.jniwrapper.Parameter[] { com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), new com.jniwrapper.Pointer(charactersImpl = new global::excel.excel.impl.CharactersImpl()) });
 			return charactersImpl;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -858,10 +858,10 @@ namespace excel.excel.impl
 				164, 31, 102, 255, 
 				4, 71
 			})]
-		public virtual excel.excel.Font getFont() {
-			excel.excel.impl.FontImpl fontImpl;
+		public virtual global::excel.excel.Font getFont() {
+			global::excel.excel.impl.FontImpl fontImpl;
 			// The FontImpl is filled by slot 54.
-			invokeStandardVirtualMethod(54, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(fontImpl = new excel.excel.impl.FontImpl()) });
+			invokeStandardVirtualMethod(54, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(fontImpl = new global::excel.excel.impl.FontImpl()) });
 			return fontImpl;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1032,10 +1032,10 @@ namespace excel.excel.impl
 				165, 23, 102, 255, 
 				4, 71
 			})]
-		public virtual excel.excel.Border getBorder() {
-			excel.excel.impl.BorderImpl borderImpl;
+		public virtual global::excel.excel.Border getBorder() {
+			global::excel.excel.impl.BorderImpl borderImpl;
 			// The BorderImpl is filled by slot 69.
-			invokeStandardVirtualMethod(69, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(borderImpl = new excel.excel.impl.BorderImpl()) });
+			invokeStandardVirtualMethod(69, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(borderImpl = new global::excel.excel.impl.BorderImpl()) });
 			return borderImpl;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1045,10 +1045,10 @@ namespace excel.excel.impl
 				165, 40, 102, 255, 
 				4, 71
 			})]
-		public virtual excel.excel.Interior getInterior() {
-			excel.excel.impl.InteriorImpl interiorImpl;
+		public virtual global::excel.excel.Interior getInterior() {
+			global::excel.excel.impl.InteriorImpl interiorImpl;
 			// The InteriorImpl is filled by slot 70.
-			invokeStandardVirtualMethod(70, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(interiorImpl = new excel.excel.impl.InteriorImpl()) });
+			invokeStandardVirtualMethod(70, (byte)2, new com.jniwrapper.Parameter[] { new com.jniwrapper.Pointer(interiorImpl = new global::excel.excel.impl.InteriorImpl()) });
 			return interiorImpl;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -57,18 +57,18 @@ namespace excel.excel.impl
         /// new object on each call, so identity comparison between two calls' results does not show
         /// whether they refer to the same COM object.
         /// </summary>
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
-            excel.excel.impl._ApplicationImpl pApp = new excel.excel.impl._ApplicationImpl();
+            global::excel.excel.impl._ApplicationImpl pApp = new global::excel.excel.impl._ApplicationImpl();
             // The owning application is written into pApp. If the call fails, pApp is returned
             // without being filled rather than as null.
             this.invokeStandardVirtualMethod(7, 2, new com.jniwrapper.Parameter[]{(pApp != null) ? new com.jniwrapper.Pointer(pApp) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL});
             return pApp;
         }
 
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
-            excel.excel.XlCreator plCreator = new excel.excel.XlCreator();
+            global::excel.excel.XlCreator plCreator = new global::excel.excel.XlCreator();
             this.invokeStandardVirtualMethod(8, 2, new com.jniwrapper.Parameter[]{(plCreator != null) ? new com.jniwrapper.Pointer(plCreator) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL});
             return plCreator;
         }
@@ -109,14 +109,14 @@ namespace excel.excel.impl
         /// Unlike the flag properties, this one is an enumeration wrapper rather than a
         /// VariantBool, so its getter and setter must use XlColorIndex.
         /// </summary>
-        public virtual excel.excel.XlColorIndex getIndicatorColorIndex()
+        public virtual global::excel.excel.XlColorIndex getIndicatorColorIndex()
         {
-            excel.excel.XlColorIndex plci = new excel.excel.XlColorIndex();
+            global::excel.excel.XlColorIndex plci = new global::excel.excel.XlColorIndex();
             this.invokeStandardVirtualMethod(12, 2, new com.jniwrapper.Parameter[]{(plci != null) ? new com.jniwrapper.Pointer(plci) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL});
             return plci;
         }
 
-        public virtual void setIndicatorColorIndex(excel.excel.XlColorIndex xci)
+        public virtual void setIndicatorColorIndex(global::excel.excel.XlColorIndex xci)
         {
             this.invokeStandardVirtualMethod(13, 2, new com.jniwrapper.Parameter[]{xci});
         }
@@ -239,7 +239,7 @@ namespace excel.excel.impl
         /// </summary>
         public override com.jniwrapper.win32.com.types.IID getIID()
         {
-            return excel.excel.impl.IErrorCheckingOptionsImpl._iid;
+            return global::excel.excel.impl.IErrorCheckingOptionsImpl._iid;
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace excel.excel.impl
         /// </summary>
         public override object clone()
         {
-            return new excel.excel.impl.IErrorCheckingOptionsImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+            return new global::excel.excel.impl.IErrorCheckingOptionsImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
         }
     }
 }

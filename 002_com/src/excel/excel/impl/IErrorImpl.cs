@@ -19,7 +19,7 @@ namespace excel.excel.impl
     /// <para>Target COM interface : <tt><b>excel.excel.IError</b></tt></para>
     /// </remarks>
     [Implements(new String[] {"excel.excel.IError"})]
-    public class IErrorImpl : IDispatchImpl, excel.excel.IError
+    public class IErrorImpl : IDispatchImpl, global::excel.excel.IError
     {
         // EnsureLoaded has no body; calling it only forces the type to load, which runs the static
         // constructor below.
@@ -86,11 +86,11 @@ namespace excel.excel.impl
         [LineNumberTable(new byte[] { 4, 102, 255, 3, 71 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new String[] {"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
             // The empty proxy is passed by Pointer so the COM call can fill it with the returned
             // interface. The caller owns the result and must release it.
-            excel.excel.impl._ApplicationImpl result = new excel.excel.impl._ApplicationImpl();
+            global::excel.excel.impl._ApplicationImpl result = new global::excel.excel.impl._ApplicationImpl();
             invokeStandardVirtualMethod(7, (byte) 2, new Parameter[]{new Pointer(result)});
             return result;
         }
@@ -100,9 +100,9 @@ namespace excel.excel.impl
         [LineNumberTable(new byte[] { 21, 102, 255, 3, 71 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new String[] {"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
-            excel.excel.XlCreator result = new excel.excel.XlCreator();
+            global::excel.excel.XlCreator result = new global::excel.excel.XlCreator();
             invokeStandardVirtualMethod(8, (byte) 2, new Parameter[]{new Pointer(result)});
             return result;
         }

@@ -19,7 +19,7 @@ namespace excel.excel.impl
     /// <para>Target COM interface : <tt><b>excel.excel.IErrors</b></tt></para>
     /// </remarks>
     [Implements(new String[] {"excel.excel.IErrors"})]
-    public class IErrorsImpl : IDispatchImpl, excel.excel.IErrors
+    public class IErrorsImpl : IDispatchImpl, global::excel.excel.IErrors
     {
         // An empty static method whose call only triggers type loading and thus the static
         // constructor.
@@ -85,11 +85,11 @@ namespace excel.excel.impl
         [LineNumberTable(new byte[] { 4, 102, 255, 3, 71 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new String[] {"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
             // The empty application proxy is filled through its Pointer by the COM call and
             // returned to the caller, who owns the reference.
-            excel.excel.impl._ApplicationImpl result = new excel.excel.impl._ApplicationImpl();
+            global::excel.excel.impl._ApplicationImpl result = new global::excel.excel.impl._ApplicationImpl();
             invokeStandardVirtualMethod(7, (byte) 2, new Parameter[]{new Pointer(result)});
             return result;
         }
@@ -97,11 +97,11 @@ namespace excel.excel.impl
         [LineNumberTable(new byte[] { 21, 102, 255, 3, 71 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new String[] {"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             // The creator value is filled in place through its Pointer instead of being returned
             // directly.
-            excel.excel.XlCreator result = new excel.excel.XlCreator();
+            global::excel.excel.XlCreator result = new global::excel.excel.XlCreator();
             invokeStandardVirtualMethod(8, (byte) 2, new Parameter[]{new Pointer(result)});
             return result;
         }
@@ -124,11 +124,11 @@ namespace excel.excel.impl
         [LineNumberTable(new byte[] { 56, 102, 255, 8, 72 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new String[] {"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.InterfaceError getItem(Variant v)
+        public virtual global::excel.excel.InterfaceError getItem(Variant v)
         {
             // The item is always wrapped in ErrorImpl and returned as InterfaceError. Whatever the
             // index names, the caller gets a new proxy it must release.
-            excel.excel.impl.ErrorImpl result = new excel.excel.impl.ErrorImpl();
+            global::excel.excel.impl.ErrorImpl result = new global::excel.excel.impl.ErrorImpl();
             invokeStandardVirtualMethod(10, (byte) 2, new Parameter[]{v, new Pointer(result)});
             return result;
         }
@@ -138,9 +138,9 @@ namespace excel.excel.impl
         [LineNumberTable(new byte[] { 75, 102, 255, 8, 72 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new String[] {"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.InterfaceError get_Default(Variant v)
+        public virtual global::excel.excel.InterfaceError get_Default(Variant v)
         {
-            excel.excel.impl.ErrorImpl result = new excel.excel.impl.ErrorImpl();
+            global::excel.excel.impl.ErrorImpl result = new global::excel.excel.impl.ErrorImpl();
             invokeStandardVirtualMethod(11, (byte) 2, new Parameter[]{v, new Pointer(result)});
             return result;
         }

@@ -9,7 +9,7 @@ namespace excel.excel.impl
 	/// </summary>
 	[IKVM.Attributes.ImplementsAttribute(new string[] {
 		"excel.excel.IFormatCondition"})]
-	public class IFormatConditionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.IFormatCondition
+	public class IFormatConditionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.IFormatCondition
 	{
 		///<summary>The identifier of the interface IFormatCondition. </summary>
 		public const string INTERFACE_IDENTIFIER = "{00024425-0001-0000-C000-000000000046}";
@@ -93,7 +93,7 @@ namespace excel.excel.impl
 				19, 255, 2, 74})]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-		public virtual void  _Modify(excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3)
+		public virtual void  _Modify(global::excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3)
 		{
 			// This call goes to slot 10 with exactly three variants after the type. The other
 			// _Modify overloads use the same slot, so all of them must keep that argument count
@@ -106,7 +106,7 @@ namespace excel.excel.impl
 				39, 255, 52, 74})]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-		public virtual void  _Modify(excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual void  _Modify(global::excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			// Each of the three criteria is taken from the array by position, and a missing
 			// position becomes an unspecified parameter, so a null or empty array behaves like the
@@ -120,7 +120,7 @@ namespace excel.excel.impl
 				58, 255, 13, 74})]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-		public virtual void  _Modify(excel.excel.XlFormatConditionType xfct)
+		public virtual void  _Modify(global::excel.excel.XlFormatConditionType xfct)
 		{
 			// All three criteria are sent as unspecified parameters rather than left off, so the
 			// call still has the fixed count of four that slot 10 receives.
@@ -144,7 +144,7 @@ namespace excel.excel.impl
 				95, 255, 12, 76})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual void modify(excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5)
+        public virtual void modify(global::excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5)
         {
             // This is slot 19, not slot 10, and it takes five variants after the type. If this is
             // mixed up with _Modify, the argument count sent to the object is wrong.
@@ -156,7 +156,7 @@ namespace excel.excel.impl
 				117, 255, 94, 76})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual void modify(excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant[] varr)
+        public virtual void modify(global::excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant[] varr)
         {
             // Same padding rule as the three-slot overload, but over five positions. For example,
             // an array of length 2 sends varr[0], varr[1] and then three unspecified values. A
@@ -169,7 +169,7 @@ namespace excel.excel.impl
 				160, 74, 255, 29, 76})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual void modify(excel.excel.XlFormatConditionType xfct)
+        public virtual void modify(global::excel.excel.XlFormatConditionType xfct)
         {
             // All five criteria are sent as unspecified parameters, which keeps the six-argument
             // shape that every call to slot 19 shares.
@@ -181,7 +181,7 @@ namespace excel.excel.impl
 				160, 95, 255, 4, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual void modifyAppliesToRange(excel.excel.Range r)
+        public virtual void modifyAppliesToRange(global::excel.excel.Range r)
         {
             // A null range is sent as a null interface pointer rather than throwing here. Whether
             // that is accepted is decided by the object on the other side.
@@ -217,12 +217,12 @@ namespace excel.excel.impl
 				160, 136, 102, 255, 3, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
             // The empty wrapper is made first and its address is passed, so the call fills it in
             // place. The null check in the next line is always true because the object was just
             // created, so a pointer is always sent.
-            excel.excel.impl._ApplicationImpl _result = new excel.excel.impl._ApplicationImpl();
+            global::excel.excel.impl._ApplicationImpl _result = new global::excel.excel.impl._ApplicationImpl();
             invokeStandardVirtualMethod((int)7, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
             // The returned wrapper is the same object that was passed by address. If the call
             // throws ComException, nothing is returned.
@@ -234,11 +234,11 @@ namespace excel.excel.impl
 				160, 153, 102, 255, 3, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             // An enum wrapper serves as the output buffer here, just as the interface wrappers do
             // for object-valued properties.
-            excel.excel.XlCreator _result = new excel.excel.XlCreator();
+            global::excel.excel.XlCreator _result = new global::excel.excel.XlCreator();
             invokeStandardVirtualMethod((int)8, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
             return _result;
         }
@@ -313,9 +313,9 @@ namespace excel.excel.impl
 				160, 255, 102, 255, 4, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Interior getInterior()
+        public virtual global::excel.excel.Interior getInterior()
         {
-            excel.excel.impl.InteriorImpl _result = new excel.excel.impl.InteriorImpl();
+            global::excel.excel.impl.InteriorImpl _result = new global::excel.excel.impl.InteriorImpl();
             invokeStandardVirtualMethod((int)15, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
             return _result;
         }
@@ -325,9 +325,9 @@ namespace excel.excel.impl
 				161, 16, 102, 255, 4, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Borders getBorders()
+        public virtual global::excel.excel.Borders getBorders()
         {
-            excel.excel.impl.BordersImpl _result = new excel.excel.impl.BordersImpl();
+            global::excel.excel.impl.BordersImpl _result = new global::excel.excel.impl.BordersImpl();
             invokeStandardVirtualMethod((int)16, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
             return _result;
         }
@@ -337,9 +337,9 @@ namespace excel.excel.impl
 				161, 33, 102, 255, 4, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Font getFont()
+        public virtual global::excel.excel.Font getFont()
         {
-            excel.excel.impl.FontImpl _result = new excel.excel.impl.FontImpl();
+            global::excel.excel.impl.FontImpl _result = new global::excel.excel.impl.FontImpl();
             invokeStandardVirtualMethod((int)17, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
             return _result;
         }
@@ -373,9 +373,9 @@ namespace excel.excel.impl
 				161, 83, 102, 255, 4, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.XlContainsOperator getTextOperator()
+        public virtual global::excel.excel.XlContainsOperator getTextOperator()
         {
-            excel.excel.XlContainsOperator _result = new excel.excel.XlContainsOperator();
+            global::excel.excel.XlContainsOperator _result = new global::excel.excel.XlContainsOperator();
             invokeStandardVirtualMethod((int)22, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
             return _result;
         }
@@ -385,7 +385,7 @@ namespace excel.excel.impl
 				161, 101, 244, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual void setTextOperator(excel.excel.XlContainsOperator xco)
+        public virtual void setTextOperator(global::excel.excel.XlContainsOperator xco)
         {
             // The enum wrapper is passed by value and is not checked for null, unlike the BStr and
             // Range arguments.
@@ -397,9 +397,9 @@ namespace excel.excel.impl
 				161, 116, 102, 255, 4, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.XlTimePeriods getDateOperator()
+        public virtual global::excel.excel.XlTimePeriods getDateOperator()
         {
-            excel.excel.XlTimePeriods _result = new excel.excel.XlTimePeriods();
+            global::excel.excel.XlTimePeriods _result = new global::excel.excel.XlTimePeriods();
             invokeStandardVirtualMethod((int)24, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
             return _result;
         }
@@ -409,7 +409,7 @@ namespace excel.excel.impl
 				161, 134, 244, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual void setDateOperator(excel.excel.XlTimePeriods xtp)
+        public virtual void setDateOperator(global::excel.excel.XlTimePeriods xtp)
         {
             invokeStandardVirtualMethod((int)25, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { xtp });
         }
@@ -490,11 +490,11 @@ namespace excel.excel.impl
 				161, 248, 102, 255, 4, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Range getAppliesTo()
+        public virtual global::excel.excel.Range getAppliesTo()
         {
             // The range wrapper is filled in by the call. To change the target range, use
             // modifyAppliesToRange; there is no setter on this slot.
-            excel.excel.impl.RangeImpl _result = new excel.excel.impl.RangeImpl();
+            global::excel.excel.impl.RangeImpl _result = new global::excel.excel.impl.RangeImpl();
             invokeStandardVirtualMethod((int)32, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
             return _result;
         }
@@ -516,9 +516,9 @@ namespace excel.excel.impl
 				162, 26, 102, 255, 4, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.XlPivotConditionScope getScopeType()
+        public virtual global::excel.excel.XlPivotConditionScope getScopeType()
         {
-            excel.excel.XlPivotConditionScope _result = new excel.excel.XlPivotConditionScope();
+            global::excel.excel.XlPivotConditionScope _result = new global::excel.excel.XlPivotConditionScope();
             invokeStandardVirtualMethod((int)37, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { _result != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });
             return _result;
         }
@@ -528,7 +528,7 @@ namespace excel.excel.impl
 				162, 44, 244, 71})]
         [IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.jniwrapper.win32.com.ComException"})]
-        public virtual void setScopeType(excel.excel.XlPivotConditionScope xpcs)
+        public virtual void setScopeType(global::excel.excel.XlPivotConditionScope xpcs)
         {
             invokeStandardVirtualMethod((int)38, (byte)2, (com.jniwrapper.Parameter[])new com.jniwrapper.Parameter[] { xpcs });
         }
@@ -537,7 +537,7 @@ namespace excel.excel.impl
 		// be initialized before this result is meaningful.
 		public override com.jniwrapper.win32.com.types.IID getIID()
 		{
-			return excel.excel.impl.IFormatConditionImpl._iid;
+			return global::excel.excel.impl.IFormatConditionImpl._iid;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -547,7 +547,7 @@ namespace excel.excel.impl
 			// This makes a second wrapper over the same COM object through the IUnknownImpl
 			// constructor, which, per its summary, raises the reference count. The clone and the
 			// original then each hold their own reference.
-			return new excel.excel.impl.IFormatConditionImpl((com.jniwrapper.win32.com.impl.IUnknownImpl) this);
+			return new global::excel.excel.impl.IFormatConditionImpl((com.jniwrapper.win32.com.impl.IUnknownImpl) this);
 		}
 
 		[IKVM.Attributes.LineNumberTableAttribute(33)]

@@ -73,7 +73,7 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[IKVM.Attributes.LineNumberTableAttribute(new byte[] { 64, 102, 255, 12, 73 })]
-		public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf)
+		public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf)
 		{
 			com.jniwrapper.win32.automation.types.Variant variant = new com.jniwrapper.win32.automation.types.Variant();
 			invokeStandardVirtualMethod(13, 2, new com.jniwrapper.Parameter[] { xpa, xcpf, variant == null ? (com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(variant) });
@@ -261,11 +261,11 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 75, 102, 255, 21, 75 })]
-		public virtual excel.excel.ListBox add(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4)
+		public virtual global::excel.excel.ListBox add(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4)
 		{
 			// The new list box is written into this ListBoxImpl through the out-pointer, so the
 			// returned wrapper is only usable once the call has succeeded.
-			excel.excel.impl.ListBoxImpl listBoxImpl = new excel.excel.impl.ListBoxImpl();
+			global::excel.excel.impl.ListBoxImpl listBoxImpl = new global::excel.excel.impl.ListBoxImpl();
 			// The four doubles are passed in argument order, and the order must match the slot's
 			// parameter order.
 			invokeStandardVirtualMethod(67, 2, new com.jniwrapper.Parameter[] { df1, df2, df3, df4, listBoxImpl == null ? (com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(listBoxImpl) });
@@ -275,9 +275,9 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 96, 102, 255, 4, 71 })]
-		public virtual excel.excel.GroupObject group()
+		public virtual global::excel.excel.GroupObject group()
 		{
-			excel.excel.impl.GroupObjectImpl groupObjectImpl = new excel.excel.impl.GroupObjectImpl();
+			global::excel.excel.impl.GroupObjectImpl groupObjectImpl = new global::excel.excel.impl.GroupObjectImpl();
 			invokeStandardVirtualMethod(69, 2, new com.jniwrapper.Parameter[] { groupObjectImpl == null ? (com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(groupObjectImpl) });
 			return groupObjectImpl;
 		}
@@ -309,9 +309,9 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 149, 102, 255, 3, 71 })]
-		public virtual excel.excel._Application getApplication()
+		public virtual global::excel.excel._Application getApplication()
 		{
-			excel.excel.impl._ApplicationImpl _ApplicationImpl = new excel.excel.impl._ApplicationImpl();
+			global::excel.excel.impl._ApplicationImpl _ApplicationImpl = new global::excel.excel.impl._ApplicationImpl();
 			// Slots 7 to 9 come before the placeholder at slot 10 and return the application,
 			// creator and parent.
 			invokeStandardVirtualMethod(7, 2, new com.jniwrapper.Parameter[] { _ApplicationImpl == null ? (com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_ApplicationImpl) });
@@ -321,9 +321,9 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 166, 102, 255, 3, 71 })]
-		public virtual excel.excel.XlCreator getCreator()
+		public virtual global::excel.excel.XlCreator getCreator()
 		{
-			excel.excel.XlCreator xlCreator = new excel.excel.XlCreator();
+			global::excel.excel.XlCreator xlCreator = new global::excel.excel.XlCreator();
 			invokeStandardVirtualMethod(8, 2, new com.jniwrapper.Parameter[] { xlCreator == null ? (com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(xlCreator) });
 			return xlCreator;
 		}
@@ -536,9 +536,9 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 35, 102, 255, 4, 71 })]
-		public virtual excel.excel.ShapeRange getShapeRange()
+		public virtual global::excel.excel.ShapeRange getShapeRange()
 		{
-			excel.excel.impl.ShapeRangeImpl shapeRangeImpl = new excel.excel.impl.ShapeRangeImpl();
+			global::excel.excel.impl.ShapeRangeImpl shapeRangeImpl = new global::excel.excel.impl.ShapeRangeImpl();
 			invokeStandardVirtualMethod(43, 2, new com.jniwrapper.Parameter[] { shapeRangeImpl == null ? (com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(shapeRangeImpl) });
 			return shapeRangeImpl;
 		}
@@ -776,7 +776,7 @@ namespace excel.excel.impl
 		public override com.jniwrapper.win32.com.types.IID getIID()
 		{
 			// Always the same shared IID, which the base class uses to identify this interface.
-			return excel.excel.impl.IListBoxesImpl._iid;
+			return global::excel.excel.impl.IListBoxesImpl._iid;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -785,7 +785,7 @@ namespace excel.excel.impl
 		{
 			// The clone wraps this object through the protected constructor, so it refers to the
 			// same underlying COM interface instead of creating a new one.
-			return new excel.excel.impl.IListBoxesImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+			return new global::excel.excel.impl.IListBoxesImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -9,7 +9,7 @@ using com.jniwrapper.win32.automation.types;
 
 namespace excel.excel.impl
 {
-    public class IModuleImpl : IDispatchImpl, excel.excel.IModule
+    public class IModuleImpl : IDispatchImpl, global::excel.excel.IModule
     {
         /// <summary>
         /// This text must stay identical to the string parsed into _iid below. getIID returns that

@@ -994,7 +994,7 @@ namespace excel.excel.impl
 		{
 			// The copy is built from this wrapper through the IUnknown constructor. No page
 			// settings are copied, because none are held here.
-			return new excel.excel.impl.IPageSetupImpl(this);
+			return new global::excel.excel.impl.IPageSetupImpl(this);
 		}
 	}
 }

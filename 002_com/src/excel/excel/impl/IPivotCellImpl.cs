@@ -4,7 +4,7 @@ namespace excel.excel.impl
 	/// This maps the class onto the interface name excel.excel.IPivotCell.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {"excel.excel.IPivotCell"})]
-	public class IPivotCellImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.IPivotCell
+	public class IPivotCellImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.IPivotCell
 	{
 		// This is the interface GUID that identifies IPivotCell. getIID reports it, and it must
 		// match the interface the wrapped pointer actually exposes.
@@ -96,7 +96,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 15, 102, 255, 3, 71 })]
 		public virtual _Application getApplication()
 		{
-			excel.excel.impl._ApplicationImpl _result = (excel.excel.impl._ApplicationImpl)new excel.excel.impl._ApplicationImpl();
+			global::excel.excel.impl._ApplicationImpl _result = (global::excel.excel.impl._ApplicationImpl)new global::excel.excel.impl._ApplicationImpl();
 			// Slot 7 is the vtable index of this property's getter on the interface, and (byte) 2
 			// marks the call as a property get. Each getter below passes the next index in order,
 			// 8 through 21, so the order of the getters must match the interface's slot order.
@@ -188,7 +188,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 83, 102, 255, 4, 71 })]
 		public virtual PivotTable getPivotTable()
 		{
-			excel.excel.impl.PivotTableImpl _result = (excel.excel.impl.PivotTableImpl)new excel.excel.impl.PivotTableImpl();
+			global::excel.excel.impl.PivotTableImpl _result = (global::excel.excel.impl.PivotTableImpl)new global::excel.excel.impl.PivotTableImpl();
 			this.invokeStandardVirtualMethod(11, (byte) 2, new com.jniwrapper.Parameter[] {((com.jniwrapper.Parameter)_result) == null ? ((com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL) : ((com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result))});
 			return _result;
 		}
@@ -209,7 +209,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 100, 102, 255, 4, 71 })]
 		public virtual PivotField getDataField()
 		{
-			excel.excel.impl.PivotFieldImpl _result = (excel.excel.impl.PivotFieldImpl)new excel.excel.impl.PivotFieldImpl();
+			global::excel.excel.impl.PivotFieldImpl _result = (global::excel.excel.impl.PivotFieldImpl)new global::excel.excel.impl.PivotFieldImpl();
 			// Slot 12 gets the data field, while slot 13 below gets the page, row or column field.
 			// Both return the same wrapper type.
 			this.invokeStandardVirtualMethod(12, (byte) 2, new com.jniwrapper.Parameter[] {((com.jniwrapper.Parameter)_result) == null ? ((com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL) : ((com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result))});
@@ -232,7 +232,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 117, 102, 255, 4, 71 })]
 		public virtual PivotField getPivotField()
 		{
-			excel.excel.impl.PivotFieldImpl _result = (excel.excel.impl.PivotFieldImpl)new excel.excel.impl.PivotFieldImpl();
+			global::excel.excel.impl.PivotFieldImpl _result = (global::excel.excel.impl.PivotFieldImpl)new global::excel.excel.impl.PivotFieldImpl();
 			this.invokeStandardVirtualMethod(13, (byte) 2, new com.jniwrapper.Parameter[] {((com.jniwrapper.Parameter)_result) == null ? ((com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL) : ((com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result))});
 			return _result;
 		}
@@ -253,7 +253,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 70, 102, 255, 4, 71 })]
 		public virtual PivotItem getPivotItem()
 		{
-			excel.excel.impl.PivotItemImpl _result = (excel.excel.impl.PivotItemImpl)new excel.excel.impl.PivotItemImpl();
+			global::excel.excel.impl.PivotItemImpl _result = (global::excel.excel.impl.PivotItemImpl)new global::excel.excel.impl.PivotItemImpl();
 			this.invokeStandardVirtualMethod(14, (byte) 2, new com.jniwrapper.Parameter[] {((com.jniwrapper.Parameter)_result) == null ? ((com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL) : ((com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result))});
 			return _result;
 		}
@@ -274,7 +274,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 87, 102, 255, 4, 71 })]
 		public virtual PivotItemList getRowItems()
 		{
-			excel.excel.impl.PivotItemListImpl _result = (excel.excel.impl.PivotItemListImpl)new excel.excel.impl.PivotItemListImpl();
+			global::excel.excel.impl.PivotItemListImpl _result = (global::excel.excel.impl.PivotItemListImpl)new global::excel.excel.impl.PivotItemListImpl();
 			this.invokeStandardVirtualMethod(15, (byte) 2, new com.jniwrapper.Parameter[] {((com.jniwrapper.Parameter)_result) == null ? ((com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL) : ((com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result))});
 			return _result;
 		}
@@ -295,7 +295,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 104, 102, 255, 4, 71 })]
 		public virtual PivotItemList getColumnItems()
 		{
-			excel.excel.impl.PivotItemListImpl _result = (excel.excel.impl.PivotItemListImpl)new excel.excel.impl.PivotItemListImpl();
+			global::excel.excel.impl.PivotItemListImpl _result = (global::excel.excel.impl.PivotItemListImpl)new global::excel.excel.impl.PivotItemListImpl();
 			this.invokeStandardVirtualMethod(16, (byte) 2, new com.jniwrapper.Parameter[] {((com.jniwrapper.Parameter)_result) == null ? ((com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL) : ((com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result))});
 			return _result;
 		}
@@ -316,7 +316,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 121, 102, 255, 4, 71 })]
 		public virtual Range getRange()
 		{
-			excel.excel.impl.RangeImpl _result = (excel.excel.impl.RangeImpl)new excel.excel.impl.RangeImpl();
+			global::excel.excel.impl.RangeImpl _result = (global::excel.excel.impl.RangeImpl)new global::excel.excel.impl.RangeImpl();
 			this.invokeStandardVirtualMethod(17, (byte) 2, new com.jniwrapper.Parameter[] {((com.jniwrapper.Parameter)_result) == null ? ((com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL) : ((com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result))});
 			return _result;
 		}
@@ -377,7 +377,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 172, 102, 255, 4, 71 })]
 		public virtual PivotLine getPivotRowLine()
 		{
-			excel.excel.impl.PivotLineImpl _result = (excel.excel.impl.PivotLineImpl)new excel.excel.impl.PivotLineImpl();
+			global::excel.excel.impl.PivotLineImpl _result = (global::excel.excel.impl.PivotLineImpl)new global::excel.excel.impl.PivotLineImpl();
 			// Slot 20 gets the line on rows, and slot 21 below gets the line on columns.
 			this.invokeStandardVirtualMethod(20, (byte) 2, new com.jniwrapper.Parameter[] {((com.jniwrapper.Parameter)_result) == null ? ((com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL) : ((com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result))});
 			return _result;
@@ -398,7 +398,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 189, 102, 255, 4, 71 })]
 		public virtual PivotLine getPivotColumnLine()
 		{
-			excel.excel.impl.PivotLineImpl _result = (excel.excel.impl.PivotLineImpl)new excel.excel.impl.PivotLineImpl();
+			global::excel.excel.impl.PivotLineImpl _result = (global::excel.excel.impl.PivotLineImpl)new global::excel.excel.impl.PivotLineImpl();
 			this.invokeStandardVirtualMethod(21, (byte) 2, new com.jniwrapper.Parameter[] {((com.jniwrapper.Parameter)_result) == null ? ((com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL) : ((com.jniwrapper.Parameter)new com.jniwrapper.Pointer(_result))});
 			return _result;
 		}
@@ -415,7 +415,7 @@ namespace excel.excel.impl
 		{
 			// The copy wraps this same object, so both wrappers refer to the same cell rather than
 			// to two separate copies of it.
-			return new excel.excel.impl.IPivotCellImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+			return new global::excel.excel.impl.IPivotCellImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
 		}
 	}
 }

@@ -47,7 +47,7 @@ namespace excel.excel.impl
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" }), global::IKVM.Attributes.LineNumberTable(new byte[] { 32, 102, 255, 3, 71 })]
-		public virtual global::excel.excel.impl.XlCreator getCreator()
+		public virtual global::excel.excel.XlCreator getCreator()
 		{
 			// XlCreator is read through the same out-pointer pattern as the interface getters,
 			// into a fresh value object.

@@ -44,7 +44,7 @@ namespace excel.excel.impl
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" }), global::IKVM.Attributes.LineNumberTable(new byte[] { 32, 102, 255, 3, 71 })]
-		public virtual global::excel.excel.impl.XlCreator getCreator()
+		public virtual global::excel.excel.XlCreator getCreator()
 		{
 			XlCreator result = new XlCreator();
 			this.invokeStandardVirtualMethod(8, 2, new global::com.jniwrapper.Parameter[]
@@ -66,7 +66,7 @@ namespace excel.excel.impl
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" }), global::IKVM.Attributes.LineNumberTable(new byte[] { 66, 102, 255, 4, 71 })]
-		public virtual global::excel.excel.impl.XlPivotLineType getLineType()
+		public virtual global::excel.excel.XlPivotLineType getLineType()
 		{
 			// The line type comes back as an XlPivotLineType value object that the callee fills
 			// through the pointer.

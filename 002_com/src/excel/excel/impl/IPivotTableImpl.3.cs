@@ -178,7 +178,7 @@ namespace excel.excel.impl
 		public virtual global::excel.excel._Application getApplication() {
             // The returned object is an empty wrapper that the call fills through the pointer in
             // slot 0. Each call therefore returns a new wrapper, not a cached one.
-            global::excel.excel._ApplicationImpl k = new global::excel.excel._ApplicationImpl();
+            global::excel.excel.impl._ApplicationImpl k = new global::excel.excel.impl._ApplicationImpl();
             int m = 7;
             int n = 2;
             global::com.jniwrapper.Parameter[] o = new global::com.jniwrapper.Parameter[1];
@@ -295,7 +295,7 @@ namespace excel.excel.impl
 		public virtual global::excel.excel.Range getColumnRange() {
             // The range wrapper is created empty and filled by the call through the pointer in
             // slot 0.
-            global::excel.excel.RangeImpl k = new global::excel.excel.RangeImpl();
+            global::excel.excel.impl.RangeImpl k = new global::excel.excel.impl.RangeImpl();
             int m = 14;
             int n = 2;
             global::com.jniwrapper.Parameter[] o = new global::com.jniwrapper.Parameter[1];
@@ -311,7 +311,7 @@ namespace excel.excel.impl
 		})]
 		public virtual global::excel.excel.Range getDataBodyRange() {
             // Same pattern as getColumnRange, on slot 16.
-            global::excel.excel.RangeImpl k = new global::excel.excel.RangeImpl();
+            global::excel.excel.impl.RangeImpl k = new global::excel.excel.impl.RangeImpl();
             int m = 16;
             int n = 2;
             global::com.jniwrapper.Parameter[] o = new global::com.jniwrapper.Parameter[1];
@@ -363,7 +363,7 @@ namespace excel.excel.impl
 		})]
 		public virtual global::excel.excel.Range getDataLabelRange() {
             // Same getter pattern as the other ranges, on slot 18.
-            global::excel.excel.RangeImpl k = new global::excel.excel.RangeImpl();
+            global::excel.excel.impl.RangeImpl k = new global::excel.excel.impl.RangeImpl();
             int m = 18;
             int n = 2;
             global::com.jniwrapper.Parameter[] o = new global::com.jniwrapper.Parameter[1];

@@ -1,7 +1,7 @@
 namespace excel.excel.impl
 {
 	public partial class IRangeImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl,
-		excel.excel.IRange,
+		global::excel.excel.IRange,
 		com.jniwrapper.win32.automation.IDispatch,
 		com.jniwrapper.win32.com.IUnknown,
 		com.jniwrapper.AutoDeleteParameter
@@ -53,7 +53,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			161, 129, 102, 255, 21, 75})]
-		public virtual com.jniwrapper.win32.automation.types.Variant borderAround(com.jniwrapper.win32.automation.types.Variant v1, excel.excel.XlBorderWeight xbw, excel.excel.XlColorIndex xci, com.jniwrapper.win32.automation.types.Variant v2)
+		public virtual com.jniwrapper.win32.automation.types.Variant borderAround(com.jniwrapper.win32.automation.types.Variant v1, global::excel.excel.XlBorderWeight xbw, global::excel.excel.XlColorIndex xci, com.jniwrapper.win32.automation.types.Variant v2)
 		{
 			// The border weight and colour index are passed directly as parameters in slots 1 and
 			// 2, while slots 0 and 3 take Variants supplied by the caller.
@@ -240,11 +240,11 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			162, 108, 102, 255, 8, 72})]
-		public virtual excel.excel.Range columnDifferences(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual global::excel.excel.Range columnDifferences(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// The result is created as a RangeImpl and filled through the out pointer, so the
 			// caller receives the concrete range wrapper behind the Range interface type.
-			excel.excel.impl.RangeImpl result = new excel.excel.impl.RangeImpl();
+			global::excel.excel.impl.RangeImpl result = new global::excel.excel.impl.RangeImpl();
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[2];
 			parameters[0] = v;
 			parameters[1] = new com.jniwrapper.Pointer(result);

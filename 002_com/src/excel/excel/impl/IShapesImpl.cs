@@ -6,7 +6,7 @@ using IKVM.Attributes;
 namespace excel.excel.impl
 {
     [Implements ( new string[]{"excel.excel.IShapes"})]
-    public class IShapesImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.IShapes, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+    public class IShapesImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.IShapes, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
     {
         public const string INTERFACE_IDENTIFIER = "{0002443A-0001-0000-C000-000000000046}";
 
@@ -57,12 +57,12 @@ namespace excel.excel.impl
         [LineNumberTable(new byte[]{16, 102, 255, 8, 72})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape item(com.jniwrapper.win32.automation.types.Variant v)
+        public virtual global::excel.excel.Shape item(com.jniwrapper.win32.automation.types.Variant v)
         {
             // An empty wrapper is created first and its address is handed to the call as the
             // out-parameter; the native method fills it in, and the same object is returned, so
             // the returned Shape is only meaningful after the call returns without throwing.
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             // The index passed to invokeStandardVirtualMethod is the vtable slot of the method on
             // the interface, and the array order must match the native parameter order, with the
             // out-pointer last. Changing either the slot number or the argument order calls a
@@ -72,30 +72,30 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) v,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{35, 102, 255, 8, 72})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape _Default(com.jniwrapper.win32.automation.types.Variant v)
+        public virtual global::excel.excel.Shape _Default(com.jniwrapper.win32.automation.types.Variant v)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             // Slot 12 takes the same arguments as item at slot 11 and fills a Shape the same way.
             this.invokeStandardVirtualMethod(12, (byte) 2, new com.jniwrapper.Parameter[2]
             {
                 (com.jniwrapper.Parameter) v,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{58, 102, 255, 26, 76})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addCallout(excel.office.MsoCalloutType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+        public virtual global::excel.excel.Shape addCallout(global::excel.office.MsoCalloutType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(14, (byte) 2, new com.jniwrapper.Parameter[6]
             {
                 (com.jniwrapper.Parameter) mct,
@@ -105,15 +105,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf4,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{85, 102, 255, 26, 76})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addConnector(excel.office.MsoConnectorType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+        public virtual global::excel.excel.Shape addConnector(global::excel.office.MsoConnectorType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(15, (byte) 2, new com.jniwrapper.Parameter[6]
             {
                 (com.jniwrapper.Parameter) mct,
@@ -123,29 +123,29 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf4,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{108, 102, 255, 8, 72})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addCurve(com.jniwrapper.win32.automation.types.Variant v)
+        public virtual global::excel.excel.Shape addCurve(com.jniwrapper.win32.automation.types.Variant v)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(16, (byte) 2, new com.jniwrapper.Parameter[2]
             {
                 (com.jniwrapper.Parameter) v,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{160, 67, 102, 255, 26, 76})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addLabel(excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+        public virtual global::excel.excel.Shape addLabel(global::excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(17, (byte) 2, new com.jniwrapper.Parameter[6]
             {
                 (com.jniwrapper.Parameter) mto,
@@ -155,15 +155,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf4,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{160, 93, 102, 255, 21, 75})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addLine(com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+        public virtual global::excel.excel.Shape addLine(com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(18, (byte) 2, new com.jniwrapper.Parameter[5]
             {
                 (com.jniwrapper.Parameter) sf1,
@@ -172,15 +172,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf4,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{160, 121, 102, 255, 46, 78})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, excel.office.MsoTriState mts1, excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+        public virtual global::excel.excel.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, global::excel.office.MsoTriState mts1, global::excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             // A null BStr is sent as a null pointer rather than a wrapped string, so the native
             // side sees no string at all instead of an empty one.
             this.invokeStandardVirtualMethod(19, (byte) 2, new com.jniwrapper.Parameter[8]
@@ -194,29 +194,29 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf4,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{160, 146, 102, 255, 8, 72})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addPolyline(com.jniwrapper.win32.automation.types.Variant v)
+        public virtual global::excel.excel.Shape addPolyline(com.jniwrapper.win32.automation.types.Variant v)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(20, (byte) 2, new com.jniwrapper.Parameter[2]
             {
                 (com.jniwrapper.Parameter) v,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{160, 169, 102, 255, 26, 76})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addShape(excel.office.MsoAutoShapeType mast, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+        public virtual global::excel.excel.Shape addShape(global::excel.office.MsoAutoShapeType mast, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(21, (byte) 2, new com.jniwrapper.Parameter[6]
             {
                 (com.jniwrapper.Parameter) mast,
@@ -226,15 +226,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf4,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{160, 199, 102, 255, 62, 79})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addTextEffect(excel.office.MsoPresetTextEffect mpte, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.SingleFloat sf1, excel.office.MsoTriState mts1, excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3)
+        public virtual global::excel.excel.Shape addTextEffect(global::excel.office.MsoPresetTextEffect mpte, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.SingleFloat sf1, global::excel.office.MsoTriState mts1, global::excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             // Each of the two BStr arguments is sent as a null pointer when null, independently of
             // the other; the enum and float arguments have no such guard and are cast as they are.
             this.invokeStandardVirtualMethod(22, (byte) 2, new com.jniwrapper.Parameter[9]
@@ -249,15 +249,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf3,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{160, 229, 102, 255, 26, 76})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addTextbox(excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+        public virtual global::excel.excel.Shape addTextbox(global::excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(23, (byte) 2, new com.jniwrapper.Parameter[6]
             {
                 (com.jniwrapper.Parameter) mto,
@@ -267,15 +267,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf4,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{160, 254, 102, 255, 16, 74})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.FreeformBuilder buildFreeform(excel.office.MsoEditingType met, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2)
+        public virtual global::excel.excel.FreeformBuilder buildFreeform(global::excel.office.MsoEditingType met, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2)
         {
-            excel.excel.impl.FreeformBuilderImpl freeformBuilderImpl = new excel.excel.impl.FreeformBuilderImpl();
+            global::excel.excel.impl.FreeformBuilderImpl freeformBuilderImpl = new global::excel.excel.impl.FreeformBuilderImpl();
             // The out-parameter here is a FreeformBuilder wrapper rather than a Shape, and only
             // two coordinates follow the editing type.
             this.invokeStandardVirtualMethod(24, (byte) 2, new com.jniwrapper.Parameter[4]
@@ -285,7 +285,7 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf2,
                 freeformBuilderImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) freeformBuilderImpl)
             });
-            return (excel.excel.FreeformBuilder) freeformBuilderImpl;
+            return (global::excel.excel.FreeformBuilder) freeformBuilderImpl;
         }
 
         [LineNumberTable(new byte[]{161, 18, 240, 69})]
@@ -301,9 +301,9 @@ namespace excel.excel.impl
         [LineNumberTable(new byte[]{161, 36, 102, 255, 26, 76})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addFormControl(excel.excel.XlFormControl xfc, com.jniwrapper.Int32 i1, com.jniwrapper.Int32 i2, com.jniwrapper.Int32 i3, com.jniwrapper.Int32 i4)
+        public virtual global::excel.excel.Shape addFormControl(global::excel.excel.XlFormControl xfc, com.jniwrapper.Int32 i1, com.jniwrapper.Int32 i2, com.jniwrapper.Int32 i3, com.jniwrapper.Int32 i4)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             // Unlike the other add methods, the four position and size values here are Int32
             // rather than SingleFloat, and must be passed as such to match the native signature.
             this.invokeStandardVirtualMethod(27, (byte) 2, new com.jniwrapper.Parameter[6]
@@ -315,15 +315,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) i4,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{161, 69, 102, 255, 60, 82})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addOLEObject(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11)
+        public virtual global::excel.excel.Shape addOLEObject(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             // Slot 28 is shared by all three addOLEObject overloads; they differ only in how the
             // eleven variants are built, so the argument count here must stay at eleven plus the
             // result pointer.
@@ -342,15 +342,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) v11,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{161, 98, 102, 255, 160, 179, 82})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addOLEObject(com.jniwrapper.win32.automation.types.Variant[] varr)
+        public virtual global::excel.excel.Shape addOLEObject(com.jniwrapper.win32.automation.types.Variant[] varr)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             // Each of the eleven slots takes varr[i] only when the array has more than i elements;
             // a null array, a short array or an empty array fills the remaining slots with
             // unspecified-parameter variants, so the COM side always receives exactly eleven
@@ -371,15 +371,15 @@ namespace excel.excel.impl
               (varr == null || varr.Length <= 10 ? com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : varr[10] as com.jniwrapper.Parameter),
               shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{161, 126, 102, 255, 96, 82})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addOLEObject()
+        public virtual global::excel.excel.Shape addOLEObject()
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             // With no arguments every one of the eleven slots is an unspecified-parameter variant,
             // so the call reaches the same vtable slot 28 as the other two overloads with the
             // server choosing all defaults.
@@ -398,15 +398,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(),
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{161, 159, 102, 255, 26, 76})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addDiagram(excel.office.MsoDiagramType mdt, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+        public virtual global::excel.excel.Shape addDiagram(global::excel.office.MsoDiagramType mdt, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(29, (byte) 2, new com.jniwrapper.Parameter[6]
             {
                 (com.jniwrapper.Parameter) mdt,
@@ -416,15 +416,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf4,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{161, 185, 102, 255, 21, 75})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addCanvas(com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+        public virtual global::excel.excel.Shape addCanvas(com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(30, (byte) 2, new com.jniwrapper.Parameter[5]
             {
                 (com.jniwrapper.Parameter) sf1,
@@ -433,15 +433,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) sf4,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{161, 211, 102, 255, 26, 76})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addChart(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5)
+        public virtual global::excel.excel.Shape addChart(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             this.invokeStandardVirtualMethod(31, (byte) 2, new com.jniwrapper.Parameter[6]
             {
                 (com.jniwrapper.Parameter) v1,
@@ -451,15 +451,15 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) v5,
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{161, 234, 102, 255, 109, 76})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addChart(com.jniwrapper.win32.automation.types.Variant[] varr)
+        public virtual global::excel.excel.Shape addChart(com.jniwrapper.win32.automation.types.Variant[] varr)
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             // Same padding rule as the array overload of addOLEObject, but for the five chart
             // arguments: an array of length 2 sends elements 0 and 1 followed by three unspecified
             // variants, and anything beyond index 4 is never sent.
@@ -472,15 +472,15 @@ namespace excel.excel.impl
               (varr == null || varr.Length <= 4 ? com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : varr[4] as com.jniwrapper.Parameter),
               shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{162, 0, 102, 255, 44, 76})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.Shape addChart()
+        public virtual global::excel.excel.Shape addChart()
         {
-            excel.excel.impl.ShapeImpl shapeImpl = new excel.excel.impl.ShapeImpl();
+            global::excel.excel.impl.ShapeImpl shapeImpl = new global::excel.excel.impl.ShapeImpl();
             // All five chart arguments are sent as unspecified-parameter variants, so this reaches
             // vtable slot 31 with every option left to the server's defaults.
             this.invokeStandardVirtualMethod(31, (byte) 2, new com.jniwrapper.Parameter[6]
@@ -492,22 +492,22 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(),
                 shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeImpl)
             });
-            return (excel.excel.Shape) shapeImpl;
+            return (global::excel.excel.Shape) shapeImpl;
         }
 
         [LineNumberTable(new byte[]{162, 22, 102, 255, 3, 71})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
-            excel.excel.impl._ApplicationImpl applicationImpl = new excel.excel.impl._ApplicationImpl();
+            global::excel.excel.impl._ApplicationImpl applicationImpl = new global::excel.excel.impl._ApplicationImpl();
             // Slots 7 through 10 hold the Application, Creator, Parent and Count properties, below
             // the collection methods that start at slot 11.
             this.invokeStandardVirtualMethod(7, (byte) 2, new com.jniwrapper.Parameter[1]
             {
                 applicationImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) applicationImpl)
             });
-            return (excel.excel._Application) applicationImpl;
+            return (global::excel.excel._Application) applicationImpl;
         }
 
         [LineNumberTable(new byte[]{162, 39, 102, 255, 3, 71})]
@@ -515,7 +515,7 @@ namespace excel.excel.impl
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
         public virtual XlCreator getCreator()
         {
-            excel.excel.XlCreator xlCreator = new excel.excel.XlCreator();
+            global::excel.excel.XlCreator xlCreator = new global::excel.excel.XlCreator();
             // XlCreator is filled through its address like the COM wrappers, and returned directly
             // without a cast.
             this.invokeStandardVirtualMethod(8, (byte) 2, new com.jniwrapper.Parameter[1]
@@ -571,9 +571,9 @@ namespace excel.excel.impl
         [LineNumberTable(new byte[]{162, 108, 102, 255, 8, 72})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[]{"com.jniwrapper.win32.com.ComException"})]
-        public virtual excel.excel.ShapeRange getRange(com.jniwrapper.win32.automation.types.Variant v)
+        public virtual global::excel.excel.ShapeRange getRange(com.jniwrapper.win32.automation.types.Variant v)
         {
-            excel.excel.impl.ShapeRangeImpl shapeRangeImpl = new excel.excel.impl.ShapeRangeImpl();
+            global::excel.excel.impl.ShapeRangeImpl shapeRangeImpl = new global::excel.excel.impl.ShapeRangeImpl();
             // Slot 25 lies between buildFreeform at 24 and selectAll at 26, so slot numbers follow
             // the native layout rather than the order of methods in this file.
             this.invokeStandardVirtualMethod(25, (byte) 2, new com.jniwrapper.Parameter[2]
@@ -581,7 +581,7 @@ namespace excel.excel.impl
                 (com.jniwrapper.Parameter) v,
                 shapeRangeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) new com.jniwrapper.Pointer((com.jniwrapper.Parameter) shapeRangeImpl)
             });
-            return (excel.excel.ShapeRange) shapeRangeImpl;
+            return (global::excel.excel.ShapeRange) shapeRangeImpl;
         }
 
         public override com.jniwrapper.win32.com.types.IID getIID()
@@ -597,7 +597,7 @@ namespace excel.excel.impl
         {
             // The copy is built through the IUnknownImpl constructor, so it wraps the same
             // underlying COM object instead of creating a new one.
-            return (object) new excel.excel.impl.IShapesImpl((com.jniwrapper.win32.com.impl.IUnknownImpl) this);
+            return (object) new global::excel.excel.impl.IShapesImpl((com.jniwrapper.win32.com.impl.IUnknownImpl) this);
         }
 
         [LineNumberTable(33)]

@@ -6,7 +6,7 @@ namespace excel.excel.impl {
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {
             "excel.excel.ISmartTagAction"})]
-    public class ISmartTagActionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.ISmartTagAction, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
+    public class ISmartTagActionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.ISmartTagAction, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -95,8 +95,8 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual excel.excel._Application getApplication() {
-            excel.excel.impl._ApplicationImpl __dotnet_retVal = new excel.excel.impl._ApplicationImpl();
+        public virtual global::excel.excel._Application getApplication() {
+            global::excel.excel.impl._ApplicationImpl __dotnet_retVal = new global::excel.excel.impl._ApplicationImpl();
             // Slot 7 is the first method after the seven IUnknown and IDispatch entries (slots 0
             // to 6), so Application is the first property of the interface. The wrapper is created
             // empty and filled by the call through the pointer, so the null branch never runs
@@ -115,8 +115,8 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual excel.excel.impl.XlCreator getCreator() {
-            excel.excel.impl.XlCreator __dotnet_retVal = new excel.excel.impl.XlCreator();
+        public virtual global::excel.excel.XlCreator getCreator() {
+            global::excel.excel.XlCreator __dotnet_retVal = new global::excel.excel.XlCreator();
             // Slot 8 fills an XlCreator value through an out pointer, the same way as the other
             // getters: an empty value is created, then written by the callee.
             this.invokeStandardVirtualMethod(8, 2, new com.jniwrapper.Parameter[] {
@@ -187,8 +187,8 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual excel.excel.impl.XlSmartTagControlType getType() {
-            excel.excel.impl.XlSmartTagControlType __dotnet_retVal = new excel.excel.impl.XlSmartTagControlType();
+        public virtual global::excel.excel.XlSmartTagControlType getType() {
+            global::excel.excel.XlSmartTagControlType __dotnet_retVal = new global::excel.excel.XlSmartTagControlType();
             // The control type is read into an XlSmartTagControlType value. It tells which of the
             // checkbox, text box, list or radio group members apply to this action.
             this.invokeStandardVirtualMethod(13, 2, new com.jniwrapper.Parameter[] {
@@ -415,7 +415,7 @@ namespace excel.excel.impl {
         public override object clone() {
             // The clone wraps this same instance again instead of creating a new COM object, so
             // the clone and the original refer to one underlying interface.
-            return new excel.excel.impl.ISmartTagActionImpl(((com.jniwrapper.win32.com.impl.IUnknownImpl)(this)));
+            return new global::excel.excel.impl.ISmartTagActionImpl(((com.jniwrapper.win32.com.impl.IUnknownImpl)(this)));
         }
     }
 }

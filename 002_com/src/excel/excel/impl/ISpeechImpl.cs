@@ -4,7 +4,7 @@ using IKVM.Attributes;
 namespace excel.excel.impl
 {
 	[ImplementsAttribute(new string[] { "excel.excel.ISpeech" })]
-	public class ISpeechImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.ISpeech, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class ISpeechImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.ISpeech, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		public const string INTERFACE_IDENTIFIER = "{00024466-0001-0000-C000-000000000046}";
 
@@ -114,11 +114,11 @@ namespace excel.excel.impl
 		[LineNumberTable(new byte[] { 63, 102, 255, 3, 71 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.excel.XlSpeakDirection getDirection()
+		public virtual global::excel.excel.XlSpeakDirection getDirection()
 		{
 			// Out-parameter: the server writes the direction into this object through the pointer
 			// below, and the same object is returned.
-			excel.excel.XlSpeakDirection xlSpeakDirection = new excel.excel.XlSpeakDirection();
+			global::excel.excel.XlSpeakDirection xlSpeakDirection = new global::excel.excel.XlSpeakDirection();
 			// Getter and setter for Direction sit in adjacent slots 8 and 9; slots 10 and 11 are
 			// the SpeakCellOnEnter pair.
 			int num = 8;
@@ -132,7 +132,7 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTable(new byte[] { 81, 244, 71 })]
-		public virtual void setDirection(excel.excel.XlSpeakDirection xsd)
+		public virtual void setDirection(global::excel.excel.XlSpeakDirection xsd)
 		{
 			invokeStandardVirtualMethod(9, (byte)2, new com.jniwrapper.Parameter[] { xsd });
 		}

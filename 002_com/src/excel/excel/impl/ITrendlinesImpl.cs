@@ -21,7 +21,7 @@ namespace excel.excel.impl
 	/// Lets the Java-side code treat this .NET class as the excel.excel.ITrendlines interface.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "excel.excel.ITrendlines" })]
-	public class ITrendlinesImpl : IDispatchImpl, excel.excel.ITrendlines, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class ITrendlinesImpl : IDispatchImpl, global::excel.excel.ITrendlines, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// This GUID must match the type library's ITrendlines interface; getIID returns it, so a
 		// wrong value breaks interface lookups.
@@ -49,7 +49,7 @@ namespace excel.excel.impl
 		public ITrendlinesImpl(CLSID clsid, com.jniwrapper.win32.com.impl.IUnknownImpl iui, com.jniwrapper.win32.com.types.ClsCtx cc) : base((CLSID)clsid, (com.jniwrapper.win32.com.IUnknown)(iui), (com.jniwrapper.win32.com.types.ClsCtx)cc)
 		{
 		}
-		public virtual Trendline Add(excel.excel.XlTrendlineType xtt, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8)
+		public virtual Trendline Add(global::excel.excel.XlTrendlineType xtt, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8)
 		{
 			// The wrapper is created empty and only becomes usable after the COM call writes the
 			// interface into it through the pointer below.
@@ -120,11 +120,11 @@ namespace excel.excel.impl
 			invokeStandardVirtualMethod(7, 2, new Parameter[] {getapplicationcomimpl == null ? IUnknownImpl.PTR_NULL : (Parameter)new Pointer(getapplicationcomimpl)});
 			return (_Application)getapplicationcomimpl;
 		}
-		public virtual excel.excel.XlCreator getCreator()
+		public virtual global::excel.excel.XlCreator getCreator()
 		{
-			excel.excel.XlCreator xlcreator = new excel.excel.XlCreator();
+			global::excel.excel.XlCreator xlcreator = new global::excel.excel.XlCreator();
 			invokeStandardVirtualMethod(8, 2, new Parameter[] {xlcreator == null ? IUnknownImpl.PTR_NULL : (Parameter)new Pointer(xlcreator)});
-			return (excel.excel.XlCreator)xlcreator;
+			return (global::excel.excel.XlCreator)xlcreator;
 		}
 		public virtual com.jniwrapper.win32.automation.IDispatch getParent()
 		{
@@ -147,7 +147,7 @@ namespace excel.excel.impl
 		public override object clone()
 		{
 			// The clone wraps this same object rather than opening a new COM instance.
-			return (object)new excel.excel.impl.ITrendlinesImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+			return (object)new global::excel.excel.impl.ITrendlinesImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace excel.excel.impl
 	/// differ only in how they fill the argument list.
 	/// </summary>
 	[Implements(new string[] { "excel.excel.IWorksheetFunction" })]
-	public class IWorksheetFunctionImpl : IDispatchImpl, IWorksheetFunction, AutoDeleteParameter, IUnknown, IDispatch
+	public partial class IWorksheetFunctionImpl : IDispatchImpl, IWorksheetFunction, AutoDeleteParameter, IUnknown, IDispatch
 	{
 		[LineNumberTable(new byte[]
 		{

@@ -16,7 +16,7 @@ namespace excel.excel.impl
 	/// function on the dispatch table and must match the interface order.
 	/// </summary>
 	[Implements(new string[] { "excel.excel.IWorksheetFunction" })]
-	public class IWorksheetFunctionImpl : IDispatchImpl, IWorksheetFunction, IDispatch, IUnknown, AutoDeleteParameter
+	public partial class IWorksheetFunctionImpl : IDispatchImpl, IWorksheetFunction, IDispatch, IUnknown, AutoDeleteParameter
 	{
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTable(new byte[] { 208, 33, 81, 102, 255, 19, 74 })]

@@ -17,7 +17,7 @@ namespace excel.excel.impl
 				"com.jniwrapper.win32.com.ComException"
 			}
 		)]
-		public virtual com.jniwrapper.DoubleFloat subtotal(com.jniwrapper.DoubleFloat df, excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual com.jniwrapper.DoubleFloat subtotal(com.jniwrapper.DoubleFloat df, global::excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			com.jniwrapper.DoubleFloat doubleFloat = new com.jniwrapper.DoubleFloat();
 			// The trailing argument list is fixed at 28 slots because the call always sends
@@ -71,7 +71,7 @@ namespace excel.excel.impl
 				"com.jniwrapper.win32.com.ComException"
 			}
 		)]
-		public virtual com.jniwrapper.DoubleFloat subtotal(com.jniwrapper.DoubleFloat df, excel.excel.Range r)
+		public virtual com.jniwrapper.DoubleFloat subtotal(com.jniwrapper.DoubleFloat df, global::excel.excel.Range r)
 		{
 			// Passing null makes every one of the 28 optional slots unspecified, so this overload
 			// matches calling the full form with no extra values.
@@ -89,7 +89,7 @@ namespace excel.excel.impl
 				"com.jniwrapper.win32.com.ComException"
 			}
 		)]
-		public virtual com.jniwrapper.DoubleFloat sumIf(excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
+		public virtual com.jniwrapper.DoubleFloat sumIf(global::excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
 		{
 			com.jniwrapper.DoubleFloat doubleFloat = new com.jniwrapper.DoubleFloat();
 			// Slot 178 takes the range, the criteria value and the optional second value in that
@@ -112,7 +112,7 @@ namespace excel.excel.impl
 				"com.jniwrapper.win32.com.ComException"
 			}
 		)]
-		public virtual com.jniwrapper.DoubleFloat sumIf(excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v)
+		public virtual com.jniwrapper.DoubleFloat sumIf(global::excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// The second value is sent as an unspecified parameter rather than null, so the call
 			// still carries all three inputs the slot expects.
@@ -130,7 +130,7 @@ namespace excel.excel.impl
 				"com.jniwrapper.win32.com.ComException"
 			}
 		)]
-		public virtual com.jniwrapper.DoubleFloat countIf(excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v)
+		public virtual com.jniwrapper.DoubleFloat countIf(global::excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v)
 		{
 			com.jniwrapper.DoubleFloat doubleFloat = new com.jniwrapper.DoubleFloat();
 			// Slot 179 expects the range and one criteria value before the output pointer.
@@ -153,7 +153,7 @@ namespace excel.excel.impl
 				"com.jniwrapper.win32.com.ComException"
 			}
 		)]
-		public virtual com.jniwrapper.DoubleFloat countBlank(excel.excel.Range r)
+		public virtual com.jniwrapper.DoubleFloat countBlank(global::excel.excel.Range r)
 		{
 			com.jniwrapper.DoubleFloat doubleFloat = new com.jniwrapper.DoubleFloat();
 			// A null range becomes a null interface pointer, so any failure surfaces as a
@@ -284,7 +284,7 @@ namespace excel.excel.impl
 				"com.jniwrapper.win32.com.ComException"
 			}
 		)]
-		public virtual com.jniwrapper.win32.automation.types.BStr phonetic(excel.excel.Range r)
+		public virtual com.jniwrapper.win32.automation.types.BStr phonetic(global::excel.excel.Range r)
 		{
 			com.jniwrapper.win32.automation.types.BStr bStr = new com.jniwrapper.win32.automation.types.BStr();
 			// The range is the only input; a null range is sent as a null interface pointer.

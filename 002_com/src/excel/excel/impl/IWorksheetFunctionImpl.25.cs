@@ -5,7 +5,7 @@ using IKVM.Runtime;
 
 namespace excel.excel.impl
 {
-	public partial class IWorksheetFunctionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.IWorksheetFunction
+	public partial class IWorksheetFunctionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.IWorksheetFunction
 	{
 		/// <summary>
 		/// Any failure reported by the COM call surfaces as a ComException instead of a return

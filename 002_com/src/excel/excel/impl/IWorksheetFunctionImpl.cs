@@ -16,7 +16,7 @@ namespace excel.excel.impl
 	[Implements(new string[] {
 		"excel.excel.IWorksheetFunction"
 	})]
-	public class IWorksheetFunctionImpl : IDispatchImpl, IWorksheetFunction
+	public partial class IWorksheetFunctionImpl : IDispatchImpl, IWorksheetFunction
 	{
 		// Identifier of the COM interface this class wraps. The slot indexes passed to
 		// invokeStandardVirtualMethod are only meaningful for this interface layout.

@@ -152,7 +152,7 @@ namespace excel.excel.impl
 		{
 			// The copy wraps the same COM object through the IUnknown constructor rather than
 			// creating a new one.
-			return new excel.excel.impl.IXmlMapsImpl(this);
+			return new global::excel.excel.impl.IXmlMapsImpl(this);
 		}
 	}
 }

@@ -220,7 +220,7 @@ namespace excel.excel.impl
         {
             // The copy wraps the same underlying object through the IUnknownImpl constructor; it
             // does not create a new column.
-            return new excel.excel.impl.ListColumnImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+            return new global::excel.excel.impl.ListColumnImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
         }
     }
 }

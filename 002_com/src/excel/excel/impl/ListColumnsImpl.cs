@@ -160,7 +160,7 @@ namespace excel.excel.impl
         public override object clone()
         {
             // The copy wraps the same collection; no new collection is created.
-            return new excel.excel.impl.ListColumnsImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+            return new global::excel.excel.impl.ListColumnsImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
         }
     }
 }

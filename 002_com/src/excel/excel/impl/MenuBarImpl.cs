@@ -106,7 +106,7 @@ namespace excel.excel.impl
 			Parameter[] @params = new Parameter[0];
 			// The class literal picks the wrapper type built around the returned dispatch pointer,
 			// so the cast to _Application holds only because _ApplicationImpl implements it.
-			return (_Application)Automation.getDispatchProperty(this, "Application", @params, ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value);
+			return (_Application)Automation.getDispatchProperty(this, "Application", @params, ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -114,7 +114,7 @@ namespace excel.excel.impl
 		public virtual XlCreator getCreator()
 		{
 			Parameter[] @params = new Parameter[0];
-			return (XlCreator)Automation.getDispatchProperty(this, "Creator", @params, ikvm.@internal.ClassLiteral<excel.excel.XlCreator>.Value);
+			return (XlCreator)Automation.getDispatchProperty(this, "Creator", @params, ikvm.@internal.ClassLiteral<global::excel.excel.XlCreator>.Value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,7 +167,7 @@ namespace excel.excel.impl
 		public virtual Menus getMenus()
 		{
 			Parameter[] @params = new Parameter[0];
-			return (Menus)Automation.getDispatchProperty(this, "Menus", @params, ikvm.@internal.ClassLiteral<excel.excel.impl.MenusImpl>.Value);
+			return (Menus)Automation.getDispatchProperty(this, "Menus", @params, ikvm.@internal.ClassLiteral<global::excel.excel.impl.MenusImpl>.Value);
 		}
 
 		public override IID getIID()

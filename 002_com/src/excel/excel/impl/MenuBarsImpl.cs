@@ -77,7 +77,7 @@ namespace excel.excel.impl
 		{
 			Parameter[] @params = new Parameter[1] { v };
 			// The single Variant is passed as given, so the caller decides the new bar's name.
-			object v2 = Automation.invokeDispatch(this, "Add", @params, ikvm.@internal.ClassLiteral<excel.excel.impl.MenuBarImpl>.Value);
+			object v2 = Automation.invokeDispatch(this, "Add", @params, ikvm.@internal.ClassLiteral<global::excel.excel.impl.MenuBarImpl>.Value);
 			return (MenuBar)v2;
 		}
 
@@ -88,7 +88,7 @@ namespace excel.excel.impl
 			// An unspecified Variant marks the optional argument as omitted, letting the
 			// application choose the default; passing null instead would not mean the same.
 			Parameter[] @params = new Parameter[1] { Variant.createUnspecifiedParameter() };
-			object v = Automation.invokeDispatch(this, "Add", @params, ikvm.@internal.ClassLiteral<excel.excel.impl.MenuBarImpl>.Value);
+			object v = Automation.invokeDispatch(this, "Add", @params, ikvm.@internal.ClassLiteral<global::excel.excel.impl.MenuBarImpl>.Value);
 			return (MenuBar)v;
 		}
 
@@ -97,7 +97,7 @@ namespace excel.excel.impl
 		public virtual _Application getApplication()
 		{
 			Parameter[] @params = new Parameter[0];
-			return (_Application)Automation.getDispatchProperty(this, "Application", @params, ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value);
+			return (_Application)Automation.getDispatchProperty(this, "Application", @params, ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -105,7 +105,7 @@ namespace excel.excel.impl
 		public virtual XlCreator getCreator()
 		{
 			Parameter[] @params = new Parameter[0];
-			return (XlCreator)Automation.getDispatchProperty(this, "Creator", @params, ikvm.@internal.ClassLiteral<excel.excel.XlCreator>.Value);
+			return (XlCreator)Automation.getDispatchProperty(this, "Creator", @params, ikvm.@internal.ClassLiteral<global::excel.excel.XlCreator>.Value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -132,7 +132,7 @@ namespace excel.excel.impl
 			Parameter[] @params = new Parameter[1] { v };
 			// _Default and Item both take the same key Variant, which may be an index or a name;
 			// both return the same wrapper type.
-			return (MenuBar)Automation.getDispatchProperty(this, "_Default", @params, ikvm.@internal.ClassLiteral<excel.excel.impl.MenuBarImpl>.Value);
+			return (MenuBar)Automation.getDispatchProperty(this, "_Default", @params, ikvm.@internal.ClassLiteral<global::excel.excel.impl.MenuBarImpl>.Value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -140,7 +140,7 @@ namespace excel.excel.impl
 		public virtual MenuBar getItem(Variant v)
 		{
 			Parameter[] @params = new Parameter[1] { v };
-			return (MenuBar)Automation.getDispatchProperty(this, "Item", @params, ikvm.@internal.ClassLiteral<excel.excel.impl.MenuBarImpl>.Value);
+			return (MenuBar)Automation.getDispatchProperty(this, "Item", @params, ikvm.@internal.ClassLiteral<global::excel.excel.impl.MenuBarImpl>.Value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

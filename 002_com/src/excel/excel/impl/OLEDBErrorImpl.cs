@@ -25,7 +25,7 @@ namespace excel.excel.impl
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
         private static IID _iid;
 
-        [MethodImpl(MethodImplOptions.NoInlining), System.Runtime.CompilerServices.SpecialName]
+        [MethodImpl(MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
         public static void InitializeStatics()
         {
         }

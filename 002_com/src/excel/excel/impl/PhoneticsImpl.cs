@@ -6,7 +6,7 @@ namespace excel.excel.impl {
     using com.jniwrapper.win32.automation;
     using com.jniwrapper.win32.automation.impl;
     using com.jniwrapper.win32.automation.types;
-    using excel.excel;
+    using global::excel.excel;
     
     /// <summary>
     /// A late-bound wrapper for a collection of phonetic entries. Every member sends its call by
@@ -114,7 +114,7 @@ namespace excel.excel.impl {
             45, 135})]
         public virtual _Application getApplication() {
             Parameter[] k = new Parameter[0];
-            return ((_Application)(Automation.getDispatchProperty(this, "Application", k, ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value)));
+            return ((_Application)(Automation.getDispatchProperty(this, "Application", k, ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value)));
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -122,7 +122,7 @@ namespace excel.excel.impl {
             56, 135})]
         public virtual XlCreator getCreator() {
             Parameter[] k = new Parameter[0];
-            return ((XlCreator)(Automation.getDispatchProperty(this, "Creator", k, ikvm.@internal.ClassLiteral<excel.excel.XlCreator>.Value)));
+            return ((XlCreator)(Automation.getDispatchProperty(this, "Creator", k, ikvm.@internal.ClassLiteral<global::excel.excel.XlCreator>.Value)));
         }
         
         // Parent is returned as a plain IDispatch because its concrete type is not fixed here.
@@ -222,7 +222,7 @@ namespace excel.excel.impl {
             160, 122, 135})]
         public virtual Font getFont() {
             Parameter[] k = new Parameter[0];
-            return ((Font)(Automation.getDispatchProperty(this, "Font", k, ikvm.@internal.ClassLiteral<excel.excel.impl.FontImpl>.Value)));
+            return ((Font)(Automation.getDispatchProperty(this, "Font", k, ikvm.@internal.ClassLiteral<global::excel.excel.impl.FontImpl>.Value)));
         }
         
         // The index is passed unchanged as the single property argument. This class applies no

@@ -6,7 +6,7 @@ namespace excel.excel.impl {
   
   [Implements(new string[] {
     "excel.excel.PivotField"})]
-  public partial class PivotFieldImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.PivotField, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
+  public partial class PivotFieldImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.PivotField, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
     
     // Empty static method with no body and no callers in this type.
     [SpecialName()]
@@ -100,12 +100,12 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       56, 135, 114})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.CalculatedItems calculatedItems() {
+    public virtual global::excel.excel.CalculatedItems calculatedItems() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
       // The requested class is the implementation type, so the returned object can be cast to the
       // interface.
-      object object_2_ = com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "CalculatedItems", object_1_, global::ikvm.@internal.ClassLiteral<excel.excel.impl.CalculatedItemsImpl>.Value);
-      return ((excel.excel.CalculatedItems)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "CalculatedItems", object_1_, global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.CalculatedItemsImpl>.Value);
+      return ((global::excel.excel.CalculatedItems)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
@@ -276,21 +276,21 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       160, 197, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel._Application getApplication() {
+    public virtual global::excel.excel._Application getApplication() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
       // The returned object is built as the implementation class named here; the cast to the
       // interface depends on that pairing.
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value);
-      return ((excel.excel._Application)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value);
+      return ((global::excel.excel._Application)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
       160, 208, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.XlCreator getCreator() {
+    public virtual global::excel.excel.XlCreator getCreator() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.XlCreator>.Value);
-      return ((excel.excel.XlCreator)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.XlCreator>.Value);
+      return ((global::excel.excel.XlCreator)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
@@ -305,16 +305,16 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       160, 230, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.XlPivotFieldCalculation getCalculation() {
+    public virtual global::excel.excel.XlPivotFieldCalculation getCalculation() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Calculation", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.XlPivotFieldCalculation>.Value);
-      return ((excel.excel.XlPivotFieldCalculation)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Calculation", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.XlPivotFieldCalculation>.Value);
+      return ((global::excel.excel.XlPivotFieldCalculation)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
       160, 242, 203, 110})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void setCalculation(excel.excel.XlPivotFieldCalculation xpfc) {
+    public virtual void setCalculation(global::excel.excel.XlPivotFieldCalculation xpfc) {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[1] {
         xpfc};
       com.jniwrapper.win32.automation.Automation.setDispatchProperty(this, "Calculation", ((object[])(object_1_)));
@@ -323,11 +323,11 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       160, 255, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.PivotField getChildField() {
+    public virtual global::excel.excel.PivotField getChildField() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
       // The result is wrapped as another PivotFieldImpl over the child field.
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ChildField", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.impl.PivotFieldImpl>.Value);
-      return ((excel.excel.PivotField)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ChildField", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.PivotFieldImpl>.Value);
+      return ((global::excel.excel.PivotField)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
@@ -372,19 +372,19 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       161, 62, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.Range getDataRange() {
+    public virtual global::excel.excel.Range getDataRange() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "DataRange", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.impl.RangeImpl>.Value);
-      return ((excel.excel.Range)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "DataRange", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.RangeImpl>.Value);
+      return ((global::excel.excel.Range)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
       161, 73, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.XlPivotFieldDataType getDataType() {
+    public virtual global::excel.excel.XlPivotFieldDataType getDataType() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "DataType", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.XlPivotFieldDataType>.Value);
-      return ((excel.excel.XlPivotFieldDataType)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "DataType", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.XlPivotFieldDataType>.Value);
+      return ((global::excel.excel.XlPivotFieldDataType)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
@@ -411,16 +411,16 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       161, 109, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.XlConsolidationFunction getFunction() {
+    public virtual global::excel.excel.XlConsolidationFunction getFunction() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Function", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.XlConsolidationFunction>.Value);
-      return ((excel.excel.XlConsolidationFunction)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Function", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.XlConsolidationFunction>.Value);
+      return ((global::excel.excel.XlConsolidationFunction)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
       161, 121, 203, 110})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void setFunction(excel.excel.XlConsolidationFunction xcf) {
+    public virtual void setFunction(global::excel.excel.XlConsolidationFunction xcf) {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[1] {
         xcf};
       com.jniwrapper.win32.automation.Automation.setDispatchProperty(this, "Function", ((object[])(object_1_)));
@@ -459,10 +459,10 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       161, 172, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.Range getLabelRange() {
+    public virtual global::excel.excel.Range getLabelRange() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "LabelRange", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.impl.RangeImpl>.Value);
-      return ((excel.excel.Range)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "LabelRange", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.RangeImpl>.Value);
+      return ((global::excel.excel.Range)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
@@ -509,16 +509,16 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       161, 233, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.XlPivotFieldOrientation getOrientation() {
+    public virtual global::excel.excel.XlPivotFieldOrientation getOrientation() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Orientation", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.XlPivotFieldOrientation>.Value);
-      return ((excel.excel.XlPivotFieldOrientation)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Orientation", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.XlPivotFieldOrientation>.Value);
+      return ((global::excel.excel.XlPivotFieldOrientation)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
       161, 245, 203, 110})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void setOrientation(excel.excel.XlPivotFieldOrientation xpfo) {
+    public virtual void setOrientation(global::excel.excel.XlPivotFieldOrientation xpfo) {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[1] {
         xpfo};
       com.jniwrapper.win32.automation.Automation.setDispatchProperty(this, "Orientation", ((object[])(object_1_)));
@@ -545,10 +545,10 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       162, 27, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.PivotField getParentField() {
+    public virtual global::excel.excel.PivotField getParentField() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ParentField", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.impl.PivotFieldImpl>.Value);
-      return ((excel.excel.PivotField)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ParentField", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.PivotFieldImpl>.Value);
+      return ((global::excel.excel.PivotField)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
@@ -951,16 +951,16 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       164, 48, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.XlSubtototalLocationType getLayoutSubtotalLocation() {
+    public virtual global::excel.excel.XlSubtototalLocationType getLayoutSubtotalLocation() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "LayoutSubtotalLocation", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.XlSubtototalLocationType>.Value);
-      return ((excel.excel.XlSubtototalLocationType)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "LayoutSubtotalLocation", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.XlSubtototalLocationType>.Value);
+      return ((global::excel.excel.XlSubtototalLocationType)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
       164, 60, 203, 110})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void setLayoutSubtotalLocation(excel.excel.XlSubtototalLocationType xslt) {
+    public virtual void setLayoutSubtotalLocation(global::excel.excel.XlSubtototalLocationType xslt) {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[1] {
         xslt};
       com.jniwrapper.win32.automation.Automation.setDispatchProperty(this, "LayoutSubtotalLocation", ((object[])(object_1_)));
@@ -987,16 +987,16 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       164, 98, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.XlLayoutFormType getLayoutForm() {
+    public virtual global::excel.excel.XlLayoutFormType getLayoutForm() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "LayoutForm", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.XlLayoutFormType>.Value);
-      return ((excel.excel.XlLayoutFormType)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "LayoutForm", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.XlLayoutFormType>.Value);
+      return ((global::excel.excel.XlLayoutFormType)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
       164, 110, 203, 110})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void setLayoutForm(excel.excel.XlLayoutFormType xlft) {
+    public virtual void setLayoutForm(global::excel.excel.XlLayoutFormType xlft) {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[1] {
         xlft};
       com.jniwrapper.win32.automation.Automation.setDispatchProperty(this, "LayoutForm", ((object[])(object_1_)));
@@ -1063,10 +1063,10 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       164, 198, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.CubeField getCubeField() {
+    public virtual global::excel.excel.CubeField getCubeField() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "CubeField", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.impl.CubeFieldImpl>.Value);
-      return ((excel.excel.CubeField)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "CubeField", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.CubeFieldImpl>.Value);
+      return ((global::excel.excel.CubeField)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
@@ -1157,10 +1157,10 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       165, 64, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.PivotField getPropertyParentField() {
+    public virtual global::excel.excel.PivotField getPropertyParentField() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "PropertyParentField", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.impl.PivotFieldImpl>.Value);
-      return ((excel.excel.PivotField)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "PropertyParentField", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.PivotFieldImpl>.Value);
+      return ((global::excel.excel.PivotField)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
@@ -1375,19 +1375,19 @@ namespace excel.excel.impl {
     [LineNumberTable(new byte[] {
       166, 105, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.PivotFilters getPivotFilters() {
+    public virtual global::excel.excel.PivotFilters getPivotFilters() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "PivotFilters", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.impl.PivotFiltersImpl>.Value);
-      return ((excel.excel.PivotFilters)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "PivotFilters", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.PivotFiltersImpl>.Value);
+      return ((global::excel.excel.PivotFilters)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
       166, 116, 135})]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual excel.excel.PivotLine getAutoSortPivotLine() {
+    public virtual global::excel.excel.PivotLine getAutoSortPivotLine() {
       com.jniwrapper.Parameter[] object_1_ = new com.jniwrapper.Parameter[0];
-      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "AutoSortPivotLine", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<excel.excel.impl.PivotLineImpl>.Value);
-      return ((excel.excel.PivotLine)(object_2_));
+      object object_2_ = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "AutoSortPivotLine", ((object[])(object_1_)), global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.PivotLineImpl>.Value);
+      return ((global::excel.excel.PivotLine)(object_2_));
     }
     
     [LineNumberTable(new byte[] {
@@ -1472,7 +1472,7 @@ namespace excel.excel.impl {
     public override object clone() {
       // The copy is built through the IUnknown constructor, so it is a second wrapper over the
       // same underlying COM object and not a new spreadsheet field.
-      return ((object)(new excel.excel.impl.PivotFieldImpl(this)));
+      return ((object)(new global::excel.excel.impl.PivotFieldImpl(this)));
     }
     
     [LineNumberTable(33)]

@@ -7,7 +7,7 @@ namespace excel.excel.impl
 	/// </summary>
 	
 	[global::IKVM.Attributes.Implements(new string[] {"excel.excel.Points"})]
-	public class PointsImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.Points, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class PointsImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.Points, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// Interface ID of the automation interface this wrapper binds to. getIID hands it to the
 		// COM runtime, so changing it makes the wrapper ask the server for a different interface.
@@ -59,7 +59,7 @@ namespace excel.excel.impl
 			// Every call passes this wrapper as the dispatch target. Member names below are
 			// resolved by name through IDispatch at call time, so a misspelled name only fails
 			// when it runs.
-			excel.excel.impl.PointsImpl currentObject = (excel.excel.impl.PointsImpl) this;
+			global::excel.excel.impl.PointsImpl currentObject = (global::excel.excel.impl.PointsImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Calls the server's "Release" by name through IDispatch. This is separate from any
 			// reference counting the base class does, so calling it as well as the wrapper's own
@@ -68,22 +68,22 @@ namespace excel.excel.impl
 			return (com.jniwrapper.UInt32) retVal;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual excel.excel.Point Item(com.jniwrapper.Int32 i)
+		public virtual global::excel.excel.Point Item(com.jniwrapper.Int32 i)
 		{
-			excel.excel.impl.PointsImpl currentObject = (excel.excel.impl.PointsImpl) this;
+			global::excel.excel.impl.PointsImpl currentObject = (global::excel.excel.impl.PointsImpl) this;
 			// The index goes through unchanged as the only argument. The server decides which
 			// numbers are valid and whether counting starts at 1 or 0, and a bad index comes back
 			// as an automation error rather than null.
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{i};
 			// The class literal tells the marshaller to wrap the result as PointImpl, which makes
 			// the cast to Point on the next line valid.
-			object retVal = com.jniwrapper.win32.automation.Automation.invokeDispatch(currentObject, "Item", parameters, global::ikvm.@internal.ClassLiteral<excel.excel.impl.PointImpl>.Value);
-			return (excel.excel.Point) retVal;
+			object retVal = com.jniwrapper.win32.automation.Automation.invokeDispatch(currentObject, "Item", parameters, global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.PointImpl>.Value);
+			return (global::excel.excel.Point) retVal;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.com.IUnknown _NewEnum()
 		{
-			excel.excel.impl.PointsImpl currentObject = (excel.excel.impl.PointsImpl) this;
+			global::excel.excel.impl.PointsImpl currentObject = (global::excel.excel.impl.PointsImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// The enumerator comes back only as a bare IUnknown. To walk the points, the caller
 			// has to query it for an enumeration interface and manage that object's lifetime.
@@ -91,36 +91,36 @@ namespace excel.excel.impl
 			return (com.jniwrapper.win32.com.IUnknown) retVal;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual excel.excel.Point _Default(com.jniwrapper.Int32 i)
+		public virtual global::excel.excel.Point _Default(com.jniwrapper.Int32 i)
 		{
-			excel.excel.impl.PointsImpl currentObject = (excel.excel.impl.PointsImpl) this;
+			global::excel.excel.impl.PointsImpl currentObject = (global::excel.excel.impl.PointsImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{i};
 			// Same call shape as Item, but through the collection's default member. Both take one
 			// Int32 and return a Point.
-			object retVal = com.jniwrapper.win32.automation.Automation.invokeDispatch(currentObject, "_Default", parameters, global::ikvm.@internal.ClassLiteral<excel.excel.impl.PointImpl>.Value);
-			return (excel.excel.Point) retVal;
+			object retVal = com.jniwrapper.win32.automation.Automation.invokeDispatch(currentObject, "_Default", parameters, global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.PointImpl>.Value);
+			return (global::excel.excel.Point) retVal;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual excel.excel._Application getApplication()
+		public virtual global::excel.excel._Application getApplication()
 		{
-			excel.excel.impl.PointsImpl currentObject = (excel.excel.impl.PointsImpl) this;
+			global::excel.excel.impl.PointsImpl currentObject = (global::excel.excel.impl.PointsImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Properties are read with getDispatchProperty, not invokeDispatch, and with an empty
 			// argument list. The requested class must match the cast target, here _ApplicationImpl
 			// for _Application.
-			return (excel.excel._Application) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "Application", (object[]) parameters, global::ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value);
+			return (global::excel.excel._Application) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "Application", (object[]) parameters, global::ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual excel.excel.XlCreator getCreator()
+		public virtual global::excel.excel.XlCreator getCreator()
 		{
-			excel.excel.impl.PointsImpl currentObject = (excel.excel.impl.PointsImpl) this;
+			global::excel.excel.impl.PointsImpl currentObject = (global::excel.excel.impl.PointsImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
-			return (excel.excel.XlCreator) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "Creator", (object[]) parameters, global::ikvm.@internal.ClassLiteral<excel.excel.XlCreator>.Value);
+			return (global::excel.excel.XlCreator) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "Creator", (object[]) parameters, global::ikvm.@internal.ClassLiteral<global::excel.excel.XlCreator>.Value);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.IDispatch getParent()
 		{
-			excel.excel.impl.PointsImpl currentObject = (excel.excel.impl.PointsImpl) this;
+			global::excel.excel.impl.PointsImpl currentObject = (global::excel.excel.impl.PointsImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// The parent is typed only as IDispatch, so reaching members of the owning series
 			// needs a further cast or query.
@@ -129,7 +129,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.Int32 getCount()
 		{
-			excel.excel.impl.PointsImpl currentObject = (excel.excel.impl.PointsImpl) this;
+			global::excel.excel.impl.PointsImpl currentObject = (global::excel.excel.impl.PointsImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Reads the number of points on each call instead of caching it, so it reflects the
 			// series as it is at that moment.
@@ -148,7 +148,7 @@ namespace excel.excel.impl
 		{
 			// The copy is built through the IUnknownImpl constructor, so it wraps the same
 			// underlying COM object instead of creating a new one.
-			return new excel.excel.impl.PointsImpl((global::com.jniwrapper.win32.com.impl.IUnknownImpl) this);
+			return new global::excel.excel.impl.PointsImpl((global::com.jniwrapper.win32.com.impl.IUnknownImpl) this);
 		}
 	}
 }

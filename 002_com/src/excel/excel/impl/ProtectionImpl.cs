@@ -7,7 +7,7 @@ namespace excel.excel.impl
 	/// </summary>
 	
 	[global::IKVM.Attributes.Implements(new string[] {"excel.excel.Protection"})]
-	public class ProtectionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.Protection, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class ProtectionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.Protection, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// Interface ID of the protection interface. getIID returns it to the COM runtime, which
 		// uses it to pick the interface on the server object.
@@ -58,7 +58,7 @@ namespace excel.excel.impl
 		{
 			// The wrapper itself is the dispatch target. Every property below is looked up by its
 			// string name when it runs, so the names must match the server's member names exactly.
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Sends "Release" to the server as an automation call and returns the count it
 			// reports. Using this together with the base class's own cleanup affects how many
@@ -69,7 +69,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowFormattingCells()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Each Allow getter asks for a VariantBool and casts to it. If the server returned a
 			// different variant type, the cast would throw at runtime rather than return false.
@@ -78,7 +78,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowFormattingColumns()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Read-only property fetch with no arguments. The value is read again on every call,
 			// so changes made to the sheet's protection show up immediately.
@@ -87,14 +87,14 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowFormattingRows()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			return (com.jniwrapper.win32.automation.types.VariantBool) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "AllowFormattingRows", (object[]) parameters, global::ikvm.@internal.ClassLiteral<com.jniwrapper.win32.automation.types.VariantBool>.Value);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowInsertingColumns()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Inserting columns and inserting rows are separate flags. Reading one says nothing
 			// about the other.
@@ -103,14 +103,14 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowInsertingRows()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			return (com.jniwrapper.win32.automation.types.VariantBool) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "AllowInsertingRows", (object[]) parameters, global::ikvm.@internal.ClassLiteral<com.jniwrapper.win32.automation.types.VariantBool>.Value);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowInsertingHyperlinks()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Hyperlink insertion is its own flag, independent of the row and column insert flags.
 			return (com.jniwrapper.win32.automation.types.VariantBool) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "AllowInsertingHyperlinks", (object[]) parameters, global::ikvm.@internal.ClassLiteral<com.jniwrapper.win32.automation.types.VariantBool>.Value);
@@ -118,7 +118,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowDeletingColumns()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Deleting columns has its own flag, separate from deleting rows below.
 			return (com.jniwrapper.win32.automation.types.VariantBool) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "AllowDeletingColumns", (object[]) parameters, global::ikvm.@internal.ClassLiteral<com.jniwrapper.win32.automation.types.VariantBool>.Value);
@@ -126,14 +126,14 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowDeletingRows()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			return (com.jniwrapper.win32.automation.types.VariantBool) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "AllowDeletingRows", (object[]) parameters, global::ikvm.@internal.ClassLiteral<com.jniwrapper.win32.automation.types.VariantBool>.Value);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowSorting()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Sorting and filtering are read through separate properties. A caller that needs both
 			// must check both.
@@ -142,27 +142,27 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowFiltering()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			return (com.jniwrapper.win32.automation.types.VariantBool) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "AllowFiltering", (object[]) parameters, global::ikvm.@internal.ClassLiteral<com.jniwrapper.win32.automation.types.VariantBool>.Value);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getAllowUsingPivotTables()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// The pivot table permission is fetched the same way as the other Boolean flags.
 			return (com.jniwrapper.win32.automation.types.VariantBool) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "AllowUsingPivotTables", (object[]) parameters, global::ikvm.@internal.ClassLiteral<com.jniwrapper.win32.automation.types.VariantBool>.Value);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual excel.excel.AllowEditRanges getAllowEditRanges()
+		public virtual global::excel.excel.AllowEditRanges getAllowEditRanges()
 		{
-			excel.excel.impl.ProtectionImpl currentObject = (excel.excel.impl.ProtectionImpl) this;
+			global::excel.excel.impl.ProtectionImpl currentObject = (global::excel.excel.impl.ProtectionImpl) this;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{};
 			// Unlike the Boolean getters, this returns a collection object. It is wrapped as
 			// AllowEditRangesImpl so the cast to AllowEditRanges holds, and the returned wrapper
 			// refers to a live server object.
-			return (excel.excel.AllowEditRanges) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "AllowEditRanges", (object[]) parameters, global::ikvm.@internal.ClassLiteral<excel.excel.impl.AllowEditRangesImpl>.Value);
+			return (global::excel.excel.AllowEditRanges) com.jniwrapper.win32.automation.Automation.getDispatchProperty(currentObject, "AllowEditRanges", (object[]) parameters, global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.AllowEditRangesImpl>.Value);
 		}
 		/// <summary>
 		/// get IID
@@ -177,7 +177,7 @@ namespace excel.excel.impl
 		{
 			// The clone is built through the IUnknownImpl constructor, so it wraps the same server
 			// object as this wrapper instead of creating a new one.
-			return new excel.excel.impl.ProtectionImpl((global::com.jniwrapper.win32.com.impl.IUnknownImpl) this);
+			return new global::excel.excel.impl.ProtectionImpl((global::com.jniwrapper.win32.com.impl.IUnknownImpl) this);
 		}
 	}
 }

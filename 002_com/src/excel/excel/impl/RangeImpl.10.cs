@@ -107,8 +107,8 @@ namespace excel.excel.impl
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
 			// The requested class decides the wrapper type the result is created as, so it must
 			// match the cast on the next line.
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Worksheet", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl._WorksheetImpl>.Value);
-			return (excel.excel.impl._WorksheetImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Worksheet", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl._WorksheetImpl>.Value);
+			return (global::excel.excel.impl._WorksheetImpl) @__result;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -137,8 +137,8 @@ namespace excel.excel.impl
 		public virtual Comment getComment()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Comment", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.CommentImpl>.Value);
-			return (excel.excel.impl.CommentImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Comment", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.CommentImpl>.Value);
+			return (global::excel.excel.impl.CommentImpl) @__result;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -146,8 +146,8 @@ namespace excel.excel.impl
 		public virtual Phonetic getPhonetic()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Phonetic", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.PhoneticImpl>.Value);
-			return (excel.excel.impl.PhoneticImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Phonetic", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.PhoneticImpl>.Value);
+			return (global::excel.excel.impl.PhoneticImpl) @__result;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -155,8 +155,8 @@ namespace excel.excel.impl
 		public virtual FormatConditions getFormatConditions()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "FormatConditions", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.FormatConditionsImpl>.Value);
-			return (excel.excel.impl.FormatConditionsImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "FormatConditions", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.FormatConditionsImpl>.Value);
+			return (global::excel.excel.impl.FormatConditionsImpl) @__result;
 		}
 		
 		/// <summary>
@@ -189,8 +189,8 @@ namespace excel.excel.impl
 		public virtual Hyperlinks getHyperlinks()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Hyperlinks", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.HyperlinksImpl>.Value);
-			return (excel.excel.impl.HyperlinksImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Hyperlinks", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.HyperlinksImpl>.Value);
+			return (global::excel.excel.impl.HyperlinksImpl) @__result;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -198,8 +198,8 @@ namespace excel.excel.impl
 		public virtual Phonetics getPhonetics()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Phonetics", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.PhoneticsImpl>.Value);
-			return (excel.excel.impl.PhoneticsImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Phonetics", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.PhoneticsImpl>.Value);
+			return (global::excel.excel.impl.PhoneticsImpl) @__result;
 		}
 		
 		/// <summary>
@@ -233,8 +233,8 @@ namespace excel.excel.impl
 		public virtual PivotCell getPivotCell()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "PivotCell", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.PivotCellImpl>.Value);
-			return (excel.excel.impl.PivotCellImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "PivotCell", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.PivotCellImpl>.Value);
+			return (global::excel.excel.impl.PivotCellImpl) @__result;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -242,8 +242,8 @@ namespace excel.excel.impl
 		public virtual Errors getErrors()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Errors", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.ErrorsImpl>.Value);
-			return (excel.excel.impl.ErrorsImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Errors", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.ErrorsImpl>.Value);
+			return (global::excel.excel.impl.ErrorsImpl) @__result;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -251,8 +251,8 @@ namespace excel.excel.impl
 		public virtual SmartTags getSmartTags()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "SmartTags", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.SmartTagsImpl>.Value);
-			return (excel.excel.impl.SmartTagsImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "SmartTags", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.SmartTagsImpl>.Value);
+			return (global::excel.excel.impl.SmartTagsImpl) @__result;
 		}
 		
 		/// <summary>
@@ -272,8 +272,8 @@ namespace excel.excel.impl
 		public virtual ListObject getListObject()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ListObject", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.ListObjectImpl>.Value);
-			return (excel.excel.impl.ListObjectImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ListObject", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.ListObjectImpl>.Value);
+			return (global::excel.excel.impl.ListObjectImpl) @__result;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -281,8 +281,8 @@ namespace excel.excel.impl
 		public virtual XPath getXPath()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "XPath", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.XPathImpl>.Value);
-			return (excel.excel.impl.XPathImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "XPath", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.XPathImpl>.Value);
+			return (global::excel.excel.impl.XPathImpl) @__result;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -290,8 +290,8 @@ namespace excel.excel.impl
 		public virtual Actions getServerActions()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ServerActions", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.ActionsImpl>.Value);
-			return (excel.excel.impl.ActionsImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ServerActions", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.ActionsImpl>.Value);
+			return (global::excel.excel.impl.ActionsImpl) @__result;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -335,7 +335,7 @@ namespace excel.excel.impl
 		{
 			// The cast selects the IUnknownImpl constructor overload, which reuses this object's
 			// interface.
-			return new excel.excel.impl.RangeImpl((com.jniwrapper.win32.com.impl.IUnknownImpl) this);
+			return new global::excel.excel.impl.RangeImpl((com.jniwrapper.win32.com.impl.IUnknownImpl) this);
 		}
 		
 		/// <summary>

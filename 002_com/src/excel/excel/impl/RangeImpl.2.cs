@@ -2,7 +2,7 @@ using System;
 
 namespace excel.excel.impl
 {
-    public partial class RangeImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl , excel.excel.Range
+    public partial class RangeImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl , global::excel.excel.Range
     {
         public virtual com.jniwrapper.win32.automation.types.Variant checkSpelling(com.jniwrapper.win32.automation.types.Variant[] varr)
         {
@@ -58,13 +58,13 @@ namespace excel.excel.impl
             return (com.jniwrapper.win32.automation.types.Variant)_result;
         }
 
-        public virtual excel.excel.Range columnDifferences(com.jniwrapper.win32.automation.types.Variant v)
+        public virtual global::excel.excel.Range columnDifferences(com.jniwrapper.win32.automation.types.Variant v)
         {
             com.jniwrapper.Parameter[] _inoutParams = new com.jniwrapper.Parameter[]{v};
             // The expected result type is RangeImpl so the returned dispatch pointer is wrapped as
             // a range object, which is then exposed through the Range interface.
-            object _result = com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "ColumnDifferences", _inoutParams, typeof(excel.excel.impl.RangeImpl));
-            return (excel.excel.Range)_result;
+            object _result = com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "ColumnDifferences", _inoutParams, typeof(global::excel.excel.impl.RangeImpl));
+            return (global::excel.excel.Range)_result;
         }
 
         public virtual com.jniwrapper.win32.automation.types.Variant consolidate(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5)
@@ -135,7 +135,7 @@ namespace excel.excel.impl
             return (com.jniwrapper.Int32)_result;
         }
 
-        public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf)
+        public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf)
         {
             // The enum values are passed in this order because the dispatch call matches arguments
             // by position: appearance first, then format.
@@ -183,7 +183,7 @@ namespace excel.excel.impl
             return (com.jniwrapper.win32.automation.types.Variant)_result;
         }
 
-        public virtual com.jniwrapper.win32.automation.types.Variant createPublisher(com.jniwrapper.win32.automation.types.Variant v1, excel.excel.XlPictureAppearance xpa, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5)
+        public virtual com.jniwrapper.win32.automation.types.Variant createPublisher(com.jniwrapper.win32.automation.types.Variant v1, global::excel.excel.XlPictureAppearance xpa, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5)
         {
             // Arguments go by position, so xpa must stay second, between v1 and v2.
             com.jniwrapper.Parameter[] _inoutParams = new com.jniwrapper.Parameter[]{v1, xpa, v2, v3, v4, v5};
@@ -226,7 +226,7 @@ namespace excel.excel.impl
             return (com.jniwrapper.win32.automation.types.Variant)_result;
         }
 
-        public virtual com.jniwrapper.win32.automation.types.Variant dataSeries(com.jniwrapper.win32.automation.types.Variant v1, excel.excel.XlDataSeriesType xdst, excel.excel.XlDataSeriesDate xdsd, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4)
+        public virtual com.jniwrapper.win32.automation.types.Variant dataSeries(com.jniwrapper.win32.automation.types.Variant v1, global::excel.excel.XlDataSeriesType xdst, global::excel.excel.XlDataSeriesDate xdsd, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4)
         {
             // Arguments go by position, so the type and date enums must stay second and third.
             com.jniwrapper.Parameter[] _inoutParams = new com.jniwrapper.Parameter[]{v1, xdst, xdsd, v2, v3, v4};

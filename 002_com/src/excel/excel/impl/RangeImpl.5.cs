@@ -182,7 +182,7 @@ public partial class RangeImpl : com.jniwrapper.win32.automation.impl.IDispatchI
         // The result type asked of the dispatch layer is RangeImpl, so the returned object can be
         // cast to Range directly. Changing this type argument would make the cast fail at run
         // time.
-        object returnValue = com.jniwrapper.win32.automation.Automation.invokeDispatch((com.jniwrapper.win32.automation.IDispatch)this, "SpecialCells", @params, typeof(excel.excel.impl.RangeImpl));
+        object returnValue = com.jniwrapper.win32.automation.Automation.invokeDispatch((com.jniwrapper.win32.automation.IDispatch)this, "SpecialCells", @params, typeof(global::excel.excel.impl.RangeImpl));
         // The cast to the interface relies on the requested RangeImpl type above.
         return (Range)returnValue;
     }
@@ -194,7 +194,7 @@ public partial class RangeImpl : com.jniwrapper.win32.automation.impl.IDispatchI
         // The second argument is sent as unspecified rather than dropped, so the call always has
         // two positional slots like the two-argument overload.
         com.jniwrapper.Parameter[] @params = new com.jniwrapper.Parameter[]{xct, com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter()};
-        object returnValue = com.jniwrapper.win32.automation.Automation.invokeDispatch((com.jniwrapper.win32.automation.IDispatch)this, "SpecialCells", @params, typeof(excel.excel.impl.RangeImpl));
+        object returnValue = com.jniwrapper.win32.automation.Automation.invokeDispatch((com.jniwrapper.win32.automation.IDispatch)this, "SpecialCells", @params, typeof(global::excel.excel.impl.RangeImpl));
         return (Range)returnValue;
     }
 

@@ -5,7 +5,7 @@ using IKVM.Runtime;
 
 namespace excel.excel.impl
 {
-	public partial class RangeImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.Range
+	public partial class RangeImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.Range
 	{
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] {
 		169, 149, 247, 69, 114})]
@@ -29,7 +29,7 @@ namespace excel.excel.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] {
 		169, 178, 255, 49, 81, 114})]
-		public virtual com.jniwrapper.win32.automation.types.Variant textToColumns(com.jniwrapper.win32.automation.types.Variant v1, excel.excel.XlTextParsingType xtpt, excel.excel.XlTextQualifier xtq, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11, com.jniwrapper.win32.automation.types.Variant v12)
+		public virtual com.jniwrapper.win32.automation.types.Variant textToColumns(com.jniwrapper.win32.automation.types.Variant v1, global::excel.excel.XlTextParsingType xtpt, global::excel.excel.XlTextQualifier xtq, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11, com.jniwrapper.win32.automation.types.Variant v12)
 		{
 			// Order matters because the automation call binds arguments by position, not by name.
 			// The two enum values must stay second and third, after v1. Reordering would hand each
@@ -133,7 +133,7 @@ namespace excel.excel.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] {
 		170, 17, 203, 114})]
-		public virtual excel.excel.Comment addComment(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual global::excel.excel.Comment addComment(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			com.jniwrapper.Parameter[] @params = new com.jniwrapper.Parameter[]
 				{
@@ -143,14 +143,14 @@ namespace excel.excel.impl
 			// The class literal passed here is CommentImpl, so the wrapper builds the result as
 			// that implementation type. The cast to the Comment interface depends on CommentImpl
 			// implementing it.
-			retValue = com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "AddComment", @params, ikvm.@internal.ClassLiteral<excel.excel.impl.CommentImpl>.Value
+			retValue = com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "AddComment", @params, ikvm.@internal.ClassLiteral<global::excel.excel.impl.CommentImpl>.Value
 				);
-			return (excel.excel.Comment)retValue;
+			return (global::excel.excel.Comment)retValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] {
 		170, 31, 207, 114})]
-		public virtual excel.excel.Comment addComment()
+		public virtual global::excel.excel.Comment addComment()
 		{
 			// A single unspecified Variant stands for the omitted comment text. The resulting call
 			// has the same shape as addComment(v), only with the text left to the target's
@@ -160,9 +160,9 @@ namespace excel.excel.impl
 					com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter()
 				};
 			object retValue;
-			retValue = com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "AddComment", @params, ikvm.@internal.ClassLiteral<excel.excel.impl.CommentImpl>.Value
+			retValue = com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "AddComment", @params, ikvm.@internal.ClassLiteral<global::excel.excel.impl.CommentImpl>.Value
 				);
-			return (excel.excel.Comment)retValue;
+			return (global::excel.excel.Comment)retValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] {
@@ -315,7 +315,7 @@ namespace excel.excel.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] {
 		170, 199, 248, 71, 114})]
-		public virtual com.jniwrapper.win32.automation.types.Variant pasteSpecial(excel.excel.XlPasteType xpt, excel.excel.XlPasteSpecialOperation xpso, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
+		public virtual com.jniwrapper.win32.automation.types.Variant pasteSpecial(global::excel.excel.XlPasteType xpt, global::excel.excel.XlPasteSpecialOperation xpso, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
 		{
 			// The paste type must come first and the operation second, matching the parameter
 			// order of PasteSpecial. v1 and v2 fill the remaining two positions.
@@ -372,7 +372,7 @@ namespace excel.excel.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] {
 		170, 253, 239, 69, 114})]
-		public virtual void removeDuplicates(com.jniwrapper.win32.automation.types.Variant v, excel.excel.XlYesNoGuess xyng)
+		public virtual void removeDuplicates(com.jniwrapper.win32.automation.types.Variant v, global::excel.excel.XlYesNoGuess xyng)
 		{
 			// The column selector v goes first and the header guess second. The call binds by
 			// position, so swapping them would misassign both arguments.
@@ -485,7 +485,7 @@ namespace excel.excel.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] {
 		171, 121, 255, 19, 76, 114})]
-		public virtual void exportAsFixedFormat(excel.excel.XlFixedFormatType xfft, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8)
+		public virtual void exportAsFixedFormat(global::excel.excel.XlFixedFormatType xfft, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8)
 		{
 			// The format type must lead, followed by the eight Variants in positional order. No
 			// padding happens here, so every slot must be supplied, using an unspecified Variant

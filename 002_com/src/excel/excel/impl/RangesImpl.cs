@@ -86,8 +86,8 @@ namespace excel.excel.impl
 		public virtual _Application getApplication()
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] {  };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value);
-			return (excel.excel.impl._ApplicationImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value);
+			return (global::excel.excel.impl._ApplicationImpl) @__result;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -119,8 +119,8 @@ namespace excel.excel.impl
 			// The key is passed as given. Whether it is read as an index or a name, and what
 			// happens when it is out of range, is decided by the application.
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] { v };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "_Default", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.RangeImpl>.Value);
-			return (excel.excel.impl.RangeImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "_Default", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.RangeImpl>.Value);
+			return (global::excel.excel.impl.RangeImpl) @__result;
 		}
 		
 		// Returns the raw enumerator object as IUnknownImpl. Callers must query it for an
@@ -141,8 +141,8 @@ namespace excel.excel.impl
 		public virtual Range getItem(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			com.jniwrapper.Parameter[] @__args = new com.jniwrapper.Parameter[] { v };
-			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Item", @__args, ikvm.@internal.ClassLiteral<excel.excel.impl.RangeImpl>.Value);
-			return (excel.excel.impl.RangeImpl) @__result;
+			object @__result = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Item", @__args, ikvm.@internal.ClassLiteral<global::excel.excel.impl.RangeImpl>.Value);
+			return (global::excel.excel.impl.RangeImpl) @__result;
 		}
 		
 		// Count as a 32-bit integer. Unlike a range's CountLarge, it is not widened to a Variant.
@@ -166,7 +166,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(161)]
 		public override object clone()
 		{
-			return new excel.excel.impl.RangesImpl((com.jniwrapper.win32.com.impl.IUnknownImpl) this);
+			return new global::excel.excel.impl.RangesImpl((com.jniwrapper.win32.com.impl.IUnknownImpl) this);
 		}
 		
 		// Runs once per type before first use, so _iid is set before any getIID call.

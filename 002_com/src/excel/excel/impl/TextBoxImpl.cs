@@ -3,7 +3,7 @@ using System;
 namespace excel.excel.impl
 {
 	/// <summary>TextBoxImpl是excel.excel.TextBox的实现类。</summary>
-	public class TextBoxImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.TextBox
+	public class TextBoxImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.TextBox
 	{
 		public static void ResetStatics()
 		{
@@ -71,7 +71,7 @@ namespace excel.excel.impl
 
 
 		/// <summary>CopyPicture</summary>
-		public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance Appearance, excel.excel.XlCopyPictureFormat Format)
+		public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance Appearance, global::excel.excel.XlCopyPictureFormat Format)
 		{
 			// A null enum argument is sent as a null pointer, not as an omitted optional argument.
 			// The Variant-based overloads below use an unspecified parameter for missing values
@@ -229,26 +229,26 @@ com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() };
 
 
 		/// <summary>返回一个excel.excel._Application对象，该对象表示一个Microsoft Excel应用程序。</summary>
-		public virtual excel.excel._Application getApplication()
+		public virtual global::excel.excel._Application getApplication()
 		{
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[0];
 			// The type argument chooses the wrapper class built around the returned COM object, so
 			// the cast below matches it.
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", parameters, typeof(excel.excel.impl._ApplicationImpl));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", parameters, typeof(global::excel.excel.impl._ApplicationImpl));
 			//excel.excel._Application
-			return (excel.excel._Application)retVal;
+			return (global::excel.excel._Application)retVal;
 		}
 
 
 		/// <summary>返回一个整数，表示最初创建指定对象的应用程序。用来确定Microsoft Excel 应用程序是在Macintosh 上还是Windows 上创建的。只读。</summary>
-		public virtual excel.excel.XlCreator getCreator()
+		public virtual global::excel.excel.XlCreator getCreator()
 		{
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[0];
 			// The result is cast directly to XlCreator, so the type requested and the cast must
 			// match.
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", parameters, typeof(excel.excel.XlCreator));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", parameters, typeof(global::excel.excel.XlCreator));
 			//excel.excel.XlCreator
-			return (excel.excel.XlCreator)retVal;
+			return (global::excel.excel.XlCreator)retVal;
 		}
 
 
@@ -265,14 +265,14 @@ com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() };
 
 
 		/// <summary>返回一个Range对象，该对象代表位于对象右下角下方的单元格。只读。</summary>
-		public virtual excel.excel.Range getBottomRightCell()
+		public virtual global::excel.excel.Range getBottomRightCell()
 		{
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[0];
 			// The returned RangeImpl wraps the cell object that the application reports. No copy
 			// of the cell is made here.
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "BottomRightCell", parameters, typeof(excel.excel.impl.RangeImpl));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "BottomRightCell", parameters, typeof(global::excel.excel.impl.RangeImpl));
 			//excel.excel.Range
-			return (excel.excel.Range)retVal;
+			return (global::excel.excel.Range)retVal;
 		}
 
 
@@ -448,12 +448,12 @@ com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() };
 
 
 		/// <summary>返回一个Range对象，该对象代表位于对象左上角下方的单元格。只读。</summary>
-		public virtual excel.excel.Range getTopLeftCell()
+		public virtual global::excel.excel.Range getTopLeftCell()
 		{
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[0];
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "TopLeftCell", parameters, typeof(excel.excel.impl.RangeImpl));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "TopLeftCell", parameters, typeof(global::excel.excel.impl.RangeImpl));
 			//excel.excel.Range
-			return (excel.excel.Range)retVal;
+			return (global::excel.excel.Range)retVal;
 		}
 
 
@@ -502,13 +502,13 @@ com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() };
 
 
 		/// <summary>返回一个ShapeRange 对象，它表示指定控件形状的集合。该集合可以根据给定的控件或者整个图表的范围。只读。</summary>
-		public virtual excel.excel.ShapeRange getShapeRange()
+		public virtual global::excel.excel.ShapeRange getShapeRange()
 		{
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[0];
 			// A new ShapeRange wrapper is returned on each call.
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ShapeRange", parameters, typeof(excel.excel.impl.ShapeRangeImpl));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "ShapeRange", parameters, typeof(global::excel.excel.impl.ShapeRangeImpl));
 			//excel.excel.ShapeRange
-			return (excel.excel.ShapeRange)retVal;
+			return (global::excel.excel.ShapeRange)retVal;
 		}
 
 
@@ -583,50 +583,50 @@ com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() };
 		}
 
 
-		public virtual excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant start, com.jniwrapper.win32.automation.types.Variant lenth)
+		public virtual global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant start, com.jniwrapper.win32.automation.types.Variant lenth)
 		{
 			// start and lenth are passed through without null substitution. To omit either one,
 			// use the array overload, where a missing slot becomes unspecified.
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[] { start, lenth };
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", parameters, typeof(excel.excel.impl.CharactersImpl));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", parameters, typeof(global::excel.excel.impl.CharactersImpl));
 			//excel.excel.Characters
-			return (excel.excel.Characters)retVal;
+			return (global::excel.excel.Characters)retVal;
 		}
 
 
 		///count:2
-		public virtual excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			// The first slot is the start position and the second the length. Any slot that is
 			// absent is sent as unspecified.
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[] { 	(varr == null || varr.Length <= 0)?com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter():varr[0],
 (varr == null || varr.Length <= 1)?com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter():varr[1] };
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", parameters, typeof(excel.excel.impl.CharactersImpl));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", parameters, typeof(global::excel.excel.impl.CharactersImpl));
 			//excel.excel.Characters
-			return (excel.excel.Characters)retVal;
+			return (global::excel.excel.Characters)retVal;
 		}
 
 
-		public virtual excel.excel.Characters getCharacters()
+		public virtual global::excel.excel.Characters getCharacters()
 		{
 			// With both arguments unspecified, the returned Characters object is built from the
 			// application's defaults for start and length.
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[] { 	com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(),
 com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() };
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", parameters, typeof(excel.excel.impl.CharactersImpl));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Characters", parameters, typeof(global::excel.excel.impl.CharactersImpl));
 			//excel.excel.Characters
-			return (excel.excel.Characters)retVal;
+			return (global::excel.excel.Characters)retVal;
 		}
 
 
 		/// <summary>返回一个Font对象，该对象表示指定的图表区域或数字区域中文本的格式。只读。</summary>
-		public virtual excel.excel.Font getFont()
+		public virtual global::excel.excel.Font getFont()
 		{
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[0];
 			// Font has no setter. Change the font through the returned object.
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Font", parameters, typeof(excel.excel.impl.FontImpl));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Font", parameters, typeof(global::excel.excel.impl.FontImpl));
 			//excel.excel.Font
-			return (excel.excel.Font)retVal;
+			return (global::excel.excel.Font)retVal;
 		}
 
 
@@ -754,24 +754,24 @@ com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() };
 
 
 		/// <summary>返回指定对象的Border 对象。</summary>
-		public virtual excel.excel.Border getBorder()
+		public virtual global::excel.excel.Border getBorder()
 		{
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[0];
 			// Border is read-only here. Its properties are set on the returned Border object.
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Border", parameters, typeof(excel.excel.impl.BorderImpl));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Border", parameters, typeof(global::excel.excel.impl.BorderImpl));
 			//excel.excel.Border
-			return (excel.excel.Border)retVal;
+			return (global::excel.excel.Border)retVal;
 		}
 
 
 		/// <summary>返回一个Interior对象，该对象表示指定对象的内部（除了边框）。</summary>
-		public virtual excel.excel.Interior getInterior()
+		public virtual global::excel.excel.Interior getInterior()
 		{
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[0];
 			// Interior has no setter. Change the fill through the returned object.
-			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Interior", parameters, typeof(excel.excel.impl.InteriorImpl));
+			System.Object retVal = com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Interior", parameters, typeof(global::excel.excel.impl.InteriorImpl));
 			//excel.excel.Interior
-			return (excel.excel.Interior)retVal;
+			return (global::excel.excel.Interior)retVal;
 		}
 
 

@@ -98,7 +98,7 @@ namespace excel.excel.impl
 			global::com.jniwrapper.Parameter[] args = new global::com.jniwrapper.Parameter[0];
 			// The result class is the concrete _ApplicationImpl so the dispatcher can build a
 			// wrapper, which is then returned through the _Application interface.
-			object result = global::com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", (object[]) args, global::ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value);
+			object result = global::com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", (object[]) args, global::ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value);
 			return (global::excel.excel._Application) result;
 		}
 		
@@ -108,7 +108,7 @@ namespace excel.excel.impl
 		public virtual global::excel.excel.XlCreator getCreator()
 		{
 			global::com.jniwrapper.Parameter[] args = new global::com.jniwrapper.Parameter[0];
-			object result = global::com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", (object[]) args, global::ikvm.@internal.ClassLiteral<excel.excel.XlCreator>.Value);
+			object result = global::com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", (object[]) args, global::ikvm.@internal.ClassLiteral<global::excel.excel.XlCreator>.Value);
 			return (global::excel.excel.XlCreator) result;
 		}
 		

@@ -1513,7 +1513,7 @@ namespace excel.excel.impl {
         public override System.Object clone() {
             // The copy is built through the IUnknown constructor from this object, so it wraps the
             // same COM window rather than creating a new one.
-            return new excel.excel.impl.WindowImpl(this);
+            return new global::excel.excel.impl.WindowImpl(this);
         }
         
         [IKVM.Attributes.LineNumberTableAttribute(34)]

@@ -6,7 +6,7 @@ using com.jniwrapper.win32.automation.types;
 
 namespace excel.excel.impl
 {
-	public partial class WorksheetFunctionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.WorksheetFunction
+	public partial class WorksheetFunctionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.WorksheetFunction
 	{
 		
 		/// <summary>

@@ -1,6 +1,6 @@
 namespace excel.excel.impl
 {
-    public partial class WorksheetFunctionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.WorksheetFunction {
+    public partial class WorksheetFunctionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.WorksheetFunction {
 
         /// <summary>
         /// Variadic form of VarP. The first value is passed as is and up to 29 more come from varr,
@@ -103,11 +103,11 @@ namespace excel.excel.impl
             177, 64, 255, 3, 70, 114}
         )]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual com.jniwrapper.DoubleFloat DStDevP(excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2) {
+        public virtual com.jniwrapper.DoubleFloat DStDevP(global::excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2) {
             // The same null-to-PTR_NULL mapping for the range appears in DVarP, DCountA and rank,
             // and it keeps positional arguments aligned when no range is given.
             return (com.jniwrapper.DoubleFloat)com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "DStDevP", new com.jniwrapper.Parameter[] {
-                        (excel.excel.Range)r != null ? ((com.jniwrapper.Parameter)r) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL, 
+                        (global::excel.excel.Range)r != null ? ((com.jniwrapper.Parameter)r) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL, 
                         v1, 
                         v2}, ikvm.@internal.ClassLiteral<com.jniwrapper.DoubleFloat>.Value);
         }
@@ -120,9 +120,9 @@ namespace excel.excel.impl
             177, 83, 255, 3, 70, 114}
         )]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual com.jniwrapper.DoubleFloat DVarP(excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2) {
+        public virtual com.jniwrapper.DoubleFloat DVarP(global::excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2) {
             return (com.jniwrapper.DoubleFloat)com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "DVarP", new com.jniwrapper.Parameter[] {
-                        (excel.excel.Range)r != null ? ((com.jniwrapper.Parameter)r) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL, 
+                        (global::excel.excel.Range)r != null ? ((com.jniwrapper.Parameter)r) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL, 
                         v1, 
                         v2}, ikvm.@internal.ClassLiteral<com.jniwrapper.DoubleFloat>.Value);
         }
@@ -148,9 +148,9 @@ namespace excel.excel.impl
             177, 117, 255, 3, 70, 114}
         )]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual com.jniwrapper.DoubleFloat DCountA(excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2) {
+        public virtual com.jniwrapper.DoubleFloat DCountA(global::excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2) {
             return (com.jniwrapper.DoubleFloat)com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "DCountA", new com.jniwrapper.Parameter[] {
-                        (excel.excel.Range)r != null ? ((com.jniwrapper.Parameter)r) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL, 
+                        (global::excel.excel.Range)r != null ? ((com.jniwrapper.Parameter)r) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL, 
                         v1, 
                         v2}, ikvm.@internal.ClassLiteral<com.jniwrapper.DoubleFloat>.Value);
         }
@@ -278,10 +278,10 @@ namespace excel.excel.impl
             178, 26, 255, 3, 70, 114}
         )]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual com.jniwrapper.DoubleFloat rank(com.jniwrapper.DoubleFloat df, excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v) {
+        public virtual com.jniwrapper.DoubleFloat rank(com.jniwrapper.DoubleFloat df, global::excel.excel.Range r, com.jniwrapper.win32.automation.types.Variant v) {
             return (com.jniwrapper.DoubleFloat)com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "Rank", new com.jniwrapper.Parameter[] {
                         df, 
-                        (excel.excel.Range)r != null ? ((com.jniwrapper.Parameter)r) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL, 
+                        (global::excel.excel.Range)r != null ? ((com.jniwrapper.Parameter)r) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL, 
                         v}, ikvm.@internal.ClassLiteral<com.jniwrapper.DoubleFloat>.Value);
         }
 
@@ -293,10 +293,10 @@ namespace excel.excel.impl
             178, 44, 255, 7, 70, 114}
         )]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual com.jniwrapper.DoubleFloat rank(com.jniwrapper.DoubleFloat df, excel.excel.Range r) {
+        public virtual com.jniwrapper.DoubleFloat rank(com.jniwrapper.DoubleFloat df, global::excel.excel.Range r) {
             return (com.jniwrapper.DoubleFloat)com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "Rank", new com.jniwrapper.Parameter[] {
                         df, 
-                        (excel.excel.Range)r != null ? ((com.jniwrapper.Parameter)r) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL, 
+                        (global::excel.excel.Range)r != null ? ((com.jniwrapper.Parameter)r) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL, 
                         com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter()}, ikvm.@internal.ClassLiteral<com.jniwrapper.DoubleFloat>.Value);
         }
 

@@ -13,7 +13,7 @@ namespace excel.excel.impl
   /// The string passed on each call must match the member name exposed by the COM object, and the
   /// return type passed with it decides how the result is converted.
   /// </summary>
-  public class WorksheetFunctionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, WorksheetFunction, IDispatch, IUnknown, AutoDeleteParameter
+  public partial class WorksheetFunctionImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, WorksheetFunction, IDispatch, IUnknown, AutoDeleteParameter
   {
     /// <summary>
     /// Interface identifier of this dispatch interface, kept as a registry-style braced string.

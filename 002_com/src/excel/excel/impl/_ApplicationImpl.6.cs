@@ -6,7 +6,7 @@ using com.jniwrapper;
 using ikvm.lang;
 namespace excel.excel.impl
 {
-    public partial class _ApplicationImpl : global::com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel._Application
+    public partial class _ApplicationImpl : global::com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel._Application
     {
         /// <summary>
         /// This calls virtual-table slot 299 with 30 Variant arguments and lcid, and returns the
@@ -296,7 +296,7 @@ namespace excel.excel.impl
             "com.jniwrapper.win32.com.ComException"
         })]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {172, 3, 255, 26, 72})]
-        public virtual void dummy12(excel.excel.PivotTable firstPivotTable, excel.excel.PivotTable secondPivotTable)
+        public virtual void dummy12(global::excel.excel.PivotTable firstPivotTable, global::excel.excel.PivotTable secondPivotTable)
         {
             // A null pivot table is sent as PTR_NULL rather than as a null Parameter, so the
             // native side always receives a pointer-sized value in both positions. This method has

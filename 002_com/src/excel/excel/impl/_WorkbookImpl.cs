@@ -12,7 +12,7 @@ namespace excel.excel.impl
 {
 	
 	[global::IKVM.Attributes.Implements(new global::System.String[]{ "excel.excel._Workbook" })]
-	public partial class _WorkbookImpl:com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel._Workbook
+	public partial class _WorkbookImpl:com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel._Workbook
 	{
 		public static void  InitializeTypeData()
 		{
@@ -78,7 +78,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 39, 255, 2, 74 })]
-		public virtual void  changeFileAccess(excel.excel.impl.XlFileAccess xfa, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.Int32 i)
+		public virtual void  changeFileAccess(global::excel.excel.XlFileAccess xfa, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.Int32 i)
 		{
 			// All three changeFileAccess overloads call the same slot and must pass the same
 			// argument count and order: access mode, two optional values, then the integer.
@@ -87,7 +87,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 60, 255, 35, 74 })]
-		public virtual void  changeFileAccess(excel.excel.impl.XlFileAccess xfa, com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i)
+		public virtual void  changeFileAccess(global::excel.excel.XlFileAccess xfa, com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i)
 		{
 			// Missing entries of the array are filled with unspecified parameters, so a null or
 			// empty array acts like the two-argument overload, and one element sets only the first
@@ -97,7 +97,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 80, 255, 9, 74 })]
-		public virtual void  changeFileAccess(excel.excel.impl.XlFileAccess xfa, com.jniwrapper.Int32 i)
+		public virtual void  changeFileAccess(global::excel.excel.XlFileAccess xfa, com.jniwrapper.Int32 i)
 		{
 			// Both optional values are sent as unspecified, which is how an omitted optional
 			// argument is passed through this call.
@@ -106,7 +106,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 102, 255, 22, 74 })]
-		public virtual void  changeLink(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, excel.excel.impl.XlLinkType xlt, com.jniwrapper.Int32 i)
+		public virtual void  changeLink(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, global::excel.excel.XlLinkType xlt, com.jniwrapper.Int32 i)
 		{
 			
 			// Slot and second argument are kept in locals, but the call is the same as in the
@@ -198,7 +198,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 196, 102, 255, 36, 76 })]
-		public virtual com.jniwrapper.win32.automation.types.Variant linkInfo(com.jniwrapper.win32.automation.types.BStr bs, excel.excel.impl.XlLinkInfo xli, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.Int32 i)
+		public virtual com.jniwrapper.win32.automation.types.Variant linkInfo(com.jniwrapper.win32.automation.types.BStr bs, global::excel.excel.XlLinkInfo xli, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.Int32 i)
 		{
 			com.jniwrapper.win32.automation.types.Variant variant = new com.jniwrapper.win32.automation.types.Variant();
 			int i2 = 60;
@@ -212,7 +212,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 222, 102, 255, 69, 76 })]
-		public virtual com.jniwrapper.win32.automation.types.Variant linkInfo(com.jniwrapper.win32.automation.types.BStr bs, excel.excel.impl.XlLinkInfo xli, com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i)
+		public virtual com.jniwrapper.win32.automation.types.Variant linkInfo(com.jniwrapper.win32.automation.types.BStr bs, global::excel.excel.XlLinkInfo xli, com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i)
 		{
 			com.jniwrapper.win32.automation.types.Variant variant = new com.jniwrapper.win32.automation.types.Variant();
 			int i2 = 60;
@@ -227,7 +227,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 247, 102, 255, 42, 76 })]
-		public virtual com.jniwrapper.win32.automation.types.Variant linkInfo(com.jniwrapper.win32.automation.types.BStr bs, excel.excel.impl.XlLinkInfo xli, com.jniwrapper.Int32 i)
+		public virtual com.jniwrapper.win32.automation.types.Variant linkInfo(com.jniwrapper.win32.automation.types.BStr bs, global::excel.excel.XlLinkInfo xli, com.jniwrapper.Int32 i)
 		{
 			com.jniwrapper.win32.automation.types.Variant variant = new com.jniwrapper.win32.automation.types.Variant();
 			int i2 = 60;
@@ -276,11 +276,11 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 71, 102, 255, 8, 72 })]
-		public virtual excel.excel.Window newWindow(com.jniwrapper.Int32 i)
+		public virtual global::excel.excel.Window newWindow(com.jniwrapper.Int32 i)
 		{
 			// A new, unbound window wrapper receives the interface pointer written through the
 			// last parameter, so the returned wrapper is only usable after the call succeeds.
-			excel.excel.impl.WindowImpl windowImpl = new excel.excel.impl.WindowImpl();
+			global::excel.excel.impl.WindowImpl windowImpl = new global::excel.excel.impl.WindowImpl();
 			int i2 = 68;
 			int i1 = 2;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{i, ((windowImpl == null)?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(windowImpl))};
@@ -323,11 +323,11 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 152, 102, 255, 4, 71 })]
-		public virtual excel.excel.PivotCaches pivotCaches()
+		public virtual global::excel.excel.PivotCaches pivotCaches()
 		{
 			// The collection wrapper is filled the same way, through the only parameter, which is
 			// the out pointer; there is no integer argument for this slot.
-			excel.excel.impl.PivotCachesImpl pivotCachesImpl = new excel.excel.impl.PivotCachesImpl();
+			global::excel.excel.impl.PivotCachesImpl pivotCachesImpl = new global::excel.excel.impl.PivotCachesImpl();
 			int i2 = 81;
 			int i1 = 2;
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{((pivotCachesImpl == null)?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(pivotCachesImpl))};

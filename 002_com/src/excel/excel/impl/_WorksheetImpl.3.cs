@@ -2,7 +2,7 @@
 
 namespace excel.excel.impl
 {
-	public partial class _WorksheetImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel._Worksheet
+	public partial class _WorksheetImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel._Worksheet
 	{
 		/// <summary>
 		/// The same pattern is used throughout this file. The first number is the call's index in
@@ -255,12 +255,12 @@ com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), i, (
 		[global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 165, 167, 102, 255, 96, 88})]
-		public virtual excel.excel.PivotTable pivotTableWizard(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11, com.jniwrapper.win32.automation.types.Variant v12, com.jniwrapper.win32.automation.types.Variant v13, com.jniwrapper.win32.automation.types.Variant v14, com.jniwrapper.win32.automation.types.Variant v15, com.jniwrapper.win32.automation.types.Variant v16, com.jniwrapper.Int32 i)
+		public virtual global::excel.excel.PivotTable pivotTableWizard(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11, com.jniwrapper.win32.automation.types.Variant v12, com.jniwrapper.win32.automation.types.Variant v13, com.jniwrapper.win32.automation.types.Variant v14, com.jniwrapper.win32.automation.types.Variant v15, com.jniwrapper.win32.automation.types.Variant v16, com.jniwrapper.Int32 i)
 		{
 			// The result is created as the concrete pivot table wrapper. This way the interface
 			// written back by the call is exposed through the PivotTable type rather than a bare
 			// IDispatch.
-			excel.excel.impl.PivotTableImpl __result = new excel.excel.impl.PivotTableImpl();
+			global::excel.excel.impl.PivotTableImpl __result = new global::excel.excel.impl.PivotTableImpl();
 			// There are sixteen Variants, then the Int32, then the result pointer. That makes
 			// eighteen parameters in all, and all three overloads of this call must keep that
 			// count and order.
@@ -279,9 +279,9 @@ v1, v2, v3, v4, v5, v6, v7, v8, v9, v10, v11, v12, v13, v14, v15, v16, i, (__res
 		[global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 165, 203, 102, 255, 161, 48, 88})]
-		public virtual excel.excel.PivotTable pivotTableWizard(com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i)
+		public virtual global::excel.excel.PivotTable pivotTableWizard(com.jniwrapper.win32.automation.types.Variant[] varr, com.jniwrapper.Int32 i)
 		{
-			excel.excel.impl.PivotTableImpl __result = new excel.excel.impl.PivotTableImpl();
+			global::excel.excel.impl.PivotTableImpl __result = new global::excel.excel.impl.PivotTableImpl();
 			// The order here is the call's argument order, so swapping two slots changes which
 			// argument the application receives. Only the trailing slots can be omitted by passing
 			// a shorter array. A gap in the middle needs an explicit unspecified Variant in that
@@ -295,9 +295,9 @@ v1, v2, v3, v4, v5, v6, v7, v8, v9, v10, v11, v12, v13, v14, v15, v16, i, (__res
 		[global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 165, 238, 102, 255, 160, 82, 88})]
-		public virtual excel.excel.PivotTable pivotTableWizard(com.jniwrapper.Int32 i)
+		public virtual global::excel.excel.PivotTable pivotTableWizard(com.jniwrapper.Int32 i)
 		{
-			excel.excel.impl.PivotTableImpl __result = new excel.excel.impl.PivotTableImpl();
+			global::excel.excel.impl.PivotTableImpl __result = new global::excel.excel.impl.PivotTableImpl();
 			// Every one of the sixteen Variants is unspecified, leaving each optional argument to
 			// the application's defaults.
 			this.invokeStandardVirtualMethod(99, (byte)2, new com.jniwrapper.Parameter[] {

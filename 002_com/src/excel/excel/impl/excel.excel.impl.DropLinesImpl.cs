@@ -7,7 +7,7 @@ namespace excel.excel.impl
 	[IKVM.Attributes.ImplementsAttribute(new string[] {
 		"excel.excel.DropLines"
 	})]
-	public class DropLinesImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.excel.DropLines, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class DropLinesImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.excel.DropLines, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		// COM interface id for DropLines; getIID returns the IID parsed from this string, so it
 		// must match the interface the server exposes.
@@ -145,10 +145,10 @@ namespace excel.excel.impl
 			42,
 			135
 		})]
-		public virtual excel.excel._Application getApplication()
+		public virtual global::excel.excel._Application getApplication()
 		{
 			com.jniwrapper.Parameter[] parameterinfo = new com.jniwrapper.Parameter[0];
-			return (excel.excel._Application)com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", parameterinfo, ikvm.@internal.ClassLiteral<excel.excel.impl._ApplicationImpl>.Value);
+			return (global::excel.excel._Application)com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Application", parameterinfo, ikvm.@internal.ClassLiteral<global::excel.excel.impl._ApplicationImpl>.Value);
 		}
 		
 		// Reads the Creator property as an XlCreator value.
@@ -157,10 +157,10 @@ namespace excel.excel.impl
 			53,
 			135
 		})]
-		public virtual excel.excel.XlCreator getCreator()
+		public virtual global::excel.excel.XlCreator getCreator()
 		{
 			com.jniwrapper.Parameter[] parameterinfo = new com.jniwrapper.Parameter[0];
-			return (excel.excel.XlCreator)com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", parameterinfo, ikvm.@internal.ClassLiteral<excel.excel.XlCreator>.Value);
+			return (global::excel.excel.XlCreator)com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Creator", parameterinfo, ikvm.@internal.ClassLiteral<global::excel.excel.XlCreator>.Value);
 		}
 		
 		// Reads Parent; the result is wrapped as a plain IDispatchImpl, so callers must know the
@@ -194,10 +194,10 @@ namespace excel.excel.impl
 			86,
 			135
 		})]
-		public virtual excel.excel.Border getBorder()
+		public virtual global::excel.excel.Border getBorder()
 		{
 			com.jniwrapper.Parameter[] parameterinfo = new com.jniwrapper.Parameter[0];
-			return (excel.excel.Border)com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Border", parameterinfo, ikvm.@internal.ClassLiteral<excel.excel.impl.BorderImpl>.Value);
+			return (global::excel.excel.Border)com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Border", parameterinfo, ikvm.@internal.ClassLiteral<global::excel.excel.impl.BorderImpl>.Value);
 		}
 		
 		// Reads Format and wraps it in ChartFormatImpl.
@@ -206,10 +206,10 @@ namespace excel.excel.impl
 			97,
 			135
 		})]
-		public virtual excel.excel.ChartFormat getFormat()
+		public virtual global::excel.excel.ChartFormat getFormat()
 		{
 			com.jniwrapper.Parameter[] parameterinfo = new com.jniwrapper.Parameter[0];
-			return (excel.excel.ChartFormat)com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Format", parameterinfo, ikvm.@internal.ClassLiteral<excel.excel.impl.ChartFormatImpl>.Value);
+			return (global::excel.excel.ChartFormat)com.jniwrapper.win32.automation.Automation.getDispatchProperty(this, "Format", parameterinfo, ikvm.@internal.ClassLiteral<global::excel.excel.impl.ChartFormatImpl>.Value);
 		}
 		
 		public override com.jniwrapper.win32.com.types.IID getIID()

@@ -82,7 +82,7 @@ namespace excel.excel.server
 
 		#endregion
 
-		#region Method copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf)
+		#region Method copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf)
 
 		/// <code>
 		/// Implementation class will not implement method: copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf), 

@@ -8,7 +8,7 @@ namespace excel.excel.server {
     /// a later read of the same property still throws rather than giving back the value that was
     /// written.
     /// </summary>
-    public class DrawingServer : com.jniwrapper.win32.com.server.IDispatchServer, excel.excel.Drawing {
+    public class DrawingServer : com.jniwrapper.win32.com.server.IDispatchServer, global::excel.excel.Drawing {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -20,7 +20,7 @@ namespace excel.excel.server {
             // automation callers can reach every getter, setter and action below by name. If this
             // line is removed, calls that come in through IDispatch find no Drawing members at
             // all, whatever this class defines.
-            this.registerMethods(global::ikvm.@internal.ClassLiteral<excel.excel.Drawing>.Value);
+            this.registerMethods(global::ikvm.@internal.ClassLiteral<global::excel.excel.Drawing>.Value);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace excel.excel.server {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(72)]
         public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(
-                excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf) {
+                global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf) {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }
@@ -199,14 +199,14 @@ namespace excel.excel.server {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(218)]
-        public virtual excel.excel._Application getApplication() {
+        public virtual global::excel.excel._Application getApplication() {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(226)]
-        public virtual excel.excel.XlCreator getCreator() {
+        public virtual global::excel.excel.XlCreator getCreator() {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }
@@ -220,7 +220,7 @@ namespace excel.excel.server {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(242)]
-        public virtual excel.excel.Range getBottomRightCell() {
+        public virtual global::excel.excel.Range getBottomRightCell() {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }
@@ -347,7 +347,7 @@ namespace excel.excel.server {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(402)]
-        public virtual excel.excel.Range getTopLeftCell() {
+        public virtual global::excel.excel.Range getTopLeftCell() {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }
@@ -383,7 +383,7 @@ namespace excel.excel.server {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(450)]
-        public virtual excel.excel.ShapeRange getShapeRange() {
+        public virtual global::excel.excel.ShapeRange getShapeRange() {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }
@@ -438,7 +438,7 @@ namespace excel.excel.server {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(524)]
-        public virtual excel.excel.Characters getCharacters(
+        public virtual global::excel.excel.Characters getCharacters(
                 com.jniwrapper.win32.automation.types.Variant v1,
                 com.jniwrapper.win32.automation.types.Variant v2) {
             int hresult = -2147467263;
@@ -447,7 +447,7 @@ namespace excel.excel.server {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(533)]
-        public virtual excel.excel.Characters getCharacters(
+        public virtual global::excel.excel.Characters getCharacters(
                 com.jniwrapper.win32.automation.types.Variant[] varr) {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
@@ -455,14 +455,14 @@ namespace excel.excel.server {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(541)]
-        public virtual excel.excel.Characters getCharacters() {
+        public virtual global::excel.excel.Characters getCharacters() {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(549)]
-        public virtual excel.excel.Font getFont() {
+        public virtual global::excel.excel.Font getFont() {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }
@@ -556,14 +556,14 @@ namespace excel.excel.server {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(669)]
-        public virtual excel.excel.Border getBorder() {
+        public virtual global::excel.excel.Border getBorder() {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(677)]
-        public virtual excel.excel.Interior getInterior() {
+        public virtual global::excel.excel.Interior getInterior() {
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }

@@ -68,7 +68,7 @@ namespace excel.excel.server
 			int num5 = 0;
 			// getCreator returns an XlCreator value through the pointer, not an interface
 			// reference.
-			parameterArray4[num5] = (global::com.jniwrapper.Parameter) new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter) new global::excel.excel.server.XlCreator());
+			parameterArray4[num5] = (global::com.jniwrapper.Parameter) new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter) new global::excel.excel.XlCreator());
 			int num6 = 0;
 			virtualMethodCallbackArray2[num4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL) chartFillFormatVtbl2, str2, (global::com.jniwrapper.Parameter) hResult2, parameterArray3, num6);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray3 = @virtual;

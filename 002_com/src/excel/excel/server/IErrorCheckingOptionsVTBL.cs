@@ -17,7 +17,7 @@ namespace excel.excel.server
 		public IErrorCheckingOptionsVTBL(com.jniwrapper.win32.com.server.CoClassMetaInfo ccmi)
 			: base(ccmi)
 		{
-			excel.excel.server.IErrorCheckingOptionsVTBL _this = this;
+			global::excel.excel.server.IErrorCheckingOptionsVTBL _this = this;
 			// There are 25 slots: three read-only parent properties (0-2), then eleven
 			// getter/setter pairs. The pairs are 3/4, 5/6, 7/8 and so on up to 23/24.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] temp = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[25];

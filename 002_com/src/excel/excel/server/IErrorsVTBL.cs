@@ -16,7 +16,7 @@ namespace excel.excel.server
 		public IErrorsVTBL(com.jniwrapper.win32.com.server.CoClassMetaInfo ccmi)
 			: base(ccmi)
 		{
-			excel.excel.server.IErrorsVTBL _this = this;
+			global::excel.excel.server.IErrorsVTBL _this = this;
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] temp = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[5];
 			int num = 0;
 			temp[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_this, "getApplication", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]

@@ -39,7 +39,7 @@ namespace excel.excel.server
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(listBoxVTBL, "getCreator", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 				{
-					new com.jniwrapper.Pointer(new excel.excel.server.XlCreator())
+					new com.jniwrapper.Pointer(new global::excel.excel.XlCreator())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(listBoxVTBL, "getParent", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 				{
@@ -47,7 +47,7 @@ namespace excel.excel.server
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(listBoxVTBL, "getBottomRightCell", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 				{
-					new com.jniwrapper.Pointer(new excel.excel.impl.RangeImpl())
+					new com.jniwrapper.Pointer(new global::excel.excel.impl.RangeImpl())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(listBoxVTBL, "bringToFront", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 				{
@@ -59,8 +59,8 @@ namespace excel.excel.server
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(listBoxVTBL, "copyPicture", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[3]
 				{
-					new excel.excel.server.XlPictureAppearance(),
-					new excel.excel.server.XlCopyPictureFormat(),
+					new global::excel.excel.XlPictureAppearance(),
+					new global::excel.excel.XlCopyPictureFormat(),
 					new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant())
 				}, 2),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(listBoxVTBL, "cut", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
@@ -162,7 +162,7 @@ namespace excel.excel.server
 				}),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(listBoxVTBL, "getTopLeftCell", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 				{
-					new com.jniwrapper.Pointer(new excel.excel.impl.RangeImpl())
+					new com.jniwrapper.Pointer(new global::excel.excel.impl.RangeImpl())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(listBoxVTBL, "getVisible", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 				{
@@ -186,7 +186,7 @@ namespace excel.excel.server
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(listBoxVTBL, "getShapeRange", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 				{
-					new com.jniwrapper.Pointer(new excel.excel.impl.ShapeRangeImpl())
+					new com.jniwrapper.Pointer(new global::excel.excel.impl.ShapeRangeImpl())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(listBoxVTBL, "addItem", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[3]
 				{

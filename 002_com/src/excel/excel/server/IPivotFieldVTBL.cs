@@ -36,7 +36,7 @@ namespace excel.excel.server
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new com.jniwrapper.Pointer(new global::excel.excel.server.XlCreator())
+					new com.jniwrapper.Pointer(new global::excel.excel.XlCreator())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
@@ -44,11 +44,11 @@ namespace excel.excel.server
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCalculation", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new com.jniwrapper.Pointer(new global::excel.excel.server.XlPivotFieldCalculation())
+					new com.jniwrapper.Pointer(new global::excel.excel.XlPivotFieldCalculation())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setCalculation", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new global::excel.excel.server.XlPivotFieldCalculation()
+					new global::excel.excel.XlPivotFieldCalculation()
 				}),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getChildField", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
@@ -73,7 +73,7 @@ namespace excel.excel.server
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getDataType", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new com.jniwrapper.Pointer(new global::excel.excel.server.XlPivotFieldDataType())
+					new com.jniwrapper.Pointer(new global::excel.excel.XlPivotFieldDataType())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "get_Default", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
@@ -85,11 +85,11 @@ namespace excel.excel.server
 				}),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getFunction", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new com.jniwrapper.Pointer(new global::excel.excel.server.XlConsolidationFunction())
+					new com.jniwrapper.Pointer(new global::excel.excel.XlConsolidationFunction())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setFunction", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new global::excel.excel.server.XlConsolidationFunction()
+					new global::excel.excel.XlConsolidationFunction()
 				}),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getGroupLevel", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
@@ -122,11 +122,11 @@ namespace excel.excel.server
 				}),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getOrientation", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new com.jniwrapper.Pointer(new global::excel.excel.server.XlPivotFieldOrientation())
+					new com.jniwrapper.Pointer(new global::excel.excel.XlPivotFieldOrientation())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setOrientation", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new global::excel.excel.server.XlPivotFieldOrientation()
+					new global::excel.excel.XlPivotFieldOrientation()
 				}),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getShowAllItems", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
@@ -320,11 +320,11 @@ namespace excel.excel.server
 				}),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getLayoutSubtotalLocation", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new com.jniwrapper.Pointer(new global::excel.excel.server.XlSubtototalLocationType())
+					new com.jniwrapper.Pointer(new global::excel.excel.XlSubtototalLocationType())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLayoutSubtotalLocation", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new global::excel.excel.server.XlSubtototalLocationType()
+					new global::excel.excel.XlSubtototalLocationType()
 				}),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getLayoutPageBreak", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
@@ -336,11 +336,11 @@ namespace excel.excel.server
 				}),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getLayoutForm", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new com.jniwrapper.Pointer(new global::excel.excel.server.XlLayoutFormType())
+					new com.jniwrapper.Pointer(new global::excel.excel.XlLayoutFormType())
 				}, 0),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLayoutForm", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new global::excel.excel.server.XlLayoutFormType()
+					new global::excel.excel.XlLayoutFormType()
 				}),
 				new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getSubtotalName", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{

@@ -1,6 +1,6 @@
 namespace excel.excel.server {
     using com.jniwrapper.win32.com.server;
-    using excel.excel.impl;
+    using global::excel.excel.impl;
     using com.jniwrapper.win32;
     using com.jniwrapper;
     using com.jniwrapper.win32.automation.types;

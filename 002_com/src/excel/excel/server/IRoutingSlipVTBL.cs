@@ -4,7 +4,7 @@ namespace excel.excel.server
 	using HResult = com.jniwrapper.win32.HResult;
 	using Parameter = com.jniwrapper.Parameter;
 	using Pointer = com.jniwrapper.Pointer;
-	using _ApplicationImpl = excel.excel.impl._ApplicationImpl;
+	using _ApplicationImpl = global::excel.excel.impl._ApplicationImpl;
 	using com.jniwrapper.win32.automation.impl;
 	using com.jniwrapper.win32.automation.server;
 	using HideFromJavaAttribute = IKVM.Attributes.HideFromJavaAttribute;

@@ -6,7 +6,7 @@ namespace excel.excel.server
 	using HResult = com.jniwrapper.win32.HResult;
 	using Parameter = com.jniwrapper.Parameter;
 	using Pointer = com.jniwrapper.Pointer;
-	using IRTDUpdateEventImpl = excel.excel.impl.IRTDUpdateEventImpl;
+	using IRTDUpdateEventImpl = global::excel.excel.impl.IRTDUpdateEventImpl;
 	using com.jniwrapper.win32.automation.server;
 	using HideFromJavaAttribute = IKVM.Attributes.HideFromJavaAttribute;
 

@@ -26,7 +26,7 @@ namespace excel.excel.server
 			// with an out pointer that receives the result.
 			callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new com.jniwrapper.Pointer(new excel.excel.impl._ApplicationImpl())
+					new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl())
 				}, 0);
 			callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{

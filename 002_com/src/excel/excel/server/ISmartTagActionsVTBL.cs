@@ -22,7 +22,7 @@ namespace excel.excel.server
 
 			callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
-					new com.jniwrapper.Pointer(new excel.excel.impl._ApplicationImpl())
+					new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl())
 				}, 0);
 			callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
@@ -41,13 +41,13 @@ namespace excel.excel.server
 			callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "get_Default", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
 					new com.jniwrapper.win32.automation.types.Variant(),
-					new com.jniwrapper.Pointer(new excel.excel.impl.SmartTagActionImpl())
+					new com.jniwrapper.Pointer(new global::excel.excel.impl.SmartTagActionImpl())
 				}, 1);
 			// One input Variant index, then an out pointer to a SmartTagAction.
 			callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getItem", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 				{
 					new com.jniwrapper.win32.automation.types.Variant(),
-					new com.jniwrapper.Pointer(new excel.excel.impl.SmartTagActionImpl())
+					new com.jniwrapper.Pointer(new global::excel.excel.impl.SmartTagActionImpl())
 				}, 1);
 			// Enumerator takes no input, so the trailing count is 0.
 			callbacks[6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]

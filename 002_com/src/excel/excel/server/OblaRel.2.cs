@@ -14,7 +14,7 @@ namespace excel.excel.server
     /// Stub automation object for multithreaded calculation settings. Every property read fails
     /// with E_NOTIMPL and every write is ignored, so no state is ever held.
     /// </summary>
-    public class MultiThreadedCalculationServer : com.jniwrapper.win32.com.server.IDispatchServer, excel.excel.MultiThreadedCalculation, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+    public class MultiThreadedCalculationServer : com.jniwrapper.win32.com.server.IDispatchServer, global::excel.excel.MultiThreadedCalculation, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
     {
         /// <summary>
         /// 0x80004001 is the standard COM HRESULT E_NOTIMPL. The unchecked cast is required because
@@ -34,7 +34,7 @@ namespace excel.excel.server
             // server so callers can reach them by dispatch. If this call is dropped, the stubs
             // below are never reached and the failure changes from E_NOTIMPL to whatever the base
             // server reports for unknown members.
-            registerMethods(ClassLiteral<excel.excel.MultiThreadedCalculation>.Value);
+            registerMethods(ClassLiteral<global::excel.excel.MultiThreadedCalculation>.Value);
         }
         
         /// <summary>
@@ -46,12 +46,12 @@ namespace excel.excel.server
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
@@ -72,12 +72,12 @@ namespace excel.excel.server
         /// </summary>
         public virtual void setEnabled(com.jniwrapper.win32.automation.types.VariantBool vb) {}
 
-        public virtual excel.excel.XlThreadMode getThreadMode()
+        public virtual global::excel.excel.XlThreadMode getThreadMode()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual void setThreadMode(excel.excel.XlThreadMode xtm) {}
+        public virtual void setThreadMode(global::excel.excel.XlThreadMode xtm) {}
 
         public virtual com.jniwrapper.Int32 getThreadCount()
         {
@@ -94,7 +94,7 @@ namespace excel.excel.server
     /// Stub automation object for a single defined name. Reads and getRefersToRange fail with
     /// E_NOTIMPL. Setters and delete return normally without doing anything.
     /// </summary>
-    public class NameServer : com.jniwrapper.win32.com.server.IDispatchServer, excel.excel.Name, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+    public class NameServer : com.jniwrapper.win32.com.server.IDispatchServer, global::excel.excel.Name, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
     {
         private const int E_NOTIMPL = unchecked((int)0x80004001);
 
@@ -103,7 +103,7 @@ namespace excel.excel.server
         {
             // Registration against the Name interface is what exposes these members to dispatch
             // callers; the interface passed here must match the one this class implements.
-            registerMethods(ClassLiteral<excel.excel.Name>.Value);
+            registerMethods(ClassLiteral<global::excel.excel.Name>.Value);
         }
         
         public virtual com.jniwrapper.UInt32 release_()
@@ -119,12 +119,12 @@ namespace excel.excel.server
         {
         }
 
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
         
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
@@ -164,12 +164,12 @@ namespace excel.excel.server
         public virtual void setCategoryLocal(com.jniwrapper.win32.automation.types.BStr bs) {
         }
 
-        public virtual excel.excel.XlXLMMacroType getMacroType()
+        public virtual global::excel.excel.XlXLMMacroType getMacroType()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual void setMacroType(excel.excel.XlXLMMacroType xxlmmt) {
+        public virtual void setMacroType(global::excel.excel.XlXLMMacroType xxlmmt) {
         }
 
         public virtual com.jniwrapper.win32.automation.types.BStr getName()
@@ -244,7 +244,7 @@ namespace excel.excel.server
         public virtual void setRefersToR1C1Local(com.jniwrapper.win32.automation.types.Variant v) {
         }
 
-        public virtual excel.excel.Range getRefersToRange()
+        public virtual global::excel.excel.Range getRefersToRange()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
@@ -282,7 +282,7 @@ namespace excel.excel.server
     /// item, Count and the enumerator, fails with E_NOTIMPL. Because of this, the collection can
     /// never hand out a Name.
     /// </summary>
-    public class NamesServer : com.jniwrapper.win32.com.server.IDispatchServer, excel.excel.Names, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+    public class NamesServer : com.jniwrapper.win32.com.server.IDispatchServer, global::excel.excel.Names, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
     {
         private const int E_NOTIMPL = unchecked((int)0x80004001);
 
@@ -291,7 +291,7 @@ namespace excel.excel.server
         {
             // Registers the Names interface members for dispatch. The overloads below all share
             // the same failure, so which one dispatch selects does not change the outcome.
-            registerMethods(ClassLiteral<excel.excel.Names>.Value);
+            registerMethods(ClassLiteral<global::excel.excel.Names>.Value);
         }
         
         public virtual com.jniwrapper.UInt32 release_()
@@ -303,17 +303,17 @@ namespace excel.excel.server
         /// All three forms of add (eleven variants, an array, or none) fail the same way. Argument
         /// count and content, null or empty included, are never checked.
         /// </summary>
-        public virtual excel.excel.Name @add(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11)
+        public virtual global::excel.excel.Name @add(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11)
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual excel.excel.Name @add(Variant[] varr)
+        public virtual global::excel.excel.Name @add(Variant[] varr)
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual excel.excel.Name @add()
+        public virtual global::excel.excel.Name @add()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
@@ -322,42 +322,42 @@ namespace excel.excel.server
         /// item and _Default fail no matter the index or name given. An empty or out-of-range key
         /// gets E_NOTIMPL, not a lookup error.
         /// </summary>
-        public virtual excel.excel.Name item(Variant v1, Variant v2, Variant v3)
+        public virtual global::excel.excel.Name item(Variant v1, Variant v2, Variant v3)
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual excel.excel.Name item(Variant[] varr)
+        public virtual global::excel.excel.Name item(Variant[] varr)
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual excel.excel.Name item()
+        public virtual global::excel.excel.Name item()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual excel.excel.Name _Default(Variant v1, Variant v2, Variant v3)
+        public virtual global::excel.excel.Name _Default(Variant v1, Variant v2, Variant v3)
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual excel.excel.Name _Default(Variant[] varr)
+        public virtual global::excel.excel.Name _Default(Variant[] varr)
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual excel.excel.Name _Default()
+        public virtual global::excel.excel.Name _Default()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
 
-        public virtual excel.excel._Application getApplication()
+        public virtual global::excel.excel._Application getApplication()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }
         
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             throw new com.jniwrapper.win32.com.ComException(E_NOTIMPL);
         }

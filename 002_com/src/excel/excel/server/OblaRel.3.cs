@@ -49,7 +49,7 @@ namespace excel.excel.server
             throw new ComException(hresult);
         }
 
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             int hresult = -2147467263;
             throw new ComException(hresult);
@@ -103,7 +103,7 @@ namespace excel.excel.server
             throw new ComException(hresult);
         }
 
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             int hresult = -2147467263;
             throw new ComException(hresult);
@@ -247,7 +247,7 @@ namespace excel.excel.server
             throw new ComException(hresult);
         }
 
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             int hresult = -2147467263;
             throw new ComException(hresult);
@@ -321,7 +321,7 @@ namespace excel.excel.server
             throw new ComException(hresult);
         }
 
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             int hresult = -2147467263;
             throw new ComException(hresult);
@@ -455,7 +455,7 @@ namespace excel.excel.server
             throw new ComException(hresult);
         }
 
-        public virtual excel.excel.XlCreator getCreator()
+        public virtual global::excel.excel.XlCreator getCreator()
         {
             int hresult = -2147467263;
             throw new ComException(hresult);

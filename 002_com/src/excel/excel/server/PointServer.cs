@@ -5,7 +5,7 @@ namespace excel.excel.server
 	using com.jniwrapper.win32.automation.types;
 	using com.jniwrapper.win32.com;
 	using com.jniwrapper.win32.com.server;
-	using excel.office;
+	using global::excel.office;
 
 	/// <summary>
 	/// Automation server for one chart data point. Every getter and action throws a ComException

@@ -584,7 +584,7 @@ namespace excel.excel.server
 		}
 		
 		[LineNumberTable(755), MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual global::excel.office.Diagram getDiagram()
+		public virtual global::excel.excel.Diagram getDiagram()
 		{
 			int hresult = -2147467263;
 			throw new global::com.jniwrapper.win32.com.ComException(hresult);

@@ -39,7 +39,7 @@ namespace excel.excel.server
 			// argument is 0. Across this table, the trailing argument always equals the position
 			// of the final Pointer in the parameter array.
 			virtualMethodCallbackArray[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]{new global::com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl())}, 0);
-			virtualMethodCallbackArray[1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]{new global::com.jniwrapper.Pointer(new global::excel.excel.server.XlCreator())}, 0);
+			virtualMethodCallbackArray[1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]{new global::com.jniwrapper.Pointer(new global::excel.excel.XlCreator())}, 0);
 			// The parent is returned as a plain IDispatchImpl, not as a typed sheet object.
 			virtualMethodCallbackArray[2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]{new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl())}, 0);
 			// The result Pointer wraps a RangeImpl, so the returned value is read with the range
@@ -52,7 +52,7 @@ namespace excel.excel.server
 			// The two leading parameters are passed by value and the Pointer at position 2
 			// receives the result, so the trailing argument is 2 here. If a parameter is added
 			// before the Pointer, this number must move with it.
-			virtualMethodCallbackArray[6] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "copyPicture", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[3]{new global::excel.excel.server.XlPictureAppearance(), new global::excel.excel.server.XlCopyPictureFormat(), new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant())}, 2);
+			virtualMethodCallbackArray[6] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "copyPicture", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[3]{new global::excel.excel.XlPictureAppearance(), new global::excel.excel.XlCopyPictureFormat(), new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant())}, 2);
 			virtualMethodCallbackArray[7] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "cut", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]{new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant())}, 0);
 			virtualMethodCallbackArray[8] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]{new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant())}, 0);
 			// duplicate returns a generic IDispatchImpl, in the same way as getParent in slot 2.

@@ -17,7 +17,7 @@ namespace excel.excel.server
 		: base(ccmi)
 		{
 			// Exposes the methods declared on SheetViews through this dispatch server.
-			registerMethods(global::ikvm.@internal.ClassLiteral<excel.excel.SheetViews>.Value);
+			registerMethods(global::ikvm.@internal.ClassLiteral<global::excel.excel.SheetViews>.Value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(35)]
@@ -37,14 +37,14 @@ namespace excel.excel.server
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(51)]
-		public virtual excel.excel.server._Application getApplication()
+		public virtual global::excel.excel._Application getApplication()
 		{
 			int hresult = -2147467263;
 			throw new com.jniwrapper.win32.com.ComException(hresult);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(59)]
-		public virtual excel.excel.server.XlCreator getCreator()
+		public virtual global::excel.excel.XlCreator getCreator()
 		{
 			int hresult = -2147467263;
 			throw new com.jniwrapper.win32.com.ComException(hresult);

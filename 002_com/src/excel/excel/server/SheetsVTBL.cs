@@ -30,7 +30,7 @@ namespace excel.excel.server
 			com.jniwrapper.Pointer.ablw();
 			// The Pointer wraps the object the caller receives. The trailing 0 passed with it
 			// matches that Pointer's position in the parameter array.
-			com.jniwrapper.Parameter[] applicationParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new excel.excel.impl._ApplicationImpl())};
+			com.jniwrapper.Parameter[] applicationParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl())};
 			// Slot order is the vtable order that COM clients bind to. Inserting, removing or
 			// reordering any entry shifts every later slot and breaks callers compiled against
 			// this layout.
@@ -38,7 +38,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			com.jniwrapper.win32.HResult creatorResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Pointer.ablw();
-			com.jniwrapper.Parameter[] creatorParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new excel.excel.server.XlCreator())};
+			com.jniwrapper.Parameter[] creatorParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new global::excel.excel.XlCreator())};
 			vector[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorParams, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			com.jniwrapper.win32.HResult parentResult = new com.jniwrapper.win32.HResult();
@@ -75,7 +75,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			// Unlike the Variant-based entries, this one declares a range and a fill-mode type
 			// directly in its parameter list.
-			vector[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "fillAcrossSheets", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new excel.excel.impl.RangeImpl(), new excel.excel.server.XlFillWith(), new com.jniwrapper.Int32()});
+			vector[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "fillAcrossSheets", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new global::excel.excel.impl.RangeImpl(), new global::excel.excel.XlFillWith(), new com.jniwrapper.Int32()});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			com.jniwrapper.win32.HResult itemResult = new com.jniwrapper.win32.HResult();
 			// Holds the Variant key at index 0 and the returned dispatch Pointer at index 1. The
@@ -105,12 +105,12 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			com.jniwrapper.win32.HResult hPageBreaksResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Pointer.ablw();
-			com.jniwrapper.Parameter[] hPageBreaksParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new excel.excel.impl.HPageBreaksImpl())};
+			com.jniwrapper.Parameter[] hPageBreaksParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new global::excel.excel.impl.HPageBreaksImpl())};
 			vector[14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getHPageBreaks", hPageBreaksResult, hPageBreaksParams, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			com.jniwrapper.win32.HResult vPageBreaksResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Pointer.ablw();
-			com.jniwrapper.Parameter[] vPageBreaksParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new excel.excel.impl.VPageBreaksImpl())};
+			com.jniwrapper.Parameter[] vPageBreaksParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new global::excel.excel.impl.VPageBreaksImpl())};
 			vector[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getVPageBreaks", vPageBreaksResult, vPageBreaksParams, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			com.jniwrapper.win32.HResult visibleResult = new com.jniwrapper.win32.HResult();

@@ -6,7 +6,7 @@ namespace excel.excel.server {
 /// failed HRESULT instead of a value; every setter returns normally and keeps nothing, so a later
 /// get still fails.
 /// </summary>
-public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchServer, excel.excel.TextBox {
+public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchServer, global::excel.excel.TextBox {
     /// <summary>
     /// Standard COM HRESULT E_NOTIMPL, written unchecked because its high bit is set and the
     /// literal overflows a signed int otherwise.
@@ -22,7 +22,7 @@ public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchSe
         // Reflects over the TextBox interface so every method it declares can be dispatched by
         // name from automation clients; without this call no method is reachable through
         // IDispatch.
-        this.registerMethods(global::ikvm.@internal.ClassLiteral<excel.excel.TextBox>.Value);
+        this.registerMethods(global::ikvm.@internal.ClassLiteral<global::excel.excel.TextBox>.Value);
     }
     
     /// <summary>
@@ -44,7 +44,7 @@ public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchSe
     /// The three copyPicture overloads match the typed, array and no-argument call forms; all of
     /// them fail alike, so a caller gets the same result whichever form it uses.
     /// </summary>
-    public virtual global::com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf) {
+    public virtual global::com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf) {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
@@ -99,11 +99,11 @@ public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchSe
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
-    public virtual excel.excel._Application getApplication() {
+    public virtual global::excel.excel._Application getApplication() {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
-    public virtual excel.excel.XlCreator getCreator() {
+    public virtual global::excel.excel.XlCreator getCreator() {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
@@ -111,7 +111,7 @@ public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchSe
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
-    public virtual excel.excel.Range getBottomRightCell() {
+    public virtual global::excel.excel.Range getBottomRightCell() {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
@@ -199,7 +199,7 @@ public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchSe
     public virtual void setTop(global::com.jniwrapper.DoubleFloat df) {
     }
     
-    public virtual excel.excel.Range getTopLeftCell() {
+    public virtual global::excel.excel.Range getTopLeftCell() {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
@@ -221,7 +221,7 @@ public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchSe
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
-    public virtual excel.excel.ShapeRange getShapeRange() {
+    public virtual global::excel.excel.ShapeRange getShapeRange() {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
@@ -257,19 +257,19 @@ public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchSe
     /// getCharacters comes in two-Variant, array and no-argument forms; none of them returns a
     /// Characters object.
     /// </summary>
-    public virtual excel.excel.Characters getCharacters(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2) {
+    public virtual global::excel.excel.Characters getCharacters(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2) {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
-    public virtual excel.excel.Characters getCharacters(global::com.jniwrapper.win32.automation.types.Variant[] varr) {
+    public virtual global::excel.excel.Characters getCharacters(global::com.jniwrapper.win32.automation.types.Variant[] varr) {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
-    public virtual excel.excel.Characters getCharacters() {
+    public virtual global::excel.excel.Characters getCharacters() {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
-    public virtual excel.excel.Font getFont() {
+    public virtual global::excel.excel.Font getFont() {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
@@ -331,11 +331,11 @@ public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchSe
     public virtual void setReadingOrder(global::com.jniwrapper.Int32 i) {
     }
     
-    public virtual excel.excel.Border getBorder() {
+    public virtual global::excel.excel.Border getBorder() {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     
-    public virtual excel.excel.Interior getInterior() {
+    public virtual global::excel.excel.Interior getInterior() {
         throw new global::com.jniwrapper.win32.com.ComException(E_NOTIMPL);
     }
     

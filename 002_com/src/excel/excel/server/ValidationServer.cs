@@ -8,7 +8,7 @@ namespace excel.excel.server
 	using com.jniwrapper.win32.automation.runtime;
 	using com.jniwrapper.win32.automation.types;
 	using com.jniwrapper.win32.com.server;
-	using excel.excel;
+	using global::excel.excel;
 	using IKVM.Attributes;
 	using com.jniwrapper;
 

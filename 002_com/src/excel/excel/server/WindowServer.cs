@@ -802,7 +802,7 @@ namespace excel.excel.server
 		public virtual void setDisplayWhitespace(com.jniwrapper.win32.automation.types.VariantBool vb)
 		{
 		}
-		[System.Runtime.CompilerServices.HideFromJava]
+		[IKVM.Attributes.HideFromJava]
 		static WindowServer()
 		{
 			// This static constructor runs once, before the first instance is created or any

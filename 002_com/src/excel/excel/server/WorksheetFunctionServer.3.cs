@@ -2,7 +2,7 @@ using java.lang;
 
 namespace excel.excel.server
 {
-    public partial class WorksheetFunctionServer : com.jniwrapper.win32.com.server.IDispatchServer, excel.excel.WorksheetFunction
+    public partial class WorksheetFunctionServer : com.jniwrapper.win32.com.server.IDispatchServer, global::excel.excel.WorksheetFunction
     {
         /// <summary>
         /// Every member of this class ends by throwing, so none of them ever returns a value and

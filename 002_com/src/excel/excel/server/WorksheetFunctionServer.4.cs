@@ -4,7 +4,7 @@ using com.jniwrapper.win32.com.server;
 
 namespace excel.excel.server
 {
-    #region TypeDef excel.excel.server.WorksheetFunctionServer
+    #region TypeDef global::excel.excel.server.WorksheetFunctionServer
     public partial class WorksheetFunctionServer : IDispatchServer, WorksheetFunction, com.jniwrapper.win32.automation.IDispatch, IUnknown, com.jniwrapper.AutoDeleteParameter
     {
 

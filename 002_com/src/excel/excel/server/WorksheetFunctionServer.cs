@@ -6,7 +6,7 @@ namespace excel.excel.server {
 	/// name. Every member throws a ComException carrying E_NOTIMPL, so a client can create and
 	/// query this object but gets no results from it.
 	/// </summary>
-	public class WorksheetFunctionServer : com.jniwrapper.win32.com.server.IDispatchServer, WorksheetFunction {
+	public partial class WorksheetFunctionServer : com.jniwrapper.win32.com.server.IDispatchServer, WorksheetFunction {
 		/// <summary>
 		/// Has no effect. A caller can run it any number of times, at any point.
 		/// </summary>

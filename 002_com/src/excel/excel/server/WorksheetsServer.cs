@@ -1,5 +1,5 @@
 namespace excel.excel.server {
-    using excel.excel;
+    using global::excel.excel;
     using System.Runtime.CompilerServices;
     using IKVM.Attributes;
     using ikvm.@internal;

@@ -60,7 +60,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(excel.excel.XlPictureAppearance xpa, excel.excel.XlCopyPictureFormat xcpf)
+		public virtual com.jniwrapper.win32.automation.types.Variant copyPicture(global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf)
 		{
 			int error = - 2147467263;
 			
@@ -164,7 +164,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual excel.excel._Application getApplication()
+		public virtual global::excel.excel._Application getApplication()
 		{
 			int error = - 2147467263;
 			
@@ -172,7 +172,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual excel.excel.XlCreator getCreator()
+		public virtual global::excel.excel.XlCreator getCreator()
 		{
 			int error = - 2147467263;
 			
@@ -188,7 +188,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual excel.excel.Range getBottomRightCell()
+		public virtual global::excel.excel.Range getBottomRightCell()
 		{
 			int error = - 2147467263;
 			
@@ -324,7 +324,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual excel.excel.Range getTopLeftCell()
+		public virtual global::excel.excel.Range getTopLeftCell()
 		{
 			int error = - 2147467263;
 			
@@ -366,7 +366,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual excel.excel.ShapeRange getShapeRange()
+		public virtual global::excel.excel.ShapeRange getShapeRange()
 		{
 			int error = - 2147467263;
 			
@@ -387,7 +387,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
+		public virtual global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
 		{
 			int error = - 2147467263;
 			
@@ -397,7 +397,7 @@ namespace excel.excel.server
 
 		// Both getCharacters overloads, with or without arguments, fail the same way whatever the
 		// arguments hold.
-		public virtual excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual global::excel.excel.Characters getCharacters(com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			int error = - 2147467263;
 			
@@ -405,7 +405,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual excel.excel.Characters getCharacters()
+		public virtual global::excel.excel.Characters getCharacters()
 		{
 			int error = - 2147467263;
 			
@@ -452,7 +452,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual excel.excel.Border getBorder()
+		public virtual global::excel.excel.Border getBorder()
 		{
 			int error = - 2147467263;
 			
@@ -488,7 +488,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual excel.excel.Interior getInterior()
+		public virtual global::excel.excel.Interior getInterior()
 		{
 			int error = - 2147467263;
 			
@@ -537,7 +537,7 @@ namespace excel.excel.server
 		}
 
 
-		public virtual excel.excel.GroupBox getGroupBox()
+		public virtual global::excel.excel.GroupBox getGroupBox()
 		{
 			int error = - 2147467263;
 			

@@ -14,7 +14,7 @@ namespace excel.office.impl
 	/// Wraps the Balloon COM interface; every member forwards to a fixed vtable slot, so each slot
 	/// number must match the interface layout exactly or the call reaches a different method.
 	/// </summary>
-	public class BalloonImpl : _IMsoDispObjImpl, excel.office.Balloon
+	public class BalloonImpl : _IMsoDispObjImpl, global::excel.office.Balloon
 	{
 		public const string INTERFACE_IDENTIFIER = "{000C0324-0000-0000-C000-000000000046}";
 		private static IID _iid;
@@ -188,7 +188,7 @@ namespace excel.office.impl
 		{
 			// The copy wraps the same underlying COM object through the IUnknownImpl constructor;
 			// it does not create a new balloon.
-			return (new excel.office.impl.BalloonImpl((IUnknownImpl) this));
+			return (new global::excel.office.impl.BalloonImpl((IUnknownImpl) this));
 		}
 		/// <summary>
 		/// Static constructor runs before any instance use: the base dispatch type must be set up

@@ -96,11 +96,11 @@ public class BulletFormat2Impl : _IMsoDispObjImpl , BulletFormat2
 
     /// <summary> Wrapper method for BulletFormat2.getFont</summary>
     /// <return>An object with the excel.office.Font2 interface containing the result.</return>
-    public virtual excel.office.Font2 getFont() 
+    public virtual global::excel.office.Font2 getFont() 
     {
         // The returned font wrapper is attached to the COM interface pointer written into it by
         // the call, so it is only usable after the call succeeds.
-        excel.office.impl.Font2Impl p = new excel.office.impl.Font2Impl();
+        global::excel.office.impl.Font2Impl p = new global::excel.office.impl.Font2Impl();
         invokeStandardVirtualMethod(12,2,new com.jniwrapper.Parameter[]{(p == null)?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(p)} );
         return p;
     }
@@ -150,32 +150,32 @@ public class BulletFormat2Impl : _IMsoDispObjImpl , BulletFormat2
 
     /// <summary> Wrapper method for BulletFormat2.getStyle</summary>
     /// <return>An excel.office.MsoNumberedBulletStyle containing the result.</return>
-    public virtual excel.office.MsoNumberedBulletStyle getStyle() 
+    public virtual global::excel.office.MsoNumberedBulletStyle getStyle() 
     {
-        excel.office.MsoNumberedBulletStyle p = new excel.office.MsoNumberedBulletStyle();
+        global::excel.office.MsoNumberedBulletStyle p = new global::excel.office.MsoNumberedBulletStyle();
         invokeStandardVirtualMethod(19,2,new com.jniwrapper.Parameter[]{(p == null)?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(p)} );
         return p;
     }
 
     /// <summary> Implementation method of the BulletFormat2.setStyle</summary>
     /// <param name="mnbs">The excel.office.MsoNumberedBulletStyle used as a parameter.</param>
-    public virtual void setStyle(excel.office.MsoNumberedBulletStyle mnbs) 
+    public virtual void setStyle(global::excel.office.MsoNumberedBulletStyle mnbs) 
     {
         invokeStandardVirtualMethod(20,2,new com.jniwrapper.Parameter[]{mnbs});
     }
 
     /// <summary> Wrapper method for BulletFormat2.getType</summary>
     /// <return>An excel.office.MsoBulletType containing the result.</return>
-    public virtual excel.office.MsoBulletType getType() 
+    public virtual global::excel.office.MsoBulletType getType() 
     {
-        excel.office.MsoBulletType p = new excel.office.MsoBulletType();
+        global::excel.office.MsoBulletType p = new global::excel.office.MsoBulletType();
         invokeStandardVirtualMethod(21,2,new com.jniwrapper.Parameter[]{(p == null)?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(p)} );
         return p;
     }
 
     /// <summary> Implementation method of the BulletFormat2.setType</summary>
     /// <param name="mbt">The excel.office.MsoBulletType used as a parameter.</param>
-    public virtual void setType(excel.office.MsoBulletType mbt) 
+    public virtual void setType(global::excel.office.MsoBulletType mbt) 
     {
         // Slot 22 pairs with the getType slot 21; changing either breaks the read and write of the
         // bullet type.
@@ -184,50 +184,50 @@ public class BulletFormat2Impl : _IMsoDispObjImpl , BulletFormat2
 
     /// <summary> Wrapper method for BulletFormat2.getUseTextColor</summary>
     /// <return>An excel.office.MsoTriState containing the result.</return>
-    public virtual excel.office.MsoTriState getUseTextColor() 
+    public virtual global::excel.office.MsoTriState getUseTextColor() 
     {
         // The three tri-state properties for text colour, text font and visibility use slots 23 to
         // 28 in getter and setter pairs.
-        excel.office.MsoTriState p = new excel.office.MsoTriState();
+        global::excel.office.MsoTriState p = new global::excel.office.MsoTriState();
         invokeStandardVirtualMethod(23,2,new com.jniwrapper.Parameter[]{(p == null)?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(p)} );
         return p;
     }
 
     /// <summary> Implementation method of the BulletFormat2.setUseTextColor</summary>
     /// <param name="mts">The excel.office.MsoTriState used as a parameter.</param>
-    public virtual void setUseTextColor(excel.office.MsoTriState mts) 
+    public virtual void setUseTextColor(global::excel.office.MsoTriState mts) 
     {
         invokeStandardVirtualMethod(24,2,new com.jniwrapper.Parameter[]{mts});
     }
 
     /// <summary> Wrapper method for BulletFormat2.getUseTextFont</summary>
     /// <return>An excel.office.MsoTriState containing the result.</return>
-    public virtual excel.office.MsoTriState getUseTextFont() 
+    public virtual global::excel.office.MsoTriState getUseTextFont() 
     {
-        excel.office.MsoTriState p = new excel.office.MsoTriState();
+        global::excel.office.MsoTriState p = new global::excel.office.MsoTriState();
         invokeStandardVirtualMethod(25,2,new com.jniwrapper.Parameter[]{(p == null)?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(p)} );
         return p;
     }
 
     /// <summary> Implementation method of the BulletFormat2.setUseTextFont</summary>
     /// <param name="mts">The excel.office.MsoTriState used as a parameter.</param>
-    public virtual void setUseTextFont(excel.office.MsoTriState mts) 
+    public virtual void setUseTextFont(global::excel.office.MsoTriState mts) 
     {
         invokeStandardVirtualMethod(26,2,new com.jniwrapper.Parameter[]{mts});
     }
 
     /// <summary> Wrapper method for BulletFormat2.getVisible</summary>
     /// <return>An excel.office.MsoTriState containing the result.</return>
-    public virtual excel.office.MsoTriState getVisible() 
+    public virtual global::excel.office.MsoTriState getVisible() 
     {
-        excel.office.MsoTriState p = new excel.office.MsoTriState();
+        global::excel.office.MsoTriState p = new global::excel.office.MsoTriState();
         invokeStandardVirtualMethod(27,2,new com.jniwrapper.Parameter[]{(p == null)?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(p)} );
         return p;
     }
 
     /// <summary> Implementation method of the BulletFormat2.setVisible</summary>
     /// <param name="mts">The excel.office.MsoTriState used as a parameter.</param>
-    public virtual void setVisible(excel.office.MsoTriState mts) 
+    public virtual void setVisible(global::excel.office.MsoTriState mts) 
     {
         invokeStandardVirtualMethod(28,2,new com.jniwrapper.Parameter[]{mts});
     }

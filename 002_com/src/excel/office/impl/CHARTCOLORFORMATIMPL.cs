@@ -125,7 +125,7 @@ namespace excel.office.impl
 		{
 			// The copy wraps the same underlying COM object through this instance's IUnknownImpl,
 			// so both wrappers refer to one color format.
-			return new excel.office.impl.ChartColorFormatImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+			return new global::excel.office.impl.ChartColorFormatImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
 		}
 		
 		[LineNumberTable((ushort)20)]

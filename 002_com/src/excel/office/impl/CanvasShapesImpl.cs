@@ -19,7 +19,7 @@ namespace excel.office.impl {
 	[ImplementsAttribute(new String[] {
 		"excel.office.CanvasShapes"
 	})]
-	public class CanvasShapesImpl : excel.office.impl._IMsoDispObjImpl, excel.office.CanvasShapes {
+	public class CanvasShapesImpl : global::excel.office.impl._IMsoDispObjImpl, global::excel.office.CanvasShapes {
 		
 		
 		// Interface id sent with COM calls to identify this collection type; it must match the
@@ -37,7 +37,7 @@ namespace excel.office.impl {
 		static CanvasShapesImpl() {
 			// The base type must be set up before this class builds its own interface id, since
 			// every wrapper here relies on the base dispatch type.
-			excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
+			global::excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
 			// Parsed once per process and shared by every instance through getIID.
 			_iid = com.jniwrapper.win32.com.types.IID.create(INTERFACE_IDENTIFIER);
 		}
@@ -96,8 +96,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			16, 102, 255, 8, 72
 		})]
-		public virtual excel.office.Shape item(Variant v) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape item(Variant v) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			// The first argument is the slot of the interface method to call; the wrapper created
 			// above receives the result through the trailing pointer, so it is only filled once
 			// the call returns without throwing.
@@ -115,8 +115,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			39, 102, 255, 26, 76
 		})]
-		public virtual excel.office.Shape addCallout(excel.office.MsoCalloutType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addCallout(global::excel.office.MsoCalloutType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			invokeStandardVirtualMethod(13, 2, new Parameter[] {
 				mct,
 				sf1,
@@ -135,8 +135,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			66, 102, 255, 26, 76
 		})]
-		public virtual excel.office.Shape addConnector(excel.office.MsoConnectorType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addConnector(global::excel.office.MsoConnectorType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			invokeStandardVirtualMethod(14, 2, new Parameter[] {
 				mct,
 				sf1,
@@ -155,8 +155,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			89, 102, 255, 8, 72
 		})]
-		public virtual excel.office.Shape addCurve(Variant v) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addCurve(Variant v) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			// The variant carries the point array; its layout is checked only by the COM side,
 			// which raises an error on bad input.
 			invokeStandardVirtualMethod(15, 2, new Parameter[] {
@@ -173,8 +173,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			112, 102, 255, 26, 76
 		})]
-		public virtual excel.office.Shape addLabel(excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addLabel(global::excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			invokeStandardVirtualMethod(16, 2, new Parameter[] {
 				mto,
 				sf1,
@@ -193,8 +193,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			160, 74, 102, 255, 21, 75
 		})]
-		public virtual excel.office.Shape addLine(com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addLine(com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			invokeStandardVirtualMethod(17, 2, new Parameter[] {
 				sf1,
 				sf2,
@@ -212,8 +212,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			160, 102, 102, 255, 46, 78
 		})]
-		public virtual excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, excel.office.MsoTriState mts1, excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, global::excel.office.MsoTriState mts1, global::excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			// All three addPicture overloads call the same slot 18 with seven inputs plus the out
 			// pointer, so the argument order here must stay in step with the other two overloads.
 			invokeStandardVirtualMethod(18, 2, new Parameter[] {
@@ -236,8 +236,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			160, 132, 102, 255, 84, 78
 		})]
-		public virtual excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, excel.office.MsoTriState mts1, excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, Variant[] varr) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, global::excel.office.MsoTriState mts1, global::excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, Variant[] varr) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			// Only the last two size arguments are optional here; missing entries are sent as
 			// unspecified variants so the COM side applies its own defaults.
 			invokeStandardVirtualMethod(18, 2, new Parameter[] {
@@ -260,8 +260,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			160, 161, 102, 255, 52, 78
 		})]
-		public virtual excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, excel.office.MsoTriState mts1, excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, global::excel.office.MsoTriState mts1, global::excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			// Both optional sizes are always sent as unspecified variants, so the picture keeps
 			// whatever size the COM side chooses.
 			invokeStandardVirtualMethod(18, 2, new Parameter[] {
@@ -284,8 +284,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			160, 186, 102, 255, 8, 72
 		})]
-		public virtual excel.office.Shape addPolyline(Variant v) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addPolyline(Variant v) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			// Same pattern as addCurve but at slot 19; the variant holds the vertex array.
 			invokeStandardVirtualMethod(19, 2, new Parameter[] {
 				v,
@@ -301,8 +301,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			160, 209, 102, 255, 26, 76
 		})]
-		public virtual excel.office.Shape addShape(excel.office.MsoAutoShapeType mast, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addShape(global::excel.office.MsoAutoShapeType mast, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			invokeStandardVirtualMethod(20, 2, new Parameter[] {
 				mast,
 				sf1,
@@ -321,8 +321,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			160, 239, 102, 255, 62, 79
 		})]
-		public virtual excel.office.Shape addTextEffect(excel.office.MsoPresetTextEffect mpte, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.SingleFloat sf1, excel.office.MsoTriState mts1, excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addTextEffect(global::excel.office.MsoPresetTextEffect mpte, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.SingleFloat sf1, global::excel.office.MsoTriState mts1, global::excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			invokeStandardVirtualMethod(21, 2, new Parameter[] {
 				mpte,
 				bs1 == null ? (Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : bs1,
@@ -344,8 +344,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			161, 13, 102, 255, 26, 76
 		})]
-		public virtual excel.office.Shape addTextbox(excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape addTextbox(global::excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4) {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			invokeStandardVirtualMethod(22, 2, new Parameter[] {
 				mto,
 				sf1,
@@ -364,8 +364,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			161, 38, 102, 255, 16, 74
 		})]
-		public virtual excel.office.FreeformBuilder buildFreeform(excel.office.MsoEditingType met, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2) {
-			excel.office.impl.FreeformBuilderImpl local = new excel.office.impl.FreeformBuilderImpl();
+		public virtual global::excel.office.FreeformBuilder buildFreeform(global::excel.office.MsoEditingType met, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2) {
+			global::excel.office.impl.FreeformBuilderImpl local = new global::excel.office.impl.FreeformBuilderImpl();
 			// Returns a builder rather than a shape; the two floats give the starting point of the
 			// freeform.
 			invokeStandardVirtualMethod(23, 2, new Parameter[] {
@@ -384,10 +384,10 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			161, 59, 102, 255, 8, 72
 		})]
-		public virtual excel.office.ShapeRange range(Variant v) {
+		public virtual global::excel.office.ShapeRange range(Variant v) {
 			// The variant can name one shape or several, and the result is a range wrapper rather
 			// than a single shape.
-			excel.office.impl.ShapeRangeImpl local = new excel.office.impl.ShapeRangeImpl();
+			global::excel.office.impl.ShapeRangeImpl local = new global::excel.office.impl.ShapeRangeImpl();
 			invokeStandardVirtualMethod(24, 2, new Parameter[] {
 				v,
 				local == null ? (Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new Pointer(local)
@@ -465,8 +465,8 @@ namespace excel.office.impl {
 		[LineNumberTable(new byte[] {
 			161, 141, 102, 255, 4, 71
 		})]
-		public virtual excel.office.Shape getBackground() {
-			excel.office.impl.ShapeImpl local = new excel.office.impl.ShapeImpl();
+		public virtual global::excel.office.Shape getBackground() {
+			global::excel.office.impl.ShapeImpl local = new global::excel.office.impl.ShapeImpl();
 			// Slot 26 follows selectAll at 25, so the ordering of slots does not match the order
 			// of members in this file.
 			invokeStandardVirtualMethod(26, 2, new Parameter[] {
@@ -485,7 +485,7 @@ namespace excel.office.impl {
 		public override Object clone() {
 			// The copy is built through the IUnknown constructor, so it wraps the same COM object
 			// instead of creating a new one.
-			return new excel.office.impl.CanvasShapesImpl(this);
+			return new global::excel.office.impl.CanvasShapesImpl(this);
 		}
 	}
 }

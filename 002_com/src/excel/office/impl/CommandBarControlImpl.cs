@@ -3,7 +3,7 @@ namespace excel.office.impl {
     using System.Runtime.CompilerServices;
     using ikvm.@internal;
     using IKVM.Attributes;
-    using excel.office;
+    using global::excel.office;
     using com.jniwrapper.win32.automation.types;
     using com.jniwrapper;
     using com.jniwrapper.win32.com;

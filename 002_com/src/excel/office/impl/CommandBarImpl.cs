@@ -57,7 +57,7 @@ namespace excel.office.impl
 		}
 
 		public virtual CommandBarControl findControl(Variant v1,Variant v2,Variant v3,Variant v4,Variant v5) {
-			CommandBarControl rslt = new excel.office.impl.CommandBarControlImpl(); 
+			CommandBarControl rslt = new global::excel.office.impl.CommandBarControlImpl(); 
 			// The result wrapper is created first and passed by pointer as the last argument, so
 			// the COM call fills it in place. Since rslt is never null here, the PTR_NULL branch
 			// is not taken.
@@ -66,7 +66,7 @@ namespace excel.office.impl
 		}
 
 		public virtual CommandBarControl findControl(Variant[] varr) {
-			CommandBarControl rslt = new excel.office.impl.CommandBarControlImpl(); 
+			CommandBarControl rslt = new global::excel.office.impl.CommandBarControlImpl(); 
 			// Missing entries are sent as unspecified parameters: a null array or one of length 2
 			// gives five arguments, with slots 2 to 4 unspecified. Entries past index 4 are
 			// ignored.
@@ -74,7 +74,7 @@ namespace excel.office.impl
        		return rslt;
 		}
 		public virtual CommandBarControl findControl() {
-			CommandBarControl rslt = new excel.office.impl.CommandBarControlImpl(); 
+			CommandBarControl rslt = new global::excel.office.impl.CommandBarControlImpl(); 
 			// All five search criteria are left unspecified, so the application applies its own
 			// defaults for each.
 			invokeStandardVirtualMethod(37, 2, new Parameter[]{Variant.createUnspecifiedParameter(),Variant.createUnspecifiedParameter(),Variant.createUnspecifiedParameter(),Variant.createUnspecifiedParameter(),Variant.createUnspecifiedParameter(), rslt == null ? (Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new Pointer((Parameter)rslt)});
@@ -122,7 +122,7 @@ namespace excel.office.impl
 		}
 
 		public virtual CommandBarControls getControls() {
-			CommandBarControls rslt = new excel.office.impl.CommandBarControlsImpl(); 
+			CommandBarControls rslt = new global::excel.office.impl.CommandBarControlsImpl(); 
 			invokeStandardVirtualMethod(33, 2, new Parameter[]{rslt == null ? (Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new Pointer((Parameter)rslt)});
        		return rslt;
 		}

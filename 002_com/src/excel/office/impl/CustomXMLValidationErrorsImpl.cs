@@ -3,7 +3,7 @@ using System;
 namespace excel.office.impl
 {
     [IKVM.Attributes.Implements(new string[] { "excel.office.CustomXMLValidationErrors" })]
-    public class CustomXMLValidationErrorsImpl : _IMsoDispObjImpl, excel.office.CustomXMLValidationErrors, _IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+    public class CustomXMLValidationErrorsImpl : _IMsoDispObjImpl, global::excel.office.CustomXMLValidationErrors, _IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
     {
         public const string INTERFACE_IDENTIFIER = "{000CDB0F-0000-0000-C000-000000000046}";
 
@@ -58,7 +58,7 @@ namespace excel.office.impl
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 7, 255, 37, 74 })]
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual void add(excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.VariantBool vb)
+        public virtual void add(global::excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.VariantBool vb)
         {
             // All three add overloads call the same slot 12 with four parameters. Keep the offset
             // and the parameter count identical across them, or the overloads will reach different
@@ -82,7 +82,7 @@ namespace excel.office.impl
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 28, 255, 60, 74 })]
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual void add(excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant[] varr)
+        public virtual void add(global::excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant[] varr)
         {
             // This overload takes the last two arguments as variants. It targets the same slot 12
             // as the typed overload above.
@@ -103,7 +103,7 @@ namespace excel.office.impl
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 48, 255, 34, 74 })]
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual void add(excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs)
+        public virtual void add(global::excel.office.CustomXMLNode cxmln, com.jniwrapper.win32.automation.types.BStr bs)
         {
             // This is the shortest overload. It still sends four parameters, filling both optional
             // trailing slots with unspecified variants.
@@ -164,7 +164,7 @@ namespace excel.office.impl
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 101, 102, 255, 8, 72 })]
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual excel.office.CustomXMLValidationError getItem(com.jniwrapper.Int32 i)
+        public virtual global::excel.office.CustomXMLValidationError getItem(com.jniwrapper.Int32 i)
         {
             // The item wrapper is created before the call and filled through the out pointer. The
             // caller receives a typed error wrapper around the interface that COM returned.
@@ -179,8 +179,8 @@ namespace excel.office.impl
             com.jniwrapper.Parameter value = r0 != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)r0) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL;
             parameters[index] = value;
             invokeStandardVirtualMethod(vtTableOffset, (byte)returnType, parameters);
-            excel.office.CustomXMLValidationError returnValue = r0;
-            return (excel.office.CustomXMLValidationError)returnValue;
+            global::excel.office.CustomXMLValidationError returnValue = r0;
+            return (global::excel.office.CustomXMLValidationError)returnValue;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

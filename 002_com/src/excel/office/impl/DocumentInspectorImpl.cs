@@ -3,7 +3,7 @@ using System;
 namespace excel.office.impl
 {
     [IKVM.Attributes.Implements(new string[] { "excel.office.DocumentInspector" })]
-    public class DocumentInspectorImpl : _IMsoDispObjImpl, excel.office.DocumentInspector, _IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+    public class DocumentInspectorImpl : _IMsoDispObjImpl, global::excel.office.DocumentInspector, _IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
     {
         public const string INTERFACE_IDENTIFIER = "{000C0393-0000-0000-C000-000000000046}";
 
@@ -58,7 +58,7 @@ namespace excel.office.impl
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 4, 255, 23, 72 })]
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual void inspect(excel.office.MsoDocInspectorStatus mdis, com.jniwrapper.win32.automation.types.BStr bs)
+        public virtual void inspect(global::excel.office.MsoDocInspectorStatus mdis, com.jniwrapper.win32.automation.types.BStr bs)
         {
             // Inspect is slot 11 and fix is slot 12. They share one parameter layout, so a wrong
             // offset would silently run the other operation.
@@ -78,7 +78,7 @@ namespace excel.office.impl
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 22, 255, 23, 72 })]
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual void fix(excel.office.MsoDocInspectorStatus mdis, com.jniwrapper.win32.automation.types.BStr bs)
+        public virtual void fix(global::excel.office.MsoDocInspectorStatus mdis, com.jniwrapper.win32.automation.types.BStr bs)
         {
             int vtTableOffset = 12;
             int returnType = 2;

@@ -9,7 +9,7 @@ using excel.vba;
 
 namespace excel.office.impl
 {
-	public class DocumentInspectorsImpl : excel.office.impl._IMsoDispObjImpl, excel.office.DocumentInspectors
+	public class DocumentInspectorsImpl : global::excel.office.impl._IMsoDispObjImpl, global::excel.office.DocumentInspectors
 	{
 		public static void LoadInspectorsTypeLib()
 		{
@@ -72,9 +72,9 @@ namespace excel.office.impl
 		/// The index is passed through unchanged, so its base and range are whatever the document's
 		/// inspector list accepts.
 		/// </summary>
-		public virtual excel.office.DocumentInspector getItem(com.jniwrapper.PlatformInt i)
+		public virtual global::excel.office.DocumentInspector getItem(com.jniwrapper.PlatformInt i)
 		{
-			var res = new excel.office.impl.DocumentInspectorImpl();
+			var res = new global::excel.office.impl.DocumentInspectorImpl();
 			this.invokeStandardVirtualMethod(10, 2, new com.jniwrapper.Parameter[] {
 				i,
 				(object)res != null ? new com.jniwrapper.Pointer(res) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
@@ -102,7 +102,7 @@ namespace excel.office.impl
 		
 		public override IID getIID()
 		{
-			return excel.office.impl.DocumentInspectorsImpl._iid;
+			return global::excel.office.impl.DocumentInspectorsImpl._iid;
 		}
 		
 		/// <summary>
@@ -110,7 +110,7 @@ namespace excel.office.impl
 		/// </summary>
 		public override object clone()
 		{
-			return new excel.office.impl.DocumentInspectorsImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+			return new global::excel.office.impl.DocumentInspectorsImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
 		}
 	}
 }

@@ -10,7 +10,7 @@ using excel.vba;
 
 namespace excel.office.impl
 {
-	public class DocumentLibraryVersionImpl : excel.office.impl._IMsoDispObjImpl, excel.office.DocumentLibraryVersion
+	public class DocumentLibraryVersionImpl : global::excel.office.impl._IMsoDispObjImpl, global::excel.office.DocumentLibraryVersion
 	{
 		public static void LoadLibraryVersionTypeLib()
 		{
@@ -141,12 +141,12 @@ namespace excel.office.impl
 		
 		public override IID getIID()
 		{
-			return excel.office.impl.DocumentLibraryVersionImpl._iid;
+			return global::excel.office.impl.DocumentLibraryVersionImpl._iid;
 		}
 		
 		public override object clone()
 		{
-			return new excel.office.impl.DocumentLibraryVersionImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+			return new global::excel.office.impl.DocumentLibraryVersionImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
         }
     }
 }

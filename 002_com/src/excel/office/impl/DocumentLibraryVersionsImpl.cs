@@ -10,7 +10,7 @@ using excel.vba;
 
 namespace excel.office.impl
 {
-	public class DocumentLibraryVersionsImpl : excel.office.impl._IMsoDispObjImpl, excel.office.DocumentLibraryVersions
+	public class DocumentLibraryVersionsImpl : global::excel.office.impl._IMsoDispObjImpl, global::excel.office.DocumentLibraryVersions
 	{
 		public static void LoadLibraryVersionsTypeLib()
 		{
@@ -51,9 +51,9 @@ namespace excel.office.impl
 		{
         }
 
-		public virtual excel.office.DocumentLibraryVersion getItem(com.jniwrapper.Int32 i)
+		public virtual global::excel.office.DocumentLibraryVersion getItem(com.jniwrapper.Int32 i)
 		{
-			var res = new excel.office.impl.DocumentLibraryVersionImpl();
+			var res = new global::excel.office.impl.DocumentLibraryVersionImpl();
 			// The index goes through as a 32-bit integer; its valid range is set by the version
 			// list, not checked here.
 			this.invokeStandardVirtualMethod(9, 2, new com.jniwrapper.Parameter[] {
@@ -108,7 +108,7 @@ namespace excel.office.impl
 
 		public override IID getIID()
 		{
-			return excel.office.impl.DocumentLibraryVersionsImpl._iid;
+			return global::excel.office.impl.DocumentLibraryVersionsImpl._iid;
 		}
 		
 		/// <summary>
@@ -116,7 +116,7 @@ namespace excel.office.impl
 		/// </summary>
 		public override object clone()
 		{
-			return new excel.office.impl.DocumentLibraryVersionsImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+			return new global::excel.office.impl.DocumentLibraryVersionsImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
         }
     }
 }

@@ -3,7 +3,7 @@ namespace excel.office.impl {
 /// Wraps a COM dispatch interface for one file dialog filter; every getter makes a vtable call
 /// through JNIWrapper and hands back a freshly allocated out-parameter.
 /// </summary>
-public class FileDialogFilterImpl : _IMsoDispObjImpl, excel.office.FileDialogFilter {
+public class FileDialogFilterImpl : _IMsoDispObjImpl, global::excel.office.FileDialogFilter {
   public const string INTERFACE_IDENTIFIER = "{000C0364-0000-0000-C000-000000000046}";
 
   private static com.jniwrapper.win32.com.types.IID _iid;
@@ -78,7 +78,7 @@ public class FileDialogFilterImpl : _IMsoDispObjImpl, excel.office.FileDialogFil
   override public object clone() {
     // The clone wraps the same underlying COM object through the IUnknownImpl constructor rather
     // than creating a new instance.
-    return (object) new excel.office.impl.FileDialogFilterImpl(((com.jniwrapper.win32.com.impl.IUnknownImpl) this));
+    return (object) new global::excel.office.impl.FileDialogFilterImpl(((com.jniwrapper.win32.com.impl.IUnknownImpl) this));
   }
 
   [IKVM.Attributes.LineNumberTable(20)]
@@ -86,7 +86,7 @@ public class FileDialogFilterImpl : _IMsoDispObjImpl, excel.office.FileDialogFil
     // Base type info is initialised before the IID, so the base class is ready before any instance
     // of this type exists.
     _IMsoDispObjImpl.InitMsoDispObjType();
-    excel.office.impl.FileDialogFilterImpl._iid = com.jniwrapper.win32.com.types.IID.create("{000C0364-0000-0000-C000-000000000046}");
+    global::excel.office.impl.FileDialogFilterImpl._iid = com.jniwrapper.win32.com.types.IID.create("{000C0364-0000-0000-C000-000000000046}");
   }
 }
 }

@@ -3,7 +3,7 @@ namespace excel.office.impl {
 /// Wraps the COM collection of file dialog filters; each method maps to a fixed vtable slot, so
 /// reordering calls or slots breaks the binding.
 /// </summary>
-public class FileDialogFiltersImpl : _IMsoDispObjImpl, excel.office.FileDialogFilters {
+public class FileDialogFiltersImpl : _IMsoDispObjImpl, global::excel.office.FileDialogFilters {
   public const string INTERFACE_IDENTIFIER = "{000C0365-0000-0000-C000-000000000046}";
 
   private static com.jniwrapper.win32.com.types.IID _iid;
@@ -39,12 +39,12 @@ public class FileDialogFiltersImpl : _IMsoDispObjImpl, excel.office.FileDialogFi
 
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   [IKVM.Attributes.LineNumberTable(new byte[] { 3, 102, 255, 8, 72 })]
-  virtual public excel.office.FileDialogFilter item(com.jniwrapper.PlatformInt i) {
-    excel.office.impl.FileDialogFilterImpl result;
+  virtual public global::excel.office.FileDialogFilter item(com.jniwrapper.PlatformInt i) {
+    global::excel.office.impl.FileDialogFilterImpl result;
     // The index goes in unchanged as a PlatformInt, so its base and its range are those of the
     // collection itself. The filter comes back through a new wrapper passed by pointer.
-    this.invokeStandardVirtualMethod(12, 2, new com.jniwrapper.Parameter[] { i, ((com.jniwrapper.Parameter) (result = new excel.office.impl.FileDialogFilterImpl())) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer((com.jniwrapper.Parameter) result) });
-    return (excel.office.FileDialogFilter) result;
+    this.invokeStandardVirtualMethod(12, 2, new com.jniwrapper.Parameter[] { i, ((com.jniwrapper.Parameter) (result = new global::excel.office.impl.FileDialogFilterImpl())) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer((com.jniwrapper.Parameter) result) });
+    return (global::excel.office.FileDialogFilter) result;
   }
 
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -71,23 +71,23 @@ public class FileDialogFiltersImpl : _IMsoDispObjImpl, excel.office.FileDialogFi
 
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   [IKVM.Attributes.LineNumberTable(new byte[] { 68, 102, 255, 36, 74 })]
-  virtual public excel.office.FileDialogFilter add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.Variant v) {
-    excel.office.impl.FileDialogFilterImpl result;
+  virtual public global::excel.office.FileDialogFilter add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.Variant v) {
+    global::excel.office.impl.FileDialogFilterImpl result;
     // A null BStr is sent as a null pointer rather than rejected, so the COM side decides how to
     // handle a missing extension or description. The variant argument is passed through unchanged,
     // and the new filter is written into the result wrapper.
-    this.invokeStandardVirtualMethod(15, 2, new com.jniwrapper.Parameter[] { ((com.jniwrapper.Parameter) bs1) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) bs1, ((com.jniwrapper.Parameter) bs2) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) bs2, v, ((com.jniwrapper.Parameter) (result = new excel.office.impl.FileDialogFilterImpl())) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer((com.jniwrapper.Parameter) result) });
-    return (excel.office.FileDialogFilter) result;
+    this.invokeStandardVirtualMethod(15, 2, new com.jniwrapper.Parameter[] { ((com.jniwrapper.Parameter) bs1) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) bs1, ((com.jniwrapper.Parameter) bs2) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) bs2, v, ((com.jniwrapper.Parameter) (result = new global::excel.office.impl.FileDialogFilterImpl())) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer((com.jniwrapper.Parameter) result) });
+    return (global::excel.office.FileDialogFilter) result;
   }
 
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   [IKVM.Attributes.LineNumberTable(new byte[] { 90, 102, 255, 40, 74 })]
-  virtual public excel.office.FileDialogFilter add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2) {
-    excel.office.impl.FileDialogFilterImpl result;
+  virtual public global::excel.office.FileDialogFilter add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2) {
+    global::excel.office.impl.FileDialogFilterImpl result;
     // Same slot as the three-argument overload; the third argument is replaced by an unspecified
     // variant so the optional value takes its default.
-    this.invokeStandardVirtualMethod(15, 2, new com.jniwrapper.Parameter[] { ((com.jniwrapper.Parameter) bs1) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) bs1, ((com.jniwrapper.Parameter) bs2) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) bs2, com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), ((com.jniwrapper.Parameter) (result = new excel.office.impl.FileDialogFilterImpl())) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer((com.jniwrapper.Parameter) result) });
-    return (excel.office.FileDialogFilter) result;
+    this.invokeStandardVirtualMethod(15, 2, new com.jniwrapper.Parameter[] { ((com.jniwrapper.Parameter) bs1) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) bs1, ((com.jniwrapper.Parameter) bs2) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter) bs2, com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(), ((com.jniwrapper.Parameter) (result = new global::excel.office.impl.FileDialogFilterImpl())) == null ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer((com.jniwrapper.Parameter) result) });
+    return (global::excel.office.FileDialogFilter) result;
   }
 
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -121,14 +121,14 @@ public class FileDialogFiltersImpl : _IMsoDispObjImpl, excel.office.FileDialogFi
   }
 
   override public com.jniwrapper.win32.com.types.IID getIID() {
-    return excel.office.impl.FileDialogFiltersImpl._iid;
+    return global::excel.office.impl.FileDialogFiltersImpl._iid;
   }
 
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   [IKVM.Attributes.LineNumberTable(212)]
   override public object clone() {
     // Shares the underlying COM pointer with the original, like the single-filter wrapper.
-    return (object) new excel.office.impl.FileDialogFiltersImpl(((com.jniwrapper.win32.com.impl.IUnknownImpl) this));
+    return (object) new global::excel.office.impl.FileDialogFiltersImpl(((com.jniwrapper.win32.com.impl.IUnknownImpl) this));
   }
 
   [IKVM.Attributes.LineNumberTable(20)]
@@ -136,7 +136,7 @@ public class FileDialogFiltersImpl : _IMsoDispObjImpl, excel.office.FileDialogFi
     // The base type is initialised first, as in the single-filter wrapper, before this
     // collection's IID is created.
     _IMsoDispObjImpl.InitMsoDispObjType();
-    excel.office.impl.FileDialogFiltersImpl._iid = com.jniwrapper.win32.com.types.IID.create("{000C0365-0000-0000-C000-000000000046}");
+    global::excel.office.impl.FileDialogFiltersImpl._iid = com.jniwrapper.win32.com.types.IID.create("{000C0365-0000-0000-C000-000000000046}");
   }
 }
 }

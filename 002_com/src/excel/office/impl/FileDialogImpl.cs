@@ -125,7 +125,7 @@ public class FileDialogImpl : _IMsoDispObjImpl, FileDialog {
   {
     // The Filters collection comes back as a new FileDialogFiltersImpl bound to the returned
     // pointer.
-    excel.office.impl.FileDialogFiltersImpl __retVal = new excel.office.impl.FileDialogFiltersImpl();
+    global::excel.office.impl.FileDialogFiltersImpl __retVal = new global::excel.office.impl.FileDialogFiltersImpl();
     int __vtblEntry = 10;
     byte __callConventions = 2;
     com.jniwrapper.Parameter[] __paramsList = new com.jniwrapper.Parameter[]{(__retVal == null) ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer(__retVal)};
@@ -235,7 +235,7 @@ public class FileDialogImpl : _IMsoDispObjImpl, FileDialog {
   [MethodImpl(MethodImplOptions.NoInlining)]
   public virtual MsoFileDialogView getInitialView() 
   {
-    excel.office.MsoFileDialogView __retVal = new excel.office.MsoFileDialogView();
+    global::excel.office.MsoFileDialogView __retVal = new global::excel.office.MsoFileDialogView();
     int __vtblEntry = 19;
     byte __callConventions = 2;
     com.jniwrapper.Parameter[] __paramsList = new com.jniwrapper.Parameter[]{(__retVal == null) ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer(__retVal)};
@@ -282,7 +282,7 @@ public class FileDialogImpl : _IMsoDispObjImpl, FileDialog {
   public virtual FileDialogSelectedItems getSelectedItems() 
   {
     // The returned wrapper gives access to the chosen files; read it after show has returned.
-    excel.office.impl.FileDialogSelectedItemsImpl __retVal = new excel.office.impl.FileDialogSelectedItemsImpl();
+    global::excel.office.impl.FileDialogSelectedItemsImpl __retVal = new global::excel.office.impl.FileDialogSelectedItemsImpl();
     int __vtblEntry = 23;
     byte __callConventions = 2;
     com.jniwrapper.Parameter[] __paramsList = new com.jniwrapper.Parameter[]{(__retVal == null) ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer(__retVal)};
@@ -294,7 +294,7 @@ public class FileDialogImpl : _IMsoDispObjImpl, FileDialog {
   [MethodImpl(MethodImplOptions.NoInlining)]
   public virtual MsoFileDialogType getDialogType() 
   {
-    excel.office.MsoFileDialogType __retVal = new excel.office.MsoFileDialogType();
+    global::excel.office.MsoFileDialogType __retVal = new global::excel.office.MsoFileDialogType();
     int __vtblEntry = 24;
     byte __callConventions = 2;
     com.jniwrapper.Parameter[] __paramsList = new com.jniwrapper.Parameter[]{(__retVal == null) ? (com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer(__retVal)};
@@ -327,7 +327,7 @@ public class FileDialogImpl : _IMsoDispObjImpl, FileDialog {
   public override System.Object clone() 
   {
     // The copy wraps the same underlying COM pointer; no new dialog is created.
-    return new excel.office.impl.FileDialogImpl(this);
+    return new global::excel.office.impl.FileDialogImpl(this);
   }
 }
 

@@ -134,7 +134,7 @@ public class FileDialogSelectedItemsImpl : _IMsoDispObjImpl, FileDialogSelectedI
   public override System.Object clone() 
   {
     // The clone shares the COM pointer with this object, not a copy of the selection.
-    return new excel.office.impl.FileDialogSelectedItemsImpl(this);
+    return new global::excel.office.impl.FileDialogSelectedItemsImpl(this);
   }
 }
 

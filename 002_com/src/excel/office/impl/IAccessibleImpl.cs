@@ -11,7 +11,7 @@ namespace excel.office.impl {
     /// </summary>
     [global::IKVM.Attributes.Implements(new string[] {
         "excel.office.IAccessible"})]
-    public class IAccessibleImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.office.IAccessible, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
+    public class IAccessibleImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.office.IAccessible, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter {
 
         // Interface GUID in registry brace format. The static constructor parses it into _iid.
         public const string INTERFACE_IDENTIFIER = "{618736E0-3C3D-11CF-810C-00AA00389B71}";
@@ -570,7 +570,7 @@ namespace excel.office.impl {
         public override object clone() {
             // The clone is built through the IUnknown constructor, so it wraps the same underlying
             // COM object rather than copying its state.
-            return new excel.office.impl.IAccessibleImpl(this);
+            return new global::excel.office.impl.IAccessibleImpl(this);
         }
         
         [global::IKVM.Attributes.LineNumberTable(20)]

@@ -10,7 +10,7 @@ namespace excel.office.impl
 	/// *See Also: excel.office.IMsoLegend
 	/// </summary>
 	[Implements(new String[]{"excel.office.IMsoLegend"})]
-	public class IMsoLegendImpl:com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.office.IMsoLegend
+	public class IMsoLegendImpl:com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.office.IMsoLegend
 	{
 		// The interface identifier hides the base class constant, so this wrapper reports the
 		// legend interface, not the generic dispatch one.
@@ -142,9 +142,9 @@ namespace excel.office.impl
 
 		/// <summary> Proxy method for Automation method .</summary>
 		[LineNumberTable(new byte[]{160, 64, 102, 255, 4, 71})]
-		public virtual excel.office.IMsoBorder getBorder()
+		public virtual global::excel.office.IMsoBorder getBorder()
 		{
-			excel.office.impl.IMsoBorderImpl imsoBorder = new excel.office.impl.IMsoBorderImpl();
+			global::excel.office.impl.IMsoBorderImpl imsoBorder = new global::excel.office.impl.IMsoBorderImpl();
 			// The returned border wrapper is filled by the call, so it refers to the legend's own
 			// border object.
 			invokeStandardVirtualMethod(10, (System.Byte) (2), new com.jniwrapper.Parameter[]{imsoBorder == null?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(imsoBorder)});
@@ -153,9 +153,9 @@ namespace excel.office.impl
 
 		/// <summary> Proxy method for Automation method .</summary>
 		[LineNumberTable(new byte[]{160, 81, 102, 255, 4, 71})]
-		public virtual excel.office.ChartFont getFont()
+		public virtual global::excel.office.ChartFont getFont()
 		{
-			excel.office.impl.ChartFontImpl chartFont = new excel.office.impl.ChartFontImpl();
+			global::excel.office.impl.ChartFontImpl chartFont = new global::excel.office.impl.ChartFontImpl();
 			// The font wrapper is filled in the same way as the border.
 			invokeStandardVirtualMethod(12, (System.Byte) (2), new com.jniwrapper.Parameter[]{chartFont == null?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(chartFont)});
 			return chartFont;
@@ -163,9 +163,9 @@ namespace excel.office.impl
 
 		/// <summary> Proxy method for Automation method .</summary>
 		[LineNumberTable(new byte[]{160, 98, 102, 255, 4, 71})]
-		public virtual excel.office.XlLegendPosition getPosition()
+		public virtual global::excel.office.XlLegendPosition getPosition()
 		{
-			excel.office.XlLegendPosition xlLegendPosition = new excel.office.XlLegendPosition();
+			global::excel.office.XlLegendPosition xlLegendPosition = new global::excel.office.XlLegendPosition();
 			// The position holder starts empty and receives the value through the pointer. Its
 			// setter follows at the next method number.
 			invokeStandardVirtualMethod(14, (System.Byte) (2), new com.jniwrapper.Parameter[]{xlLegendPosition == null?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(xlLegendPosition)});
@@ -174,7 +174,7 @@ namespace excel.office.impl
 
 		/// <summary> Proxy method for Automation method .</summary>
 		[LineNumberTable(new byte[]{160, 116, 244, 71})]
-		public virtual void  setPosition(excel.office.XlLegendPosition xlp)
+		public virtual void  setPosition(global::excel.office.XlLegendPosition xlp)
 		{
 			// The setter takes the value directly rather than a pointer and returns nothing.
 			invokeStandardVirtualMethod(15, (System.Byte) (2), new com.jniwrapper.Parameter[]{xlp});
@@ -222,9 +222,9 @@ namespace excel.office.impl
 
 		/// <summary> Proxy method for Automation method .</summary>
 		[LineNumberTable(new byte[]{160, 197, 102, 255, 4, 71})]
-		public virtual excel.office.IMsoInterior getInterior()
+		public virtual global::excel.office.IMsoInterior getInterior()
 		{
-			excel.office.impl.IMsoInteriorImpl imsoInterior = new excel.office.impl.IMsoInteriorImpl();
+			global::excel.office.impl.IMsoInteriorImpl imsoInterior = new global::excel.office.impl.IMsoInteriorImpl();
 			// The interior wrapper is filled by the call, like the border and font wrappers.
 			invokeStandardVirtualMethod(21, (System.Byte) (2), new com.jniwrapper.Parameter[]{imsoInterior == null?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(imsoInterior)});
 			return imsoInterior;
@@ -232,9 +232,9 @@ namespace excel.office.impl
 
 		/// <summary> Proxy method for Automation method .</summary>
 		[LineNumberTable(new byte[]{160, 214, 102, 255, 4, 71})]
-		public virtual excel.office.ChartFillFormat getFill()
+		public virtual global::excel.office.ChartFillFormat getFill()
 		{
-			excel.office.impl.ChartFillFormatImpl chartFillFormat = new excel.office.impl.ChartFillFormatImpl();
+			global::excel.office.impl.ChartFillFormatImpl chartFillFormat = new global::excel.office.impl.ChartFillFormatImpl();
 			
 			// The fill format wrapper is filled by the call in the same way.
 			invokeStandardVirtualMethod(22, (System.Byte) (2), new com.jniwrapper.Parameter[]{chartFillFormat == null?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(chartFillFormat)});
@@ -329,9 +329,9 @@ namespace excel.office.impl
 
 		/// <summary> Proxy method for Automation method .</summary>
 		[LineNumberTable(new byte[]{161, 140, 102, 255, 4, 71})]
-		public virtual excel.office.IMsoChartFormat getFormat()
+		public virtual global::excel.office.IMsoChartFormat getFormat()
 		{
-			excel.office.impl.IMsoChartFormatImpl imsoChartFormat = new excel.office.impl.IMsoChartFormatImpl();
+			global::excel.office.impl.IMsoChartFormatImpl imsoChartFormat = new global::excel.office.impl.IMsoChartFormatImpl();
 			// The chart format wrapper is filled by the call and uses the highest method number in
 			// this type.
 			invokeStandardVirtualMethod(33, (System.Byte) (2), new com.jniwrapper.Parameter[]{imsoChartFormat == null?com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(imsoChartFormat)});
@@ -349,7 +349,7 @@ namespace excel.office.impl
 		{
 			// Builds a new wrapper over this instance through the IUnknown constructor, so the
 			// copy refers to the same underlying object.
-			return new excel.office.impl.IMsoLegendImpl(this);
+			return new global::excel.office.impl.IMsoLegendImpl(this);
 		}
 		
 	}

@@ -20,7 +20,7 @@ namespace excel.office.impl {
 [Implements(new String[]
     {"excel.office.IMsoWalls"})]
 public class IMsoWallsImpl 
-    : IDispatchImpl, excel.office.IMsoWalls
+    : IDispatchImpl, global::excel.office.IMsoWalls
 {
 
     // Set once by the static constructor and returned by getIID; it must equal
@@ -125,7 +125,7 @@ public class IMsoWallsImpl
     [LineNumberTable(new byte[] { 
         87, 102, 255, 4, 71
      })]
-    public virtual excel.office.IMsoBorder getBorder() {
+    public virtual global::excel.office.IMsoBorder getBorder() {
         IMsoBorderImpl msoBorderImpl = new IMsoBorderImpl();
         // The empty border wrapper is populated by the call through its pointer, not by its
         // constructor.
@@ -138,7 +138,7 @@ public class IMsoWallsImpl
     [LineNumberTable(new byte[] { 
         104, 102, 255, 4, 71
      })]
-    public virtual excel.office.IMsoInterior getInterior() {
+    public virtual global::excel.office.IMsoInterior getInterior() {
         IMsoInteriorImpl msoInteriorImpl = new IMsoInteriorImpl();
         base.invokeStandardVirtualMethod(12, 2, new Parameter[] {
                     msoInteriorImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new Pointer((Parameter)msoInteriorImpl)
@@ -149,7 +149,7 @@ public class IMsoWallsImpl
     [LineNumberTable(new byte[] { 
         121, 102, 255, 4, 71
      })]
-    public virtual excel.office.ChartFillFormat getFill() {
+    public virtual global::excel.office.ChartFillFormat getFill() {
         ChartFillFormatImpl chartFillFormatImpl = new ChartFillFormatImpl();
         // Slot 13 fills the fill-format wrapper; getters use slots below 15 except getPictureUnit
         // and later, which sit after paste at 16.
@@ -229,7 +229,7 @@ public class IMsoWallsImpl
     [LineNumberTable(new byte[] { 
         160, 173, 102, 255, 4, 71
      })]
-    public virtual excel.office.IMsoChartFormat getFormat() {
+    public virtual global::excel.office.IMsoChartFormat getFormat() {
         IMsoChartFormatImpl msoChartFormatImpl = new IMsoChartFormatImpl();
         // Slot 21 is the highest slot used here.
         base.invokeStandardVirtualMethod(21, 2, new Parameter[] {

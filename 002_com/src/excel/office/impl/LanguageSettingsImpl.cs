@@ -19,7 +19,7 @@ namespace excel.office.impl {
 [Implements(new String[]
     {"excel.office.LanguageSettings"})]
 public class LanguageSettingsImpl 
-    : _IMsoDispObjImpl, excel.office.LanguageSettings
+    : _IMsoDispObjImpl, global::excel.office.LanguageSettings
 {
 
     // Assigned only in the static constructor from INTERFACE_IDENTIFIER.

@@ -12,7 +12,7 @@ using com.jniwrapper.win32.com.types;
 namespace excel.office.impl
 {
 	[Implements(new string[] { "excel.office.ScopeFolder" })]
-	public class ScopeFolderImpl : _IMsoDispObjImpl, excel.office.ScopeFolder
+	public class ScopeFolderImpl : _IMsoDispObjImpl, global::excel.office.ScopeFolder
 	{
 		public const String INTERFACE_IDENTIFIER = "{000C0368-0000-0000-C000-000000000046}";
 
@@ -93,7 +93,7 @@ namespace excel.office.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTable(new byte[] { 49, 102, 255, 4, 71 })]
-		public virtual excel.office.ScopeFolders getScopeFolders()
+		public virtual global::excel.office.ScopeFolders getScopeFolders()
 		{
 			ScopeFoldersImpl folders = new ScopeFoldersImpl();
 			invokeStandardVirtualMethod(11, 2, new Parameter[1] { folders == null ? IUnknownImpl.PTR_NULL : ((Parameter)new Pointer(folders)) });

@@ -11,7 +11,7 @@ using com.jniwrapper.win32.com.types;
 namespace excel.office.impl
 {
 	[Implements(new string[] { "excel.office.ScopeFolders" })]
-	public class ScopeFoldersImpl : _IMsoDispObjImpl, excel.office.ScopeFolders
+	public class ScopeFoldersImpl : _IMsoDispObjImpl, global::excel.office.ScopeFolders
 	{
 		public const String INTERFACE_IDENTIFIER = "{000C0369-0000-0000-C000-000000000046}";
 
@@ -64,7 +64,7 @@ namespace excel.office.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTable(new byte[] { 3, 102, 255, 8, 72 })]
-		public virtual excel.office.ScopeFolder getItem(PlatformInt i)
+		public virtual global::excel.office.ScopeFolder getItem(PlatformInt i)
 		{
 			ScopeFolderImpl item = new ScopeFolderImpl();
 			invokeStandardVirtualMethod(9, 2, new Parameter[2]

@@ -12,7 +12,7 @@ using com.jniwrapper.win32.com.types;
 namespace excel.office.impl
 {
 	[Implements(new string[] { "excel.office.Script" })]
-	public class ScriptImpl : _IMsoDispObjImpl, excel.office.Script
+	public class ScriptImpl : _IMsoDispObjImpl, global::excel.office.Script
 	{
 		public const String INTERFACE_IDENTIFIER = "{000C0341-0000-0000-C000-000000000046}";
 

@@ -4,7 +4,7 @@ namespace excel.office.impl{
 /// below must match the interface layout exactly or the wrong native method runs.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office.SearchScopes" })]
-public class SearchScopesImpl : _IMsoDispObjImpl, excel.office.SearchScopes {
+public class SearchScopesImpl : _IMsoDispObjImpl, global::excel.office.SearchScopes {
     
     // Parsed once in the static constructor into the IID returned by getIID.
     public const string INTERFACE_IDENTIFIER = "{000C0366-0000-0000-C000-000000000046}";
@@ -60,11 +60,11 @@ public class SearchScopesImpl : _IMsoDispObjImpl, excel.office.SearchScopes {
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     [IKVM.Attributes.LineNumberTable(new byte[] {
         3, 102, 255, 8, 72})]
-    public virtual excel.office.SearchScope getItem(com.jniwrapper.PlatformInt i) {
+    public virtual global::excel.office.SearchScope getItem(com.jniwrapper.PlatformInt i) {
         // The result object is allocated empty and passed by pointer so the native call fills it
         // in; on failure the caller still holds this unfilled wrapper unless an exception is
         // raised.
-        excel.office.impl.SearchScopeImpl jc_return = new excel.office.impl.SearchScopeImpl();
+        global::excel.office.impl.SearchScopeImpl jc_return = new global::excel.office.impl.SearchScopeImpl();
         // Slot 9 takes the index followed by the out pointer; the argument order must stay index
         // first, result last.
         invokeStandardVirtualMethod(9, ((byte)2), new com.jniwrapper.Parameter[] {

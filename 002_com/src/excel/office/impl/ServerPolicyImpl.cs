@@ -6,7 +6,7 @@ namespace excel.office.impl{
 /// calls the wrong native method.
 /// </summary>
 [IKVM.Attributes.Implements(new string[] { "excel.office.ServerPolicy" })]
-public class ServerPolicyImpl : _IMsoDispObjImpl, excel.office.ServerPolicy {
+public class ServerPolicyImpl : _IMsoDispObjImpl, global::excel.office.ServerPolicy {
     
     // Parsed once in the static constructor into the IID returned by getIID.
     public const string INTERFACE_IDENTIFIER = "{000C0390-0000-0000-C000-000000000046}";
@@ -62,9 +62,9 @@ public class ServerPolicyImpl : _IMsoDispObjImpl, excel.office.ServerPolicy {
     [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     [IKVM.Attributes.LineNumberTable(new byte[] {
         3, 102, 255, 8, 72})]
-    public virtual excel.office.PolicyItem getItem(com.jniwrapper.win32.automation.types.Variant v) {
+    public virtual global::excel.office.PolicyItem getItem(com.jniwrapper.win32.automation.types.Variant v) {
         // The item wrapper starts empty and is filled through the pointer by the native call.
-        excel.office.impl.PolicyItemImpl jc_return = new excel.office.impl.PolicyItemImpl();
+        global::excel.office.impl.PolicyItemImpl jc_return = new global::excel.office.impl.PolicyItemImpl();
         // Slot 9 takes the Variant key first and the out pointer last; the Variant lets the key be
         // passed in whatever form the native method accepts.
         invokeStandardVirtualMethod(9, ((byte)2), new com.jniwrapper.Parameter[] {

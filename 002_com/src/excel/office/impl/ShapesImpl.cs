@@ -5,7 +5,7 @@ namespace excel.office.impl
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] {
 		"excel.office.Shapes"})]
-	public class ShapesImpl : excel.office.impl._IMsoDispObjImpl, excel.office.Shapes
+	public class ShapesImpl : global::excel.office.impl._IMsoDispObjImpl, global::excel.office.Shapes
 	{
 		// The interface identifier this wrapper reports through getIID. It is parsed once in the
 		// static constructor, so it must stay a well-formed GUID string or type initialisation
@@ -85,11 +85,11 @@ namespace excel.office.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			16, 102, 255, 8, 72})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape item(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual global::excel.office.Shape item(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// The null test in the parameter list can never be true here, so the native side
 			// always receives a real pointer to write the result into.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			// The first argument selects the native method. It must match that method's position
 			// in the interface layout, not the order of methods in this file. The last array entry
 			// is the out slot for the result.
@@ -98,18 +98,18 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)v,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			39, 102, 255, 26, 76})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addCallout(excel.office.MsoCalloutType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addCallout(global::excel.office.MsoCalloutType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// The callout type comes first, followed by the four coordinates. Parameter order must
 			// match the native signature exactly, because the array is passed by position.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(13, 2, new com.jniwrapper.Parameter[6]
 			{
 				(com.jniwrapper.Parameter)mct,
@@ -119,18 +119,18 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			66, 102, 255, 26, 76})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addConnector(excel.office.MsoConnectorType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addConnector(global::excel.office.MsoConnectorType mct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// The connector type comes first, then the four floats in the same order the caller
 			// supplied them.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(14, 2, new com.jniwrapper.Parameter[6]
 			{
 				(com.jniwrapper.Parameter)mct,
@@ -140,35 +140,35 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			89, 102, 255, 8, 72})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addCurve(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual global::excel.office.Shape addCurve(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// v carries the curve points as one variant. It is passed through unchanged and is not
 			// checked here.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(15, 2, new com.jniwrapper.Parameter[2]
 			{
 				(com.jniwrapper.Parameter)v,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			112, 102, 255, 26, 76})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addLabel(excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addLabel(global::excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// The orientation comes first, then the four floats. This has the same shape as
 			// addTextbox but targets a different native method.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(16, 2, new com.jniwrapper.Parameter[6]
 			{
 				(com.jniwrapper.Parameter)mto,
@@ -178,18 +178,18 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			160, 74, 102, 255, 21, 75})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addLine(com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addLine(com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// This takes only four floats and no type argument, so the array has five entries
 			// including the out slot.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(17, 2, new com.jniwrapper.Parameter[5]
 			{
 				(com.jniwrapper.Parameter)sf1,
@@ -198,18 +198,18 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			160, 102, 102, 255, 46, 78})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, excel.office.MsoTriState mts1, excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, global::excel.office.MsoTriState mts1, global::excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// A null file name is sent as a null pointer rather than throwing here. Any resulting
 			// error comes back from the native side as ComException.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			// All three addPicture overloads call the same native method with eight entries. The
 			// overloads differ only in how the last two sizing arguments are supplied.
 			this.invokeStandardVirtualMethod(18, 2, new com.jniwrapper.Parameter[8]
@@ -223,20 +223,20 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			160, 132, 102, 255, 84, 78})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, excel.office.MsoTriState mts1, excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual global::excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, global::excel.office.MsoTriState mts1, global::excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			// The last two entries come from varr. If varr is null or too short, the missing
 			// entries are sent as unspecified variants so the native call still receives all eight
 			// arguments. For example, a one-element varr sends varr[0] followed by one unspecified
 			// variant. Any element beyond index 1 is ignored.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(18, 2, new com.jniwrapper.Parameter[8]
 			{
 				(object)bs == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)bs,
@@ -248,18 +248,18 @@ namespace excel.office.impl
 				varr == null || varr.Length <= 1 ? (com.jniwrapper.Parameter)com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : (com.jniwrapper.Parameter)varr[1],
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			160, 161, 102, 255, 52, 78})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, excel.office.MsoTriState mts1, excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2)
+		public virtual global::excel.office.Shape addPicture(com.jniwrapper.win32.automation.types.BStr bs, global::excel.office.MsoTriState mts1, global::excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2)
 		{
 			// The two trailing sizing arguments are always sent as unspecified variants. The
 			// native side then chooses them itself, while the argument count stays at eight.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(18, 2, new com.jniwrapper.Parameter[8]
 			{
 				(object)bs == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)bs,
@@ -271,34 +271,34 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(),
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			160, 186, 102, 255, 8, 72})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addPolyline(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual global::excel.office.Shape addPolyline(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// The points variant is passed through unchanged, in the same way as addCurve but to a
 			// different native method.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(19, 2, new com.jniwrapper.Parameter[2]
 			{
 				(com.jniwrapper.Parameter)v,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			160, 209, 102, 255, 26, 76})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addShape(excel.office.MsoAutoShapeType mast, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addShape(global::excel.office.MsoAutoShapeType mast, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// The shape type comes first, then the four floats.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(20, 2, new com.jniwrapper.Parameter[6]
 			{
 				(com.jniwrapper.Parameter)mast,
@@ -308,19 +308,19 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			160, 239, 102, 255, 62, 79})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addTextEffect(excel.office.MsoPresetTextEffect mpte, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.SingleFloat sf1, excel.office.MsoTriState mts1, excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3)
+		public virtual global::excel.office.Shape addTextEffect(global::excel.office.MsoPresetTextEffect mpte, com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.SingleFloat sf1, global::excel.office.MsoTriState mts1, global::excel.office.MsoTriState mts2, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3)
 		{
 			// There are nine entries, in this order: effect, two strings, a size, two tri-states,
 			// and two positions. Either string may be null and is then sent as a null pointer.
 			// Reordering any entry silently changes which argument the native side reads.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(21, 2, new com.jniwrapper.Parameter[9]
 			{
 				(com.jniwrapper.Parameter)mpte,
@@ -333,17 +333,17 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf3,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			161, 13, 102, 255, 26, 76})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addTextbox(excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addTextbox(global::excel.office.MsoTextOrientation mto, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// The orientation comes first, then the four floats.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(22, 2, new com.jniwrapper.Parameter[6]
 			{
 				(com.jniwrapper.Parameter)mto,
@@ -353,18 +353,18 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			161, 38, 102, 255, 16, 74})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.FreeformBuilder buildFreeform(excel.office.MsoEditingType met, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2)
+		public virtual global::excel.office.FreeformBuilder buildFreeform(global::excel.office.MsoEditingType met, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2)
 		{
 			// This returns a builder rather than a shape. The editing type and the two starting
 			// coordinates are passed in that order.
-			excel.office.impl.FreeformBuilderImpl freeformBuilderImpl = new excel.office.impl.FreeformBuilderImpl();
+			global::excel.office.impl.FreeformBuilderImpl freeformBuilderImpl = new global::excel.office.impl.FreeformBuilderImpl();
 			this.invokeStandardVirtualMethod(23, 2, new com.jniwrapper.Parameter[4]
 			{
 				(com.jniwrapper.Parameter)met,
@@ -372,24 +372,24 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf2,
 				(object)freeformBuilderImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)freeformBuilderImpl)
 			});
-			return (excel.office.FreeformBuilder)freeformBuilderImpl;
+			return (global::excel.office.FreeformBuilder)freeformBuilderImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			161, 59, 102, 255, 8, 72})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.ShapeRange range(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual global::excel.office.ShapeRange range(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// Returns a ShapeRange for the selection described by v, which can be an index, a name
 			// or an array of them. It is filled through the out pointer in the same way as item.
-			excel.office.impl.ShapeRangeImpl shapeRangeImpl = new excel.office.impl.ShapeRangeImpl();
+			global::excel.office.impl.ShapeRangeImpl shapeRangeImpl = new global::excel.office.impl.ShapeRangeImpl();
 			this.invokeStandardVirtualMethod(24, 2, new com.jniwrapper.Parameter[2]
 			{
 				(com.jniwrapper.Parameter)v,
 				(object)shapeRangeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeRangeImpl)
 			});
-			return (excel.office.ShapeRange)shapeRangeImpl;
+			return (global::excel.office.ShapeRange)shapeRangeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -407,11 +407,11 @@ namespace excel.office.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			161, 95, 102, 255, 26, 76})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addDiagram(excel.office.MsoDiagramType mdt, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addDiagram(global::excel.office.MsoDiagramType mdt, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// This follows the same layout as addShape: a type, then four floats, then the out
 			// slot.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(28, 2, new com.jniwrapper.Parameter[6]
 			{
 				(com.jniwrapper.Parameter)mdt,
@@ -421,17 +421,17 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			161, 121, 102, 255, 21, 75})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addCanvas(com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addCanvas(com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// Four floats and no type, in the same layout as addLine.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(29, 2, new com.jniwrapper.Parameter[5]
 			{
 				(com.jniwrapper.Parameter)sf1,
@@ -440,18 +440,18 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			161, 147, 102, 255, 26, 76})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addChart(excel.office.XlChartType xct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addChart(global::excel.office.XlChartType xct, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// The typed overload. All three addChart overloads call the same native method with
 			// six entries.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(30, 2, new com.jniwrapper.Parameter[6]
 			{
 				(com.jniwrapper.Parameter)xct,
@@ -461,20 +461,20 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			161, 170, 102, 255, 109, 76})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addChart(com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual global::excel.office.Shape addChart(com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			// Each of the first five entries comes from varr when present and is otherwise an
 			// unspecified variant. For example, a null varr gives five unspecified variants, and a
 			// two-element varr fills the first two and leaves three unspecified. Elements past
 			// index 4 are ignored.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(30, 2, new com.jniwrapper.Parameter[6]
 			{
 				varr == null || varr.Length <= 0 ? (com.jniwrapper.Parameter)com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : (com.jniwrapper.Parameter)varr[0],
@@ -484,18 +484,18 @@ namespace excel.office.impl
 				varr == null || varr.Length <= 4 ? (com.jniwrapper.Parameter)com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter() : (com.jniwrapper.Parameter)varr[4],
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			161, 192, 102, 255, 44, 76})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addChart()
+		public virtual global::excel.office.Shape addChart()
 		{
 			// Sends all five arguments as unspecified variants, so every chart setting is left to
 			// the native default.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(30, 2, new com.jniwrapper.Parameter[6]
 			{
 				(com.jniwrapper.Parameter)com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(),
@@ -505,18 +505,18 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(),
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			161, 220, 102, 255, 31, 77})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape addTable(com.jniwrapper.PlatformInt i1, com.jniwrapper.PlatformInt i2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
+		public virtual global::excel.office.Shape addTable(com.jniwrapper.PlatformInt i1, com.jniwrapper.PlatformInt i2, com.jniwrapper.SingleFloat sf1, com.jniwrapper.SingleFloat sf2, com.jniwrapper.SingleFloat sf3, com.jniwrapper.SingleFloat sf4)
 		{
 			// i1 and i2 are sent as platform-sized integers before the four floats. There are
 			// seven entries including the out slot.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(31, 2, new com.jniwrapper.Parameter[7]
 			{
 				(com.jniwrapper.Parameter)i1,
@@ -527,7 +527,7 @@ namespace excel.office.impl
 				(com.jniwrapper.Parameter)sf4,
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -582,36 +582,36 @@ namespace excel.office.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			162, 38, 102, 255, 4, 71})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape getBackground()
+		public virtual global::excel.office.Shape getBackground()
 		{
 			// This takes no input arguments, so the array holds only the out slot.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(26, 2, new com.jniwrapper.Parameter[1]
 			{
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			162, 55, 102, 255, 4, 71})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual excel.office.Shape getDefault()
+		public virtual global::excel.office.Shape getDefault()
 		{
 			// This takes no input arguments, so the array holds only the out slot.
-			excel.office.impl.ShapeImpl shapeImpl = new excel.office.impl.ShapeImpl();
+			global::excel.office.impl.ShapeImpl shapeImpl = new global::excel.office.impl.ShapeImpl();
 			this.invokeStandardVirtualMethod(27, 2, new com.jniwrapper.Parameter[1]
 			{
 				(object)shapeImpl == null ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)shapeImpl)
 			});
-			return (excel.office.Shape)shapeImpl;
+			return (global::excel.office.Shape)shapeImpl;
 		}
 
 		public override com.jniwrapper.win32.com.types.IID getIID()
 		{
 			// Returns the shared identifier set once in the static constructor.
-			return excel.office.impl.ShapesImpl._iid;
+			return global::excel.office.impl.ShapesImpl._iid;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -620,7 +620,7 @@ namespace excel.office.impl
 		{
 			// The copy wraps the same native interface as this instance rather than creating a new
 			// native object. Changes made through either wrapper affect the same shapes.
-			return (object)new excel.office.impl.ShapesImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+			return (object)new global::excel.office.impl.ShapesImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(33)]
@@ -628,9 +628,9 @@ namespace excel.office.impl
 		{
 			// The base type is initialised first, then this type's identifier is parsed. Both
 			// steps happen before any instance can call getIID.
-			excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
+			global::excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
 			com.jniwrapper.win32.com.types.IID _iid1 = com.jniwrapper.win32.com.types.IID.create(INTERFACE_IDENTIFIER);
-			excel.office.impl.ShapesImpl._iid = _iid1;
+			global::excel.office.impl.ShapesImpl._iid = _iid1;
 		}
 	}
 }

@@ -402,7 +402,7 @@ namespace excel.office.impl
 		{
 			// Runs the base type's initialisation before the IID is created, so the base type is
 			// set up before any instance of this class exists.
-			excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
+			global::excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
 			// Parses the interface GUID string once per type. getIID returns this value, and the
 			// GUID string must stay matched to the interface that the vtable slot numbers above
 			// assume.

@@ -63,8 +63,8 @@ namespace excel.office.impl {
         [IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         [IKVM.Attributes.LineNumberTable(new byte[] {
                 4, 102, 255, 4, 71})]
-        public virtual excel.office.Signature add() {
-            excel.office.impl.SignatureImpl result = new excel.office.impl.SignatureImpl();
+        public virtual global::excel.office.Signature add() {
+            global::excel.office.impl.SignatureImpl result = new global::excel.office.impl.SignatureImpl();
             // Slot 12 fills the caller-allocated SignatureImpl through an out pointer; the result
             // is returned even if the native side leaves it empty, since no check follows the
             // call.
@@ -87,8 +87,8 @@ namespace excel.office.impl {
         [IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         [IKVM.Attributes.LineNumberTable(new byte[] {
                 35, 102, 255, 8, 72})]
-        public virtual excel.office.Signature addNonVisibleSignature(com.jniwrapper.win32.automation.types.Variant v) {
-            excel.office.impl.SignatureImpl result = new excel.office.impl.SignatureImpl();
+        public virtual global::excel.office.Signature addNonVisibleSignature(com.jniwrapper.win32.automation.types.Variant v) {
+            global::excel.office.impl.SignatureImpl result = new global::excel.office.impl.SignatureImpl();
             // Slot 15 is shared by both addNonVisibleSignature overloads; the variant goes first
             // and the out pointer last, matching the native argument order.
             this.invokeStandardVirtualMethod(15, ((byte)(2)), new com.jniwrapper.Parameter[] {
@@ -101,8 +101,8 @@ namespace excel.office.impl {
         [IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         [IKVM.Attributes.LineNumberTable(new byte[] {
                 53, 102, 255, 12, 72})]
-        public virtual excel.office.Signature addNonVisibleSignature() {
-            excel.office.impl.SignatureImpl result = new excel.office.impl.SignatureImpl();
+        public virtual global::excel.office.Signature addNonVisibleSignature() {
+            global::excel.office.impl.SignatureImpl result = new global::excel.office.impl.SignatureImpl();
             // Passing the unspecified-parameter variant lets the native method apply its own
             // default for the omitted optional argument, instead of receiving an empty or null
             // value.
@@ -116,8 +116,8 @@ namespace excel.office.impl {
         [IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         [IKVM.Attributes.LineNumberTable(new byte[] {
                 72, 102, 255, 8, 72})]
-        public virtual excel.office.Signature addSignatureLine(com.jniwrapper.win32.automation.types.Variant v) {
-            excel.office.impl.SignatureImpl result = new excel.office.impl.SignatureImpl();
+        public virtual global::excel.office.Signature addSignatureLine(com.jniwrapper.win32.automation.types.Variant v) {
+            global::excel.office.impl.SignatureImpl result = new global::excel.office.impl.SignatureImpl();
             // Slot 17 is shared by both addSignatureLine overloads, with the same
             // variant-then-out-pointer order.
             this.invokeStandardVirtualMethod(17, ((byte)(2)), new com.jniwrapper.Parameter[] {
@@ -130,8 +130,8 @@ namespace excel.office.impl {
         [IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         [IKVM.Attributes.LineNumberTable(new byte[] {
                 90, 102, 255, 12, 72})]
-        public virtual excel.office.Signature addSignatureLine() {
-            excel.office.impl.SignatureImpl result = new excel.office.impl.SignatureImpl();
+        public virtual global::excel.office.Signature addSignatureLine() {
+            global::excel.office.impl.SignatureImpl result = new global::excel.office.impl.SignatureImpl();
             // As with addNonVisibleSignature, an omitted argument is sent as an unspecified
             // variant so the native default applies.
             this.invokeStandardVirtualMethod(17, ((byte)(2)), new com.jniwrapper.Parameter[] {
@@ -170,8 +170,8 @@ namespace excel.office.impl {
         [IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         [IKVM.Attributes.LineNumberTable(new byte[] {
                 160, 79, 102, 255, 8, 72})]
-        public virtual excel.office.Signature getItem(com.jniwrapper.PlatformInt i) {
-            excel.office.impl.SignatureImpl result = new excel.office.impl.SignatureImpl();
+        public virtual global::excel.office.Signature getItem(com.jniwrapper.PlatformInt i) {
+            global::excel.office.impl.SignatureImpl result = new global::excel.office.impl.SignatureImpl();
             // The index is passed through unchanged; its base and any range check are left to the
             // native collection.
             this.invokeStandardVirtualMethod(11, ((byte)(2)), new com.jniwrapper.Parameter[] {
@@ -210,8 +210,8 @@ namespace excel.office.impl {
         [IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         [IKVM.Attributes.LineNumberTable(new byte[] {
                 160, 131, 102, 255, 4, 71})]
-        public virtual excel.office.MsoSignatureSubset getSubset() {
-            excel.office.MsoSignatureSubset result = new excel.office.MsoSignatureSubset();
+        public virtual global::excel.office.MsoSignatureSubset getSubset() {
+            global::excel.office.MsoSignatureSubset result = new global::excel.office.MsoSignatureSubset();
             // Slot 18 fills a MsoSignatureSubset value object by pointer; slot 19 in setSubset
             // writes it back by value.
             this.invokeStandardVirtualMethod(18, ((byte)(2)), new com.jniwrapper.Parameter[] {
@@ -223,7 +223,7 @@ namespace excel.office.impl {
         [IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
         [IKVM.Attributes.LineNumberTable(new byte[] {
                 160, 149, 244, 71})]
-        public virtual void setSubset(excel.office.MsoSignatureSubset mss) {
+        public virtual void setSubset(global::excel.office.MsoSignatureSubset mss) {
             // The subset is passed by value, not through a pointer, because this is a property
             // setter.
             this.invokeStandardVirtualMethod(19, ((byte)(2)), new com.jniwrapper.Parameter[] {
@@ -252,14 +252,14 @@ namespace excel.office.impl {
         public override object clone() {
             // The clone wraps the same underlying COM object through the IUnknownImpl constructor
             // rather than creating a new native object.
-            return new excel.office.impl.SignatureSetImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
+            return new global::excel.office.impl.SignatureSetImpl((com.jniwrapper.win32.com.impl.IUnknownImpl)this);
         }
         
         [IKVM.Attributes.LineNumberTable(((ushort)(22)))]
         static SignatureSetImpl() {
             // The base dispatch type setup runs before the IID is created so the base class is
             // ready before any instance of this class exists.
-            excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
+            global::excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
             // The IID comes from INTERFACE_IDENTIFIER, so changing that constant changes which
             // interface queries and getIID report.
             _iid = com.jniwrapper.win32.com.types.IID.create(@INTERFACE_IDENTIFIER);

@@ -14,7 +14,7 @@ namespace excel.office.impl
 	using com.jniwrapper;
 	using j = global::com.jniwrapper;
 	using javax;
-	using excel.office;
+	using global::excel.office;
 
 	#pragma warning disable 109
 

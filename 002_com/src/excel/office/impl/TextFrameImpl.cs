@@ -18,7 +18,7 @@ namespace excel.office.impl
 			_IMsoDispObjImpl.InitMsoDispObjType();
 			// This string must match INTERFACE_IDENTIFIER; getIID returns this value when the
 			// interface is queried.
-			excel.office.impl.TextFrameImpl._iid = com.jniwrapper.win32.com.types.IID.create("{000C0320-0000-0000-C000-000000000046}");
+			global::excel.office.impl.TextFrameImpl._iid = com.jniwrapper.win32.com.types.IID.create("{000C0320-0000-0000-C000-000000000046}");
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -314,7 +314,7 @@ namespace excel.office.impl
 		// Returns the IID cached by the static constructor, so no new IID is created on each call.
 		public override com.jniwrapper.win32.com.types.IID getIID()
 		{
-			return excel.office.impl.TextFrameImpl._iid;
+			return global::excel.office.impl.TextFrameImpl._iid;
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable((ushort)236), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -322,7 +322,7 @@ namespace excel.office.impl
 		{
 			// Clone builds a new wrapper from this one through the IUnknown constructor, so both
 			// wrappers refer to the same COM object rather than a copy of the text frame.
-			return new excel.office.impl.TextFrameImpl(this);
+			return new global::excel.office.impl.TextFrameImpl(this);
 		}
 		
 		public const string INTERFACE_IDENTIFIER = "{000C0320-0000-0000-C000-000000000046}";

@@ -8,7 +8,7 @@ namespace excel.office.impl {
     using com.jniwrapper.win32.automation;
     using com.jniwrapper.win32.automation.impl;
     using com.jniwrapper.win32.automation.types;
-    using excel.office;
+    using global::excel.office;
     
     
     /// <summary>
@@ -845,7 +845,7 @@ namespace excel.office.impl {
             // Base initialization runs first. This class's static state is built on top of
             // whatever the base type prepares, so keep this call ahead of anything that touches
             // COM types.
-            excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
+            global::excel.office.impl._IMsoDispObjImpl.InitMsoDispObjType();
             // The interface identifier is parsed only after the base type setup above has run.
             // Both steps belong to this static constructor, so every instance sees them done
             // before any of its calls.

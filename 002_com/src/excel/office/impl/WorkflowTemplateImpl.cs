@@ -17,7 +17,7 @@ namespace excel.office.impl
 	/// call fills it in.
 	/// </summary>
 	[Implements(new[] { "excel.office.WorkflowTemplate" })]
-	public class WorkflowTemplateImpl : _IMsoDispObjImpl, excel.office.WorkflowTemplate, _IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class WorkflowTemplateImpl : _IMsoDispObjImpl, global::excel.office.WorkflowTemplate, _IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		/// <summary>
 		///  Interface identifier.

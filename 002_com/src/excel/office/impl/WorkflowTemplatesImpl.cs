@@ -17,7 +17,7 @@ namespace excel.office.impl
 	/// and an enumerator through vtable slots 9, 10 and 11.
 	/// </summary>
 	[Implements(new[] { "excel.office.WorkflowTemplates" })]
-	public class WorkflowTemplatesImpl : _IMsoDispObjImpl, excel.office.WorkflowTemplates, _IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class WorkflowTemplatesImpl : _IMsoDispObjImpl, global::excel.office.WorkflowTemplates, _IMsoDispObj, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		/// <summary>
 		///  Interface identifier.
@@ -77,7 +77,7 @@ namespace excel.office.impl
 		{
 			// The empty wrapper is filled in by the COM call through a pointer to it. The returned
 			// object is only usable if the call succeeds.
-			WorkflowTemplateImpl result = (WorkflowTemplateImpl)new excel.office.impl.WorkflowTemplateImpl();
+			WorkflowTemplateImpl result = (WorkflowTemplateImpl)new global::excel.office.impl.WorkflowTemplateImpl();
 			// Arguments go in the order the interface declares: the index first, then the
 			// out-pointer. The index is passed unchanged, so its base and range are decided by the
 			// COM side.

@@ -17,7 +17,7 @@ namespace excel.office.impl
 	/// IDispatch rather than by vtable slot.
 	/// </summary>
 	[Implements(new[] { "excel.office._CommandBarsEvents" })]
-	public class _CommandBarsEventsImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, excel.office._CommandBarsEvents, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class _CommandBarsEventsImpl : com.jniwrapper.win32.automation.impl.IDispatchImpl, global::excel.office._CommandBarsEvents, com.jniwrapper.win32.automation.IDispatch, com.jniwrapper.win32.com.IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		/// <summary>
 		///  Interface identifier.

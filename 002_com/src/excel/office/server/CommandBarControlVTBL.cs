@@ -5,7 +5,7 @@ namespace excel.office.server{
    using com.jniwrapper.win32.automation.impl;
    using com.jniwrapper.win32.automation.types;
    using com.jniwrapper.win32.com.server;
-   using excel.office.impl;
+   using global::excel.office.impl;
 
 
    /// <summary>

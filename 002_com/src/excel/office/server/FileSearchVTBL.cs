@@ -124,14 +124,14 @@ namespace excel.office.server
             global::com.jniwrapper.Pointer.ablw();
 			// Option values that are enumerations use MsoFileType and MsoLastModified. These types
 			// decide how the value is laid out across the native boundary.
-			array20[num14] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.server.MsoFileType());
+			array20[num14] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.MsoFileType());
 			array18[num13] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL6, name5, (global::com.jniwrapper.Parameter)returnParameter5, array19, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array21 = array;
 			int num15 = 9;
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			array21[num15] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setFileType", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
 			{
-				new global::excel.office.server.MsoFileType()
+				new global::excel.office.MsoFileType()
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;
 			int num16 = 10;
@@ -143,14 +143,14 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array24 = array23;
 			int num17 = 0;
             global::com.jniwrapper.Pointer.ablw();
-			array24[num17] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.server.MsoLastModified());
+			array24[num17] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.MsoLastModified());
 			array22[num16] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL7, name6, (global::com.jniwrapper.Parameter)returnParameter6, array23, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array25 = array;
 			int num18 = 11;
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			array25[num18] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setLastModified", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
 			{
-				new global::excel.office.server.MsoLastModified()
+				new global::excel.office.MsoLastModified()
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;
 			int num19 = 12;
@@ -201,8 +201,8 @@ namespace excel.office.server
 			// order to match the native signature.
 			global::com.jniwrapper.Parameter[] array35 = new global::com.jniwrapper.Parameter[4]
 			{
-				new global::excel.office.server.MsoSortBy(),
-				new global::excel.office.server.MsoSortOrder(),
+				new global::excel.office.MsoSortBy(),
+				new global::excel.office.MsoSortOrder(),
 				new global::com.jniwrapper.win32.automation.types.VariantBool(),
 				null
 			};

@@ -35,7 +35,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array4 = array3;
 			int num2 = 1;
             global::com.jniwrapper.Pointer.ablw();
-			array4[num2] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.server.MsoFileType());
+			array4[num2] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.MsoFileType());
 			// A result index of 1 marks the second parameter, the MsoFileType pointer, as the
 			// returned value. The first parameter is the input index.
 			array2[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileTypesVTBL2, name, (global::com.jniwrapper.Parameter)returnParameter, array3, 1);
@@ -56,7 +56,7 @@ namespace excel.office.server
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			array8[num5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "add", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
 			{
-				new global::excel.office.server.MsoFileType()
+				new global::excel.office.MsoFileType()
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = array;
 			int num6 = 3;

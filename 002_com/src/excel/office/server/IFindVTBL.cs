@@ -6,7 +6,7 @@ namespace excel.office.server
 	using com.jniwrapper.win32.automation.server;
 	using com.jniwrapper.win32.com.server;
 	using com.jniwrapper.win32.automation.types;
-	using excel.office.impl;
+	using global::excel.office.impl;
 	using IKVM.Attributes;
 
 

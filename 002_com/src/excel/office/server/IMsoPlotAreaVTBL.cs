@@ -29,15 +29,15 @@ namespace excel.office.server
             // Parent is returned as a plain IDispatch, unlike Border, Interior, Fill and Format,
             // which return their specific implementation types.
             avirtualmethodcallback[2] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl())}, 0));
-            avirtualmethodcallback[3] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getBorder", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new excel.office.impl.IMsoBorderImpl())}, 0));
+            avirtualmethodcallback[3] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getBorder", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoBorderImpl())}, 0));
             avirtualmethodcallback[4] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "clearFormats", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant())}, 0));
             // Every size and placement value travels as a DoubleFloat. A getter and its setter
             // must keep the same type, or the value written by one will not match the value read
             // by the other.
             avirtualmethodcallback[5] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getHeight", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat())}, 0));
             avirtualmethodcallback[6] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setHeight", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.DoubleFloat()}));
-            avirtualmethodcallback[7] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getInterior", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new excel.office.impl.IMsoInteriorImpl())}, 0));
-            avirtualmethodcallback[8] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getFill", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new excel.office.impl.ChartFillFormatImpl())}, 0));
+            avirtualmethodcallback[7] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getInterior", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoInteriorImpl())}, 0));
+            avirtualmethodcallback[8] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getFill", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new global::excel.office.impl.ChartFillFormatImpl())}, 0));
             avirtualmethodcallback[9] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getLeft", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat())}, 0));
             avirtualmethodcallback[10] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLeft", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.DoubleFloat()}));
             avirtualmethodcallback[11] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getTop", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat())}, 0));
@@ -60,7 +60,7 @@ namespace excel.office.server
             // setter takes the value itself, and only the getter wraps it in a Pointer.
             avirtualmethodcallback[23] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPosition", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new XlChartElementPosition())}, 0));
             avirtualmethodcallback[24] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setPosition", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new XlChartElementPosition()}));
-            avirtualmethodcallback[25] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getFormat", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new excel.office.impl.IMsoChartFormatImpl())}, 0));
+            avirtualmethodcallback[25] = (new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getFormat", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoChartFormatImpl())}, 0));
             // The whole table is registered in one call, after every slot is filled, so the
             // interface is never exposed half built.
             addMembers(avirtualmethodcallback);

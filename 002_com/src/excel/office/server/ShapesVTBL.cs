@@ -7,7 +7,7 @@ namespace excel.office.server
 	/// Method table for the shapes collection, built on the IMsoDispObj table from the base class,
 	/// which supplies the slots that come before these.
 	/// </summary>
-	public class ShapesVTBL : excel.office.server._IMsoDispObjVTBL
+	public class ShapesVTBL : global::excel.office.server._IMsoDispObjVTBL
 	{
 		/// <summary>
 		/// Runs before any instance is built, so the inherited IMsoDispObj metadata is ready before
@@ -15,7 +15,7 @@ namespace excel.office.server
 		/// </summary>
 		static ShapesVTBL()
 		{
-			excel.office.server._IMsoDispObjVTBL.InitIMsoDispObj();
+			global::excel.office.server._IMsoDispObjVTBL.InitIMsoDispObj();
 		}
 
 		public static void InitializeMetadata()

@@ -48,7 +48,7 @@ namespace excel.office.server
             // returned members collection. The same pattern repeats for tasks, files, folders and
             // links.
             getMembersParameters[0] = new com.jniwrapper.Pointer(
-                        (com.jniwrapper.Parameter)(new excel.office.impl.SharedWorkspaceMembersImpl()));
+                        (com.jniwrapper.Parameter)(new global::excel.office.impl.SharedWorkspaceMembersImpl()));
             callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getMembers", (com.jniwrapper.Parameter)getMembersResult, getMembersParameters, 0);
 
@@ -57,7 +57,7 @@ namespace excel.office.server
             com.jniwrapper.Parameter[] getTasksParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
             getTasksParameters[0] = new com.jniwrapper.Pointer(
-                        (com.jniwrapper.Parameter)(new excel.office.impl.SharedWorkspaceTasksImpl()));
+                        (com.jniwrapper.Parameter)(new global::excel.office.impl.SharedWorkspaceTasksImpl()));
             callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getTasks", (com.jniwrapper.Parameter)getTasksResult, getTasksParameters, 0);
 
@@ -66,7 +66,7 @@ namespace excel.office.server
             com.jniwrapper.Parameter[] getFilesParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
             getFilesParameters[0] = new com.jniwrapper.Pointer(
-                        (com.jniwrapper.Parameter)(new excel.office.impl.SharedWorkspaceFilesImpl()));
+                        (com.jniwrapper.Parameter)(new global::excel.office.impl.SharedWorkspaceFilesImpl()));
             callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getFiles", (com.jniwrapper.Parameter)getFilesResult, getFilesParameters, 0);
 
@@ -75,7 +75,7 @@ namespace excel.office.server
             com.jniwrapper.Parameter[] getFoldersParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
             getFoldersParameters[0] = new com.jniwrapper.Pointer(
-                        (com.jniwrapper.Parameter)(new excel.office.impl.SharedWorkspaceFoldersImpl()));
+                        (com.jniwrapper.Parameter)(new global::excel.office.impl.SharedWorkspaceFoldersImpl()));
             callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getFolders", (com.jniwrapper.Parameter)getFoldersResult, getFoldersParameters, 0);
 
@@ -84,7 +84,7 @@ namespace excel.office.server
             com.jniwrapper.Parameter[] getLinksParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
             getLinksParameters[0] = new com.jniwrapper.Pointer(
-                        (com.jniwrapper.Parameter)(new excel.office.impl.SharedWorkspaceLinksImpl()));
+                        (com.jniwrapper.Parameter)(new global::excel.office.impl.SharedWorkspaceLinksImpl()));
             callbacks[6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getLinks", (com.jniwrapper.Parameter)getLinksResult, getLinksParameters, 0);
 

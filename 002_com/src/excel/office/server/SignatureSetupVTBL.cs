@@ -16,7 +16,7 @@ namespace excel.office.server
 	/// Callback table for the signature setup interface. Each slot maps a COM vtable entry, in
 	/// order, to the Java method of the same name on the server object.
 	/// </summary>
-	public class SignatureSetupVTBL:excel.office.server._IMsoDispObjVTBL
+	public class SignatureSetupVTBL:global::excel.office.server._IMsoDispObjVTBL
 	{
 		/// <summary>
 		/// Empty on purpose. Calling it forces the static constructor to run, and NoInlining keeps
@@ -33,7 +33,7 @@ namespace excel.office.server
 		/// </summary>
 		static SignatureSetupVTBL()
 		{
-			excel.office.server._IMsoDispObjVTBL.InitIMsoDispObj();
+			global::excel.office.server._IMsoDispObjVTBL.InitIMsoDispObj();
 		}
 
         [LineNumberTable(new byte[] { 159, 164, 137, 255, 162, 172, 160, 133 })]

@@ -8,7 +8,7 @@ namespace excel.office.server
     using com.jniwrapper.win32.com.impl;
     using com.jniwrapper.win32.com.server;
     using IKVM.Attributes;
-    using excel.office.impl;
+    using global::excel.office.impl;
     
     /// <summary>
     /// Method table that exposes a theme colour scheme to COM callers; the slot order fixes the

@@ -7,7 +7,7 @@ namespace excel.office.server
     using com.jniwrapper.win32.com.impl;
     using com.jniwrapper.win32.com.server;
     using IKVM.Attributes;
-    using excel.office.impl;
+    using global::excel.office.impl;
     
     /// <summary>
     /// Method table for a theme font scheme: the parent, load and save by BStr, and the minor and

@@ -6,7 +6,7 @@ namespace excel.office.server
     using com.jniwrapper.win32.com.impl;
     using com.jniwrapper.win32.com.server;
     using IKVM.Attributes;
-    using excel.office.impl;
+    using global::excel.office.impl;
     
     /// <summary>
     /// Method table for a collection of theme fonts, with count, indexed item and enumeration.

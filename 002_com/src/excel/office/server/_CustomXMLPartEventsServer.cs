@@ -9,7 +9,7 @@ namespace excel.office.server
     using com.jniwrapper.win32.automation;
     using com.jniwrapper.win32;
     using com.jniwrapper.win32.com;
-    using excel.office;
+    using global::excel.office;
     using com.jniwrapper.win32.com.server;
     /// <summary>
     /// Receives custom XML part node events from the spreadsheet program; every handler is empty,

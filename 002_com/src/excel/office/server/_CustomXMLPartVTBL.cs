@@ -3,8 +3,8 @@ namespace excel.office.server
     using java.lang;
     using com.jniwrapper;
     using com.jniwrapper.win32.automation.types;
-    using excel.office;
-    using excel.office.impl;
+    using global::excel.office;
+    using global::excel.office.impl;
     using com.jniwrapper.win32.com.server;
     using com.jniwrapper.win32.automation;
     using com.jniwrapper.win32.com.impl;

@@ -47,7 +47,7 @@ namespace excel.office.server
                                 }, 0), 
                         new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, 
                                 "getBorder", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
-                                    new com.jniwrapper.Pointer(new excel.office.impl.IMsoBorderImpl())
+                                    new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoBorderImpl())
                                 }, 0), 
                         new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, 
                                 "clear", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
@@ -63,7 +63,7 @@ namespace excel.office.server
                                 }, 0), 
                         new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, 
                                 "getFont", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
-                                    new com.jniwrapper.Pointer(new excel.office.impl.ChartFontImpl())
+                                    new com.jniwrapper.Pointer(new global::excel.office.impl.ChartFontImpl())
                                 }, 0), 
                         new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, 
                                 "getShadow", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
@@ -87,11 +87,11 @@ namespace excel.office.server
                                 }), 
                         new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, 
                                 "getInterior", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
-                                    new com.jniwrapper.Pointer(new excel.office.impl.IMsoInteriorImpl())
+                                    new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoInteriorImpl())
                                 }, 0), 
                         new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, 
                                 "getFill", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
-                                    new com.jniwrapper.Pointer(new excel.office.impl.ChartFillFormatImpl())
+                                    new com.jniwrapper.Pointer(new global::excel.office.impl.ChartFillFormatImpl())
                                 }, 0), 
                         new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, 
                                 "getLeft", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
@@ -127,7 +127,7 @@ namespace excel.office.server
                                 }), 
                         new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, 
                                 "getFormat", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
-                                    new com.jniwrapper.Pointer(new excel.office.impl.IMsoChartFormatImpl())
+                                    new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoChartFormatImpl())
                                 }, 0)});
         }
 

@@ -37,44 +37,44 @@ namespace excel.office.server {
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
                 new com.jniwrapper.Pointer(new com.jniwrapper.PlatformInt())}, 0), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "item", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
-                new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 1), 
+                new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 1), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
                 new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl())}, 0), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addCallout", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
                 new MsoCalloutType(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), 
-                new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 5), 
+                new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 5), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addConnector", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
                 new MsoConnectorType(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), 
-                new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 5), 
+                new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 5), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addCurve", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
-                new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 1), 
+                new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 1), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addLabel", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
                 new MsoTextOrientation(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), 
-                new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 5), 
+                new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 5), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addLine", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
                 new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), 
-                new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 4), 
+                new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 4), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addPicture", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
                 new com.jniwrapper.win32.automation.types.BStr(), new MsoTriState(), new MsoTriState(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), 
-                new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 7), 
+                new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 7), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addPolyline", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
-                new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 1), 
+                new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 1), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addShape", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
                 new MsoAutoShapeType(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), 
-                new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 5), 
+                new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 5), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addTextEffect", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
                 new MsoPresetTextEffect(), new com.jniwrapper.win32.automation.types.BStr(), new com.jniwrapper.win32.automation.types.BStr(), new com.jniwrapper.SingleFloat(), new MsoTriState(), 
-                new MsoTriState(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 8), 
+                new MsoTriState(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 8), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addTextbox", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
                 new MsoTextOrientation(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), 
-                new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 5), 
+                new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 5), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "buildFreeform", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
-                new MsoEditingType(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.Pointer(new excel.office.impl.FreeformBuilderImpl())}, 3), 
+                new MsoEditingType(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.SingleFloat(), new com.jniwrapper.Pointer(new global::excel.office.impl.FreeformBuilderImpl())}, 3), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "range", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
-                new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Pointer(new excel.office.impl.ShapeRangeImpl())}, 1), 
+                new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeRangeImpl())}, 1), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "selectAll", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]), 
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getBackground", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{
-                new com.jniwrapper.Pointer(new excel.office.impl.ShapeImpl())}, 0)});
+                new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl())}, 0)});
         }
 
         /// <summary>

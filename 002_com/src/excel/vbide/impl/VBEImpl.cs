@@ -18,7 +18,7 @@ namespace excel.vbide.impl
     // EventsImpl, _VBProjectImpl, _VBComponentImpl, WindowImpl, 
     // _CodePaneImpl, _AddInsImpl
 
-    public class VBEImpl : excel.vbide.impl.ApplicationImpl, excel.vbide.VBE
+    public class VBEImpl : global::excel.vbide.impl.ApplicationImpl, global::excel.vbide.VBE
     {
 
         /// <summary>
@@ -66,9 +66,9 @@ namespace excel.vbide.impl
             return _vbprojectsimpl;
         }
 
-        public virtual excel.office._CommandBars getCommandBars()
+        public virtual global::excel.office._CommandBars getCommandBars()
         {
-            excel.office.impl._CommandBarsImpl _commandbarsimpl = new excel.office.impl._CommandBarsImpl();
+            global::excel.office.impl._CommandBarsImpl _commandbarsimpl = new global::excel.office.impl._CommandBarsImpl();
             invokeStandardVirtualMethod(9, 2, new Parameter[] {
 				_commandbarsimpl != null ? (Parameter)new Pointer(_commandbarsimpl) : IUnknownImpl.PTR_NULL
 			});

@@ -142,7 +142,7 @@ namespace excel.vbide.impl {
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 79, 102, 255, 3, 71})]
         public virtual VBE getVBE() {
-            excel.vbide.impl.VBEImpl result = new excel.vbide.impl.VBEImpl();
+            global::excel.vbide.impl.VBEImpl result = new global::excel.vbide.impl.VBEImpl();
             this.invokeStandardVirtualMethod(7, ((byte)(2)), new com.jniwrapper.Parameter[] {
                         ((result != null) ? new com.jniwrapper.Pointer(result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL)});
             return result;
@@ -156,7 +156,7 @@ namespace excel.vbide.impl {
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 96, 102, 255, 3, 71})]
         public virtual _Windows getCollection() {
-            excel.vbide.impl._WindowsImpl result = new excel.vbide.impl._WindowsImpl();
+            global::excel.vbide.impl._WindowsImpl result = new global::excel.vbide.impl._WindowsImpl();
             this.invokeStandardVirtualMethod(8, ((byte)(2)), new com.jniwrapper.Parameter[] {
                         ((result != null) ? new com.jniwrapper.Pointer(result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL)});
             return result;
@@ -334,7 +334,7 @@ namespace excel.vbide.impl {
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 161, 25, 102, 255, 4, 71})]
         public virtual _LinkedWindows getLinkedWindows() {
-            excel.vbide.impl._LinkedWindowsImpl result = new excel.vbide.impl._LinkedWindowsImpl();
+            global::excel.vbide.impl._LinkedWindowsImpl result = new global::excel.vbide.impl._LinkedWindowsImpl();
             this.invokeStandardVirtualMethod(26, ((byte)(2)), new com.jniwrapper.Parameter[] {
                         ((result != null) ? new com.jniwrapper.Pointer(result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL)});
             return result;
@@ -348,7 +348,7 @@ namespace excel.vbide.impl {
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 161, 42, 102, 255, 4, 71})]
         public virtual Window getLinkedWindowFrame() {
-            excel.vbide.impl.WindowImpl result = new excel.vbide.impl.WindowImpl();
+            global::excel.vbide.impl.WindowImpl result = new global::excel.vbide.impl.WindowImpl();
             this.invokeStandardVirtualMethod(27, ((byte)(2)), new com.jniwrapper.Parameter[] {
                         ((result != null) ? new com.jniwrapper.Pointer(result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL)});
             return result;
@@ -377,7 +377,7 @@ namespace excel.vbide.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute(((ushort)(447)))]
         public override object clone() {
-            return new excel.vbide.impl.WindowImpl(this);
+            return new global::excel.vbide.impl.WindowImpl(this);
         }
         
         [IKVM.Attributes.LineNumberTableAttribute(((ushort)(26)))]

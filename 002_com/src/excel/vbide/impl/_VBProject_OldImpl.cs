@@ -114,7 +114,7 @@ namespace excel.vbide.impl{
         public virtual _References getReferences() {
             // An empty wrapper is created first and the call writes the interface pointer into it
             // through the Pointer.
-            _ReferencesImpl ret = new excel.vbide.impl._ReferencesImpl();
+            _ReferencesImpl ret = new global::excel.vbide.impl._ReferencesImpl();
             invokeStandardVirtualMethod(16, 2, new Parameter[] {
                         (ret == null) ? PTR_NULL : new com.jniwrapper.Pointer(ret)
                     });
@@ -144,7 +144,7 @@ namespace excel.vbide.impl{
         }
         
         public virtual _VBProjects getCollection() {
-            _VBProjectsImpl ret = new excel.vbide.impl._VBProjectsImpl();
+            _VBProjectsImpl ret = new global::excel.vbide.impl._VBProjectsImpl();
             invokeStandardVirtualMethod(20, 2, new Parameter[] {
                         (ret == null) ? PTR_NULL : new com.jniwrapper.Pointer(ret)
                     });
@@ -172,7 +172,7 @@ namespace excel.vbide.impl{
         }
         
         public virtual _VBComponents getVBComponents() {
-            _VBComponentsImpl ret = new excel.vbide.impl._VBComponentsImpl();
+            _VBComponentsImpl ret = new global::excel.vbide.impl._VBComponentsImpl();
             invokeStandardVirtualMethod(23, 2, new Parameter[] {
                         (ret == null) ? PTR_NULL : new com.jniwrapper.Pointer(ret)
                     });

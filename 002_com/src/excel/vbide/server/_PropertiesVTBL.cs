@@ -37,7 +37,7 @@ namespace excel.vbide.server
             parameterArray1[0] = new Variant();
             Parameter[] parameterArray2 = parameterArray1;
             int index1 = 1;
-            parameterArray2[index1] = new Pointer((Parameter)new excel.vbide.impl.PropertyImpl());
+            parameterArray2[index1] = new Pointer((Parameter)new global::excel.vbide.impl.PropertyImpl());
             Parameter[] hresParameters1 = parameterArray1;
             // The trailing 1 is the position of the return slot in the parameter array, here the
             // second of two entries.
@@ -53,7 +53,7 @@ namespace excel.vbide.server
             int index3 = 0;
             // Getters take no inputs, so the only parameter is the out pointer and the return slot
             // index is 0.
-            parameterArray4[index3] = new Pointer((Parameter)new excel.vbide.impl.ApplicationImpl());
+            parameterArray4[index3] = new Pointer((Parameter)new global::excel.vbide.impl.ApplicationImpl());
             Parameter[] hresParameters2 = parameterArray3;
             virtualMethodCallbackArray2[index2] = new CoInterfaceVTBL.VirtualMethodCallback(_PropertiesVTBL3, item2, (Parameter)hRes2, hresParameters2, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray3 = virtualMethodCallbacks;
@@ -104,7 +104,7 @@ namespace excel.vbide.server
             Parameter[] parameterArray11 = new Parameter[1];
             Parameter[] parameterArray12 = parameterArray11;
             int index11 = 0;
-            parameterArray12[index11] = new Pointer((Parameter)new excel.vbide.impl.VBEImpl());
+            parameterArray12[index11] = new Pointer((Parameter)new global::excel.vbide.impl.VBEImpl());
             Parameter[] hresParameters6 = parameterArray11;
             virtualMethodCallbackArray6[index10] = new CoInterfaceVTBL.VirtualMethodCallback(_PropertiesVTBL7, item6, (Parameter)hRes6, hresParameters6, 0);
             // Entries are registered in array order, and that order fixes their slots after the

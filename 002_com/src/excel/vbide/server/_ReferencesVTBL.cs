@@ -34,7 +34,7 @@ namespace excel.vbide.server
             Parameter[] parameterArray2 = parameterArray1;
             int index1 = 0;
             // Here the parent getter returns a project rather than a generic dispatch pointer.
-            parameterArray2[index1] = new Pointer((Parameter)new excel.vbide.impl._VBProjectImpl());
+            parameterArray2[index1] = new Pointer((Parameter)new global::excel.vbide.impl._VBProjectImpl());
             Parameter[] hresParameters1 = parameterArray1;
             virtualMethodCallbackArray[index] = new CoInterfaceVTBL.VirtualMethodCallback(_ReferencesVTBL2, item1, (Parameter)hRes1, hresParameters1, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray2 = virtualMethodCallbacks;
@@ -46,7 +46,7 @@ namespace excel.vbide.server
             Parameter[] parameterArray3 = new Parameter[1];
             Parameter[] parameterArray4 = parameterArray3;
             int index3 = 0;
-            parameterArray4[index3] = new Pointer((Parameter)new excel.vbide.impl.VBEImpl());
+            parameterArray4[index3] = new Pointer((Parameter)new global::excel.vbide.impl.VBEImpl());
             Parameter[] hresParameters2 = parameterArray3;
             virtualMethodCallbackArray2[index2] = new CoInterfaceVTBL.VirtualMethodCallback(_ReferencesVTBL3, item2, (Parameter)hRes2, hresParameters2, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray3 = virtualMethodCallbacks;
@@ -61,7 +61,7 @@ namespace excel.vbide.server
             parameterArray5[0] = new Variant();
             Parameter[] parameterArray6 = parameterArray5;
             int index5 = 1;
-            parameterArray6[index5] = new Pointer((Parameter)new excel.vbide.impl.ReferenceImpl());
+            parameterArray6[index5] = new Pointer((Parameter)new global::excel.vbide.impl.ReferenceImpl());
             Parameter[] hresParameters3 = parameterArray5;
             virtualMethodCallbackArray3[index4] = new CoInterfaceVTBL.VirtualMethodCallback(_ReferencesVTBL4, item3, (Parameter)hRes3, hresParameters3, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray4 = virtualMethodCallbacks;
@@ -102,7 +102,7 @@ namespace excel.vbide.server
             parameterArray11[2] = new com.jniwrapper.Int32();
             Parameter[] parameterArray12 = parameterArray11;
             int index11 = 3;
-            parameterArray12[index11] = new Pointer((Parameter)new excel.vbide.impl.ReferenceImpl());
+            parameterArray12[index11] = new Pointer((Parameter)new global::excel.vbide.impl.ReferenceImpl());
             Parameter[] hresParameters6 = parameterArray11;
             virtualMethodCallbackArray6[index10] = new CoInterfaceVTBL.VirtualMethodCallback(_ReferencesVTBL7, item6, (Parameter)hRes6, hresParameters6, 3);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray7 = virtualMethodCallbacks;
@@ -116,7 +116,7 @@ namespace excel.vbide.server
             parameterArray13[0] = new BStr();
             Parameter[] parameterArray14 = parameterArray13;
             int index13 = 1;
-            parameterArray14[index13] = new Pointer((Parameter)new excel.vbide.impl.ReferenceImpl());
+            parameterArray14[index13] = new Pointer((Parameter)new global::excel.vbide.impl.ReferenceImpl());
             Parameter[] hresParameters7 = parameterArray13;
             virtualMethodCallbackArray7[index12] = new CoInterfaceVTBL.VirtualMethodCallback(_ReferencesVTBL8, item7, (Parameter)hRes7, hresParameters7, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray8 = virtualMethodCallbacks;
@@ -125,7 +125,7 @@ namespace excel.vbide.server
             // This entry is built with the four-argument constructor and passes the reference
             // itself, not a pointer, with no return slot index, since the method only takes the
             // reference and returns nothing.
-            virtualMethodCallbackArray8[index14] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "remove", (Parameter)new HResult(), new Parameter[]{new excel.vbide.impl.ReferenceImpl()});
+            virtualMethodCallbackArray8[index14] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "remove", (Parameter)new HResult(), new Parameter[]{new global::excel.vbide.impl.ReferenceImpl()});
             addMembers(virtualMethodCallbacks);
         }
     }

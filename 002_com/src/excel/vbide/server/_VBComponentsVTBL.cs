@@ -35,7 +35,7 @@ namespace excel.vbide.server
             Parameter[] parameterArray2 = parameterArray1;
             int index1 = 1;
             // A string input precedes the component out pointer, so the return slot index is 1.
-            parameterArray2[index1] = new Pointer((Parameter)new excel.vbide.impl._VBComponentImpl());
+            parameterArray2[index1] = new Pointer((Parameter)new global::excel.vbide.impl._VBComponentImpl());
             Parameter[] hresParameters1 = parameterArray1;
             virtualMethodCallbackArray[index] = new CoInterfaceVTBL.VirtualMethodCallback(_VBComponentsVTBL2, item1, (Parameter)hRes1, hresParameters1, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray2 = virtualMethodCallbacks;
@@ -50,7 +50,7 @@ namespace excel.vbide.server
             parameterArray3[0] = new com.jniwrapper.Int32();
             Parameter[] parameterArray4 = parameterArray3;
             int index3 = 1;
-            parameterArray4[index3] = new Pointer((Parameter)new excel.vbide.impl._VBComponentImpl());
+            parameterArray4[index3] = new Pointer((Parameter)new global::excel.vbide.impl._VBComponentImpl());
             Parameter[] hresParameters2 = parameterArray3;
             virtualMethodCallbackArray2[index2] = new CoInterfaceVTBL.VirtualMethodCallback(_VBComponentsVTBL3, item2, (Parameter)hRes2, hresParameters2, 1);
             addMembers(virtualMethodCallbacks);

@@ -36,7 +36,7 @@ namespace excel.vbide.server
             parameterArray1[0] = new Variant();
             Parameter[] parameterArray2 = parameterArray1;
             int index1 = 1;
-            parameterArray2[index1] = new Pointer((Parameter)new excel.vbide.impl._VBComponentImpl());
+            parameterArray2[index1] = new Pointer((Parameter)new global::excel.vbide.impl._VBComponentImpl());
             Parameter[] hresParameters1 = parameterArray1;
             virtualMethodCallbackArray[index] = new CoInterfaceVTBL.VirtualMethodCallback(_VBComponents_OldVTBL2, item1, (Parameter)hRes1, hresParameters1, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray2 = virtualMethodCallbacks;
@@ -48,7 +48,7 @@ namespace excel.vbide.server
             Parameter[] parameterArray3 = new Parameter[1];
             Parameter[] parameterArray4 = parameterArray3;
             int index3 = 0;
-            parameterArray4[index3] = new Pointer((Parameter)new excel.vbide.impl._VBProjectImpl());
+            parameterArray4[index3] = new Pointer((Parameter)new global::excel.vbide.impl._VBProjectImpl());
             Parameter[] hresParameters2 = parameterArray3;
             virtualMethodCallbackArray2[index2] = new CoInterfaceVTBL.VirtualMethodCallback(_VBComponents_OldVTBL3, item2, (Parameter)hRes2, hresParameters2, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray3 = virtualMethodCallbacks;
@@ -80,7 +80,7 @@ namespace excel.vbide.server
 
             // Built with the four-argument constructor: it takes the component directly, has no
             // out pointer and no return slot index.
-            virtualMethodCallbackArray5[index8] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "remove", (Parameter)new HResult(), new Parameter[]{new excel.vbide.impl._VBComponentImpl()});
+            virtualMethodCallbackArray5[index8] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "remove", (Parameter)new HResult(), new Parameter[]{new global::excel.vbide.impl._VBComponentImpl()});
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray6 = virtualMethodCallbacks;
             int index9 = 5;
 
@@ -92,7 +92,7 @@ namespace excel.vbide.server
             parameterArray9[0] = new vbext_ComponentType();
             Parameter[] parameterArray10 = parameterArray9;
             int index10 = 1;
-            parameterArray10[index10] = new Pointer((Parameter)new excel.vbide.impl._VBComponentImpl());
+            parameterArray10[index10] = new Pointer((Parameter)new global::excel.vbide.impl._VBComponentImpl());
             Parameter[] hresParameters5 = parameterArray9;
             virtualMethodCallbackArray6[index9] = new CoInterfaceVTBL.VirtualMethodCallback(_VBComponents_OldVTBL6, item5, (Parameter)hRes5, hresParameters5, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray7 = virtualMethodCallbacks;
@@ -107,7 +107,7 @@ namespace excel.vbide.server
             parameterArray11[0] = new BStr();
             Parameter[] parameterArray12 = parameterArray11;
             int index12 = 1;
-            parameterArray12[index12] = new Pointer((Parameter)new excel.vbide.impl._VBComponentImpl());
+            parameterArray12[index12] = new Pointer((Parameter)new global::excel.vbide.impl._VBComponentImpl());
             Parameter[] hresParameters6 = parameterArray11;
             virtualMethodCallbackArray7[index11] = new CoInterfaceVTBL.VirtualMethodCallback(_VBComponents_OldVTBL7, item6, (Parameter)hRes6, hresParameters6, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray8 = virtualMethodCallbacks;
@@ -120,7 +120,7 @@ namespace excel.vbide.server
             Parameter[] parameterArray14 = parameterArray13;
             int index14 = 0;
             // This is the last entry, at index 7; the subclass adds its members after it.
-            parameterArray14[index14] = new Pointer((Parameter)new excel.vbide.impl.VBEImpl());
+            parameterArray14[index14] = new Pointer((Parameter)new global::excel.vbide.impl.VBEImpl());
             Parameter[] hresParameters7 = parameterArray13;
             virtualMethodCallbackArray8[index13] = new CoInterfaceVTBL.VirtualMethodCallback(_VBComponents_OldVTBL8, item7, (Parameter)hRes7, hresParameters7, 0);
             addMembers(virtualMethodCallbacks);

@@ -38,7 +38,7 @@ namespace excel.vbide.server
 			// HRESULT setDescription( BStr pbstrDescription );
 			new CoInterfaceVTBL.VirtualMethodCallback( this, "setDescription", new HResult(), new Parameter [] { new com.jniwrapper.win32.automation.types.BStr() }),
 			// HRESULT getMode( vbext_VBAMode __MIDL_0017 );
-			new CoInterfaceVTBL.VirtualMethodCallback( this, "getMode", new HResult(), new Parameter [] { new Pointer( new global::excel.vbide.server.vbext_VBAMode() )}),
+			new CoInterfaceVTBL.VirtualMethodCallback( this, "getMode", new HResult(), new Parameter [] { new Pointer( new global::excel.vbide.vbext_VBAMode() )}),
 			// HRESULT getReferences( _References __MIDL_0018 );
 			new CoInterfaceVTBL.VirtualMethodCallback( this, "getReferences", new HResult(), new Parameter [] { new Pointer( new global::excel.vbide.impl._ReferencesImpl() )}),
 			// HRESULT getName( BStr pbstrName );
@@ -50,7 +50,7 @@ namespace excel.vbide.server
 			// HRESULT getCollection( _VBProjects __MIDL_0021 );
 			new CoInterfaceVTBL.VirtualMethodCallback( this, "getCollection", new HResult(), new Parameter [] { new Pointer( new global::excel.vbide.impl._VBProjectsImpl() )}),
 			// HRESULT getProtection( vbext_ProjectProtection __MIDL_0022 );
-			new CoInterfaceVTBL.VirtualMethodCallback( this, "getProtection", new HResult(), new Parameter [] { new Pointer( new global::excel.vbide.server.vbext_ProjectProtection() )}),
+			new CoInterfaceVTBL.VirtualMethodCallback( this, "getProtection", new HResult(), new Parameter [] { new Pointer( new global::excel.vbide.vbext_ProjectProtection() )}),
 			// HRESULT getSaved( VariantBool __MIDL_0023 );
 			new CoInterfaceVTBL.VirtualMethodCallback( this, "getSaved", new HResult(), new Parameter [] { new Pointer( new com.jniwrapper.win32.automation.types.VariantBool() )}),
 			// HRESULT getVBComponents( _VBComponents __MIDL_0024 );

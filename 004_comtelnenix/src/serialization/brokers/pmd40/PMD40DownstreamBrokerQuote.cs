@@ -6,7 +6,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 {
 	using Logger = com.telnenix.utility.logging.Logger;
 	using BrokerConst = com.telnenix.serialization.constants.BrokerConst;
-	using Cerealizable = com.telnenix.serialization.framework.Cerealizable;
+	using Cerealizable = com.telnenix.serialization.Cerealizable;
 	using FrameworkBroker = com.telnenix.serialization.brokers.FrameworkBroker;
 	using FrameworkBeanSerializer = com.telnenix.serialization.serializers.FrameworkBeanSerializer;
 	using PMD40AddExchangesResponseSerializer = com.telnenix.serialization.serializers.quote.pmd40.PMD40AddExchangesResponseSerializer;

@@ -5,7 +5,7 @@ using IKVM.Attributes;
 namespace com.telnenix.serialization.brokers.pmd40
 {
 	using Logger = com.telnenix.utility.logging.Logger;
-	using Cerealizable = com.telnenix.serialization.framework.Cerealizable;
+	using Cerealizable = com.telnenix.serialization.Cerealizable;
 	using BrokerConst = com.telnenix.serialization.constants.BrokerConst;
 	using FrameworkBroker = com.telnenix.serialization.brokers.FrameworkBroker;
 	using PMD40AdminServerInformationRequestSerializer = com.telnenix.serialization.serializers.admin.PMD40AdminServerInformationRequestSerializer;

@@ -4,7 +4,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 	using FrameworkBeanSerializer = com.telnenix.serialization.serializers.FrameworkBeanSerializer;
 	using BrokerConst = com.telnenix.serialization.constants.BrokerConst;
 	using FrameworkBroker = com.telnenix.serialization.brokers.FrameworkBroker;
-	using Cerealizable = com.telnenix.serialization.serializers.cereal.Cerealizable;
+	using Cerealizable = com.telnenix.serialization.Cerealizable;
 	using LineNumberTableAttribute = IKVM.Attributes.LineNumberTableAttribute;
 	using ImplementsAttribute = IKVM.Attributes.ImplementsAttribute;
 	using RuntimeHelpers = IKVM.Runtime.RuntimeHelpers;

@@ -33,7 +33,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 	using PMD40UpdateRefreshUserListRequestSerializer = com.telnenix.serialization.serializers.admin.PMD40UpdateRefreshUserListRequestSerializer;
 	using BrokerConst = com.telnenix.serialization.constants.BrokerConst;
 	using FrameworkBroker = com.telnenix.serialization.brokers.FrameworkBroker;
-	using Cerealizable = com.telnenix.serialization.serializers.cereal.Cerealizable;
+	using Cerealizable = com.telnenix.serialization.Cerealizable;
 	using LineNumberTableAttribute = IKVM.Attributes.LineNumberTableAttribute;
 	using ImplementsAttribute = IKVM.Attributes.ImplementsAttribute;
 	using RuntimeHelpers = IKVM.Runtime.RuntimeHelpers;

@@ -2,7 +2,7 @@ using System;
 
 using com.telnenix.beans.auth;
 using MDFCBaseException = com.telnenix.serialization.exception.MDFCBaseException;
-using Cerealizable = com.telnenix.serialization.messages.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 
 using IKVM.Attributes;
 

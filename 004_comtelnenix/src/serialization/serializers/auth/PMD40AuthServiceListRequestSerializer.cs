@@ -1,7 +1,7 @@
 using System;
 
 using com.telnenix.beans.auth;
-using Cerealizable = com.telnenix.serialization.messages.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 
 using IKVM.Attributes;
 

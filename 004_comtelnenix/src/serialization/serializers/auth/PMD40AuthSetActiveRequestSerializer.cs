@@ -2,7 +2,7 @@ using System;
 using System.Text;
 
 using com.telnenix.beans.auth;
-using Cerealizable = com.telnenix.serialization.messages.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 using ByteBufferHelper = com.telnenix.utility.ByteBufferHelper;
 
 using IKVM.Attributes;

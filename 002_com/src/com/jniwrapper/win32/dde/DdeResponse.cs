@@ -4,7 +4,7 @@ using IKVM.Runtime;
 
 namespace com.jniwrapper.win32.dde
 {
-	using EnumItem = com.jniwrapper.util.EnumItem;
+	using EnumItem = global::com.jniwrapper.util.EnumItem;
 
 	/// <summary>
 	/// The three replies a handler may give, each wrapping the flag word sent back to the DDE

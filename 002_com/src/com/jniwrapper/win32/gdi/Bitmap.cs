@@ -487,12 +487,12 @@ namespace com.jniwrapper.win32.gdi
 
             static Compression()
             {
-                global::com.jniwrapper.win32.gdi.Bitmap.Compression.RgbInstance = new com.jniwrapper.win32.gdi.Bitmap.Compression(0);
-                global::com.jniwrapper.win32.gdi.Bitmap.Compression.Rle8Instance = new com.jniwrapper.win32.gdi.Bitmap.Compression(1);
-                global::com.jniwrapper.win32.gdi.Bitmap.Compression.Rle4Instance = new com.jniwrapper.win32.gdi.Bitmap.Compression(2);
-                global::com.jniwrapper.win32.gdi.Bitmap.Compression.BitfieldsInstance = new com.jniwrapper.win32.gdi.Bitmap.Compression(3);
-                global::com.jniwrapper.win32.gdi.Bitmap.Compression.JpegInstance = new com.jniwrapper.win32.gdi.Bitmap.Compression(4);
-                global::com.jniwrapper.win32.gdi.Bitmap.Compression.PngInstance = new com.jniwrapper.win32.gdi.Bitmap.Compression(5);
+                global::com.jniwrapper.win32.gdi.Bitmap.Compression.RgbInstance = new global::com.jniwrapper.win32.gdi.Bitmap.Compression(0);
+                global::com.jniwrapper.win32.gdi.Bitmap.Compression.Rle8Instance = new global::com.jniwrapper.win32.gdi.Bitmap.Compression(1);
+                global::com.jniwrapper.win32.gdi.Bitmap.Compression.Rle4Instance = new global::com.jniwrapper.win32.gdi.Bitmap.Compression(2);
+                global::com.jniwrapper.win32.gdi.Bitmap.Compression.BitfieldsInstance = new global::com.jniwrapper.win32.gdi.Bitmap.Compression(3);
+                global::com.jniwrapper.win32.gdi.Bitmap.Compression.JpegInstance = new global::com.jniwrapper.win32.gdi.Bitmap.Compression(4);
+                global::com.jniwrapper.win32.gdi.Bitmap.Compression.PngInstance = new global::com.jniwrapper.win32.gdi.Bitmap.Compression(5);
             }
 
             public static global::com.jniwrapper.win32.gdi.Bitmap.Compression RGB
@@ -587,32 +587,32 @@ namespace com.jniwrapper.win32.gdi
 
             static PredefinedBitmap()
             {
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.BtnCornersInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32758);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.BtSizeInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32761);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.CheckInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32760);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.CheckBoxesInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32759);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.CloseInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32754);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.ComboInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32738);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.DnArrowInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32752);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.DnArrowDInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32742);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.DnArrowIInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32736);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.LfArrowInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32750);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.LfArrowDInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32740);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.LfArrowIInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32734);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.MnArrowInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32739);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.ReduceInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32749);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.ReducedInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32746);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.RestoreInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32747);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.RestoredInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32744);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.RgArrowInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32751);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.RgArrowDInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32741);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.RgArrowIInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32735);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.SizeInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32766);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.UpArrowInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32753);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.UpArrowDInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32743);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.UpArrowIInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32737);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.ZoomInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32748);
-                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.ZoomDInstance = new com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32745);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.BtnCornersInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32758);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.BtSizeInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32761);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.CheckInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32760);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.CheckBoxesInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32759);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.CloseInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32754);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.ComboInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32738);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.DnArrowInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32752);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.DnArrowDInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32742);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.DnArrowIInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32736);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.LfArrowInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32750);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.LfArrowDInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32740);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.LfArrowIInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32734);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.MnArrowInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32739);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.ReduceInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32749);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.ReducedInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32746);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.RestoreInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32747);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.RestoredInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32744);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.RgArrowInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32751);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.RgArrowDInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32741);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.RgArrowIInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32735);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.SizeInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32766);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.UpArrowInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32753);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.UpArrowDInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32743);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.UpArrowIInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32737);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.ZoomInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32748);
+                global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap.ZoomDInstance = new global::com.jniwrapper.win32.gdi.Bitmap.PredefinedBitmap(32745);
             }
 
             public static void InitializePredefinedItems()

@@ -47,14 +47,14 @@ namespace com.jniwrapper.win32.gdi
 				string message = new StringBuffer().append("Unknown stock brush kind: ").append((object) @object).toString();
 				throw new IllegalArgumentException(message);
 			}
-			com.jniwrapper.win32.gdi.Handle handle = Gdi32.getStockObject(@object.getValue());
+			global::com.jniwrapper.win32.Handle handle = Gdi32.getStockObject(@object.getValue());
 			return new Brush(handle.getValue());
 		}
 
 		/// <summary>
 		/// The structure is passed by pointer, so it must stay populated until the call returns.
 		/// </summary>
-		public static Brush createBrushIndirect(com.jniwrapper.win32.gdi.LogBrush lb)
+		public static Brush createBrushIndirect(global::com.jniwrapper.win32.gdi.LogBrush lb)
 		{
 			Brush result = new Brush();
 			Function f = Gdi32.get(FUNCTION_CREATE_BRUSH_INDIRECT);
@@ -64,7 +64,7 @@ namespace com.jniwrapper.win32.gdi
 			return result;
 		}
 
-		public static Brush createHatchBrush(Brush.HatchStyle style, com.jniwrapper.win32.gdi.ColorRef colorRef)
+		public static Brush createHatchBrush(Brush.HatchStyle style, global::com.jniwrapper.win32.gdi.ColorRef colorRef)
 		{
 			Brush result = new Brush();
 			Function f = Gdi32.get(FUNCTION_CREATE_HATCH_BRUSH);
@@ -82,7 +82,7 @@ namespace com.jniwrapper.win32.gdi
 			return result;
 		}
 
-		public static Brush createSolidBrush(com.jniwrapper.win32.gdi.ColorRef colorRef)
+		public static Brush createSolidBrush(global::com.jniwrapper.win32.gdi.ColorRef colorRef)
 		{
 			Brush result = new Brush();
 			Function f = Gdi32.get(FUNCTION_CREATE_SOLID_BRUSH);
@@ -94,10 +94,10 @@ namespace com.jniwrapper.win32.gdi
 		/// Returns null when the native call reports failure, so callers must check for null before
 		/// using the point.
 		/// </summary>
-		public static com.jniwrapper.win32.gdi.Point getBrushOrigin(com.jniwrapper.win32.gdi.DC hDC)
+		public static global::com.jniwrapper.win32.Point getBrushOrigin(global::com.jniwrapper.win32.gdi.DC hDC)
 		{
 			PlatformInt successful = new PlatformInt();
-			com.jniwrapper.win32.gdi.Point point = new com.jniwrapper.win32.gdi.Point();
+			global::com.jniwrapper.win32.Point point = new global::com.jniwrapper.win32.Point();
 			Function f = Gdi32.get(FUNCTION_GET_BRUSH_ORG_EX);
 			f.invoke((Parameter) successful, (Parameter) hDC, (Parameter) new Pointer((Parameter) point));
 			// A positive return value signals success; zero or less leaves the output point
@@ -106,7 +106,7 @@ namespace com.jniwrapper.win32.gdi
 			{
 				// A fresh point is copied from the output buffer so the caller does not share the
 				// native parameter object.
-				return new com.jniwrapper.win32.gdi.Point(point.getX(), point.getY());
+				return new global::com.jniwrapper.win32.Point(point.getX(), point.getY());
 			}
 			return null;
 		}
@@ -126,16 +126,16 @@ namespace com.jniwrapper.win32.gdi
 		/// <summary>
 		/// Returns the origin as it was before the change, or null on failure.
 		/// </summary>
-		public static com.jniwrapper.win32.gdi.Point setBrushOrigin(com.jniwrapper.win32.gdi.DC hDC, int xOrg, int yOrg)
+		public static global::com.jniwrapper.win32.Point setBrushOrigin(global::com.jniwrapper.win32.gdi.DC hDC, int xOrg, int yOrg)
 		{
 			PlatformInt successful = new PlatformInt();
-			com.jniwrapper.win32.gdi.Point point = new com.jniwrapper.win32.gdi.Point();
+			global::com.jniwrapper.win32.Point point = new global::com.jniwrapper.win32.Point();
 			Function f = Gdi32.get(FUNCTION_SET_BRUSH_ORG_EX);
 			// The final pointer argument receives the previous origin.
 			f.invoke((Parameter) successful, (Parameter) hDC, (Parameter) new PlatformInt((long) xOrg), (Parameter) new PlatformInt((long) yOrg), (Parameter) new Pointer((Parameter) point));
 			if (successful.getValue() > 0L)
 			{
-				return new com.jniwrapper.win32.gdi.Point(point.getX(), point.getY());
+				return new global::com.jniwrapper.win32.Point(point.getX(), point.getY());
 			}
 			return null;
 		}

@@ -16,7 +16,7 @@ namespace com.jniwrapper.win32.hook
 		private long _paramL;
 		private long _paramH;
 		private long _time;
-		private com.jniwrapper.win32.ui.Wnd _wnd;
+		private global::com.jniwrapper.win32.ui.Wnd _wnd;
 
 		/// <summary>
 		/// Code-only form; message, params and time stay 0 and the window stays null.
@@ -36,7 +36,7 @@ namespace com.jniwrapper.win32.hook
 		  long paramL,
 		  long paramH,
 		  long time,
-		  com.jniwrapper.win32.ui.Wnd wnd)
+		  global::com.jniwrapper.win32.ui.Wnd wnd)
 		  : base(source)
 		{
 			this._code = code;
@@ -67,6 +67,6 @@ namespace com.jniwrapper.win32.hook
 
 		public virtual long getTime() => this._time;
 
-		public virtual com.jniwrapper.win32.ui.Wnd getWnd() => this._wnd;
+		public virtual global::com.jniwrapper.win32.ui.Wnd getWnd() => this._wnd;
 	}
 }

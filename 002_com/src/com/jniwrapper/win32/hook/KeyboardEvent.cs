@@ -27,14 +27,14 @@ namespace com.jniwrapper.win32.hook
 		[LineNumberTable(new byte[]{159, 183, 108})]
 		public virtual int getRepeatCount()
 		{
-			com.jniwrapper.util.FlagSet flagSet = new com.jniwrapper.util.FlagSet(this._info);
+			global::com.jniwrapper.util.FlagSet flagSet = new global::com.jniwrapper.util.FlagSet(this._info);
 			return flagSet.getBits(0, 15);
 		}
 
 		[LineNumberTable(new byte[]{2, 108})]
 		public virtual int getScanCode()
 		{
-			com.jniwrapper.util.FlagSet flagSet = new com.jniwrapper.util.FlagSet(this._info);
+			global::com.jniwrapper.util.FlagSet flagSet = new global::com.jniwrapper.util.FlagSet(this._info);
 			return flagSet.getBits(16, 23);
 		}
 
@@ -44,21 +44,21 @@ namespace com.jniwrapper.win32.hook
 		[LineNumberTable(new byte[]{14, 108})]
 		public virtual bool isExtendedKey()
 		{
-			com.jniwrapper.util.FlagSet flagSet = new com.jniwrapper.util.FlagSet(this._info);
+			global::com.jniwrapper.util.FlagSet flagSet = new global::com.jniwrapper.util.FlagSet(this._info);
 			return flagSet.getBit(24);
 		}
 
 		[LineNumberTable(new byte[]{25, 108})]
 		public virtual bool isAltPressed()
 		{
-			com.jniwrapper.util.FlagSet flagSet = new com.jniwrapper.util.FlagSet(this._info);
+			global::com.jniwrapper.util.FlagSet flagSet = new global::com.jniwrapper.util.FlagSet(this._info);
 			return flagSet.getBit(29);
 		}
 
 		[LineNumberTable(new byte[]{37, 108})]
 		public virtual bool getPreviousState()
 		{
-			com.jniwrapper.util.FlagSet flagSet = new com.jniwrapper.util.FlagSet(this._info);
+			global::com.jniwrapper.util.FlagSet flagSet = new global::com.jniwrapper.util.FlagSet(this._info);
 			return flagSet.getBit(30);
 		}
 
@@ -69,7 +69,7 @@ namespace com.jniwrapper.win32.hook
 		[LineNumberTable(new byte[]{48, 108})]
 		public virtual bool getTransitionState()
 		{
-			com.jniwrapper.util.FlagSet flagSet = new com.jniwrapper.util.FlagSet(this._info);
+			global::com.jniwrapper.util.FlagSet flagSet = new global::com.jniwrapper.util.FlagSet(this._info);
 			return !flagSet.getBit(31);
 		}
 	}

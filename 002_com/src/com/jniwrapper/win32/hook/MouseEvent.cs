@@ -11,7 +11,7 @@ namespace com.jniwrapper.win32.hook
 	{
 		private long _mouseMessageID;
 		private Point _point;
-		private com.jniwrapper.win32.ui.Wnd _wnd;
+		private global::com.jniwrapper.win32.ui.Wnd _wnd;
 		private long _hitTestCode;
 		private long _extraInfo;
 
@@ -20,7 +20,7 @@ namespace com.jniwrapper.win32.hook
 		  object source,
 		  long mouseMessageID,
 		  Point point,
-		  com.jniwrapper.win32.ui.Wnd wnd,
+		  global::com.jniwrapper.win32.ui.Wnd wnd,
 		  long hitTestCode,
 		  long extraInfo)
 		  : base(source)
@@ -36,7 +36,7 @@ namespace com.jniwrapper.win32.hook
 
 		public virtual Point getPoint() => this._point;
 
-		public virtual com.jniwrapper.win32.ui.Wnd getWindow() => this._wnd;
+		public virtual global::com.jniwrapper.win32.ui.Wnd getWindow() => this._wnd;
 
 		public virtual long getHitTestCode() => this._hitTestCode;
 

@@ -44,7 +44,7 @@ namespace com.jniwrapper.win32.ole
 		void onDocWindowActivate(global::com.jniwrapper.win32.automation.types.VariantBool vb);
 
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		void resizeBorder(global::com.jniwrapper.win32.gdi.Rect r, global::com.jniwrapper.win32.ole.IOleInPlaceUIWindow ioipuiw, global::com.jniwrapper.win32.automation.types.VariantBool vb);
+		void resizeBorder(global::com.jniwrapper.win32.Rect r, global::com.jniwrapper.win32.ole.IOleInPlaceUIWindow ioipuiw, global::com.jniwrapper.win32.automation.types.VariantBool vb);
 
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
 		void enableModeless(global::com.jniwrapper.win32.automation.types.VariantBool vb);
@@ -109,7 +109,7 @@ namespace com.jniwrapper.win32.ole
 		// The first rectangle is the object's position and the second is the clip area, both in
 		// the container window's client coordinates.
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		void setObjectRects(global::com.jniwrapper.win32.gdi.Rect r1, global::com.jniwrapper.win32.gdi.Rect r2);
+		void setObjectRects(global::com.jniwrapper.win32.Rect r1, global::com.jniwrapper.win32.Rect r2);
 
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
 		void reactivateAndUndo();
@@ -144,7 +144,7 @@ namespace com.jniwrapper.win32.ole
 		// In the same order as GetWindowContext: frame, document window, position rect, clip rect,
 		// then the frame info that the accelerator handling relies on.
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		void getWindowContext(global::com.jniwrapper.win32.ole.IOleInPlaceFrame ioipf, global::com.jniwrapper.win32.ole.IOleInPlaceUIWindow ioipuiw, global::com.jniwrapper.win32.gdi.Rect r1, global::com.jniwrapper.win32.gdi.Rect r2, global::com.jniwrapper.win32.ole.types.OleInplaceFrameInfo oifi);
+		void getWindowContext(global::com.jniwrapper.win32.ole.IOleInPlaceFrame ioipf, global::com.jniwrapper.win32.ole.IOleInPlaceUIWindow ioipuiw, global::com.jniwrapper.win32.Rect r1, global::com.jniwrapper.win32.Rect r2, global::com.jniwrapper.win32.ole.types.OleInplaceFrameInfo oifi);
 
 		// The two values are the horizontal and vertical scroll extent in pixels.
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
@@ -164,7 +164,7 @@ namespace com.jniwrapper.win32.ole
 		void deactivateAndUndo();
 
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		void onPosRectChange(global::com.jniwrapper.win32.gdi.Rect r);
+		void onPosRectChange(global::com.jniwrapper.win32.Rect r);
 	}
 
 	[Implements(new[] { "com.jniwrapper.win32.ole.IOleInPlaceSite" })]
@@ -204,15 +204,15 @@ namespace com.jniwrapper.win32.ole
 		}
 
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		global::com.jniwrapper.win32.gdi.Rect getBorder();
+		global::com.jniwrapper.win32.Rect getBorder();
 
 		// The object must ask with requestBorderSpace and only then call setBorderSpace. Setting
 		// space the window did not grant is refused.
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		void requestBorderSpace(global::com.jniwrapper.win32.gdi.Rect r);
+		void requestBorderSpace(global::com.jniwrapper.win32.Rect r);
 
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		void setBorderSpace(global::com.jniwrapper.win32.gdi.Rect r);
+		void setBorderSpace(global::com.jniwrapper.win32.Rect r);
 
 		// Passing a null object clears the active object. The string is the name shown in the
 		// window title.
@@ -313,7 +313,7 @@ namespace com.jniwrapper.win32.ole
 		// Arguments follow DoVerb's order: verb number, triggering message (may be null), active
 		// site, aspect index, parent window, and the position rectangle in that window.
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		void doVerb(LongInt li1, global::com.jniwrapper.win32.ui.Msg m, global::com.jniwrapper.win32.ole.IOleClientSite iocs, LongInt li2, global::com.jniwrapper.win32.ui.Wnd w, global::com.jniwrapper.win32.gdi.Rect r);
+		void doVerb(LongInt li1, global::com.jniwrapper.win32.ui.Msg m, global::com.jniwrapper.win32.ole.IOleClientSite iocs, LongInt li2, global::com.jniwrapper.win32.ui.Wnd w, global::com.jniwrapper.win32.Rect r);
 
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
 		global::com.jniwrapper.win32.ole.IEnumOleVerb enumVerbs();
@@ -331,10 +331,10 @@ namespace com.jniwrapper.win32.ole
 		global::com.jniwrapper.win32.automation.OleStr getUserType(global::com.jniwrapper.win32.ole.types.UserClassType uct);
 
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		void setExtent(global::com.jniwrapper.win32.ole.types.DvAspect da, global::com.jniwrapper.win32.gdi.Size s);
+		void setExtent(global::com.jniwrapper.win32.ole.types.DvAspect da, global::com.jniwrapper.win32.Size s);
 
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		global::com.jniwrapper.win32.gdi.Size getExtent(global::com.jniwrapper.win32.ole.types.DvAspect da);
+		global::com.jniwrapper.win32.Size getExtent(global::com.jniwrapper.win32.ole.types.DvAspect da);
 
 		// The returned cookie is the only way to remove this sink. Keep it and pass the same value
 		// to unadvise.
@@ -522,7 +522,7 @@ namespace com.jniwrapper.win32.ole
 		// target-device DC, drawing DC, bounds, metafile bounds, continue-callback, and the value
 		// passed back to that callback.
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		void draw(global::com.jniwrapper.win32.ole.types.DvAspect da, Int32 i1, global::com.jniwrapper.win32.ole.types.DvAspectInfo dai, global::com.jniwrapper.win32.ole.types.DvTargetDevice dtd, Int32 i2, Int32 i3, global::com.jniwrapper.win32.gdi.Rect r1, global::com.jniwrapper.win32.gdi.Rect r2, Int32 i4, Int32 i5);
+		void draw(global::com.jniwrapper.win32.ole.types.DvAspect da, Int32 i1, global::com.jniwrapper.win32.ole.types.DvAspectInfo dai, global::com.jniwrapper.win32.ole.types.DvTargetDevice dtd, Int32 i2, Int32 i3, global::com.jniwrapper.win32.Rect r1, global::com.jniwrapper.win32.Rect r2, Int32 i4, Int32 i5);
 
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
 		Pointer getColorSet(global::com.jniwrapper.win32.ole.types.DvAspect da, Int32 i1, global::com.jniwrapper.win32.ole.types.DvAspectInfo dai, global::com.jniwrapper.win32.ole.types.DvTargetDevice dtd, Int32 i2);
@@ -557,7 +557,7 @@ namespace com.jniwrapper.win32.ole
 		// Reports the size the object would have on the given target device without the object
 		// having to be running.
 		[Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-		global::com.jniwrapper.win32.gdi.Size getExtent(global::com.jniwrapper.win32.ole.types.DvAspect da, Int32 i, global::com.jniwrapper.win32.ole.types.DvTargetDevice dtd);
+		global::com.jniwrapper.win32.Size getExtent(global::com.jniwrapper.win32.ole.types.DvAspect da, Int32 i, global::com.jniwrapper.win32.ole.types.DvTargetDevice dtd);
 	}
 
 }

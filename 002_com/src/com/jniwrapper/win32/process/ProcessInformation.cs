@@ -5,7 +5,7 @@ using com.jniwrapper.win32;
 namespace com.jniwrapper.win32.process {
     
     [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Super)]
-    internal sealed class ProcessInformation : com.jniwrapper.Structure {
+    internal sealed class ProcessInformation : global::com.jniwrapper.Structure {
         
     
         private Process _process;
@@ -29,14 +29,14 @@ public ProcessInformation()
 {
     // Creates the four members before init, which lays them out in this order as the native
     // structure; reordering them changes the layout the native call fills in.
-    _process = new com.jniwrapper.win32.process.Process();
-    _thread = new com.jniwrapper.win32.Handle();
+    _process = new global::com.jniwrapper.win32.process.Process();
+    _thread = new global::com.jniwrapper.win32.Handle();
     _processID = new UInt32();
     _threadID = new UInt32();
-    init(new com.jniwrapper.Parameter[] { _process, _thread, _processID, _threadID });
+    init(new global::com.jniwrapper.Parameter[] { _process, _thread, _processID, _threadID });
 }
 
-public com.jniwrapper.win32.process.Process getProcess() {
+public global::com.jniwrapper.win32.process.Process getProcess() {
     
     return _process;
 }
@@ -67,7 +67,7 @@ public ProcessInformation(ProcessInformation that) :
     initFrom(that);
 }
 
-public com.jniwrapper.win32.Handle getThread() {
+public global::com.jniwrapper.win32.Handle getThread() {
     
     return _thread;
 }
@@ -82,7 +82,7 @@ public override object clone() {
 
 [IKVM.Attributes.HideFromJava]
 static ProcessInformation() {
-    com.jniwrapper.Structure.abvy();
+    global::com.jniwrapper.Structure.abvy();
 }
         
     }

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace com.jniwrapper.win32.process {
     
-    public class ProcessMemoryCounters : com.jniwrapper.Structure {
+    public class ProcessMemoryCounters : global::com.jniwrapper.Structure {
         
     
         private UInt32 _cb;
@@ -53,7 +53,7 @@ public ProcessMemoryCounters()
     _quotaNonPagedPoolUsage = new SizeT();
     _pagefileUsage = new SizeT();
     _peakPagefileUsage = new SizeT();
-    init(new com.jniwrapper.Parameter[] { _cb, _pageFaultCount, _peakWorkingSetSize, _workingSetSize, _quotaPeakPagedPoolUsage, _quotaPagedPoolUsage, _quotaPeakNonPagedPoolUsage, _quotaNonPagedPoolUsage, _pagefileUsage, _peakPagefileUsage });
+    init(new global::com.jniwrapper.Parameter[] { _cb, _pageFaultCount, _peakWorkingSetSize, _workingSetSize, _quotaPeakPagedPoolUsage, _quotaPagedPoolUsage, _quotaPeakNonPagedPoolUsage, _quotaNonPagedPoolUsage, _pagefileUsage, _peakPagefileUsage });
     // The size field is set after init, because only then does getLength know the total size of
     // all ten members.
     _cb.setValue((long)getLength());
@@ -146,7 +146,7 @@ public override object clone() {
 
 [IKVM.Attributes.HideFromJava]
 static ProcessMemoryCounters() {
-    com.jniwrapper.Structure.abvy();
+    global::com.jniwrapper.Structure.abvy();
 }
         
     }

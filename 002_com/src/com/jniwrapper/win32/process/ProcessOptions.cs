@@ -6,7 +6,7 @@ namespace com.jniwrapper.win32.process {
     /// Creation flags for a new process; each setter turns one bit on or off and each getter tests
     /// that bit, so bits for unrelated options are left as they are.
     /// </summary>
-    public class ProcessOptions : com.jniwrapper.util.FlagSet {
+    public class ProcessOptions : global::com.jniwrapper.util.FlagSet {
         
     
         public const int CREATE_NO_WINDOW = 134217728;
@@ -56,7 +56,7 @@ public virtual void setUnicodeEnvironment(bool value) {
 public ProcessOptions() {
     // The Unicode environment bit follows the platform's character mode, so callers using narrow
     // environment blocks on a Unicode platform must clear it.
-    setUnicodeEnvironment(com.jniwrapper.PlatformContext.isUnicode());
+    setUnicodeEnvironment(global::com.jniwrapper.PlatformContext.isUnicode());
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]

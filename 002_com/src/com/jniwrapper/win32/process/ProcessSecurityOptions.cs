@@ -6,7 +6,7 @@ namespace com.jniwrapper.win32.process {
     /// Access rights asked for when a process handle is opened; each setter adds or removes one bit
     /// and each getter tests it.
     /// </summary>
-    public class ProcessSecurityOptions : com.jniwrapper.util.FlagSet {
+    public class ProcessSecurityOptions : global::com.jniwrapper.util.FlagSet {
         
     
         public const int PROCESS_TERMINATE = 1;
@@ -249,7 +249,7 @@ static ProcessSecurityOptions() {
     // 4095 is 0xFFF, bits 0 to 11, which covers every single right defined in this class. The
     // SYNCHRONIZE bit, 1048576, and the value from AccessOptions are ORed in, so the mask holds
     // more than the rights listed here.
-    allAccessFlags = com.jniwrapper.win32.system.AccessOptions.basp.getValue() | 1048576 | 4095;
+    allAccessFlags = global::com.jniwrapper.win32.system.AccessOptions.basp.getValue() | 1048576 | 4095;
 }
         
     }

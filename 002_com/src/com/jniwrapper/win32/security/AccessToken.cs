@@ -4,7 +4,7 @@ namespace com.jniwrapper.win32.security
     /// A process access token handle with helpers built on AdvApi32 functions for opening the
     /// token, reading groups, checking membership and enabling a privilege.
     /// </summary>
-    public class AccessToken : com.jniwrapper.win32.Handle
+    public class AccessToken : global::com.jniwrapper.win32.Handle
     {
         public const int TOKEN_ASSIGN_PRIMARY = 1;
         public const int TOKEN_DUPLICATE = 2;
@@ -34,8 +34,8 @@ namespace com.jniwrapper.win32.security
             Bool isMember = new Bool();
             // A null token is passed as an empty Handle rather than as null, so the native
             // function still receives a handle argument.
-            com.jniwrapper.win32.Handle tokenHandle = accessToken != null ? accessToken : new com.jniwrapper.win32.Handle();
-            long lastError = function.invoke(result, new com.jniwrapper.Parameter[] { tokenHandle, new Pointer(sidToCheck), new Pointer(isMember) });
+            global::com.jniwrapper.win32.Handle tokenHandle = accessToken != null ? accessToken : new global::com.jniwrapper.win32.Handle();
+            long lastError = function.invoke(result, new global::com.jniwrapper.Parameter[] { tokenHandle, new Pointer(sidToCheck), new Pointer(isMember) });
             if (!result.getValue())
                 throw new LastErrorException(lastError);
             return isMember.getValue();
@@ -56,16 +56,16 @@ namespace com.jniwrapper.win32.security
 135, 103, 251, 69, 132, 194 })]
         public virtual TokenGroups getTokenGroups()
         {
-            com.jniwrapper.UInt32 returnLength = new com.jniwrapper.UInt32(0L);
+            global::com.jniwrapper.UInt32 returnLength = new global::com.jniwrapper.UInt32(0L);
             TokenGroups tokenGroups = new TokenGroups();
-            getTokenInformation(this, TokenInformationClass.GroupsItem, new Pointer(tokenGroups), new com.jniwrapper.UInt32((long)tokenGroups.getLength()), new Pointer(returnLength));
+            getTokenInformation(this, TokenInformationClass.GroupsItem, new Pointer(tokenGroups), new global::com.jniwrapper.UInt32((long)tokenGroups.getLength()), new Pointer(returnLength));
             // The unsigned length is cast to int; sizes of 2^31 bytes or more would turn negative
             // and make this return null.
             int size = (int)returnLength.getValue();
             if (size > 0)
             {
                 tokenGroups.setExpectedStructureSize(size);
-                com.jniwrapper.UInt32 secondLength = new com.jniwrapper.UInt32();
+                global::com.jniwrapper.UInt32 secondLength = new global::com.jniwrapper.UInt32();
                 // returnLength from the first call is passed as the buffer size, so the size given
                 // matches the one set on the structure above.
                 if (getTokenInformation(this, TokenInformationClass.GroupsItem, new Pointer(tokenGroups), returnLength, new Pointer(secondLength)))
@@ -76,11 +76,11 @@ namespace com.jniwrapper.win32.security
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 39, 112, 102, 127, 6 })]
-        public static bool openProcessToken(com.jniwrapper.win32.Handle processHandle, int desiredAcces, com.jniwrapper.win32.Handle resultToken)
+        public static bool openProcessToken(global::com.jniwrapper.win32.Handle processHandle, int desiredAcces, global::com.jniwrapper.win32.Handle resultToken)
         {
             Function function = global::com.jniwrapper.win32.system.AdvApi32.getInstance().getFunction(FUNCTION_OPEN_PROCESS_TOKEN);
             Bool result = new Bool();
-            function.invoke(result, new com.jniwrapper.Parameter[] { processHandle, new com.jniwrapper.UInt32((long)desiredAcces), new Pointer(resultToken) });
+            function.invoke(result, new global::com.jniwrapper.Parameter[] { processHandle, new global::com.jniwrapper.UInt32((long)desiredAcces), new Pointer(resultToken) });
             return result.getValue();
         }
 
@@ -90,14 +90,14 @@ namespace com.jniwrapper.win32.security
         {
             Function function = global::com.jniwrapper.win32.system.AdvApi32.getInstance().getFunction(FUNCTION_ADJUST_TOKEN_PRIVILEGES);
             Bool result = new Bool();
-            com.jniwrapper.Parameter[] arguments = new com.jniwrapper.Parameter[]
+            global::com.jniwrapper.Parameter[] arguments = new global::com.jniwrapper.Parameter[]
             {
                 this,
-                new com.jniwrapper.PlatformInt(0L),
+                new global::com.jniwrapper.PlatformInt(0L),
                 new Pointer(privileges),
-                new com.jniwrapper.UInt32(0L),
-                new com.jniwrapper.win32.Handle(),
-                new Pointer(new com.jniwrapper.UInt32())
+                new global::com.jniwrapper.UInt32(0L),
+                new global::com.jniwrapper.win32.Handle(),
+                new Pointer(new global::com.jniwrapper.UInt32())
             };
             long lastError = function.invoke(result, arguments);
             // Success needs both a true result and a zero last error, so a call that returns true
@@ -108,13 +108,13 @@ namespace com.jniwrapper.win32.security
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 57, 134, 107, 159, 20 })]
-        public static bool getTokenInformation(com.jniwrapper.win32.Handle tokenHandle, AccessToken.TokenInformationClass tokenInformationClass, com.jniwrapper.Parameter tokenUserPtrVoid, com.jniwrapper.UInt32 tokenInformationLength, Pointer returnLength)
+        public static bool getTokenInformation(global::com.jniwrapper.win32.Handle tokenHandle, AccessToken.TokenInformationClass tokenInformationClass, global::com.jniwrapper.Parameter tokenUserPtrVoid, global::com.jniwrapper.UInt32 tokenInformationLength, Pointer returnLength)
         {
             IntBool result = new IntBool();
             Function function = global::com.jniwrapper.win32.system.AdvApi32.@get(FUNCTION_GET_TOKEN_INFORMATION);
-            com.jniwrapper.Parameter[] arguments = new com.jniwrapper.Parameter[5];
+            global::com.jniwrapper.Parameter[] arguments = new global::com.jniwrapper.Parameter[5];
             arguments[0] = tokenHandle;
-            arguments[1] = new com.jniwrapper.PlatformInt((long)tokenInformationClass.getValue());
+            arguments[1] = new global::com.jniwrapper.PlatformInt((long)tokenInformationClass.getValue());
             arguments[2] = tokenUserPtrVoid;
             arguments[3] = tokenInformationLength;
             arguments[4] = returnLength;

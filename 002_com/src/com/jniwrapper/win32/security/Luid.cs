@@ -6,16 +6,16 @@ namespace com.jniwrapper.win32.security
     /// </summary>
     public class Luid : Structure
     {
-        private com.jniwrapper.UInt32 _lowPart;
+        private global::com.jniwrapper.UInt32 _lowPart;
         private LongInt _highPart;
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 169, 232, 56, 107, 235, 72, 127, 1 })]
         public Luid()
         {
-            this._lowPart = new com.jniwrapper.UInt32();
+            this._lowPart = new global::com.jniwrapper.UInt32();
             this._highPart = new LongInt();
-            this.init(new com.jniwrapper.Parameter[] { this._lowPart, this._highPart });
+            this.init(new global::com.jniwrapper.Parameter[] { this._lowPart, this._highPart });
         }
 
         /// <summary>

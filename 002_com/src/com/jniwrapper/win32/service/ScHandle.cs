@@ -1,6 +1,6 @@
 namespace com.jniwrapper.win32.service
 {
-	using com.jniwrapper.win32.system;
+	using global::com.jniwrapper.win32.system;
 
 	public abstract class ScHandle : Handle
 	{

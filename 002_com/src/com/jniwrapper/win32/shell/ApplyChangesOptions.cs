@@ -1,6 +1,6 @@
 namespace com.jniwrapper.win32.shell
 {
-	public class ApplyChangesOptions : com.jniwrapper.util.FlagSet
+	public class ApplyChangesOptions : global::com.jniwrapper.util.FlagSet
 	{
 		/// <summary>
 		/// Each option is a distinct bit, so options combine by OR, e.g. SAVE | FORCE = 9.

@@ -4,7 +4,7 @@ namespace com.jniwrapper.win32.shell
 {
 	
 	[IKVM.Attributes.Implements(new string[]{"com.jniwrapper.win32.shell.BalloonListener"})]
-	public abstract class BalloonAdapter : java.lang.Object, com.jniwrapper.win32.shell.BalloonListener
+	public abstract class BalloonAdapter : java.lang.Object, global::com.jniwrapper.win32.shell.BalloonListener
 	{
         [IKVM.Attributes.LineNumberTable(15)]
 		public BalloonAdapter() : base()

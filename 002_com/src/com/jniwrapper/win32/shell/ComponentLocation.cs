@@ -9,30 +9,30 @@ namespace com.jniwrapper.win32.shell {
 	public class ComponentLocation : Structure {
 		
 		private UInt32 dwSize;
-		private com.jniwrapper.PlatformInt iLeft;
-		private com.jniwrapper.PlatformInt iTop;
+		private global::com.jniwrapper.PlatformInt iLeft;
+		private global::com.jniwrapper.PlatformInt iTop;
 		private UInt32 dwWidth;
 		private UInt32 dwHeight;
-		private com.jniwrapper.PlatformInt izIndex;
-		private com.jniwrapper.win32.IntBool fCanResize;
-		private com.jniwrapper.win32.IntBool fCanResizeX;
-		private com.jniwrapper.win32.IntBool fCanResizeY;
-		private com.jniwrapper.PlatformInt iPreferredLeftPercent;
-		private com.jniwrapper.PlatformInt iPreferredTopPercent;
+		private global::com.jniwrapper.PlatformInt izIndex;
+		private global::com.jniwrapper.IntBool fCanResize;
+		private global::com.jniwrapper.IntBool fCanResizeX;
+		private global::com.jniwrapper.IntBool fCanResizeY;
+		private global::com.jniwrapper.PlatformInt iPreferredLeftPercent;
+		private global::com.jniwrapper.PlatformInt iPreferredTopPercent;
 		
 		public ComponentLocation() : 
 				base() {
 			dwSize = new UInt32();
-			iLeft = new com.jniwrapper.PlatformInt();
-			iTop = new com.jniwrapper.PlatformInt();
+			iLeft = new global::com.jniwrapper.PlatformInt();
+			iTop = new global::com.jniwrapper.PlatformInt();
 			dwWidth = new UInt32();
 			dwHeight = new UInt32();
-			izIndex = new com.jniwrapper.PlatformInt();
-			fCanResize = new com.jniwrapper.win32.IntBool();
-			fCanResizeX = new com.jniwrapper.win32.IntBool();
-			fCanResizeY = new com.jniwrapper.win32.IntBool();
-			iPreferredLeftPercent = new com.jniwrapper.PlatformInt();
-			iPreferredTopPercent = new com.jniwrapper.PlatformInt();
+			izIndex = new global::com.jniwrapper.PlatformInt();
+			fCanResize = new global::com.jniwrapper.IntBool();
+			fCanResizeX = new global::com.jniwrapper.IntBool();
+			fCanResizeY = new global::com.jniwrapper.IntBool();
+			iPreferredLeftPercent = new global::com.jniwrapper.PlatformInt();
+			iPreferredTopPercent = new global::com.jniwrapper.PlatformInt();
 			// The order here is the memory order; moving, adding or removing an entry changes
 			// every later offset.
 			init(new Parameter[] {dwSize, iLeft, iTop, dwWidth, dwHeight, izIndex, fCanResize, fCanResizeX, fCanResizeY, iPreferredLeftPercent, iPreferredTopPercent});

@@ -8,8 +8,8 @@ namespace com.jniwrapper.win32.shell {
 	public class DesktopItemOptions : Structure {
 		
 		private UInt32 dwSize;
-		private com.jniwrapper.win32.IntBool fEnableComponents;
-		private com.jniwrapper.win32.IntBool fActiveDesktop;
+		private global::com.jniwrapper.IntBool fEnableComponents;
+		private global::com.jniwrapper.IntBool fActiveDesktop;
 		
 		public virtual void  setEnableComponents(bool enableComponents) {
 			int c = ((enableComponents)?1:0);
@@ -24,8 +24,8 @@ namespace com.jniwrapper.win32.shell {
 		public DesktopItemOptions() : 
 				base() {
 			dwSize = new UInt32();
-			fEnableComponents = new com.jniwrapper.win32.IntBool();
-			fActiveDesktop = new com.jniwrapper.win32.IntBool();
+			fEnableComponents = new global::com.jniwrapper.IntBool();
+			fActiveDesktop = new global::com.jniwrapper.IntBool();
 			init(new Parameter[] {dwSize, fEnableComponents, fActiveDesktop});
 			// Set after init so getLength covers both flags; with three members this is the size
 			// of the whole block.

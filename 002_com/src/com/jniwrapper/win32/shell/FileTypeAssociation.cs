@@ -15,7 +15,7 @@ namespace com.jniwrapper.win32.shell {
 		public virtual void  createAssociation(System.String commandLine, System.String progID) {
 			// The ProgID key holds the open command; createSubKey with true opens the key even if
 			// it already exists.
-			RegistryKey regKey = com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.createSubKey(progID + "\\shell\\open\\command", true);
+			RegistryKey regKey = global::com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.createSubKey(progID + "\\shell\\open\\command", true);
 			RegistryKeyValues values = regKey.values();
 			// A null command line is stored as an empty default value, so the key always gets a
 			// default value.
@@ -26,7 +26,7 @@ namespace com.jniwrapper.win32.shell {
 			regKey.close();
 			// The extension key points at the ProgID through its default value, which is written
 			// as a plain string.
-			regKey = com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.createSubKey(getExtension(), true);
+			regKey = global::com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.createSubKey(getExtension(), true);
 			values = regKey.values();
 			values.put("", progID, RegistryKeyType.SzValue);
 			regKey.close();
@@ -40,14 +40,14 @@ namespace com.jniwrapper.win32.shell {
 		}
 		
 		private void  changeNotify() {
-			Function func = com.jniwrapper.win32.shell.Shell32.getInstance().getFunction(FUNCTION_SHCHANGENOTIFY);
+			Function func = global::com.jniwrapper.win32.shell.Shell32.getInstance().getFunction(FUNCTION_SHCHANGENOTIFY);
 			// Sends the associations-changed event with both item pointers null, as that event
 			// carries no items.
-			func.invoke(null, new LongInt(SHCNE_ASSOCCHANGED), new com.jniwrapper.UInt(SHCNF_IDLIST), new Pointer(null, true), new Pointer(null, true));
+			func.invoke(null, new LongInt(SHCNE_ASSOCCHANGED), new global::com.jniwrapper.UInt(SHCNF_IDLIST), new Pointer(null, true), new Pointer(null, true));
 		}
 		
 		public virtual System.String getProgID() {
-			RegistryKeyValues values = com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.openSubKey(getExtension()).values();
+			RegistryKeyValues values = global::com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.openSubKey(getExtension()).values();
 			// Throws if the extension key or its default value does not exist.
 			return values.get("").ToString();
 		}
@@ -73,17 +73,17 @@ namespace com.jniwrapper.win32.shell {
 			// Each of the three deletions is tried on its own; a missing key raises
 			// RegistryException, which is ignored so the other locations are still removed.
 			try {
-				com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.deleteSubKey(getExtension());
+				global::com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.deleteSubKey(getExtension());
 			}
 			catch (RegistryException e) {
 			}
 			try {
-				com.jniwrapper.win32.registry.RegistryKey.HKEY_CURRENT_USER.openSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\FileExts").deleteSubKey(getExtension());
+				global::com.jniwrapper.win32.registry.RegistryKey.HKEY_CURRENT_USER.openSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\FileExts").deleteSubKey(getExtension());
 			}
 			catch (RegistryException e) {
 			}
 			try {
-				com.jniwrapper.win32.registry.RegistryKey.HKEY_LOCAL_MACHINE.openSubKey("SOFTWARE\\Classes").deleteSubKey(getExtension());
+				global::com.jniwrapper.win32.registry.RegistryKey.HKEY_LOCAL_MACHINE.openSubKey("SOFTWARE\\Classes").deleteSubKey(getExtension());
 			}
 			catch (RegistryException e) {
 			}
@@ -93,7 +93,7 @@ namespace com.jniwrapper.win32.shell {
 		public virtual System.String getDefaultCommand() {
 			// Resolves the ProgID from the extension first, so this throws if the extension is not
 			// registered.
-			RegistryKey regKeyProgID = com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.openSubKey(getProgID());
+			RegistryKey regKeyProgID = global::com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.openSubKey(getProgID());
 			RegistryKey regKeyCommand = regKeyProgID.openSubKey("\\shell\\open\\command");
 			RegistryKeyValues values = regKeyCommand.values();
 			return values.get("").ToString();
@@ -103,7 +103,7 @@ namespace com.jniwrapper.win32.shell {
 			try {
 				// Only checks that the extension key opens; it does not check that a ProgID or
 				// command is present.
-				com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.openSubKey(getExtension());
+				global::com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.openSubKey(getExtension());
 			}
 			catch (RegistryException exc) {
 				return false;

@@ -8,7 +8,7 @@ namespace com.jniwrapper.win32.shell
 	/// wrapper's lifetime.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[]{"com.jniwrapper.win32.com.IUnknown"})]
-	public interface IEnumIDList : global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.win32.AutoDeleteParameter
+	public interface IEnumIDList : global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.AutoDeleteParameter
 	{
 		
 		// Fields

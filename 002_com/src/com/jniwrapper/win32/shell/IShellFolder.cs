@@ -7,7 +7,7 @@ namespace com.jniwrapper.win32.shell
 	/// COM wrapper for a shell folder; item identifier lists passed in are relative to this folder.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[]{"com.jniwrapper.win32.com.IUnknown"})]
-	public interface IShellFolder : global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.win32.AutoDeleteParameter
+	public interface IShellFolder : global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.AutoDeleteParameter
 	{
 		
 		// Fields

@@ -9,7 +9,7 @@ namespace com.jniwrapper.win32.shell
 		[global::IKVM.Attributes.HideFromJava]
 		public static class __Fields
 		{
-			public static readonly global::System.String INTERFACE_IDENTIFIER = com.jniwrapper.win32.shell.IShellLink.INTERFACE_IDENTIFIER;
+			public static readonly global::System.String INTERFACE_IDENTIFIER = global::com.jniwrapper.win32.shell.IShellLink.INTERFACE_IDENTIFIER;
 		}
 		
 		public static readonly global::System.String INTERFACE_IDENTIFIER;

@@ -1,9 +1,9 @@
 using System;
 namespace com.jniwrapper.win32.shell
 {
-	public class SHFileInfo : com.jniwrapper.Structure
+	public class SHFileInfo : global::com.jniwrapper.Structure
 	{
-		internal static com.jniwrapper.FunctionName FUNCTION_GET_FILE_INFO;
+		internal static global::com.jniwrapper.win32.FunctionName FUNCTION_GET_FILE_INFO;
 		public const  int SHGFI_ICON = 256;
 		public const  int SHGFI_DISPLAYNAME = 512;
 		public const  int SHGFI_TYPENAME = 1024;
@@ -26,11 +26,11 @@ namespace com.jniwrapper.win32.shell
 		public const  int SHGFI_PIDL = 8;
 		public const  int SHGFI_USEFILEATTRIBUTES = 16;
 		internal const  int MAX_PATH = 260;
-		private com.jniwrapper.win32.gdi.Icon _icon;
-		private com.jniwrapper.PlatformInt _iconIndex;
-		private com.jniwrapper.UInt32 _attributes;
-		private com.jniwrapper.Str _displayName;
-		private com.jniwrapper.Str _typeName;
+		private global::com.jniwrapper.win32.gdi.Icon _icon;
+		private global::com.jniwrapper.PlatformInt _iconIndex;
+		private global::com.jniwrapper.UInt32 _attributes;
+		private global::com.jniwrapper.Str _displayName;
+		private global::com.jniwrapper.Str _typeName;
 		public static void DoNothing()
 		{
 		}
@@ -38,19 +38,19 @@ namespace com.jniwrapper.win32.shell
 		private SHFileInfo() : 
 				base()
 		{
-			_icon = new com.jniwrapper.win32.gdi.Icon();
-			_iconIndex = new com.jniwrapper.PlatformInt();
-			_attributes = new com.jniwrapper.UInt32();
+			_icon = new global::com.jniwrapper.win32.gdi.Icon();
+			_iconIndex = new global::com.jniwrapper.PlatformInt();
+			_attributes = new global::com.jniwrapper.UInt32();
 			// Display name buffer is MAX_PATH (260) characters and the type name buffer is 80, so
 			// the structure length passed to the shell covers both.
-			_displayName = new com.jniwrapper.Str(MAX_PATH);
-			_typeName = new com.jniwrapper.Str(80);
+			_displayName = new global::com.jniwrapper.Str(MAX_PATH);
+			_typeName = new global::com.jniwrapper.Str(80);
 			// Parameter order must match the native SHFILEINFO layout: icon handle, icon index,
 			// attributes, display name, type name. Reordering shifts every field the shell writes.
-			init(new com.jniwrapper.Parameter[]{_icon, _iconIndex, _attributes, _displayName, _typeName});
+			init(new global::com.jniwrapper.Parameter[]{_icon, _iconIndex, _attributes, _displayName, _typeName});
 		}
 		[System.Diagnostics.DebuggerHidden()]
-		private SHFileInfo(com.jniwrapper.win32.shell.SHFileInfo c) : 
+		private SHFileInfo(global::com.jniwrapper.win32.shell.SHFileInfo c) : 
 				this()
 		{
 			// Copies the native contents of the source into freshly allocated fields, so the clone
@@ -58,18 +58,18 @@ namespace com.jniwrapper.win32.shell
 			initFrom(c);
 		}
 		[System.Diagnostics.DebuggerHidden()]
-		public static com.jniwrapper.win32.shell.SHFileInfo getFileInfo(System.String path, int fileAttributes, int flags)
+		public static global::com.jniwrapper.win32.shell.SHFileInfo getFileInfo(System.String path, int fileAttributes, int flags)
 		{
-			com.jniwrapper.win32.shell.SHFileInfo fileInfo = new com.jniwrapper.win32.shell.SHFileInfo();
-			com.jniwrapper.win32.shell.Shell32 shell32 = com.jniwrapper.win32.shell.Shell32.getInstance();
-			com.jniwrapper.UInt.InitializeType();
-			((com.jniwrapper.Function)shell32.getFunction(((com.jniwrapper.win32.shell.SHFileInfo.FUNCTION_GET_FILE_INFO).toString())))
-					.invoke((com.jniwrapper.Parameter)null, new com.jniwrapper.Parameter[]{new com.jniwrapper.Str(path), new com.jniwrapper.UInt32((long)fileAttributes), new com.jniwrapper.Pointer((com.jniwrapper.Parameter)fileInfo), new com.jniwrapper.UInt((long)((com.jniwrapper.Structure)fileInfo).getLength()), 
-					new com.jniwrapper.UInt((long)flags)});
+			global::com.jniwrapper.win32.shell.SHFileInfo fileInfo = new global::com.jniwrapper.win32.shell.SHFileInfo();
+			global::com.jniwrapper.win32.shell.Shell32 shell32 = global::com.jniwrapper.win32.shell.Shell32.getInstance();
+			global::com.jniwrapper.UInt.InitializeType();
+			((global::com.jniwrapper.Function)shell32.getFunction(((global::com.jniwrapper.win32.shell.SHFileInfo.FUNCTION_GET_FILE_INFO).toString())))
+					.invoke((global::com.jniwrapper.Parameter)null, new global::com.jniwrapper.Parameter[]{new global::com.jniwrapper.Str(path), new global::com.jniwrapper.UInt32((long)fileAttributes), new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)fileInfo), new global::com.jniwrapper.UInt((long)((global::com.jniwrapper.Structure)fileInfo).getLength()), 
+					new global::com.jniwrapper.UInt((long)flags)});
 			return fileInfo;
 		}
 		[System.Diagnostics.DebuggerHidden()]
-		public virtual com.jniwrapper.win32.gdi.Icon getIcon()
+		public virtual global::com.jniwrapper.win32.gdi.Icon getIcon()
 		{
 			return _icon;
 		}
@@ -86,25 +86,25 @@ namespace com.jniwrapper.win32.shell
 		[System.Diagnostics.DebuggerHidden()]
 		public override System.Object clone()
 		{
-			return new com.jniwrapper.win32.shell.SHFileInfo(this);
+			return new global::com.jniwrapper.win32.shell.SHFileInfo(this);
 		}
 		[System.Diagnostics.DebuggerHidden()]
-		public static com.jniwrapper.win32.shell.SHFileInfo getFileInfo(com.jniwrapper.Handle handle, int fileAttributes, int flags)
+		public static global::com.jniwrapper.win32.shell.SHFileInfo getFileInfo(global::com.jniwrapper.win32.Handle handle, int fileAttributes, int flags)
 		{
 			// Forces SHGFI_PIDL (8) so the shell reads the first argument as an item ID list
 			// rather than a path string; without it the handle would be misread as text.
 			flags |= 8;
-			com.jniwrapper.win32.shell.SHFileInfo fileInfo = new com.jniwrapper.win32.shell.SHFileInfo();
-			com.jniwrapper.win32.shell.Shell32 shell32 = com.jniwrapper.win32.shell.Shell32.getInstance();
-			com.jniwrapper.UInt32 intValue = new com.jniwrapper.UInt32();
-			com.jniwrapper.UInt.InitializeType();
-			((com.jniwrapper.Function)shell32.getFunction(((com.jniwrapper.win32.shell.SHFileInfo.FUNCTION_GET_FILE_INFO).toString())))
-					.invoke(intValue, new com.jniwrapper.Parameter[]{handle, new com.jniwrapper.UInt32((long)fileAttributes), new com.jniwrapper.Pointer((com.jniwrapper.Parameter)fileInfo), new com.jniwrapper.UInt((long)((com.jniwrapper.Structure)fileInfo).getLength()), 
-					new com.jniwrapper.UInt((long)flags)});
+			global::com.jniwrapper.win32.shell.SHFileInfo fileInfo = new global::com.jniwrapper.win32.shell.SHFileInfo();
+			global::com.jniwrapper.win32.shell.Shell32 shell32 = global::com.jniwrapper.win32.shell.Shell32.getInstance();
+			global::com.jniwrapper.UInt32 intValue = new global::com.jniwrapper.UInt32();
+			global::com.jniwrapper.UInt.InitializeType();
+			((global::com.jniwrapper.Function)shell32.getFunction(((global::com.jniwrapper.win32.shell.SHFileInfo.FUNCTION_GET_FILE_INFO).toString())))
+					.invoke(intValue, new global::com.jniwrapper.Parameter[]{handle, new global::com.jniwrapper.UInt32((long)fileAttributes), new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)fileInfo), new global::com.jniwrapper.UInt((long)((global::com.jniwrapper.Structure)fileInfo).getLength()), 
+					new global::com.jniwrapper.UInt((long)flags)});
 			return fileInfo;
 		}
 		[System.Diagnostics.DebuggerHidden()]
-		public static com.jniwrapper.win32.shell.SHFileInfo getFileInfo(System.String path, int flags)
+		public static global::com.jniwrapper.win32.shell.SHFileInfo getFileInfo(System.String path, int flags)
 		{
 			// File attributes are zero here; they only matter when SHGFI_USEFILEATTRIBUTES is in
 			// the flags.
@@ -113,9 +113,9 @@ namespace com.jniwrapper.win32.shell
 		static SHFileInfo()
 		{
 			{
-				com.jniwrapper.Structure.abvy();
+				global::com.jniwrapper.Structure.abvy();
 			}
-			FUNCTION_GET_FILE_INFO = new com.jniwrapper.FunctionName("SHGetFileInfo");
+			FUNCTION_GET_FILE_INFO = new global::com.jniwrapper.win32.FunctionName("SHGetFileInfo");
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace com.jniwrapper.win32.stg
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[]{"com.jniwrapper.win32.com.IUnknown"})]
 	[IKVM.Attributes.SourceFile("SourceFile")]
-	public interface ILockBytes : global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.win32.AutoDeleteParameter
+	public interface ILockBytes : global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.AutoDeleteParameter
 	{
 		
 		// Fields

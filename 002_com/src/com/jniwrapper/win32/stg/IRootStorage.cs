@@ -5,7 +5,7 @@ namespace com.jniwrapper.win32.stg
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[]{"com.jniwrapper.win32.com.IUnknown"})]
 	[IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IRootStorage : global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.win32.AutoDeleteParameter
+	public interface IRootStorage : global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.AutoDeleteParameter
 	{
 		
 		// Fields

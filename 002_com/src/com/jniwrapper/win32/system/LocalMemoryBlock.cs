@@ -55,7 +55,7 @@ namespace com.jniwrapper.win32.system
         public static void localFree(Parameter localMemoryBlock)
         {
             Function localFree = Kernel32.getInstance().getFunction(FUNCTION_LocalFree);
-            com.jniwrapper.win32.system.LocalMemoryBlock memblock = new com.jniwrapper.win32.system.LocalMemoryBlock();
+            global::com.jniwrapper.win32.system.LocalMemoryBlock memblock = new global::com.jniwrapper.win32.system.LocalMemoryBlock();
             localFree.invoke(memblock, localMemoryBlock);
             if (!memblock.isNull())
             {
@@ -105,7 +105,7 @@ namespace com.jniwrapper.win32.system
         /// </summary>
         public virtual global::com.jniwrapper.win32.Handle @lock()
         {
-            com.jniwrapper.win32.Handle ptr = new global::com.jniwrapper.win32.Handle();
+            global::com.jniwrapper.win32.Handle ptr = new global::com.jniwrapper.win32.Handle();
             Function localLock = Kernel32.getInstance().getFunction(FUNCTION_LocalLock);
             localLock.invoke(ptr, this);
             return ptr;

@@ -15,11 +15,11 @@ namespace com.jniwrapper.win32.system
 	 * The return value is a pointer to the memory object. The handle is not valid and cannot be used in any of the
 	 * local memory functions, such as LocalLock and LocalReAlloc.
 	 */
-        public static com.jniwrapper.win32.system.MemoryAllocationAttributes FIXED
+        public static global::com.jniwrapper.win32.system.MemoryAllocationAttributes FIXED
         {
             get
             {
-                return com.jniwrapper.win32.system.MemoryAllocationAttributes.FIXED_;
+                return global::com.jniwrapper.win32.system.MemoryAllocationAttributes.FIXED_;
             }
         }
         internal static global::com.jniwrapper.win32.system.MemoryAllocationAttributes FIXED_;
@@ -32,11 +32,11 @@ namespace com.jniwrapper.win32.system
     * The return value is a handle to the memory object. To translate the handle into a pointer, use the LocalLock
     * function.
     */
-        public static com.jniwrapper.win32.system.MemoryAllocationAttributes MOVEABLE
+        public static global::com.jniwrapper.win32.system.MemoryAllocationAttributes MOVEABLE
         {
             get
             {
-                return com.jniwrapper.win32.system.MemoryAllocationAttributes.MOVEABLE_;
+                return global::com.jniwrapper.win32.system.MemoryAllocationAttributes.MOVEABLE_;
             }
         }
         internal static global::com.jniwrapper.win32.system.MemoryAllocationAttributes MOVEABLE_;
@@ -44,11 +44,11 @@ namespace com.jniwrapper.win32.system
         /**
 	 * Initializes memory contents to zero.
 	 */
-        public static com.jniwrapper.win32.system.MemoryAllocationAttributes ZEROINIT
+        public static global::com.jniwrapper.win32.system.MemoryAllocationAttributes ZEROINIT
         {
             get
             {
-                return com.jniwrapper.win32.system.MemoryAllocationAttributes.ZEROINIT_;
+                return global::com.jniwrapper.win32.system.MemoryAllocationAttributes.ZEROINIT_;
             }
         }
         internal static global::com.jniwrapper.win32.system.MemoryAllocationAttributes ZEROINIT_;
@@ -56,11 +56,11 @@ namespace com.jniwrapper.win32.system
         /**
 	 * Combines LocalAlloc's FIXED and ZEROINIT attributes.
 	 */
-        public static com.jniwrapper.win32.system.MemoryAllocationAttributes LPTR
+        public static global::com.jniwrapper.win32.system.MemoryAllocationAttributes LPTR
         {
             get
             {
-                return com.jniwrapper.win32.system.MemoryAllocationAttributes.LPTR_;
+                return global::com.jniwrapper.win32.system.MemoryAllocationAttributes.LPTR_;
             }
         }
         internal static global::com.jniwrapper.win32.system.MemoryAllocationAttributes LPTR_;
@@ -68,11 +68,11 @@ namespace com.jniwrapper.win32.system
     /**
      * Combines LocalAlloc's MOVEABLE and ZEROINIT attributes.
      */
-        public static com.jniwrapper.win32.system.MemoryAllocationAttributes LHND
+        public static global::com.jniwrapper.win32.system.MemoryAllocationAttributes LHND
         {
             get
             {
-                return com.jniwrapper.win32.system.MemoryAllocationAttributes.LHND_;
+                return global::com.jniwrapper.win32.system.MemoryAllocationAttributes.LHND_;
             }
         }
         internal static global::com.jniwrapper.win32.system.MemoryAllocationAttributes LHND_;
@@ -91,13 +91,13 @@ namespace com.jniwrapper.win32.system
         /// </summary>
         static MemoryAllocationAttributes()
         {
-            FIXED_ = new com.jniwrapper.win32.system.MemoryAllocationAttributes(0);
-            MOVEABLE_ = new com.jniwrapper.win32.system.MemoryAllocationAttributes(2);
-            ZEROINIT_ = new com.jniwrapper.win32.system.MemoryAllocationAttributes(64);
+            FIXED_ = new global::com.jniwrapper.win32.system.MemoryAllocationAttributes(0);
+            MOVEABLE_ = new global::com.jniwrapper.win32.system.MemoryAllocationAttributes(2);
+            ZEROINIT_ = new global::com.jniwrapper.win32.system.MemoryAllocationAttributes(64);
             // FIXED is zero, so LPTR equals ZEROINIT's value: 0 | 64 = 64.
-            LPTR_ = new com.jniwrapper.win32.system.MemoryAllocationAttributes(com.jniwrapper.win32.system.MemoryAllocationAttributes.FIXED_.getValue() | com.jniwrapper.win32.system.MemoryAllocationAttributes.ZEROINIT_.getValue());
+            LPTR_ = new global::com.jniwrapper.win32.system.MemoryAllocationAttributes(global::com.jniwrapper.win32.system.MemoryAllocationAttributes.FIXED_.getValue() | global::com.jniwrapper.win32.system.MemoryAllocationAttributes.ZEROINIT_.getValue());
             // MOVEABLE | ZEROINIT = 2 | 64 = 66.
-            LHND_ = new com.jniwrapper.win32.system.MemoryAllocationAttributes(com.jniwrapper.win32.system.MemoryAllocationAttributes.MOVEABLE_.getValue() | com.jniwrapper.win32.system.MemoryAllocationAttributes.ZEROINIT_.getValue());
+            LHND_ = new global::com.jniwrapper.win32.system.MemoryAllocationAttributes(global::com.jniwrapper.win32.system.MemoryAllocationAttributes.MOVEABLE_.getValue() | global::com.jniwrapper.win32.system.MemoryAllocationAttributes.ZEROINIT_.getValue());
         }
     }
 }

@@ -53,7 +53,7 @@ namespace com.jniwrapper.win32.system
             {
                 // The older status call has no extended-virtual figure, so that field is set to
                 // zero here. Zero therefore also means unavailable.
-                com.jniwrapper.win32.system.MemoryStatus st = new global::com.jniwrapper.win32.system.MemoryStatus();
+                global::com.jniwrapper.win32.system.MemoryStatus st = new global::com.jniwrapper.win32.system.MemoryStatus();
                 this.memoryLoad = st.getMemoryLoad();
                 this.totalPhys = st.getTotalPhys();
                 this.availPhys = st.getAvailPhys();

@@ -46,7 +46,7 @@ namespace com.jniwrapper.win32.system
             this._processorRevision = new UInt16();
             // The order of this array sets the native field layout, so it must match SYSTEM_INFO
             // field for field; reordering or dropping the reserved word shifts every later field.
-            this.init(new com.jniwrapper.Parameter[]{this._processorArchitecture, this._reserved, this._pageSize, this._minAppAddress, this._maxAppAddress, this._activeProcessorMask, this._numberOfProcessors, this._processorType, this._allocationGranularity, this._processorLevel, this._processorRevision});
+            this.init(new global::com.jniwrapper.Parameter[]{this._processorArchitecture, this._reserved, this._pageSize, this._minAppAddress, this._maxAppAddress, this._activeProcessorMask, this._numberOfProcessors, this._processorType, this._allocationGranularity, this._processorLevel, this._processorRevision});
 			Function getSystemInfo = Kernel32.getInstance().getFunction(FUNCTION_GET_SYSTEM_INFO);
 			// GetSystemInfo returns nothing, so the result is passed as null; the call fills this
 			// structure in place, which means every new instance holds a fresh snapshot.

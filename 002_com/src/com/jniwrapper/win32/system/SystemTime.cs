@@ -41,7 +41,7 @@ namespace com.jniwrapper.win32.system
             this.wMilliseconds = new UInt16();
             // The array order must match the SYSTEMTIME layout: year, month, day of week, day,
             // hour, minute, second, milliseconds.
-            this.init(new com.jniwrapper.Parameter[]{this.wYear, this.wMonth, this.wDayOfWeek, this.wDay, this.wHour, this.wMinute, this.wSecond, this.wMilliseconds});
+            this.init(new global::com.jniwrapper.Parameter[]{this.wYear, this.wMonth, this.wDayOfWeek, this.wDay, this.wHour, this.wMinute, this.wSecond, this.wMilliseconds});
 		}
 
         /// <summary>

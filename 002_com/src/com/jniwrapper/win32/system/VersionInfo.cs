@@ -52,7 +52,7 @@ namespace com.jniwrapper.win32.system
             this._szCSDVersion = new AnsiString(128);
             // Field order must match the OSVERSIONINFO layout; the 128-byte ANSI CSD string fits
             // the ANSI GetVersionExA used here.
-            this.init(new com.jniwrapper.Parameter[]{this._dwOSVersionInfoSize, this._dwMajorVersion, this._dwMinorVersion, this._dwBuildNumber, this._dwPlatformId, this._szCSDVersion});
+            this.init(new global::com.jniwrapper.Parameter[]{this._dwOSVersionInfoSize, this._dwMajorVersion, this._dwMinorVersion, this._dwBuildNumber, this._dwPlatformId, this._szCSDVersion});
 			// The size field has to hold the structure's own length before the call, so the
 			// function knows which layout it is filling.
 			_dwOSVersionInfoSize.setValue((long)getLength());

@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32.system
 {
     public class WinEventHook : java.lang.Object
     {
-        public class WinEvent : com.jniwrapper.util.EnumItem
+        public class WinEvent : global::com.jniwrapper.util.EnumItem
         {
             internal static WinEvent EventMin;
             internal static WinEvent EventMax;
@@ -325,55 +325,55 @@ namespace com.jniwrapper.win32.system
             {
                 // EventMin and SystemSound share the value 1, so equality between items by value
                 // cannot tell these two apart.
-                EventMin = new com.jniwrapper.win32.system.WinEventHook.WinEvent(1);
+                EventMin = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(1);
                 // 2147483647 is the largest int, which the constructor's int parameter forces. It
                 // is passed through as-is into the UInt32 argument of setWinEventHook.
-                EventMax = new com.jniwrapper.win32.system.WinEventHook.WinEvent(2147483647);
-                SystemSound = new com.jniwrapper.win32.system.WinEventHook.WinEvent(1);
-                SystemAlert = new com.jniwrapper.win32.system.WinEventHook.WinEvent(2);
-                SystemForeground = new com.jniwrapper.win32.system.WinEventHook.WinEvent(3);
-                SystemMenuStart = new com.jniwrapper.win32.system.WinEventHook.WinEvent(4);
-                SystemMenuEnd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(5);
-                SystemMenuPopupStart = new com.jniwrapper.win32.system.WinEventHook.WinEvent(6);
-                SystemMenuPopupEnd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(7);
-                SystemCaptureStart = new com.jniwrapper.win32.system.WinEventHook.WinEvent(8);
-                SystemCaptureEnd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(9);
-                SystemMoveSizeStart = new com.jniwrapper.win32.system.WinEventHook.WinEvent(10);
-                SystemMoveSizeEnd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(11);
-                SystemContextHelpStart = new com.jniwrapper.win32.system.WinEventHook.WinEvent(12);
-                SystemContextHelpEnd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(13);
-                SystemDragDropStart = new com.jniwrapper.win32.system.WinEventHook.WinEvent(14);
-                SystemDragDropEnd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(15);
-                SystemDialogStart = new com.jniwrapper.win32.system.WinEventHook.WinEvent(16);
-                SystemDialogEnd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(17);
-                SystemScrollingStart = new com.jniwrapper.win32.system.WinEventHook.WinEvent(18);
-                SystemScrollingEnd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(19);
-                SystemSwitchStart = new com.jniwrapper.win32.system.WinEventHook.WinEvent(20);
-                SystemSwitchEnd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(21);
-                SystemMinimizeStart = new com.jniwrapper.win32.system.WinEventHook.WinEvent(22);
-                SystemMinimizeEnd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(23);
+                EventMax = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(2147483647);
+                SystemSound = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(1);
+                SystemAlert = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(2);
+                SystemForeground = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(3);
+                SystemMenuStart = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(4);
+                SystemMenuEnd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(5);
+                SystemMenuPopupStart = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(6);
+                SystemMenuPopupEnd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(7);
+                SystemCaptureStart = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(8);
+                SystemCaptureEnd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(9);
+                SystemMoveSizeStart = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(10);
+                SystemMoveSizeEnd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(11);
+                SystemContextHelpStart = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(12);
+                SystemContextHelpEnd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(13);
+                SystemDragDropStart = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(14);
+                SystemDragDropEnd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(15);
+                SystemDialogStart = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(16);
+                SystemDialogEnd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(17);
+                SystemScrollingStart = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(18);
+                SystemScrollingEnd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(19);
+                SystemSwitchStart = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(20);
+                SystemSwitchEnd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(21);
+                SystemMinimizeStart = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(22);
+                SystemMinimizeEnd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(23);
                 // Object events start at a separate base, 32768, rather than continuing after the
                 // system events at 23. A range spanning both families, such as SystemSound to
                 // ObjectCreate, also covers every unlisted value in between.
-                ObjectCreate = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32768);
-                ObjectDestroy = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32769);
-                ObjectShow = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32770);
-                ObjectHide = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32771);
-                ObjectReorder = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32772);
-                ObjectFocus = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32773);
-                ObjectSelection = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32774);
-                ObjectSelectionAdd = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32775);
-                ObjectSelectionRemove = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32776);
-                ObjectSelectionWithin = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32777);
-                ObjectStateChange = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32778);
-                ObjectLocationChange = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32779);
-                ObjectNameChange = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32780);
-                ObjectDescriptionChange = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32781);
-                ObjectValueChange = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32782);
-                ObjectParentChange = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32783);
-                ObjectHelpChange = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32784);
-                ObjectDefActionChange = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32785);
-                ObjectAcceleratorChange = new com.jniwrapper.win32.system.WinEventHook.WinEvent(32786);
+                ObjectCreate = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32768);
+                ObjectDestroy = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32769);
+                ObjectShow = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32770);
+                ObjectHide = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32771);
+                ObjectReorder = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32772);
+                ObjectFocus = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32773);
+                ObjectSelection = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32774);
+                ObjectSelectionAdd = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32775);
+                ObjectSelectionRemove = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32776);
+                ObjectSelectionWithin = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32777);
+                ObjectStateChange = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32778);
+                ObjectLocationChange = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32779);
+                ObjectNameChange = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32780);
+                ObjectDescriptionChange = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32781);
+                ObjectValueChange = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32782);
+                ObjectParentChange = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32783);
+                ObjectHelpChange = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32784);
+                ObjectDefActionChange = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32785);
+                ObjectAcceleratorChange = new global::com.jniwrapper.win32.system.WinEventHook.WinEvent(32786);
             }
 
             /// <summary>
@@ -390,7 +390,7 @@ namespace com.jniwrapper.win32.system
         /// These are the option bits passed as the last argument of SetWinEventHook; getFlags() is
         /// sent unchanged.
         /// </summary>
-        public class WinEventFlag : com.jniwrapper.util.FlagSet
+        public class WinEventFlag : global::com.jniwrapper.util.FlagSet
         {
             private const long WINEVENT_INCONTEXT = (long)4L;
             /// <summary>

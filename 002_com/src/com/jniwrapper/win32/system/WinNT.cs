@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32.system
     /// This class binds to functions exported by ntdll. One shared instance is created when the
     /// class is first used.
     /// </summary>
-    public class WinNT : com.jniwrapper.util.FunctionCache
+    public class WinNT : global::com.jniwrapper.util.FunctionCache
     {
         public const int STANDARD_RIGHTS_REQUIRED = 983040;
         private static WinNT _instance;

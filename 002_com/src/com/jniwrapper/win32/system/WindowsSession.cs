@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32.system
     {
         private const string FUNCTION_EXIT_WINDOWS_EX = "ExitWindowsEx";
 
-        internal sealed class Action : com.jniwrapper.util.EnumItem
+        internal sealed class Action : global::com.jniwrapper.util.EnumItem
         {
             /// <summary>
             /// These values are passed through unchanged as the action argument of ExitWindowsEx.
@@ -24,7 +24,7 @@ namespace com.jniwrapper.win32.system
             }
         }
 
-        internal sealed class NotifyMode : com.jniwrapper.util.EnumItem
+        internal sealed class NotifyMode : global::com.jniwrapper.util.EnumItem
         {
             public static NotifyMode FORCE = new NotifyMode(4);
             public static NotifyMode FORCEIFHUNG = new NotifyMode(16);
@@ -49,7 +49,7 @@ namespace com.jniwrapper.win32.system
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static bool adjustToken()
         {
-            com.jniwrapper.win32.security.AccessToken token = new com.jniwrapper.win32.security.AccessToken();
+            global::com.jniwrapper.win32.security.AccessToken token = new global::com.jniwrapper.win32.security.AccessToken();
             return token.enablePrivelege("SeShutdownPrivilege");
         }
 
@@ -60,7 +60,7 @@ namespace com.jniwrapper.win32.system
             Bool result = new Bool();
             // Both arguments are passed as unsigned ints; the action and the mode are separate
             // parameters rather than bits OR-ed into one value.
-            function.invoke(result, new Parameter[] { new com.jniwrapper.UInt(action.getValue()), new com.jniwrapper.UInt32(flags.getValue()) });
+            function.invoke(result, new Parameter[] { new global::com.jniwrapper.UInt(action.getValue()), new global::com.jniwrapper.UInt32(flags.getValue()) });
             // The call's own result is returned as-is, so true means only that the system accepted
             // the request, not that the session has already ended.
             return result.getValue();

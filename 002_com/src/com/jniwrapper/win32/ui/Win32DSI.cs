@@ -7,13 +7,13 @@ namespace com.jniwrapper.win32.ui
     /// Native structure of three handles; the order passed to init sets the field layout, so the
     /// order of the fields must not change.
     /// </summary>
-    public class Win32DSI : com.jniwrapper.Structure
+    public class Win32DSI : global::com.jniwrapper.Structure
     {
-        private com.jniwrapper.win32.Handle _handle;
+        private global::com.jniwrapper.win32.Handle _handle;
 
-        private com.jniwrapper.win32.Handle _hdc;
+        private global::com.jniwrapper.win32.Handle _hdc;
 
-        private com.jniwrapper.win32.Handle _hpalette;
+        private global::com.jniwrapper.win32.Handle _hpalette;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), System.Runtime.CompilerServices.SpecialName]
         public static void EnsureLoaded()
@@ -24,32 +24,32 @@ namespace com.jniwrapper.win32.ui
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 166, 232, 59, 107, 107, 203, 127, 10})]
         public Win32DSI() : base()
         {
-            _handle = new com.jniwrapper.win32.Handle();
-            _hdc = new com.jniwrapper.win32.Handle();
-            _hpalette = new com.jniwrapper.win32.Handle();
+            _handle = new global::com.jniwrapper.win32.Handle();
+            _hdc = new global::com.jniwrapper.win32.Handle();
+            _hpalette = new global::com.jniwrapper.win32.Handle();
             // The order here (handle, hdc, hpalette) is the layout order; reordering it changes
             // which native field each getter reads.
-            init((com.jniwrapper.Parameter[]) (new com.jniwrapper.Parameter[]{_handle, _hdc, _hpalette}));
+            init((global::com.jniwrapper.Parameter[]) (new global::com.jniwrapper.Parameter[]{_handle, _hdc, _hpalette}));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 172, 104, 105})]
-        public Win32DSI(com.jniwrapper.win32.ui.Win32DSI that) : this()
+        public Win32DSI(global::com.jniwrapper.win32.ui.Win32DSI that) : this()
         {
             initFrom(that);
         }
 
-        public virtual com.jniwrapper.win32.Handle getHandle()
+        public virtual global::com.jniwrapper.win32.Handle getHandle()
         {
             return _handle;
         }
 
-        public virtual com.jniwrapper.win32.Handle getHdc()
+        public virtual global::com.jniwrapper.win32.Handle getHdc()
         {
             return _hdc;
         }
 
-        public virtual com.jniwrapper.win32.Handle getHpalette()
+        public virtual global::com.jniwrapper.win32.Handle getHpalette()
         {
             return _hpalette;
         }
@@ -63,7 +63,7 @@ namespace com.jniwrapper.win32.ui
         [IKVM.Attributes.HideFromJava]
         static Win32DSI()
         {
-            com.jniwrapper.Structure.abvy();
+            global::com.jniwrapper.Structure.abvy();
         }
     }
 }

@@ -9,26 +9,26 @@ namespace com.jniwrapper.win32.ui
     /// Native window procedure callback: forwards each message to listeners before and after the
     /// replaced handler, and restores that handler on request.
     /// </summary>
-    public class WindowProc : com.jniwrapper.Callback
+    public class WindowProc : global::com.jniwrapper.Callback
     {
         [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
-        private static com.jniwrapper.FunctionName FUNCTION_DEF_WINDOW_PROC;
+        private static global::com.jniwrapper.win32.FunctionName FUNCTION_DEF_WINDOW_PROC;
 
-        protected internal com.jniwrapper.win32.Wnd _wnd;
+        protected internal global::com.jniwrapper.win32.ui.Wnd _wnd;
 
-        protected internal com.jniwrapper.win32.UInt _msg;
+        protected internal global::com.jniwrapper.UInt _msg;
 
-        protected internal com.jniwrapper.win32.IntPtr _wParam;
+        protected internal global::com.jniwrapper.win32.IntPtr _wParam;
 
-        protected internal com.jniwrapper.win32.IntPtr _lParam;
+        protected internal global::com.jniwrapper.win32.IntPtr _lParam;
 
-        protected internal com.jniwrapper.win32.IntPtr _lResult;
+        protected internal global::com.jniwrapper.win32.IntPtr _lResult;
 
-        private com.jniwrapper.Function _defWindowProc;
+        private global::com.jniwrapper.Function _defWindowProc;
 
         private bool _substituted;
 
-        private com.jniwrapper.win32.Handle _wndProc;
+        private global::com.jniwrapper.win32.Handle _wndProc;
 
         private java.util.List _messageListeners;
 
@@ -39,13 +39,13 @@ namespace com.jniwrapper.win32.ui
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 190, 104, 105})]
-        public WindowProc(com.jniwrapper.win32.Wnd wnd) : this()
+        public WindowProc(global::com.jniwrapper.win32.ui.Wnd wnd) : this()
         {
             setWnd(wnd);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] { 72, 110, 109})]
-        public virtual void addMessageListener(com.jniwrapper.win32.ui.WindowMessageListener listener)
+        public virtual void addMessageListener(global::com.jniwrapper.win32.ui.WindowMessageListener listener)
         {
             // Adding a listener that is already registered does nothing, so each listener is
             // called at most once per pass.
@@ -59,14 +59,14 @@ namespace com.jniwrapper.win32.ui
         [IKVM.Attributes.LineNumberTable(new byte[] { 94, 189, 111, 133, 249, 70, 226, 61, 129, 145})]
         public virtual void substitute()
         {
-            com.jniwrapper.win32.Handle.Initialize();
+            global::com.jniwrapper.win32.Handle.Initialize();
             // Must be read before setWindowLong, since restoreNative and callback rely on the
             // saved value.
-            _wndProc = new com.jniwrapper.win32.Handle(this._wnd.getWindowLong((int) (-4)));
+            _wndProc = new global::com.jniwrapper.win32.Handle(this._wnd.getWindowLong((int) (-4)));
             long ret;
             try
             {
-                ret = _wnd.setWindowLong((int) (-4), (com.jniwrapper.Parameter) this);
+                ret = _wnd.setWindowLong((int) (-4), (global::com.jniwrapper.Parameter) this);
                 // A zero return counts as failure and leaves the state unsubstituted, so callback
                 // keeps going to DefWindowProc.
                 if (ret != 0L)
@@ -74,14 +74,14 @@ namespace com.jniwrapper.win32.ui
                     _substituted = true;
                 }
             }
-            catch (com.jniwrapper.win32.LastErrorException e)
+            catch (global::com.jniwrapper.win32.LastErrorException e)
             {
-                throw new com.jniwrapper.win32.LastErrorException((string) ("Failed to substitute the window procedure for the specified window."), (System.Exception) e);
+                throw new global::com.jniwrapper.win32.LastErrorException((string) ("Failed to substitute the window procedure for the specified window."), (System.Exception) e);
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] { 83, 109})]
-        public virtual void removeMessageListener(com.jniwrapper.win32.ui.WindowMessageListener listener)
+        public virtual void removeMessageListener(global::com.jniwrapper.win32.ui.WindowMessageListener listener)
         {
             _messageListeners.remove((object) listener);
         }
@@ -94,7 +94,7 @@ namespace com.jniwrapper.win32.ui
             {
                 throw new java.lang.IllegalStateException();
             }
-            _wnd.setWindowLong((int) (-4), (com.jniwrapper.Parameter) _wndProc);
+            _wnd.setWindowLong((int) (-4), (global::com.jniwrapper.Parameter) _wndProc);
             _substituted = false;
         }
 
@@ -102,22 +102,22 @@ namespace com.jniwrapper.win32.ui
         [IKVM.Attributes.LineNumberTable(new byte[] {3, 232, 42, 107, 107, 107, 107, 139, 135, 235, 79, 127, 23, 107})]
         public WindowProc() : base()
         {
-            _wnd = new com.jniwrapper.win32.Wnd();
-            _msg = new com.jniwrapper.win32.UInt();
-            _wParam = new com.jniwrapper.win32.IntPtr();
-            _lParam = new com.jniwrapper.win32.IntPtr();
-            _lResult = new com.jniwrapper.win32.IntPtr();
+            _wnd = new global::com.jniwrapper.win32.ui.Wnd();
+            _msg = new global::com.jniwrapper.UInt();
+            _wParam = new global::com.jniwrapper.win32.IntPtr();
+            _lParam = new global::com.jniwrapper.win32.IntPtr();
+            _lResult = new global::com.jniwrapper.win32.IntPtr();
             // Listeners are kept in order of registration and called in that order.
             _substituted = false;
             _messageListeners = new java.util.LinkedList();
             // Argument order matches the window procedure signature: window, message, wParam,
             // lParam, with _lResult as the return value.
-            init((com.jniwrapper.Parameter[]) (new com.jniwrapper.Parameter[]{_wnd, _msg, _wParam, _lParam}), _lResult);
+            init((global::com.jniwrapper.Parameter[]) (new global::com.jniwrapper.Parameter[]{_wnd, _msg, _wParam, _lParam}), _lResult);
             _defWindowProc = getDefWindowProc();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] { 160, 74, 107, 139, 103, 131, 134, 113, 131, 136})]
-        public virtual void setWnd(com.jniwrapper.win32.Wnd wnd)
+        public virtual void setWnd(global::com.jniwrapper.win32.ui.Wnd wnd)
         {
             if (wnd == null || wnd.isNull())
             {
@@ -137,9 +137,9 @@ namespace com.jniwrapper.win32.ui
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 61, 117})]
-        private static com.jniwrapper.Function getDefWindowProc()
+        private static global::com.jniwrapper.Function getDefWindowProc()
         {
-            com.jniwrapper.Function function = User32.getInstance().getFunction(FUNCTION_DEF_WINDOW_PROC.toString());
+            global::com.jniwrapper.Function function = User32.getInstance().getFunction(FUNCTION_DEF_WINDOW_PROC.toString());
             return function;
         }
 
@@ -154,15 +154,15 @@ namespace com.jniwrapper.win32.ui
         {
             int b = before ? 1 : 0;
             int res = 1;
-            com.jniwrapper.win32.ui.WindowMessage message = new com.jniwrapper.win32.ui.WindowMessage((object) this, (int) this._msg.getValue(), _wParam.getValue(), _lParam.getValue());
+            global::com.jniwrapper.win32.ui.WindowMessage message = new global::com.jniwrapper.win32.ui.WindowMessage((object) this, (int) this._msg.getValue(), _wParam.getValue(), _lParam.getValue());
             // Iterates a copy so listeners may add or remove listeners while being notified.
             java.util.List listeners = new java.util.LinkedList((java.util.Collection) _messageListeners);
 
             java.util.Iterator iterator = listeners.iterator();
             while (iterator.hasNext())
             {
-                com.jniwrapper.win32.ui.WindowMessageListener listener = (com.jniwrapper.win32.ui.WindowMessageListener) iterator.next();
-                if (listener.canHandle((com.jniwrapper.win32.ui.WindowMessage) message, b != 0))
+                global::com.jniwrapper.win32.ui.WindowMessageListener listener = (global::com.jniwrapper.win32.ui.WindowMessageListener) iterator.next();
+                if (listener.canHandle((global::com.jniwrapper.win32.ui.WindowMessage) message, b != 0))
                 {
                     // With several handlers, the last one to handle sets the result.
                     _lResult.setValue(listener.handle(message));
@@ -170,9 +170,9 @@ namespace com.jniwrapper.win32.ui
                     _wParam.setValue(message.getWParam());
                     _lParam.setValue(message.getLParam());
                 }
-                if (listener is com.jniwrapper.win32.ui.WindowMessageListenerEx)
+                if (listener is global::com.jniwrapper.win32.ui.WindowMessageListenerEx)
                 {
-                    int call = ((com.jniwrapper.win32.ui.WindowMessageListenerEx) listener).isCallWindowProc(message) ? 1 : 0;
+                    int call = ((global::com.jniwrapper.win32.ui.WindowMessageListenerEx) listener).isCallWindowProc(message) ? 1 : 0;
                     if (res == 0 || call == 0)
                     {
                         res = 0;
@@ -196,7 +196,7 @@ namespace com.jniwrapper.win32.ui
                 int doCallback = notifyListeners(true) ? 1 : 0;
                 if (doCallback != 0)
                 {
-                    _lResult.setValue(com.jniwrapper.win32.Wnd.callWindowProc(_wndProc, _wnd, _msg, _wParam, _lParam));
+                    _lResult.setValue(global::com.jniwrapper.win32.ui.Wnd.callWindowProc(_wndProc, _wnd, _msg, _wParam, _lParam));
                 }
                 notifyListeners(false);
             }
@@ -204,11 +204,11 @@ namespace com.jniwrapper.win32.ui
             {
                 // When not substituted, messages go to DefWindowProc so the window still gets
                 // default handling.
-                _defWindowProc.invoke((com.jniwrapper.Parameter) _lResult, (com.jniwrapper.Parameter) _wnd, (com.jniwrapper.Parameter) _msg, (com.jniwrapper.Parameter) _wParam, (com.jniwrapper.Parameter) _lParam);
+                _defWindowProc.invoke((global::com.jniwrapper.Parameter) _lResult, (global::com.jniwrapper.Parameter) _wnd, (global::com.jniwrapper.Parameter) _msg, (global::com.jniwrapper.Parameter) _wParam, (global::com.jniwrapper.Parameter) _lParam);
             }
         }
 
-        public virtual com.jniwrapper.win32.Wnd getWnd()
+        public virtual global::com.jniwrapper.win32.ui.Wnd getWnd()
         {
             return _wnd;
         }
@@ -216,8 +216,8 @@ namespace com.jniwrapper.win32.ui
         [IKVM.Attributes.LineNumberTable(29)]
         static WindowProc()
         {
-            com.jniwrapper.Callback.abvg();
-            FUNCTION_DEF_WINDOW_PROC = new com.jniwrapper.FunctionName((string) ("DefWindowProc"));
+            global::com.jniwrapper.Callback.abvg();
+            FUNCTION_DEF_WINDOW_PROC = new global::com.jniwrapper.win32.FunctionName((string) ("DefWindowProc"));
         }
     }
 }

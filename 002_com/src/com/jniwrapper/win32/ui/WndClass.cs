@@ -192,7 +192,7 @@ namespace com.jniwrapper.win32.ui
 			// The parameters are listed in the native WNDCLASS field order; the Pointer after the
 			// brush handle fills the menu-name slot with null so the class has no default menu.
 			// Reordering this array changes the memory layout passed to RegisterClass.
-			init(new com.jniwrapper.Parameter[] {
+			init(new global::com.jniwrapper.Parameter[] {
 				_style,
 				_lpfnWndProc, 
 				_cbClsExtra, 
@@ -201,7 +201,7 @@ namespace com.jniwrapper.win32.ui
 				_hIcon,
 				_hCursor, 
 				_hbrBackground,
-				new Pointer((com.jniwrapper.Parameter)null, true), //_lpcszMenuName
+				new Pointer((global::com.jniwrapper.Parameter)null, true), //_lpcszMenuName
 				new Pointer(_lpszClassName)
 			}, (short)8);
         }

@@ -6,18 +6,18 @@ using com.jniwrapper.win32.winhttp;
 namespace com.jniwrapper.win32.winhttp
 {
 	using System;
-	using BoolParameter = com.jniwrapper.BoolParameter;
-	using Function = com.jniwrapper.Function;
-	using IntBool = com.jniwrapper.IntBool;
-	using Library = com.jniwrapper.Library;
-	using Parameter = com.jniwrapper.Parameter;
-	using Pointer = com.jniwrapper.Pointer;
-	using Str = com.jniwrapper.Str;
-	using UInt32 = com.jniwrapper.UInt32;
-	using UInt32Parameter = com.jniwrapper.UInt32Parameter;
-	using WideString = com.jniwrapper.WideString;
-	using Win32Library = com.jniwrapper.win32.Win32Library;
-	using LastError = com.jniwrapper.win32.system.LastError;
+	using BoolParameter = global::com.jniwrapper.BoolParameter;
+	using Function = global::com.jniwrapper.Function;
+	using IntBool = global::com.jniwrapper.IntBool;
+	using Library = global::com.jniwrapper.Library;
+	using Parameter = global::com.jniwrapper.Parameter;
+	using Pointer = global::com.jniwrapper.Pointer;
+	using Str = global::com.jniwrapper.Str;
+	using UInt32 = global::com.jniwrapper.UInt32;
+	using UInt32Parameter = global::com.jniwrapper.UInt32Parameter;
+	using WideString = global::com.jniwrapper.WideString;
+	using Win32Library = global::com.jniwrapper.win32.Win32Library;
+	using LastError = global::com.jniwrapper.win32.LastError;
 
 	/// <summary>
 	/// See http://msdn.microsoft.com/library/default.asp?url=/library/en-us/winhttp/http/winhttpgetproxyforurl.asp

@@ -8,7 +8,7 @@ namespace com.jniwrapper.win32.winhttp
 	using System;
 	using Throwable = System.Exception;
 
-	using LastError = com.jniwrapper.win32.system.LastError;
+	using LastError = global::com.jniwrapper.win32.LastError;
 
 	[Serializable]
 	public class WinHttpException : java.lang.Exception

@@ -6,12 +6,12 @@ using com.jniwrapper.win32.winhttp;
 namespace com.jniwrapper.win32.winhttp
 {
 	using System;
-	using UInt32 = com.jniwrapper.UInt32;
-	using UInt32Parameter = com.jniwrapper.UInt32Parameter;
-	using WideString = com.jniwrapper.WideString;
+	using UInt32 = global::com.jniwrapper.UInt32;
+	using UInt32Parameter = global::com.jniwrapper.UInt32Parameter;
+	using WideString = global::com.jniwrapper.WideString;
 
-	using Win32Library = com.jniwrapper.win32.Win32Library;
-	using LastError = com.jniwrapper.win32.system.LastError;
+	using Win32Library = global::com.jniwrapper.win32.Win32Library;
+	using LastError = global::com.jniwrapper.win32.LastError;
 
 	/// <summary>
 	/// A WinHTTP session handle. The handle value is written by WinHttpOpen and read back through

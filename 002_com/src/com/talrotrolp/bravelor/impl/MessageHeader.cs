@@ -49,13 +49,13 @@ public class MessageHeader : java.lang.Object
 
 	internal static bool AssertionsDisabled;
 
-	[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-	[System.Runtime.CompilerServices.SpecialName]
+	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.SpecialName]
 	public static void InitializeStatics()
 	{
 	}
 
-	[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 	[LineNumberTable(new byte[] { 3, 104, 107, 107 })]
 	public MessageHeader()
 	{
@@ -63,7 +63,7 @@ public class MessageHeader : java.lang.Object
 		this.compression = CompressionType.None;
 	}
 
-	[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 	[LineNumberTable(new byte[] { 159, 127, 100, 104, 108, 108, 108, 136, 199, 172, 175, 106 })]
 	public MessageHeader(short majorVersion, short minorVersion, int messageType, int correlationId)
 		: this()
@@ -107,14 +107,14 @@ public class MessageHeader : java.lang.Object
 		this.correlationId = i;
 	}
 
-	[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 	[LineNumberTable(new byte[] { 72, 108 })]
 	public virtual void SetWordLength(int i)
 	{
 		this.wordLength = ByteUtil.bt(i);
 	}
 
-	[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 	[Throws(new string[] { "java.io.IOException" })]
 	[LineNumberTable(new byte[]
 	{
@@ -151,7 +151,7 @@ public class MessageHeader : java.lang.Object
 		output.writeShort(this.statusFlags);
 	}
 
-	[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 	[Throws(new string[] { "java.io.IOException" })]
 	[LineNumberTable(new byte[]
 	{
@@ -230,7 +230,7 @@ public class MessageHeader : java.lang.Object
 		return this.headerWords;
 	}
 
-	[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 	[LineNumberTable(302)]
 	public virtual long GetBodyStart()
 	{
@@ -287,7 +287,7 @@ public class MessageHeader : java.lang.Object
 		}
 	}
 
-	[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 	[LineNumberTable(new byte[] { 45, 108 })]
 	public virtual void setMessageType(int i)
 	{
@@ -304,7 +304,7 @@ public class MessageHeader : java.lang.Object
 		this.totalLength = ((long)this.wordLength << 2) + length + (int)this.paddingSize;
 	}
 
-	[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 	[LineNumberTable(new byte[] { 66, 108 })]
 	public virtual void SetTotalLength(long length)
 	{
@@ -321,7 +321,7 @@ public class MessageHeader : java.lang.Object
 		return this.minorVersion;
 	}
 
-	[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 	[LineNumberTable(new byte[]
 	{
 		161, 29, 148, 105, 162, 159, 0, 163,

@@ -285,7 +285,7 @@ namespace com.talrotrolp.bravelor.impl {
             // The barrier after this write publishes the initial state before the object is used
             // by other threads, matching the barrier in SetState.
             this.state = new ServiceRegistrationOptions2();
-            System.Threading.Thread.MemoryBarrier();
+            global::System.Threading.Thread.MemoryBarrier();
             ServiceDefinitionStore.ElementBinding[] bindings = store.GetTypeRefs(this.nameKey);
             ElementDefinition[] definitions = null;
             this.eventDefinitionsById = new java.util.HashMap();
@@ -586,7 +586,7 @@ namespace com.talrotrolp.bravelor.impl {
             // The write is volatile and followed by a full barrier, so readers on other threads
             // calling GetState see the new options object.
             this.state = newState;
-            System.Threading.Thread.MemoryBarrier();
+            global::System.Threading.Thread.MemoryBarrier();
         }
         
         public string GetSourceName() {

@@ -8,7 +8,7 @@ namespace com.telnenix.api.mdepth
 	{
 		"com.telnenix.api.mdepth.SDKMarketDepthService"
 	})]
-	public class MarketDepthServiceImpl : global::com.telnenix.api.mdepth.BaseServiceImpl, global::com.telnenix.api.mdepth.SDKMarketDepthService, global::com.telnenix.api.mdepth.BaseService
+	public class MarketDepthServiceImpl : global::com.telnenix.api.BaseServiceImpl, global::com.telnenix.api.mdepth.SDKMarketDepthService, global::com.telnenix.api.BaseService
 	{
 		// Guards subscriptionMap and numPricePoints, which subscribe, unsubscribe and shutdown
 		// change from different threads.
@@ -34,7 +34,7 @@ namespace com.telnenix.api.mdepth
 			231,
 			69
 		})]
-		public MarketDepthServiceImpl(global::com.telnenix.api.mdepth.SDKServiceFactory factory) : base(factory)
+		public MarketDepthServiceImpl(global::com.telnenix.api.SDKServiceFactory factory) : base(factory)
 		{
 			this.subCollectionSync = new global::java.lang.Object();
 			this.subscriptionMap = new global::java.util.HashMap();

@@ -9,7 +9,7 @@ using StringBuilder = java.lang.StringBuilder;
 namespace com.telnenix.api.orders
 {
 	[Serializable]
-	public class NewOrderRecord : com.telnenix.api.orders.BaseMessageRecord
+	public class NewOrderRecord : com.telnenix.api.BaseMessageRecord
 	{
 		private object customData;
 

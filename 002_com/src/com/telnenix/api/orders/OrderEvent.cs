@@ -4,7 +4,7 @@ namespace com.telnenix.api.orders
     /// Order event that carries a record object, a bitmask notify type and an error code with its
     /// message.
     /// </summary>
-    public class OrderEvent : global::com.telnenix.api.orders.BaseEvent
+    public class OrderEvent : global::com.telnenix.api.BaseEvent
     {
         public const int EVENT_NEW_ORDER = 1;
         public const int EVENT_CANCEL_ORDER = 2;

@@ -4,7 +4,7 @@ namespace com.telnenix.api.orders
     /// Order status update, keyed by tracking ID, that carries the notify type it was created with.
     /// </summary>
     [System.Serializable()]
-    public class OrderStatusRecord : com.telnenix.api.orders.BaseOrderRecord
+    public class OrderStatusRecord : com.telnenix.api.BaseOrderRecord
     {
         private long notifyType;
 

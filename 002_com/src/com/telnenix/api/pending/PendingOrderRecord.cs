@@ -4,7 +4,7 @@ namespace com.telnenix.api.pending
     /// Pending order query result that wraps an OE message.
     /// </summary>
     [System.Serializable()]
-    public class PendingOrderRecord : com.telnenix.api.orders.BaseOrderRecord
+    public class PendingOrderRecord : com.telnenix.api.BaseOrderRecord
     {
         private const long serialVersionUID = -7869813514103783571L;
 

@@ -2,7 +2,7 @@ using System;
 
 namespace com.telnenix.api.portfolio
 {
-	public partial class PortfolioTargetServiceImpl : global::com.telnenix.api.portfolio.BaseServiceImpl, global::com.telnenix.api.portfolio.SDKPortfolioTargetService, global::com.telnenix.api.portfolio.BaseService
+	public partial class PortfolioTargetServiceImpl : global::com.telnenix.api.BaseServiceImpl, global::com.telnenix.api.portfolio.SDKPortfolioTargetService, global::com.telnenix.api.BaseService
 	{
 		
 		/// <summary>
@@ -12,7 +12,7 @@ namespace com.telnenix.api.portfolio
 		private global::java.util.HashMap currentQueries;
 		
 		
-		public PortfolioTargetServiceImpl(global::com.telnenix.api.portfolio.SDKServiceFactory factory)
+		public PortfolioTargetServiceImpl(global::com.telnenix.api.SDKServiceFactory factory)
 			 : base(factory)
 		{
 			this.currentQueries = new global::java.util.HashMap();

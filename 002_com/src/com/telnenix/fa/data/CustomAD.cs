@@ -36,7 +36,7 @@ namespace com.telnenix.fa.data
 	using CalculatorValue = com.telnenix.fa.data.tm.calculator.value.CalculatorValue;
 	using DateTimeCalculatorValue = com.telnenix.fa.data.tm.calculator.value.DateTimeCalculatorValue;
 	using IntegerCalculatorValue = com.telnenix.fa.data.tm.calculator.value.IntegerCalculatorValue;
-	using UserDataImpl = com.telnenix.fa.data.user.UserDataImpl;
+	using UserDataImpl = com.telnenix.fa.data.UserDataImpl;
 	using NCalendar = com.telnenix.util.NCalendar;
 	using StringOut = com.telnenix.util.StringOut;
 	using ResourceHandler = com.telnenix.resources.ResourceHandler;

@@ -28,7 +28,7 @@ namespace com.telnenix.fa.data
 		{
 			// Keys are built as field.symbol.location, so "Px", "ABC" and 2 give "Px.ABC.2";
 			// separate fields and locations never share a slot.
-			privateSetValue(new System.Text.StringBuilder().Append(field).Append(".").Append(symbol).Append(".")
+			privateSetValue(new global::System.Text.StringBuilder().Append(field).Append(".").Append(symbol).Append(".")
 				.Append(location).ToString(), value);
 		}
 
@@ -55,7 +55,7 @@ namespace com.telnenix.fa.data
 
 		public virtual object GETVALUE(string field, string symbol, SymbolData symbolData, int location)
 		{
-			return privateGetValue(new System.Text.StringBuilder().Append(field).Append(".").Append(symbol).Append(".")
+			return privateGetValue(new global::System.Text.StringBuilder().Append(field).Append(".").Append(symbol).Append(".")
 				.Append(location).ToString());
 		}
 

@@ -167,11 +167,11 @@ namespace com.telnenix.fa.data{
 			// is used instead.
 			if (this.roundToPriceBase && this.getParent() != null)
 			{
-				retValue = global::com.telnenix.util.NumberFormatUtil.roundDoubleToIgnoreParenthesis(thisValue, global::com.telnenix.util.NumberFormatUtil.getMaxNumFractionDigits(this.getParent().getServerPriceBase()));
+				retValue = global::com.telnenix.fa.data.NumberFormatUtil.roundDoubleToIgnoreParenthesis(thisValue, global::com.telnenix.fa.data.NumberFormatUtil.getMaxNumFractionDigits(this.getParent().getServerPriceBase()));
 			}
 			else
 			{
-				retValue = global::com.telnenix.util.NumberFormatUtil.roundDoubleToDollarDisplay(thisValue);
+				retValue = global::com.telnenix.fa.data.NumberFormatUtil.roundDoubleToDollarDisplay(thisValue);
 			}
 			return retValue;
 		}
@@ -324,11 +324,11 @@ namespace com.telnenix.fa.data{
 			// Same rule as toString(), but the formatting follows the caller's user context.
 			if (this.roundToPriceBase && this.getParent() != null)
 			{
-				retValue = global::com.telnenix.util.NumberFormatUtil.roundDoubleToIgnoreParenthesis(thisValue, global::com.telnenix.util.NumberFormatUtil.getMaxNumFractionDigits(this.getParent().getServerPriceBase()), uc);
+				retValue = global::com.telnenix.fa.data.NumberFormatUtil.roundDoubleToIgnoreParenthesis(thisValue, global::com.telnenix.fa.data.NumberFormatUtil.getMaxNumFractionDigits(this.getParent().getServerPriceBase()), uc);
 			}
 			else
 			{
-				retValue = global::com.telnenix.util.NumberFormatUtil.roundDoubleToDollarDisplay(thisValue, uc);
+				retValue = global::com.telnenix.fa.data.NumberFormatUtil.roundDoubleToDollarDisplay(thisValue, uc);
 			}
 			return retValue;
 		}

@@ -35,7 +35,7 @@ namespace com.telnenix.fa.data
 		/// 3.)  It will handle the connection state to the server.
 		///
 		/// </summary>
-		public class NServerConnection:java.lang.Object
+		public partial class NServerConnection:java.lang.Object
 		{
 			/// <summary>
 			/// The listener and subscriber lists are copy-on-write. Callers can add or remove

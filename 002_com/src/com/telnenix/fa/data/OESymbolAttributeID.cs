@@ -1,7 +1,7 @@
 using System;
 using IKVM.Attributes;
 
-using SymbolAttributeID = com.telnenix.common.data.SymbolAttributeID;
+using SymbolAttributeID = com.telnenix.fa.data.SymbolAttributeID;
 using com.telnenix.fa.data.oe.fields;
 
 namespace com.telnenix.fa.data
@@ -10,7 +10,7 @@ namespace com.telnenix.fa.data
 /// <summary> The OE Symbol AttributeID consists of the groupID/FID combination and the attributeID. This is
 /// used to unqiely identify attributes by their ID.
 /// </summary>
-	public class OESymbolAttributeID : com.telnenix.common.data.SymbolAttributeID
+	public class OESymbolAttributeID : com.telnenix.fa.data.SymbolAttributeID
 	{
 		public virtual OEFieldID getFieldID()
 		{

@@ -41,7 +41,7 @@ namespace com.telnenix.serialization.serializers.fs.pmd40
             return unsubscribeResponseMult;
         }
 
-        protected internal override int getBeanSerializeSize(com.telnenix.beans.Cerealizable fmMsg)
+        protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
         {
             // Must stay 0 while serializeBean writes nothing, or the buffer sized from this value
             // would disagree with the bytes written.

@@ -12,7 +12,7 @@ namespace com.telnenix.serialization.serializers.history.pmd40
         {
         }
 
-        protected internal override void setHeaderValues(com.telnenix.beans.Cerealizable fmMsg)
+        protected internal override void setHeaderValues(com.telnenix.serialization.Cerealizable fmMsg)
         {
         }
 
@@ -80,12 +80,12 @@ namespace com.telnenix.serialization.serializers.history.pmd40
             return response;
         }
 
-        protected internal override int getBeanSerializeSize(com.telnenix.beans.Cerealizable fmMsg)
+        protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
         {
             return 96;
         }
 
-        protected internal override void serializeBean(com.telnenix.beans.Cerealizable fmMsg, ByteBuffer buffer)
+        protected internal override void serializeBean(com.telnenix.serialization.Cerealizable fmMsg, ByteBuffer buffer)
         {
         }
     }

@@ -13,8 +13,8 @@ using PriceSizeCenter = com.telnenix.beans.field.objects.PriceSizeCenter;
 using PriceResponse = com.telnenix.beans.price.PriceResponse;
 using PMD40FieldSerializer = com.telnenix.serialization.serializers.field.pmd40.PMD40FieldSerializer;
 using PMD40FidUtil = com.telnenix.serialization.serializers.field.pmd40.PMD40FidUtil;
-using HashedHeader = com.telnenix.serialization.serializers.header.HashedHeader;
-using FrameworkHeaderSerializer = com.telnenix.serialization.serializers.header.FrameworkHeaderSerializer;
+using HashedHeader = com.telnenix.serialization.HashedHeader;
+using FrameworkHeaderSerializer = com.telnenix.serialization.serializers.FrameworkHeaderSerializer;
 using PMD40TickHeaderSerializer = com.telnenix.serialization.serializers.header.pmd40.PMD40TickHeaderSerializer;
 using IntegerFactory = com.telnenix.utility.IntegerFactory;
 

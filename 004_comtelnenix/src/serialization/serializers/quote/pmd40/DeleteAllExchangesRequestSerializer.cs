@@ -20,7 +20,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 			return instance;
 		}
 
-		protected internal override void  serializeBean(com.telnenix.serialization.serializers.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void  serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{
 		}
 		
@@ -33,7 +33,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 			return new com.telnenix.beans.quote.DeleteAllExchangesRequest();
 		}
 		
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.serializers.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			return 0;
 		}

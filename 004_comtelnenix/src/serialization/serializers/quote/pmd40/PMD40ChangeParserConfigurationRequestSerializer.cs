@@ -15,7 +15,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 		}
 		
 		/// <exception cref="System.Exception">Any exception occured while serializing. Please see cause.</exception>
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.serializers.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			com.telnenix.beans.quote.ChangeParserConfigurationRequest serializable = (com.telnenix.beans.quote.ChangeParserConfigurationRequest) fmMsg.getBean();
 			
@@ -31,7 +31,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 		}
 		
 		/// <exception cref="System.Exception">Any exception occured while serializing. Please see cause.</exception>
-		protected internal override void  serializeBean(com.telnenix.serialization.serializers.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void  serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{
 			com.telnenix.beans.quote.ChangeParserConfigurationRequest serializable = (com.telnenix.beans.quote.ChangeParserConfigurationRequest) fmMsg.getBean();
 			

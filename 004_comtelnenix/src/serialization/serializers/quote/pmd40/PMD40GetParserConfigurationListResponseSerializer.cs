@@ -74,7 +74,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 			return ret;
 		}
 		
-		protected internal override void  setHeaderValues(com.telnenix.serialization.serializers.Cerealizable fmMsg)
+		protected internal override void  setHeaderValues(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 		}
 		
@@ -143,7 +143,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 		}
 		
 		/// <exception cref="System.Exception">Any exception occured while serializing. Please see cause.</exception>
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.serializers.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			// This particular serializer will never serialize the response.  It is only 
 			// here for structural reasons.  So return a value to conform to the interface 
@@ -153,7 +153,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 		}
 		
 		/// <exception cref="System.Exception">Any exception occured while serializing. Please see cause.</exception>
-		protected internal override void  serializeBean(com.telnenix.serialization.serializers.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void  serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{            
 			// This particular serializer will never serialize the response.  It is only 
 			// here for structural reasons.

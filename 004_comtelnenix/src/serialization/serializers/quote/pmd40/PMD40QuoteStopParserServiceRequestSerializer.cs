@@ -16,14 +16,14 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 		}
 		
 		/// <exception cref="System.Exception">Any exception occured while serializing. Please see cause.</exception>
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.serializers.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			// Need room for the one value.
 			return 4;
 		}
 		
 		/// <exception cref="System.Exception">Any exception occured while serializing. Please see cause.</exception>
-		protected internal override void  serializeBean(com.telnenix.serialization.serializers.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void  serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{
 			com.telnenix.beans.quote.QuoteStopParserServiceRequest serializable = (com.telnenix.beans.quote.QuoteStopParserServiceRequest) fmMsg.getBean();
 			buffer.putInt(serializable.getConnId());

@@ -22,7 +22,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 			return new com.telnenix.beans.quote.QuoteStopParserServiceResponse(this.serverType);
 		}
 		
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.serializers.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			// This particular serializer will never serialize the response.  It is only 
 			// here for structural reasons.  So return a value to conform to the interface 
@@ -35,7 +35,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 		/// Any exception that occurred while deserializing, please see the
 		/// cause
 		/// </exception>
-		protected internal override void  serializeBean(com.telnenix.serialization.serializers.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void  serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{            
 			// This particular serializer will never serialize the response.  It is only 
 			// here for structural reasons.
@@ -51,7 +51,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 			return serverType;
 		}
 
-		protected internal override void  setHeaderValues(com.telnenix.serialization.serializers.Cerealizable fmMsg)
+		protected internal override void  setHeaderValues(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 		}
 	}

@@ -7,7 +7,7 @@ namespace com.telnenix.serialization.serializers.ragent.pmd40{
 	public class PingRequestSerializer : FrameworkBeanSerializer
 	{
 
-		public virtual int getSerializeSize(com.telnenix.serialization.serializers.Cerealizable msg)
+		public virtual int getSerializeSize(com.telnenix.serialization.Cerealizable msg)
 		{
 			return 16; // 2 * int + 1 * long
 		}
@@ -15,7 +15,7 @@ namespace com.telnenix.serialization.serializers.ragent.pmd40{
 		/// Any exception that occurred while deserializing, please see the
 		/// cause
 		/// </exception>
-		public virtual com.telnenix.beans.FrameworkBean deserialize(com.telnenix.serialization.serializers.Cerealizable msg)
+		public virtual com.telnenix.beans.FrameworkBean deserialize(com.telnenix.serialization.Cerealizable msg)
 		{
 			if (msg == null)
 			{
@@ -38,7 +38,7 @@ namespace com.telnenix.serialization.serializers.ragent.pmd40{
 			return beanObj;
 		}
 
-		object FrameworkBeanSerializer.deserialize(com.telnenix.serialization.serializers.Cerealizable msg)
+		object FrameworkBeanSerializer.deserialize(com.telnenix.serialization.Cerealizable msg)
 		{
 			return deserialize(msg);
 		}
@@ -47,7 +47,7 @@ namespace com.telnenix.serialization.serializers.ragent.pmd40{
 		/// Any exception that occurred while deserializing, please see the
 		/// cause
 		/// </exception>
-		public virtual java.nio.ByteBuffer serialize(com.telnenix.serialization.serializers.Cerealizable msg, java.nio.ByteBuffer buffer)
+		public virtual java.nio.ByteBuffer serialize(com.telnenix.serialization.Cerealizable msg, java.nio.ByteBuffer buffer)
 		{
 			com.telnenix.beans.ragent.PingRequest beanObj;
 			beanObj = (com.telnenix.beans.ragent.PingRequest) msg.getBean();

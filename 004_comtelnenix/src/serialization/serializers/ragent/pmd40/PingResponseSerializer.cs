@@ -13,14 +13,14 @@ namespace com.telnenix.serialization.serializers.ragent.pmd40{
 		/// cause
 		/// </exception>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-		public virtual int getSerializeSize(com.telnenix.serialization.serializers.Cerealizable msg)
+		public virtual int getSerializeSize(com.telnenix.serialization.Cerealizable msg)
 		{
 			com.telnenix.beans.ragent.PingResponse beanObj;
 			beanObj = (com.telnenix.beans.ragent.PingResponse) msg.getBean();
 			return beanObj.getSize() + 12;
 		}
 		
-		public virtual com.telnenix.beans.FrameworkBean deserialize(com.telnenix.serialization.serializers.Cerealizable msg)
+		public virtual com.telnenix.beans.FrameworkBean deserialize(com.telnenix.serialization.Cerealizable msg)
 		{
 			if (msg == null)
 			{
@@ -73,13 +73,13 @@ namespace com.telnenix.serialization.serializers.ragent.pmd40{
 			return beanObj;
 		}
 
-		object FrameworkBeanSerializer.deserialize(com.telnenix.serialization.serializers.Cerealizable msg)
+		object FrameworkBeanSerializer.deserialize(com.telnenix.serialization.Cerealizable msg)
 		{
 			return deserialize(msg);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-		public virtual java.nio.ByteBuffer serialize(com.telnenix.serialization.serializers.Cerealizable msg, java.nio.ByteBuffer buffer)
+		public virtual java.nio.ByteBuffer serialize(com.telnenix.serialization.Cerealizable msg, java.nio.ByteBuffer buffer)
 		{
 			int size = getSerializeSize(msg);
 			if (buffer == null)

@@ -115,12 +115,12 @@ namespace com.telnenix.serialization.serializers.remote.pmd40{
 			return base_Renamed;
 		}
 		
-		protected internal override void  setHeaderValues(com.telnenix.serialization.serializers.Cerealizable fmMsg)
+		protected internal override void  setHeaderValues(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 		}
 		
 		/// <exception cref="System.Exception">Any exception occured while serializing. Please see cause.</exception>
-		protected internal override void  serializeBean(com.telnenix.serialization.serializers.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void  serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{
 			com.telnenix.beans.remote.MDClientLogonRequest beanObj = (com.telnenix.beans.remote.MDClientLogonRequest) fmMsg.getBean();
 			int phase = beanObj.getPhase();
@@ -141,7 +141,7 @@ namespace com.telnenix.serialization.serializers.remote.pmd40{
 		}
 		
 		/// <exception cref="System.Exception">Any exception occured while serializing. Please see cause.</exception>
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.serializers.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			com.telnenix.beans.remote.MDClientLogonRequest beanObj = (com.telnenix.beans.remote.MDClientLogonRequest) fmMsg.getBean();
 			int phase = beanObj.getPhase();

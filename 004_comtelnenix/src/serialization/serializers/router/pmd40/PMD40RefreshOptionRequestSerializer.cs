@@ -13,7 +13,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
     {
 		private static readonly PMD40SymbolSerializer symbolSerializer = PMD40SymbolSerializer.getInstance();
 
-		protected internal override void serializeBean(com.telnenix.serialization.messages.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{
 			RefreshOptionRequest refreshOptionRequest = (RefreshOptionRequest)fmMsg.getBean();
 			symbolSerializer.serialize(refreshOptionRequest.getSymbol(), buffer);
@@ -26,7 +26,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 			return refreshOptionRequest;
 		}
 
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.messages.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			RefreshOptionRequest refreshOptionRequest = (RefreshOptionRequest)fmMsg.getBean();
 			return symbolSerializer.getSerializeSize(refreshOptionRequest.getSymbol());

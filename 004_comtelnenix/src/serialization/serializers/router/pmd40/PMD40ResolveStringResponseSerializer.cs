@@ -13,7 +13,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 	{
 		private static readonly PMD40SymbolSerializer symbolSerializer = PMD40SymbolSerializer.getInstance();
 
-		protected internal override void serializeBean(com.telnenix.serialization.messages.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{
 			ResolveStringResponse response = (ResolveStringResponse)fmMsg.getBean();
 			symbolSerializer.serialize(response.getSymbol(), buffer);
@@ -26,13 +26,13 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 			return response;
 		}
 
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.messages.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			ResolveStringResponse response = (ResolveStringResponse)fmMsg.getBean();
 			return symbolSerializer.getSerializeSize(response.getSymbol());
 		}
 
-		protected internal override void setHeaderValues(com.telnenix.serialization.messages.Cerealizable fmMsg)
+		protected internal override void setHeaderValues(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			// tk gives the number of records after the header. This reply always carries exactly
 			// one symbol.

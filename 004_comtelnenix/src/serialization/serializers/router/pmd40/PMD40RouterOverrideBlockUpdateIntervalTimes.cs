@@ -8,7 +8,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 	public class PMD40RouterOverrideBlockUpdateIntervalTimes : AbstractSerializer
     {
 
-		protected internal override void serializeBean(com.telnenix.serialization.messages.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{
 		}
 
@@ -17,7 +17,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 			return null;
 		}
 
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.messages.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			return 0;
 		}

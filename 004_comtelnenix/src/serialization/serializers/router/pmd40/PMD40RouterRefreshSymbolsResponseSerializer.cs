@@ -19,12 +19,12 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 			return refreshSymbolsResponse;
 		}
 
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.messages.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			return 0;
 		}
 
-		protected internal override void serializeBean(com.telnenix.serialization.messages.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{
 		}
 
@@ -38,7 +38,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 			this.serverType = serverType;
 		}
 
-		protected internal override void setHeaderValues(com.telnenix.serialization.messages.Cerealizable fmMsg)
+		protected internal override void setHeaderValues(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 		}
 	}

@@ -13,7 +13,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
     public class PMD40RouterUserDebugFilesRequestSerializer : AbstractSerializer
     {
 
-        protected internal override void serializeBean(com.telnenix.serialization.messages.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+        protected internal override void serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
         {
             RouterUserDebugFileRequest t = (RouterUserDebugFileRequest)fmMsg.getBean();
             string username = t.getUsername();
@@ -41,7 +41,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
             return null;
         }
 
-        protected internal override int getBeanSerializeSize(com.telnenix.serialization.messages.Cerealizable fmMsg)
+        protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
         {
             RouterUserDebugFileRequest t = (RouterUserDebugFileRequest)fmMsg.getBean();
             // This must match serializeBean byte for byte. For example, the username "ab" and the

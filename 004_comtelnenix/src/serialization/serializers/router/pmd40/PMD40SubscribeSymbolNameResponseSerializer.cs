@@ -19,7 +19,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 		private static readonly PMD40FieldSerializer fieldSerializer = PMD40FieldSerializer.getInstance();
 		private static readonly FrameworkHeaderSerializer tickHeaderSerializer = PMD40TickHeaderSerializer.getInstance();
 
-		protected internal override void setHeaderValues(com.telnenix.serialization.messages.Cerealizable fmMsg)
+		protected internal override void setHeaderValues(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 		}
 
@@ -51,12 +51,12 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 			return response;
 		}
 
-		protected internal override int getBeanSerializeSize(com.telnenix.serialization.messages.Cerealizable fmMsg)
+		protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			return 0;
 		}
 
-		protected internal override void serializeBean(com.telnenix.serialization.messages.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+		protected internal override void serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
 		{
 		}
 

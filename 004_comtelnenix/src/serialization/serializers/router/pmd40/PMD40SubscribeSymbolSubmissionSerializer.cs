@@ -11,7 +11,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
     {
         private static readonly PMD40SymbolSerializer symbolSerializer = PMD40SymbolSerializer.getInstance();
 
-        protected internal override void serializeBean(com.telnenix.serialization.messages.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
+        protected internal override void serializeBean(com.telnenix.serialization.Cerealizable fmMsg, java.nio.ByteBuffer buffer)
         {
             com.telnenix.beans.router.SubscribeSymbolSubmission request = (com.telnenix.beans.router.SubscribeSymbolSubmission)fmMsg.getBean();
             symbolSerializer.serialize(request.getSymbol(), buffer);
@@ -24,7 +24,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
             return request;
         }
 
-        protected internal override int getBeanSerializeSize(com.telnenix.serialization.messages.Cerealizable fmMsg)
+        protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable fmMsg)
         {
             com.telnenix.beans.router.SubscribeSymbolSubmission request = (com.telnenix.beans.router.SubscribeSymbolSubmission)fmMsg.getBean();
             // The size comes from the same serializer that writes the symbol, so it always matches

@@ -12,11 +12,11 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
     /// The symbol is written as its bytes followed by a zero terminator, which readString reads
     /// back.
     /// </summary>
-    public class PMD40TranslationRequestResolveBlobSymbolStringSerializer : com.telnenix.serialization.AbstractSerializer
+    public class PMD40TranslationRequestResolveBlobSymbolStringSerializer : com.telnenix.serialization.serializers.AbstractSerializer
     {
         [LineNumberTable(new byte[] { 159, 160, 108, 114, 104 })]
         [Throws(new string[] { "java.lang.Exception" })]
-        protected internal override void serializeBean(com.telnenix.serialization.messages.Cerealizable cerealizable, java.nio.ByteBuffer buffer)
+        protected internal override void serializeBean(com.telnenix.serialization.Cerealizable cerealizable, java.nio.ByteBuffer buffer)
         {
             TranslationRequestResolveBlobSymbolString bean = (TranslationRequestResolveBlobSymbolString)cerealizable.getBean();
             // This uses the platform default charset. The size below counts characters, so it
@@ -35,7 +35,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
 
         [LineNumberTable(new byte[] { 159, 175, 108 })]
         [Throws(new string[] { "java.lang.Exception" })]
-        protected internal override int getBeanSerializeSize(com.telnenix.serialization.messages.Cerealizable cerealizable)
+        protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable cerealizable)
         {
             TranslationRequestResolveBlobSymbolString bean = (TranslationRequestResolveBlobSymbolString)cerealizable.getBean();
             // The extra 1 is the terminator byte.

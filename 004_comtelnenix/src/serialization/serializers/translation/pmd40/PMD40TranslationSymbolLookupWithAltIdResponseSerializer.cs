@@ -11,11 +11,11 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
     /// <summary>
     /// Holds only the lookup-response list, with no token ahead of it.
     /// </summary>
-    public class PMD40TranslationSymbolLookupWithAltIdResponseSerializer : com.telnenix.serialization.AbstractSerializer
+    public class PMD40TranslationSymbolLookupWithAltIdResponseSerializer : com.telnenix.serialization.serializers.AbstractSerializer
     {
         [LineNumberTable(new byte[] { 159, 161, 108, 135, 131, 104, 162, 137 })]
         [Throws(new string[] { "java.lang.Exception" })]
-        protected internal override void serializeBean(com.telnenix.serialization.messages.Cerealizable cerealizable, java.nio.ByteBuffer buffer)
+        protected internal override void serializeBean(com.telnenix.serialization.Cerealizable cerealizable, java.nio.ByteBuffer buffer)
         {
             SymbolLookupWithAltIdResponse bean = (SymbolLookupWithAltIdResponse)cerealizable.getBean();
             java.util.List transLookupResponses = bean.getSymbols();
@@ -43,7 +43,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
 
         [LineNumberTable(new byte[] { 159, 186, 108, 103 })]
         [Throws(new string[] { "java.lang.Exception" })]
-        protected internal override int getBeanSerializeSize(com.telnenix.serialization.messages.Cerealizable cerealizable)
+        protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable cerealizable)
         {
             SymbolLookupWithAltIdResponse bean = (SymbolLookupWithAltIdResponse)cerealizable.getBean();
             java.util.List transLookupResponses = bean.getSymbols();

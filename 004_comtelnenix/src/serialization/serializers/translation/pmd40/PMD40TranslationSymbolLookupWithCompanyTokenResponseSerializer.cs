@@ -11,11 +11,11 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
     /// <summary>
     /// The wire layout is an 8-byte client token followed by the lookup-response list.
     /// </summary>
-    public class PMD40TranslationSymbolLookupWithCompanyTokenResponseSerializer : com.telnenix.serialization.AbstractSerializer
+    public class PMD40TranslationSymbolLookupWithCompanyTokenResponseSerializer : com.telnenix.serialization.serializers.AbstractSerializer
     {
         [LineNumberTable(new byte[] { 159, 161, 108, 141, 103, 131, 104, 162, 137 })]
         [Throws(new string[] { "java.lang.Exception" })]
-        protected internal override void serializeBean(com.telnenix.serialization.messages.Cerealizable cerealizable, java.nio.ByteBuffer buffer)
+        protected internal override void serializeBean(com.telnenix.serialization.Cerealizable cerealizable, java.nio.ByteBuffer buffer)
         {
             SymbolLookupWithCompanyTokenResponse bean = (SymbolLookupWithCompanyTokenResponse)cerealizable.getBean();
             buffer.putLong(bean.getClientToken());
@@ -44,7 +44,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
 
         [LineNumberTable(new byte[] { 159, 188, 108, 103 })]
         [Throws(new string[] { "java.lang.Exception" })]
-        protected internal override int getBeanSerializeSize(com.telnenix.serialization.messages.Cerealizable cerealizable)
+        protected internal override int getBeanSerializeSize(com.telnenix.serialization.Cerealizable cerealizable)
         {
             SymbolLookupWithCompanyTokenResponse bean = (SymbolLookupWithCompanyTokenResponse)cerealizable.getBean();
             java.util.List transLookupResponses = bean.getSymbols();

@@ -6,7 +6,7 @@ using com.telnenix.serialization;
 using com.telnenix.utility;
 using Header = com.telnenix.serialization.constants.TickHeaderConst;
 using Container = com.telnenix.serialization.constants.BrokerConst;
-using Cerealizable = com.telnenix.serialization.messages.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 using Symbol = com.telnenix.beans.@field.objects.Symbol;
 using java.util;
 using SymbolAlternateId = com.telnenix.beans.@field.objects.SymbolAlternateId;

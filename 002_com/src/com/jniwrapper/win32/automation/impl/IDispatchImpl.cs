@@ -3,24 +3,24 @@ using System;
 namespace com.jniwrapper.win32.automation.impl
 {
 
-	using AutoDeleteParameter = com.jniwrapper.AutoDeleteParameter;
-	using ComException = com.jniwrapper.win32.com.ComException;
-	using IID = com.jniwrapper.win32.com.types.IID;
-	using UInt = com.jniwrapper.UInt;
-	using IUnknownImpl = com.jniwrapper.win32.com.impl.IUnknownImpl;
+	using AutoDeleteParameter = global::com.jniwrapper.AutoDeleteParameter;
+	using ComException = global::com.jniwrapper.win32.com.ComException;
+	using IID = global::com.jniwrapper.win32.com.types.IID;
+	using UInt = global::com.jniwrapper.UInt;
+	using IUnknownImpl = global::com.jniwrapper.win32.com.impl.IUnknownImpl;
 
-	using LocaleID = com.jniwrapper.win32.com.types.LocaleID;
-	using Variant = com.jniwrapper.win32.automation.types.Variant;
-	using DispParams = com.jniwrapper.win32.automation.types.DispParams;
-	using DispID = com.jniwrapper.win32.automation.types.DispID;
-	using ExcepInfo = com.jniwrapper.win32.automation.types.ExcepInfo;
-	using Parameter = com.jniwrapper.Parameter;
-	using UInt16 = com.jniwrapper.UInt16;
-	using Pointer = com.jniwrapper.Pointer;
-	using ComplexArray = com.jniwrapper.ComplexArray;
-	using IUnknown = com.jniwrapper.win32.com.IUnknown;
-	using CLSID = com.jniwrapper.win32.com.types.CLSID;
-	using ClsCtx = com.jniwrapper.win32.com.types.ClsCtx;
+	using LocaleID = global::com.jniwrapper.win32.com.types.LocaleID;
+	using Variant = global::com.jniwrapper.win32.automation.types.Variant;
+	using DispParams = global::com.jniwrapper.win32.automation.types.DispParams;
+	using DispID = global::com.jniwrapper.win32.automation.types.DispID;
+	using ExcepInfo = global::com.jniwrapper.win32.automation.types.ExcepInfo;
+	using Parameter = global::com.jniwrapper.Parameter;
+	using UInt16 = global::com.jniwrapper.UInt16;
+	using Pointer = global::com.jniwrapper.Pointer;
+	using ComplexArray = global::com.jniwrapper.ComplexArray;
+	using IUnknown = global::com.jniwrapper.win32.com.IUnknown;
+	using CLSID = global::com.jniwrapper.win32.com.types.CLSID;
+	using ClsCtx = global::com.jniwrapper.win32.com.types.ClsCtx;
 
 	/// <summary>
 	/// Calls IDispatch through fixed vtable slots 3 to 6, after the three IUnknown slots.

@@ -117,7 +117,7 @@ namespace com.jniwrapper.win32.automation.impl
             // in memory the callee owns. They are read here using the counts in the same
             // description, so later reads do not depend on that memory staying valid.
             global::com.jniwrapper.win32.automation.types.FuncDesc funcDesc = (global::com.jniwrapper.win32.automation.types.FuncDesc) pointer.getReferencedObject();
-            global::com.jniwrapper.win32.com.impl.ExternalArrayPointer scodes = (global::com.jniwrapper.win32.com.impl.ExternalArrayPointer) funcDesc.getLprgscode();
+            global::com.jniwrapper.ExternalArrayPointer scodes = (global::com.jniwrapper.ExternalArrayPointer) funcDesc.getLprgscode();
             // A null scode pointer means the function lists no codes. Reading it with the count
             // would dereference null, so it is skipped.
             if (!scodes.isNull())
@@ -127,7 +127,7 @@ namespace com.jniwrapper.win32.automation.impl
                 scodes.readArray(funcDesc.getCScodes());
             }
 
-            global::com.jniwrapper.win32.com.impl.ExternalArrayPointer paramDescs = (global::com.jniwrapper.win32.com.impl.ExternalArrayPointer) funcDesc.getLprgelemdescParam();
+            global::com.jniwrapper.ExternalArrayPointer paramDescs = (global::com.jniwrapper.ExternalArrayPointer) funcDesc.getLprgelemdescParam();
             // A function with no parameters may report a null array. That case is skipped for the
             // same reason, and the array is left unread.
             if (!paramDescs.isNull())

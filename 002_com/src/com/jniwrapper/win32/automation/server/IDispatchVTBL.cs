@@ -6,7 +6,7 @@ using IKVM.Runtime;
 namespace com.jniwrapper.win32.automation.server
 {
 	[SourceFile("SourceFile")]
-	public class IDispatchVTBL : com.jniwrapper.win32.com.server.IUnknownVTBL
+	public class IDispatchVTBL : global::com.jniwrapper.win32.com.server.IUnknownVTBL
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
@@ -22,16 +22,16 @@ namespace com.jniwrapper.win32.automation.server
 		[LineNumberTable(new byte[] {
 			159, 164, 137, byte.MaxValue, 161, 43, 111
 		})]
-		public IDispatchVTBL(com.jniwrapper.win32.com.server.CoClassMetaInfo ccmi)
+		public IDispatchVTBL(global::com.jniwrapper.win32.com.server.CoClassMetaInfo ccmi)
 			: base(ccmi)
 		{
 			IDispatchVTBL dispatchVTBL = this;
 			// Slot order is the vtable order clients call by position: getTypeInfoCount,
 			// getTypeInfo, getIDsOfNames, invoke; reordering breaks every caller.
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[4];
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[4];
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			IDispatchVTBL dispatchVTBL2 = this;
 			string mname = "getTypeInfoCount";
 			HResult retValue = new HResult();
@@ -41,26 +41,26 @@ namespace com.jniwrapper.win32.automation.server
 			Pointer.OutOnly.abpm();
 			// Receives the count of type-info interfaces the server provides.
 			array4[num2] = new Pointer.OutOnly(new UInt());
-			array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL2, mname, retValue, array3, 0);
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
+			array2[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL2, mname, retValue, array3, 0);
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num3 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			IDispatchVTBL dispatchVTBL3 = this;
 			string mname2 = "getTypeInfo";
 			HResult retValue2 = new HResult();
 			Parameter[] array6 = new Parameter[3];
 			array6[0] = new UInt();
-			array6[1] = new com.jniwrapper.win32.com.types.LocaleID();
+			array6[1] = new global::com.jniwrapper.win32.com.types.LocaleID();
 			Parameter[] array7 = array6;
 			int num4 = 2;
 			Pointer.OutOnly.abpm();
-			array7[num4] = new Pointer.OutOnly(new com.jniwrapper.win32.automation.impl.ITypeInfoImpl());
+			array7[num4] = new Pointer.OutOnly(new global::com.jniwrapper.win32.automation.impl.ITypeInfoImpl());
 			// The trailing 2 is passed for getTypeInfo only, matching the position of its out
 			// ITypeInfo pointer in the parameter list.
-			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL3, mname2, retValue2, array6, 2);
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
+			array5[num3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL3, mname2, retValue2, array6, 2);
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num5 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			IDispatchVTBL dispatchVTBL4 = this;
 			string mname3 = "getIDsOfNames";
 			HResult retValue3 = new HResult();
@@ -68,7 +68,7 @@ namespace com.jniwrapper.win32.automation.server
 			Parameter[] array10 = array9;
 			int num6 = 0;
 			Pointer.Const.abvp();
-			array10[num6] = new Pointer.Const(new com.jniwrapper.win32.com.types.IID());
+			array10[num6] = new Pointer.Const(new global::com.jniwrapper.win32.com.types.IID());
 			Parameter[] array11 = array9;
 			int num7 = 1;
 			Pointer.Const.abvp();
@@ -78,49 +78,49 @@ namespace com.jniwrapper.win32.automation.server
 			array11[num7] = new Pointer.Const(new ComplexArray((Parameter)new OleStr(), 1));
 			// Number of names, which also gives the length of the DispID output array.
 			array9[2] = new UInt();
-			array9[3] = new com.jniwrapper.win32.com.types.LocaleID();
+			array9[3] = new global::com.jniwrapper.win32.com.types.LocaleID();
 			Parameter[] array12 = array9;
 			int num8 = 4;
 			Pointer.OutOnly.abpm();
 			ComplexArray.StaticInitializer();
 			// Filled with one DispID per requested name.
-			array12[num8] = new Pointer.OutOnly(new ComplexArray((Parameter)new com.jniwrapper.win32.automation.types.DispID(), 1));
-			array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL4, mname3, retValue3, array9);
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
+			array12[num8] = new Pointer.OutOnly(new ComplexArray((Parameter)new global::com.jniwrapper.win32.automation.types.DispID(), 1));
+			array8[num5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL4, mname3, retValue3, array9);
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
 			int num9 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			IDispatchVTBL dispatchVTBL5 = this;
 			string mname4 = "invoke";
 			HResult retValue4 = new HResult();
 			Parameter[] array14 = new Parameter[8];
-			array14[0] = new com.jniwrapper.win32.automation.types.DispID();
+			array14[0] = new global::com.jniwrapper.win32.automation.types.DispID();
 			Parameter[] array15 = array14;
 			int num10 = 1;
 			Pointer.Const.abvp();
-			array15[num10] = new Pointer.Const(new com.jniwrapper.win32.com.types.IID());
-			array14[2] = new com.jniwrapper.win32.com.types.LocaleID();
+			array15[num10] = new Pointer.Const(new global::com.jniwrapper.win32.com.types.IID());
+			array14[2] = new global::com.jniwrapper.win32.com.types.LocaleID();
 			// Invocation kind flags, such as method call or property get and put.
 			array14[3] = new UInt16();
 			Parameter[] array16 = array14;
 			int num11 = 4;
 			Pointer.ablw();
 			// Arguments arrive through a caller-owned DispParams structure.
-			array16[num11] = new Pointer(new com.jniwrapper.win32.automation.types.DispParams());
+			array16[num11] = new Pointer(new global::com.jniwrapper.win32.automation.types.DispParams());
 			Parameter[] array17 = array14;
 			int num12 = 5;
 			Pointer.ablw();
-			array17[num12] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
+			array17[num12] = new Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			Parameter[] array18 = array14;
 			int num13 = 6;
 			Pointer.OutOnly.abpm();
 			// Filled with error details when the call fails with an exception.
-			array18[num13] = new Pointer.OutOnly(new com.jniwrapper.win32.automation.types.ExcepInfo());
+			array18[num13] = new Pointer.OutOnly(new global::com.jniwrapper.win32.automation.types.ExcepInfo());
 			Parameter[] array19 = array14;
 			int num14 = 7;
 			Pointer.OutOnly.abpm();
 			// Index of the argument that caused an error.
 			array19[num14] = new Pointer.OutOnly(new UInt());
-			array13[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL5, mname4, retValue4, array14);
+			array13[num9] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL5, mname4, retValue4, array14);
 			// Registers all four slots together; every array entry must be filled before this
 			// call.
 			addMembers(array);
@@ -129,7 +129,7 @@ namespace com.jniwrapper.win32.automation.server
 		[HideFromJava]
 		static IDispatchVTBL()
 		{
-			com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+			global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
 		}
 	}
 }

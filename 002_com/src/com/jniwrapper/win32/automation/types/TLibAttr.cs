@@ -2,11 +2,11 @@ using System;
 namespace com.jniwrapper.win32.automation.types
 {
 
-	using GUID = com.jniwrapper.win32.com.types.GUID;
-	using LocaleID = com.jniwrapper.win32.com.types.LocaleID;
-	using Parameter = com.jniwrapper.Parameter;
-	using UInt16 = com.jniwrapper.UInt16;
-	using Structure = com.jniwrapper.Structure;
+	using GUID = global::com.jniwrapper.win32.com.types.GUID;
+	using LocaleID = global::com.jniwrapper.win32.com.types.LocaleID;
+	using Parameter = global::com.jniwrapper.Parameter;
+	using UInt16 = global::com.jniwrapper.UInt16;
+	using Structure = global::com.jniwrapper.Structure;
 
 	/// <summary>
 	/// Type-library attribute record read from native memory; getters return live field objects,

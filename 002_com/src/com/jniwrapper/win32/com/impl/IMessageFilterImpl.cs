@@ -8,7 +8,7 @@ namespace com.jniwrapper.win32.com.impl
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] { "com.jniwrapper.win32.com.IMessageFilter" })]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public class IMessageFilterImpl : IUnknownImpl, global::com.jniwrapper.win32.com.IMessageFilter, global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.win32.AutoDeleteParameter
+	public class IMessageFilterImpl : IUnknownImpl, global::com.jniwrapper.win32.com.IMessageFilter, global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.AutoDeleteParameter
 	{
 		// IID of the standard COM IMessageFilter interface; the static constructor parses this
 		// same string.

@@ -7,11 +7,11 @@ namespace com.jniwrapper.win32.com.server
 	/// Server-side method table for IClassFactory, added after the IUnknown entries.
 	/// </summary>
 	[SourceFile("SourceFile")]
-	public class IClassFactoryVTBL : global::com.jniwrapper.win32.com.IUnknownVTBL
+	public class IClassFactoryVTBL : global::com.jniwrapper.win32.com.server.IUnknownVTBL
 	{
 		static IClassFactoryVTBL()
 		{
-			global::com.jniwrapper.win32.com.IUnknownVTBL.rud();
+			global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -9,7 +9,7 @@ namespace com.jniwrapper.win32.hook.data
 	internal sealed class CBTACTIVATESTRUCT : Structure
 	{
 		private Bool fMouse;
-		private com.jniwrapper.win32.ui.Wnd hWndActive;
+		private global::com.jniwrapper.win32.ui.Wnd hWndActive;
 
 		/// <summary>
 		/// Field order in init sets the native layout and must not change.
@@ -19,7 +19,7 @@ namespace com.jniwrapper.win32.hook.data
 		  : base()
 		{
 			this.fMouse = new Bool();
-			this.hWndActive = new com.jniwrapper.win32.ui.Wnd();
+			this.hWndActive = new global::com.jniwrapper.win32.ui.Wnd();
 			this.init(new Parameter[2]
 			{
 		  this.fMouse,
@@ -29,6 +29,6 @@ namespace com.jniwrapper.win32.hook.data
 
 		public Bool getFMouse() => this.fMouse;
 
-		public com.jniwrapper.win32.ui.Wnd getHWndActive() => this.hWndActive;
+		public global::com.jniwrapper.win32.ui.Wnd getHWndActive() => this.hWndActive;
 	}
 }

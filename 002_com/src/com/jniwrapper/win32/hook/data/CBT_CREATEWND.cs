@@ -9,7 +9,7 @@ namespace com.jniwrapper.win32.hook.data
 	{
 		private CREATESTRUCT createstruct;
 		private Pointer createstructPtr;
-		private com.jniwrapper.win32.ui.Wnd insertAfter;
+		private global::com.jniwrapper.win32.ui.Wnd insertAfter;
 
 		[LineNumberTable(new byte[]{159, 167, 232, 59, 107, 118, 203, 127, 2})]
 		public CBT_CREATEWND()
@@ -19,7 +19,7 @@ namespace com.jniwrapper.win32.hook.data
 			// The pointer wraps the same createstruct instance that the getter returns, so reads
 			// go through it.
 			this.createstructPtr = new Pointer((Parameter) this.createstruct);
-			this.insertAfter = new com.jniwrapper.win32.ui.Wnd();
+			this.insertAfter = new global::com.jniwrapper.win32.ui.Wnd();
 			this.init(new Parameter[2]
 			{
 		  this.createstructPtr,
@@ -29,6 +29,6 @@ namespace com.jniwrapper.win32.hook.data
 
 		public CREATESTRUCT getCreatestruct() => this.createstruct;
 
-		public com.jniwrapper.win32.ui.Wnd getInsertAfter() => this.insertAfter;
+		public global::com.jniwrapper.win32.ui.Wnd getInsertAfter() => this.insertAfter;
 	}
 }

@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32.hook.data
 		private Handle createParams;
 		private Handle instance;
 		private Handle menu;
-		private com.jniwrapper.win32.ui.Wnd parent;
+		private global::com.jniwrapper.win32.ui.Wnd parent;
 		private PlatformInt cy;
 		private PlatformInt cx;
 		private PlatformInt y;
@@ -27,7 +27,7 @@ namespace com.jniwrapper.win32.hook.data
 			this.createParams = new Handle();
 			this.instance = new Handle();
 			this.menu = new Handle();
-			this.parent = new com.jniwrapper.win32.ui.Wnd();
+			this.parent = new global::com.jniwrapper.win32.ui.Wnd();
 			this.cy = new PlatformInt();
 			this.cx = new PlatformInt();
 			this.y = new PlatformInt();
@@ -61,7 +61,7 @@ namespace com.jniwrapper.win32.hook.data
 
 		public Handle getMenu() => this.menu;
 
-		public com.jniwrapper.win32.ui.Wnd getParent() => this.parent;
+		public global::com.jniwrapper.win32.ui.Wnd getParent() => this.parent;
 
 		public PlatformInt getCy() => this.cy;
 

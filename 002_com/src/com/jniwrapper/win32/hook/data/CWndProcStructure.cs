@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32.hook.data
 		protected internal IntPtr lParam;
 		protected internal IntPtr wParam;
 		protected internal UInt message;
-		protected internal com.jniwrapper.win32.ui.Wnd hwnd;
+		protected internal global::com.jniwrapper.win32.ui.Wnd hwnd;
 
 		[LineNumberTable(new byte[]{159, 171, 232, 58, 107, 107, 107, 203, 127, 20})]
 		public CWndProcStructure()
@@ -19,7 +19,7 @@ namespace com.jniwrapper.win32.hook.data
 			this.lParam = new IntPtr();
 			this.wParam = new IntPtr();
 			this.message = new UInt();
-			this.hwnd = new com.jniwrapper.win32.ui.Wnd();
+			this.hwnd = new global::com.jniwrapper.win32.ui.Wnd();
 			this.init(new Parameter[4]
 			{
 		  this.lParam,
@@ -47,7 +47,7 @@ namespace com.jniwrapper.win32.hook.data
 		[LineNumberTable(62)]
 		internal virtual long getMessage() => this.message.getValue();
 
-		internal virtual com.jniwrapper.win32.ui.Wnd getWnd() => this.hwnd;
+		internal virtual global::com.jniwrapper.win32.ui.Wnd getWnd() => this.hwnd;
 
 		[LineNumberTable(75)]
 		public override object clone() => new CWndProcStructure(this);

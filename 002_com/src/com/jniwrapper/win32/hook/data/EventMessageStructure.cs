@@ -11,7 +11,7 @@ namespace com.jniwrapper.win32.hook.data
 		private UInt paramL;
 		private UInt paramH;
 		private UInt32 time;
-		private com.jniwrapper.win32.ui.Wnd hwnd;
+		private global::com.jniwrapper.win32.ui.Wnd hwnd;
 
 		[LineNumberTable(new byte[]{159, 170, 232, 57, 107, 107, 107, 107, 203, 127, 28})]
 		internal EventMessageStructure()
@@ -21,7 +21,7 @@ namespace com.jniwrapper.win32.hook.data
 			this.paramL = new UInt();
 			this.paramH = new UInt();
 			this.time = new UInt32();
-			this.hwnd = new com.jniwrapper.win32.ui.Wnd();
+			this.hwnd = new global::com.jniwrapper.win32.ui.Wnd();
 			this.init(new Parameter[5]
 			{
 		  this.message,
@@ -52,7 +52,7 @@ namespace com.jniwrapper.win32.hook.data
 		[LineNumberTable(55)]
 		internal long getTime() => this.time.getValue();
 
-		internal com.jniwrapper.win32.ui.Wnd getHwnd() => this.hwnd;
+		internal global::com.jniwrapper.win32.ui.Wnd getHwnd() => this.hwnd;
 
 		[LineNumberTable(65)]
 		public override object clone() => new EventMessageStructure(this);

@@ -8,7 +8,7 @@ namespace com.jniwrapper.win32.ole.impl {
         "com.jniwrapper.win32.ole.IEnumConnectionPoints"
     })]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public class IEnumConnectionPointsImpl : global::com.jniwrapper.win32.com.impl.IUnknownImpl, global::com.jniwrapper.win32.ole.IEnumConnectionPoints, global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.win32.AutoDeleteParameter {
+    public class IEnumConnectionPointsImpl : global::com.jniwrapper.win32.com.impl.IUnknownImpl, global::com.jniwrapper.win32.ole.IEnumConnectionPoints, global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.AutoDeleteParameter {
         // Must stay equal to the string passed to IID.create in the static constructor, because
         // getIID returns that parsed value rather than this constant.
         public const string INTERFACE_IDENTIFIER = "{B196B285-BAB4-101A-B69C-00AA00341D07}";
@@ -93,10 +93,10 @@ namespace com.jniwrapper.win32.ole.impl {
             localParameters[0] = i1;
             // A null icp or i2 is sent as a null pointer. Under the COM enumerator rules, a null
             // fetched-count pointer is allowed only when i1 is 1.
-            localParameters[1] = (((object)icp == null) ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)(object)icp));
+            localParameters[1] = (((object)icp == null) ? global::com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)(object)icp));
             // OutOnly means the native side writes the fetched count into i2 and reads nothing
             // from it.
-            localParameters[2] = (((object)i2 == null) ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new global::com.jniwrapper.Pointer.OutOnly((global::com.jniwrapper.Parameter)i2));
+            localParameters[2] = (((object)i2 == null) ? global::com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new global::com.jniwrapper.Pointer.OutOnly((global::com.jniwrapper.Parameter)i2));
             this.invokeVirtualMethod(localSelector, (byte)localMethodIndex, result, localParameters);
             return @Int;
         }
@@ -149,7 +149,7 @@ namespace com.jniwrapper.win32.ole.impl {
             int localSelector = 6;
             int localMethodIndex = 2;
             global::com.jniwrapper.Parameter[] localParameters = new global::com.jniwrapper.Parameter[0 + 1];
-            localParameters[0] = (((object)iecpi == null) ? com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new global::com.jniwrapper.Pointer.OutOnly((global::com.jniwrapper.Parameter)iecpi));
+            localParameters[0] = (((object)iecpi == null) ? global::com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new global::com.jniwrapper.Pointer.OutOnly((global::com.jniwrapper.Parameter)iecpi));
             this.invokeStandardVirtualMethod(localSelector, (byte)localMethodIndex, localParameters);
             return iecpi;
         }
@@ -182,7 +182,7 @@ namespace com.jniwrapper.win32.ole.impl {
         [global::IKVM.Attributes.LineNumberTableAttribute((ushort)29)]
         static IEnumConnectionPointsImpl() {
             // Base static setup runs first, before this type's IID is built.
-            com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+            global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
             global::com.jniwrapper.win32.ole.impl.IEnumConnectionPointsImpl.interfaceId = global::com.jniwrapper.win32.com.types.IID.create("{B196B285-BAB4-101A-B69C-00AA00341D07}");
         }
     }

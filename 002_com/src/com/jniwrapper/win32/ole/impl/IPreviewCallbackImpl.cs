@@ -50,7 +50,7 @@ namespace com.jniwrapper.win32.ole.impl
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{4, 255, 8, 74})]
-		public virtual void Notify(global::com.jniwrapper.Int32 i1, global::com.jniwrapper.Int32 i2, global::com.jniwrapper.win32.WideString ws)
+		public virtual void Notify(global::com.jniwrapper.Int32 i1, global::com.jniwrapper.Int32 i2, global::com.jniwrapper.WideString ws)
 		{
 			// Slot 3 is the first one after the three IUnknown methods in slots 0 to 2.
 			int methodIndex = (3);

@@ -4,15 +4,15 @@ using System.Runtime.CompilerServices;
 namespace com.jniwrapper.win32.ole.server
 {
 
-	using CoClassMetaInfo = com.jniwrapper.win32.com.server.CoClassMetaInfo;
-	using CoInterfaceVTBL = com.jniwrapper.win32.com.server.CoInterfaceVTBL;
-	using VirtualMethodCallback = com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback;
-	using IUnknownVTBL = com.jniwrapper.win32.com.server.IUnknownVTBL;
-	using HResult = com.jniwrapper.win32.com.types.HResult;
-	using VariantBool = com.jniwrapper.win32.automation.types.VariantBool;
-	using DropEffect = com.jniwrapper.win32.ole.types.DropEffect;
-	using Parameter = com.jniwrapper.Parameter;
-	using UInt32 = com.jniwrapper.UInt32;
+	using CoClassMetaInfo = global::com.jniwrapper.win32.com.server.CoClassMetaInfo;
+	using CoInterfaceVTBL = global::com.jniwrapper.win32.com.server.CoInterfaceVTBL;
+	using VirtualMethodCallback = global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback;
+	using IUnknownVTBL = global::com.jniwrapper.win32.com.server.IUnknownVTBL;
+	using HResult = global::com.jniwrapper.win32.HResult;
+	using VariantBool = global::com.jniwrapper.win32.automation.types.VariantBool;
+	using DropEffect = global::com.jniwrapper.win32.ole.types.DropEffect;
+	using Parameter = global::com.jniwrapper.Parameter;
+	using UInt32 = global::com.jniwrapper.UInt32;
 
 	/// <summary>
 	/// Method table for IDropSource: two methods following the IUnknown slots inherited from the

@@ -1,7 +1,7 @@
 namespace com.jniwrapper.win32.ole.types
 {
-	using IntegerParameter = com.jniwrapper.IntegerParameter;
-	using ComEnumeration = com.jniwrapper.win32.com.types.ComEnumeration;
+	using IntegerParameter = global::com.jniwrapper.IntegerParameter;
+	using ComEnumeration = global::com.jniwrapper.win32.com.types.ComEnumeration;
 
 	/// <summary>
 	/// Bit flags for OLE command state; several can be combined into one value.

@@ -9,7 +9,7 @@ namespace com.jniwrapper.win32.ole.types
 	/// ACTSLIKEBUTTON | NOUIACTIVATE = 4096 + 16384 = 20480.
 	/// </summary>
 	[SourceFile("SourceFile")]
-	public class OleMisc : com.jniwrapper.win32.com.types.ComEnumeration
+	public class OleMisc : global::com.jniwrapper.win32.com.types.ComEnumeration
 	{
 		/// <summary>
 		/// Each flag occupies its own bit, so every value must stay a distinct power of two for OR
@@ -84,7 +84,7 @@ namespace com.jniwrapper.win32.ole.types
 		{
 			// Runs once before any member is used, so enumeration setup in the base class is in
 			// place first.
-			com.jniwrapper.win32.com.types.ComEnumeration.InitializeEnumeration();
+			global::com.jniwrapper.win32.com.types.ComEnumeration.InitializeEnumeration();
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace com.jniwrapper.win32.ole.types
 	/// Corresponds to the OLEUIEDITLINKS structure.
 	/// </summary>
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public class OleUIEditLinks : global::com.jniwrapper.win32.Structure
+	public class OleUIEditLinks : global::com.jniwrapper.Structure
 	{
 		/// <summary>
 		/// The header and the container pointer must stay in this order. initFields lays them out

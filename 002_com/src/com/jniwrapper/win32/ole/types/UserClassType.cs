@@ -2,8 +2,8 @@ using System.Runtime.CompilerServices;
 
 namespace com.jniwrapper.win32.ole.types
 {
-	using ComEnumeration = com.jniwrapper.win32.com.types.ComEnumeration;
-	using IntegerParameter = com.jniwrapper.IntegerParameter;
+	using ComEnumeration = global::com.jniwrapper.win32.com.types.ComEnumeration;
+	using IntegerParameter = global::com.jniwrapper.IntegerParameter;
 
 	/// <summary>
 	/// Enumeration for the form of user type name requested from getUserType: full, short or
@@ -41,7 +41,7 @@ namespace com.jniwrapper.win32.ole.types
 		{
 			// Copies through the IntegerParameter constructor so the clone keeps this instance's
 			// value.
-			return new com.jniwrapper.win32.ole.types.UserClassType((IntegerParameter)this);
+			return new global::com.jniwrapper.win32.ole.types.UserClassType((IntegerParameter)this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]

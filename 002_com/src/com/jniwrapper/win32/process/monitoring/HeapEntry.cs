@@ -2,7 +2,7 @@ using System;
 using com.jniwrapper.win32.process.monitoring;
 using Function = com.jniwrapper.Function;
 using Kernel32 = com.jniwrapper.win32.system.Kernel32;
-using Bool = com.jniwrapper.win32.Bool;
+using Bool = com.jniwrapper.Bool;
 using Pointer = com.jniwrapper.Pointer;
 using UInt32 = com.jniwrapper.UInt32;
 namespace com.jniwrapper.win32.process.monitoring{

@@ -1,10 +1,10 @@
 using System;
 using com.jniwrapper.win32.process.monitoring;
-using Handle = com.jniwrapper.Handle;
+using Handle = com.jniwrapper.win32.Handle;
 using Str = com.jniwrapper.Str;
 using UInt32 = com.jniwrapper.UInt32;
 using Function = com.jniwrapper.Function;
-using FunctionName = com.jniwrapper.FunctionName;
+using FunctionName = com.jniwrapper.win32.FunctionName;
 using Kernel32 = com.jniwrapper.win32.system.Kernel32;
 using Snapshot = com.jniwrapper.win32.process.monitoring.Snapshot;
 

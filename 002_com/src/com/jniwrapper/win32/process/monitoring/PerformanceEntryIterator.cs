@@ -1,8 +1,8 @@
 using System;
 using com.jniwrapper.win32.process.monitoring;
 using Function = com.jniwrapper.Function;
-using Bool = com.jniwrapper.win32.Bool;
-using Handle = com.jniwrapper.Handle;
+using Bool = com.jniwrapper.Bool;
+using Handle = com.jniwrapper.win32.Handle;
 using Pointer = com.jniwrapper.Pointer;
 namespace com.jniwrapper.win32.process.monitoring{
 	

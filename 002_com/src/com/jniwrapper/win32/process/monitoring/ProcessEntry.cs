@@ -4,7 +4,7 @@ using LongInt = com.jniwrapper.LongInt;
 using Str = com.jniwrapper.Str;
 using UInt32 = com.jniwrapper.UInt32;
 using Function = com.jniwrapper.Function;
-using FunctionName = com.jniwrapper.FunctionName;
+using FunctionName = com.jniwrapper.win32.FunctionName;
 using Kernel32 = com.jniwrapper.win32.system.Kernel32;
 using Snapshot = com.jniwrapper.win32.process.monitoring.Snapshot;
 namespace com.jniwrapper.win32.process.monitoring{

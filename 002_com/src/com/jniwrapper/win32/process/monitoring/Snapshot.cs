@@ -289,7 +289,7 @@ namespace com.jniwrapper.win32.process.monitoring
 			// The previous handle is released before it is replaced; without this step every
 			// refresh would leak a handle.
 			close();
-			Function function = com.jniwrapper.win32.system.Kernel32.getInstance().getFunction("CreateToolhelp32Snapshot");
+			Function function = global::com.jniwrapper.win32.system.Kernel32.getInstance().getFunction("CreateToolhelp32Snapshot");
 			// The snapshot writes its result into this object's own handle. A process ID of 0
 			// means the current process for module and heap snapshots.
 			function.invoke(this, new UInt32(_options.getFlags()), new UInt32(_processID));

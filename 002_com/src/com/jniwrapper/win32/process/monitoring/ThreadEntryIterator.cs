@@ -28,13 +28,13 @@ namespace com.jniwrapper.win32.process.monitoring
 		[LineNumberTable(28)]
 		internal override Function getFirstEntryFunction()
 		{
-			return com.jniwrapper.win32.system.Kernel32.getInstance().getFunction("Thread32First");
+			return global::com.jniwrapper.win32.system.Kernel32.getInstance().getFunction("Thread32First");
 		}
 
 		[LineNumberTable(33)]
 		internal override Function getNextEntryFunction()
 		{
-			return com.jniwrapper.win32.system.Kernel32.getInstance().getFunction("Thread32Next");
+			return global::com.jniwrapper.win32.system.Kernel32.getInstance().getFunction("Thread32Next");
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace com.jniwrapper.win32.registry.ui
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 0, 110 })]
-        public RegistryTreeModel(global::com.jniwrapper.win32.registry.RegistryKey rootRegistryKey) : base((global::javax.swing.tree.TreeNode)new com.jniwrapper.win32.registry.ui.RegistryTreeModel.RegistryKeyNode(rootRegistryKey))
+        public RegistryTreeModel(global::com.jniwrapper.win32.registry.RegistryKey rootRegistryKey) : base((global::javax.swing.tree.TreeNode)new global::com.jniwrapper.win32.registry.ui.RegistryTreeModel.RegistryKeyNode(rootRegistryKey))
         {
         }
 
@@ -37,7 +37,7 @@ namespace com.jniwrapper.win32.registry.ui
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 10, 110 })]
         public virtual void setRootRegistryKey(global::com.jniwrapper.win32.registry.RegistryKey rootRegistryKey)
         {
-            this.setRoot((global::javax.swing.tree.TreeNode)new com.jniwrapper.win32.registry.ui.RegistryTreeModel.RegistryKeyNode(rootRegistryKey));
+            this.setRoot((global::javax.swing.tree.TreeNode)new global::com.jniwrapper.win32.registry.ui.RegistryTreeModel.RegistryKeyNode(rootRegistryKey));
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace com.jniwrapper.win32.registry.ui
             {
                 // Returns a fresh node on every call, so two calls with the same index yield
                 // different, unequal node instances, each with its own empty subkey cache.
-                return new com.jniwrapper.win32.registry.ui.RegistryTreeModel.RegistryKeyNode((global::com.jniwrapper.win32.registry.RegistryKey)(object)this.getSubkeys().@get(index));
+                return new global::com.jniwrapper.win32.registry.ui.RegistryTreeModel.RegistryKeyNode((global::com.jniwrapper.win32.registry.RegistryKey)(object)this.getSubkeys().@get(index));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

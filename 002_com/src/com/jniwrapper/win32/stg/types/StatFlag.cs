@@ -2,8 +2,8 @@ using System.Runtime.CompilerServices;
 
 namespace com.jniwrapper.win32.stg.types
 {
-	using ComEnumeration = com.jniwrapper.win32.com.types.ComEnumeration;
-	using IntegerParameter = com.jniwrapper.IntegerParameter;
+	using ComEnumeration = global::com.jniwrapper.win32.com.types.ComEnumeration;
+	using IntegerParameter = global::com.jniwrapper.IntegerParameter;
 
 	public class StatFlag : ComEnumeration
 	{
@@ -32,7 +32,7 @@ namespace com.jniwrapper.win32.stg.types
 		{
 			// Cloning goes through the IntegerParameter constructor so the copy carries the same
 			// numeric value.
-			return new com.jniwrapper.win32.stg.types.StatFlag((IntegerParameter)this);
+			return new global::com.jniwrapper.win32.stg.types.StatFlag((IntegerParameter)this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -72,7 +72,7 @@ namespace com.jniwrapper.win32.stg.types {
 
         [global::IKVM.Attributes.HideFromJavaAttribute]
         static StgMode() {
-            com.jniwrapper.win32.com.types.ComEnumeration.InitializeEnumeration();
+            global::com.jniwrapper.win32.com.types.ComEnumeration.InitializeEnumeration();
         }
     }
 }

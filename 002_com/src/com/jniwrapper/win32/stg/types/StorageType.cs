@@ -1,7 +1,7 @@
 namespace com.jniwrapper.win32.stg.types
 {
-	using IntegerParameter = com.jniwrapper.IntegerParameter;
-	using ComEnumeration = com.jniwrapper.win32.com.types.ComEnumeration;
+	using IntegerParameter = global::com.jniwrapper.IntegerParameter;
+	using ComEnumeration = global::com.jniwrapper.win32.com.types.ComEnumeration;
 
 	/// <summary>
 	/// Wraps the STGTY storage element kinds as a COM enumeration; the value passes through base

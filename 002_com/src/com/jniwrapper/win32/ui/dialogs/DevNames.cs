@@ -11,7 +11,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 	/// Native layout of four 16-bit fields, registered with the base structure in this order by
 	/// init; reordering the array in init changes what native code reads.
 	/// </summary>
-	public class DevNames : com.jniwrapper.Structure
+	public class DevNames : global::com.jniwrapper.Structure
 	{
 		private global::com.jniwrapper.UInt16 _driverOffset;
 		
@@ -71,7 +71,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 		{
 			// Order here fixes the memory layout: driver, device, output, then the default field,
 			// each two bytes, so device starts at byte 2 and the default field at byte 6.
-			base.init(new com.jniwrapper.Parameter[4]
+			base.init(new global::com.jniwrapper.Parameter[4]
 					{
 						this._driverOffset,
 						this._deviceOffset,

@@ -18,17 +18,17 @@ namespace com.jniwrapper.win32.ui.dialogs
 	internal sealed class FunctionInvoker : java.lang.Object, global::java.lang.Runnable
 	{
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Private)]
-		private com.jniwrapper.Function function;
+		private global::com.jniwrapper.Function function;
 		
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Private)]
-		private com.jniwrapper.Parameter returnValue;
+		private global::com.jniwrapper.Parameter returnValue;
 		
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Private)]
-		private com.jniwrapper.Parameter[] arguments;
+		private global::com.jniwrapper.Parameter[] arguments;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(122)]
-		internal FunctionInvoker(com.jniwrapper.Function function, com.jniwrapper.Parameter returnValue, com.jniwrapper.Parameter[] arguments) : 
+		internal FunctionInvoker(global::com.jniwrapper.Function function, global::com.jniwrapper.Parameter returnValue, global::com.jniwrapper.Parameter[] arguments) : 
 				base()
 		{
 			// The references are stored as given; the argument array is not copied, so later

@@ -12,7 +12,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 	/// Native layout for the open/save file dialog settings; field order in the init arrays below
 	/// is the memory layout and must not be changed.
 	/// </summary>
-	public class OFNStructure : com.jniwrapper.Structure
+	public class OFNStructure : global::com.jniwrapper.Structure
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(296)]
@@ -28,9 +28,9 @@ namespace com.jniwrapper.win32.ui.dialogs
 		
 		private global::com.jniwrapper.UInt32 _structureSize;
 		
-		private global::com.jniwrapper.Handle _owner;
+		private global::com.jniwrapper.win32.Handle _owner;
 		
-		private global::com.jniwrapper.Handle _instance;
+		private global::com.jniwrapper.win32.Handle _instance;
 		
 		private global::com.jniwrapper.StringArray _filter;
 		
@@ -66,7 +66,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 		
 		private global::com.jniwrapper.Str _defExt;
 		
-		private global::com.jniwrapper.IntPtr _custData;
+		private global::com.jniwrapper.win32.IntPtr _custData;
 		
 		private global::com.jniwrapper.Callback _hook;
 		
@@ -102,12 +102,12 @@ namespace com.jniwrapper.win32.ui.dialogs
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 2, 232, 34, 107, 107, 107, 107, 107, 107, 171, 107, 107, 107, 107, 107, 107, 
 			107, 107, 139, 107, 103, 107, 109, 107, 235, 71, 103, 104, 102, 108, 118, 178, 255, 160, 215, 71, 255, 160, 
 			180, 69, 116 })]
-		public OFNStructure(com.jniwrapper.Callback hook, int maxFile) : 
+		public OFNStructure(global::com.jniwrapper.Callback hook, int maxFile) : 
 				base()
 		{
 			this._structureSize = new global::com.jniwrapper.UInt32();
-			this._owner = new global::com.jniwrapper.Handle();
-			this._instance = new global::com.jniwrapper.Handle();
+			this._owner = new global::com.jniwrapper.win32.Handle();
+			this._instance = new global::com.jniwrapper.win32.Handle();
 			this._filter = new global::com.jniwrapper.StringArray();
 			this._customFilter = new global::com.jniwrapper.Str();
 			this._maxCustFilter = new global::com.jniwrapper.UInt32();
@@ -121,7 +121,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 			this._fileOffset = new global::com.jniwrapper.UInt16();
 			this._fileExtension = new global::com.jniwrapper.UInt16();
 			this._defExt = new global::com.jniwrapper.Str();
-			this._custData = new global::com.jniwrapper.IntPtr();
+			this._custData = new global::com.jniwrapper.win32.IntPtr();
 			// Set to null first, then replaced by the hook argument once the other fields exist.
 			this._hook = null;
 			this._templateName = new global::com.jniwrapper.Str();
@@ -138,7 +138,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 			// added.
 			global::com.jniwrapper.win32.system.VersionInfo versionInfo = new global::com.jniwrapper.win32.system.VersionInfo();
 			this._file = new global::com.jniwrapper.StringArray(maxFile);
-			this._pFile = new global::com.jniwrapper.Pointer((com.jniwrapper.Parameter)this._file);
+			this._pFile = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)this._file);
 			// Non-short-circuit OR, so both version checks always run; the result is the same as
 			// with a short-circuit OR.
 			if (versionInfo.isWin2k() | versionInfo.isWinMe())
@@ -208,33 +208,33 @@ namespace com.jniwrapper.win32.ui.dialogs
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 28, 122, 105 })]
-		public OFNStructure(com.jniwrapper.win32.ui.dialogs.OFNStructure that) : 
+		public OFNStructure(global::com.jniwrapper.win32.ui.dialogs.OFNStructure that) : 
 				this(that._hook, (int)that._maxFile.getValue())
 		{
-			this.initFrom((com.jniwrapper.Structure)that);
+			this.initFrom((global::com.jniwrapper.Structure)that);
 		}
 		
-		public virtual global::com.jniwrapper.Handle getOwner()
+		public virtual global::com.jniwrapper.win32.Handle getOwner()
 		{
 			return this._owner;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 39, 122 })]
-		public virtual void setOwner(global::com.jniwrapper.Handle owner)
+		public virtual void setOwner(global::com.jniwrapper.win32.Handle owner)
 		{
 			// A null handle is written as 0 rather than rejected.
 			this._owner.setValue(owner != null ? ((global::com.jniwrapper.NumericParameter)owner).getValue() : 0L);
 		}
 		
-		public virtual global::com.jniwrapper.Handle getInstance()
+		public virtual global::com.jniwrapper.win32.Handle getInstance()
 		{
 			return this._instance;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 49, 122 })]
-		public virtual void setInstance(global::com.jniwrapper.Handle instance)
+		public virtual void setInstance(global::com.jniwrapper.win32.Handle instance)
 		{
 			// A null handle is written as 0 rather than rejected.
 			this._instance.setValue(instance != null ? ((global::com.jniwrapper.NumericParameter)instance).getValue() : 0L);

@@ -17,7 +17,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 		/// Bit values passed unchanged as the browse-info flags. Several setters store an inverted
 		/// sense: the new-folder button and network folders are shown when their flag is absent.
 		/// </summary>
-		public class SelectFolderDialogOptions : com.jniwrapper.util.FlagSet
+		public class SelectFolderDialogOptions : global::com.jniwrapper.util.FlagSet
 		{
 			private readonly SelectFolderDialog _dialog;
 
@@ -218,7 +218,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 
 		internal const string FUNCTION_GET_DESKTOP_FOLDER = "SHGetDesktopFolder";
 
-		private com.jniwrapper.win32.shell.ShellFolder _startFolder = com.jniwrapper.win32.shell.ShellFolder.DESKTOP;
+		private global::com.jniwrapper.win32.shell.ShellFolder _startFolder = global::com.jniwrapper.win32.shell.ShellFolder.DESKTOP;
 
 		private Window _owner;
 
@@ -250,7 +250,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 			var ownerWnd = _owner == null
 				               ? (_ownerWnd != null ? _ownerWnd : new Wnd())
 				               : _ownerWnd;
-			var shell32 = com.jniwrapper.win32.shell.Shell32.getInstance();
+			var shell32 = global::com.jniwrapper.win32.shell.Shell32.getInstance();
 			Parameter folderIdList;
 			// With a root folder, browsing is limited to that subtree. The path is turned into an
 			// item ID list by parsing it against the desktop folder. Otherwise the ID list of the
@@ -258,7 +258,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 			if(_rootFolder != null)
 			{
 				var pointer2 = new Pointer(new Pointer.Void());
-				var shellFolderImpl = new com.jniwrapper.win32.shell.impl.IShellFolderImpl();
+				var shellFolderImpl = new global::com.jniwrapper.win32.shell.impl.IShellFolderImpl();
 				var function = shell32.getFunction(FUNCTION_GET_DESKTOP_FOLDER);
 				var hresult = new HResult();
 				function.invoke(hresult, new Pointer(shellFolderImpl));
@@ -267,7 +267,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 				if(hresult.getValue() != 0L)
 					return false;
 				shellFolderImpl.parseDisplayName(new Wnd(), null,
-				                                 new com.jniwrapper.win32.automation.types.BStr(_rootFolder),
+				                                 new global::com.jniwrapper.win32.automation.types.BStr(_rootFolder),
 				                                 new UInt32(), pointer2,
 				                                 new UInt32());
 				// A path the shell cannot parse leaves the pointer null, so execute returns false
@@ -279,7 +279,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 			else
 			{
 				var folderID = _startFolder.getFolderID();
-				var idList = com.jniwrapper.win32.shell.ShellFolder.getFolderIDList(folderID);
+				var idList = global::com.jniwrapper.win32.shell.ShellFolder.getFolderIDList(folderID);
 				if(idList.isNull())
 					return false;
 				folderIdList = idList;
@@ -298,7 +298,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 				param = new Str(_folder);
 				callback = new DialogCallback();
 			}
-			var boStructure = new com.jniwrapper.win32.ui.dialogs.BIStructure(callback, folderIdList);
+			var boStructure = new global::com.jniwrapper.win32.ui.dialogs.BIStructure(callback, folderIdList);
 			boStructure.setOwner(ownerWnd);
 			boStructure.setTitle(getTitle());
 			boStructure.setFlags(_flags.getFlags());
@@ -327,7 +327,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 			if(num != 0)
 			{
 				var pathFromIDList =
-					com.jniwrapper.win32.shell.ShellFolder.getPathFromIDList(handle);
+					global::com.jniwrapper.win32.shell.ShellFolder.getPathFromIDList(handle);
 				// A computer has no file-system path, so an empty path in computer-browse mode is
 				// rebuilt as a UNC name from the display name. For example, a display name of
 				// SERVER1 gives \\SERVER1.
@@ -361,13 +361,13 @@ namespace com.jniwrapper.win32.ui.dialogs
 			var selectFolderDialog = new SelectFolderDialog();
 			var options = selectFolderDialog.getOptions();
 			options.clear();
-			var versionInfo = new com.jniwrapper.win32.system.VersionInfo();
+			var versionInfo = new global::com.jniwrapper.win32.system.VersionInfo();
 			// The new layout is added for printers only when the system is not Windows 2000.
 			if(!versionInfo.isWin2k())
 				options.add(SelectFolderDialogOptions.NEWDIALOGSTYLE);
 			options.add(SelectFolderDialogOptions.BROWSEFORPRINTER | SelectFolderDialogOptions.NONEWFOLDERBUTTON);
 			// Printers and computers are found under the network folder, so browsing starts there.
-			selectFolderDialog.setStartFolder(com.jniwrapper.win32.shell.ShellFolder.NETWORK);
+			selectFolderDialog.setStartFolder(global::com.jniwrapper.win32.shell.ShellFolder.NETWORK);
 			return selectFolderDialog;
 		}
 
@@ -384,7 +384,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 			options.add(SelectFolderDialogOptions.NEWDIALOGSTYLE);
 			options.add(SelectFolderDialogOptions.NONEWFOLDERBUTTON);
 			options.add(SelectFolderDialogOptions.BROWSEFORCOMPUTER);
-			selectFolderDialog.setStartFolder(com.jniwrapper.win32.shell.ShellFolder.NETWORK);
+			selectFolderDialog.setStartFolder(global::com.jniwrapper.win32.shell.ShellFolder.NETWORK);
 			return selectFolderDialog;
 		}
 
@@ -473,7 +473,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 		///      Sets the initial folder for browsing.
 		///  </summary>
 		/// ------------------------------------------------------------
-		public virtual void setStartFolder(com.jniwrapper.win32.shell.ShellFolder startFolder)
+		public virtual void setStartFolder(global::com.jniwrapper.win32.shell.ShellFolder startFolder)
 		{
 			_startFolder = startFolder;
 		}
@@ -689,7 +689,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 		///      Returns the start folder.
 		///  </summary>
 		/// --------------------------------
-		public virtual com.jniwrapper.win32.shell.ShellFolder getStartFolder()
+		public virtual global::com.jniwrapper.win32.shell.ShellFolder getStartFolder()
 		{
 			return _startFolder;
 		}

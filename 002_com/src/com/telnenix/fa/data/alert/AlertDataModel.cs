@@ -30,7 +30,7 @@ namespace com.telnenix.fa.data.alert
 			return result;
 		}
 		
-		public virtual global::com.telnenix.fa.data.symbol.SymbolData getSymbolData()
+		public virtual global::com.telnenix.fa.data.SymbolData getSymbolData()
 		{
 			return symbolData;
 		}
@@ -79,10 +79,10 @@ namespace com.telnenix.fa.data.alert
 			162, 63, 102, 103, 103, 135, 149, 113, 162, 135})]
 		private global::java.text.NumberFormat getNumberFormat()
 		{
-			global::com.telnenix.util.StrictRoundDecimalFormat strictRoundDecimalFormat = new global::com.telnenix.util.StrictRoundDecimalFormat();
+			global::com.telnenix.fa.data.StrictRoundDecimalFormat strictRoundDecimalFormat = new global::com.telnenix.fa.data.StrictRoundDecimalFormat();
 			strictRoundDecimalFormat.setMinimumFractionDigits(2);
 			strictRoundDecimalFormat.setMaximumFractionDigits(8);
-			global::com.telnenix.util.UniversalNumberFormat universalNumberFormat = new global::com.telnenix.util.UniversalNumberFormat(strictRoundDecimalFormat);
+			global::com.telnenix.fa.data.UniversalNumberFormat universalNumberFormat = new global::com.telnenix.fa.data.UniversalNumberFormat(strictRoundDecimalFormat);
 			// Symbol-specific price display is applied only when the symbol has its TSym info.
 			// Otherwise exchange-style formatting is switched off, which leaves plain decimals
 			// with 2 to 8 fraction digits.
@@ -128,7 +128,7 @@ namespace com.telnenix.fa.data.alert
 				// rounded to the nearest cent. For example, a stored 0.05 gives 5.0 before
 				// rounding. NaN and infinite values produce an empty string.
 				float num = @double.floatValue() * 100f;
-				stringBuffer.append(global::com.telnenix.util.NumberFormatUtil.roundFloatToNearestCent(num));
+				stringBuffer.append(global::com.telnenix.fa.data.NumberFormatUtil.roundFloatToNearestCent(num));
 				if (flag)
 				{
 					stringBuffer.append('%');
@@ -144,7 +144,7 @@ namespace com.telnenix.fa.data.alert
 		{
 			if (getSymbolData() != null)
 			{
-				return global::com.telnenix.util.NumberFormatUtil.roundDoubleToDollarDisplay(getDoubleValue(), getSymbolData().getServerPriceBase(), getSymbolData().getDisplayPriceBase());
+				return global::com.telnenix.fa.data.NumberFormatUtil.roundDoubleToDollarDisplay(getDoubleValue(), getSymbolData().getServerPriceBase(), getSymbolData().getDisplayPriceBase());
 			}
 			return "";
 		}
@@ -171,7 +171,7 @@ namespace com.telnenix.fa.data.alert
 			else
 			{
 				this.field1 = field1;
-				fieldID1 = global::com.telnenix.fa.data.field.FieldIDList.@get(field1);
+				fieldID1 = global::com.telnenix.fa.data.FieldIDList.@get(field1);
 			}
 		}
 		
@@ -187,7 +187,7 @@ namespace com.telnenix.fa.data.alert
 			else
 			{
 				this.field2 = field2;
-				fieldID2 = global::com.telnenix.fa.data.field.FieldIDList.@get(field2);
+				fieldID2 = global::com.telnenix.fa.data.FieldIDList.@get(field2);
 			}
 		}
 		
@@ -384,7 +384,7 @@ namespace com.telnenix.fa.data.alert
 		public virtual string getCriteriaStringValues()
 		{
 			var symbolAttributeData = fieldAttribute1;
-			global::com.telnenix.fa.data.symbol.SymbolAttributeData symbolAttributeData2 = fieldAttribute2;
+			global::com.telnenix.fa.data.SymbolAttributeData symbolAttributeData2 = fieldAttribute2;
 			// An explicitly set field attribute takes precedence. Only when none is set is the
 			// attribute looked up from the symbol through the field's ID.
 			if (symbolAttributeData == null && symbolData != null && fieldID1 != null)
@@ -490,12 +490,12 @@ namespace com.telnenix.fa.data.alert
 			return alertActionSettings;
 		}
 		
-		public virtual com.telnenix.fa.data.field.FieldID getFieldID1()
+		public virtual com.telnenix.fa.data.FieldID getFieldID1()
 		{
 			return fieldID1;
 		}
 		
-		public virtual com.telnenix.fa.data.field.FieldID getFieldID2()
+		public virtual com.telnenix.fa.data.FieldID getFieldID2()
 		{
 			return fieldID2;
 		}
@@ -528,7 +528,7 @@ namespace com.telnenix.fa.data.alert
 			}
 		}
 		
-		public virtual void setSymbolData(global::com.telnenix.fa.data.symbol.SymbolData symbolData)
+		public virtual void setSymbolData(global::com.telnenix.fa.data.SymbolData symbolData)
 		{
 			this.symbolData = symbolData;
 		}
@@ -645,22 +645,22 @@ namespace com.telnenix.fa.data.alert
 			popupEnabled = num != 0;
 		}
 		
-		public virtual com.telnenix.fa.data.symbol.SymbolAttributeData getFieldAttribute1()
+		public virtual com.telnenix.fa.data.SymbolAttributeData getFieldAttribute1()
 		{
 			return fieldAttribute1;
 		}
 		
-		public virtual void setFieldAttribute1(com.telnenix.fa.data.symbol.SymbolAttributeData sad)
+		public virtual void setFieldAttribute1(com.telnenix.fa.data.SymbolAttributeData sad)
 		{
 			fieldAttribute1 = sad;
 		}
 		
-		public virtual com.telnenix.fa.data.symbol.SymbolAttributeData getFieldAttribute2()
+		public virtual com.telnenix.fa.data.SymbolAttributeData getFieldAttribute2()
 		{
 			return fieldAttribute2;
 		}
 		
-		public virtual void setFieldAttribute2(com.telnenix.fa.data.symbol.SymbolAttributeData fieldAttribute2)
+		public virtual void setFieldAttribute2(com.telnenix.fa.data.SymbolAttributeData fieldAttribute2)
 		{
 			this.fieldAttribute2 = fieldAttribute2;
 		}
@@ -684,7 +684,7 @@ namespace com.telnenix.fa.data.alert
 		
 		private const global::System.String SPACE = " ";
 		
-		private global::com.telnenix.fa.data.symbol.SymbolData symbolData;
+		private global::com.telnenix.fa.data.SymbolData symbolData;
 		
 		private global::System.String field1;
 		
@@ -700,13 +700,13 @@ namespace com.telnenix.fa.data.alert
 		
 		private global::System.String alertTypeString;
 		
-		private global::com.telnenix.fa.data.symbol.SymbolAttributeData fieldAttribute1;
+		private global::com.telnenix.fa.data.SymbolAttributeData fieldAttribute1;
 		
-		private global::com.telnenix.fa.data.symbol.SymbolAttributeData fieldAttribute2;
+		private global::com.telnenix.fa.data.SymbolAttributeData fieldAttribute2;
 		
-		private global::com.telnenix.fa.data.field.FieldID fieldID1;
+		private global::com.telnenix.fa.data.FieldID fieldID1;
 		
-		private global::com.telnenix.fa.data.field.FieldID fieldID2;
+		private global::com.telnenix.fa.data.FieldID fieldID2;
 		
 		private global::com.telnenix.fa.data.alert.AlertActionSettings alertActionSettings;
 		

@@ -22,7 +22,7 @@ namespace com.telnenix.fa.data.alert
 	using ASTNumberLiteral = org.apache.commons.jexl2.parser.ASTNumberLiteral;
 	using ASTReference = org.apache.commons.jexl2.parser.ASTReference;
 	using ASTUnaryMinusNode = org.apache.commons.jexl2.parser.ASTUnaryMinusNode;
-	using CustomFieldExpressionImpl = org.apache.commons.jexl2.parser.CustomFieldExpressionImpl;
+	using CustomFieldExpressionImpl = com.telnenix.fa.data.CustomFieldExpressionImpl;
 	using JexlNode = org.apache.commons.jexl2.parser.JexlNode;
 
 	/// <summary>

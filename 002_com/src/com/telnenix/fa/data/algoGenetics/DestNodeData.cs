@@ -666,7 +666,7 @@ namespace com.telnenix.fa.data.algoGenetics
                     result[2] = tokenizer.nextToken();
                 }
             }
-            catch (System.Exception exception) when (ikvm.runtime.Util.mapException(exception) is RuntimeException)
+            catch (global::System.Exception exception) when (ikvm.runtime.Util.mapException(exception) is RuntimeException)
             {
                 LoggerFactory.getLogger(ClassLiteral<DestNodeData>.Value).error(new StringBuilder().append("Unable to parse: ").append(fieldSetting).append(", expecting 'id:type[:value]' format").toString());
                 return null;

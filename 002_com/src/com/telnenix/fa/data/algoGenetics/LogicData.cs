@@ -73,7 +73,7 @@ namespace com.telnenix.fa.data.algoGenetics
 		}
 
 		// Ignores the evaluator; a logic join holds no variables to resolve.
-		public virtual void setVariableEvaluator(com.telnenix.fa.evaluator.IVariableEvaluator resolver)
+		public virtual void setVariableEvaluator(com.telnenix.fa.data.algoGenetics.IVariableEvaluator resolver)
 		{
 		}
 

@@ -88,7 +88,7 @@ namespace com.telnenix.fa.data.analytics
             // Type 40997 must hold a java.lang.Double, rounded to 4 places for display.
             if (transType == 40997)
             {
-                return global::com.telnenix.fa.data.analytics.NumberFormatUtil.roundDoubleTo(((global::java.lang.Double)value).doubleValue(), 4);
+                return global::com.telnenix.fa.data.NumberFormatUtil.roundDoubleTo(((global::java.lang.Double)value).doubleValue(), 4);
             }
 
             // A null value is passed through to instancehelper_toString unchecked. Definitions

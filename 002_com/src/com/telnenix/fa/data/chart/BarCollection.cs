@@ -32,7 +32,7 @@ namespace com.telnenix.fa.data.chart
 		// getSubscribeCount.
 		int unsubscribe();
 
-		void removeLastBarChangedListener(com.telnenix.fa.data.chart.LastBarChangeListener lbcl);
+		void removeLastBarChangedListener(com.telnenix.fa.data.LastBarChangeListener lbcl);
 
 		// Maps a calendar time to a bar index in this collection.
 		int getIndex(java.util.GregorianCalendar gc);
@@ -41,7 +41,7 @@ namespace com.telnenix.fa.data.chart
 
 		void subscribe();
 
-		void addLastBarChangedListener(com.telnenix.fa.data.chart.LastBarChangeListener lbcl);
+		void addLastBarChangedListener(com.telnenix.fa.data.LastBarChangeListener lbcl);
 
 		HistoryRequestOptions getHistoryRequestOptions();
 

@@ -4,8 +4,8 @@ namespace com.telnenix.fa.data.cos
 {
 	using COSAction = com.telnenix.fa.data.cos.COSAction;
 	using COSTrigger = com.telnenix.fa.data.cos.COSTrigger;
-	using COSModel = com.telnenix.fa.data.cos.tree.COSModel;
-	using SettingsData = com.telnenix.fa.data.settings.SettingsData;
+	using COSModel = com.telnenix.fa.data.cos.COSModel;
+	using SettingsData = com.telnenix.fa.data.SettingsData;
 	using Element = org.jdom.Element;
 	using Logger = org.slf4j.Logger;
 	using LoggerFactory = org.slf4j.LoggerFactory;

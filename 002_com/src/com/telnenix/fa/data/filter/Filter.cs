@@ -121,7 +121,7 @@ namespace com.telnenix.fa.data.filter
 				// negative. Otherwise a later subscribe would only increment the count and send no
 				// request.
 				subscriptionCount = 0;
-				com.telnenix.fa.requestor.filter.FilterRequester.unSubscribeFilter(this, doFlush, userData.getCurrentServerConnection());
+				com.telnenix.fa.data.filter.FilterRequester.unSubscribeFilter(this, doFlush, userData.getCurrentServerConnection());
 
 				resultList.clear();
 				resultLookup.clear();
@@ -285,7 +285,7 @@ namespace com.telnenix.fa.data.filter
 			if (subscriptionCount <= 0)
 			{
 				subscriptionCount = 1;
-				com.telnenix.fa.requestor.filter.FilterRequester.subscribeFilter(this, doFlush, userData.getCurrentServerConnection());
+				com.telnenix.fa.data.filter.FilterRequester.subscribeFilter(this, doFlush, userData.getCurrentServerConnection());
 			}
 			else
 			{

@@ -119,7 +119,7 @@ namespace com.telnenix.fa.data.oe {
 		/// about as 1,234,568, depending on StrictRoundDecimalFormat rounding.
 		/// </summary>
 		static OEFieldDiscretePrice() {
-			largeFormat = new com.telnenix.fa.data.oe.StrictRoundDecimalFormat();
+			largeFormat = new com.telnenix.fa.data.StrictRoundDecimalFormat();
 			(com.telnenix.fa.data.oe.OEFieldDiscretePrice.largeFormat).setMaximumFractionDigits(0);
 			(com.telnenix.fa.data.oe.OEFieldDiscretePrice.largeFormat).applyPattern(GROUP_NEGATIVE_AS_MINUS);
 		}

@@ -19,9 +19,9 @@ namespace com.telnenix.fa.data.oe
             DECIMAL_PRECISION_EIGHT = "0.00######";
             // format and exactFormat get identical settings here; both keep two to four fraction
             // digits with grouping and a leading minus.
-            format = new com.telnenix.fa.data.oe.StrictRoundDecimalFormat();
-            exactFormat = new com.telnenix.fa.data.oe.UnlimitedPrecisionRoundDecimalFormat();
-            format2DecStrict = new com.telnenix.fa.data.oe.StrictRoundDecimalFormat();
+            format = new com.telnenix.fa.data.StrictRoundDecimalFormat();
+            exactFormat = new com.telnenix.fa.data.UnlimitedPrecisionRoundDecimalFormat();
+            format2DecStrict = new com.telnenix.fa.data.StrictRoundDecimalFormat();
             // The pattern is applied before the digit limits so the fixed two-digit setting is not
             // overridden by it.
             format2DecStrict.applyPattern(GROUP_NEGATIVE_AS_MINUS);

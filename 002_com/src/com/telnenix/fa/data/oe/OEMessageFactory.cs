@@ -136,6 +136,15 @@ namespace com.telnenix.fa.data.oe
 			return newOrderLeg;
 		}
 		
+		/// <summary>
+		/// Parses a whole array holding one message; null for a null array or one without fields.
+		/// </summary>
+		public static OEMessage createOEMessage(byte[] message)
+		{
+			if (message == null)
+				return null;
+			return parseMessage(message, 0, message.Length);
+		}
 		public static OEMessage createOEMessage(byte[] message, int offset, int length)
 		{
 			return parseMessage(message, offset, length);

@@ -1,4 +1,4 @@
-using NServerConnection = com.telnenix.connection.NServerConnection;
+using NServerConnection = com.telnenix.fa.data.NServerConnection;
 using NConnection = com.telnenix.connection.NConnection;
 
 namespace com.telnenix.fa.data.oe

@@ -412,7 +412,7 @@ namespace com.telnenix.fa.data.oe
 			160,
 			127
 		})]
-		public virtual bool matchesToolBarSettings(com.telnenix.fa.data.oe.MessageTableRowAdaptor rowAdaptor)
+		public virtual bool matchesToolBarSettings(com.telnenix.fa.data.MessageTableRowAdaptor rowAdaptor)
 		{
 			com.telnenix.fa.data.oe.OEMessage orderMessage = rowAdaptor.getOrderMessage();
 			global::java.util.Set set = this.searchMap.keySet();
@@ -652,7 +652,7 @@ namespace com.telnenix.fa.data.oe
 			226,
 			69
 		})]
-		private bool doesSymbolMatch(com.telnenix.fa.data.oe.MessageTableRowAdaptor row)
+		private bool doesSymbolMatch(com.telnenix.fa.data.MessageTableRowAdaptor row)
 		{
 			int num = 0;
 			// A null toolbar symbol or a null row never matches.
@@ -1360,7 +1360,7 @@ namespace com.telnenix.fa.data.oe
 			232,
 			70
 		})]
-		public virtual bool isMatch(com.telnenix.fa.data.oe.MessageTableRowAdaptor rowAdaptor)
+		public virtual bool isMatch(com.telnenix.fa.data.MessageTableRowAdaptor rowAdaptor)
 		{
 			int num = 1;
 			com.telnenix.fa.data.oe.OEMessage orderMessage = rowAdaptor.getOrderMessage();

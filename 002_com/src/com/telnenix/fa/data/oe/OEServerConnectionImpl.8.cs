@@ -10,7 +10,7 @@ namespace com.telnenix.fa.data.oe
 
 public partial class OEServerConnectionImpl : java.lang.Object
 {
-    public static void setKeepAliveAction(com.telnenix.fa.guilib.KeepAliveAction keepAliveAction)
+    public static void setKeepAliveAction(com.telnenix.fa.data.oe.KeepAliveAction keepAliveAction)
     {
         if ((object)keepAliveThread != null)
         {
@@ -75,7 +75,7 @@ public partial class OEServerConnectionImpl : java.lang.Object
     public static string getNServerConnectionName()
     {
         java.lang.StringBuffer stringBuffer = new java.lang.StringBuffer();
-        com.telnenix.connection.NServerConnection currentServerConnection = com.telnenix.fa.data.oe.OEServerConnectionImpl.serverConnectionCollection.getCurrentServerConnection();
+        com.telnenix.fa.data.NServerConnection currentServerConnection = com.telnenix.fa.data.oe.OEServerConnectionImpl.serverConnectionCollection.getCurrentServerConnection();
         if ((object)currentServerConnection != null)
         {
             java.net.Socket oESocket = currentServerConnection.getOESocket();

@@ -138,14 +138,14 @@ namespace com.telnenix.fa.data.oe
 		{
 			if (!isLoaded)
 			{
-				com.telnenix.datamodel.user.DataSource ds = com.telnenix.datamodel.user.UserData.getMasterUser();
+				com.telnenix.fa.data.DataSource ds = com.telnenix.fa.data.UserData.getMasterUser();
 				if (ds != null)
 				{
 				java.util.ArrayList tempList = new java.util.ArrayList();
 				java.util.ArrayList tempAliasList = new java.util.ArrayList();
 				//get all the necessary parameters out of the sub-account settings
-				com.telnenix.settings.SettingsCollection _SettingsList = ds.getSettingsList(0);
-					com.telnenix.settings.SettingsData data = _SettingsList.get(SUB_ACCOUNT_SETTINGS);
+				com.telnenix.fa.data.SettingsCollection _SettingsList = ds.getSettingsList(0);
+					com.telnenix.fa.data.SettingsData data = _SettingsList.get(SUB_ACCOUNT_SETTINGS);
 				if (data != null)
 				{
 						// Missing counts read as 0, which leaves the lists empty instead of
@@ -536,7 +536,7 @@ namespace com.telnenix.fa.data.oe
 		/// 0 to the stored count minus 1. Accounts must already be loaded, because each entry is
 		/// resolved against the account maps.
 		/// </summary>
-		private static void  loadDestinationSubAccounts(com.telnenix.settings.SettingsData data)
+		private static void  loadDestinationSubAccounts(com.telnenix.fa.data.SettingsData data)
 		{
 			subAccountDestList.clear();
 			destNameToSubAccountDestMap.clear();
@@ -626,7 +626,7 @@ namespace com.telnenix.fa.data.oe
 			// disabled.
 			try
 			{
-				if (com.telnenix.datamodel.user.UserData.getMasterUser().isFeatureEnabled(java.lang.Integer.valueOf(103)))
+				if (com.telnenix.fa.data.UserData.getMasterUser().isFeatureEnabled(java.lang.Integer.valueOf(103)))
 				{
 					return true;
 				}
@@ -671,7 +671,7 @@ namespace com.telnenix.fa.data.oe
 		/// so written entries are numbered 0..n-1 with no gaps, and NumDestinations equals n.
 		/// Nothing is written when the list is empty, not even a zero count.
 		/// </summary>
-		private static void  saveDestinationSubAccounts(com.telnenix.settings.SettingsData data)
+		private static void  saveDestinationSubAccounts(com.telnenix.fa.data.SettingsData data)
 		{
 			if (data == null)
 			{
@@ -1015,7 +1015,7 @@ namespace com.telnenix.fa.data.oe
 			setDestListPrivate(destList);
 			
 			// then save
-			com.telnenix.settings.SettingsData newData = new com.telnenix.settings.SettingsData(0, SUB_ACCOUNT_SETTINGS, true);
+			com.telnenix.fa.data.SettingsData newData = new com.telnenix.fa.data.SettingsData(0, SUB_ACCOUNT_SETTINGS, true);
 
 			// i advances only for written entries, so stored indices match the count even when
 			// empty entries are skipped.
@@ -1105,7 +1105,7 @@ namespace com.telnenix.fa.data.oe
 				newData.putInt(NUM_SUB_ACCOUNT_NAMES_LID, i);
 			}
 			
-			com.telnenix.datamodel.user.DataSource ds = com.telnenix.datamodel.user.UserData.getMasterUser();
+			com.telnenix.fa.data.DataSource ds = com.telnenix.fa.data.UserData.getMasterUser();
 			if (ds != null)
 			{
 			// Without a master user nothing is saved, but the in-memory lists have already

@@ -13,7 +13,7 @@ namespace com.telnenix.fa.data.oe
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(12)]
-        public static com.telnenix.fa.data.oe.OEMessageVerifier getNewOrderVerifier(com.telnenix.fa.data.oe.OEMessage orderMessage, com.telnenix.fa.data.oe.SymbolData symbolData, com.telnenix.fa.data.oe.settings.OrderEntryDefaults defaults, string limitPriceText, string stopPriceText) {
+        public static com.telnenix.fa.data.oe.OEMessageVerifier getNewOrderVerifier(com.telnenix.fa.data.oe.OEMessage orderMessage, com.telnenix.fa.data.SymbolData symbolData, com.telnenix.fa.data.oe.settings.OrderEntryDefaults defaults, string limitPriceText, string stopPriceText) {
             // Callers get the creator's verifier for this order, symbol, defaults and price texts
             // without knowing the implementation.
             return OEVerifierFactory.oeVerifierCreator.getNewOrderVerifier(orderMessage, symbolData, defaults, limitPriceText, stopPriceText);

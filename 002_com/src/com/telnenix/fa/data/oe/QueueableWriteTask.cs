@@ -23,7 +23,7 @@ internal sealed class QueueableWriteTask : java.lang.Object, java.lang.Runnable
 {
     private const string EMPTY_STRING = "";
     private static org.slf4j.Logger logger;
-    private com.telnenix.connection.NServerConnection connection;
+    private com.telnenix.fa.data.NServerConnection connection;
     private com.telnenix.fa.data.oe.OEMessage oeMessage;
     private byte[] packet;
     private static java.lang.ThreadLocal timeFormatterPerThread;
@@ -31,7 +31,7 @@ internal sealed class QueueableWriteTask : java.lang.Object, java.lang.Runnable
     {
     }
 
-    internal QueueableWriteTask(com.telnenix.connection.NServerConnection connection, com.telnenix.fa.data.oe.OEMessage oeMessage, byte[] packet)
+    internal QueueableWriteTask(com.telnenix.fa.data.NServerConnection connection, com.telnenix.fa.data.oe.OEMessage oeMessage, byte[] packet)
     {
         this.connection = connection;
         this.oeMessage = oeMessage;

@@ -7,7 +7,7 @@ using IKVM.Runtime;
 using Object = java.lang.Object;
 namespace com.telnenix.fa.data.orderimbalance
 {
-	using NServerConnection = com.telnenix.net.NServerConnection;
+	using NServerConnection = com.telnenix.fa.data.NServerConnection;
 	using JavaException = java.lang.Exception;
 	using Object = java.lang.Object;
 

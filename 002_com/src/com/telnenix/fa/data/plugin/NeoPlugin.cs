@@ -12,7 +12,7 @@ namespace com.telnenix.fa.data.plugin
 	/// <summary>
 	/// HashMap whose values() come back sorted rather than in hash order.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	[Signature("<K:Ljava/lang/Object;V:Ljava/lang/Object;>Ljava/util/HashMap<TK;TV;>;")]
 	[SourceFile("NeoPlugin.java"), Modifiers(Modifiers.Super)]
 	public sealed class PluginHashMap : HashMap
@@ -26,9 +26,9 @@ namespace com.telnenix.fa.data.plugin
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Signature("(Ljava/util/Collection<Ljava/lang/Object;>;)[Ljava/lang/Comparable;")]
 		[LineNumberTable(new byte[] { 162, 44, 108, 103, 132, 103, 136, 233, 59, 236, 72, 102 })]
-		public static System.IComparable[] sort(Collection a)
+		public static global::System.IComparable[] sort(Collection a)
 		{
-			System.IComparable[] array = new System.IComparable[a.size()];
+			global::System.IComparable[] array = new global::System.IComparable[a.size()];
 			Iterator iterator = a.iterator();
 			int num = 0;
 			for (; iterator.hasNext(); num++)
@@ -36,9 +36,9 @@ namespace com.telnenix.fa.data.plugin
 				object o = iterator.next();
 				// Elements that are not comparable leave a null slot in the array, so the result
 				// always has the collection's size, with nulls where such values stood.
-				if (o is System.IComparable)
+				if (o is global::System.IComparable)
 				{
-					array[num] = (System.IComparable)o;
+					array[num] = (global::System.IComparable)o;
 				}
 			}
 			// The order comes from Util.sortArray, so nothing here fixes how null slots are
@@ -57,14 +57,14 @@ namespace com.telnenix.fa.data.plugin
 		public override Collection values()
 		{
 			Collection collection = base.values();
-			System.IComparable[] array = sort(collection);
+			global::System.IComparable[] array = sort(collection);
 			ArrayList list = new ArrayList();
-			System.IComparable[] array2 = array;
+			global::System.IComparable[] array2 = array;
 			int num = array2.Length;
 			int i = 0;
 			for (; i < num; i = 1 + i)
 			{
-				System.IComparable o = array2[i];
+				global::System.IComparable o = array2[i];
 				((Collection)list).add(o);
 			}
 			return list;

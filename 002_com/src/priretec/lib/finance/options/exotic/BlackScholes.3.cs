@@ -36,7 +36,7 @@ namespace priretec.lib.finance.options.exotic
 							}
 							if (flag == 0)
 							{
-								constantIndices.add((System.Object) (System.Int32) i);
+								constantIndices.add((global::System.Object) (global::System.Int32) i);
 							}
 						}
                         
@@ -44,7 +44,7 @@ namespace priretec.lib.finance.options.exotic
                         
 						for (int i = 0; i <= constantIndices.size() - 1; i++)
 						{
-							this.constantIndices[i] = ((System.Int32) constantIndices.get(i));
+							this.constantIndices[i] = ((global::System.Int32) constantIndices.get(i));
 						}
 					}
 
@@ -416,7 +416,7 @@ namespace priretec.lib.finance.options.exotic
 			/// An implementation of a principal component analysis (PCA) as an q-dimensional 
 			/// approximation of a time-dependent surface in a hibert space
 			/// </summary>
-			internal sealed partial class PrincipalComponentAnalysis:System.Object
+			internal sealed partial class PrincipalComponentAnalysis:global::System.Object
 			{
 				
 				internal int kMax;

@@ -4,9 +4,9 @@ namespace priretec.lib.finance.options.exotic
 	using java.util;
 	using System;
 
-	public partial class BlackScholes : java.lang.Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+	public partial class BlackScholes : java.lang.Object, java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
-		public sealed partial class BlackScholesImplementation : java.lang.Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+		public sealed partial class BlackScholesImplementation : java.lang.Object, java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 		{
 			internal sealed partial class BarrierContractPathDependent : priretec.lib.finance.options.exotic.BlackScholes.BlackScholesImplementation.FixedExchangeMomentsContractCommon, priretec.lib.finance.options.exotic.BlackScholes.BlackScholesImplementation.FixedExchangeMomentsContract, priretec.lib.finance.options.exotic.BlackScholes.BlackScholesImplementation.GeneralContract, java.io.Serializable.__Interface
 			{

@@ -21,7 +21,7 @@ namespace priretec.lib.finance.options.exotic
 		[LineNumberTable(150)]
 		public double updatingFormula(int i, double d, double d1)
 		{
-			return System.Math.Max(d1, d);
+			return global::System.Math.Max(d1, d);
 		}
 	}
 

@@ -46,11 +46,11 @@ namespace priretec.lib.finance.options.exotic
 			{
 				// Bull spread from calls: e.g. strikeCall=110, strikePut=100, spot 105 gives |0 -
 				// 5| = 5; above both strikes it caps at the strike gap of 10.
-				return System.Math.Abs(System.Math.Max(darr[0] - strikeCall, (double) 0f) - System.Math.Max(darr[0] - strikePut, (double) 0f));
+				return global::System.Math.Abs(global::System.Math.Max(darr[0] - strikeCall, (double) 0f) - global::System.Math.Max(darr[0] - strikePut, (double) 0f));
 			}
 			// Every kind other than bull is priced as a bear spread from puts: e.g. spot 95 with
 			// the strikes above gives |15 - 5| = 10.
-			return System.Math.Abs(System.Math.Max(strikeCall - darr[0], (double) 0f) - System.Math.Max(strikePut - darr[0], (double) 0f));
+			return global::System.Math.Abs(global::System.Math.Max(strikeCall - darr[0], (double) 0f) - global::System.Math.Max(strikePut - darr[0], (double) 0f));
 		}
 		
 		[HideFromJava]

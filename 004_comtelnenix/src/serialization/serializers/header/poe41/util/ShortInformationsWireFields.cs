@@ -177,7 +177,7 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
         /// </summary>
         /// <param name="buffer">the buffer to write to</param>
         /// <param name="interactionInformationsHash"></param>
-        public override void writeToByteBuffer(ByteBuffer buffer, com.telnenix.serialization.serializers.header.poe41.HashedHeader header)
+        public override void writeToByteBuffer(ByteBuffer buffer, com.telnenix.serialization.HashedHeader header)
         {
             // A missing key writes nothing at all, which keeps the output in line with
             // getWireSizeInBytes returning 0 for that key.
@@ -196,7 +196,7 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
         /// </summary>
         /// <param name="header">the object to derive the length of the region from.</param>
        /// <returns>the number of bytes the objects properties are stretched over in the byte array</returns>
-        public override int getWireSizeInBytes(com.telnenix.serialization.serializers.header.poe41.HashedHeader header)
+        public override int getWireSizeInBytes(com.telnenix.serialization.HashedHeader header)
         {
             // Must agree with writeToByteBuffer byte for byte, or a buffer sized from these
             // results may be too small or too large.
@@ -258,7 +258,7 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
         /// <param name="buffer">the buffer to write to</param>
         /// <param name="header">the pair to serialize</param>
         /// <exception cref="ByteBufferOverflowException">if writing to <code>buffer</code> would overflow it.</exception>
-        public  override void writeToByteBuffer(ByteBuffer buffer, com.telnenix.serialization.serializers.header.poe41.HashedHeader header)
+        public  override void writeToByteBuffer(ByteBuffer buffer, com.telnenix.serialization.HashedHeader header)
         {
             // Tag and size are written before the value is checked, so a negative value is still
             // written in full with the warning logged only beside it.
@@ -357,7 +357,7 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
         /// <param name="buffer">the buffer to write to</param>
         /// <param name="header">the pair to serialize</param>
         /// <exception cref="ByteBufferOverflowException">if writing to <code>buffer</code> would overflow it.</exception>
-        public  override void writeToByteBuffer(ByteBuffer buffer, com.telnenix.serialization.serializers.header.poe41.HashedHeader header)
+        public  override void writeToByteBuffer(ByteBuffer buffer, com.telnenix.serialization.HashedHeader header)
         {
             if (header.keyExists(headerKey))
             {

@@ -79,7 +79,7 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
         /// </summary>
         /// <param name="buffer"></param>
         /// <exception cref="UnsupportedOperationException">always</exception>
-        public override void writeToByteBuffer(ByteBuffer buffer, com.telnenix.serialization.serializers.header.poe41.HashedHeader header)
+        public override void writeToByteBuffer(ByteBuffer buffer, com.telnenix.serialization.HashedHeader header)
         {
             // The field is read-only: with no header key or type, it cannot be written back or
             // sized.

@@ -58,7 +58,7 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
         /// </summary>
         /// <param name="buffer">the buffer to write to</param>
         /// <param name="interactionInformationsHash"></param>
-        public override void writeToByteBuffer(ByteBuffer buffer, com.telnenix.serialization.serializers.header.poe41.HashedHeader header)
+        public override void writeToByteBuffer(ByteBuffer buffer, com.telnenix.serialization.HashedHeader header)
         {
             if (header.keyExists(headerKey))
             {

@@ -5,7 +5,7 @@ namespace com.telnenix.fa.data.algoGenetics.documents
 	using javax.swing.text;
 	using System.Runtime.CompilerServices;
 	
-	[System.Serializable]
+	[global::System.Serializable]
 	public class AGNamedElementTextDocument : PlainDocument
 	{
 		private int maximumLength;

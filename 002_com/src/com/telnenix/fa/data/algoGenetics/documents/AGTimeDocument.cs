@@ -6,7 +6,7 @@ namespace com.telnenix.fa.data.algoGenetics.documents
     using javax.swing.text;
     using System.Runtime.CompilerServices;
 
-    [System.Serializable]
+    [global::System.Serializable]
     public class AGTimeDocument : PlainDocument
     {
         private const string STARTING_VALUE = "12:00 am";

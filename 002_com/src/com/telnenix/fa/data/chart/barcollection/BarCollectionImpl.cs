@@ -9,7 +9,7 @@ namespace com.telnenix.fa.data.chart.barcollection
   {
     private string symbol;
     private global::com.telnenix.fa.data.chart.HistoryRequestOptions historyRequestOptions;
-    private global::com.telnenix.fa.data.StudyCollectionData studyCollection;
+    private global::com.telnenix.fa.data.chart.StudyCollectionData studyCollection;
     private int subscribeCount;
     private bool bListening;
     private global::com.telnenix.fa.data.SymbolData masterSymbolData;
@@ -17,11 +17,11 @@ namespace com.telnenix.fa.data.chart.barcollection
     private global::com.telnenix.fa.data.chart.barcollection.BarCollectionImpl.NewOpenHighLowListener ohlListener;
     private int tradeBidAskTickType;
     private int totalEQVolWidths;
-    private global::com.telnenix.chart.util.RsiDate startTime;
-    private global::com.telnenix.chart.util.RsiDate stopTime;
+    private global::com.telnenix.fa.data.RsiDate startTime;
+    private global::com.telnenix.fa.data.RsiDate stopTime;
     private bool listensForTrades;
     private bool canAddTodaysData;
-    private global::com.telnenix.fa.data.user.DataSource userData;
+    private global::com.telnenix.fa.data.DataSource userData;
     private int numBufferBars;
     private bool doBufferBars;
     private bool completed;
@@ -39,10 +39,10 @@ namespace com.telnenix.fa.data.chart.barcollection
     internal BarCollectionImpl()
     {
       this.historyRequestOptions = new global::com.telnenix.fa.data.chart.HistoryRequestOptions();
-      this.studyCollection = new global::com.telnenix.fa.data.StudyCollectionData();
+      this.studyCollection = new global::com.telnenix.fa.data.chart.StudyCollectionData();
       this.subscribeCount = 0;
       this.bListening = false;
-      this.startTime = new global::com.telnenix.chart.util.RsiDate();
+      this.startTime = new global::com.telnenix.fa.data.RsiDate();
       this.listensForTrades = true;
       this.canAddTodaysData = true;
       this.completed = false;
@@ -54,13 +54,13 @@ namespace com.telnenix.fa.data.chart.barcollection
       this.minTickBufferBarPercent = 0.1f;
     }
 
-    internal BarCollectionImpl(global::com.telnenix.fa.data.user.DataSource userData, global::com.telnenix.fa.data.SymbolData masterSymbolData, global::com.telnenix.fa.data.chart.HistoryRequestOptions historyRequestOptions)
+    internal BarCollectionImpl(global::com.telnenix.fa.data.DataSource userData, global::com.telnenix.fa.data.SymbolData masterSymbolData, global::com.telnenix.fa.data.chart.HistoryRequestOptions historyRequestOptions)
     {
       this.historyRequestOptions = new global::com.telnenix.fa.data.chart.HistoryRequestOptions();
-      this.studyCollection = new global::com.telnenix.fa.data.StudyCollectionData();
+      this.studyCollection = new global::com.telnenix.fa.data.chart.StudyCollectionData();
       this.subscribeCount = 0;
       this.bListening = false;
-      this.startTime = new global::com.telnenix.chart.util.RsiDate();
+      this.startTime = new global::com.telnenix.fa.data.RsiDate();
       this.listensForTrades = true;
       this.canAddTodaysData = true;
       this.completed = false;
@@ -525,7 +525,7 @@ namespace com.telnenix.fa.data.chart.barcollection
       if (!this.bListening)
         return;
       if (this.tradeListener != null && this.masterSymbolData != null)
-        global::com.telnenix.fa.data.user.UserData.getMasterUser().getPortfolio().removeSymbolChangedListener(this.masterSymbolData, this.tradeListener);
+        global::com.telnenix.fa.data.UserData.getMasterUser().getPortfolio().removeSymbolChangedListener(this.masterSymbolData, this.tradeListener);
       global::com.telnenix.@event.EventRegistry.removeListener("OpenHighLow" + this.symbol, this.ohlListener);
     }
 
@@ -614,22 +614,22 @@ namespace com.telnenix.fa.data.chart.barcollection
       return this.getBarAt(this.getLastFilledBarIndex());
     }
 
-    public global::com.telnenix.chart.util.RsiDate getStartTime()
+    public global::com.telnenix.fa.data.RsiDate getStartTime()
     {
       return this.startTime;
     }
 
-    public void setStartTime(global::com.telnenix.chart.util.RsiDate startTime)
+    public void setStartTime(global::com.telnenix.fa.data.RsiDate startTime)
     {
       this.startTime = startTime;
     }
 
-    public global::com.telnenix.chart.util.RsiDate getStopTime()
+    public global::com.telnenix.fa.data.RsiDate getStopTime()
     {
       return this.stopTime;
     }
 
-    public void setStopTime(global::com.telnenix.chart.util.RsiDate stopTime)
+    public void setStopTime(global::com.telnenix.fa.data.RsiDate stopTime)
     {
       this.stopTime = stopTime;
     }
@@ -669,7 +669,7 @@ namespace com.telnenix.fa.data.chart.barcollection
             // Widens the trade listener's change mask before registering, so the extra change
             // types arrive from the first event.
             this.tradeListener.setChangeTypeMask(this.tradeListener.getChangeTypeMask() | 4 | 8 | 16);
-            global::com.telnenix.fa.data.PortfolioData portfolio = global::com.telnenix.fa.data.user.UserData.getMasterUser().getPortfolio();
+            global::com.telnenix.fa.data.PortfolioData portfolio = global::com.telnenix.fa.data.UserData.getMasterUser().getPortfolio();
             global::com.telnenix.fa.@event.SymbologyInfo.TouchStaticInitializer();
             portfolio.addSymbolChangedListener(new global::com.telnenix.fa.@event.SymbologyInfo(this.symbol), this.tradeListener);
             global::com.telnenix.@event.EventRegistry.addListener("OpenHighLow" + this.symbol, this.ohlListener);
@@ -752,7 +752,7 @@ namespace com.telnenix.fa.data.chart.barcollection
       if (!global::com.telnenix.util.MarketHours.isTodayATradingDay())
         return;
       if (this.masterSymbolData == null)
-        this.masterSymbolData = global::com.telnenix.fa.data.user.UserData.getMasterUser().getPortfolio().getSymbol(this.symbol);
+        this.masterSymbolData = global::com.telnenix.fa.data.UserData.getMasterUser().getPortfolio().getSymbol(this.symbol);
       if (this.masterSymbolData == null || !this.canAddTodaysData)
         return;
       int serverPriceBase = this.masterSymbolData.getServerPriceBase();
@@ -771,7 +771,7 @@ namespace com.telnenix.fa.data.chart.barcollection
         {
           currentB = global::com.telnenix.fa.data.chart.bardata.BarDataFactory.getInstance((global::com.telnenix.fa.data.chart.BarCollection) this);
           this.addBar(currentB);
-          global::java.util.GregorianCalendar calcTodaysBarTime = global::com.telnenix.fa.data.chart.barcollection.BarCollectionUtil.calcTodaysBarTime();
+          global::java.util.GregorianCalendar calcTodaysBarTime = global::com.telnenix.fa.data.chart.BarCollectionUtil.calcTodaysBarTime();
           currentB.setTime(calcTodaysBarTime);
         }
         currentB.setOpen(num2);
@@ -789,7 +789,7 @@ namespace com.telnenix.fa.data.chart.barcollection
     public void updateWeeklyOrMonthlyBarWithTodaysData()
     {
       if (this.masterSymbolData == null)
-        this.masterSymbolData = global::com.telnenix.fa.data.user.UserData.getMasterUser().getPortfolio().getSymbol(this.symbol);
+        this.masterSymbolData = global::com.telnenix.fa.data.UserData.getMasterUser().getPortfolio().getSymbol(this.symbol);
       if (this.masterSymbolData == null)
         return;
       global::com.telnenix.fa.data.chart.BarData lastBar = this.getLastBar();
@@ -1033,7 +1033,7 @@ namespace com.telnenix.fa.data.chart.barcollection
       return num1;
     }
 
-    public global::com.telnenix.fa.data.StudyCollectionData getStudyCollection()
+    public global::com.telnenix.fa.data.chart.StudyCollectionData getStudyCollection()
     {
       return this.studyCollection;
     }
@@ -1062,13 +1062,13 @@ namespace com.telnenix.fa.data.chart.barcollection
       int tradeBidAskTickType = this.getTradeBidAskTickType();
       int numOfBars = this.historyRequestOptions.getNumOfBars();
       int numOfDays = this.historyRequestOptions.getNumOfDays();
-      return global::com.telnenix.fa.data.chart.barcollection.BarCollectionUtil.calcDataReceivedEventString(symbol, timeInterval, barSize, numOfBars, numOfDays, tradeBidAskTickType);
+      return global::com.telnenix.fa.data.chart.BarCollectionUtil.calcDataReceivedEventString(symbol, timeInterval, barSize, numOfBars, numOfDays, tradeBidAskTickType);
     }
 
     public string calcHashKey()
     {
       int tradeBidAskTickType = this.getTradeBidAskTickType();
-      return global::com.telnenix.fa.data.chart.barcollection.BarCollectionUtil.calcHashKey(this.historyRequestOptions, tradeBidAskTickType);
+      return global::com.telnenix.fa.data.chart.BarCollectionUtil.calcHashKey(this.historyRequestOptions, tradeBidAskTickType);
     }
 
     // Removes only the final bar, and only when it lies past the last-filled index, so real data

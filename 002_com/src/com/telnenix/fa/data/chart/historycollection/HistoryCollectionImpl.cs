@@ -2,14 +2,14 @@ using Object = java.lang.Object;
 namespace com.telnenix.fa.data.chart.historycollection{
 using NHistoryReturnedEvent = com.telnenix.fa.data.chart.NHistoryReturnedEvent;
 using HistoryCollection = com.telnenix.fa.data.chart.HistoryCollection;
-using BarCollection = com.telnenix.fa.data.chart.barcollection.BarCollection;
+using BarCollection = com.telnenix.fa.data.chart.BarCollection;
 using BarCollectionFactory = com.telnenix.fa.data.chart.barcollection.BarCollectionFactory;
 using NHistoryListener = com.telnenix.fa.data.chart.NHistoryListener;
 using HistoryRequestOptions = com.telnenix.fa.data.chart.HistoryRequestOptions;
-using NHistoryRequest = com.telnenix.fa.data.chart.NHistoryRequest;
+using NHistoryRequest = com.telnenix.fa.data.chart.historycollection.NHistoryRequest;
 using NSymbolChangedEvent = com.telnenix.fa.data.NSymbolChangedEvent;
 using NSymbolChangedListener = com.telnenix.fa.data.NSymbolChangedListener;
-using RsiDate = com.telnenix.fa.data.chart.RsiDate;
+using RsiDate = com.telnenix.fa.data.RsiDate;
 using Hashtable = java.util.Hashtable;
 using Vector = java.util.Vector;
 using ConcurrentHashMap = java.util.concurrent.ConcurrentHashMap;

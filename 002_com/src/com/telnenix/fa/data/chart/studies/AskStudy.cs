@@ -1,6 +1,6 @@
 namespace com.telnenix.fa.data.chart.studies{
-using BarData = com.telnenix.fa.data.chart.barcollection.BarData;
-using BarCollection = com.telnenix.fa.data.chart.barcollection.BarCollection;
+using BarData = com.telnenix.fa.data.chart.BarData;
+using BarCollection = com.telnenix.fa.data.chart.BarCollection;
 using HistoryRequestOptions = com.telnenix.fa.data.chart.HistoryRequestOptions;
 
     public class AskStudy : StudyAction

@@ -1,11 +1,11 @@
 namespace com.telnenix.fa.data.chart.studies
 {
-	using StudyParameterData = com.telnenix.fa.data.chart.data.StudyParameterData;
-	using StudyResultData = com.telnenix.fa.data.chart.data.StudyResultData;
-	using ChartOrderWrapper = com.telnenix.fa.data.chart.orders.ChartOrderWrapper;
-	using BarCollection = com.telnenix.fa.data.finance.bars.BarCollection;
-	using HistoryRequestOptions = com.telnenix.fa.data.finance.bars.HistoryRequestOptions;
-	using StudyInfoData = com.telnenix.fa.data.finance.data.StudyInfoData;
+	using StudyParameterData = com.telnenix.fa.data.chart.StudyParameterData;
+	using StudyResultData = com.telnenix.fa.data.chart.StudyResultData;
+	using ChartOrderWrapper = com.telnenix.fa.data.chart.ChartOrderWrapper;
+	using BarCollection = com.telnenix.fa.data.chart.BarCollection;
+	using HistoryRequestOptions = com.telnenix.fa.data.chart.HistoryRequestOptions;
+	using StudyInfoData = com.telnenix.fa.data.chart.StudyInfoData;
 
 	/// <summary>
 	/// Publishes the channel index and a smoothing of it.

@@ -1,8 +1,8 @@
 namespace com.telnenix.fa.data.chart.studies
 {
-	using StudyResultData = com.telnenix.fa.data.chart.data.StudyResultData;
-	using BarCollection = com.telnenix.fa.data.finance.bars.BarCollection;
-	using StudyInfoData = com.telnenix.fa.data.finance.data.StudyInfoData;
+	using StudyResultData = com.telnenix.fa.data.chart.StudyResultData;
+	using BarCollection = com.telnenix.fa.data.chart.BarCollection;
+	using StudyInfoData = com.telnenix.fa.data.chart.StudyInfoData;
 
 	public class EnvEquiLinearStudy : EnvelopeStudy
 	{

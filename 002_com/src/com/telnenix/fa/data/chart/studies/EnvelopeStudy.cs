@@ -1,5 +1,5 @@
 namespace com.telnenix.fa.data.chart.studies{
-using BarCollection = com.telnenix.fa.data.chart.barcollection.BarCollection;
+using BarCollection = com.telnenix.fa.data.chart.BarCollection;
 using HistoryRequestOptions = com.telnenix.fa.data.chart.HistoryRequestOptions;
 
     public abstract class EnvelopeStudy : StudyAction

@@ -1,14 +1,14 @@
 namespace com.telnenix.fa.data.chart.studies
 {
-	using FieldID = com.telnenix.fa.data.chart.data.FieldID;
-	using FieldIDList = com.telnenix.fa.data.chart.data.FieldIDList;
-	using StudyParameterData = com.telnenix.fa.data.chart.data.StudyParameterData;
-	using StudyResultData = com.telnenix.fa.data.chart.data.StudyResultData;
-	using ChartOrderWrapper = com.telnenix.fa.data.chart.orders.ChartOrderWrapper;
-	using BarCollection = com.telnenix.fa.data.finance.bars.BarCollection;
-	using BarData = com.telnenix.fa.data.finance.bars.BarData;
-	using HistoryRequestOptions = com.telnenix.fa.data.finance.bars.HistoryRequestOptions;
-	using StudyInfoData = com.telnenix.fa.data.finance.data.StudyInfoData;
+	using FieldID = com.telnenix.fa.data.FieldID;
+	using FieldIDList = com.telnenix.fa.data.FieldIDList;
+	using StudyParameterData = com.telnenix.fa.data.chart.StudyParameterData;
+	using StudyResultData = com.telnenix.fa.data.chart.StudyResultData;
+	using ChartOrderWrapper = com.telnenix.fa.data.chart.ChartOrderWrapper;
+	using BarCollection = com.telnenix.fa.data.chart.BarCollection;
+	using BarData = com.telnenix.fa.data.chart.BarData;
+	using HistoryRequestOptions = com.telnenix.fa.data.chart.HistoryRequestOptions;
+	using StudyInfoData = com.telnenix.fa.data.chart.StudyInfoData;
 
 	/// <summary>
 	/// On-balance volume from one input field, optionally smoothed before the volume is

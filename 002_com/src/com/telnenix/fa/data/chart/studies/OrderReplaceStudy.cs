@@ -1,12 +1,12 @@
 namespace com.telnenix.fa.data.chart.studies
 {
-	using StudyResultData = com.telnenix.fa.data.chart.data.StudyResultData;
-	using ChartOrderWrapper = com.telnenix.fa.data.chart.orders.ChartOrderWrapper;
-	using ChartOEMessageWrapper = com.telnenix.fa.data.chart.orders.ChartOEMessageWrapper;
-	using BarCollection = com.telnenix.fa.data.finance.bars.BarCollection;
-	using BarData = com.telnenix.fa.data.finance.bars.BarData;
-	using HistoryRequestOptions = com.telnenix.fa.data.finance.bars.HistoryRequestOptions;
-	using StudyInfoData = com.telnenix.fa.data.finance.data.StudyInfoData;
+	using StudyResultData = com.telnenix.fa.data.chart.StudyResultData;
+	using ChartOrderWrapper = com.telnenix.fa.data.chart.ChartOrderWrapper;
+	using ChartOEMessageWrapper = com.telnenix.fa.data.chart.ChartOEMessageWrapper;
+	using BarCollection = com.telnenix.fa.data.chart.BarCollection;
+	using BarData = com.telnenix.fa.data.chart.BarData;
+	using HistoryRequestOptions = com.telnenix.fa.data.chart.HistoryRequestOptions;
+	using StudyInfoData = com.telnenix.fa.data.chart.StudyInfoData;
 	using OEFieldAction = com.telnenix.fa.data.oe.OEFieldAction;
 	using OEMessage = com.telnenix.fa.data.oe.OEMessage;
 

@@ -1,11 +1,11 @@
 namespace com.telnenix.fa.data.chart.studies
 {
-	using StudyResultData = com.telnenix.fa.data.chart.data.StudyResultData;
-	using ChartOrderWrapper = com.telnenix.fa.data.chart.orders.ChartOrderWrapper;
-	using BarCollection = com.telnenix.fa.data.finance.bars.BarCollection;
-	using BarData = com.telnenix.fa.data.finance.bars.BarData;
-	using HistoryRequestOptions = com.telnenix.fa.data.finance.bars.HistoryRequestOptions;
-	using StudyInfoData = com.telnenix.fa.data.finance.data.StudyInfoData;
+	using StudyResultData = com.telnenix.fa.data.chart.StudyResultData;
+	using ChartOrderWrapper = com.telnenix.fa.data.chart.ChartOrderWrapper;
+	using BarCollection = com.telnenix.fa.data.chart.BarCollection;
+	using BarData = com.telnenix.fa.data.chart.BarData;
+	using HistoryRequestOptions = com.telnenix.fa.data.chart.HistoryRequestOptions;
+	using StudyInfoData = com.telnenix.fa.data.chart.StudyInfoData;
 
 	/// <summary>
 	/// Volume-weighted average of closing prices, accumulated from the first bar to each bar.

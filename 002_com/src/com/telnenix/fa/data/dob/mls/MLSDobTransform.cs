@@ -18,7 +18,7 @@ namespace com.telnenix.fa.data.dob.mls
 		[HideFromReflection]
 		public abstract object apply(object obj0);
 
-		public static global::com.telnenix.fa.data.dob.mls.MLSDobTransform buildFor(global::com.telnenix.fa.data.syntheticSymbol.multileg.mls.MultiLegSpread spread, global::com.telnenix.fa.data.DepthOfBook.DepthOfBookListener listener)
+		public static global::com.telnenix.fa.data.dob.mls.MLSDobTransform buildFor(global::com.telnenix.fa.data.syntheticSymbol.multileg.mls.MultiLegSpread spread, global::com.telnenix.fa.data.dob.DepthOfBook.DepthOfBookListener listener)
 		{
 			switch (spread.getExDest())
 			{
@@ -61,7 +61,7 @@ namespace com.telnenix.fa.data.dob.mls
 			protected internal int maxEntries;
 
 			[Modifiers(Modifiers.Protected | Modifiers.Final)]
-			protected internal global::com.telnenix.fa.data.DepthOfBook.DepthOfBookListener listener;
+			protected internal global::com.telnenix.fa.data.dob.DepthOfBook.DepthOfBookListener listener;
 
 			protected internal global::java.lang.Double pricingFactorAdjustment;
 
@@ -253,7 +253,7 @@ namespace com.telnenix.fa.data.dob.mls
 				return mMSortInfo;
 			}
 
-			internal CalculatingTransform(global::com.telnenix.fa.data.syntheticSymbol.multileg.mls.MultiLegSpread spread, int maxEntries, int scale, global::com.telnenix.fa.data.DepthOfBook.DepthOfBookListener listener) : base(spread)
+			internal CalculatingTransform(global::com.telnenix.fa.data.syntheticSymbol.multileg.mls.MultiLegSpread spread, int maxEntries, int scale, global::com.telnenix.fa.data.dob.DepthOfBook.DepthOfBookListener listener) : base(spread)
 			{
 				pricingFactorAdjustment = global::java.lang.Double.valueOf(1.0);
 				isCalculatable = false;
@@ -288,7 +288,7 @@ namespace com.telnenix.fa.data.dob.mls
 		{
 			internal static global::java.math.BigDecimal zero;
 
-			internal DifferenceTransform(global::com.telnenix.fa.data.syntheticSymbol.multileg.mls.MultiLegSpread spread, int maxEntries, int scale, global::com.telnenix.fa.data.DepthOfBook.DepthOfBookListener listener) : base(spread, maxEntries, scale, listener)
+			internal DifferenceTransform(global::com.telnenix.fa.data.syntheticSymbol.multileg.mls.MultiLegSpread spread, int maxEntries, int scale, global::com.telnenix.fa.data.dob.DepthOfBook.DepthOfBookListener listener) : base(spread, maxEntries, scale, listener)
 			{
 			}
 
@@ -383,7 +383,7 @@ namespace com.telnenix.fa.data.dob.mls
 		[SourceFile("MLSDobTransform.java")]
 		internal sealed class RatioTransform : global::com.telnenix.fa.data.dob.mls.MLSDobTransform.CalculatingTransform
 		{
-			internal RatioTransform(global::com.telnenix.fa.data.syntheticSymbol.multileg.mls.MultiLegSpread spread, int maxEntries, int scale, global::com.telnenix.fa.data.DepthOfBook.DepthOfBookListener listener) : base(spread, maxEntries, scale, listener)
+			internal RatioTransform(global::com.telnenix.fa.data.syntheticSymbol.multileg.mls.MultiLegSpread spread, int maxEntries, int scale, global::com.telnenix.fa.data.dob.DepthOfBook.DepthOfBookListener listener) : base(spread, maxEntries, scale, listener)
 			{
 			}
 

@@ -12,7 +12,7 @@ namespace com.telnenix.fa.data.ioi.message
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]{159, 166, 242, 47, 103, 231, 82, 131, 108, 140})]
-		public IOIFieldPreferredSymbol(com.telnenix.fa.data.ioi.message.SymbolData symbolData):base(662, "")
+		public IOIFieldPreferredSymbol(com.telnenix.fa.data.SymbolData symbolData):base(662, "")
 		{
 			// Both symbols start null so that a null symbolData leaves the field with nothing to
 			// show.

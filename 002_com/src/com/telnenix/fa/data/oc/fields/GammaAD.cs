@@ -17,7 +17,7 @@ namespace com.telnenix.fa.data.oc.fields
 		public override double getDoubleValue()
 		{
 			double result = 0f;
-			global::com.telnenix.fa.data.sec.SymbolData sd = getParent();
+			global::com.telnenix.fa.data.SymbolData sd = getParent();
 			if (sd != null && sd.isOption())
 			{
 				// Attribute 3868 holds the option's OptionData. If it is absent the value stays 0.
@@ -40,7 +40,7 @@ namespace com.telnenix.fa.data.oc.fields
 		public override string toString()
 		{
 			string result = "";
-			global::com.telnenix.fa.data.sec.SymbolData sd = getParent();
+			global::com.telnenix.fa.data.SymbolData sd = getParent();
 			// With no parent the text is empty, and for non-options it is "n/a".
 			if (sd != null)
 				if (sd.isOption())

@@ -5,7 +5,7 @@ namespace com.telnenix.fa.data.oc.fields
 	using System.Runtime.CompilerServices;
 
 	using DoubleAD = com.telnenix.fa.data.DoubleAD;
-	using NumberFormatUtil = com.telnenix.fa.utils.NumberFormatUtil;
+	using NumberFormatUtil = com.telnenix.fa.data.NumberFormatUtil;
 
 	/// <summary>
 	/// Implied volatility display field, read from the option's OptionDataAD attribute 3868.
@@ -16,7 +16,7 @@ namespace com.telnenix.fa.data.oc.fields
 		public override double getDoubleValue()
 		{
 			double result = 0f;
-			global::com.telnenix.fa.data.sec.SymbolData sd = getParent();
+			global::com.telnenix.fa.data.SymbolData sd = getParent();
 			if (sd != null && sd.isOption())
 			{
 				global::com.telnenix.fa.data.oc.fields.OptionDataAD od = (global::com.telnenix.fa.data.oc.fields.OptionDataAD) sd.getAttribute(3868);
@@ -37,7 +37,7 @@ namespace com.telnenix.fa.data.oc.fields
 		public override string toString()
 		{
 			string result = "";
-			global::com.telnenix.fa.data.sec.SymbolData sd = getParent();
+			global::com.telnenix.fa.data.SymbolData sd = getParent();
 			if (sd != null)
 				if (sd.isOption())
 				{
@@ -50,7 +50,7 @@ namespace com.telnenix.fa.data.oc.fields
 					else
 					{
 						// Formatted with the dollar rounding helper, not the base DoubleAD text.
-						string str = global::com.telnenix.fa.utils.NumberFormatUtil.roundDoubleToDollarDisplay(dv);
+						string str = global::com.telnenix.fa.data.NumberFormatUtil.roundDoubleToDollarDisplay(dv);
 						result = str;
 					}
 				}

@@ -5,7 +5,7 @@ namespace com.telnenix.fa.data.oc.fields
 	using System.Runtime.CompilerServices;
 
 	using DoubleAD = com.telnenix.fa.data.DoubleAD;
-	using PriceAD = com.telnenix.fa.data.sec.fields.PriceAD;
+	using PriceAD = com.telnenix.fa.data.PriceAD;
 
 	/// <summary>
 	/// Intrinsic value display field: the underlier's last price against the strike.
@@ -16,7 +16,7 @@ namespace com.telnenix.fa.data.oc.fields
 		public override double getDoubleValue()
 		{
 			double result = 0f;
-			global::com.telnenix.fa.data.sec.SymbolData sd = getParent();
+			global::com.telnenix.fa.data.SymbolData sd = getParent();
 			if (sd != null && sd.isOption())
 			{
 				global::com.telnenix.fa.data.oc.fields.OptionDataAD od = (global::com.telnenix.fa.data.oc.fields.OptionDataAD) sd.getAttribute(3868);
@@ -25,12 +25,12 @@ namespace com.telnenix.fa.data.oc.fields
 					global::com.telnenix.fa.data.oc.OptionData optionData = (global::com.telnenix.fa.data.oc.OptionData) od.getValue();
 					if (optionData != null)
 					{
-						global::com.telnenix.fa.data.sec.SymbolData uSymbol = optionData.getUnderlierSymbolData();
+						global::com.telnenix.fa.data.SymbolData uSymbol = optionData.getUnderlierSymbolData();
 						if (uSymbol != null)
 						{
 							// Attribute 116 of the underlier is read as its price. Without it the
 							// result stays 0.
-							com.telnenix.fa.data.sec.fields.PriceAD lpAD = (global::com.telnenix.fa.data.sec.fields.PriceAD) uSymbol.getAttribute(116);
+							com.telnenix.fa.data.PriceAD lpAD = (global::com.telnenix.fa.data.PriceAD) uSymbol.getAttribute(116);
 							double strikePrice = optionData.getStrikePrice();
 							if (lpAD != null)
 							{
@@ -62,7 +62,7 @@ namespace com.telnenix.fa.data.oc.fields
 		public override string toString()
 		{
 			string result = "";
-			global::com.telnenix.fa.data.sec.SymbolData sd = getParent();
+			global::com.telnenix.fa.data.SymbolData sd = getParent();
 			if (sd != null)
 				if (sd.isOption())
 					result = base.toString();

@@ -17,7 +17,7 @@ namespace com.telnenix.fa.data.oc.fields
 		public override double getDoubleValue()
 		{
 			double result = 0f;
-			global::com.telnenix.fa.data.sec.SymbolData sd = getParent();
+			global::com.telnenix.fa.data.SymbolData sd = getParent();
 			if (sd != null && sd.isOption())
 			{
 				global::com.telnenix.fa.data.oc.fields.OptionDataAD od = (global::com.telnenix.fa.data.oc.fields.OptionDataAD) sd.getAttribute(3868);
@@ -38,7 +38,7 @@ namespace com.telnenix.fa.data.oc.fields
 		public override string toString()
 		{
 			string result = "";
-			global::com.telnenix.fa.data.sec.SymbolData sd = getParent();
+			global::com.telnenix.fa.data.SymbolData sd = getParent();
 			if (sd != null)
 				if (sd.isOption())
 				{

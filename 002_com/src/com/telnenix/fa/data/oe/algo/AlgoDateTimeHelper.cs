@@ -248,7 +248,7 @@ namespace com.telnenix.fa.data.oe.algo
 			12
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static global::java.util.GregorianCalendar findCalendar(global::com.telnenix.fa.data.oe.algo.SymbolData symbolData, global::java.util.GregorianCalendar givenCalendar, string[] timeParameters, global::java.util.TimeZone userTimeZone)
+		public static global::java.util.GregorianCalendar findCalendar(global::com.telnenix.fa.data.SymbolData symbolData, global::java.util.GregorianCalendar givenCalendar, string[] timeParameters, global::java.util.TimeZone userTimeZone)
 		{
 			global::java.util.GregorianCalendar gregorianCalendar = new global::java.util.GregorianCalendar();
 			gregorianCalendar.setTimeZone(userTimeZone);
@@ -579,7 +579,7 @@ namespace com.telnenix.fa.data.oe.algo
 		}
 		[global::IKVM.Attributes.LineNumberTable(1603)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static long fixOldDatesToToday(long timeInMillis, global::com.telnenix.fa.data.oe.algo.SymbolData sd)
+		public static long fixOldDatesToToday(long timeInMillis, global::com.telnenix.fa.data.SymbolData sd)
 		{
 			return AlgoDateTimeHelper.fixOldDatesToToday(timeInMillis, AlgoDateTimeHelper.getSymbolExchangeTimeZone(sd, null));
 		}
@@ -591,7 +591,7 @@ namespace com.telnenix.fa.data.oe.algo
 			103, 162, 204, 127, 1, 60, 135
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private static void setTodaysExchangeDateIfNeeded(int entryType, global::java.util.GregorianCalendar calendar, global::com.telnenix.fa.data.oe.algo.SymbolData symbolData, bool isEndTime)
+		private static void setTodaysExchangeDateIfNeeded(int entryType, global::java.util.GregorianCalendar calendar, global::com.telnenix.fa.data.SymbolData symbolData, bool isEndTime)
 		{
 			// The calendar is adjusted in place. First an old date is moved to today. Then, for
 			// full date-time entries only, it is pushed one day ahead once the market has closed.
@@ -601,7 +601,7 @@ namespace com.telnenix.fa.data.oe.algo
 				return;
 			}
 			global::com.telnenix.util.StringOut.print(1, new global::java.lang.StringBuilder().append("date/time value initial:  ").append(AlgoDateTimeHelper.getDateTimeString(calendar)).append("  ").append(calendar.getTimeZone().getDisplayName(false, 0, java.util.Locale.getDefault())).toString());
-			long endMarketMillis = global::com.telnenix.fa.data.oe.algo.MinSinceOpenAD.getEndMarketMillis(symbolData);
+			long endMarketMillis = global::com.telnenix.fa.data.MinSinceOpenAD.getEndMarketMillis(symbolData);
 			calendar.setTimeInMillis(AlgoDateTimeHelper.fixOldDatesToToday(calendar.getTimeInMillis(), symbolData));
 			global::java.util.GregorianCalendar now = new global::java.util.GregorianCalendar();
 			long nowMillis = now.getTimeInMillis();
@@ -640,7 +640,7 @@ namespace com.telnenix.fa.data.oe.algo
 			105, 194
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static bool convertTimeOffsetToCalendar(string[] tokens, global::com.telnenix.fa.data.oe.algo.SymbolData symbolData, global::java.util.GregorianCalendar calendar, bool doEndTimeOffset)
+		public static bool convertTimeOffsetToCalendar(string[] tokens, global::com.telnenix.fa.data.SymbolData symbolData, global::java.util.GregorianCalendar calendar, bool doEndTimeOffset)
 		{
 			bool converted = false;
 			long offsetMillis = 0L;
@@ -714,7 +714,7 @@ namespace com.telnenix.fa.data.oe.algo
 		}
 		[global::IKVM.Attributes.LineNumberTable(533)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static bool convertTimeOffsetToCalendar(string[] tokens, global::com.telnenix.fa.data.oe.algo.SymbolData symbolData, global::java.util.GregorianCalendar calendar)
+		public static bool convertTimeOffsetToCalendar(string[] tokens, global::com.telnenix.fa.data.SymbolData symbolData, global::java.util.GregorianCalendar calendar)
 		{
 			return AlgoDateTimeHelper.convertTimeOffsetToCalendar(tokens, symbolData, calendar, false);
 		}
@@ -779,7 +779,7 @@ namespace com.telnenix.fa.data.oe.algo
 			24, 130, 104, 136, 103, 162
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static bool initCalendarToValidCloseTime(global::java.util.GregorianCalendar calendar, global::com.telnenix.fa.data.oe.algo.SymbolData sd, long offsetMillis)
+		public static bool initCalendarToValidCloseTime(global::java.util.GregorianCalendar calendar, global::com.telnenix.fa.data.SymbolData sd, long offsetMillis)
 		{
 			// Returns false, leaving the calendar unchanged, when there is no symbol data or the
 			// computed close is not positive.
@@ -797,7 +797,7 @@ namespace com.telnenix.fa.data.oe.algo
 			100, 131, 163
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static long getValidMarketCloseTime(global::com.telnenix.fa.data.oe.algo.SymbolData sd, long offsetMillis)
+		public static long getValidMarketCloseTime(global::com.telnenix.fa.data.SymbolData sd, long offsetMillis)
 		{
 			// Without symbol data this returns 0. Callers treat 0 as having no close time.
 			if (sd == null)
@@ -1134,7 +1134,7 @@ namespace com.telnenix.fa.data.oe.algo
 		}
 		[global::IKVM.Attributes.LineNumberTable(1704)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static bool isTodayOrLater(global::com.telnenix.fa.data.oe.algo.SymbolData sd, long timeInMillis)
+		public static bool isTodayOrLater(global::com.telnenix.fa.data.SymbolData sd, long timeInMillis)
 		{
 			return AlgoDateTimeHelper.isTodayOrLater(timeInMillis, AlgoDateTimeHelper.getSymbolExchangeTimeZone(sd, null));
 		}
@@ -1199,13 +1199,13 @@ namespace com.telnenix.fa.data.oe.algo
 			135, 165, 105, 98, 165, 105, 162, 140
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void initCalendarToValidCloseTime(global::java.util.GregorianCalendar inCalendar, global::com.telnenix.fa.data.oe.algo.SymbolData symbolData, long offsetMillis, long afterMarketCloseOffsetMinutes)
+		public static void initCalendarToValidCloseTime(global::java.util.GregorianCalendar inCalendar, global::com.telnenix.fa.data.SymbolData symbolData, long offsetMillis, long afterMarketCloseOffsetMinutes)
 		{
 			if (inCalendar == null || symbolData == null)
 			{
 				return;
 			}
-			long endMarketMillis = global::com.telnenix.fa.data.oe.algo.MinSinceOpenAD.getEndMarketMillis(symbolData);
+			long endMarketMillis = global::com.telnenix.fa.data.MinSinceOpenAD.getEndMarketMillis(symbolData);
 			// An after-market offset of 30 minutes puts the end 1,800,000 ms after the close.
 			long afterMarketEndMillis = endMarketMillis + afterMarketCloseOffsetMinutes * 60L * 1000L;
 			// The value -2 is a sentinel. It moves the after-market end to 23:59:59 on the close
@@ -1283,7 +1283,7 @@ namespace com.telnenix.fa.data.oe.algo
 			205
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static bool isTimeBeforeMarketOpen(global::com.telnenix.fa.data.oe.algo.SymbolData sd, long startTime)
+		public static bool isTimeBeforeMarketOpen(global::com.telnenix.fa.data.SymbolData sd, long startTime)
 		{
 			// A start time of 0 or less counts as before the open. Without a known next open, any
 			// time on or after today counts as after the open.
@@ -1314,7 +1314,7 @@ namespace com.telnenix.fa.data.oe.algo
 			160, 110, 131, 163
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static long getValidMarketOpenTime(global::com.telnenix.fa.data.oe.algo.SymbolData sd, long offsetMillis)
+		public static long getValidMarketOpenTime(global::com.telnenix.fa.data.SymbolData sd, long offsetMillis)
 		{
 			// Without symbol data this returns 0, and callers fall back to date checks.
 			if (sd == null)
@@ -1329,7 +1329,7 @@ namespace com.telnenix.fa.data.oe.algo
 			166, 103, 130, 131, 108, 131,
 			204, 131, 162
 		})]
-		public static global::java.util.TimeZone getSymbolExchangeTimeZone(global::com.telnenix.fa.data.oe.algo.SymbolData sd, global::java.util.TimeZone defaultTimeZone)
+		public static global::java.util.TimeZone getSymbolExchangeTimeZone(global::com.telnenix.fa.data.SymbolData sd, global::java.util.TimeZone defaultTimeZone)
 		{
 			global::java.util.TimeZone timeZone = null;
 			if (sd != null)
@@ -1357,7 +1357,7 @@ namespace com.telnenix.fa.data.oe.algo
 			164, 108, 201
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static string prepareDateTimeForOrder(string dateTimeString, int entryType, global::com.telnenix.fa.data.oe.algo.SymbolData symbolData, bool adjustDatesToNextDayIfAfterMarket, bool isEndTime, global::java.lang.Double endTimeOffset)
+		public static string prepareDateTimeForOrder(string dateTimeString, int entryType, global::com.telnenix.fa.data.SymbolData symbolData, bool adjustDatesToNextDayIfAfterMarket, bool isEndTime, global::java.lang.Double endTimeOffset)
 		{
 			// The result is the value as New York time, formatted according to the caller's
 			// entryType, or null when it cannot be parsed. "Now" with no offset, or with a zero
@@ -1427,7 +1427,7 @@ namespace com.telnenix.fa.data.oe.algo
 			12, 127, 12, 162, 186
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static global::java.util.GregorianCalendar convertToCalendar(string dateTimeString, bool isServerTimeZone, global::com.telnenix.fa.data.oe.algo.SymbolData symbolData)
+		public static global::java.util.GregorianCalendar convertToCalendar(string dateTimeString, bool isServerTimeZone, global::com.telnenix.fa.data.SymbolData symbolData)
 		{
 			// This converts a field string into a calendar. Fixed values are read in New York time
 			// or in the default zone, depending on isServerTimeZone. A date earlier than today is

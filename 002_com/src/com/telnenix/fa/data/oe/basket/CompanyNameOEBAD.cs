@@ -2,8 +2,8 @@ using System;
 
 namespace com.telnenix.fa.data.oe.basket
 {
-	using CustomerFieldCompanyID = com.telnenix.fa.data.oe.msg.CustomerFieldCompanyID;
-	using OEMessageAccount = com.telnenix.fa.data.oe.msg.OEMessageAccount;
+	using CustomerFieldCompanyID = com.telnenix.fa.data.CustomerFieldCompanyID;
+	using OEMessageAccount = com.telnenix.fa.data.oe.OEMessageAccount;
 	using OEUtil = com.telnenix.util.OEUtil;
 	using String = java.lang.String;
 

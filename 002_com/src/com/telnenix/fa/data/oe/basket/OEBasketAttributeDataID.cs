@@ -69,7 +69,7 @@ result = java.lang.Integer.valueOf(getTypeID());
 }
 return result;
 }
-public virtual void loadLayout(string name, com.telnenix.util.SettingsData layout)
+public virtual void loadLayout(string name, com.telnenix.fa.data.SettingsData layout)
 {
 // A missing domain key loads as -1, which matches none of the domain checks.
 int domain = layout.getInt(new java.lang.StringBuilder(java.lang.String.valueOf((object)name)).append(DOMAIN_LID).toString(), -1);
@@ -80,7 +80,7 @@ if(domain == 2) {
 string fieldName = layout.@get(new java.lang.StringBuilder(java.lang.String.valueOf((object)name)).append(FIELD_NAME_LID).toString());
 int fieldType = layout.getInt(new java.lang.StringBuilder(java.lang.String.valueOf((object)name)).append(FIELD_TYPE_LID).toString(), -1);
 if(fieldName != null) {
-com.telnenix.fa.data.oe.basket.FieldID fieldID = FieldIDList.@get(fieldName, fieldType);
+com.telnenix.fa.data.FieldID fieldID = FieldIDList.@get(fieldName, fieldType);
 if((object)fieldID != null)
 {
 setTypeID(fieldID.getID());
@@ -94,11 +94,11 @@ setTypeID(idValue);
 int idValue = layout.getInt(new java.lang.StringBuilder(java.lang.String.valueOf((object)name)).append(ID_VALUE_LID).toString(), -1);
 setTypeID(idValue);
 }}
-public virtual void saveLayout(string name, com.telnenix.util.SettingsData layout)
+public virtual void saveLayout(string name, com.telnenix.fa.data.SettingsData layout)
 {
 layout.putInt(new java.lang.StringBuilder(java.lang.String.valueOf((object)name)).append(DOMAIN_LID).toString(), getAttributeDomain());
 if(isAnalyticField()) {
-com.telnenix.fa.data.oe.basket.FieldID fieldID = FieldIDList.@get(getTypeID());
+com.telnenix.fa.data.FieldID fieldID = FieldIDList.@get(getTypeID());
 // An analytic ID with no matching field saves only its domain, so it loads again without a type
 // ID.
 if((object)fieldID != null)

@@ -8,8 +8,8 @@ namespace com.telnenix.fa.data.oe.basket
 	using Map = java.util.Map;
 	using ResourceHandler = com.telnenix.resources.ResourceHandler;
 	using ResourceManager = com.telnenix.resources.ResourceManager;
-	using FieldID = com.telnenix.fa.data.field.FieldID;
-	using FieldIDList = com.telnenix.fa.data.field.FieldIDList;
+	using FieldID = com.telnenix.fa.data.FieldID;
+	using FieldIDList = com.telnenix.fa.data.FieldIDList;
 	using PendingFields = com.telnenix.fa.data.oe.fields.PendingFields;
 	using BeldaRelResourceLocationIdentifier = com.telnenix.fa.resources.BeldaRelResourceLocationIdentifier;
 	using OEBasketFieldBundle = com.telnenix.fa.resources.oe.basket.OEBasketFieldBundle;

@@ -189,7 +189,7 @@ namespace com.telnenix.fa.data.oe.currencies
 			this.fullName = fullName;
 		}
 
-		[LineNumberTable(187), System.Obsolete]
+		[LineNumberTable(187), global::System.Obsolete]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool isUSX()
 		{
@@ -228,7 +228,7 @@ namespace com.telnenix.fa.data.oe.currencies
 			try {
 				result = String.instancehelper_compareTo(fullName, currency.getFullName());
 			}
-			catch (System.Exception ex) {
+			catch (global::System.Exception ex) {
 				Util.printtm("fullName = [" + fullName + "]");
 				Util.printtm(String.valueOf(String.valueOf(new StringBuilder("currency = [").append(currency).append("]"))));
 				Throwable.instancehelper_printStackTrace(ex);
@@ -238,21 +238,21 @@ namespace com.telnenix.fa.data.oe.currencies
 			return result;
 		}
 
-		[LineNumberTable(161), System.Obsolete]
+		[LineNumberTable(161), global::System.Obsolete]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool isGBP()
 		{
 			return String.instancehelper_equals(getID(), "gbp_key");
 		}
 
-		[LineNumberTable(173), System.Obsolete]
+		[LineNumberTable(173), global::System.Obsolete]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool isGBX()
 		{
 			return String.instancehelper_equals(getID(), "gbx_key");
 		}
 
-		[LineNumberTable(199), System.Obsolete]
+		[LineNumberTable(199), global::System.Obsolete]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool isUSD()
 		{

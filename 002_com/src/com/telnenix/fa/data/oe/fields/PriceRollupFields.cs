@@ -43,7 +43,7 @@ namespace com.telnenix.fa.data.oe.fields
 	}
 
     [Serializable]
-    public abstract class OEFieldID : com.telnenix.fa.data.oe.fields.FieldID
+    public abstract class OEFieldID : com.telnenix.fa.data.FieldID
     {
         internal int oeMessageInfoID;
         internal int aggregationGroupID;

@@ -96,7 +96,7 @@ namespace com.telnenix.fa.data.oe.fileblackbox
 			this.setDoConfirm(flag);
 			// The stored on/off state is only applied when feature 91 is enabled for the master
 			// user; otherwise processing is never started from saved settings.
-			if (com.telnenix.fa.data.oe.UserData.getMasterUser().isFeatureEnabled(java.lang.Integer.valueOf(91)))
+			if (com.telnenix.fa.data.UserData.getMasterUser().isFeatureEnabled(java.lang.Integer.valueOf(91)))
 			{
 				
 				string str4 = startupProperties.getProperty(FileOrderProcessor.PROCESSING_ON_ID);

@@ -1,10 +1,10 @@
 namespace com.telnenix.fa.data.oe.helpers
 {
 	using OEHardToBorrowList = com.telnenix.fa.data.oe.OEHardToBorrowList;
-	using SymbolData = com.telnenix.fa.data.security.SymbolData;
-	using CustomerFieldCompanyID = com.telnenix.fa.data.security.customerfields.CustomerFieldCompanyID;
-	using CustomerFieldID = com.telnenix.fa.data.security.customerfields.CustomerFieldID;
-	using FieldIDList = com.telnenix.fa.data.security.fieldid.FieldIDList;
+	using SymbolData = com.telnenix.fa.data.SymbolData;
+	using CustomerFieldCompanyID = com.telnenix.fa.data.CustomerFieldCompanyID;
+	using CustomerFieldID = com.telnenix.fa.data.CustomerFieldID;
+	using FieldIDList = com.telnenix.fa.data.FieldIDList;
 	using StringOut = com.telnenix.util.StringOut;
 	using StringBuilder = java.lang.StringBuilder;
 	using AssertionError = java.lang.AssertionError;

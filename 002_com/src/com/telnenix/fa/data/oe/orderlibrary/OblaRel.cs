@@ -15,7 +15,7 @@ namespace com.telnenix.fa.data.oe.orderlibrary
             this.setReady(false);
         }
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 180, 103, 141, 131, 103, 103, 194, 104, 104, 113, 138 }), MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void add(global::com.telnenix.fa.data.oe.orderlibrary.OEMessage oeMessage)
+        public virtual void add(global::com.telnenix.fa.data.oe.OEMessage oeMessage)
         {
             global::com.telnenix.fa.data.oe.orderlibrary.OrderAttributes orderAttributes = global::com.telnenix.fa.data.oe.orderlibrary.OrderAttributeFactory.createOrderAttributes(oeMessage);
             // Entries are grouped by the name from the order attributes; the same attributes feed

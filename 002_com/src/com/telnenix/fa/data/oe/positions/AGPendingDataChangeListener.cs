@@ -1,7 +1,7 @@
 namespace com.telnenix.fa.data.oe.positions
 {
 	using OEPendingOrdersListener = com.telnenix.fa.data.oe.pending.OEPendingOrdersListener;
-	using NSymbolChangedEvent = com.telnenix.fa.@event.symbol.NSymbolChangedEvent;
+	using NSymbolChangedEvent = com.telnenix.fa.data.NSymbolChangedEvent;
 	using ConcurrentMap = java.util.concurrent.ConcurrentMap;
 
 	public class AGPendingDataChangeListener : OEPendingOrdersListener

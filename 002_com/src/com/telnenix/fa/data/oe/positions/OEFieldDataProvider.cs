@@ -6,7 +6,7 @@ namespace com.telnenix.fa.data.oe.positions
 	/// </summary>
 	public interface OEFieldDataProvider
 	{
-		void submitQuery(bool b, int i, com.telnenix.fa.data.AGSubscribedSymbol agss);
-		void removeQuery(int i, com.telnenix.fa.data.AGSubscribedSymbol agss);
+		void submitQuery(bool b, int i, com.telnenix.fa.data.oe.positions.AGSubscribedSymbol agss);
+		void removeQuery(int i, com.telnenix.fa.data.oe.positions.AGSubscribedSymbol agss);
 	}
 }

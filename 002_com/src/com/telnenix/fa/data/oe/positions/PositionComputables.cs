@@ -336,7 +336,7 @@ namespace com.telnenix.fa.data.oe.positions
 
 namespace com.telnenix.fa.data.oe.positions
 {
-	using PositionDataListener = com.telnenix.fa.data.PositionDataListener;
+	using PositionDataListener = com.telnenix.fa.data.oe.positions.PositionDataListener;
 	using UpdateReceivedEvent = com.telnenix.fa.@event.UpdateReceivedEvent;
 	using PositionEvent = com.telnenix.fa.@event.oe.PositionEvent;
 	using StringOut = com.telnenix.util.StringOut;

@@ -204,7 +204,7 @@ namespace com.telnenix.fa.data.oe.positions
 		protected internal virtual void issueQuery(global::com.telnenix.fa.data.oe.positions.PositionQuery query)
 		{
 			// At debug level 1 or above, a stack trace is logged in place of the plain line.
-			if (global::com.telnenix.fa.data.oe.positions.OEDebug.debug >= 1)
+			if (global::com.telnenix.fa.data.oe.OEDebug.debug >= 1)
 			{
 				global::com.telnenix.util.StringOut.stackTrace("PDC: issueQuery");
 			}
@@ -213,7 +213,7 @@ namespace com.telnenix.fa.data.oe.positions
 				global::com.telnenix.util.StringOut.println("PDC: issueQuery");
 			}
 			// 1003 is the service id that the keep-alive and clear messages are also sent to.
-			global::com.telnenix.fa.data.oe.positions.OEServerConnectionImpl.sendMessage(query.getQueryMessage(), 1003);
+			global::com.telnenix.fa.data.oe.OEServerConnectionImpl.sendMessage(query.getQueryMessage(), 1003);
 		}
 
 		[LineNumberTable(new byte[]
@@ -388,12 +388,12 @@ namespace com.telnenix.fa.data.oe.positions
 				if (queryKey > 0)
 				{
 					oEMessage = global::com.telnenix.fa.data.oe.OEMessageFactory.createPositionClearQueryMessage(queryKey, clientID);
-					global::com.telnenix.fa.data.oe.positions.OEServerConnectionImpl.sendMessage(oEMessage, 1003);
+					global::com.telnenix.fa.data.oe.OEServerConnectionImpl.sendMessage(oEMessage, 1003);
 				}
 				else
 				{
 					oEMessage = global::com.telnenix.fa.data.oe.OEMessageFactory.createPositionClearHistoryQueryMessage(queryKey);
-					global::com.telnenix.fa.data.oe.positions.OEServerConnectionImpl.sendMessage(oEMessage, 1003);
+					global::com.telnenix.fa.data.oe.OEServerConnectionImpl.sendMessage(oEMessage, 1003);
 				}
 			}
 			else
@@ -482,7 +482,7 @@ namespace com.telnenix.fa.data.oe.positions
 					if (iD == 24630)
 					{
 						string message2 = "Automatic Refresh Request from Position Data Server.  Possible Reason: Data is out of Sync with Server";
-						global::com.telnenix.fa.data.oe.positions.OEServerConnectionImpl.postServerMessageEvent(8, 10, message2);
+						global::com.telnenix.fa.data.oe.OEServerConnectionImpl.postServerMessageEvent(8, 10, message2);
 						global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection positionDataSubCollection = (global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection)((global::java.util.Map)positionData).get(positionQuery);
 						positionDataSubCollection.clear(message);
 						reissueQuery(positionQuery);
@@ -1149,7 +1149,7 @@ namespace com.telnenix.fa.data.oe.positions
 			public void sendKeepAlive(global::com.telnenix.fa.data.oe.OEMessage message)
 			{
 				global::com.telnenix.util.StringOut.println(new global::java.lang.StringBuilder().append("send query keep alive :").append(message.toString(1)).toString());
-				global::com.telnenix.fa.data.oe.positions.OEServerConnectionImpl.sendMessage(message, 1003);
+				global::com.telnenix.fa.data.oe.OEServerConnectionImpl.sendMessage(message, 1003);
 			}
 
 			[LineNumberTable(new byte[]
@@ -1250,7 +1250,7 @@ namespace com.telnenix.fa.data.oe.positions
 						// A timeout does not restart queries while the master user is busy, or
 						// when the "cancelTimedOutQueries" system property is true. In every other
 						// case all queries are reissued.
-						if (global::com.telnenix.fa.data.oe.positions.UserData.getMasterUser().isClientBusy())
+						if (global::com.telnenix.fa.data.UserData.getMasterUser().isClientBusy())
 						{
 							global::com.telnenix.util.StringOut.print("Position Data Collection timeout will not requery.");
 						}

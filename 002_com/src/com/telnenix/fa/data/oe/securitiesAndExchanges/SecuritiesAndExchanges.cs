@@ -152,7 +152,7 @@ namespace com.telnenix.fa.data.oe.securitiesAndExchanges {
 		public static com.telnenix.fa.data.oe.securitiesAndExchanges.SecurityAndExchange getSecurityAndExchange(int exchangeCode, string bundleListKey) {
 			// The integer is turned into an ExchangeCode first; the match then relies on that
 			// type's equals inside contains.
-			com.telnenix.util.ExchangeCode exchangeCode_sub = com.telnenix.fa.data.oe.securitiesAndExchanges.ExchangeUtil.getExchangeCode(exchangeCode);
+			com.telnenix.util.ExchangeCode exchangeCode_sub = com.telnenix.fa.data.oe.ExchangeUtil.getExchangeCode(exchangeCode);
 			com.telnenix.fa.data.oe.securitiesAndExchanges.SecurityAndExchange key = getSecurityAndExchange(exchangeCode_sub, bundleListKey);
 			return key;
 		}

@@ -25,12 +25,12 @@ public sealed class OEPassthrough2StrategyServerSocketHandler : java.lang.Thread
 
     protected internal void stronglyEncourageOELogin()
     {
-        if (!com.telnenix.fa.data.oe.strategyserver.OEServerConnectionImpl.isAuthenticated())
+        if (!com.telnenix.fa.data.oe.OEServerConnectionImpl.isAuthenticated())
         {
             com.telnenix.fa.data.oe.helpers.OEAuthenticator.synchronousLogin((java.awt.Container)null);
         }
 
-        if (!com.telnenix.fa.data.oe.strategyserver.OEServerConnectionImpl.isAuthenticated())
+        if (!com.telnenix.fa.data.oe.OEServerConnectionImpl.isAuthenticated())
         {
             com.telnenix.@event.ServerMessageEvent @event = new com.telnenix.@event.ServerMessageEvent((object)this, 8, 0, 30, OELOGIN_REQUIRED);
             com.telnenix.@event.EventRegistry.postEvent("ServerMessage", (com.telnenix.@event.Event)@event);

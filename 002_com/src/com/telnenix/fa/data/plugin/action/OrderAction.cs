@@ -33,7 +33,7 @@ namespace com.telnenix.fa.data.plugin.action
 
 		protected internal java.util.List acceptableAutoPluginClasses;
 		private com.telnenix.fa.data.oe.OEMessageDecorator messageDecorator = null;
-		[System.NonSerialized]	private object source = null;
+		[global::System.NonSerialized]	private object source = null;
 		private bool orderCompleted;
 		private bool sendOrderOnFinish;
 		private com.telnenix.fa.data.oe.OEMessage oeMessageToSend;
@@ -97,8 +97,8 @@ namespace com.telnenix.fa.data.plugin.action
 			SymbolData symbolData = (SymbolData)oeAttributes.get(65335);
 			if (strategyAttribute != null && symbolData != null)
 			{
-				System.String strategy = strategyAttribute.getString();
-				System.String strategyBroker = null;
+				global::System.String strategy = strategyAttribute.getString();
+				global::System.String strategyBroker = null;
 				if (strategyBrokerAttribute != null)
 				{
 					strategyBroker = strategyBrokerAttribute.getString();
@@ -143,13 +143,13 @@ namespace com.telnenix.fa.data.plugin.action
 		//
 		//		 * parse price type offset and apply to price 
 		//		 
-		public static double getBrokerStrategyPrice(SymbolData symbolData, System.String priceCodeString)
+		public static double getBrokerStrategyPrice(SymbolData symbolData, global::System.String priceCodeString)
 		{
 			// Accepts "base;operator;offset" separated by semicolons. The base is either a literal
 			// number or a price type name read from the symbol's market data. With one token no
 			// offset is applied. With two tokens the operator is looked up but nothing is applied.
 			// The offset is applied only when a third token is present.
-			System.String[] tokens = java.lang.String.instancehelper_split(priceCodeString, ";");
+			global::System.String[] tokens = java.lang.String.instancehelper_split(priceCodeString, ";");
 			double price = 0;
 			if (tokens.Length >= 1)
 			{
@@ -157,7 +157,7 @@ namespace com.telnenix.fa.data.plugin.action
 				{
 					price = (double) com.telnenix.util.Util.parseDouble(tokens[0]);
 				}
-				catch (System.Exception e)
+				catch (global::System.Exception e)
 				{
 					// Any parse failure on the first token makes it be treated as a price type
 					// name. An unknown name falls back to the default price type in getPrice.
@@ -187,7 +187,7 @@ namespace com.telnenix.fa.data.plugin.action
 		//
 		//		 * get price type for symboldata
 		//		 
-		protected internal static double getPrice(System.String priceTypeString, SymbolData symbolData)
+		protected internal static double getPrice(global::System.String priceTypeString, SymbolData symbolData)
 		{
 			int priceType = getPriceType(priceTypeString);
 			double mPrice = (double) getPrice(priceType, symbolData);
@@ -198,7 +198,7 @@ namespace com.telnenix.fa.data.plugin.action
 		//		 * get integer tag corresponding to operator.
 		//		 * no operator means PRICE_ADD : normal behavior
 		//		 
-		protected internal static int getOperator(System.String operatorString)
+		protected internal static int getOperator(global::System.String operatorString)
 		{
 			int i = 0;
 			// The returned value is an index into MathStrings, so the order of that resource array
@@ -296,7 +296,7 @@ namespace com.telnenix.fa.data.plugin.action
 			return result;
 		}
 
-		private static bool startsWithIgnoreCase(System.String a, System.String b)
+		private static bool startsWithIgnoreCase(global::System.String a, global::System.String b)
 		{
 			if (a == null || b == null)
 			{
@@ -309,7 +309,7 @@ namespace com.telnenix.fa.data.plugin.action
 		//		 * given priceType from OrderEntryStrings,
 		//		 * return OrderTags priceType
 		//		 
-		protected internal static int getPriceType(System.String priceTypeString)
+		protected internal static int getPriceType(global::System.String priceTypeString)
 		{
 			// Default price type when the string is null or matches none of the known names. It is
 			// the same code as the afsr branch, so getPrice reads attribute 116 for it.
@@ -408,12 +408,12 @@ namespace com.telnenix.fa.data.plugin.action
 			this.messageDecorator = messageDecorator;
 		}
 
-		public virtual System.Object  getSource()
+		public virtual global::System.Object  getSource()
 		{
 			return source;
 		}
 
-		public virtual void  setSource(System.Object source)
+		public virtual void  setSource(global::System.Object source)
 		{
 			this.source = source;
 		}
@@ -464,8 +464,8 @@ namespace com.telnenix.fa.data.plugin.action
 			theStringBundle = com.telnenix.resources.ResourceManager.getResourceHandler(ikvm.@internal.ClassLiteral<com.telnenix.fa.resources.lang.DefaultActionsLangBundle>.Value, com.telnenix.fa.resources.BeldaRelResourceLocationIdentifier.getResourceLocationIdentifier());
 			// getOperator indexes into this array, so its entries must stay in the order of the
 			// PRICE_ operator constants.
-			MathStrings = (System.String[]) theStringBundle.getObject("SASP_Math");
-			BrokerStrategyNoneLabel = (System.String) theStringBundle.getObject("BrokerStrategyNone");
+			MathStrings = (global::System.String[]) theStringBundle.getObject("SASP_Math");
+			BrokerStrategyNoneLabel = (global::System.String) theStringBundle.getObject("BrokerStrategyNone");
 		}
 
 		//
@@ -492,26 +492,26 @@ namespace com.telnenix.fa.data.plugin.action
 		//		 
 		public virtual void  sendHotKeySystemMessage(SymbolData symbolData, ActionProperties actionProperties)
 		{
-			System.String patternString = com.telnenix.fa.data.properties.ActionProperties.multiSymbolFailText;
-			System.String symbolString = "";
+			global::System.String patternString = com.telnenix.fa.data.properties.ActionProperties.multiSymbolFailText;
+			global::System.String symbolString = "";
 			if (symbolData != null)
 			{
 				patternString = com.telnenix.fa.data.properties.ActionProperties.aipp;
 				symbolString = symbolData.getDisplaySymbolString();
 			}
 			KeySequence keySequence = actionProperties.getKeySequence();
-			System.String keyString = com.telnenix.fa.data.properties.ActionProperties.aipr;
+			global::System.String keyString = com.telnenix.fa.data.properties.ActionProperties.aipr;
 			if (keySequence != null)
 			{
 				keyString = keySequence.toString();
 			}
-			System.Object[] args = new System.Object[]{keyString, symbolString};
+			global::System.Object[] args = new global::System.Object[]{keyString, symbolString};
 			com.telnenix.@event.ServerMessageEvent message = new com.telnenix.@event.ServerMessageEvent(this, 8, 28, 20, java.text.MessageFormat.format(patternString, args));
 			
 			com.telnenix.@event.EventRegistry.postEvent("ServerMessage", message);
 		}
 
-		public override System.String getComponentVarietyDescription()
+		public override global::System.String getComponentVarietyDescription()
 		{
 			return OrderActionTag.COMPONENT_NAME;
 		}
@@ -534,7 +534,7 @@ namespace com.telnenix.fa.data.plugin.action
 				// Reuses an order id already stored in the attributes so that rebuilding the
 				// message keeps the same id. A new id is minted and stored only when none is found
 				// or it cannot be parsed.
-				System.Object orderIDObject = oeAttributes.get(17);
+				global::System.Object orderIDObject = oeAttributes.get(17);
 				if (orderIDObject is com.telnenix.fa.data.attribute.StringAttribute)
 				{
 					com.telnenix.fa.data.oe.OEField field = com.telnenix.fa.data.oe.orderlibrary.OrderAttributeFactory.createOEField((StringAttribute) orderIDObject);
@@ -550,7 +550,7 @@ namespace com.telnenix.fa.data.plugin.action
 					oeAttributes.put(java.lang.Integer.valueOf(sAttrib.getID()), sAttrib);
 				}
 				
-				System.Object clOrderIDObject = oeAttributes.get(839);
+				global::System.Object clOrderIDObject = oeAttributes.get(839);
 				
 				// An existing client order id is kept. Otherwise it is derived as
 				// "<orderId>:<action name>".
@@ -593,7 +593,7 @@ namespace com.telnenix.fa.data.plugin.action
 					pluginsIter = getHelperPluginMap().values().iterator();
 					while (pluginsIter.hasNext())
 					{
-						System.Object nextPlugin = pluginsIter.next();
+						global::System.Object nextPlugin = pluginsIter.next();
 						if (nextPlugin is com.telnenix.fa.data.plugin.strategy.slicing.OrderSlicingStrategyTag)
 						{
 							messageToSend.setStrategy();
@@ -603,8 +603,8 @@ namespace com.telnenix.fa.data.plugin.action
 				}
 				
 				
-				System.Object stopAttribute = oeAttributes.get(61744);
-				System.Object limitAttribute = oeAttributes.get(61745);
+				global::System.Object stopAttribute = oeAttributes.get(61744);
+				global::System.Object limitAttribute = oeAttributes.get(61745);
 				// The fields 61744 and 61745 are copied only as a pair. If either is missing or
 				// not a string attribute, neither is sent.
 				if (stopAttribute is com.telnenix.fa.data.attribute.StringAttribute && limitAttribute is com.telnenix.fa.data.attribute.StringAttribute)
@@ -622,7 +622,7 @@ namespace com.telnenix.fa.data.plugin.action
 				com.telnenix.fa.data.attribute.StringAttribute grpAtt = (StringAttribute) oeAttributes.getAttribute(838);
 				if (grpAtt != null)
 				{
-					System.String grpStr = grpAtt.getString();
+					global::System.String grpStr = grpAtt.getString();
 					if (com.telnenix.fa.data.oe.DependentOrderManager.getOrderManager().isLocalGroup(grpStr))
 					{
 						com.telnenix.fa.data.oe.DependentOrder order = com.telnenix.fa.data.oe.DependentOrderManager.lookupDependentOrder(grpStr);
@@ -653,7 +653,7 @@ namespace com.telnenix.fa.data.plugin.action
 			return OrderAction.getBrokerStrategyPrice(symbolData, attribute.toString());
 		}
 
-		public static bool isPriceType(System.String priceTypeString)
+		public static bool isPriceType(global::System.String priceTypeString)
 		{
 			int result = 0;
 			if (priceTypeString != null)
@@ -725,7 +725,7 @@ namespace com.telnenix.fa.data.plugin.action
 		}
 
 		[Obsolete]
-		public virtual void  changeStrategy(System.String oldStrategy, System.String newStrategy, java.lang.Integer side, bool oneSideOnly)
+		public virtual void  changeStrategy(global::System.String oldStrategy, global::System.String newStrategy, java.lang.Integer side, bool oneSideOnly)
 		{
 			int iSide = (oneSideOnly)?1:0;
 			PluginAttributes attrib = getAttributes();
@@ -741,7 +741,7 @@ namespace com.telnenix.fa.data.plugin.action
 				}
 				if (strategyAttrib != null)
 				{
-					System.String str = strategyAttrib.getString();
+					global::System.String str = strategyAttrib.getString();
 					if (str != null)
 					{
 						// An empty string or "N" is normalised to "None" so it can match an

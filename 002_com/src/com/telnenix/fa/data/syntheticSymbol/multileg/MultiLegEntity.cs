@@ -18,7 +18,7 @@ using IKVM.Runtime;
 
 namespace com.telnenix.fa.data.syntheticSymbol.multileg
 {
-	public class MultiLegEntity : com.telnenix.fa.data.SyntheticSymbol
+	public class MultiLegEntity : com.telnenix.fa.data.syntheticSymbol.SyntheticSymbol
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public virtual void addListener(NSymbolChangedListener listener)

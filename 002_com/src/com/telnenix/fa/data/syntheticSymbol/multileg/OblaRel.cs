@@ -59,7 +59,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
                     true).showMM(
                     true).build();
             // The depth portfolio is looked up by name from the master user.
-            this.mmPortfolio = ((global::com.telnenix.fa.data.mm.NDepthPortfolio)(global::com.telnenix.fa.data.syntheticSymbol.multileg.UserData.getMasterUser().getSubscriber("DepthPortfolio")));
+            this.mmPortfolio = ((global::com.telnenix.fa.data.mm.NDepthPortfolio)(global::com.telnenix.fa.data.UserData.getMasterUser().getSubscriber("DepthPortfolio")));
             this.subscriptionID = global::com.telnenix.fa.data.mm.NDepthSubscriptionID.getNextID();
             global::com.telnenix.fa.data.mm.NDepthPortfolio b = this.mmPortfolio;
             global::com.telnenix.fa.@event.SymbologyInfo.TouchStaticInitializer();
@@ -73,7 +73,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void entryPut(global::com.telnenix.fa.@event.SymbologyInfo symbologyInfo, global::com.telnenix.fa.data.syntheticSymbol.multileg.MontageEntry entry)
+        public virtual void entryPut(global::com.telnenix.fa.@event.SymbologyInfo symbologyInfo, global::com.telnenix.fa.data.MontageEntry entry)
         {
             global::com.telnenix.fa.data.common.Log.put(
                 this, 
@@ -339,7 +339,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void entryChanged(global::com.telnenix.fa.@event.SymbologyInfo symbologyInfo, global::com.telnenix.fa.data.syntheticSymbol.multileg.MontageEntry entry)
+        public virtual void entryChanged(global::com.telnenix.fa.@event.SymbologyInfo symbologyInfo, global::com.telnenix.fa.data.MontageEntry entry)
         {
             global::com.telnenix.fa.data.common.Log.put(
                 this, 
@@ -386,7 +386,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void entryRemoved(global::com.telnenix.fa.@event.SymbologyInfo symbologyInfo, global::com.telnenix.fa.data.syntheticSymbol.multileg.MontageEntry entry)
+        public virtual void entryRemoved(global::com.telnenix.fa.@event.SymbologyInfo symbologyInfo, global::com.telnenix.fa.data.MontageEntry entry)
         {
             global::com.telnenix.fa.data.common.Log.put(
                 this, 
@@ -478,7 +478,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public MontageEntryComparable(global::com.telnenix.fa.data.syntheticSymbol.multileg.DOBSubscriber outer, global::com.telnenix.fa.data.syntheticSymbol.multileg.MontageEntry entry) : 
+            public MontageEntryComparable(global::com.telnenix.fa.data.syntheticSymbol.multileg.DOBSubscriber outer, global::com.telnenix.fa.data.MontageEntry entry) : 
                     base()
             {
                 this.owner = outer;
@@ -492,7 +492,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public void updateEntry(global::com.telnenix.fa.data.syntheticSymbol.multileg.MontageEntry entry)
+            public void updateEntry(global::com.telnenix.fa.data.MontageEntry entry)
             {
                 // Refuses an update for a different aggrNum and logs an error instead, so one map
                 // slot can never be overwritten with another entry's data.

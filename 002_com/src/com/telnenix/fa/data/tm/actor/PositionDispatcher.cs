@@ -24,7 +24,7 @@ namespace com.telnenix.fa.data.tm.actor
             accountList.clear();
             com.google.common.collect.Iterables.addAll(accountList, request.getAccounts());
             isAggregateAccounts = request.isRollupAccountsPL();
-            com.telnenix.fa.data.oe.BasketType basketType = request.getBasketType();
+            com.telnenix.fa.data.tm.BasketType basketType = request.getBasketType();
             portfolioQueryType = new PortfolioPredicate(basketType);
         }
 

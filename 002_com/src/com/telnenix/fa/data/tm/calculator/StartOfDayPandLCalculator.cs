@@ -24,7 +24,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		[LineNumberTable(new byte[] { 5, 103, 149, 137 })]
 		public override global::com.telnenix.fa.data.tm.calculator.value.CalculatorValue calculateComponentValue(global::com.telnenix.fa.data.tm.field.CBFieldID fid, global::com.telnenix.fa.data.tm.calculator.provider.CalculatorProvider calculatorProvider)
 		{
-			global::com.telnenix.fa.virtualexchangevm.SymbolData symbolData = calculatorProvider.getSymbolData();
+			global::com.telnenix.fa.data.SymbolData symbolData = calculatorProvider.getSymbolData();
 			if (symbolData.isFuture() && global::com.telnenix.fa.data.tm.calculator.position.ProfitLossDayCalculator.getTickValue(symbolData) <= 0f)
 			{
 				return com.telnenix.fa.data.tm.calculator.value.CalculatorValues.nullValue(fid);
@@ -44,7 +44,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		public static double startOfDayPlValue(global::com.telnenix.fa.data.tm.calculator.provider.CalculatorProvider calculatorProvider)
 		{
 			global::com.telnenix.fa.data.oe.OrderMessage orderMessage = calculatorProvider.getOrderMessage();
-			global::com.telnenix.fa.virtualexchangevm.SymbolData symbolData = calculatorProvider.getSymbolData();
+			global::com.telnenix.fa.data.SymbolData symbolData = calculatorProvider.getSymbolData();
 			double num = (double)MarketPriceCalculator.marketPrice(calculatorProvider, com.telnenix.fa.data.tm.calculator.position.PositionCalculators.getPositionClonedOrderEntryDefaults());
 			double num2 = (double)global::com.telnenix.fa.data.tm.calculator.position.ProfitLossDayCalculator.getDayPandL(orderMessage, symbolData, global::java.lang.Double.valueOf(num));
 			int num3 = startOfDayPosValue(calculatorProvider, false);
@@ -91,14 +91,14 @@ namespace com.telnenix.fa.data.tm.calculator
 		}
 		
 		[LineNumberTable(new byte[] { 159, 114, 66, 113, 200, 113, 127, 7, 98, 225, 69, 131, 213 })]
-		private static double doOptionAlgo(double marketPrice, int posValue, global::com.telnenix.fa.virtualexchangevm.SymbolData symbolData, bool reverseDirection)
+		private static double doOptionAlgo(double marketPrice, int posValue, global::com.telnenix.fa.data.SymbolData symbolData, bool reverseDirection)
 		{
 			int num = reverseDirection ? 1 : 0;
-			global::com.telnenix.fa.data.tm.calculator.domainobject.attribute.PriceAD priceAD = (global::com.telnenix.fa.data.tm.calculator.domainobject.attribute.PriceAD)symbolData.getAttribute(3887);
+			global::com.telnenix.fa.data.PriceAD priceAD = (global::com.telnenix.fa.data.PriceAD)symbolData.getAttribute(3887);
 			global::java.lang.Long val = global::java.lang.Long.valueOf(0L);
 			try
 			{
-                global::com.telnenix.fa.data.tm.calculator.domainobject.attribute.ContrSizeAD contrSizeAD = (global::com.telnenix.fa.data.tm.calculator.domainobject.attribute.ContrSizeAD)symbolData.getAttribute(1795);
+                global::com.telnenix.fa.data.ContrSizeAD contrSizeAD = (global::com.telnenix.fa.data.ContrSizeAD)symbolData.getAttribute(1795);
 				global::java.lang.Long val2 = global::java.lang.Long.valueOf(contrSizeAD.getLongValue());
 				val = DoesExist(val2);
 			}
@@ -122,14 +122,14 @@ namespace com.telnenix.fa.data.tm.calculator
 		}
 
 		[LineNumberTable(new byte[] { 159, 103, 66, 113, 200, 113, 127, 7, 98, 225, 69, 131, 213 })]
-		private static double doFutureOptionAlgo(double marketPrice, int posValue, global::com.telnenix.fa.virtualexchangevm.SymbolData symbolData, bool reverseDirection)
+		private static double doFutureOptionAlgo(double marketPrice, int posValue, global::com.telnenix.fa.data.SymbolData symbolData, bool reverseDirection)
 		{
 			int num = reverseDirection ? 1 : 0;
-			global::com.telnenix.fa.data.tm.calculator.domainobject.attribute.PriceAD priceAD = (global::com.telnenix.fa.data.tm.calculator.domainobject.attribute.PriceAD)symbolData.getAttribute(3887);
+			global::com.telnenix.fa.data.PriceAD priceAD = (global::com.telnenix.fa.data.PriceAD)symbolData.getAttribute(3887);
 			global::java.lang.Long val = global::java.lang.Long.valueOf(0L);
 			try
 			{
-                global::com.telnenix.fa.data.tm.calculator.domainobject.attribute.ContrSizeAD contrSizeAD = (global::com.telnenix.fa.data.tm.calculator.domainobject.attribute.ContrSizeAD)symbolData.getAttribute(1795);
+                global::com.telnenix.fa.data.ContrSizeAD contrSizeAD = (global::com.telnenix.fa.data.ContrSizeAD)symbolData.getAttribute(1795);
 				global::java.lang.Long val2 = global::java.lang.Long.valueOf(contrSizeAD.getLongValue());
 				val = DoesExist(val2);
 			}
@@ -153,7 +153,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		}
 		
 		[LineNumberTable(new byte[] { 159, 108, 98, 140, 107, 107, 110, 140, 131, 219 })]
-		private static double doFutureAlgo(double marketPrice, int posValue, global::com.telnenix.fa.virtualexchangevm.SymbolData symbolData, bool reverseDirection)
+		private static double doFutureAlgo(double marketPrice, int posValue, global::com.telnenix.fa.data.SymbolData symbolData, bool reverseDirection)
 		{
 			int num = reverseDirection ? 1 : 0;
 			global::java.lang.Double val = global::java.lang.Double.valueOf(getClosePrice(symbolData));
@@ -172,7 +172,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		}
 		
 		[LineNumberTable(new byte[] { 160, 67, 108 })]
-		private static double doStockAlgo(double marketPrice, int posValue, global::com.telnenix.fa.virtualexchangevm.SymbolData symbolData, bool reverseDirection)
+		private static double doStockAlgo(double marketPrice, int posValue, global::com.telnenix.fa.data.SymbolData symbolData, bool reverseDirection)
 		{
 			global::java.lang.Double val = global::java.lang.Double.valueOf(getClosePrice(symbolData));
 			return (marketPrice - val.doubleValue()) * (double)posValue;
@@ -186,9 +186,9 @@ namespace com.telnenix.fa.data.tm.calculator
         }
         
 		[LineNumberTable(new byte[] { 160, 73, 110, 118 })]
-		private static double getClosePrice(global::com.telnenix.fa.virtualexchangevm.SymbolData symbolData)
+		private static double getClosePrice(global::com.telnenix.fa.data.SymbolData symbolData)
 		{
-			global::com.telnenix.fa.data.tm.calculator.domainobject.attribute.PriceAD priceAD = (global::com.telnenix.fa.data.tm.calculator.domainobject.attribute.PriceAD)symbolData.getAttribute(121);
+			global::com.telnenix.fa.data.PriceAD priceAD = (global::com.telnenix.fa.data.PriceAD)symbolData.getAttribute(121);
 			global::java.lang.Double val = global::java.lang.Double.valueOf((priceAD != null) ? priceAD.getDoubleValue() : 0.0);
 			return val.doubleValue();
 		}

@@ -7,7 +7,7 @@ using DeltaADField = com.telnenix.fa.data.oc.fields.DeltaAD;
 using OEFieldLong = com.telnenix.fa.data.oe.OEFieldLong;
 using OrderMessage = com.telnenix.fa.data.oe.OrderMessage;
 using StringCalculatorValue = com.telnenix.fa.data.tm.calculator.value.StringCalculatorValue;
-using SymbolData = com.telnenix.fa.data.tm.symbol.SymbolData;
+using SymbolData = com.telnenix.fa.data.SymbolData;
 using Util = com.telnenix.util.Util;
 namespace com.telnenix.fa.data.tm.calculator
 {

@@ -20,7 +20,7 @@ namespace com.telnenix.fa.data.tm.composite
 		[global::IKVM.Attributes.Signature("Lcom/google/common/collect/ImmutableList<Lcom/telnenix/fa/data/tm/calculator/provider/OrderCalculatorProvider;>;")]
 		internal static readonly global::com.google.common.collect.ImmutableList EMPTY_ORDERS = global::com.google.common.collect.ImmutableList.of();
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		internal static readonly global::com.telnenix.fa.data.symbol.SymbolData EMPTY_SYMBOL = global::com.telnenix.fa.data.symbol.SymbolDataFactory.newInstance("");
+		internal static readonly global::com.telnenix.fa.data.SymbolData EMPTY_SYMBOL = global::com.telnenix.fa.data.symbol.SymbolDataFactory.newInstance("");
 		
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final)]
 		internal readonly string id;

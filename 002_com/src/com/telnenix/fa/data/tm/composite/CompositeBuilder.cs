@@ -43,7 +43,7 @@ namespace com.telnenix.fa.data.tm.composite
 	using Sets = com.google.common.collect.Sets;
 	using Domain = com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain;
 	using Multileg = com.telnenix.fa.data.tm.calculator.Multileg;
-	using TMProviders = com.telnenix.fa.data.tm.calculator.provider.TMProviders;
+	using TMProviders = com.telnenix.fa.data.tm.TMProviders;
 	using AnalyticsField = com.telnenix.fa.data.analytics.AnalyticsField;
 	using DataAssembler = com.telnenix.fa.data.tm.actor.DataAssembler;
 	using ActorIDs = com.telnenix.fa.data.tm.actor.ActorIDs;

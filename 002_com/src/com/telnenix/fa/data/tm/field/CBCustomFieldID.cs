@@ -25,7 +25,7 @@ namespace com.telnenix.fa.data.tm.field
 				// id before it is returned.
 				if (this.customFieldDescription.getHasChanged())
 				{
-					this.setCustomFieldDescription((global::com.telnenix.fa.data.tm.field.CustomFieldID) global::com.telnenix.fa.data.tm.field.FieldIDList.get(this.getID(), 2));
+					this.setCustomFieldDescription((global::com.telnenix.fa.data.tm.field.CustomFieldID) global::com.telnenix.fa.data.FieldIDList.get(this.getID(), 2));
 				}
 			}
 			return this.customFieldDescription;
@@ -59,7 +59,7 @@ namespace com.telnenix.fa.data.tm.field
 			// Every id change brings a new calculator and a new description for that id, so
 			// neither is left pointing at the old id.
 			this.setFidCalculator((global::com.telnenix.fa.data.tm.calculator.Calculator) new global::com.telnenix.fa.data.tm.calculator.TMCustomSymbolADCalculator(iD));
-			this.setCustomFieldDescription((global::com.telnenix.fa.data.tm.field.CustomFieldID) global::com.telnenix.fa.data.tm.field.FieldIDList.get(iD, 2));
+			this.setCustomFieldDescription((global::com.telnenix.fa.data.tm.field.CustomFieldID) global::com.telnenix.fa.data.FieldIDList.get(iD, 2));
 		}
 		
 		public virtual void setCustomFieldDescription(global::com.telnenix.fa.data.tm.field.CustomFieldID customFieldDescription)

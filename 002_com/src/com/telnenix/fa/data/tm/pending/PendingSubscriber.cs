@@ -10,7 +10,7 @@ namespace com.telnenix.fa.data.tm.pending
 		int getPendingServerQueryId();
 		void setPendingClientQueryId(int i);
 		int getPendingClientQueryId();
-		void sendPendingQuery(com.telnenix.fa.data.tm.pending.PendingQueryFilter pqf);
+		void sendPendingQuery(com.telnenix.fa.data.tm.PendingQueryFilter pqf);
 		void clearPendingQuery();
 	}
 }

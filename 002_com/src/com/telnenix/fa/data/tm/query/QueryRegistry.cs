@@ -263,7 +263,7 @@ namespace com.telnenix.fa.data.tm.query
 			}
 		}
 
-		private void doFindPendingOrderMsg(global::com.telnenix.fa.data.tm.actor.FindPendingOrderMsg findPendMsg)
+		private void doFindPendingOrderMsg(global::com.telnenix.fa.data.tm.actor.message.FindPendingOrderMsg findPendMsg)
 		{
 			java.util.Iterator iterator = queryProviders.entrySet().iterator();
 			while (iterator.hasNext())
@@ -517,9 +517,9 @@ namespace com.telnenix.fa.data.tm.query
 					multilegSymbolType = gPropMsg.getMultilegSymbolType();
 					resendQueryBroadcastFor(gPropMsg);
 				}
-				else if (obj is global::com.telnenix.fa.data.tm.actor.FindPendingOrderMsg)
+				else if (obj is global::com.telnenix.fa.data.tm.actor.message.FindPendingOrderMsg)
 				{
-					global::com.telnenix.fa.data.tm.actor.FindPendingOrderMsg findPendMsg = (global::com.telnenix.fa.data.tm.actor.FindPendingOrderMsg)obj;
+					global::com.telnenix.fa.data.tm.actor.message.FindPendingOrderMsg findPendMsg = (global::com.telnenix.fa.data.tm.actor.message.FindPendingOrderMsg)obj;
 					doFindPendingOrderMsg(findPendMsg);
 				}
 				else if (obj is MessageBus.BusMessage)

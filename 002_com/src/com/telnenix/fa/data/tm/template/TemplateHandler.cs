@@ -22,7 +22,7 @@ namespace com.telnenix.fa.data.tm.template
 		/// Any number of select actions may be passed, including none.
 		/// </summary>
 		void setSelectedTemplate(com.telnenix.fa.data.tm.template.TemplateLayout tl, params com.telnenix.fa.data.tm.template.TemplateSelectAction[] tsaarr);
-		com.telnenix.fa.data.tm.template.BasketType getBasketType();
+		com.telnenix.fa.data.tm.BasketType getBasketType();
 		/// <summary>
 		/// Guava Optional, absent when no default is set.
 		/// </summary>

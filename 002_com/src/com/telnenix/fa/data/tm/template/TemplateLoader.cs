@@ -6,10 +6,10 @@ namespace com.telnenix.fa.data.tm.template
 	using java.lang;
 	using java.util;
 
-	using SettingsCollection = com.telnenix.util.SettingsCollection;
-	using SettingsData = com.telnenix.util.SettingsData;
+	using SettingsCollection = com.telnenix.fa.data.SettingsCollection;
+	using SettingsData = com.telnenix.fa.data.SettingsData;
 	using StringOut = com.telnenix.util.StringOut;
-	using UserData = com.telnenix.util.UserData;
+	using UserData = com.telnenix.fa.data.UserData;
 
 	/// <summary>
 	/// Static helpers that store and reload each basket type's template list in the master user's
@@ -59,7 +59,7 @@ namespace com.telnenix.fa.data.tm.template
 					var settingNames = settingsCollection.getSettingNames();
 					foreach (var settingName in settingNames)
 					{
-						if (settingName.StartsWith(baseKey, System.StringComparison.Ordinal)
+						if (settingName.StartsWith(baseKey, global::System.StringComparison.Ordinal)
 						    && settingName.Contains((string) Iterables.get(components, 2))
 						    && !templateIds.contains(settingName))
 						{

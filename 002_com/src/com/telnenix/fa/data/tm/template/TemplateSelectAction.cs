@@ -7,7 +7,7 @@ namespace com.telnenix.fa.data.tm.template
 	/// <summary>
 	/// Java-style enum with two constants whose ordinals follow their declaration order.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public sealed class TemplateSelectAction : Enum
 	{
 		internal static TemplateSelectAction ReloadAction;

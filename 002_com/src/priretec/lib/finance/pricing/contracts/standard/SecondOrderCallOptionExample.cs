@@ -19,7 +19,7 @@ namespace priretec.lib.finance.pricing.contracts.standard
         internal bool isAmerican;
 
         internal SecondOrderCallOptionExample(double maturity, double strike, bool isAmerican,
-            priretec.lib.finance.pricing.core.contracts.GeneralContract underlying, Pricer underlyingPricer)
+            priretec.lib.finance.pricing.contracts.GeneralContract underlying, Pricer underlyingPricer)
         {
             this.maturity = maturity;
             this.strike = strike;

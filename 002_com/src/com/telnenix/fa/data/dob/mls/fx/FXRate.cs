@@ -195,7 +195,7 @@ namespace com.telnenix.fa.data.dob.mls.fx
 
 
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			private void  cleanup(com.telnenix.fa.data.syntheticSymbol.multileg.SymbolData symbolData)
+			private void  cleanup(com.telnenix.fa.data.SymbolData symbolData)
 			{
 				Log.mkt(this, "Cleaning up FXRate for symbol data: " + symbolData, new System.Object[]{});
 				UserData.getMasterUser().getPortfolio().removeSymbolChangedListener(symbolData, this);
@@ -341,7 +341,7 @@ namespace com.telnenix.fa.data.dob.mls.fx
 						cleanup(changedEvent.getSymbolData());
 						subscriptionFailed(new java.lang.IllegalStateException("subscription failed with error code: " + changedEvent.getError()));
 					}
-					else if ((com.telnenix.fa.data.syntheticSymbol.multileg.PriceAD) changedEvent.getSymbolData().getAttribute(121) == null)
+					else if ((com.telnenix.fa.data.PriceAD) changedEvent.getSymbolData().getAttribute(121) == null)
 					{
 						cleanup(changedEvent.getSymbolData());
 						subscriptionFailed(new java.lang.IllegalStateException("no pclose rate"));

@@ -95,7 +95,7 @@ namespace com.telnenix.fa.data.oe.consolidator.util
 			fEditor.addActionListener(actionListener);
 		}
 
-		[System.Serializable]
+		[global::System.Serializable]
 		[Signature("Ljava/lang/Enum<Lcom/telnenix/fa/data/oe/consolidator/util/TargetOptionEditor$TargetOption;>;")]
 		[SourceFile("TargetOptionEditor.java")]
 		[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
@@ -192,7 +192,7 @@ namespace com.telnenix.fa.data.oe.consolidator.util
 				}
 			}
 
-			[System.Serializable]
+			[global::System.Serializable]
 			[HideFromJava]
 			public enum __Enum
 			{

@@ -97,7 +97,7 @@ namespace com.telnenix.fa.data.plugin.action.defaultactions
 		protected internal override void initAbilities()
 		{
 			com.telnenix.fa.data.plugin.PluginAbilityCollection.TouchAbilityStatics();
-			com.telnenix.fa.data.plugin.PluginAbilityCollection pluginAbilityCollection = new com.telnenix.fa.data.plugin.PluginAbilityCollection(ClassLiteral<com.telnenix.fa.data.plugin.NeoAction>.Value);
+			com.telnenix.fa.data.plugin.PluginAbilityCollection pluginAbilityCollection = new com.telnenix.fa.data.plugin.PluginAbilityCollection(ClassLiteral<com.telnenix.fa.data.plugin.action.NeoAction>.Value);
 			try
 			{
 				// All five steps are named by class; confirm and trigger handling are registered

@@ -41,7 +41,7 @@ namespace com.telnenix.fa.data.plugin.action.defaultactions
 
         protected internal override void initAbilities()
         {
-            PluginAbilityCollection abilities = new PluginAbilityCollection(typeof(com.telnenix.fa.data.core.action.NeoAction));
+            PluginAbilityCollection abilities = new PluginAbilityCollection(typeof(com.telnenix.fa.data.plugin.action.NeoAction));
             try
             {
                 abilities.setInitializeAbility("com.telnenix.fa.view.action.defaultactions.CustomSingleLeggedOrderInitializeAbility");

@@ -36,7 +36,7 @@ namespace com.telnenix.fa.data.plugin.action.defaultactions
         {
             // Abilities are resolved by class name, so a misspelled name surfaces as a caught
             // exception below, not at compile time.
-            PluginAbilityCollection abilities = new PluginAbilityCollection(typeof(com.telnenix.fa.data.core.action.NeoAction));
+            PluginAbilityCollection abilities = new PluginAbilityCollection(typeof(com.telnenix.fa.data.plugin.action.NeoAction));
             try
             {
                 abilities.setInitializeAbility("com.telnenix.fa.view.action.defaultactions.OrderTicketInitializeAbility");

@@ -191,7 +191,7 @@ namespace com.telnenix.fa.data.plugin.action.defaultactions
 			// Touches the ability statics before building a collection, so the collection's setup
 			// sees them initialised.
 			com.telnenix.fa.data.plugin.PluginAbilityCollection.TouchAbilityStatics();
-			com.telnenix.fa.data.plugin.PluginAbilityCollection pluginAbilityCollection = new com.telnenix.fa.data.plugin.PluginAbilityCollection(ClassLiteral<com.telnenix.fa.data.plugin.NeoAction>.Value);
+			com.telnenix.fa.data.plugin.PluginAbilityCollection pluginAbilityCollection = new com.telnenix.fa.data.plugin.PluginAbilityCollection(ClassLiteral<com.telnenix.fa.data.plugin.action.NeoAction>.Value);
 			try
 			{
 				// Steps are registered by class name; the initialize and edit steps share one

@@ -16,7 +16,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
 	using Log = com.telnenix.fa.data.common.Log;
 	using SyntheticSymbol = com.telnenix.fa.data.syntheticSymbol.SyntheticSymbol;
 	using SyntheticSymbolEvent = com.telnenix.fa.data.syntheticSymbol.SyntheticSymbolEvent;
-	using SyntheticSymbolMgr = com.telnenix.fa.data.syntheticSymbol.SyntheticSymbolMgr;
+	using SyntheticSymbolMgr = com.telnenix.fa.data.SyntheticSymbolMgr;
 	using Util = com.telnenix.util.Util;
 	using Component = java.awt.Component;
 	using ArrayList = java.util.ArrayList;
@@ -617,7 +617,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
 				name = "#" + name;
 			}
 			name = com.google.common.@base.CharMatcher.WHITESPACE.replaceFrom((java.lang.CharSequence) name, '-');
-			name = com.telnenix.fa.data.syntheticSymbol.SyntheticSymbolMgr.SYM_FORM_CHAR_MATCHER.retainFrom((java.lang.CharSequence) name);
+			name = com.telnenix.fa.data.SyntheticSymbolMgr.SYM_FORM_CHAR_MATCHER.retainFrom((java.lang.CharSequence) name);
 			return name;
 		}
 		

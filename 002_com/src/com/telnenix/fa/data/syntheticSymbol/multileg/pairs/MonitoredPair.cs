@@ -7,7 +7,7 @@ using IKVM.Attributes;
 using MonitoredPair = com.telnenix.fa.data.syntheticSymbol.multileg.pairs.MonitoredPair;
 using MonitoredPairBean = com.telnenix.fa.data.syntheticSymbol.multileg.pairs.MonitoredPairBean;
 using StringOut = com.telnenix.util.StringOut;
-using XMLExceptionListener = com.telnenix.util.XMLExceptionListener;
+using XMLExceptionListener = com.telnenix.fa.data.XMLExceptionListener;
 using IKVM.Runtime;
 using java.beans;
 using java.io;
@@ -56,7 +56,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.pairs
 			{
 				java.io.ByteArrayInputStream input = new java.io.ByteArrayInputStream(java.lang.String.instancehelper_getBytes(xmlString));
 				java.beans.XMLDecoder xMLDecoder = new java.beans.XMLDecoder(input);
-				xMLDecoder.setExceptionListener((java.beans.ExceptionListener)new com.telnenix.util.XMLExceptionListener(errors));
+				xMLDecoder.setExceptionListener((java.beans.ExceptionListener)new com.telnenix.fa.data.XMLExceptionListener(errors));
 				result = xMLDecoder.readObject();
 				xMLDecoder.close();
 			}
@@ -95,13 +95,13 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.pairs
 		}
 
 		//-------------------------------------------------------------------------------------------
-		public virtual com.telnenix.fa.data.syntheticSymbol.SymbolData getSubscribedSymbolData1()
+		public virtual com.telnenix.fa.data.SymbolData getSubscribedSymbolData1()
 		{
 			return getSubscribedSymbolData(0);
 		}
 
 		//-------------------------------------------------------------------------------------------
-		public virtual com.telnenix.fa.data.syntheticSymbol.SymbolData getSubscribedSymbolData2()
+		public virtual com.telnenix.fa.data.SymbolData getSubscribedSymbolData2()
 		{
 			return getSubscribedSymbolData(1);
 		}

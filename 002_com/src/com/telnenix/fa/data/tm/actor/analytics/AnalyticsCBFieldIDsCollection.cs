@@ -203,10 +203,10 @@ string text2 = text + text1;
 						
 			// Registers the column globally only when its id is not already there, so an earlier
 			// entry with the same id is kept.
-			var cbFieldID = com.telnenix.fa.data.tm.field.FieldIDList.get(cbField.getID());
+			var cbFieldID = com.telnenix.fa.data.FieldIDList.get(cbField.getID());
 			if (cbFieldID == null)
 			{
-				com.telnenix.fa.data.tm.field.FieldIDList.put(cbField, 7);
+				com.telnenix.fa.data.FieldIDList.put(cbField, 7);
 			}
 			return cbField;
 		}

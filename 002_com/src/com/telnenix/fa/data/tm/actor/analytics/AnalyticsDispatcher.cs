@@ -2,7 +2,7 @@ namespace com.telnenix.fa.data.tm.actor.analytics
 {
 	using LineNumberTableAttribute = IKVM.Attributes.LineNumberTableAttribute;
 	using System;
-	using ActAnalyticsAccounts = com.telnenix.fa.data.tm.actor.message.ActAnalyticsAccounts;
+	using ActAnalyticsAccounts = com.telnenix.fa.data.tm.actor.analytics.ActAnalyticsAccounts;
 	using ActFieldCalculationUnsubscribe = com.telnenix.fa.data.tm.actor.message.ActFieldCalculationUnsubscribe;
 	using ActRegisterFields = com.telnenix.fa.data.tm.actor.message.ActRegisterFields;
 

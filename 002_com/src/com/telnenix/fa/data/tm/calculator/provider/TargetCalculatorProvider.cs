@@ -127,7 +127,7 @@ namespace com.telnenix.fa.data.tm.calculator.provider
 				// Every element from getTargets is cast to TargetCalculatorProvider; any other
 				// element type makes this cast fail.
 				global::com.telnenix.fa.data.tm.calculator.provider.TargetCalculatorProvider targetCalculatorProvider = (global::com.telnenix.fa.data.tm.calculator.provider.TargetCalculatorProvider)iterator.next();
-				if (global::com.telnenix.fa.data.tm.calculator.provider.Calculators.isActiveTarget((global::com.telnenix.fa.data.tm.calculator.provider.CalculatorProvider)targetCalculatorProvider))
+				if (global::com.telnenix.fa.data.tm.calculator.Calculators.isActiveTarget((global::com.telnenix.fa.data.tm.calculator.provider.CalculatorProvider)targetCalculatorProvider))
 				{
 					arrayList.add(targetCalculatorProvider);
 				}

@@ -52,7 +52,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.mock
 		
 		private static java.util.Random generator = new java.util.Random();
 		
-		private static com.telnenix.fa.data.symbol.UserData testData = new com.telnenix.fa.data.symbol.UserData("Somebody", "Nobody", "Telnenix");
+		private static com.telnenix.fa.data.UserData testData = new com.telnenix.fa.data.UserData("Somebody", "Nobody", "Telnenix");
 		
 		/// <summary>
 		/// Builds one random attribute series for a ticker. Prices are drawn from 0 to 49999 and
@@ -67,27 +67,27 @@ namespace com.telnenix.fa.data.tm.symbol.actor.mock
 			com.google.common.collect.ImmutableList.Builder seriesBuilder = new com.google.common.collect.ImmutableList.Builder();
 			
 			java.lang.Integer lastClose = java.lang.Integer.valueOf(generator.nextInt(50000));
-			com.telnenix.fa.data.symbol.PriceAD lastAttribute = new com.telnenix.fa.data.symbol.PriceAD(116);
+			com.telnenix.fa.data.PriceAD lastAttribute = new com.telnenix.fa.data.PriceAD(116);
 			lastAttribute.setValue(lastClose);
 			seriesBuilder.add(lastAttribute);
 			
 			java.lang.Integer bid = java.lang.Integer.valueOf(generator.nextInt(50000));
-			com.telnenix.fa.data.symbol.PriceAD bidAttribute = new com.telnenix.fa.data.symbol.PriceAD(3845);
+			com.telnenix.fa.data.PriceAD bidAttribute = new com.telnenix.fa.data.PriceAD(3845);
 			bidAttribute.setValue(bid);
 			seriesBuilder.add(bidAttribute);
 			
 			java.lang.Integer bidfilter = java.lang.Integer.valueOf(generator.nextInt(50000));
-			com.telnenix.fa.data.symbol.PriceAD bidfilterAttribute = new com.telnenix.fa.data.symbol.PriceAD(3851);
+			com.telnenix.fa.data.PriceAD bidfilterAttribute = new com.telnenix.fa.data.PriceAD(3851);
 			bidfilterAttribute.setValue(bidfilter);
 			seriesBuilder.add(bidfilterAttribute);
 			
 			java.lang.Integer close = java.lang.Integer.valueOf(generator.nextInt(50000));
-			com.telnenix.fa.data.symbol.PriceAD closeAttribute = new com.telnenix.fa.data.symbol.PriceAD(202);
+			com.telnenix.fa.data.PriceAD closeAttribute = new com.telnenix.fa.data.PriceAD(202);
 			closeAttribute.setValue(close);
 			seriesBuilder.add(closeAttribute);
 			
 			java.lang.Integer high = java.lang.Integer.valueOf(generator.nextInt(50000));
-			com.telnenix.fa.data.symbol.PriceAD highAttribute = new com.telnenix.fa.data.symbol.PriceAD(121);
+			com.telnenix.fa.data.PriceAD highAttribute = new com.telnenix.fa.data.PriceAD(121);
 			highAttribute.setValue(high);
 			seriesBuilder.add(highAttribute);
 			
@@ -95,22 +95,22 @@ namespace com.telnenix.fa.data.tm.symbol.actor.mock
 			// gives 500 and a lastClose of 1200 gives 1700. Since lastClose is never negative, the
 			// first branch only applies when it is 0.
 			java.lang.Integer change = java.lang.Integer.valueOf(lastClose.intValue() <= 0?500:(lastClose.intValue() + 500));
-			com.telnenix.fa.data.symbol.PriceAD chgAttribute = new com.telnenix.fa.data.symbol.PriceAD(35);
+			com.telnenix.fa.data.PriceAD chgAttribute = new com.telnenix.fa.data.PriceAD(35);
 			chgAttribute.setValue(change);
 			seriesBuilder.add(chgAttribute);
 			
 			java.lang.Integer chgOpen = java.lang.Integer.valueOf(lastClose.intValue() + 500);
-			com.telnenix.fa.data.symbol.PriceAD chgOpenAttribute = new com.telnenix.fa.data.symbol.PriceAD(34);
+			com.telnenix.fa.data.PriceAD chgOpenAttribute = new com.telnenix.fa.data.PriceAD(34);
 			chgOpenAttribute.setValue(chgOpen);
 			seriesBuilder.add(chgOpenAttribute);
 			
 			java.lang.Integer ask = java.lang.Integer.valueOf(generator.nextInt(10000));
-			com.telnenix.fa.data.symbol.IntegerAD closeQty = new com.telnenix.fa.data.symbol.IntegerAD(118);
+			com.telnenix.fa.data.IntegerAD closeQty = new com.telnenix.fa.data.IntegerAD(118);
 			closeQty.setValue(ask);
 			seriesBuilder.add(closeQty);
 			
 			java.lang.Integer askQty = java.lang.Integer.valueOf(generator.nextInt(10000));
-			com.telnenix.fa.data.symbol.IntegerAD askQtyAttribute = new com.telnenix.fa.data.symbol.IntegerAD(12040);
+			com.telnenix.fa.data.IntegerAD askQtyAttribute = new com.telnenix.fa.data.IntegerAD(12040);
 			askQtyAttribute.setValue(askQty);
 			seriesBuilder.add(askQtyAttribute);
 			
@@ -118,19 +118,19 @@ namespace com.telnenix.fa.data.tm.symbol.actor.mock
 			// always has two digits. For example, 42 and 57 give 42.57. The full range is 0.10 to
 			// 99.99.
 			java.lang.Double div = java.lang.Double.valueOf(java.lang.Integer.toString(generator.nextInt(100)) + "." + java.lang.Integer.toString(generator.nextInt(90) + 10));
-			com.telnenix.fa.data.symbol.DoubleAD divAttribute = new com.telnenix.fa.data.symbol.DoubleAD(3856);
+			com.telnenix.fa.data.DoubleAD divAttribute = new com.telnenix.fa.data.DoubleAD(3856);
 			divAttribute.setValue(div);
 			seriesBuilder.add(divAttribute);
 			
-			com.telnenix.fa.data.symbol.StringAD currencyAttribute = new com.telnenix.fa.data.symbol.StringAD(258);
+			com.telnenix.fa.data.StringAD currencyAttribute = new com.telnenix.fa.data.StringAD(258);
 			currencyAttribute.setValue("USD");
 			seriesBuilder.add(currencyAttribute);
 			
-			com.telnenix.fa.data.symbol.StringAD bsymAttribute = new com.telnenix.fa.data.symbol.StringAD(3841);
+			com.telnenix.fa.data.StringAD bsymAttribute = new com.telnenix.fa.data.StringAD(3841);
 			bsymAttribute.setValue(ticker);
 			seriesBuilder.add(bsymAttribute);
 			
-			com.telnenix.fa.data.symbol.StringAD csymAttribute = new com.telnenix.fa.data.symbol.StringAD(3852);
+			com.telnenix.fa.data.StringAD csymAttribute = new com.telnenix.fa.data.StringAD(3852);
 			csymAttribute.setValue(ticker);
 			seriesBuilder.add(csymAttribute);
 			
@@ -138,7 +138,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.mock
 			for (int i = 18003; i < 18026; i++)
 			{
 				java.lang.Integer val = java.lang.Integer.valueOf(generator.nextInt(50000));
-				com.telnenix.fa.data.symbol.IntegerAD attr = new com.telnenix.fa.data.symbol.IntegerAD(i);
+				com.telnenix.fa.data.IntegerAD attr = new com.telnenix.fa.data.IntegerAD(i);
 				attr.setValue(val);
 				seriesBuilder.add(attr);
 			}
@@ -147,7 +147,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.mock
 			for (int i = 12001; i < 12033; i++)
 			{
 				java.lang.Integer val = java.lang.Integer.valueOf(generator.nextInt(50000));
-				com.telnenix.fa.data.symbol.IntegerAD attr = new com.telnenix.fa.data.symbol.IntegerAD(i);
+				com.telnenix.fa.data.IntegerAD attr = new com.telnenix.fa.data.IntegerAD(i);
 				attr.setValue(val);
 				seriesBuilder.add(attr);
 			}

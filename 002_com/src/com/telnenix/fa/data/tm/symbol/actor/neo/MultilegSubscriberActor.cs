@@ -16,7 +16,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
 		{
 		}
 		
-		public MultilegSubscriberActor(akka.actor.ActorRef subscriberListener, com.telnenix.fa.data.tm.symbol.actor.neo.RequestSymbolKey requestSymbolKey) : base(subscriberListener, requestSymbolKey)
+		public MultilegSubscriberActor(akka.actor.ActorRef subscriberListener, com.telnenix.fa.data.tm.symbol.RequestSymbolKey requestSymbolKey) : base(subscriberListener, requestSymbolKey)
 		{
 			// A mask of -1 has every bit set, so getChangeTypeMask accepts every change type.
 			this.symbolChangeMask = - 1;
@@ -62,8 +62,8 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
 					com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.SymbolDomain key = (com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.SymbolDomain) entry.getKey();
 					com.telnenix.fa.data.SymbolData value = (com.telnenix.fa.data.SymbolData) entry.getValue();
 					com.telnenix.fa.data.tm.symbol.actor.neo.SymbolSubscriberFun.preCacheFields(value);
-					com.telnenix.fa.data.tm.symbol.actor.neo.RequestSymbolKey requestKey = com.telnenix.fa.data.tm.symbol.actor.neo.RequestSymbolKey.builder().primarySymbol(value.getSubscribedSymbolString()).mlsKey(this.requestSymbolKey.getMlsKey()).build();
-					com.telnenix.fa.data.tm.symbol.actor.neo.CompleteSymbolKey completeKey = new com.telnenix.fa.data.tm.symbol.actor.neo.CompleteSymbolKey(requestKey, value, key);
+					com.telnenix.fa.data.tm.symbol.RequestSymbolKey requestKey = com.telnenix.fa.data.tm.symbol.RequestSymbolKey.builder().primarySymbol(value.getSubscribedSymbolString()).mlsKey(this.requestSymbolKey.getMlsKey()).build();
+					com.telnenix.fa.data.tm.symbol.CompleteSymbolKey completeKey = new com.telnenix.fa.data.tm.symbol.CompleteSymbolKey(requestKey, value, key);
 					this.subscriberListener.tell(new com.telnenix.fa.data.tm.symbol.actor.message.ActSymbolComplete(completeKey), this.getActorRef());
 				}
 			}

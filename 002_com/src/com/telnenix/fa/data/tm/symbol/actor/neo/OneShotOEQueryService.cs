@@ -41,7 +41,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
         [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Final)]
         private AtomicBoolean isDisposed;
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[]
         {
             57,
@@ -56,7 +56,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
             service.shutdown();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.Signature("(Lcom/telnenix/fa/data/oe/OEMessage;Lcom/google/common/util/concurrent/FutureCallback<Lcom/telnenix/fa/data/oe/OEMessage;>;)V")]
         [IKVM.Attributes.LineNumberTable(new byte[]
         {
@@ -95,7 +95,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
             Futures.addCallback(futureMessage, callback);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[]
         {
             159,
@@ -121,7 +121,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
             scheduledExecutorService.shutdown();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[]
         {
             22,
@@ -134,7 +134,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
             OEServerConnectionImpl.sendMessage(oeMessageQuery);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[]
         {
             28,
@@ -191,7 +191,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.Signature("(Lcom/telnenix/fa/data/oe/OEMessage;Lcom/google/common/util/concurrent/FutureCallback<Lcom/telnenix/fa/data/oe/OEMessage;>;)Lcom/telnenix/fa/data/tm/symbol/actor/neo/OneShotOEQueryService$Builder;")]
         [IKVM.Attributes.LineNumberTable(160)]
         public static Builder requestData(OEMessage messageQuery, FutureCallback callback)
@@ -224,7 +224,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
 
             internal TimeUnit timeOutUnit;
 
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.Signature("(Lcom/telnenix/fa/data/oe/OEMessage;Lcom/google/common/util/concurrent/FutureCallback<Lcom/telnenix/fa/data/oe/OEMessage;>;)V")]
             [IKVM.Attributes.LineNumberTable(new byte[]
             {
@@ -269,7 +269,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
                 return this;
             }
 
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTable(new byte[]
             {
                 96,

@@ -84,7 +84,7 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core
             }
             else
             {
-                global::java.lang.Boolean boolean = global::com.telnenix.fa.data.oe.algo.fixatdl.xml.core.FXAlgoUtil.toBooleanValue(value);
+                global::java.lang.Boolean boolean = global::com.telnenix.fa.data.oe.algo.fixatdl.FXAlgoUtil.toBooleanValue(value);
                 // A value that cannot be read as a boolean produces no text, which is then passed
                 // through checkNullValueString like any other result.
                 if (boolean != null)
@@ -92,7 +92,7 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core
                     text = (!boolean.booleanValue()) ? getFalseWireValue() : getTrueWireValue();
                 }
             }
-            return global::com.telnenix.fa.data.oe.algo.fixatdl.xml.core.FXAlgoUtil.checkNullValueString(text);
+            return global::com.telnenix.fa.data.oe.algo.fixatdl.FXAlgoUtil.checkNullValueString(text);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -132,7 +132,7 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core
                 }
                 else if (wireValue != null && global::java.lang.String.instancehelper_length(wireValue) > 0)
                 {
-                    result = global::com.telnenix.fa.data.oe.algo.fixatdl.xml.core.FXAlgoUtil.toBooleanValue(wireValue);
+                    result = global::com.telnenix.fa.data.oe.algo.fixatdl.FXAlgoUtil.toBooleanValue(wireValue);
                 }
             }
             return result;
@@ -166,13 +166,13 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void setConstantValue(string value)
         {
-            constValue = global::com.telnenix.fa.data.oe.algo.fixatdl.xml.core.FXAlgoUtil.toBooleanValue(value);
+            constValue = global::com.telnenix.fa.data.oe.algo.fixatdl.FXAlgoUtil.toBooleanValue(value);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void setConstantValue(object value)
         {
-            constValue = global::com.telnenix.fa.data.oe.algo.fixatdl.xml.core.FXAlgoUtil.toBooleanValue(value);
+            constValue = global::com.telnenix.fa.data.oe.algo.fixatdl.FXAlgoUtil.toBooleanValue(value);
         }
     }
 }

@@ -1660,5 +1660,56 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.timezones
         /// </summary>
         [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Synthetic)]
         private static Timezone[] allValues;
+
+        [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Synthetic)]
+        private static Timezone[] enumConstants;
+
+        /// <summary>
+        /// Returns the text identifier this zone is written as in XML. It is not the constant name,
+        /// so use fromValue, not valueOf, to turn this string back into a zone.
+        /// </summary>
+        public string value()
+        {
+            return xmlValue;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
+            164, 101, 113, 110, 2, 232,
+            69
+        })]
+        public static global::com.telnenix.fa.data.oe.algo.fixatdl.xml.timezones.Timezone fromValue(string v)
+        {
+            // values() hands back a new array on each call, so changing it does not touch the
+            // catalogue. The cost is one array copy and a linear scan per lookup.
+            global::com.telnenix.fa.data.oe.algo.fixatdl.xml.timezones.Timezone[] all = values();
+            int count = all.Length;
+            // Scans in declaration order and returns the first zone whose identifier matches. If
+            // two zones ever share an identifier, only the earlier one can be reached through this
+            // method.
+            for (int i = 0; i < count; i++)
+            {
+                global::com.telnenix.fa.data.oe.algo.fixatdl.xml.timezones.Timezone c = all[i];
+                // Exact, case-sensitive comparison with no trimming. An identifier that differs
+                // only in letter case or has surrounding spaces is treated as unknown. A null v
+                // never equals anything here, so it also reaches the throw below.
+                if (global::java.lang.String.instancehelper_equals(c.xmlValue, (object)v))
+                {
+                    return c;
+                }
+            }
+            // An unknown identifier raises IllegalArgumentException with the rejected text as its
+            // message. A null argument gives a null message. No default zone is ever returned, so
+            // callers that must tolerate bad input have to catch this.
+            throw new global::java.lang.IllegalArgumentException(v);
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
+        public static global::com.telnenix.fa.data.oe.algo.fixatdl.xml.timezones.Timezone valueOf(string str)
+        {
+            // Looks a zone up by its constant name, such as "AFRICA_ABIDJAN", not by its XML
+            // identifier. Under standard Java enum rules an unknown name throws
+            // IllegalArgumentException and a null name throws NullPointerException.
+            return (global::com.telnenix.fa.data.oe.algo.fixatdl.xml.timezones.Timezone)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::com.telnenix.fa.data.oe.algo.fixatdl.xml.timezones.Timezone>.Value, str);
+        }
     }
 }

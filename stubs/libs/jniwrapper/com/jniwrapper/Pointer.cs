@@ -1,0 +1,161 @@
+// Stand-in for com.jniwrapper.Pointer (JNIWrapper), written from this project's callers.
+// A pointer parameter: it keeps the object it refers to and the address value it was given or read
+// from a buffer. There is no native memory here, so an address only ever comes from a buffer or a
+// caller; the referenced object's bytes live in the object itself.
+namespace com.jniwrapper
+{
+	public class Pointer : Parameter
+	{
+		private Parameter referencedObject;
+		private long handle;
+		private long externalLength;
+		private bool isNullPointer;
+
+		public static void ablw() { }
+		public static void NoOpPointerInit() { }
+		public static void EnsureInitialized() { }
+		public static void WarmUpPointer() { }
+		public static void Initialize() { }
+		public static void EmptyInitHook() { }
+		public static void MarkPointerLayout() { }
+		public static void InitializeStatics() { }
+		public static void InitPointerStatics() { }
+		public static void StaticInitializer() { }
+		public static void RunPointerInit() { }
+		public static void EnsureLoaded() { }
+
+		public Pointer() : this((Parameter)null) { }
+
+		public Pointer(Parameter referencedObject) : base(new SingleValueBuffer(), 0)
+		{
+			this.referencedObject = referencedObject;
+			this.isNullPointer = referencedObject == null;
+		}
+
+		public Pointer(Parameter referencedObject, bool isNull) : this(referencedObject)
+		{
+			this.isNullPointer = isNull;
+		}
+
+		public virtual Parameter getReferencedObject() { return referencedObject; }
+		public virtual void setReferencedObject(Parameter p) { referencedObject = p; }
+
+		public virtual bool isNull() { return isNullPointer && handle == 0L; }
+		public virtual void setNull(bool b)
+		{
+			isNullPointer = b;
+			if (b) handle = 0L;
+		}
+
+		public virtual long getPointerHandle() { return handle; }
+		protected internal virtual void setPointerHandle(long h) { handle = h; isNullPointer = h == 0L; }
+
+		// Address and length of a block that belongs to someone else (e.g. returned by a native call).
+		public virtual void setExternalSource(long address, int length)
+		{
+			handle = address;
+			externalLength = length;
+			isNullPointer = address == 0L;
+		}
+
+		protected internal virtual void checkMemHandleLength() { }
+
+		public virtual void writePointer(DataBuffer db, int offset)
+		{
+			checkMemHandleLength();
+			db.writePointer(offset, getPointerHandle());
+		}
+
+		public virtual void readPointer(DataBuffer db, int offset)
+		{
+			long p = db.readPointer(offset);
+			handle = p;
+			isNullPointer = p == 0L;
+		}
+
+		// Reading the pointed-to object would dereference native memory; only a null pointer or a
+		// pointer with no object needs nothing.
+		public virtual void readReferencedObject(bool process)
+		{
+			if (!process || referencedObject == null || handle == 0L) return;
+			throw NativeAccess.unavailable("read memory at 0x" + handle.ToString("X"));
+		}
+
+		// Copies a block of native memory into the referenced object: no native memory here.
+		protected internal virtual void a(long address, int length)
+		{
+			if (length == 0) return;
+			throw NativeAccess.unavailable("read memory at 0x" + address.ToString("X"));
+		}
+
+		public override int getLength() { return PlatformContext.getPointerLength(); }
+
+		public override void write(DataBuffer db, int offset, bool process)
+		{
+			writePointer(db, offset);
+		}
+
+		public override void read(DataBuffer db, int offset, bool process)
+		{
+			readPointer(db, offset);
+			readReferencedObject(process);
+		}
+
+		public override object clone()
+		{
+			Pointer p = new Pointer(referencedObject == null ? null : (Parameter)referencedObject.clone(), isNullPointer);
+			p.handle = handle;
+			return p;
+		}
+
+		public override string getDebugInfo()
+		{
+			return "Pointer: 0x" + handle.ToString("X") + (referencedObject == null ? "" : " -> " + referencedObject.getDebugInfo());
+		}
+
+		public override string toString() { return "0x" + handle.ToString("X"); }
+
+		/// <summary>A pointer whose pointee is passed in only; the callee must not change it.</summary>
+		public class Const : Pointer
+		{
+			public static void abvp() { }
+			public Const(Parameter referencedObject) : base(referencedObject) { }
+			public Const(Parameter referencedObject, bool isNull) : base(referencedObject, isNull) { }
+			public override object clone() { return new Const(getReferencedObject() == null ? null : (Parameter)getReferencedObject().clone(), isNull()); }
+		}
+
+		/// <summary>A pointer whose pointee is written by the callee only.</summary>
+		public class OutOnly : Pointer
+		{
+			public static void abpm() { }
+			public OutOnly(Parameter referencedObject) : base(referencedObject) { }
+			public OutOnly(Parameter referencedObject, bool isNull) : base(referencedObject, isNull) { }
+			public override void write(DataBuffer db, int offset, bool process) { writePointer(db, offset); }
+			public override object clone() { return new OutOnly(getReferencedObject() == null ? null : (Parameter)getReferencedObject().clone(), isNull()); }
+		}
+
+		/// <summary>void*: a bare address value with no typed pointee.</summary>
+		public class Void : Parameter
+		{
+			private long value;
+
+			public static void ably() { }
+			public Void() : base(new SingleValueBuffer(), 0) { }
+			public Void(long value) : this() { this.value = value; }
+
+			public virtual long getValue() { return value; }
+			public virtual void setValue(long v) { value = v; }
+			public virtual bool isNull() { return value == 0L; }
+			public virtual void setNull() { value = 0L; }
+
+			public override int getLength() { return PlatformContext.getPointerLength(); }
+			public override void write(DataBuffer db, int offset, bool process) { db.writePointer(offset, value); }
+			public override void read(DataBuffer db, int offset, bool process) { value = db.readPointer(offset); }
+			public override object clone() { return new Void(value); }
+			public override string getDebugInfo() { return "Pointer.Void: 0x" + value.ToString("X"); }
+			public override string toString() { return "0x" + value.ToString("X"); }
+			public override bool equals(object obj) { return obj is Void && ((Void)obj).getValue() == value; }
+			public override int hashCode() { return (int)(value ^ (long)((ulong)value >> 32)); }
+		}
+	}
+}

@@ -1,0 +1,96 @@
+// Stand-in for the Win32 system libraries of JNIWrapper WinPack (User32, Kernel32, Gdi32, Shell32,
+// AdvApi32), written from this project's callers. Each is a Library bound to its DLL; on this
+// machine the DLLs can't be loaded, so getting a function fails with LibraryNotFoundException.
+namespace com.jniwrapper.win32.ui
+{
+	public class User32 : global::com.jniwrapper.Library
+	{
+		public const string NAME = "user32";
+		private static User32 instance;
+		public static User32 getInstance() { return instance ?? (instance = new User32()); }
+		public static User32 get() { return getInstance(); }
+		private User32() : base(NAME) { }
+	}
+}
+
+namespace com.jniwrapper.win32.system
+{
+	public class Kernel32 : global::com.jniwrapper.Library
+	{
+		public const string NAME = "kernel32";
+		private static Kernel32 instance;
+		public static Kernel32 getInstance() { return instance ?? (instance = new Kernel32()); }
+		public static Kernel32 get() { return getInstance(); }
+		private Kernel32() : base(NAME) { }
+
+		public static long getCurrentThreadId()
+		{
+			global::com.jniwrapper.UInt32 r = new global::com.jniwrapper.UInt32();
+			getInstance().getFunction("GetCurrentThreadId").invoke(r);
+			return r.getValue();
+		}
+
+		public static string getCurrentDirectory()
+		{
+			return global::System.IO.Directory.Exists(".") ? callCurrentDirectory() : null;
+		}
+
+		private static string callCurrentDirectory()
+		{
+			getInstance().getFunction(new global::com.jniwrapper.win32.FunctionName("GetCurrentDirectory").toString()).invoke(new global::com.jniwrapper.UInt32());
+			return null;
+		}
+
+		public static void setCurrentDirectory(string path)
+		{
+			getInstance().getFunction(new global::com.jniwrapper.win32.FunctionName("SetCurrentDirectory").toString()).invoke(new global::com.jniwrapper.Bool());
+		}
+
+		public static int mulDiv(int number, int numerator, int denominator)
+		{
+			// MulDiv: (number * numerator) / denominator with a 64-bit intermediate, rounded; -1 on a zero denominator.
+			if (denominator == 0) return -1;
+			return (int)global::System.Math.Round((long)number * numerator / (double)denominator, global::System.MidpointRounding.AwayFromZero);
+		}
+	}
+
+	public class AdvApi32 : global::com.jniwrapper.Library
+	{
+		public const string NAME = "advapi32";
+		private static AdvApi32 instance;
+		public static AdvApi32 getInstance() { return instance ?? (instance = new AdvApi32()); }
+		public static AdvApi32 get() { return getInstance(); }
+		private AdvApi32() : base(NAME) { }
+	}
+}
+
+namespace com.jniwrapper.win32.gdi
+{
+	public class Gdi32 : global::com.jniwrapper.Library
+	{
+		public const string NAME = "gdi32";
+		private static Gdi32 instance;
+		public static Gdi32 getInstance() { return instance ?? (instance = new Gdi32()); }
+		public static Gdi32 get() { return getInstance(); }
+		private Gdi32() : base(NAME) { }
+
+		public static global::com.jniwrapper.win32.Handle getStockObject(int index)
+		{
+			global::com.jniwrapper.win32.Handle r = new global::com.jniwrapper.win32.Handle();
+			getInstance().getFunction("GetStockObject").invoke(r, new global::com.jniwrapper.Int(index));
+			return r;
+		}
+	}
+}
+
+namespace com.jniwrapper.win32.shell
+{
+	public class Shell32 : global::com.jniwrapper.Library
+	{
+		public const string NAME = "shell32";
+		private static Shell32 instance;
+		public static Shell32 getInstance() { return instance ?? (instance = new Shell32()); }
+		public static Shell32 get() { return getInstance(); }
+		private Shell32() : base(NAME) { }
+	}
+}
