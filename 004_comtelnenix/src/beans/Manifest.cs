@@ -1,7 +1,6 @@
 using ikvm.lang;
 using java.lang;
 using java.util;
-using sun.misc;
 using System;
 using IKVM.Attributes;
 

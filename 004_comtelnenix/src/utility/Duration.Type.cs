@@ -42,6 +42,16 @@ namespace com.telnenix.utility
 			return new Duration(value, TimeUnit.MILLISECONDS, true);
 		}
 
+		public static Duration seconds(long value)
+		{
+			return new Duration(value, TimeUnit.SECONDS, true);
+		}
+
+		public static Duration days(long value)
+		{
+			return new Duration(value, TimeUnit.DAYS, true);
+		}
+
 		public bool isValid()
 		{
 			return valid;
@@ -51,6 +61,38 @@ namespace com.telnenix.utility
 		public long asNanoseconds()
 		{
 			return TimeUnit.NANOSECONDS.convert(value, unit);
+		}
+
+		/// <summary>The length in milliseconds (truncated).</summary>
+		public long asMilliseconds()
+		{
+			return TimeUnit.MILLISECONDS.convert(value, unit);
+		}
+
+		/// <summary>The length as seconds with milliseconds, e.g. "12.345 seconds" ("invalid" for di).</summary>
+		public string toSecondsString()
+		{
+			if (!valid)
+				return "invalid";
+			long millis = asMilliseconds();
+			long abs = Math.abs(millis);
+			StringBuilder sb = new StringBuilder();
+			if (millis < 0L)
+				sb.append("-");
+			sb.append(abs / 1000L).append(".");
+			long frac = abs % 1000L;
+			if (frac < 100L) sb.append("0");
+			if (frac < 10L) sb.append("0");
+			sb.append(frac).append(UnitFormat.verbose.plural(TimeUnit.SECONDS));
+			return sb.toString();
+		}
+
+		/// <summary>Broken down into days, hours, ... in words, e.g. "1 minute, 30 seconds".</summary>
+		public override string toString()
+		{
+			if (!valid)
+				return "invalid";
+			return ValueFormat.brokenDown.format(this, UnitFormat.verbose, NegativeFormat.prefixed);
 		}
 
 		/// <summary>The count, in the duration's own unit.</summary>

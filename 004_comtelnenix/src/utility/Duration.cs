@@ -2,7 +2,6 @@ namespace com.telnenix.utility
 {
 	using System;
 	using System.Runtime.CompilerServices;
-	using global::com.telnenix.ikvmutility;
 	using global::IKVM.Attributes;
 	using global::IKVM.Runtime;
 	using java.io;
@@ -193,7 +192,6 @@ namespace com.telnenix.utility
 {
 	using System;
 	using System.Runtime.CompilerServices;
-	using global::com.telnenix.ikvmutility;
 	using global::IKVM.Attributes;
 	using global::IKVM.Runtime;
 	using java.io;
@@ -380,7 +378,6 @@ namespace com.telnenix.utility
 {
 	using System;
 	using System.Runtime.CompilerServices;
-	using global::com.telnenix.ikvmutility;
 	using global::IKVM.Attributes;
 	using global::IKVM.Runtime;
 	using java.io;
@@ -548,7 +545,6 @@ namespace com.telnenix.utility
 {
 	using System;
 	using System.Runtime.CompilerServices;
-	using global::com.telnenix.ikvmutility;
 	using global::IKVM.Attributes;
 	using global::IKVM.Runtime;
 	using java.io;
@@ -604,7 +600,6 @@ namespace com.telnenix.utility
 {
 	using System;
 	using System.Runtime.CompilerServices;
-	using global::com.telnenix.ikvmutility;
 	using global::IKVM.Attributes;
 	using global::IKVM.Runtime;
 	using java.io;

@@ -1,4 +1,3 @@
-using com.telnenix.ntime;
 using java.util.concurrent.atomic;
 using System;
 using System.Runtime.CompilerServices;

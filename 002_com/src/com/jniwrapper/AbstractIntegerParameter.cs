@@ -6,7 +6,7 @@ namespace com.jniwrapper
     /// Base for integer parameters that keep their value in a single-value buffer and compare by
     /// numeric value.
     /// </summary>
-    public abstract class AbstractIntegerParameter : Parameter, IntegerParameter
+    public abstract partial class AbstractIntegerParameter : Parameter, IntegerParameter
     {
         public abstract void setValue(long p0);
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using com.jniwrapper;
-using com.jniwrapper.f;
 using IKVM.Attributes;
 using IKVM.Runtime;
 

@@ -1,4 +1,3 @@
-using com.jniwrapper.f;
 
 namespace com.jniwrapper
 {

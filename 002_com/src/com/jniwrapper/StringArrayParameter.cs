@@ -7,7 +7,7 @@ namespace com.jniwrapper
     /// Holds a list of strings packed back to back in one native block, each terminated, with an
     /// extra empty string marking the end.
     /// </summary>
-    public abstract class StringArrayParameter : Parameter
+    public abstract partial class StringArrayParameter : Parameter
     {
         private Pointer pointer;
         private readonly int maxLength;

@@ -5,7 +5,6 @@ using com.jniwrapper.util;
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.types;
-using com.jniwrapper.win32.automation.runtime;
 using IKVM.Attributes;
 
 

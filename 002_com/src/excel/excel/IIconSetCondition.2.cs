@@ -5,7 +5,6 @@ using java.math;
 using java.util;
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.automation;
-using com.jniwrapper.win32.automation.runtime;
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
 using IKVM.Attributes;
 using IKVM.Internal;
 namespace excel.excel

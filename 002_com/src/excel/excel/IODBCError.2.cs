@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
 using IKVM.Attributes;
 using IKVM.Internal;
 namespace excel.excel

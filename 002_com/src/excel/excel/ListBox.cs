@@ -7,8 +7,6 @@ using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.impl;
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com;
-using com.jniwrapper.win32.constants;
-using com.jniwrapper.win32.dispatch;
 using com.jniwrapper.win32.ole;
 using com.jniwrapper.win32.ui;
 namespace excel.excel

@@ -7,9 +7,7 @@ using com.jniwrapper.win32.com;
 
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.automation.impl;
-using com.jniwrapper.win32.automation.runtime;
 using excel.office;
-using excel.resource;
 
 
 

@@ -1,6 +1,6 @@
+using String = System.String;
 using System;
 using com.jniwrapper;
-using com.jniwrapper.macosx;
 using com.jniwrapper.util;
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.automation;

@@ -6,7 +6,6 @@ namespace excel.excel {
     using com.jniwrapper.win32.com.types;
     using com.jniwrapper.win32.ole;
     using com.jniwrapper.win32.ole.types;
-    using com.jniwrapper.win32.query;
     
     
     /// <summary>

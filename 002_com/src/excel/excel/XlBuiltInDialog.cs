@@ -9,7 +9,6 @@ using com.jniwrapper.win32.ole.types;
 using com.jniwrapper.win32.com.types;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.automation;
-using com.jniwrapper.win32.automation.runtime;
 using com.jniwrapper.win32.automation.types;
 using java.lang;
 using java.io;

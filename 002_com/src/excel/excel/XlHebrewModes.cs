@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using com.jniwrapper;
 using com.jniwrapper.win32.com.types;
-using com.jniwrapper.win32.jniwrap;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;

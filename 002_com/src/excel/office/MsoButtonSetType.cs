@@ -14,7 +14,6 @@ using java.util;
 using java.util.concurrent;
 using java.util.concurrent.atomic;
 using java.util.concurrent.locks;
-using javax.accessibility;
 using javax.swing;
 using javax.swing.border;
 using javax.swing.table;

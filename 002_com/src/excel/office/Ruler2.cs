@@ -6,7 +6,6 @@ using com.jniwrapper;
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.automation;
-using com.jniwrapper.win32.automation.runtime;
 using com.jniwrapper.win32.automation.types;
 
 namespace excel.office {

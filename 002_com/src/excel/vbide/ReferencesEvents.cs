@@ -7,7 +7,6 @@ using com.jniwrapper.win32;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.ole.types;
-using com.jniwrapper.win32.ole.cpp;
 using IKVM.Attributes;
 using com.jniwrapper;
 

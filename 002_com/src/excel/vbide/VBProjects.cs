@@ -4,14 +4,11 @@ using com.jniwrapper.win32.com.types;
 using com.jniwrapper;
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.com.server;
-using com.jniwrapper.win32.com.@event;
 using com.jniwrapper.win32.ole;
-using com.jniwrapper.win32.automation.runtime;
 using com.jniwrapper.util;
 using IKVM.Attributes;
 using java.io;
 using java.lang;
-using java.sql;
 using java.util;
 namespace excel.vbide
 {

@@ -9,6 +9,7 @@ using global::java.lang;
 using global::java.lang.reflect;
 using global::java.text;
 using global::java.util;
+using String = System.String;
 namespace com.telnenix.beans.admin
 {
     [SourceFileAttribute("AdminConstants.java")]

@@ -1,5 +1,4 @@
 using System;
-using java = global::java;
 using com.telnenix.serialization;
 namespace com.telnenix.beans.admin{
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using java = global::java;
 using com.telnenix.serialization;
 namespace com.telnenix.beans.admin{
 /// <summary>

@@ -5,8 +5,6 @@ using System.Security;
 using System.Security.Permissions;
 using System.Security.Principal;
 using com.telnenix.serialization;
-using com.telnenix.serialization.swig;
-using com.telnenix.serialization.util;
 using com.telnenix.util;
 using IKVM.Attributes;
 using IKVM.Runtime;

@@ -13,7 +13,6 @@ namespace com.telnenix.beans.fs
 	using java.security;
 	using java.util;
 	using java.util.zip;
-	using sun.nio.cs;
 
 
 	/// <summary>

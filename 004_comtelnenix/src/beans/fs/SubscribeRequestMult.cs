@@ -15,7 +15,6 @@ namespace com.telnenix.beans.fs
 	using java.security;
 	using java.util;
 	using java.util.zip;
-	using sun.nio.cs;
 
 
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
 using com.telnenix.api;
-using com.telnenix.beans.history.intraday;
 using com.telnenix.util;
 
 using IKVM.Attributes;

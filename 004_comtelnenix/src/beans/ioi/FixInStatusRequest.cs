@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using com.telnenix.serialization;
-using com.telnenix.desap.auto.common.abs.authority;
-using com.telnenix.desap.auto.client.clientreceivehandler;
 
 namespace com.telnenix.beans.ioi
 {

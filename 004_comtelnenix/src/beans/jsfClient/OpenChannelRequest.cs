@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using com.telnenix.utility.logging;
 using com.telnenix.serialization;
-using com.telnenix.desap.auto.common.abs.authority;
-using com.telnenix.desap.auto.client.clientreceivehandler;
 
 namespace com.telnenix.beans.jsfClient
 {

@@ -2,7 +2,6 @@ namespace com.telnenix.beans.optChainSeries
 {
 	using System;
 
-	using SimpleServiceRequest = com.telnenix.beans.optChainSeries.SimpleServiceRequest;
 	using Symbol = com.telnenix.beans.field.objects.Symbol;
 	using Option = com.telnenix.beans.option.Option;
 	using StringBuilder = java.lang.StringBuilder;

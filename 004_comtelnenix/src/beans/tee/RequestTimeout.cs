@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using com.telnenix.beans.error;
 using com.telnenix.util;
 using com.telnenix.util.debug;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using com.telnenix.serialization.constants.headers;
 
 namespace com.telnenix.serialization.constants
 {

@@ -1,5 +1,4 @@
 using System;
-using java = global::java;
 using System.Runtime.CompilerServices;
 using com.telnenix.serialization.constants;
 

@@ -1,4 +1,4 @@
-// Stand-in for java.lang.Class (Java class library, IKVM shape: one Class per global::System.Type) and ikvm.internal.ClassLiteral<T>, written from this project's callers.
+// Stand-in for java.lang.Class (Java class library, IKVM shape: one Class per System.Type) and ikvm.internal.ClassLiteral<T>, written from this project's callers.
 using System;
 using global::System.Collections.Concurrent;
 using global::System.Reflection;

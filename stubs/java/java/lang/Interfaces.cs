@@ -6,12 +6,6 @@ namespace java.lang
         global::java.util.Iterator iterator();
     }
 
-    // foreach over a java.lang.Iterable (C# picks up GetEnumerator extensions)
-    public static class IterableExtensions
-    {
-        public static global::System.Collections.IEnumerator GetEnumerator(this Iterable iterable) { return new global::ikvm.lang.IterableEnumerator(iterable); }
-    }
-
     public interface Runnable
     {
         void run();
@@ -54,4 +48,11 @@ namespace java.lang
             }
         }
     }
+}
+
+// foreach over a java.lang.Iterable (C# picks up GetEnumerator extensions). In the global namespace so that
+// files naming java.lang types only through aliases (no `using java.lang;`) get it too, as IKVM's Iterable is enumerable everywhere.
+public static class IterableExtensions
+{
+    public static global::System.Collections.IEnumerator GetEnumerator(this global::java.lang.Iterable iterable) { return new global::ikvm.lang.IterableEnumerator(iterable); }
 }

@@ -233,7 +233,7 @@ namespace java.lang
         public override string toString() { return toString(value); }
     }
 
-    // Java byte is signed; IKVM maps it to global::System.Byte (same bits), so values here are taken as signed.
+    // Java byte is signed; IKVM maps it to System.Byte (same bits), so values here are taken as signed.
     [global::System.Serializable]
     public sealed class Byte : Number, Comparable, global::System.IComparable
     {

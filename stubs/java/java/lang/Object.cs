@@ -4,9 +4,17 @@ using global::System.Threading;
 namespace java.lang
 {
     [global::System.Serializable]
-    public class Object
+    public class Object : global::System.Runtime.Serialization.ISerializable
     {
         public Object() { }
+
+        // .NET serialization of a Java object: its serializable fields (IKVM gives every Serializable class this;
+        // here the callers' classes that declare ISerializable without their own GetObjectData use it).
+        [global::System.Security.SecurityCritical]
+        public virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            global::ikvm.@internal.Serialization.writeObject(this, info);
+        }
 
         public virtual bool equals(object obj) { return ReferenceEquals(this, obj); }
         public virtual int hashCode() { return global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this); }
@@ -22,15 +30,40 @@ namespace java.lang
         public void wait() { instancehelper_wait(this); }
         public void wait(long timeout) { instancehelper_wait(this, timeout); }
 
-        public override bool Equals(object obj) { return equals(obj); }
-        public override int GetHashCode() { return hashCode(); }
-        public override string ToString() { return toString(); }
+        // .NET's Equals/GetHashCode/ToString hand on to the Java methods (in IKVM they are the same methods).
+        // A Java override that calls base.Equals/GetHashCode/ToString (meaning Object's own) gets Object's own
+        // behaviour instead of re-entering itself.
+        [global::System.ThreadStatic] static object inEquals, inHashCode, inToString;
+
+        public override bool Equals(object obj)
+        {
+            object prev = inEquals;
+            if (ReferenceEquals(prev, this)) return ReferenceEquals(this, obj);
+            inEquals = this;
+            try { return equals(obj); } finally { inEquals = prev; }
+        }
+
+        public override int GetHashCode()
+        {
+            object prev = inHashCode;
+            if (ReferenceEquals(prev, this)) return global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
+            inHashCode = this;
+            try { return hashCode(); } finally { inHashCode = prev; }
+        }
+
+        public override string ToString()
+        {
+            object prev = inToString;
+            if (ReferenceEquals(prev, this)) return Class.of(GetType()).getName() + "@" + Integer.toHexString(global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this));
+            inToString = this;
+            try { return toString(); } finally { inToString = prev; }
+        }
 
         // ---- IKVM instancehelper_* statics: Object methods called on any .NET object ----
         public static bool instancehelper_equals(object self, object other)
         {
             if (self == null) throw new NullPointerException();
-            if (self is Object jo) return jo.equals(other);
+            if (self is Object jo) return jo.Equals(other);
             if (self is string s) return other is string o && s == o;
             return self.Equals(other);
         }
@@ -38,7 +71,7 @@ namespace java.lang
         public static int instancehelper_hashCode(object self)
         {
             if (self == null) throw new NullPointerException();
-            if (self is Object jo) return jo.hashCode();
+            if (self is Object jo) return jo.GetHashCode();
             if (self is string s) return String.instancehelper_hashCode(s);
             return self.GetHashCode();
         }
@@ -94,7 +127,7 @@ namespace java.lang
             {
                 case null: return "null";
                 case string s: return s;
-                case Object jo: return jo.toString();
+                case Object jo: return jo.ToString();
                 case bool b: return b ? "true" : "false";
                 case double d: return Double.toString(d);
                 case float f: return Float.toString(f);

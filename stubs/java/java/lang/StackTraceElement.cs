@@ -1,4 +1,4 @@
-// Stand-in for java.lang.StackTraceElement (Java class library), built from global::System.Diagnostics stack frames; written from this project's callers.
+// Stand-in for java.lang.StackTraceElement (Java class library), built from System.Diagnostics stack frames; written from this project's callers.
 using global::System.Diagnostics;
 
 namespace java.lang

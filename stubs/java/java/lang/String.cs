@@ -1,4 +1,4 @@
-// Stand-in for java.lang.String (Java class library; IKVM shape: global::System.String with instancehelper_* statics), written from this project's callers.
+// Stand-in for java.lang.String (Java class library; IKVM shape: System.String with instancehelper_* statics), written from this project's callers.
 using global::System.Collections.Generic;
 using global::System.Text;
 

@@ -1,4 +1,4 @@
-// Stand-in for java.lang.StringBuilder and java.lang.StringBuffer (Java class library), over global::System.Text.StringBuilder; written from this project's callers.
+// Stand-in for java.lang.StringBuilder and java.lang.StringBuffer (Java class library), over System.Text.StringBuilder; written from this project's callers.
 namespace java.lang
 {
     [global::System.Serializable]

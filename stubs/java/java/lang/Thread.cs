@@ -98,11 +98,9 @@ namespace java.lang
             }
             finally
             {
-                lock (this) { finished = true; Monitor__pulseAll(this); }
+                finished = true;
             }
         }
-
-        static void Monitor__pulseAll(object o) { ST.Monitor.PulseAll(o); }
 
         static ST.ThreadPriority __priority(int p)
         {
@@ -203,22 +201,12 @@ namespace java.lang
         {
             if (millis < 0) throw new IllegalArgumentException("timeout value is negative");
             __checkInterrupt();
+            ST.Thread t = thread;
+            if (t == null) return;                     // never started: not alive
             try
             {
-                lock (this)
-                {
-                    if (millis == 0) { while (isAlive()) ST.Monitor.Wait(this); }
-                    else
-                    {
-                        var end = global::System.DateTime.UtcNow.AddMilliseconds(millis);
-                        while (isAlive())
-                        {
-                            var left = end - global::System.DateTime.UtcNow;
-                            if (left <= global::System.TimeSpan.Zero) break;
-                            ST.Monitor.Wait(this, left);
-                        }
-                    }
-                }
+                if (millis == 0) t.Join();
+                else t.Join((int)global::System.Math.Min(millis, int.MaxValue));
             }
             catch (ST.ThreadInterruptedException) { throw __interrupted(); }
         }

@@ -1,4 +1,4 @@
-// Stand-in for java.lang.Throwable (Java class library, IKVM shape: derives from global::System.Exception), written from this project's callers.
+// Stand-in for java.lang.Throwable (Java class library, IKVM shape: derives from System.Exception), written from this project's callers.
 using System;
 using global::System.Runtime.Serialization;
 using IKVM.Attributes;
@@ -75,14 +75,24 @@ namespace java.lang
         public virtual void printStackTrace(java.io.PrintStream s) { s.print(__stackTraceText(this)); s.flush(); }
         public virtual void printStackTrace(java.io.PrintWriter s) { s.print(__stackTraceText(this)); s.flush(); }
 
-        public virtual string toString()
+        public virtual string toString() { return __defaultToString(); }
+
+        [global::System.ThreadStatic] static object inToString;
+
+        // ToString hands on to toString; an override of toString that calls base.ToString() gets Throwable's own text
+        public override string ToString()
         {
-            string name = Class.of(GetType()).getName();
-            string msg = getLocalizedMessage();
-            return msg != null ? name + ": " + msg : name;
+            object prev = inToString;
+            if (ReferenceEquals(prev, this)) return __defaultToString();
+            inToString = this;
+            try { return toString(); } finally { inToString = prev; }
         }
 
-        public override string ToString() { return toString(); }
+        string __defaultToString()
+        {
+            string msg = getLocalizedMessage();
+            return msg != null ? Class.of(GetType()).getName() + ": " + msg : Class.of(GetType()).getName();
+        }
         public override bool Equals(object obj) { return ReferenceEquals(this, obj); }
         public override int GetHashCode() { return global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this); }
         public virtual bool equals(object obj) { return ReferenceEquals(this, obj); }
@@ -95,7 +105,7 @@ namespace java.lang
         // IKVM: hands back the exception to throw, as it is.
         public static global::System.Exception __nb13fd5996ee5e4f6b5d3ea20(global::System.Exception x) { return x; }
 
-        // ---- instancehelper_* statics over any global::System.Exception ----
+        // ---- instancehelper_* statics over any System.Exception ----
         public static string instancehelper_getMessage(global::System.Exception x)
         {
             if (x is Throwable t) return t.getMessage();

@@ -1,4 +1,4 @@
-// Stand-in helper for the regex-taking methods of java.lang.String (Java class library): Java regex syntax handed to global::System.Text.RegularExpressions.
+// Stand-in helper for the regex-taking methods of java.lang.String (Java class library): Java regex syntax handed to System.Text.RegularExpressions.
 using global::System.Collections.Concurrent;
 using global::System.Text;
 using global::System.Text.RegularExpressions;

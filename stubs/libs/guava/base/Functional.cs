@@ -5,12 +5,14 @@ namespace com.google.common.@base
     public interface Function
     {
         object apply(object input);
+        bool equals(object obj);
     }
 
     [global::IKVM.Attributes.Signature("<T:Ljava/lang/Object;>Ljava/lang/Object;")]
     public interface Predicate
     {
         bool apply(object input);
+        bool equals(object obj);
     }
 
     public sealed class Functions : global::java.lang.Object

@@ -44,7 +44,7 @@ namespace com.jniwrapper.util
 		{
 			global::java.io.File file = this.getTempLibraryFile();
 			this.downloadLibraryToFile(a, file);
-			com.jniwrapper.util.DefaultLibraryLoader.getInstance().addPath(file.getParentFile());
+			com.jniwrapper.DefaultLibraryLoader.getInstance().addPath(file.getParentFile());
 		}
 
 		/// <summary>

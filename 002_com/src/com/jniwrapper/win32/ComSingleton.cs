@@ -6,7 +6,6 @@ using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.server;
 using com.jniwrapper.win32.com.types;
 using com.jniwrapper.win32.automation.types;
-using com.jniwrapper.win32.urlmon.types;
 using IKVM.Attributes;
 
 namespace com.jniwrapper.win32

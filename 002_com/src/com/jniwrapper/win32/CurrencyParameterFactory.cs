@@ -13,7 +13,7 @@ namespace com.jniwrapper.win32
         }
 
         // Ignores the class argument and always returns a new Currency2.
-        public virtual Parameter CreateCurrencyParameter(java.lang.Class c)
+        public virtual Parameter CreateParameter(java.lang.Class c)
         {
             return new global::com.jniwrapper.win32.com.types.Currency2();
         }

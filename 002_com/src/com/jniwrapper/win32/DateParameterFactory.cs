@@ -18,7 +18,7 @@ namespace com.jniwrapper.win32
 		}
 
 		[LineNumberTable(174), MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual Parameter ProvideParameter(java.lang.Class c)
+		public virtual Parameter CreateParameter(java.lang.Class c)
 		{
 			// A fresh Date is created per call, so callers never share one instance; the class
 			// argument is ignored.

@@ -25,7 +25,7 @@ namespace com.jniwrapper.win32
 
         // The class argument is ignored; every request gets a new platform-sized integer.
         [LineNumberTable(248)]
-        public virtual Parameter ResolveParameter(java.lang.Class c)
+        public virtual Parameter CreateParameter(java.lang.Class c)
         {
             return new PlatformInt();
         }

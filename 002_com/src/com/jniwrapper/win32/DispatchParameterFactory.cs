@@ -6,7 +6,7 @@ namespace com.jniwrapper.win32
   public class DispatchParameterFactory : java.lang.Object, IParameterFactory
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual Parameter CreateDispatchParameter(java.lang.Class cls)
+    public virtual Parameter CreateParameter(java.lang.Class cls)
     {
       IDispatchImpl dispatchImpl = new IDispatchImpl();
       ((Parameter) dispatchImpl).setAutoDelete(false);

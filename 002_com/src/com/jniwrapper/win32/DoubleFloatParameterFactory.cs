@@ -1,3 +1,4 @@
+using Object = java.lang.Object;
 namespace com.jniwrapper.win32 {
     using System;
     using System.Runtime.CompilerServices;

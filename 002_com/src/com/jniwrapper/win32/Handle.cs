@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32
 /// Term 'handle' means an integer value which is acts as a logical pointer (in C terms) in Windows operating
 /// system. This class is the base class for all handle classes. </summary>
 /// <seealso cref= IntPtr </seealso>
-	public class Handle : Pointer.Void
+	public partial class Handle : Pointer.Void
 	{
 		private const string FUNCTION_CloseHandle = "CloseHandle";
 		private const string FUNCTION_WaitForSingleObject = "WaitForSingleObject";

@@ -17,7 +17,7 @@ namespace com.jniwrapper.win32
 		{
 		}
 
-		public virtual Parameter ProvideParameter(java.lang.Class c)
+		public virtual Parameter CreateParameter(java.lang.Class c)
 		{
 			// Always null regardless of the class asked for; callers must cope with a null
 			// parameter.

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.impl;
-using com.jniwrapper.win32.@internal;
 using com.jniwrapper.win32.com.types;
 namespace com.jniwrapper.win32 {
 [InnerClass(null, Modifiers.Private | Modifiers.Static)]

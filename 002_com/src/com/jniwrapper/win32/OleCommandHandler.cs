@@ -9,7 +9,6 @@ using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.types;
 using com.jniwrapper.win32.ole.server;
-using com.jniwrapper.win32.ole.messageloop;
 using com.jniwrapper.win32.com.server;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.ui;

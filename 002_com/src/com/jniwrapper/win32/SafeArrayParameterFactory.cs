@@ -14,7 +14,7 @@ namespace com.jniwrapper.win32
 		{
 			160, 95, 113, 103
 		})]
-		public virtual Parameter CreateSafeArray(global::java.lang.Class c)
+		public virtual Parameter CreateParameter(global::java.lang.Class c)
 		{
 			// A null class builds an array with no element type given.
 			global::com.jniwrapper.win32.automation.types.SafeArray safeArray = (c != null) ? new global::com.jniwrapper.win32.automation.types.SafeArray(c) : new global::com.jniwrapper.win32.automation.types.SafeArray();

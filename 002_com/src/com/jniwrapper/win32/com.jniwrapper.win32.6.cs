@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32
 		{
 		}
 
-		public virtual Parameter CreateUnknownImpl(java.lang.Class c)
+		public virtual Parameter CreateParameter(java.lang.Class c)
 		{
 			IUnknownImpl iunknownimpl = new IUnknownImpl();
 			// Auto-delete is turned off on every wrapper this factory creates, and the class

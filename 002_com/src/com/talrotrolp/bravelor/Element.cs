@@ -51,18 +51,57 @@ namespace com.talrotrolp.bravelor
 		public abstract long getValueAsInt64();
 		public abstract double getValueAsFloat64();
 		public abstract string getValueAsString();
+		public abstract string getValueAsString(int index);
 		/// <summary>An element value of an array of complex elements.</summary>
 		public abstract Element getValueAsElement(int index);
 
+		public abstract void setElement(Name name, bool value);
+		public abstract void setElement(Name name, char value);
 		public abstract void setElement(Name name, int value);
+		public abstract void setElement(Name name, long value);
+		public abstract void setElement(Name name, float value);
+		public abstract void setElement(Name name, double value);
 		public abstract void setElement(Name name, string value);
+		public abstract void setElement(Name name, byte[] value);
+		public abstract void setElement(Name name, Name value);
+		public abstract void setElement(Name name, Datetime value);
+		public abstract void setElement(Name name, Constant value);
+		public abstract void setElement(string name, bool value);
+		public abstract void setElement(string name, char value);
 		public abstract void setElement(string name, int value);
+		public abstract void setElement(string name, long value);
+		public abstract void setElement(string name, float value);
+		public abstract void setElement(string name, double value);
 		public abstract void setElement(string name, string value);
+		public abstract void setElement(string name, byte[] value);
+		public abstract void setElement(string name, Name value);
+		public abstract void setElement(string name, Datetime value);
+		public abstract void setElement(string name, Constant value);
 
+		/// <summary>Sets the value of a scalar element.</summary>
+		public abstract void setValue(bool value);
+		public abstract void setValue(char value);
 		public abstract void setValue(int value);
+		public abstract void setValue(long value);
+		public abstract void setValue(float value);
+		public abstract void setValue(double value);
 		public abstract void setValue(string value);
+		public abstract void setValue(byte[] value);
+		public abstract void setValue(Name value);
+		public abstract void setValue(Datetime value);
+		public abstract void setValue(Constant value);
 
 		/// <summary>Adds a value at the end of an array element.</summary>
+		public abstract void appendValue(bool value);
+		public abstract void appendValue(char value);
+		public abstract void appendValue(int value);
+		public abstract void appendValue(long value);
+		public abstract void appendValue(float value);
+		public abstract void appendValue(double value);
 		public abstract void appendValue(string value);
+		public abstract void appendValue(byte[] value);
+		public abstract void appendValue(Name value);
+		public abstract void appendValue(Datetime value);
+		public abstract void appendValue(Constant value);
 	}
 }

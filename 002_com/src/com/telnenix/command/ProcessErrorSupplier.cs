@@ -12,6 +12,7 @@ namespace com.telnenix.command
 		internal CommandLineCallable callable;
 		private java.lang.Process process;
 
+		object com.google.common.io.InputSupplier.getInput() { return getInput(); }
 		public java.io.InputStream getInput()
 		{
 			return process.getErrorStream();

@@ -13,6 +13,7 @@ namespace com.telnenix.command
 		internal CommandLineCallable callable;
 		private java.lang.Process process;
 
+		object com.google.common.io.InputSupplier.getInput() { return getInput(); }
 		public java.io.InputStream getInput()
 		{
 			return process.getInputStream();

@@ -8,7 +8,7 @@ using com.telnenix.common.data;
 
 namespace com.telnenix.connection
 {
-    public abstract class NConnection
+    public abstract class NConnection : java.lang.Object
     {
         protected internal const string USE_READ_QUEUE_ID = "useReadQueue";
         protected internal static bool DEBUG = false;

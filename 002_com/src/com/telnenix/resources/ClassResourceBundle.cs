@@ -372,7 +372,7 @@ namespace com.telnenix.resources
 
 		[LineNumberTable(new byte[] { 160, 90, 103 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override object handleGetObject(string key)
+		protected internal override object handleGetObject(string key)
 		{
 			Hashtable @object = getObjectTable();
 			// A missing key gives null here. ResourceBundle.getObject then tries the parent bundle

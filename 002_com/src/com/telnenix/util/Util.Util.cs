@@ -144,9 +144,14 @@ namespace com.telnenix.util
 					}
 					total += n;
 				}
+				if (total == uncompressedSize && !inflater.finished() && inflater.inflate(new byte[1]) > 0)
+				{
+					// The stream holds more than the expected size.
+					total++;
+				}
 				if (total != uncompressedSize)
 				{
-					StringOut.println("Util.inflate: expected " + uncompressedSize + " bytes, got " + total);
+					StringOut.println("Util.inflate: expected " + uncompressedSize + " bytes, got " + (total > uncompressedSize ? "more" : total.ToString()));
 					return null;
 				}
 				return result;

@@ -9,7 +9,6 @@ using com.jniwrapper.win32.com.types;
 using excel.excel;
 using excel.excel.impl;
 using excel.office;
-using excel.vbe;
 using ikvm.@internal;
 using ikvm.runtime;
 using IKVM.Attributes;

@@ -11,7 +11,6 @@ using ikvm.@internal;
 using IKVM.Attributes;
 using excel.excel;
 using excel.office;
-using excel.visualbasic;
 
 namespace excel.excel.impl
 {

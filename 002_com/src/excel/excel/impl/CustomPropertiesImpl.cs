@@ -14,7 +14,6 @@ namespace excel.excel.impl
 	using global::excel.excel;
 	using com.jniwrapper.win32.automation.impl;
 	using com.jniwrapper.win32.com.impl;
-	using com.jniwrapper.win32.com.ann;
 	using ikvm.@internal;
 	using IKVM.Attributes;
 	

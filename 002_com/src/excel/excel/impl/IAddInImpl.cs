@@ -5,7 +5,6 @@ using com.jniwrapper.win32.automation.impl;
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.types;
-using com.jniwrapper.win32.lang;
 using ikvm.@internal;
 using ikvm.lang;
 

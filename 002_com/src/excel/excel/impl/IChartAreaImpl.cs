@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 
 using ikvm.@internal;

@@ -4,7 +4,6 @@ using IKVM.Attributes;
 using com.jniwrapper;
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.automation;
-using com.jniwrapper.win32.automation.adapter;
 using com.jniwrapper.win32.automation.impl;
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com;

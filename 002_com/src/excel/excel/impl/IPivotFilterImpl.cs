@@ -12,7 +12,6 @@ using com.jniwrapper.win32.com.types;
 
 using excel.excel;
 using excel.excel.impl;
-using excel.excel.types;
 
 namespace excel.excel.impl 
 {

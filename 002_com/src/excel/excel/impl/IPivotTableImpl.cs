@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using cli;
 using com.jniwrapper;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.impl;

@@ -7,7 +7,6 @@ using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.types;
-using com.jniwrapper.win32.ms;
 using com.jniwrapper.win32.ole;
 using com.jniwrapper.win32.ole.types;
 using com.jniwrapper.win32.ole.impl;

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using com.jniwrapper;
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.com;

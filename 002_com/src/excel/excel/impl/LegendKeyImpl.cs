@@ -1,3 +1,5 @@
+using Int32 = com.jniwrapper.Int32;
+using UInt32 = com.jniwrapper.UInt32;
 using System;
 using com.jniwrapper;
 using com.jniwrapper.win32.automation;

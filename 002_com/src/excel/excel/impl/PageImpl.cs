@@ -1,3 +1,4 @@
+using UInt32 = com.jniwrapper.UInt32;
 using System;
 using System.Runtime.CompilerServices;
 

@@ -12,7 +12,6 @@ using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.types;
-using com.jniwrapper.win32.@internal;
 
 namespace excel.excel.impl
 {

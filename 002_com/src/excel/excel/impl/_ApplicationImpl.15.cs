@@ -5,7 +5,6 @@ using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.impl;
-using com.jniwrapper.xpcom;
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.util;
 

@@ -2,7 +2,6 @@ using System;
 using com.jniwrapper.win32.automation.impl;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.types;
-using com.jniwrapper.win32.axcontrol;
 using com.jniwrapper.win32.ole;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.impl;

@@ -6,7 +6,6 @@ namespace excel.excel.impl {
     using com.jniwrapper.win32.automation.types;
     using com.jniwrapper.win32.com.impl;
     using com.jniwrapper.win32.ole.types;
-    using com.jniwrapper.win32.automation.@enum;
     using IKVM.Attributes;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

@@ -1,6 +1,5 @@
 namespace excel.excel.server {
     using System;
-    using System.Reflection;
     using com.jniwrapper.win32.com.impl;
     using com.jniwrapper.win32;
     using com.jniwrapper;

@@ -1,10 +1,8 @@
 using System;
 using com.jniwrapper.win32;
-using com.jniwrapper.xml;
 using Missing = java.lang.Void;
 using com.jniwrapper.win32.automation.impl;
 using com.jniwrapper;
-using com.jniwrapper.win32.automation.events;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.server;
 using com.jniwrapper.win32.automation.types;

@@ -11,7 +11,6 @@ using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.types;
 using com.jniwrapper.win32.com.server;
 using com.jniwrapper.win32.automation.impl;
-using com.jniwrapper.win32.automation.runtime;
 using com.jniwrapper.win32.automation.server;
 namespace excel.excel.server
 {

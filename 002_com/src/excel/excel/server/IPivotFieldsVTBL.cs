@@ -13,7 +13,6 @@ using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.types;
 using com.jniwrapper.win32.com.server;
-using com.jniwrapper.win32.com.log;
 using excel.excel.impl;
 
 namespace excel.excel.server

@@ -10,7 +10,6 @@ using com.jniwrapper.win32.automation.impl;
 using com.jniwrapper.win32.automation.types;
 using IKVM.Attributes;
 using excel.excel.impl;
-using stdole.impl;
 
 namespace excel.excel.server
 {

@@ -10,7 +10,6 @@ using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.server;
 using com.jniwrapper.win32.registry;
-using com.jniwrapper.win32.typelib;
 using com.jniwrapper.win32.ole;
 using com.jniwrapper.win32.ole.types;
 using global::excel.excel.impl;

@@ -11,7 +11,6 @@ namespace excel.excel.server{
     using com.jniwrapper.win32.automation.types;
     using com.jniwrapper.win32.com.impl;
     using com.jniwrapper.win32.com.server;
-    using com.jniwrapper.win32.unicode;
     using global::excel.excel;
     using global::excel.excel.impl;
     

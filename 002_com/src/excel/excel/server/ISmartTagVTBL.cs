@@ -1,4 +1,3 @@
-using excel.excel.constants;
 using excel.excel.impl;
 namespace excel.excel.server{
 

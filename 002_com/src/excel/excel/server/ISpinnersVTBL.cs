@@ -6,7 +6,6 @@ namespace excel.excel.server {
     using global::com.jniwrapper.win32.automation.impl;
     using global::com.jniwrapper.win32.automation.types;
     using global::com.jniwrapper.win32.com.impl;
-    using global::com.jniwrapper.win32.com.@internal;
     using global::com.jniwrapper.win32.com.server;
     using global::excel.excel.impl;
     using global::IKVM.Attributes;

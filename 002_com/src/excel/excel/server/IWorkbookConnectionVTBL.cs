@@ -8,7 +8,6 @@ using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.server;
 using com.jniwrapper.win32.ole;
-using com.jniwrapper.win32.ole.type;
 using excel.excel;
 using excel.excel.impl;
 namespace excel.excel.server{

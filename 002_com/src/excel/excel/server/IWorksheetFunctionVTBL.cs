@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using com.jniwrapper;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.server;
-using COM.ms.win32;
 using excel.excel.server;
 
 namespace excel.excel.server

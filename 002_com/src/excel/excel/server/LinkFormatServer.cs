@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using com.jniwrapper.win32.com.server;
-using com.jniwrapper.win32.com.@base;
-using excel.officeart;
 namespace excel.excel.server
 {
 	/// <summary>

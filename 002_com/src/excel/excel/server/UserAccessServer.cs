@@ -5,7 +5,6 @@ namespace excel.excel.server
 	using com.jniwrapper.win32.com;
 	using com.jniwrapper.win32.automation;
 	using com.jniwrapper.win32.automation.impl;
-	using com.jniwrapper.win32.automation.runtime;
 	using com.jniwrapper.win32.automation.types;
 	using com.jniwrapper.win32.com.server;
 	using global::excel.excel;

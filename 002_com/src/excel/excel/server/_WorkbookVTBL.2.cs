@@ -1,3 +1,4 @@
+using WindowImpl = excel.excel.impl.WindowImpl;
 using com.jniwrapper;
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.automation.impl;

@@ -1,3 +1,4 @@
+using ShapesImpl = excel.excel.impl.ShapesImpl;
 using excel.excel;
 using excel.excel.impl;
 using excel.office.impl;

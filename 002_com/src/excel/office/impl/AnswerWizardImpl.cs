@@ -1,4 +1,3 @@
-using System.Reflection;
 using com.jniwrapper;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.impl;

@@ -1,4 +1,3 @@
-using sun.reflect;
 using System.Runtime.CompilerServices;
 using com.jniwrapper;
 using com.jniwrapper.win32.automation;

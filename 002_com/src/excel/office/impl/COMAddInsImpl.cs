@@ -1,4 +1,3 @@
-using sun.reflect;
 using System;
 using System.Runtime.CompilerServices;
 using com.jniwrapper;

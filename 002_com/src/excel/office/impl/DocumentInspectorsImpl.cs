@@ -5,7 +5,6 @@ using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.types;
 using excel.office;
-using excel.vba;
 
 namespace excel.office.impl
 {

@@ -3,7 +3,6 @@ namespace excel.office.impl
     using global::com.jniwrapper;
     using global::com.jniwrapper.win32.automation;
     using global::com.jniwrapper.win32.automation.impl;
-    using global::com.jniwrapper.win32.automation.runtime;
     using global::com.jniwrapper.win32.automation.types;
     using global::com.jniwrapper.win32.com;
     using global::com.jniwrapper.win32.com.impl;

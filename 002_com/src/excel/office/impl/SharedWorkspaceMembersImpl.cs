@@ -1,17 +1,14 @@
 using System;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using com.jniwrapper;
 using com.jniwrapper.win32;
-using com.jniwrapper.win32.unicows;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.impl;
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.types;
-using com.jniwrapper.win32.stdole;
 
 namespace excel.office.impl
 {

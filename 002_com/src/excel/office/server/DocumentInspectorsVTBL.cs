@@ -12,11 +12,9 @@ using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.server;
 using com.jniwrapper.win32.io;
 using com.jniwrapper.win32.registry;
-using com.jniwrapper.win32.stream;
 using excel.office.impl;
 using java.lang;
 using java.util;
-using sun.reflect;
 
 namespace excel.office.server
 {

@@ -12,10 +12,8 @@ using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.server;
 using com.jniwrapper.win32.io;
 using com.jniwrapper.win32.registry;
-using com.jniwrapper.win32.stream;
 using java.lang;
 using java.util;
-using sun.reflect;
 
 namespace excel.office.server
 {

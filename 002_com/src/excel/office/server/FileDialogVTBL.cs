@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.jniwrapper;
-using com.jniwrapper.win32.@struct;
 using com.jniwrapper.win32.com.server;
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.automation.impl;

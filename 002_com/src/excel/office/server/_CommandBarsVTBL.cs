@@ -5,7 +5,6 @@ using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.impl;
 using com.jniwrapper.win32.com.server;
-using excel.office.@delegate;
 using excel.office.impl;
 using excel.stdole;
 using IKVM.Attributes;

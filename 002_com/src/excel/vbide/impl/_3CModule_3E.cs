@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using com.jniwrapper;
 using com.jniwrapper.win32.automation;

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using ClassLiteral = ikvm.@internal.ClassLiteral;
+using ikvm.@internal;
 using CallerID = ikvm.@internal.CallerID;
 using AnnotationAttributeBase = ikvm.@internal.AnnotationAttributeBase;
 using Object = java.lang.Object;
@@ -379,13 +379,14 @@ namespace com.telnenix.beans.admin.jmx
 				base.setDefinition(definition);
 			}
 
-			private DescriptionAttribute() : base(ClassLiteral<Description>.Value) {
+			public DescriptionAttribute() : base(ClassLiteral<Description>.Value) {
 			}
 
 			[HideFromJavaAttribute]
 			public DescriptionAttribute(string value) : this() {
 				base.setValue("value", (object) value);
 			}
+			public string @value { get { return (string) base.getValue("value"); } set { base.setValue("value", (object) value); } }
 
 			string AnnotatedStandardMBean.Description.value() {
 				return (string) base.getValue("value");
@@ -404,13 +405,14 @@ namespace com.telnenix.beans.admin.jmx
 				base.setDefinition(definition);
 			}
 
-			private PidAttribute() : base(ClassLiteral<Pid>.Value) {
+			public PidAttribute() : base(ClassLiteral<Pid>.Value) {
 			}
 
 			[HideFromJavaAttribute]
 			public PidAttribute(int value) : this() {
 				base.setValue("value", (object) value);
 			}
+			public int @value { get { return base.getIntValue("value"); } set { base.setValue("value", (object) value); } }
 
 			int AnnotatedStandardMBean.Pid.value() {
 				return base.getIntValue("value");
@@ -429,13 +431,14 @@ namespace com.telnenix.beans.admin.jmx
 				base.setDefinition(definition);
 			}
 
-			private PNameAttribute() : base(ClassLiteral<PName>.Value) {
+			public PNameAttribute() : base(ClassLiteral<PName>.Value) {
 			}
 
 			[HideFromJavaAttribute]
 			public PNameAttribute(string value) : this() {
 				base.setValue("value", (object) value);
 			}
+			public string @value { get { return (string) base.getValue("value"); } set { base.setValue("value", (object) value); } }
 
 			string AnnotatedStandardMBean.PName.value() {
 				return (string) base.getValue("value");
@@ -454,13 +457,14 @@ namespace com.telnenix.beans.admin.jmx
 				base.setDefinition(definition);
 			}
 
-			private ResponseHandlerClassAttribute() : base(ClassLiteral<ResponseHandlerClass>.Value) {
+			public ResponseHandlerClassAttribute() : base(ClassLiteral<ResponseHandlerClass>.Value) {
 			}
 
 			[HideFromJavaAttribute]
 			public ResponseHandlerClassAttribute(string className) : this() {
 				base.setValue("className", (object) className);
 			}
+			public string @className { get { return (string) base.getValue("className"); } set { base.setValue("className", (object) value); } }
 
 			string AnnotatedStandardMBean.ResponseHandlerClass.className() {
 				return (string) base.getValue("className");

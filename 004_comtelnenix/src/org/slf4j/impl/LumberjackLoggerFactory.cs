@@ -1,5 +1,4 @@
 using ikvm.lang;
-using sun.misc;
 using System;
 using IKVM.Attributes;
 

@@ -1,7 +1,6 @@
 using IKVM.Attributes;
 using System.Runtime.CompilerServices;
 using java.lang;
-using blackbox4;
 using com.telnenix.serialization.constants;
 using com.telnenix.serialization.serializers;
 using com.telnenix.serialization.serializers.admin;

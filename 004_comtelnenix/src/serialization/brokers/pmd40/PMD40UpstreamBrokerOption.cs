@@ -56,7 +56,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 	using ImplementsAttribute = IKVM.Attributes.ImplementsAttribute;
 	using Logger = com.telnenix.utility.logging.Logger;
 
-	using Cerealizable = org.apache.commons.serializer.Cerealizable;
+	using Cerealizable = com.telnenix.serialization.Cerealizable;
 
 	/// <summary>
 	/// Declares the Java interface this class implements, so the broker can be used wherever a

@@ -3,7 +3,6 @@ using System.Text;
 
 using java.util;
 using com.telnenix.beans.auth;
-using com.telnenix.serialization.messages;
 
 namespace com.telnenix.serialization.serializers.auth {
 	/// <summary> This class is responsible for serializing/deserializing the

@@ -1,7 +1,6 @@
 using System;
 
 using com.telnenix.beans.auth;
-using MDFCBaseException = com.telnenix.serialization.exception.MDFCBaseException;
 using Cerealizable = com.telnenix.serialization.Cerealizable;
 
 using IKVM.Attributes;

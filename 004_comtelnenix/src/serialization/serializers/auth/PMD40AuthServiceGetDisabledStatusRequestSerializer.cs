@@ -3,7 +3,6 @@ using System.Text;
 
 using com.telnenix.beans.auth;
 using Cerealizable = com.telnenix.serialization.Cerealizable;
-using MDFCBaseException = com.telnenix.serialization.exception.MDFCBaseException;
 
 using IKVM.Attributes;
 

@@ -1,5 +1,4 @@
 using com.telnenix.beans.auth;
-using com.telnenix.serialization.messages;
 
 using IKVM.Attributes;
 

@@ -1,4 +1,4 @@
-// Stand-in for java.lang.management (Java class library): ManagementFactory.getRuntimeMXBean over global::System.Diagnostics.Process; written from this project's callers.
+// Stand-in for java.lang.management (Java class library): ManagementFactory.getRuntimeMXBean over System.Diagnostics.Process; written from this project's callers.
 namespace java.lang.management
 {
     public interface RuntimeMXBean

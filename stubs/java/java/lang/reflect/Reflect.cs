@@ -1,4 +1,4 @@
-// Stand-in for java.lang.reflect (Java class library): Method, Field, Constructor, AccessibleObject, Modifier, Array, InvocationTargetException, InvocationHandler, over global::System.Reflection; written from this project's callers.
+// Stand-in for java.lang.reflect (Java class library): Method, Field, Constructor, AccessibleObject, Modifier, Array, InvocationTargetException, InvocationHandler, over System.Reflection; written from this project's callers.
 using System;
 using global::System.Collections.Generic;
 using global::System.Reflection;

@@ -128,6 +128,7 @@ namespace com.jniwrapper
 		public class OutOnly : Pointer
 		{
 			public static void abpm() { }
+			public static void RunOutOnlyInit() { }
 			public OutOnly(Parameter referencedObject) : base(referencedObject) { }
 			public OutOnly(Parameter referencedObject, bool isNull) : base(referencedObject, isNull) { }
 			public override void write(DataBuffer db, int offset, bool process) { writePointer(db, offset); }

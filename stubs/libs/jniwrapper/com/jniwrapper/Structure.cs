@@ -76,6 +76,14 @@ namespace com.jniwrapper
 			for (int i = 0; i < members.Length; i++) members[i].setDataBuffer(db, offset + offsets[i], b);
 		}
 
+		/// <summary>Takes over the member values of another structure of the same layout.</summary>
+		protected internal virtual void initFrom(Structure that)
+		{
+			byte[] b = new byte[that.getLength()];
+			that.write(new ByteArrayBuffer(b), 0, false);
+			read(new ByteArrayBuffer(b), 0, false);
+		}
+
 		public virtual Parameter[] getMembers() { return members; }
 		public virtual Parameter getMember(int i) { return members[i]; }
 		public virtual int getMembersCount() { return members.Length; }

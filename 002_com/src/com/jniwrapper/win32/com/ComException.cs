@@ -7,7 +7,7 @@ namespace com.jniwrapper.win32.com
     /// object supplied.
     /// </summary>
     [System.Serializable]
-    public class ComException
+    public partial class ComException
         : JNIWrapperException
     {
 

@@ -31,7 +31,7 @@ namespace com.jniwrapper.win32.com
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
-        IMoniker reduce(IBindCtx ibc, int i, IMoniker im)
+        IMoniker reduce(IBindCtx ibc, global::com.jniwrapper.Int32 i, IMoniker im)
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
@@ -75,7 +75,7 @@ namespace com.jniwrapper.win32.com
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
-        IMoniker parseDisplayName(IBindCtx ibc, IMoniker im, OleStr os, int i)
+        IMoniker parseDisplayName(IBindCtx ibc, IMoniker im, OleStr os, global::com.jniwrapper.Int32 i)
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]

@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 namespace com.jniwrapper.win32.hook
 {
 	using LineNumberTable = IKVM.Attributes.LineNumberTableAttribute;

@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 using System;
 using IKVM.Attributes;
 using com.jniwrapper;
@@ -31,7 +32,7 @@ namespace com.jniwrapper.win32.mshtml
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
-        void showUI(int i, IOleInPlaceActiveObject ioipao, IOleCommandTarget ioct, IOleInPlaceFrame ioipf, IOleInPlaceUIWindow ioipuiw)
+        void showUI(global::com.jniwrapper.Int32 i, IOleInPlaceActiveObject ioipao, IOleCommandTarget ioct, IOleInPlaceFrame ioipf, IOleInPlaceUIWindow ioipuiw)
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
@@ -59,11 +60,11 @@ namespace com.jniwrapper.win32.mshtml
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
-        void translateAccelerator(Msg m, GUID guid, int i)
+        void translateAccelerator(Msg m, GUID guid, global::com.jniwrapper.Int32 i)
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
-        void getOptionKeyPath(int i1, int i2)
+        void getOptionKeyPath(global::com.jniwrapper.Int32 i1, global::com.jniwrapper.Int32 i2)
         ;
 
         // Takes the proposed drop target and returns the one to use, as in IDocHostUIHandler.
@@ -77,7 +78,7 @@ namespace com.jniwrapper.win32.mshtml
 
         // Returns nothing; the translated result is delivered through the Pointer p.
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
-        void translateUrl(int i, OleStr os, Pointer p)
+        void translateUrl(global::com.jniwrapper.Int32 i, OleStr os, Pointer p)
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
@@ -87,7 +88,7 @@ namespace com.jniwrapper.win32.mshtml
         // The one member beyond IDocHostUIHandler; like getOptionKeyPath, it takes two ints and
         // returns nothing.
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
-        void getOverrideKeyPath(int i1, int i2)
+        void getOverrideKeyPath(global::com.jniwrapper.Int32 i1, global::com.jniwrapper.Int32 i2)
         ;
     }
 }

@@ -19,7 +19,7 @@ namespace com.jniwrapper.win32.ole
 		/// The medium belongs to the caller and is only valid for the length of the call.
 		/// </summary>
 		void onDataChange(FormatEtc fe, StgMedium sm);
-		void onViewChange(DvAspect da, int i);
+		void onViewChange(DvAspect da, Int32 i);
 		void onRename(IMoniker im);
 		void onSave();
 		/// <summary>

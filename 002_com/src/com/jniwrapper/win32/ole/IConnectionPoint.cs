@@ -37,7 +37,7 @@ namespace com.jniwrapper.win32.ole
 		/// Terminates an advisory connection previously established through the IConnectionPoint::Advise method.
 		/// </summary>
 		/// <param name="i">connection cookie.</param>
-		void unadvise(int i);
+		void unadvise(Int32 i);
 
 		/// <summary>
 		/// Provides a reference to an enumerator for the connections for the current connection point.

@@ -13,7 +13,7 @@ namespace com.jniwrapper.win32.ole
 	public interface IContinueCallback:global::com.jniwrapper.win32.com.IUnknown, AutoDeleteParameter
 	{
 		void fContinue();
-		void fContinuePrinting(int i1, int i2, BStr bs);
+		void fContinuePrinting(Int32 i1, Int32 i2, BStr bs);
         [HideFromJava]
 		public static class __Fields
 		{

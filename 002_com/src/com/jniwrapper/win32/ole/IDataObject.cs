@@ -32,7 +32,7 @@ namespace com.jniwrapper.win32.ole
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		uint DAdvise(FormatEtc fe, AdviceFlags af, IAdviseSink ias);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void DUnadvise(uint ui);
+		void DUnadvise(UInt32 ui);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		IEnumStatData enumDAdvise();
         [HideFromJava]

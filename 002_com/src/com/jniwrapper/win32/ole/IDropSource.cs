@@ -16,7 +16,7 @@ namespace com.jniwrapper.win32.ole
 		// The flag reports whether escape was pressed and the uint carries key and mouse button
 		// state.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void queryContinueDrag(VariantBool vb, uint ui);
+		void queryContinueDrag(VariantBool vb, UInt32 ui);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void giveFeedback(DropEffect de);
         [HideFromJava]

@@ -15,13 +15,13 @@ namespace com.jniwrapper.win32.ole
 		// The uint holds key state and the PointL is in screen coordinates; the effect argument
 		// carries allowed and chosen effects.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void dragEnter(IDataObject ido, uint ui, PointL pl, DropEffect de);
+		void dragEnter(IDataObject ido, UInt32 ui, PointL pl, DropEffect de);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void dragOver(uint ui, PointL pl, DropEffect de);
+		void dragOver(UInt32 ui, PointL pl, DropEffect de);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void dragLeave();
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void drop(IDataObject ido, uint ui, PointL pl, DropEffect de);
+		void drop(IDataObject ido, UInt32 ui, PointL pl, DropEffect de);
         [HideFromJava]
 		public static class __Fields
 		{

@@ -12,9 +12,9 @@ namespace com.jniwrapper.win32.ole
 	{
 		// Returns a status code instead of throwing, since fetching fewer items than requested is
 		// a normal end-of-list result.
-		int next(int i1, IConnectionPoint icp, int i2);
+		int next(Int32 i1, IConnectionPoint icp, Int32 i2);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void skip(int i);
+		void skip(Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void reset();
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

@@ -13,9 +13,9 @@ namespace com.jniwrapper.win32.ole
 	{
 		// Returns a status rather than throwing, so reaching the end of the list is not treated as
 		// an error.
-		int next(int i1, ConnectData cd, int i2);
+		int next(Int32 i1, ConnectData cd, Int32 i2);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void skip(int i);
+		void skip(Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void reset();
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

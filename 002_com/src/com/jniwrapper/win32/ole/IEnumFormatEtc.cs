@@ -14,9 +14,9 @@ namespace com.jniwrapper.win32.ole
 	{
 		// Returns HResult so a short fetch at the end of the list is reported without an
 		// exception; the array receives the fetched entries.
-		HResult next(int i1, ComplexArray ca, int i2);
+		HResult next(Int32 i1, ComplexArray ca, Int32 i2);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void skip(int i);
+		void skip(Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void reset();
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

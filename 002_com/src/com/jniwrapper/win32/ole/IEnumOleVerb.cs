@@ -14,9 +14,9 @@ namespace com.jniwrapper.win32.ole
 	{
 		// Returns a status rather than throwing, so a short fetch at the end of the list is
 		// normal.
-		int next(int i1, ComplexArray ca, int i2);
+		int next(Int32 i1, ComplexArray ca, Int32 i2);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void skip(int i);
+		void skip(Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void reset();
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

@@ -12,7 +12,7 @@ namespace com.jniwrapper.win32.ole
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
 	public interface IInPlacePrintPreview:global::com.jniwrapper.win32.com.IUnknown, AutoDeleteParameter
 	{
-		void startPrintPreview(int i1, DvTargetDevice dtd, IPreviewCallback ipc, int i2);
+		void startPrintPreview(Int32 i1, DvTargetDevice dtd, IPreviewCallback ipc, Int32 i2);
 		// The flag selects whether preview ends quietly or with notification; call only after
 		// startPrintPreview.
 		void endPrintPreview(VariantBool vb);

@@ -15,9 +15,9 @@ namespace com.jniwrapper.win32.ole
 		// The two uint values are the supported and enabled option masks, built from the bit flags
 		// below.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void getInterfaceSafetyOptions(IID iid, uint ui1, uint ui2);
+		void getInterfaceSafetyOptions(IID iid, UInt32 ui1, UInt32 ui2);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void setInterfaceSafetyOptions(IID iid, uint ui1, uint ui2);
+		void setInterfaceSafetyOptions(IID iid, UInt32 ui1, UInt32 ui2);
         [HideFromJava]
 		public static class __Fields
 		{

@@ -16,7 +16,7 @@ namespace com.jniwrapper.win32.ole
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		int cache(FormatEtc fe, AdviceFlags af);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void uncache(int i);
+		void uncache(Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		IEnumStatData enumCache();
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

@@ -16,11 +16,11 @@ namespace com.jniwrapper.win32.ole
 		// The int is the number of entries in the command array, which is filled with each
 		// command's enabled state; the text may be null.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void queryStatus(GUID guid, int i, OleCmd oc, OleCmdText oct);
+		void queryStatus(GUID guid, Int32 i, OleCmd oc, OleCmdText oct);
 		// The first Variant carries input arguments and the second receives output; either may be
 		// empty.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void exec(GUID guid, int i, OleCmdExecOpt oceo, Variant v1, Variant v2);
+		void exec(GUID guid, Int32 i, OleCmdExecOpt oceo, Variant v1, Variant v2);
         [HideFromJava]
 		public static class __Fields
 		{

@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 using IKVM.Attributes;
 using com.jniwrapper;
 using com.jniwrapper.win32.automation;

@@ -13,7 +13,7 @@ namespace com.jniwrapper.win32.ole
 	{
 		// The stream may be null; when present it restores saved view state into the new view.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		IOleDocumentView createView(IOleInPlaceSite ioips, IStream @is, int i);
+		IOleDocumentView createView(IOleInPlaceSite ioips, IStream @is, Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		int getDocMiscStatus();
 		// Fills either an enumerator when there are several views or a single view, never both.

@@ -38,7 +38,7 @@ namespace com.jniwrapper.win32.ole
 		void open();
 		// The reserved int should be zero.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		void closeView(int i);
+		void closeView(Int32 i);
 		// saveViewState writes to the stream and applyViewState reads that same layout back, so
 		// the two must match.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

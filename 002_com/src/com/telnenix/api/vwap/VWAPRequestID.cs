@@ -11,11 +11,6 @@ namespace com.telnenix.api.vwap
 			this.requestNumber = requestNumber;
 		}
 
-		public virtual long getRequestNumber()
-		{
-			return this.requestNumber;
-		}
-
 		public override bool equals(object obj)
 		{
 			return obj is VWAPRequestID && ((VWAPRequestID)obj).requestNumber == this.requestNumber;

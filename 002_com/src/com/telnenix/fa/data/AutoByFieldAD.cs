@@ -2,7 +2,6 @@ using System;
 using IKVM.Attributes;
 
 using com.telnenix.fa.data;
-using com.telnenix.fa.data.init;
 using com.telnenix.common.data;
 
 namespace com.telnenix.fa.data

@@ -14,7 +14,7 @@ namespace com.telnenix.fa.data
 		private static string brand;
 
 		/// <summary>The brand name, read once from the "brand" property; "" when unset.</summary>
-		public static string getBrand()
+		private static string getBrand()
 		{
 			if (brand == null)
 			{
@@ -30,12 +30,6 @@ namespace com.telnenix.fa.data
 				brand = value != null ? value.Trim() : "";
 			}
 			return brand;
-		}
-
-		/// <summary>Sets the brand for the rest of the session.</summary>
-		public static void setBrand(string name)
-		{
-			brand = name != null ? name.Trim() : "";
 		}
 
 		public static bool isSAC()

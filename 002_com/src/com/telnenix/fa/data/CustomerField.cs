@@ -4,7 +4,6 @@ using java.util;
 using com.telnenix.beans;
 using com.telnenix.connection;
 using com.telnenix.fa.data;
-using com.telnenix.tools;
 using com.telnenix.util;
 using IKVM.Attributes;
 using IKVM.Runtime;

@@ -3,14 +3,12 @@ using IKVM.Attributes;
 
 #region Imports
 
-using com.telnenix.fa.config;
 
 using com.telnenix.@event;
 using com.telnenix.@event.oe;
 using DataEvent = com.telnenix.@event.oe.DataEvent;
 using DataEventListener = com.telnenix.@event.oe.DataEventListener;
 
-using com.telnenix.fa.data.init;
 
 using com.telnenix.common.data;
 using com.telnenix.common.util;

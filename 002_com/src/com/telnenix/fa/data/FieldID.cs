@@ -46,15 +46,22 @@ namespace com.telnenix.fa.data
 		{
 		}
 
-		/// <summary>The value class is taken from the sample attribute data (null: none).</summary>
-		public FieldID(string stringID, java.lang.Integer id, string title, SymbolAttributeData sampleData)
+		/// <summary>
+		/// The value class is the given class, or the class of the given sample value holder
+		/// (null: none).
+		/// </summary>
+		public FieldID(string stringID, java.lang.Integer id, string title, object classOrSample)
 		{
 			this.stringID = stringID;
 			this.id = id != null ? id.intValue() : 0;
 			this.title = title;
-			if (sampleData != null)
+			if (classOrSample is Class)
 			{
-				this.classType = java.lang.Object.instancehelper_getClass(sampleData);
+				this.classType = (Class)classOrSample;
+			}
+			else if (classOrSample != null)
+			{
+				this.classType = java.lang.Object.instancehelper_getClass(classOrSample);
 			}
 		}
 
@@ -212,16 +219,6 @@ namespace com.telnenix.fa.data
 		public virtual bool isVisibleToUser()
 		{
 			return this.visibleToUser;
-		}
-
-		public virtual void setVisibleToUser(bool visibleToUser)
-		{
-			this.visibleToUser = visibleToUser;
-		}
-
-		public virtual string getToolTipText()
-		{
-			return this.toolTipText;
 		}
 
 		public virtual void setToolTipText(string toolTipText)

@@ -2,27 +2,18 @@ using System;
 
 using com.ms.util;
 using com.telnenix.api;
-using com.telnenix.api.option;
-using com.telnenix.chart;
 using com.telnenix.common.data;
 using com.telnenix.connection;
 using com.telnenix.@event;
-using com.telnenix.fa.data.dept;
-using com.telnenix.fa.data.generator;
 using com.telnenix.fa.data.oe;
-using com.telnenix.fa.data.pf;
 using com.telnenix.fa.@event;
 using com.telnenix.fa.util;
-using com.telnenix.gui;
-using com.telnenix.kbtrader.gui.tradingPanel;
-using com.telnenix.tools;
 using com.telnenix.util;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using System.Text;
 using System.Collections;
 using NeoUtil.Configuration;
-using com.telnenix.fa.effect.book;
 
 
 namespace com.telnenix.fa.data

@@ -17,6 +17,8 @@ namespace com.telnenix.fa.data
 		private const int GUID_PACKET_LENGTH = 40;
 		/// <summary>Largest request body built in one buffer (the size sendLayout chunks to).</summary>
 		private const int MAX_BODY_SIZE = 15360;
+		/// <summary>What a field date of 0 (no date) is shown as.</summary>
+		private const string INVALID_DATE_STRING = "";
 
 		// Statics set up by the static constructor.
 		private static com.google.common.eventbus.EventBus ConnectionEventBus;

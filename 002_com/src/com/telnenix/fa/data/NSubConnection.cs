@@ -390,7 +390,7 @@ namespace com.telnenix.fa.data
             this.secureSocketData.generatePublicKey();
             BCDHPublicKey clientPublicKey = this.secureSocketData.getClientPublicKey();
             BigInteger y = clientPublicKey.getY();
-            publicKeyBytes = this.trim(y.toByteArray());
+            publicKeyBytes = NSubConnection.trim(y.toByteArray());
             packetLength += 4;
             packetLength += publicKeyBytes.Length;
           }
@@ -398,8 +398,8 @@ namespace com.telnenix.fa.data
         this.writeBSShort(loginType);
         int newRequestId = NServerConnection.getNewRequestID();
         this.writeBSInt(newRequestId);
-        this.writeBSInt(ServerConnection.clientAddress);
-        this.writeBSShort(ServerConnection.clientPort);
+        this.writeBSInt(this.clientAddress);
+        this.writeBSShort(this.clientPort);
         this.writeByte(byte.MaxValue);
         this.writeBSInt(packetLength);
         this.write(NSubConnection.versionPacket, false);
@@ -480,8 +480,8 @@ namespace com.telnenix.fa.data
       this.writeBSShort(loginType);
       int newRequestId = NServerConnection.getNewRequestID();
       this.writeBSInt(newRequestId);
-      this.writeBSInt(ServerConnection.clientAddress);
-      this.writeBSShort(ServerConnection.clientPort);
+      this.writeBSInt(this.clientAddress);
+      this.writeBSShort(this.clientPort);
       this.writeByte(byte.MaxValue);
       this.writeBSInt(packetLength);
       this.write(NSubConnection.versionPacket, false);
@@ -558,8 +558,8 @@ namespace com.telnenix.fa.data
       this.writeBSShort(7);
       int newRequestId = NServerConnection.getNewRequestID();
       this.writeBSInt(newRequestId);
-      this.writeBSInt(ServerConnection.clientAddress);
-      this.writeBSShort(ServerConnection.clientPort);
+      this.writeBSInt(this.clientAddress);
+      this.writeBSShort(this.clientPort);
       this.writeByte(response.Length);
       ((FilterOutputStream) this.dataOutputStream).write(response);
       this.dataOutputStream.flush();

@@ -31,7 +31,7 @@ namespace com.telnenix.fa.data
         [IKVM.Attributes.LineNumberTable(new byte[] {
                 161, 180, 102, 108, 108, 108, 127, 
                 2})]
-        protected internal override object clone()
+        public override object clone()
         {
             RGBHashtableEntry _this = new RGBHashtableEntry();
             _this.hash = this.hash;

@@ -1,6 +1,5 @@
 using System;
 using com.telnenix.fa.data;
-using com.telnenix.gui;
 using IKVM.Attributes;
 using IKVM.Runtime;
 namespace com.telnenix.fa.data

@@ -39,6 +39,7 @@ namespace com.telnenix.fa.data
 		public abstract System.Object getValue();
 		public abstract System.Object getPreviousValue();
 		public abstract System.String toString(com.telnenix.util.UserContext uc);
+		int java.lang.Comparable.compareTo(object obj) { return CompareTo(obj); }
 		public abstract int CompareTo(System.Object obj);
 		
 		[LineNumberTable(207)]

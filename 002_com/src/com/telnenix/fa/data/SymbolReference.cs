@@ -1,10 +1,6 @@
 using System;
-using com.telnenix.api.option;
 using com.telnenix.common.data;
 using com.telnenix.fa.data;
-using com.telnenix.fa.data.dept;
-using com.telnenix.fa.data.pf;
-using com.telnenix.fa.data.pf.test;
 using IKVM.Attributes;
 using IKVM.Runtime;
 

@@ -1,5 +1,4 @@
 using System;
-using com.telnenix.fa.data.ips;
 using com.telnenix.fa.data;
 using com.telnenix.fa.data.oe;
 using com.telnenix.connection;

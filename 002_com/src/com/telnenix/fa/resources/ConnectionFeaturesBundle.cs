@@ -7,7 +7,6 @@ using com.telnenix.fa.data.blockprint;
 using com.telnenix.fa.data.chart;
 using com.telnenix.fa.data.chart.historycollection;
 using com.telnenix.fa.data.eci;
-using com.telnenix.fa.data.fedata;
 using com.telnenix.fa.data.filter;
 using com.telnenix.fa.data.mm;
 using com.telnenix.fa.data.news;

@@ -4,9 +4,7 @@ using java.util.stream;
 using java.nio;
 using com.telnenix.beans;
 using com.telnenix.beans.customFieldsData;
-using com.telnenix.roles;
 using java.util;
-using com.telnenix.roles.streaming;
 namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 
 {

@@ -1,8 +1,6 @@
 using java.nio;
 using java.util;
 using com.telnenix.beans.customFieldsData;
-using com.telnenix.roles;
-using com.telnenix.roles.streaming;
 using com.telnenix.utility;
 namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 

@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using com.telnenix.beans;
 using com.telnenix.beans.customFieldsData;
-using com.telnenix.roles;
 using java.nio;
 using java.util;
 using java.util.@function;
 using java.util.stream;
-using com.telnenix.roles.streaming;
 namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 
 {

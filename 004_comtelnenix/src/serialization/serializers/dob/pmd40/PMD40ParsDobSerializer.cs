@@ -6,7 +6,7 @@ namespace com.telnenix.serialization.serializers.dob.pmd40
 	using IKVM.Attributes;
 	using RuntimeType = IKVM.Runtime.ByteCodeHelper;
 	using ByteBuffer = java.nio.ByteBuffer;
-	using ClassLiteral = ikvm.@internal.ClassLiteral;
+	using ikvm.@internal;
 	using Monitor = java.lang.Object;
 	using StringClass = java.lang.String;
 	/// <summary>

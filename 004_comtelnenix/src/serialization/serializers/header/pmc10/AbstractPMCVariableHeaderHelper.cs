@@ -13,7 +13,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
     using Map = java.util.Map;
     using StringBuilder = java.lang.StringBuilder;
 
-    using Immutable = net.jcip.annotations.Immutable;
+    using Immutable = net.jcip.annotations.ImmutableAttribute;
 
     [Immutable]
     public abstract class AbstractPMCVariableHeaderHelper : java.lang.Object

@@ -12,7 +12,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
     using ByteOrder = java.nio.ByteOrder;
     using Throwable = java.lang.Throwable;
 
-    using Immutable = net.jcip.annotations.Immutable;
+    using Immutable = net.jcip.annotations.ImmutableAttribute;
 
     [Immutable]
     public sealed class PMC10RequestHeaderSerializer : java.lang.Object, FrameworkHeaderSerializer

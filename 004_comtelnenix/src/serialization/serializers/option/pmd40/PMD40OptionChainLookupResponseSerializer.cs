@@ -5,7 +5,7 @@ using java.nio;
 using com.telnenix.beans.option;
 using com.telnenix.serialization.constants;
 using com.telnenix.serialization.serializers.header.pmd40;
-using Cerealizable = Ice.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 using com.telnenix.serialization.serializers.field.pmd40;
 
 namespace com.telnenix.serialization.serializers.option.pmd40

@@ -1,8 +1,7 @@
 using System;
 using java.nio;
 using com.telnenix.beans.option;
-using Cerealizable = Ice.Cerealizable;
-using PMD40HeaderSerializer = IxtaDor.header.HashedHeaderSerializer;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 
 namespace com.telnenix.serialization.serializers.option.pmd40
 {

@@ -2,7 +2,7 @@ using System;
 using com.telnenix.serialization.serializers.header;
 using java.nio;
 using com.telnenix.beans.option;
-using Cerealizable = Ice.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 
 namespace com.telnenix.serialization.serializers.option.pmd40
 {

@@ -4,7 +4,7 @@ using java.nio;
 using com.telnenix.beans.option;
 using com.telnenix.beans;
 using com.telnenix.serialization.serializers.field.pmd40;
-using Cerealizable = Ice.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 
 namespace com.telnenix.serialization.serializers.option.pmd40
 {

@@ -1,12 +1,10 @@
 using System;
-using IxtaDor.header;
 using java.nio;
-using Cerealizable = Ice.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 using com.telnenix.serialization.serializers.field.pmd40;
 using com.telnenix.beans.option;
 using com.telnenix.beans;
 using com.telnenix.beans.field.objects;
-using HashedHeader = IxtaDor.header.HashedHeader;
 
 namespace com.telnenix.serialization.serializers.option.pmd40
 {

@@ -4,7 +4,7 @@ using java.nio;
 using com.telnenix.beans.option;
 using com.telnenix.serialization.serializers.field.pmd40;
 using com.telnenix.beans.field.objects;
-using Cerealizable = Ice.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 
 namespace com.telnenix.serialization.serializers.option.pmd40
 {

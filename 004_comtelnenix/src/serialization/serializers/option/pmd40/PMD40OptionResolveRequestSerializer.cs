@@ -3,7 +3,7 @@ using com.telnenix.serialization.serializers.header;
 using java.nio;
 using com.telnenix.beans.option;
 using com.telnenix.serialization.serializers.field.pmd40;
-using Cerealizable = Ice.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 
 namespace com.telnenix.serialization.serializers.option.pmd40
 {

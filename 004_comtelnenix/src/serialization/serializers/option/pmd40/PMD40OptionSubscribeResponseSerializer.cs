@@ -2,13 +2,11 @@ using System;
 using java.nio;
 using com.telnenix.beans.option;
 using com.telnenix.beans.field.pmd40;
-using IxtaDor.header;
 using com.telnenix.serialization.constants;
 using com.telnenix.beans.field;
 using com.telnenix.serialization.serializers.header.pmd40;
-using Cerealizable = Ice.Cerealizable;
+using Cerealizable = com.telnenix.serialization.Cerealizable;
 using com.telnenix.serialization.serializers.field.pmd40;
-using PMD40HeaderSerializer = IxtaDor.header.HashedHeaderSerializer;
 
 namespace com.telnenix.serialization.serializers.option.pmd40
 {

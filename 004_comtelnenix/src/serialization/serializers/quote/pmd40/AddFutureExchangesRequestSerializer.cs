@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.telnenix.beans.quote;
-using com.telnenix.exception;
-using com.telnenix.serialization.primitive;
 using com.telnenix.serialization.serializers;
 using java.io;
 using java.lang;

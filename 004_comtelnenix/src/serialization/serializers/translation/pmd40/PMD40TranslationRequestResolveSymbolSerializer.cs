@@ -2,7 +2,6 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
 {
 	using com.telnenix.beans.field.objects;
 	using com.telnenix.beans.translation;
-	using com.telnenix.serialization.cerealization;
 	using com.telnenix.serialization.serializers;
 	using com.telnenix.serialization.serializers.@field.pmd40;
 	using IKVM.Attributes;

@@ -1,5 +1,4 @@
 using com.telnenix.beans.translation;
-using com.telnenix.serialization.cerealization;
 using com.telnenix.util;
 using com.telnenix.utility;
 using com.telnenix.utility.logging;

@@ -2,7 +2,6 @@ using System;
 using IKVM.Attributes;
 using com.telnenix.beans.translation;
 using com.telnenix.serialization;
-using com.telnenix.serialization.messages;
 using com.telnenix.utility;
 using java.io;
 using java.lang;

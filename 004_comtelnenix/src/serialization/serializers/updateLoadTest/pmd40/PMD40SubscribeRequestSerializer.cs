@@ -2,7 +2,6 @@ using System;
 using IKVM.Attributes;
 using com.telnenix.beans.loadTesting.update;
 using com.telnenix.serialization;
-using com.telnenix.serialization.messages;
 using java.nio;
 
 namespace com.telnenix.serialization.serializers.updateLoadTest.pmd40

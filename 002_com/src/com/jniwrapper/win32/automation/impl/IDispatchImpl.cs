@@ -25,7 +25,7 @@ namespace com.jniwrapper.win32.automation.impl
 	/// <summary>
 	/// Calls IDispatch through fixed vtable slots 3 to 6, after the three IUnknown slots.
 	/// </summary>
-	public class IDispatchImpl : IUnknownImpl, IDispatch
+	public partial class IDispatchImpl : IUnknownImpl, IDispatch
 	{
 		public const string INTERFACE_IDENTIFIER = "{00020400-0000-0000-C000-000000000046}";
 		private static IID m_iid = IID.create(INTERFACE_IDENTIFIER);

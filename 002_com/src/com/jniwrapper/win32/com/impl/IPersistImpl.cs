@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32.com.impl
 	/// This class provides an implementation of IPersist
 	/// to use with IUnknown.createInterface( com.jniwrapper.win32.com.impl.IPersistImpl.class ) call.
 	/// </summary>
-	public class IPersistImpl : IUnknownImpl, IPersist
+	public partial class IPersistImpl : IUnknownImpl, IPersist
 	{
 
 		/// <summary>

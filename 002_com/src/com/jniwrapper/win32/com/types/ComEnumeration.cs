@@ -5,7 +5,7 @@ namespace com.jniwrapper.win32.com.types
 	/// <summary>
 	/// Base for COM enumeration values, stored as a platform-sized integer.
 	/// </summary>
-	public abstract class ComEnumeration:PlatformInt
+	public abstract partial class ComEnumeration:PlatformInt
 	{
 		public ComEnumeration()
 		{}

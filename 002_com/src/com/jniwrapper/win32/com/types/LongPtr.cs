@@ -1,3 +1,5 @@
+using String = System.String;
+using Object = System.Object;
 using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;

@@ -6,7 +6,7 @@ namespace com.jniwrapper.win32.hook.data
 	/// Common header for hook data: a hook handle and a 40-character ANSI event descriptor, which
 	/// subclasses list first in their layouts.
 	/// </summary>
-	internal abstract class AbstractHookData : Structure
+	internal abstract partial class AbstractHookData : Structure
 	{
 		protected internal Handle _hookHandle;
 		protected internal AnsiString _eventDescriptor;

@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 namespace com.jniwrapper.win32.hook.data
 {
 	using LineNumberTable = IKVM.Attributes.LineNumberTableAttribute;

@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 using System;
 using IKVM.Attributes;
 using Object = java.lang.Object;

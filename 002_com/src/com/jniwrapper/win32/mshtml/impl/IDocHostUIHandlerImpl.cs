@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 namespace com.jniwrapper.win32.mshtml.impl
 {
 	using System.Runtime.CompilerServices;

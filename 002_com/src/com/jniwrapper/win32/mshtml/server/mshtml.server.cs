@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 namespace com.jniwrapper.win32.mshtml.server {
     using VirtualMethodCallback = global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback;
 

@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 using System.Runtime.CompilerServices;
 using com.jniwrapper;
 using com.jniwrapper.win32.automation.types;

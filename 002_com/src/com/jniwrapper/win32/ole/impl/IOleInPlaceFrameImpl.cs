@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 #pragma warning disable 109
 
 namespace com.jniwrapper.win32.ole.impl

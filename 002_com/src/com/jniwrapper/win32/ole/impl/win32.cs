@@ -85,7 +85,7 @@ namespace com.jniwrapper.win32
         /// <summary>
         /// The class argument is ignored, so every call returns a new 16-bit parameter.
         /// </summary>
-        public virtual Parameter Create(java.lang.Class c)
+        public virtual Parameter CreateParameter(java.lang.Class c)
         {
             return new Int16();
         }
@@ -184,7 +184,7 @@ namespace com.jniwrapper.win32
         {
         }
 
-        public virtual Parameter Create(java.lang.Class c)
+        public virtual Parameter CreateParameter(java.lang.Class c)
         {
             return new Int32();
         }

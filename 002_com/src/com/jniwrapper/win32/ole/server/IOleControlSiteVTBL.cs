@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 using com.jniwrapper.win32.automation.impl;
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com.server;

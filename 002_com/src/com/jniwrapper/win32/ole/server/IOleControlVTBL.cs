@@ -1,3 +1,4 @@
+using Msg = global::com.jniwrapper.win32.ui.Msg;
 #pragma warning disable 109
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com.server;

@@ -1,6 +1,5 @@
 using com.jniwrapper;
 using com.jniwrapper.win32.ui;
-using com.jniwrapper.win32.shell.enums;
 using javax.swing;
 using java.util;
 using java.@lang;

@@ -2,7 +2,6 @@ using IKVM.Attributes;
 using System;
 using System.Runtime.CompilerServices;
 using ikvm.@internal;
-using cli;
 using com.jniwrapper;
 using ikvm.runtime;
 

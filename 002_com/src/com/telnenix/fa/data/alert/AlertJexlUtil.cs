@@ -8,7 +8,7 @@ namespace com.telnenix.fa.data.alert
 
 	using AlertField = com.telnenix.fa.data.alert.AlertField;
 	using AlertFieldCollection = com.telnenix.fa.data.alert.AlertFieldCollection;
-	using CustomFieldID = com.telnenix.fa.data.application.CustomFieldID;
+	using CustomFieldID = com.telnenix.fa.data.CustomFieldID;
 
 	/// <summary>
 	/// FA Workbench Global Utility Class for Jexl Alert fields

@@ -84,7 +84,7 @@ namespace com.telnenix.fa.data.alert
 		/// ListResourceBundle reads this table to answer key lookups, so it must be filled before
 		/// the first lookup.
 		/// </summary>
-		protected internal override object[][] getContents()
+		public override object[][] getContents()
 		{
 			return contents;
 		}

@@ -25,6 +25,7 @@ namespace com.telnenix.fa.data.chart
 		private bool clipBars;
 		private int preMinutes;
 		private int postMinutes;
+		private int fid;
 		[System.NonSerialized]
 		private NHistoryRequest parentRequest;
 
@@ -62,6 +63,9 @@ namespace com.telnenix.fa.data.chart
 
 		/// <summary>Minutes of post-market trading the bars include.</summary>
 		public virtual int getPostMinutes() { return postMinutes; }
+
+		/// <summary>For tick requests, which ticks: the trade/bid/ask flag (0 when not set).</summary>
+		public virtual int getFid() { return fid; }
 
 		public virtual NHistoryRequest getParentRequest() { return parentRequest; }
 

@@ -746,7 +746,7 @@ namespace com.telnenix.fa.data.cos
 				}
 				else if (s.getStatusCode().equals(COStrategy.State.DeletedInstance) || s.getStatusCode().equals(COStrategy.State.CancelRequestedInstance))
 				{
-					string newID = OESettingsData.getRefID(null);
+					string newID = OESettingsData.getRefID((OEMessage)null);
 					omsg = OEMessageFactory.createCancelMessage(oeMsg, newID);
 					string ref44String = oeMsg.getString(44);
 					if (ref44String == null)

@@ -2,8 +2,6 @@ using System;
 
 namespace com.telnenix.fa.data.cos
 {
-	using COSAction = com.telnenix.fa.data.cos.COSAction;
-	using COSTrigger = com.telnenix.fa.data.cos.COSTrigger;
 	using COSModel = com.telnenix.fa.data.cos.COSModel;
 	using SettingsData = com.telnenix.fa.data.SettingsData;
 	using Element = org.jdom.Element;

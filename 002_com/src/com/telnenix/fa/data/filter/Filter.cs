@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using com.telnenix.@event;
 using com.telnenix.fa.@event.filter;
 using com.telnenix.fa.@event.reversefilter;
-using com.telnenix.fa.data.datastorage;
 using com.telnenix.fa.util;
 
 namespace com.telnenix.fa.data.filter

@@ -1,8 +1,5 @@
 using System;
 
-using com.telnenix.fa.data.datastorage;
-using com.telnenix.fa.exception;
-using com.telnenix.fa.requestor.filter;
 using com.telnenix.fa.util;
 using ikvm.runtime;
 

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Runtime.CompilerServices;
 using com.telnenix.fa.data;
-using com.telnenix.fa.data.config;
 using ikvm.@internal;
 using java.io;
 using java.lang;

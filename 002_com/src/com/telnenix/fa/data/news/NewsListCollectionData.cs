@@ -1,10 +1,8 @@
 using System.Runtime.CompilerServices;
 using com.telnenix.connection;
-using com.telnenix.fa.data.profiles;
 using com.telnenix.util;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using java = global::java;
 
 namespace com.telnenix.fa.data.news
 {

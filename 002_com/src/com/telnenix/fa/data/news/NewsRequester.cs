@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
-using java = global::java;
 using com.telnenix.connection;
-using com.telnenix.fa.data.profiles;
 using com.telnenix.util;
 using IKVM.Attributes;
 using IKVM.Runtime;

@@ -12,13 +12,13 @@ namespace com.telnenix.fa.data.oe
     {
         #region Getter / Setter
 
-        public virtual global::com.telnenix.fa.data.oe.CustomFieldID getCustomFieldID()
+        public virtual global::com.telnenix.fa.data.CustomFieldID getCustomFieldID()
         {
             return customFieldID;
         }
 
 
-        public virtual void setCustomFieldID(global::com.telnenix.fa.data.oe.CustomFieldID customFieldID)
+        public virtual void setCustomFieldID(global::com.telnenix.fa.data.CustomFieldID customFieldID)
         {
             this.customFieldID = customFieldID;
         }
@@ -70,7 +70,7 @@ namespace com.telnenix.fa.data.oe
             return customMDLogViewItem;
         }
 
-        private global::com.telnenix.fa.data.oe.CustomFieldID customFieldID;
+        private global::com.telnenix.fa.data.CustomFieldID customFieldID;
 
         /// <summary>
         /// Runs the base type's initializer before this type is used.

@@ -13,7 +13,7 @@ namespace com.telnenix.fa.data.oe
 	/// value decoded, producing the bytes again through getData.
 	/// </summary>
 	[Implements(new string[] { "java.lang.Comparable" })]
-	public class OEField : java.lang.Object, System.IComparable
+	public class OEField : java.lang.Object, java.lang.Comparable, System.IComparable
 	{
 		public const string COMMA_STRING = ", ";
 		public const string FIELD_ID_STRING = "field id : ";
@@ -157,11 +157,6 @@ namespace com.telnenix.fa.data.oe
 		public virtual int getDataAsInt()
 		{
 			return byteToInt(this.getData());
-		}
-
-		public virtual long getDataAsLong()
-		{
-			return byteToLong(this.getData());
 		}
 
 		public virtual double getDataAsDouble()

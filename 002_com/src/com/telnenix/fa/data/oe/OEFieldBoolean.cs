@@ -71,6 +71,16 @@ namespace com.telnenix.fa.data.oe
         }
 
         [LineNumberTable(new byte[] { 159, 180, 235, 44, 107, 107, 235, 83 })]
+        /// <summary>
+        /// A flag holding the value, stored as 1 or 0.
+        /// </summary>
+        public OEFieldBoolean(int fieldID, bool value)
+            : base(fieldID, value ? 1 : 0)
+        {
+            TRUE_STRING = OrderEntryFieldStrings.BOOLEAN_TRUE_STRING;
+            FALSE_STRING = OrderEntryFieldStrings.BOOLEAN_FALSE_STRING;
+            returnValue = "";
+        }
         public OEFieldBoolean(int fieldID, java.nio.ByteBuffer data, int dataLen)
             : base(fieldID, data, dataLen)
         {

@@ -7,7 +7,7 @@ namespace com.telnenix.fa.data.oe
 	/// Creates the field object for a field id read off the wire. Ids with a class of their own
 	/// (action, trade type, exchange, destination, dates, prices...) get that class; every other
 	/// id gets the class its OEMessageInfo name announces by its type prefix: sz text, i and l
-	/// integers, d doubles (prices and quantities get their own classes), b booleans, mpi big
+	/// integers, d doubles (prices get their own class), b booleans, mpi big
 	/// integers, s/o/os raw data (dates and times among them by name). Unknown ids keep their
 	/// bytes as OEFieldData.
 	/// </summary>
@@ -135,11 +135,6 @@ namespace com.telnenix.fa.data.oe
 			case "sz":
 				return (id, d) => new OEFieldString(id, d);
 			case "i":
-				if (rest.Contains("SHARES") || rest.Contains("QUANTITY") || rest.EndsWith("_QTY"))
-				{
-					return (id, d) => new OEFieldQuantity(id, d);
-				}
-				return (id, d) => new OEFieldLong(id, d);
 			case "l":
 				return (id, d) => new OEFieldLong(id, d);
 			case "d":

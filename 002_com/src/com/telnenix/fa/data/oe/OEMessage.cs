@@ -554,7 +554,7 @@ namespace com.telnenix.fa.data.oe
 
 		public virtual void setNumShares(int shares)
 		{
-			this.replaceField(new OEFieldQuantity(22, shares));
+			this.replaceField(new OEFieldLong(22, shares));
 		}
 
 		/// <summary>Marks the order as sent by a strategy (field 198 = OE_ORDER_AS_STRATEGY).</summary>
@@ -652,7 +652,7 @@ namespace com.telnenix.fa.data.oe
 			{
 				completed = 0;
 			}
-			this.replaceField(new OEFieldQuantity(38, completed));
+			this.replaceField(new OEFieldLong(38, completed));
 		}
 
 		// ---------------------------------------------------------------- kinds of order
@@ -893,18 +893,21 @@ namespace com.telnenix.fa.data.oe
 
 		// ---------------------------------------------------------------- OrderMessage operations
 
+		/// <summary>
+		/// Brings the other message's fields in as an update: every id the other message carries
+		/// takes the other message's fields in place of this one's; other fields stay. (A logon
+		/// that appends the server's reply must see the server's evidence in field 114, not its
+		/// own earlier response; an account or order updated from a delta must show the new
+		/// values.)
+		/// </summary>
 		public virtual OrderMessage append(OrderMessage message)
 		{
-			if (message != null)
-			{
-				this.addAll(message.getAllFields());
-			}
-			return this;
+			return this.merge(message);
 		}
 
 		/// <summary>
-		/// Adds the other message's fields; with replace, each id the other message carries first
-		/// loses its entries here, so the other message's values win.
+		/// With replace, the same as append; without, the other message's fields are added after
+		/// this one's, so an id present in both keeps entries from both.
 		/// </summary>
 		public virtual OrderMessage append(OrderMessage message, bool replace)
 		{
@@ -912,7 +915,11 @@ namespace com.telnenix.fa.data.oe
 			{
 				return this.merge(message);
 			}
-			return this.append(message);
+			if (message != null)
+			{
+				this.addAll(message.getAllFields());
+			}
+			return this;
 		}
 
 		/// <summary>Fields of the other message replace every field of this one with the same id.</summary>
@@ -922,16 +929,22 @@ namespace com.telnenix.fa.data.oe
 			{
 				return this;
 			}
-			java.util.HashSet ids = new java.util.HashSet();
+			// The incoming fields are taken first, so merging a message into itself keeps them.
+			java.util.ArrayList incoming = new java.util.ArrayList();
 			for (Iterator it = message.getAllFields().iterator(); it.hasNext(); )
 			{
-				OEField field = (OEField)it.next();
+				incoming.add(it.next());
+			}
+			java.util.HashSet ids = new java.util.HashSet();
+			for (int i = 0; i < incoming.size(); i++)
+			{
+				OEField field = (OEField)incoming.get(i);
 				if (field != null && ids.add(java.lang.Integer.valueOf(field.getID())))
 				{
 					this.deleteAllField(field.getID());
 				}
 			}
-			this.addAll(message.getAllFields());
+			this.addAll((java.util.Collection)incoming);
 			return this;
 		}
 

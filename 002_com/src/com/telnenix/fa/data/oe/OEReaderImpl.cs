@@ -39,11 +39,6 @@ namespace com.telnenix.fa.data.oe
 			this.clientConnection = connection;
 		}
 
-		public virtual NConnection getOEClientConnection()
-		{
-			return this.clientConnection;
-		}
-
 		/// <summary>Whether received payloads are decrypted (the logon decides; on by default).</summary>
 		public virtual bool wantEncrypt()
 		{
@@ -71,6 +66,7 @@ namespace com.telnenix.fa.data.oe
 			}
 		}
 
+		/// <summary>Parses the packet's payload (from its index to the end) and delivers the message.</summary>
 		[Throws(new string[] { "java.io.IOException" })]
 		public virtual void processPacket(PacketInfo packetInfo)
 		{
@@ -84,22 +80,28 @@ namespace com.telnenix.fa.data.oe
 				return;
 			}
 			int index = packetInfo.getIndex();
-			int available = packet.Length - index;
-			int length = packetInfo.getLength();
-			if (length <= 0 || length > available)
-			{
-				length = available;
-			}
+			int length = packet.Length - index;
 			if (length <= 0)
 			{
 				return;
 			}
-			int serviceID = packetInfo.getServiceID();
-			OEMessage message = OEServerConnectionImpl.parseMessage(this, packet, index, length, serviceID);
-			if (message == null)
+			OEMessage message = OEServerConnectionImpl.parseMessage(this, packet, index, length, packetInfo.getServiceID());
+			this.dealWithMessage(this, message, packetInfo);
+		}
+
+		/// <summary>
+		/// Delivers a parsed message (source is whoever parsed it, this reader or a parser
+		/// worker): request id 0 or 1 marks an unsolicited message, posted to every listener;
+		/// any other id answers the pending request with that id. The reader is the event source
+		/// either way, so the logon steps see it. A null message is dropped.
+		/// </summary>
+		public virtual void dealWithMessage(object source, OEMessage message, PacketInfo packetInfo)
+		{
+			if (message == null || packetInfo == null)
 			{
 				return;
 			}
+			int serviceID = packetInfo.getServiceID();
 			int requestID = packetInfo.getRequestID();
 			if (requestID == 0 || requestID == 1)
 			{

@@ -3,8 +3,8 @@ namespace com.telnenix.fa.data.oe
 {
 	/// <summary>
 	/// Captures the times the order audit trail (OATS) needs, on the order server's clock: when
-	/// the order was received from the customer (taken when this capture is made, or set
-	/// explicitly) and when it was sent. modifyOATSFields writes them into an order as date-time
+	/// the order was received from the customer (taken when this capture is made) and when it
+	/// was sent. modifyOATSFields writes them into an order as date-time
 	/// fields 595 (received) and 789 (order sent).
 	/// </summary>
 	public class OatsOrderTimeCapture : java.lang.Object
@@ -16,13 +16,9 @@ namespace com.telnenix.fa.data.oe
 		private long sentTime;
 
 		/// <summary>The order counts as received now.</summary>
-		public OatsOrderTimeCapture() : this(getNowOfServer())
+		public OatsOrderTimeCapture()
 		{
-		}
-
-		public OatsOrderTimeCapture(long receivedTime)
-		{
-			this.receivedTime = receivedTime;
+			this.receivedTime = getNowOfServer();
 			this.sentTime = 0L;
 		}
 
@@ -32,23 +28,7 @@ namespace com.telnenix.fa.data.oe
 			return OEServerConnectionImpl.getOEServerDateTimeBestGuess();
 		}
 
-		public virtual long getReceivedTime()
-		{
-			return this.receivedTime;
-		}
-
-		public virtual void setReceivedTime(long receivedTime)
-		{
-			this.receivedTime = receivedTime;
-		}
-
-		/// <summary>The time the order was sent; 0 until modifyOATSFields (or markSent) runs.</summary>
-		public virtual long getSentTime()
-		{
-			return this.sentTime;
-		}
-
-		public virtual void markSent()
+		private void markSent()
 		{
 			this.sentTime = getNowOfServer();
 		}

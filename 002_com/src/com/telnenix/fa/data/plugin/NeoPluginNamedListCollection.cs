@@ -4,7 +4,6 @@ using com.telnenix.util;
 using com.telnenix.fa.data.plugin.action;
 using com.telnenix.fa.data.plugin.strategy.slicing;
 using IKVM.Attributes;
-using java = global::java;
 using ikvm.@internal;
 
 namespace com.telnenix.fa.data.plugin {

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using com.telnenix.util;
 using com.telnenix.fa.data.plugin.action;
 using IKVM.Attributes;
-using java = global::java;
 using ikvm.@internal;
 
 namespace com.telnenix.fa.data.plugin {

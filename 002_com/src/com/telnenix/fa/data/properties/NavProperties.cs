@@ -3,12 +3,10 @@ using System.Collections;
 using ikvm.extensions;
 using com.telnenix.fa.rmi.data;
 using com.telnenix.@event;
-using com.telnenix.fa.view.properties.node;
 using com.telnenix.fa.@event;
 using com.telnenix.fa.resources;
 using com.telnenix.util;
 using com.telnenix.resources;
-using com.telnenix.fa.viewshared.nodes;
 
 namespace com.telnenix.fa.data.properties
 {

@@ -3468,6 +3468,7 @@ namespace com.telnenix.fa.data.symbol
 			return primaryMkt;
 		}
 
+		string SymbolData.toString() { return ToString(); }
 		public override string ToString()
 		{
 			return getDisplaySymbolString();

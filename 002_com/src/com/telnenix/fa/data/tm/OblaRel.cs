@@ -574,6 +574,11 @@ namespace com.telnenix.fa.data.tm
             return new global::com.telnenix.fa.data.tm.AnalyticsBridge(this.actorRef, (global::com.telnenix.fa.data.tm.AnalyticsBridge)null);
         }
 
+        object global::akka.japi.Creator.create()
+        {
+            return create();
+        }
+
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 143, 231, 160, 242 })]
         internal ListenerFactory(global::akka.actor.ActorRef actorRef)
@@ -608,6 +613,11 @@ namespace com.telnenix.fa.data.tm
             // here fails the future instead.
             analytics.unsubscribeAll(this.listener);
             return java.lang.Boolean.TRUE;
+        }
+
+        object global::java.util.concurrent.Callable.call()
+        {
+            return call();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -39,6 +39,11 @@ namespace com.telnenix.fa.data.tm
 			return result;
 		}
 
+		object java.util.concurrent.Callable.call()
+		{
+			return call();
+		}
+
 	// Captures the order and its sequence number at creation so that the later call() uses those
 	// exact values.
 	[MethodImpl(MethodImplOptions.NoInlining)]

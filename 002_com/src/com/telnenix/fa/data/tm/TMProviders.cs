@@ -12,7 +12,6 @@ namespace com.telnenix.fa.data.tm
     using global::com.telnenix.fa.data.tm;
     using global::com.telnenix.fa.data.tm.accounts;
     using global::com.telnenix.fa.data.tm.actor;
-    using global::com.telnenix.fa.data.tm.bus;
     using global::com.telnenix.fa.data.tm.packet;
     using global::com.telnenix.fa.data.tm.pending;
     using global::com.telnenix.fa.data.tm.portfolio;

@@ -29,7 +29,7 @@ public class DoneAwayLangBundle : ListResourceBundle{
 	/// read once per bundle instance. Returning the field itself means any change to the array
 	/// after that first lookup is not seen.
 	/// </summary>
-	protected override object[][] getContents(){
+	public override object[][] getContents(){
 		return contents;
 	}
 }

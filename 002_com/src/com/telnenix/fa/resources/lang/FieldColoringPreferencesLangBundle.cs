@@ -217,7 +217,7 @@ namespace com.telnenix.fa.resources.lang
 		/// Returns the shared static array itself, not a copy, so anything that writes into it
 		/// changes the texts for every later lookup.
 		/// </summary>
-		protected internal override object[][] getContents()
+		public override object[][] getContents()
 		{
 			return contents;
 		}

@@ -54,7 +54,7 @@ namespace com.telnenix.fa.resources.lang
 		/// <summary>
 		/// Unlike its sibling bundles, this override is protected internal instead of public.
 		/// </summary>
-		protected internal override object[][] getContents()
+		public override object[][] getContents()
 		{
 			return contents;
 		}

@@ -78,7 +78,7 @@ namespace com.telnenix.fa.resources.lang
         /// Access is protected internal here, unlike the other bundles, but it returns the same
         /// shared static table to every caller.
         /// </summary>
-        protected internal override object[][] getContents()
+        public override object[][] getContents()
         {
             return contents;
         }

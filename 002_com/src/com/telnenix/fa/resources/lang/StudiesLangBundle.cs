@@ -18,7 +18,7 @@ public class StudiesLangBundle : ListResourceBundle{
 	/// <summary>
 	/// Read once by ListResourceBundle when it builds its lookup table, which it then keeps.
 	/// </summary>
-	protected override object[][] getContents(){
+	public override object[][] getContents(){
 		return contents;
 	}
 }

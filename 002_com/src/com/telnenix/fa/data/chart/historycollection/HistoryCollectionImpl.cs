@@ -6,7 +6,6 @@ using BarCollection = com.telnenix.fa.data.chart.BarCollection;
 using BarCollectionFactory = com.telnenix.fa.data.chart.barcollection.BarCollectionFactory;
 using NHistoryListener = com.telnenix.fa.data.chart.NHistoryListener;
 using HistoryRequestOptions = com.telnenix.fa.data.chart.HistoryRequestOptions;
-using NHistoryRequest = com.telnenix.fa.data.chart.historycollection.NHistoryRequest;
 using NSymbolChangedEvent = com.telnenix.fa.data.NSymbolChangedEvent;
 using NSymbolChangedListener = com.telnenix.fa.data.NSymbolChangedListener;
 using RsiDate = com.telnenix.fa.data.RsiDate;

@@ -1,7 +1,6 @@
 using Object = java.lang.Object;
 namespace com.telnenix.fa.data.chart.historycollection{
 using NHistoryListener = com.telnenix.fa.data.chart.NHistoryListener;
-using NHistoryRequest = com.telnenix.fa.data.chart.historycollection.NHistoryRequest;
 
     /// <summary>
     /// Holds a history request together with the listener for its reply.

@@ -36,12 +36,6 @@ namespace com.telnenix.fa.data.oe.fields
 			}
 		}
 
-		/// <summary>All the order-entry columns.</summary>
-		public static OELogViewItem[] getAllLogViewItems()
-		{
-			return getItems().ToArray();
-		}
-
 		/// <summary>The column with this display name or title (case ignored), or null.</summary>
 		public static OELogViewItem getLogViewItem(string name)
 		{

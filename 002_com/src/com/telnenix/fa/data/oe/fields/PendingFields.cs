@@ -14,13 +14,6 @@ namespace com.telnenix.fa.data.oe.fields
 		public static OELogViewItem[] allColumnfieldIDs;
 		public static OELogViewItem[] columnfieldIDs;
 
-		// Calling it runs the static constructor, so the arrays are filled before first use.
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		public static void InitPendingFields()
-		{
-		}
-
 		static PendingFields()
 		{
 			allColumnfieldIDs = new OELogViewItem[]

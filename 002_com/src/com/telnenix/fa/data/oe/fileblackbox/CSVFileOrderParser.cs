@@ -416,7 +416,7 @@ namespace com.telnenix.fa.data.oe.fileblackbox {
         
         protected internal System.String symbolString;
         
-        protected internal com.telnenix.fa.data.oe.fileblackbox.CustomDestination customDest;
+        protected internal com.telnenix.fa.data.oe.CustomDestination customDest;
         
         private com.telnenix.fa.data.oe.fileblackbox.CSVFileOrderParser.PrimeSymbolSubscribeListener primeSymbolSubscribeListener;
         

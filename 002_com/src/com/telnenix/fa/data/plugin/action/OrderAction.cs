@@ -3,7 +3,6 @@ namespace com.telnenix.fa.data.plugin.action
 	using System;
 	using System.Runtime.CompilerServices;
 	using com.telnenix.fa.data.attribute;
-	using com.telnenix.fa.data.attribute.expression;
 	using com.telnenix.fa.data.oe;
 	using com.telnenix.fa.data.oe.algo;
 	using com.telnenix.fa.data.oe.orderlibrary;

@@ -1132,6 +1132,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 				this.syntheticEvent = syntheticEvent;
 			}
 
+			object Callable.call() { return call(); }
 			public string call()
 			{
 				this.nsl.symbolChanged(this.syntheticSymbologyInfo, this.syntheticEvent);

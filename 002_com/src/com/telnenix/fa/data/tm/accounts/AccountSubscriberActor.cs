@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using akka = global::akka;
 using akkajapi = global::akka.japi;
 using com.google.common.collect;
 using com.telnenix.fa.data.oe;

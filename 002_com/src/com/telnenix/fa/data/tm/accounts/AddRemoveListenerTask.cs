@@ -111,6 +111,11 @@ namespace com.telnenix.fa.data.tm.accounts
 			return Boolean.TRUE;
 		}
 
+		object JavaUtilConcurrentCallable.call()
+		{
+			return Call();
+		}
+
 		[LineNumberTable(new byte[]
 		{
 			159,

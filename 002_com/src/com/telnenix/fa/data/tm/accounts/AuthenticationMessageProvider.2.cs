@@ -72,6 +72,11 @@ namespace com.telnenix.fa.data.tm.accounts
 			}
 			return new AuthenticationMessageProvider.ConnectionAuthenticated(num != 0);
 		}
+
+		object java.util.concurrent.Callable.call()
+		{
+			return call();
+		}
 		[LineNumberTable(new byte[]
 		{
 			159,

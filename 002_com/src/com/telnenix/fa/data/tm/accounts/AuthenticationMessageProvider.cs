@@ -27,6 +27,11 @@ namespace com.telnenix.fa.data.tm.accounts
             OEServerConnectionImpl.requestUserInfo(new OEFieldString(5890, userId));
             return new AuthenticationMessageProvider.UserId(userId);
         }
+
+        object Callable.call()
+        {
+            return call();
+        }
     }
 
     internal sealed partial class CurrentServiceCallable : Callable
@@ -43,6 +48,11 @@ namespace com.telnenix.fa.data.tm.accounts
             string serviceGiven = defaults.getProperty(null, "oe.key.services");
             OEMessage serviceSentFromOE = OEServerConnectionImpl.getActiveService(serviceGiven);
             return new AuthenticationMessageProvider.CurrentService(serviceSentFromOE);
+        }
+
+        object Callable.call()
+        {
+            return call();
         }
     }
 }

@@ -10,7 +10,6 @@ using com.telnenix.fa.data.tm.composite;
 using com.telnenix.fa.data.tm.@field;
 using com.telnenix.fa.data.tm.json;
 using com.telnenix.fa.data.tm.order;
-using com.telnenix.fa.data.util;
 
 namespace com.telnenix.fa.data.tm.calculator
 {

@@ -1,7 +1,6 @@
 namespace com.telnenix.fa.data.tm.calculator
 {
 	using CBFieldID = com.telnenix.fa.data.tm.field.CBFieldID;
-	using Calculator = com.telnenix.fa.data.tm.calculator.Calculator;
 	using CompositeProvider = com.telnenix.fa.data.tm.composite.CompositeProvider;
 	using OrderMessage = com.telnenix.fa.data.oe.OrderMessage;
 	using CalculatorValue = com.telnenix.fa.data.tm.calculator.value.CalculatorValue;

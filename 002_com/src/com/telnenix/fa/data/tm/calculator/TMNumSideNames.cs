@@ -5,8 +5,6 @@ using com.telnenix.fa.data.tm.calculator.provider;
 using com.telnenix.fa.data.tm.calculator.value;
 using com.telnenix.fa.data.tm.composite;
 using com.telnenix.fa.data.tm.@field;
-using com.telnenix.fa.data.tm.order;
-using com.telnenix.fa.data.util;
 
 namespace com.telnenix.fa.data.tm.calculator
 {

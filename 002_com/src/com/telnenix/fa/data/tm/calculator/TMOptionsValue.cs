@@ -4,7 +4,6 @@ using com.telnenix.fa.data.tm.calculator.provider;
 using com.telnenix.fa.data.tm.calculator.value;
 using com.telnenix.fa.data.tm.composite;
 using com.telnenix.fa.data.tm.@field;
-using com.telnenix.marshaller.@base;
 using java.lang;
 
 namespace com.telnenix.fa.data.tm.calculator

@@ -28,6 +28,11 @@ namespace com.telnenix.fa.data.tm.context
 			global::com.telnenix.fa.data.tm.context.ContextMessageListener.RunStaticInit();
 			return new global::com.telnenix.fa.data.tm.context.ContextMessageListener(this.actorRef, (global::com.telnenix.fa.data.tm.context.ContextMessageListener)null);
 		}
+
+		object akka.japi.Creator.create()
+		{
+			return create();
+		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -126,6 +131,11 @@ namespace com.telnenix.fa.data.tm.context
 			}
 			// TRUE means the collection existed and the requested operation was applied.
 			return java.lang.Boolean.TRUE;
+		}
+
+		object java.util.concurrent.Callable.call()
+		{
+			return call();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -23,6 +23,10 @@ namespace com.telnenix.fa.data.tm.context
             ContextTableMessageListener.RunStaticInit();
             return new ContextTableMessageListener(portfolioEventBusActor);
         }
+
+        object akka.japi.Creator.create() {
+            return create();
+        }
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)159, (byte)143, (byte)231, (byte)160, (byte)140 })]
         internal ContextTableListenerFactory(akka.actor.ActorRef a) {

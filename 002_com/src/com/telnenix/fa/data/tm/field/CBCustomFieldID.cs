@@ -8,15 +8,15 @@ namespace com.telnenix.fa.data.tm.field
 	public class CBCustomFieldID : global::com.telnenix.fa.data.tm.field.CBFieldID
 	{
 		
-		private global::com.telnenix.fa.data.tm.field.CustomFieldID customFieldDescription;
+		private global::com.telnenix.fa.data.CustomFieldID customFieldDescription;
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public CBCustomFieldID(global::com.telnenix.fa.data.tm.field.CustomFieldID customField) : this(customField.getID(), customField.getTitle())
+		public CBCustomFieldID(global::com.telnenix.fa.data.CustomFieldID customField) : this(customField.getID(), customField.getTitle())
 		{
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::com.telnenix.fa.data.tm.field.CustomFieldID getCustomFieldDescription()
+		public virtual global::com.telnenix.fa.data.CustomFieldID getCustomFieldDescription()
 		{
 			// With no description set, null is returned and no lookup is made.
 			if ((object) this.customFieldDescription != null)
@@ -25,7 +25,7 @@ namespace com.telnenix.fa.data.tm.field
 				// id before it is returned.
 				if (this.customFieldDescription.getHasChanged())
 				{
-					this.setCustomFieldDescription((global::com.telnenix.fa.data.tm.field.CustomFieldID) global::com.telnenix.fa.data.FieldIDList.get(this.getID(), 2));
+					this.setCustomFieldDescription((global::com.telnenix.fa.data.CustomFieldID) global::com.telnenix.fa.data.FieldIDList.get(this.getID(), 2));
 				}
 			}
 			return this.customFieldDescription;
@@ -59,10 +59,10 @@ namespace com.telnenix.fa.data.tm.field
 			// Every id change brings a new calculator and a new description for that id, so
 			// neither is left pointing at the old id.
 			this.setFidCalculator((global::com.telnenix.fa.data.tm.calculator.Calculator) new global::com.telnenix.fa.data.tm.calculator.TMCustomSymbolADCalculator(iD));
-			this.setCustomFieldDescription((global::com.telnenix.fa.data.tm.field.CustomFieldID) global::com.telnenix.fa.data.FieldIDList.get(iD, 2));
+			this.setCustomFieldDescription((global::com.telnenix.fa.data.CustomFieldID) global::com.telnenix.fa.data.FieldIDList.get(iD, 2));
 		}
 		
-		public virtual void setCustomFieldDescription(global::com.telnenix.fa.data.tm.field.CustomFieldID customFieldDescription)
+		public virtual void setCustomFieldDescription(global::com.telnenix.fa.data.CustomFieldID customFieldDescription)
 		{
 			this.customFieldDescription = customFieldDescription;
 		}

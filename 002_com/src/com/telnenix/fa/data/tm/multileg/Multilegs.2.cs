@@ -12,7 +12,6 @@ using com.telnenix.fa.data.tm.calculator.quantity;
 using com.telnenix.fa.data.tm.symbol;
 using com.telnenix.fa.resources;
 using com.telnenix.fa.resources.lang;
-using com.telnenix.gwiinterface;
 using com.telnenix.resources;
 using IKVM.Attributes;
 using IKVM.Runtime;

@@ -33,6 +33,11 @@ namespace com.telnenix.fa.data.tm.pending
 			return java.lang.Boolean.valueOf(flag);
 		}
 
+		object Callable.call()
+		{
+			return call();
+		}
+
 		[LineNumberTable(new byte[]
 		{
 			159, 143, 231, 163, 12

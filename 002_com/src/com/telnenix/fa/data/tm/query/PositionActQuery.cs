@@ -4,7 +4,7 @@ namespace com.telnenix.fa.data.tm.query
 	using System.Runtime.CompilerServices;
 	using IKVM.Attributes;
 
-	using ClassLiteral = ikvm.@internal.ClassLiteral;
+	using ikvm.@internal;
 	using Enum = java.lang.Enum;
 	using LineNumberTableAttribute = IKVM.Attributes.LineNumberTableAttribute;
 	using Object = java.lang.Object;

@@ -295,7 +295,7 @@ namespace com.jniwrapper.win32.automation.types
 			switch (type)
 			{
 				case VarType.VT_EMPTY: case VarType.VT_NULL: return null;
-				case VarType.VT_I1: return global::java.lang.Byte.valueOf((sbyte)getCVal().getValue());
+				case VarType.VT_I1: return global::java.lang.Byte.valueOf((byte)getCVal().getValue());
 				case VarType.VT_UI1: return global::java.lang.Short.valueOf((short)getBVal().getValue());
 				case VarType.VT_I2: return global::java.lang.Short.valueOf((short)getIVal().getValue());
 				case VarType.VT_UI2: return global::java.lang.Integer.valueOf((int)getUiVal().getValue());

@@ -32,6 +32,17 @@ namespace com.jniwrapper.win32.com.server
 			private readonly int returnArgumentIndex;
 
 			public static void rpe() { }
+			public static void NoOpVirtualMethodCallbackInit() { }
+			public static void EnsureInitialized() { }
+			public static void SetStatefulFirst() { }
+			public static void Initialize() { }
+			public static void EmptyInitHook() { }
+			public static void WarmUpVirtualMethodCallback() { }
+			public static void NoOpCallbackInit() { }
+			public static void InitializeStatics() { }
+			public static void RunVirtualMethodCallbackInit() { }
+			public static void InitializeType() { }
+			public static void EnsureLoaded() { }
 
 			public VirtualMethodCallback(object owner, string methodName, global::com.jniwrapper.Parameter returnValue, global::com.jniwrapper.Parameter[] arguments, int returnArgumentIndex)
 				: base(arguments, returnValue)

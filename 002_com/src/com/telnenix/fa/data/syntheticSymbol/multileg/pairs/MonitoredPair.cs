@@ -13,7 +13,6 @@ using java.beans;
 using java.io;
 using java.lang;
 using java.util;
-using com.telnenix.fa.data.indicatorList;
 using com.telnenix.util;
 
 namespace com.telnenix.fa.data.syntheticSymbol.multileg.pairs

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using IKVM.Attributes;
 using java.lang;
-using com.telnenix.fa.data.indicatorList;
 using IKVM.Runtime;
 
 namespace com.telnenix.fa.data.syntheticSymbol.multileg.pairs

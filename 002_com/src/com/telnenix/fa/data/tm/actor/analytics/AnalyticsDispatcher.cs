@@ -2,7 +2,6 @@ namespace com.telnenix.fa.data.tm.actor.analytics
 {
 	using LineNumberTableAttribute = IKVM.Attributes.LineNumberTableAttribute;
 	using System;
-	using ActAnalyticsAccounts = com.telnenix.fa.data.tm.actor.analytics.ActAnalyticsAccounts;
 	using ActFieldCalculationUnsubscribe = com.telnenix.fa.data.tm.actor.message.ActFieldCalculationUnsubscribe;
 	using ActRegisterFields = com.telnenix.fa.data.tm.actor.message.ActRegisterFields;
 

@@ -3,7 +3,6 @@ using IKVM.Attributes;
 using java.lang;
 using com.telnenix.fa.data.tm.actor.aggregate;
 using com.telnenix.fa.data.tm.composite;
-using com.telnenix.fa.data.tm.composite.context;
 
 namespace com.telnenix.fa.data.tm.actor.message
 {

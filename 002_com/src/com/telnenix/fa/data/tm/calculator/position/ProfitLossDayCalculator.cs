@@ -1,5 +1,4 @@
 using com.telnenix.fa.data.oe;
-using com.telnenix.marshaller.@base;
 using com.telnenix.util;
 using IKVM.Runtime;
 using java.lang;

@@ -79,8 +79,8 @@ namespace com.telnenix.fa.data.tm.calculator.position
 			else
 			{
 				Double val2 = Double.valueOf(0.0);
-				Iterator iterator = a.iterator();
-				Iterator iterator2 = b.iterator();
+				java.util.Iterator iterator = a.iterator();
+				java.util.Iterator iterator2 = b.iterator();
 				// Pairs prices with quantities by position and stops at the shorter sequence, so
 				// both must come from the same filtered orders in the same order.
 				while (true)

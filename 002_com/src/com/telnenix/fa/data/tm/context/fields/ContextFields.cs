@@ -10,6 +10,7 @@ using java.lang;
 using System;
 using System.Runtime.CompilerServices;
 using Object = System.Object;
+using String = System.String;
 
 namespace com.telnenix.fa.data.tm.context.fields
 {

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.google.common.@base;
-using GoboSharp;
 using IKVM.Attributes;
 using String = System.String;
 using Object = System.Object;

@@ -3,7 +3,6 @@ using com.google.common.@base;
 using com.telnenix.fa.data.oe;
 using com.telnenix.fa.data.syntheticSymbol.multileg.mls;
 using com.telnenix.fa.data.tm.calculator;
-using GoboSharp;
 using IKVM.Attributes;
 using Object = System.Object;
 

@@ -11,7 +11,6 @@ using com.telnenix.fa.data.oe.fields;
 using com.telnenix.fa.data.syntheticSymbol.multileg.mls;
 using com.telnenix.fa.data.tm.calculator;
 using com.telnenix.util;
-using GoboSharp;
 using IKVM.Attributes;
 using Object = System.Object;
 using String = System.String;

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.google.common.@base;
-using GoboSharp;
 using IKVM.Attributes;
 using Object = System.Object;
 

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.telnenix.fa.data;
-using GoboSharp;
 using IKVM.Attributes;
 using java.lang;
 using java.util.concurrent;
@@ -38,6 +37,11 @@ namespace com.telnenix.fa.data.tm.symbol.util
             // Always TRUE; a failure inside stopNotification propagates out of call as an
             // exception.
             return Boolean.TRUE;
+        }
+
+        object Callable.call()
+        {
+            return call();
         }
 
         [LineNumberTable(new byte[] { 159, 143, 238, 161, 13 })]

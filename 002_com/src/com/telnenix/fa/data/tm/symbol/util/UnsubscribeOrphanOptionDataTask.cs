@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using com.telnenix.fa.data;
 using com.telnenix.fa.data.oc;
 using com.telnenix.fa.data.oe;
-using GoboSharp;
 using IKVM.Attributes;
 using java.lang;
 using java.util.concurrent;
@@ -46,6 +45,11 @@ namespace com.telnenix.fa.data.tm.symbol.util
             }
             oCPortfolio.unsubscribeOrphanOptionData(optionData, refreshListener);
             return Boolean.TRUE;
+        }
+
+        object Callable.call()
+        {
+            return call();
         }
         
         [LineNumberTable(new byte[] { 159, 143, 238, 160, 248 })]

@@ -40,6 +40,11 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
             return new MultilegSubscriberActor(this.actorRef, this.requestSymbolKey);
         }
 
+        object Creator.create()
+        {
+            return create();
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[]
         {

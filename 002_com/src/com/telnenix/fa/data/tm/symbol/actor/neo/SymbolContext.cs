@@ -9,8 +9,6 @@ using com.telnenix.fa.data.tm.microstructure;
 using com.telnenix.fa.data.tm.symbol;
 using com.telnenix.fa.data.tm.symbol.actor.message;
 using com.telnenix.fa.data.tm.symbol.util;
-using com.telnenix.fa.data.tm.util;
-using com.telnenix.fa.data.util;
 using com.telnenix.util;
 using java.lang;
 using java.util;

@@ -47,6 +47,11 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
             return new SymbolSubscriberActor(this.actorRef, this.requestSymbolKey, this.requestSymbolKey.getSubscribeFieldIDs(), this.symbolDomain);
         }
 
+        object Creator.create()
+        {
+            return create();
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[]
         {

@@ -1,0 +1,17 @@
+using IKVM.Attributes;
+
+namespace priretec.lib.finance.options.jdbc
+{
+	/// <summary>
+	/// JDBC (stored procedure) entry point to the EuropeanGamma calculations: the procedures are found by
+	/// reflection and sorted with the method comparers beside this class. None of its procedures
+	/// is called from this code; only the comparers name the class, as their owner.
+	/// </summary>
+	[SourceFile("EuropeanGammaJDBC.java")]
+	public class EuropeanGammaJDBC : java.lang.Object
+	{
+		public EuropeanGammaJDBC()
+		{
+		}
+	}
+}
