@@ -8,7 +8,6 @@ using com.telnenix.@event;
 using com.telnenix.fa.@event;
 using com.telnenix.fa.data;
 using com.telnenix.beans.customFieldsData;
-using com.telnenix.beans.rds;
 using IKVM.Runtime;
 using java.util;
 using java.io;

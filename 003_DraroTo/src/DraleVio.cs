@@ -4,7 +4,6 @@ using System.Linq;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 using Microsoft.Office.Tools;
 using Microsoft.Office.Tools.Excel;
-using Microsoft.Office.Tools.Excel.Extensions;
 using System.Reflection;
 using Excel = Microsoft.Office.Interop.Excel;
 using ExcelUpdater;
@@ -223,7 +222,7 @@ namespace DraroTo
 
  private void  OnTelnenixDisconnected()
  {
- if (aa != null) aa.Invoke(this, EventArgs.Empty);
+ if (TelnenixDisconnected != null) TelnenixDisconnected.Invoke(this, EventArgs.Empty);
  }
 
  private void  Worksheet_SheetChange(Excel.Range Target)

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Utility = Telnenix.Serialization;
 using Microsoft.Office.Interop.Excel;
 using log4net;
 using System.Drawing;

@@ -1,6 +1,5 @@
 namespace DraroTo
 {
-    using TelnenixAll;
     using System;
     using System.Collections.Concurrent;
     using System.Collections.Generic;

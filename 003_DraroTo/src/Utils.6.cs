@@ -1,21 +1,8 @@
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;
-using com.telnenix.excel;
 using com.telnenix.fa.data;
-using com.telnenix.fa.data.aux;
-using com.telnenix.fa.data.name;
-using com.telnenix.fa.data.xml;
-using com.telnenix.trading.core.data;
-using com.telnenix.trading.core.data.aux;
-using com.telnenix.trading.core.data.metrics;
-using com.telnenix.trading.core.data.name;
-using com.telnenix.trading.core.data.xml;
-using com.telnenix.trading.core.pricing.order;
-using com.telnenix.trading.core.pricing.order.aux;
 using org.apache.log4j;
-using DataType = com.telnenix.fa.data.DataType;
-using Component = com.telnenix.fa.data.Component;
 
 namespace DraroTo
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Reflection;
-using com.telnenix.util.HttpRequestAccessor;
 using System;
 using Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
@@ -188,7 +187,11 @@ namespace DraroTo
                         fieldsProcessor.SendGetSymbolListRequest(companyName, com.telnenix.fa.data.CustomerFieldUsage.AutoByField);
                         break;
                 }
-            }                        
+            }
+            // The add-in's sheet follows the user's edits: a symbol typed into it is subscribed. Removed
+            // first, so a sheet shown again is not attached twice.
+            sheet.Change -= Worksheet_SheetChange;
+            sheet.Change += Worksheet_SheetChange;
         }
 
         public void RefreshWorksheet()

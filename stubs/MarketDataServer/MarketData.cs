@@ -1,0 +1,120 @@
+// Stand-in for the market-data server: what it keeps (users, companies and their custom fields, exchanges,
+// currencies, symbols with their quotes, user settings), loaded from its data file (data.xml).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace MarketDataServer
+{
+    internal sealed class User
+    {
+        public string Name, Domain;
+        public byte[] Salt, Verifier;
+        /// <summary>The companies the login reply lists (fid 47): the user's domain first.</summary>
+        public List<string> Companies = new List<string>();
+    }
+
+    internal sealed class Field
+    {
+        public int Id, DataType, Usage, SymbolColorTier, PollInterval;
+        public string Name, Action, FieldColor, SymbolColor;
+        public bool RestrictEdit;
+        public List<string> Windows = new List<string>();
+    }
+
+    internal sealed class Symbol
+    {
+        public string Ticker, Name, Currency;
+        public int Type, Exchange, Center, Country, Base, Source;
+        /// <summary>Prices as the client reads them: integers in the symbol's price base.</summary>
+        public int Last, Bid, Ask, Step;
+    }
+
+    internal sealed class MarketData
+    {
+        /// <summary>Held while anything below is read or changed.</summary>
+        public readonly object Lock = new object();
+
+        public readonly Dictionary<string, User> Users = new Dictionary<string, User>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>The custom fields of each company, by company name.</summary>
+        public readonly Dictionary<string, List<Field>> Fields = new Dictionary<string, List<Field>>(StringComparer.OrdinalIgnoreCase);
+        public readonly List<Tuple<int, string, string>> Exchanges = new List<Tuple<int, string, string>>();
+        /// <summary>Code, name, active.</summary>
+        public readonly List<Tuple<string, string, bool>> Currencies = new List<Tuple<string, string, bool>>();
+        public readonly Dictionary<string, Symbol> Symbols = new Dictionary<string, Symbol>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Setting bodies by domain|user|type|name (lower case).</summary>
+        public readonly Dictionary<string, byte[]> Settings = new Dictionary<string, byte[]>();
+        public readonly CustomerData CustomerData = new CustomerData();
+        /// <summary>Secondary login tokens handed out by primary logins: token to user key.</summary>
+        public readonly Dictionary<long, string> Tokens = new Dictionary<long, string>();
+
+        public static string UserKey(string name, string domain) => name + "@" + domain;
+
+        public static string SettingKey(string domain, string user, int type, string name) =>
+            (domain + "|" + user + "|" + type + "|" + name).ToLowerInvariant();
+
+        /// <summary>
+        /// Reads the data file: exchange, currency and symbol elements; company elements with their
+        /// user, field and customer-data elements (symbolList, aggregate, broker, userList); setting
+        /// elements whose text is the setting's body.
+        /// </summary>
+        public static MarketData Load(string path)
+        {
+            var data = new MarketData();
+            XElement root = XDocument.Load(path).Root;
+            foreach (XElement e in root.Elements("exchange"))
+                data.Exchanges.Add(Tuple.Create(Int(e, "id"), Str(e, "name"), Str(e, "description")));
+            foreach (XElement e in root.Elements("currency"))
+                data.Currencies.Add(Tuple.Create(Str(e, "code"), Str(e, "name"), Str(e, "active") != "false"));
+            foreach (XElement e in root.Elements("symbol"))
+            {
+                var s = new Symbol
+                {
+                    Ticker = Str(e, "ticker"), Name = Str(e, "name"), Currency = Str(e, "currency"),
+                    Type = Int(e, "type"), Exchange = Int(e, "exchange"), Center = Int(e, "center"),
+                    Country = Int(e, "country"), Base = Int(e, "base"), Source = Int(e, "source"),
+                    Last = Int(e, "last"), Bid = Int(e, "bid"), Ask = Int(e, "ask"), Step = Math.Max(1, Int(e, "step")),
+                };
+                data.Symbols[s.Ticker] = s;
+            }
+            foreach (XElement company in root.Elements("company"))
+            {
+                string name = Str(company, "name");
+                var fields = new List<Field>();
+                data.Fields[name] = fields;
+                foreach (XElement e in company.Elements("user"))
+                {
+                    var user = new User { Name = Str(e, "name"), Domain = name, Salt = SrpServer.RandomBytes(16) };
+                    user.Verifier = SrpServer.Verifier(user.Name, Str(e, "password"), user.Salt);
+                    user.Companies.Add(name);
+                    user.Companies.AddRange(Str(e, "companies").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(c => c.Trim()));
+                    data.Users[UserKey(user.Name, user.Domain)] = user;
+                }
+                foreach (XElement e in company.Elements("field"))
+                {
+                    fields.Add(new Field
+                    {
+                        Id = Int(e, "id"), Name = Str(e, "name"), DataType = Int(e, "dataType"), Usage = Int(e, "usage"),
+                        Action = Str(e, "action"), FieldColor = Str(e, "fieldColor"), SymbolColor = Str(e, "symbolColor"),
+                        SymbolColorTier = Int(e, "symbolColorTier"), PollInterval = Int(e, "pollInterval"),
+                        RestrictEdit = Str(e, "restrictEdit") == "true",
+                        Windows = Str(e, "windows").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(w => w.Trim()).ToList(),
+                    });
+                }
+                foreach (XElement e in company.Elements())
+                {
+                    CfdKind kind = CfdKind.ByElement(e.Name.LocalName);
+                    if (kind != null) data.CustomerData.Load(kind, name, e);
+                }
+            }
+            foreach (XElement e in root.Elements("setting"))
+                data.Settings[SettingKey(Str(e, "domain"), Str(e, "user"), Int(e, "type"), Str(e, "name"))] = Text.Bytes(e.Value);
+            return data;
+        }
+
+        internal static string Str(XElement e, string name) => (string)e.Attribute(name) ?? "";
+
+        internal static int Int(XElement e, string name) => int.TryParse((string)e.Attribute(name), out int v) ? v : 0;
+    }
+}

@@ -1,0 +1,91 @@
+// Stand-in for the market-data server: the listener that takes the client's subconnections on 127.0.0.1 and the
+// clock that moves the quotes of subscribed symbols.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace MarketDataServer
+{
+    internal sealed class Server : IDisposable
+    {
+        private readonly TcpListener listener;
+        private readonly MarketData data;
+        private readonly List<Session> sessions = new List<Session>();
+        private readonly Random random = new Random();
+        private Timer quoteClock;
+
+        public Server(IPAddress address, int port, MarketData data)
+        {
+            listener = new TcpListener(address, port);
+            this.data = data;
+        }
+
+        /// <summary>Where logins and answered requests are reported, if set.</summary>
+        public Action<string> Log { get; set; } = _ => { };
+
+        public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
+
+        /// <param name="quoteInterval">milliseconds between quote updates of the subscribed symbols</param>
+        public void Start(int quoteInterval)
+        {
+            listener.Start();
+            new Thread(Accept) { IsBackground = true, Name = "MarketDataServer accept" }.Start();
+            quoteClock = new Timer(_ => MoveQuotes(), null, quoteInterval, quoteInterval);
+        }
+
+        public void Dispose()
+        {
+            quoteClock?.Dispose();
+            listener.Stop();
+        }
+
+        internal void Remove(Session session)
+        {
+            lock (sessions) sessions.Remove(session);
+        }
+
+        private void Accept()
+        {
+            try
+            {
+                while (true)
+                {
+                    var channel = new Channel(listener.AcceptTcpClient());
+                    var session = new Session(this, data, channel, Log);
+                    lock (sessions) sessions.Add(session);
+                    new Thread(session.Run) { IsBackground = true, Name = "MarketDataServer session" }.Start();
+                }
+            }
+            catch (SocketException) { }        // listener stopped
+            catch (ObjectDisposedException) { }
+        }
+
+        /// <summary>Each symbol's last price moves a step (or stays), bid and ask a step either side; subscribers get the new quote.</summary>
+        private void MoveQuotes()
+        {
+            List<Session> current;
+            lock (sessions) current = sessions.ToList();
+            if (current.Count == 0) return;
+            List<Symbol> moved;
+            lock (data.Lock)
+            {
+                foreach (Symbol s in data.Symbols.Values)
+                {
+                    s.Last = Math.Max(s.Step, s.Last + s.Step * random.Next(-1, 2));
+                    s.Bid = s.Last - s.Step;
+                    s.Ask = s.Last + s.Step;
+                }
+                moved = data.Symbols.Values.Select(s => new Symbol
+                {
+                    Ticker = s.Ticker, Type = s.Type, Exchange = s.Exchange, Center = s.Center, Country = s.Country,
+                    Base = s.Base, Source = s.Source, Last = s.Last, Bid = s.Bid, Ask = s.Ask,
+                }).ToList();
+            }
+            foreach (Session session in current)
+                foreach (Symbol s in moved) session.SendQuote(s);
+        }
+    }
+}
