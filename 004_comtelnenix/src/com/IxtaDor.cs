@@ -212,6 +212,10 @@ namespace com {
                                 return clearSymbolDataValue;
                             }
                         }
+                        // Short names used by callers, in ordinal order (lz = addSymbolData, ma = deleteSymbolData, mb = clearSymbolData).
+                        public static CustomFieldsDataSymbolListInformation.OperationType lz { get { return addSymbolData; } }
+                        public static CustomFieldsDataSymbolListInformation.OperationType ma { get { return deleteSymbolData; } }
+                        public static CustomFieldsDataSymbolListInformation.OperationType mb { get { return clearSymbolData; } }
                         [System.Serializable]
                         [IKVM.Attributes.HideFromJavaAttribute]
                         public enum __Enum {

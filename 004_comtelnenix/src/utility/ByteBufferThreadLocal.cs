@@ -19,7 +19,7 @@ namespace com.telnenix.utility
         
         [global::IKVM.Attributes.LineNumberTableAttribute((ushort)111)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object initialValue()
+        protected override object initialValue()
         {
             // Runs once per thread on first get(); the same 1024-byte array is then returned on
             // every later call from that thread.

@@ -8,7 +8,7 @@ namespace com.telnenix.utility {
     [IKVM.Attributes.ImplementsAttribute(new string[] {
             "java.lang.Comparable"})]
     [net.jcip.annotations.ImmutableAttribute()]
-    public sealed class Moment : java.lang.Object, java.lang.Comparable {
+    public sealed class Moment : java.lang.Object, java.lang.Comparable, System.IComparable {
         
         // Sentinel returned instead of throwing when an input is null or invalid. Validity is
         // decided by reference identity with this instance, not by its nanoTimeValue, so its

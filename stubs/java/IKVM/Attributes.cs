@@ -171,6 +171,7 @@ namespace IKVM.Attributes
     {
         readonly int[] table;
         public ExceptionTableAttribute(params int[] table) { this.table = table; }
+        public ExceptionTableAttribute(int[] start, int[] end, int[] handler, string[] types) { this.table = start; }
         public int[] Table => table;
     }
 

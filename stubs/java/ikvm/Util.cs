@@ -9,7 +9,7 @@ namespace ikvm.runtime
         public static global::java.lang.Class getClassFromType(Type type) { return global::java.lang.Class.of(type); }
         public static global::java.lang.Class getClassFromObject(object o) { return global::java.lang.Object.instancehelper_getClass(o); }
         // a .NET exception as the Java exception that Java code sees
-        public static Exception mapException(Exception x) { return IKVM.Runtime.ByteCodeHelper.__remap(x); }
+        public static global::java.lang.Throwable mapException(Exception x) { return IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(x, IKVM.Runtime.ByteCodeHelper.MapFlags.None) ?? (global::java.lang.Throwable)IKVM.Runtime.ByteCodeHelper.__remap(x); }
     }
 }
 

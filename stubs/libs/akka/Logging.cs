@@ -63,6 +63,7 @@ namespace akka.@event
         void warning(string message);
         void info(string message);
         void debug(string message);
+        void error(string template, object arg1);
     }
 
     public sealed class Logging : java.lang.Object
@@ -151,6 +152,15 @@ namespace akka.@event
             public void warning(string message) { if (on(2)) bus.publish(new Warning(source, clazz, message)); }
             public void info(string message) { if (on(3)) bus.publish(new Info(source, clazz, message)); }
             public void debug(string message) { if (on(4)) bus.publish(new Debug(source, clazz, message)); }
+            // The first "{}" of the template takes the argument's string form (akka's format).
+            public void error(string template, object arg1)
+            {
+                if (!on(1)) return;
+                string a = scala.__S.str(arg1);
+                int at = template == null ? -1 : template.IndexOf("{}", StringComparison.Ordinal);
+                string message = at < 0 ? template : template.Substring(0, at) + a + template.Substring(at + 2);
+                bus.publish(new Error(null, source, clazz, message));
+            }
         }
     }
 

@@ -67,7 +67,10 @@ namespace org.jdom
         }
 
         // A live list of the child elements.
-        public virtual global::java.util.List getChildren() { return new ChildList(this); }
+        public virtual global::java.util.List getChildren() { return new ChildList(this, null); }
+
+        // A live list of the child elements with the given name.
+        public virtual global::java.util.List getChildren(string name) { return new ChildList(this, name); }
 
         public virtual Attribute getAttribute(string name)
         {
@@ -103,11 +106,12 @@ namespace org.jdom
         private sealed class ChildList : global::java.util.AbstractList
         {
             private readonly Element owner;
-            internal ChildList(Element owner) { this.owner = owner; }
+            private readonly string name;
+            internal ChildList(Element owner, string name) { this.owner = owner; this.name = name; }
             private System.Collections.Generic.List<Element> Items()
             {
                 var l = new System.Collections.Generic.List<Element>();
-                foreach (var c in owner.content) { var e = c as Element; if (e != null) l.Add(e); }
+                foreach (var c in owner.content) { var e = c as Element; if (e != null && (name == null || e.name == name)) l.Add(e); }
                 return l;
             }
             public override object get(int index) { var l = Items(); if (index < 0 || index >= l.Count) throw new global::java.lang.IndexOutOfBoundsException("Index: " + index + " Size: " + l.Count); return l[index]; }

@@ -25,6 +25,7 @@ namespace org.apache.commons.jexl2
     public interface Expression
     {
         object evaluate(JexlContext context);
+        object execute(JexlContext context);
         string getExpression();
     }
 

@@ -11,6 +11,7 @@ namespace scala
         public static Option apply(object x) { return x == null ? (Option)None.MODULE : new Some(x); }
 
         public abstract bool isEmpty();
+        public bool isDefined() { return !isEmpty(); }
         public abstract object get();
 
 

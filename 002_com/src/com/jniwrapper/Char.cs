@@ -5,7 +5,7 @@ namespace com.jniwrapper
 	/// <summary>
 	/// A one-byte character parameter: only codes 0 to 255 are stored.
 	/// </summary>
-	public class Char : Parameter
+	public partial class Char : Parameter
 	{
 		public static void RunCharInit()
 		{

@@ -9,7 +9,7 @@ namespace com.jniwrapper
 	{
 		"com.jniwrapper.ArrayParameter"
 	}), global::IKVM.Attributes.SourceFile("SourceFile")]
-	public class ComplexArray : Structure, ArrayParameter
+	public partial class ComplexArray : Structure, ArrayParameter
 	{
 		private Parameter elementPrototype;
 

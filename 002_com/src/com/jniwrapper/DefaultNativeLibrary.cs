@@ -1,5 +1,4 @@
 using System;
-using java = global::java;
 using ikvm = global::com.jniwrapper;
 namespace com.jniwrapper
 {

@@ -4,7 +4,7 @@ namespace com.jniwrapper
 {
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.jniwrapper.IntegerParameter" })]
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-	public abstract class IntegerParameterBase : global::com.jniwrapper.DelegatingParameter, global::com.jniwrapper.IntegerParameter
+	public abstract partial class IntegerParameterBase : global::com.jniwrapper.DelegatingParameter, global::com.jniwrapper.IntegerParameter
 	{
 		public abstract override object clone();
 		

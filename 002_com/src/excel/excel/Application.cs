@@ -50,7 +50,7 @@ namespace excel.excel
 		public static _Application queryInterface( IUnknown iu )
 		{
 			_ApplicationImpl obj = new _ApplicationImpl();
-			iu.queryInterface( obj.getIID(), ( CoObject )obj );
+			iu.queryInterface( obj.getIID(), ( IUnknown )obj );
 			return obj;
 		}
 

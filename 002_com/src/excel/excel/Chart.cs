@@ -50,7 +50,7 @@ namespace excel.excel
 		public static _Chart queryInterface( IUnknown iu )
 		{
 			_ChartImpl obj = new _ChartImpl();
-			iu.queryInterface( obj.getIID(), ( CoObject )obj );
+			iu.queryInterface( obj.getIID(), ( IUnknown )obj );
 			return obj;
 		}
 

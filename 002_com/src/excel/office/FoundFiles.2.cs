@@ -1,3 +1,4 @@
+using PlatformInt = global::com.jniwrapper.PlatformInt;
 namespace excel.office
 {
 	/// <summary>

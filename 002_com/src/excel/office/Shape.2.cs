@@ -131,7 +131,7 @@ namespace excel.office
         global::excel.excel.CalloutFormat getCallout();
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
-        global::PlatformInt getConnectionSiteCount();
+        global::com.jniwrapper.PlatformInt getConnectionSiteCount();
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
         global::excel.office.MsoTriState getConnector();
@@ -231,7 +231,7 @@ namespace excel.office
         void setWidth(com.jniwrapper.SingleFloat sf);
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
-        global::PlatformInt getZOrderPosition();
+        global::com.jniwrapper.PlatformInt getZOrderPosition();
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
         global::excel.office.Script getScript();
@@ -266,7 +266,7 @@ namespace excel.office
         // No setter exists for the id, unlike the name, which setName can change. Prefer the id as
         // a key that must hold across calls.
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
-        global::PlatformInt getId();
+        global::com.jniwrapper.PlatformInt getId();
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
         void setRTF(com.jniwrapper.win32.automation.types.BStr bs);

@@ -132,7 +132,7 @@ namespace excel.office
 
         // Upper bound for item; see the note there on the starting index.
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
-        global::PlatformInt getCount();
+        global::com.jniwrapper.PlatformInt getCount();
 
         // Follows the COM _NewEnum convention: the returned IUnknown is queried for IEnumVARIANT
         // to walk the members.
@@ -158,7 +158,7 @@ namespace excel.office
         global::excel.excel.CalloutFormat getCallout();
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
-        global::PlatformInt getConnectionSiteCount();
+        global::com.jniwrapper.PlatformInt getConnectionSiteCount();
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
         global::excel.office.MsoTriState getConnector();
@@ -259,7 +259,7 @@ namespace excel.office
         void setWidth(com.jniwrapper.SingleFloat sf);
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
-        global::PlatformInt getZOrderPosition();
+        global::com.jniwrapper.PlatformInt getZOrderPosition();
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
         global::excel.office.Script getScript();
@@ -292,7 +292,7 @@ namespace excel.office
         global::excel.office.CanvasShapes getCanvasItems();
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
-        global::PlatformInt getId();
+        global::com.jniwrapper.PlatformInt getId();
 
         [global::IKVM.Attributes.Throws(new string[]{ "com.jniwrapper.win32.com.ComException"})]
         void setRTF(com.jniwrapper.win32.automation.types.BStr bs);

@@ -1,3 +1,5 @@
+using String = System.String;
+using Object = System.Object;
 using com.jniwrapper.win32.com.types;
 using com.jniwrapper;
 using java.lang;

@@ -1,4 +1,3 @@
-using java = global::java;
 using System.Runtime.CompilerServices;
 using com.jniwrapper.win32.com.types;
 using com.jniwrapper.win32.ole;

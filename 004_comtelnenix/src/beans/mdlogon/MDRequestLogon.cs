@@ -252,5 +252,8 @@ namespace com.telnenix.beans.mdlogon
         return MDRequestLogon.versionPacketStartInactiveBytes;
       }
     }
+
+    // Short name used by MDClientLogonRequest for the (active) versionPacket.
+    public static byte[] pd { get { return versionPacket; } }
   }
 }

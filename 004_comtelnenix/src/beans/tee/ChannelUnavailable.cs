@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using com.telnenix.util;
-using com.telnenix.util.debug;
 
 namespace com.telnenix.beans.tee
 {

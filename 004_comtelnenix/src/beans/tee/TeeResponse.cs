@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using com.telnenix.beans;
 using com.telnenix.beans.tee;
 using com.telnenix.util;
-using com.telnenix.util.debug;
 using com.telnenix.utility;
 using com.telnenix.utility.timing;
 using IKVM.Attributes;

@@ -43,5 +43,10 @@ namespace com.telnenix.serialization.constants {
                 return com.telnenix.serialization.constants.FieldHeaderConst.fieldSize;
             }
         }
+
+        // Short names used by callers, in key order (tb..td = fid, type, size).
+        public static int tb { get { return FIELD_FID; } }
+        public static int tc { get { return FIELD_TYPE; } }
+        public static int td { get { return FIELD_SIZE; } }
     }
 }

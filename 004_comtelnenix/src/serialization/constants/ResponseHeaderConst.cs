@@ -150,5 +150,9 @@ namespace com.telnenix.serialization.constants
         return ResponseHeaderConst.errorCode;
       }
     }
+
+    // Short names used by callers, in key order (yr = RESP_HDR_PACKET_TYPE ... za = RESP_HDR_ERROR_CODE).
+    public static int yx { get { return RESP_HDR_IS_COMPLETED; } }
+    public static int za { get { return RESP_HDR_ERROR_CODE; } }
   }
 }

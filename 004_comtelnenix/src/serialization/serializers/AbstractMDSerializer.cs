@@ -262,5 +262,8 @@ namespace com.telnenix.serialization.serializers
 				outputBuffer.putInt(0);
 			}
 		}
+
+		// Short name callers' static constructors use to run this class's static setup (and its base class's) first.
+		public static void zq() { zp(); }
 	}
 }

@@ -171,5 +171,8 @@ namespace com.telnenix.serialization.serializers
 		{
 			logger = Logger.getLogger("Protocol");
 		}
+
+		// Short name callers' static constructors use to run this class's static setup first (IKVM's __<clinit> call).
+		public static void zp() { }
 	}
 }

@@ -224,6 +224,7 @@ namespace java.lang
         public static Class forName(string className, bool initialize, ClassLoader loader, global::ikvm.@internal.CallerID callerID) { return forName(className, initialize, loader); }
         public ClassLoader getClassLoader(global::ikvm.@internal.CallerID callerID) { return getClassLoader(); }
         public reflect.Method getMethod(string name, Class[] parameterTypes, global::ikvm.@internal.CallerID callerID) { return getMethod(name, parameterTypes); }
+        public reflect.Field[] getFields(global::ikvm.@internal.CallerID callerID) { return getFields(); }
 
         public static Class forName(string className, bool initialize, ClassLoader loader)
         {

@@ -385,6 +385,7 @@ namespace java.lang
         private readonly float value;
         public Float(float value) { this.value = value; }
         public Float(double value) { this.value = (float)value; }
+        public Float(string s) { this.value = parseFloat(s); }
         public static Float valueOf(float f) { return new Float(f); }
         public static Float valueOf(string s) { return new Float(parseFloat(s)); }
         public static float parseFloat(string s) { return (float)Double.__parse(s); }

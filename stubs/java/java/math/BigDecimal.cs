@@ -150,6 +150,7 @@ namespace java.math
         public BigDecimal multiply(BigDecimal multiplicand) { return new BigDecimal(unscaled * multiplicand.unscaled, _scale + multiplicand._scale); }
         public BigDecimal multiply(BigDecimal multiplicand, MathContext mc) { return multiply(multiplicand).round(mc); }
         public BigDecimal negate() { return new BigDecimal(-unscaled, _scale); }
+        public BigDecimal negate(MathContext mc) { return negate().round(mc); }
         public BigDecimal abs() { return unscaled.Sign < 0 ? negate() : this; }
         public BigDecimal pow(int n)
         {

@@ -83,9 +83,20 @@ namespace com.google.common.collect
             return last;
         }
 
-        public static object getOnlyElement(global::java.lang.Iterable iterable)
+        // The one element, the default when there is none; more than one throws.
+        public static object getOnlyElement(global::java.lang.Iterable iterable, object defaultValue)
         {
             var i = iterable.iterator();
+            return i.hasNext() ? OnlyElement(i) : defaultValue;
+        }
+
+        public static object getOnlyElement(global::java.lang.Iterable iterable)
+        {
+            return OnlyElement(iterable.iterator());
+        }
+
+        private static object OnlyElement(global::java.util.Iterator i)
+        {
             object first = i.next();
             if (!i.hasNext()) return first;
             var sb = new System.Text.StringBuilder("expected one element but was: <").Append(__G.Str(first));

@@ -290,6 +290,9 @@ namespace com.google.common.collect
 
         public global::java.util.Comparator valueComparator() { return null; }
 
+        // Live view of the distinct keys, in key order (guava 14+ returns a NavigableSet).
+        public new global::java.util.NavigableSet keySet() { return ((global::java.util.TreeMap)map).navigableKeySet(); }
+
         private sealed class WrappedSortedSet : WrappedSet, global::java.util.SortedSet
         {
             internal WrappedSortedSet(AbstractMapBasedMultimap owner, object key) : base(owner, key) { }

@@ -70,10 +70,42 @@ namespace com.google.common.collect
             return new FilteredMap(unfiltered, e => valuePredicate.apply(e.getValue()));
         }
 
-        private sealed class FilteredMap : global::java.util.AbstractMap
+        // The sorted form: a live view that keeps the map's order and answers the SortedMap calls.
+        public static global::java.util.SortedMap filterValues(global::java.util.SortedMap unfiltered, global::com.google.common.@base.Predicate valuePredicate)
+        {
+            return new FilteredSortedMap(unfiltered, e => valuePredicate.apply(e.getValue()));
+        }
+
+        private sealed class FilteredSortedMap : FilteredMap, global::java.util.SortedMap
+        {
+            private readonly global::java.util.SortedMap sm;
+            internal FilteredSortedMap(global::java.util.SortedMap m, System.Func<global::java.util.Map.Entry, bool> p) : base(m, p) { sm = m; }
+
+            public global::java.util.Comparator comparator() { return sm.comparator(); }
+            public global::java.util.SortedMap subMap(object fromKey, object toKey) { return new FilteredSortedMap(sm.subMap(fromKey, toKey), p); }
+            public global::java.util.SortedMap headMap(object toKey) { return new FilteredSortedMap(sm.headMap(toKey), p); }
+            public global::java.util.SortedMap tailMap(object fromKey) { return new FilteredSortedMap(sm.tailMap(fromKey), p); }
+
+            public object firstKey()
+            {
+                global::java.util.Iterator it = entrySet().iterator();
+                if (!it.hasNext()) throw new global::java.util.NoSuchElementException();
+                return ((global::java.util.Map.Entry)it.next()).getKey();
+            }
+
+            public object lastKey()
+            {
+                object last = null; bool any = false;
+                foreach (global::java.util.Map.Entry e in __G.Each(entrySet())) { last = e.getKey(); any = true; }
+                if (!any) throw new global::java.util.NoSuchElementException();
+                return last;
+            }
+        }
+
+        private class FilteredMap : global::java.util.AbstractMap
         {
             private readonly global::java.util.Map m;
-            private readonly System.Func<global::java.util.Map.Entry, bool> p;
+            protected readonly System.Func<global::java.util.Map.Entry, bool> p;
             internal FilteredMap(global::java.util.Map m, System.Func<global::java.util.Map.Entry, bool> p) { this.m = m; this.p = p; }
 
             private System.Collections.Generic.IEnumerable<object> Entries()

@@ -1,4 +1,4 @@
-// Stand-in for scala.concurrent.duration.Duration / FiniteDuration (Scala library, IKVM shape), written from this project's callers.
+// Stand-in for scala.concurrent.duration.Duration / FiniteDuration / Deadline (Scala library, IKVM shape), written from this project's callers.
 using System;
 using System.Globalization;
 using java.util.concurrent;
@@ -111,6 +111,9 @@ namespace scala.concurrent.duration
             }
         }
 
+        // The deadline this long after now.
+        public Deadline fromNow() { return new Deadline(java.lang.System.nanoTime() + toNanos()); }
+
         public override bool isFinite() { return true; }
         public override long toNanos() { return tu.toNanos(len); }
         public override long toMillis() { return tu.toMillis(len); }
@@ -131,5 +134,17 @@ namespace scala.concurrent.duration
             else name = "nanosecond";
             return len.ToString(CultureInfo.InvariantCulture) + " " + name + (len == 1 ? "" : "s");
         }
+    }
+
+    // A point in time on the System.nanoTime() clock (scala.concurrent.duration.Deadline).
+    [Serializable]
+    public sealed class Deadline : java.lang.Object, scala.Serializable
+    {
+        private readonly long nanos;
+
+        internal Deadline(long nanoTime) { nanos = nanoTime; }
+
+        // True once the deadline has passed.
+        public bool isOverdue() { return nanos - java.lang.System.nanoTime() < 0; }
     }
 }

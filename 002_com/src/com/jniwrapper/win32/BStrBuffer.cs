@@ -6,7 +6,7 @@ namespace com.jniwrapper.win32
 	/// Exposes a BSTR's native memory as a readable buffer; the BStrHandle owns the string and the
 	/// extern buffer views it.
 	/// </summary>
-	public class BStrBuffer:AbstractBuffer, MemoryBuffer, DataBuffer
+	public partial class BStrBuffer:AbstractBuffer, MemoryBuffer, DataBuffer
 	{
 		private BStrHandle _factory;
 		private MemoryBuffer _memoryBuffer;

@@ -1,9 +1,9 @@
-using Object = java.lang.Object;
 namespace com.jniwrapper.win32 {
     using System;
     using System.Runtime.CompilerServices;
     using global::com.jniwrapper.win32.com.types;
     using global::java.lang;
+    using Object = global::java.lang.Object;
     using global::IKVM.Attributes;
     
     

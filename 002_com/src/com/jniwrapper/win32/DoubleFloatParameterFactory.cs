@@ -1,8 +1,8 @@
-using Object = java.lang.Object;
 namespace com.jniwrapper.win32 {
     using System;
     using System.Runtime.CompilerServices;
     using global::java.lang;
+    using Object = global::java.lang.Object;
     using global::IKVM.Attributes;
     
     

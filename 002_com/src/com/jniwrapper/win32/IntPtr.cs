@@ -8,7 +8,7 @@ namespace com.jniwrapper.win32
     /// Represents a pointer or a handle. This class derived from Pointer class.
     /// </summary>
     /// <seealso cref="com.jniwrapper.Pointer "/>
-    public class IntPtr : Pointer.Void
+    public partial class IntPtr : Pointer.Void
     {
 
         /// <summary>

@@ -96,6 +96,9 @@ namespace com.telnenix.api
 		private MDAuthInfo mdAuthInfo = null;
 		private OEAuthInfo oeAuthInfo = null;
 		private UserData userData = null;
+
+		// Short-named accessor PostLoginRequestThread uses to reach the private userData (javac access$ method).
+		internal static UserData adds(SDKServiceFactory factory) { return factory.userData; }
 		private atomic.AtomicBoolean exchangesComplete = new atomic.AtomicBoolean(false);
 		private atomic.AtomicBoolean oeLogonComplete = new atomic.AtomicBoolean(false);
 		private CopyOnWriteArrayList connectionListeners = new CopyOnWriteArrayList();

@@ -20,6 +20,9 @@ public partial class PingResults : Object
     /// </summary>
     private static PingResults ERROR = new PingResults(100.0, -1.0);
 
+    // Short-named accessor for the private ERROR result (javac access$ method).
+    internal static PingResults adpi() { return ERROR; }
+
     private double packetLoss;
 
     private double averagePing;
@@ -136,6 +139,7 @@ public partial class PingResults : Object
             return PingResults.adpi();
         }
 
+        internal LinuxResults(object synthetic) : this() { }
         private LinuxResults()
         {
         }
@@ -214,6 +218,7 @@ public partial class PingResults : Object
             return null;
         }
 
+        internal WindowsResults(object synthetic) : this() { }
         private WindowsResults()
         {
         }

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using ikvm.extensions;
 using com.telnenix.fa.data;
-using com.telnenix.io;
 using com.telnenix.util;
 using com.telnenix.common.data;
 

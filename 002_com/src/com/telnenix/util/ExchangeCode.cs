@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using java.util;
+using com.telnenix.util.comparators;
 namespace com.telnenix.util {
 	using Logger = org.slf4j.Logger;
 	using LoggerFactory = org.slf4j.LoggerFactory;

@@ -1,6 +1,5 @@
 namespace excel.excel.impl
 {
-    using _ApplicationImpl = global::excel.excel.impl._ApplicationImpl;
     using AddIn = global::excel.excel.AddIn;
     using IDispatchImpl = com.jniwrapper.win32.automation.impl.IDispatchImpl;
     using IUnknownImpl = com.jniwrapper.win32.com.impl.IUnknownImpl;

@@ -1,6 +1,5 @@
 namespace excel.excel.impl
 {
-    using _ApplicationImpl = global::excel.excel.impl._ApplicationImpl;
     using AddIn = global::excel.excel.AddIn;
     using AddIns = global::excel.excel.AddIns;
     using XlCreator = global::excel.excel.XlCreator;

@@ -1,3 +1,4 @@
+using IUnknownImpl = global::com.jniwrapper.win32.com.impl.IUnknownImpl;
 using System;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.com;

@@ -27,7 +27,7 @@ namespace excel.excel.server {
 		/// </summary>
 		public virtual com.jniwrapper.UInt32 release_()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 	
 		}
 	
@@ -43,56 +43,56 @@ namespace excel.excel.server {
 
 		public virtual _Application getApplication()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual XlCreator getCreator()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual IDispatch getParent()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getName()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getCaption()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual XlActionType getType()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getCoordinate()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getContent()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 

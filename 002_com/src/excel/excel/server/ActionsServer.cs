@@ -22,28 +22,28 @@ namespace excel.excel.server {
 		
 		public virtual com.jniwrapper.UInt32 release_()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 	
 		}
 	
 
 		public virtual _Application getApplication()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual XlCreator getCreator()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual IDispatch getParent()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
@@ -53,7 +53,7 @@ namespace excel.excel.server {
 		/// </summary>
 		public virtual Action get_Default(Variant v)  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
@@ -64,21 +64,21 @@ namespace excel.excel.server {
 		/// </summary>
 		public virtual com.jniwrapper.win32.com.IUnknown get_NewEnum()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual Action getItem(Variant v)  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual com.jniwrapper.Int32 getCount()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 

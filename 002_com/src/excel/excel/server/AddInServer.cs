@@ -23,7 +23,7 @@ namespace excel.excel.server {
 		
 		public virtual com.jniwrapper.UInt32 release_()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 	
 		}
 	
@@ -31,49 +31,49 @@ namespace excel.excel.server {
 
 		public virtual _Application getApplication()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual XlCreator getCreator()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual IDispatch getParent()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getAuthor()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getComments()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getFullName()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual VariantBool getInstalled()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 		
 		
@@ -87,42 +87,42 @@ namespace excel.excel.server {
 
 		public virtual BStr getKeywords()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getName()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getPath()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getSubject()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getTitle()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual BStr getProgID()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
@@ -132,7 +132,7 @@ namespace excel.excel.server {
 		/// </summary>
 		public virtual BStr getCLSID()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 

@@ -22,7 +22,7 @@ namespace excel.excel.server {
 		
 		public virtual com.jniwrapper.UInt32 release_()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 	
 		}
 	
@@ -33,49 +33,49 @@ namespace excel.excel.server {
 		/// </summary>
 		public virtual AddIn add(BStr bs, Variant v)  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual AddIn add(BStr bs)  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual _Application getApplication()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual XlCreator getCreator()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual IDispatch getParent()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual com.jniwrapper.Int32 getCount()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
 
 		public virtual AddIn getItem(Variant v)  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
@@ -85,7 +85,7 @@ namespace excel.excel.server {
 		/// </summary>
 		public virtual com.jniwrapper.win32.com.IUnknown get_NewEnum()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
@@ -95,7 +95,7 @@ namespace excel.excel.server {
 		/// </summary>
 		public virtual AddIn get_Default(Variant v)  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 

@@ -22,7 +22,7 @@ namespace excel.excel.server {
 		
 		public virtual com.jniwrapper.UInt32 release_()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 	
 		}
 	
@@ -51,7 +51,7 @@ namespace excel.excel.server {
 		
 		public virtual BStr getTitle()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
@@ -62,7 +62,7 @@ namespace excel.excel.server {
 		
 		public virtual Range getRange()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 
@@ -76,7 +76,7 @@ namespace excel.excel.server {
 		
 		public virtual UserAccessList getUsers()  {
 			
-			throw new ComException(CustomHResult.E_NOTIMPL);
+			throw new ComException(HResult.E_NOTIMPL);
 			}
 
 

@@ -27,7 +27,7 @@ namespace excel.excel.server
 			// Holds ten slots, one per entry assigned below.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[10];
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getApplication",new HResult(), new Parameter[]{new Pointer(new global::excel.excel.impl._ApplicationImpl())}, 0);
-			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getCreator",new HResult(), new Parameter[]{new Pointer(new excel.server.XlCreator())}, 0);
+			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getCreator",new HResult(), new Parameter[]{new Pointer(new global::excel.excel.XlCreator())}, 0);
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getParent",new HResult(), new Parameter[]{new Pointer(new global::excel.excel.impl._WorksheetImpl())}, 0);
 			// An empty parameter list with no outgoing count means the call reports only its
 			// HResult.

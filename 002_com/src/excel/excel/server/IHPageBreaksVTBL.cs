@@ -28,7 +28,7 @@ namespace excel.excel.server
 			// passed to addMembers as null.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[8];
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getApplication",new HResult(), new Parameter[]{new Pointer(new global::excel.excel.impl._ApplicationImpl())}, 0);
-			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getCreator",new HResult(), new Parameter[]{new Pointer(new excel.server.XlCreator())}, 0);
+			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getCreator",new HResult(), new Parameter[]{new Pointer(new global::excel.excel.XlCreator())}, 0);
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getParent",new HResult(), new Parameter[]{new Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl())}, 0);
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getCount",new HResult(), new Parameter[]{new Pointer(new com.jniwrapper.Int32())}, 0);
 			// The final argument counts the trailing pointer as the one outgoing value; the Int32

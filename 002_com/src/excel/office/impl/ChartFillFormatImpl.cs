@@ -1,3 +1,4 @@
+using IUnknown = global::com.jniwrapper.win32.com.IUnknown;
 using com.jniwrapper;
 using com.jniwrapper.win32;
 using com.jniwrapper.win32.automation;

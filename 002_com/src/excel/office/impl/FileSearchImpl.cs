@@ -1,3 +1,4 @@
+using PlatformInt = global::com.jniwrapper.PlatformInt;
 using System;
 using IKVM.Attributes;
 using com.jniwrapper.win32.com.impl;

@@ -18,7 +18,7 @@ namespace excel.stdole.impl
 	/// exactly, including case.
 	/// </summary>
 	[Implements(new string[] { "excel.stdole.Picture" })]
-	public class PictureImpl : IDispatchImpl, Picture
+	public partial class PictureImpl : IDispatchImpl, Picture
 	{
 		[LineNumberTable(new byte[] { 159, 171, 105 })]
 		protected internal PictureImpl(IUnknownImpl iui) : base(iui)

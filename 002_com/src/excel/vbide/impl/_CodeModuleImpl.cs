@@ -7,7 +7,7 @@ namespace excel.vbide.impl
 	{
 		"excel.vbide._CodeModule"
 	})]
-	public class _CodeModuleImpl : global::com.jniwrapper.win32.automation.impl.IDispatchImpl, _CodeModule
+	public partial class _CodeModuleImpl : global::com.jniwrapper.win32.automation.impl.IDispatchImpl, _CodeModule
 	{
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
 		{

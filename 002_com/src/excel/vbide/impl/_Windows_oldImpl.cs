@@ -17,7 +17,7 @@ namespace excel.vbide.impl
 	/// virtual-table slot, so the slot numbers must match the interface layout in order.
 	/// </summary>
 	[Implements(new string[] { "excel.vbide._Windows_old" })]
-	public class _Windows_oldImpl : IDispatchImpl, _Windows_old
+	public partial class _Windows_oldImpl : IDispatchImpl, _Windows_old
 	{
 		[LineNumberTable(new byte[] { 159, 176, 105 })]
 		protected internal _Windows_oldImpl(IUnknownImpl iui) : base(iui)

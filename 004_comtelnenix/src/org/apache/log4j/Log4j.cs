@@ -66,6 +66,9 @@ namespace org.apache.log4j
         /// Shared by every Category to report calls to unsupported log4j features.
         /// </summary>
         protected internal static com.telnenix.utility.logging.Logger ERROR_LOGGER = com.telnenix.utility.logging.Logger.getLogger("Log4J Wrapper");
+
+        // Short name subclasses' static constructors call to run this class's static setup first (IKVM __<clinit> call).
+        public static void jj() { }
         protected internal com.telnenix.utility.logging.Logger telnenixLogger;
 
         /// <summary>

@@ -212,6 +212,8 @@ namespace java.lang.reflect
             if (obj == null && !field.IsStatic) throw new global::java.lang.NullPointerException();
             return field.GetValue(obj);
         }
+        // IKVM's caller-sensitive overload (the CallerID names the calling class)
+        public object get(object obj, global::ikvm.@internal.CallerID callerID) { return get(obj); }
         public void set(object obj, object value)
         {
             if (obj == null && !field.IsStatic) throw new global::java.lang.NullPointerException();

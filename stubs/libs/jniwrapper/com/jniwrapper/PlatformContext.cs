@@ -40,6 +40,12 @@ namespace com.jniwrapper
 		}
 
 		public static int wcslen(string s) { return s == null ? 0 : s.Length; }
+		/// <summary>Length in characters of the wide string at a native address; reading it needs the jniwrap library.</summary>
+		public static int wcslen(long address)
+		{
+			if (address == 0L) return 0;
+			throw NativeAccess.unavailable("read the wide string at 0x" + address.ToString("X"));
+		}
 
 		public static byte[] convertDoubleToCDouble(double d) { return global::System.BitConverter.GetBytes(d); }
 		public static byte[] convertDoubleToCFloat(double d) { return global::System.BitConverter.GetBytes((float)d); }

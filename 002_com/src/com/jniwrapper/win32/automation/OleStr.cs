@@ -6,7 +6,7 @@ namespace com.jniwrapper.win32.automation
   /// COM text string parameter. It starts out holding an external string pointer and switches to a
   /// managed Pointer to a WideString once a value is set from managed code.
   /// </summary>
-  public class OleStr : DelegatingParameter, StringParameter
+  public partial class OleStr : DelegatingParameter, StringParameter
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual string getValue()

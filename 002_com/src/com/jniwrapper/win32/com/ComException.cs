@@ -21,7 +21,7 @@ namespace com.jniwrapper.win32.com
         /// </summary>
         public ComException(int hResult, IErrorInfo errorInfo)
             : base("COM object method returns error code: 0x" +
-                    hResult.ToString("X") + "; " + HResult.decodeHResult(hResult) +
+                    hResult.ToString("X") + "; " + global::com.jniwrapper.win32.HResult.decodeHResult(hResult) +
                     getAdditionalInformation(errorInfo)
             )
         {
@@ -60,7 +60,7 @@ namespace com.jniwrapper.win32.com
 
         public ComException(int hResult)
             : base("COM object method returns error code: 0x" +
-                    hResult.ToString("X") + "; " + HResult.decodeHResult(hResult)
+                    hResult.ToString("X") + "; " + global::com.jniwrapper.win32.HResult.decodeHResult(hResult)
             )
         {
             this.hResult = hResult;
@@ -137,7 +137,7 @@ namespace com.jniwrapper.win32.com
          */
         public virtual string getHResultHex()
         {
-            return HResult.decodeHResult(getHResult());
+            return global::com.jniwrapper.win32.HResult.decodeHResult(getHResult());
         }
 
         public static void checkResult(HResult hr)

@@ -44,14 +44,14 @@ namespace com.jniwrapper.win32.com
 
         // No ComException is declared here or on isRunning, so the caller reads the outcome from
         // the int result.
-        int isEqual(IMoniker im)
+        global::com.jniwrapper.Int32 isEqual(IMoniker im)
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
-        int hash()
+        global::com.jniwrapper.Int32 hash()
         ;
 
-        int isRunning(IBindCtx ibc, IMoniker im1, IMoniker im2)
+        global::com.jniwrapper.Int32 isRunning(IBindCtx ibc, IMoniker im1, IMoniker im2)
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
@@ -79,7 +79,7 @@ namespace com.jniwrapper.win32.com
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]
-        int isSystemMoniker()
+        global::com.jniwrapper.Int32 isSystemMoniker()
         ;
     }
 }

@@ -17,7 +17,7 @@ namespace com.jniwrapper.win32.com
 
         // Declared without ComException, as in the other persistence interfaces; the dirty state
         // comes back as the int.
-        int isDirty()
+        global::com.jniwrapper.Int32 isDirty()
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]

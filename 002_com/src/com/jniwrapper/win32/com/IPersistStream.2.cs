@@ -18,7 +18,7 @@ namespace com.jniwrapper.win32.com
         public const String INTERFACE_IDENTIFIER = "{00000109-0000-0000-C000-000000000046}"
         ;
 
-        int isDirty()
+        global::com.jniwrapper.Int32 isDirty()
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]

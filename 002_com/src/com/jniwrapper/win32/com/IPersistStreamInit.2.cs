@@ -19,7 +19,7 @@ namespace com.jniwrapper.win32.com
         public const String INTERFACE_IDENTIFIER = "{7FD52380-4E07-101B-AE2D-08002B2EC713}"
         ;
 
-        int isDirty()
+        global::com.jniwrapper.Int32 isDirty()
         ;
 
         [Throws(new String[] { "com.jniwrapper.win32.com.ComException" })]

@@ -31,7 +31,7 @@ namespace com.jniwrapper.win32.ole
 		/// </summary>
 		/// <param name="iu">sink to be notified of outgoing interface method invocations.</param>
 		/// <return>connection cookie.</return>
-		int advise(IUnknown iu);
+		Int32 advise(IUnknown iu);
 
 		/// <summary>
 		/// Terminates an advisory connection previously established through the IConnectionPoint::Advise method.

@@ -30,7 +30,7 @@ namespace com.jniwrapper.win32.ole
 		// The returned connection token is the only handle DUnadvise accepts; keep it for the
 		// advise's lifetime.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		uint DAdvise(FormatEtc fe, AdviceFlags af, IAdviseSink ias);
+		UInt32 DAdvise(FormatEtc fe, AdviceFlags af, IAdviseSink ias);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void DUnadvise(UInt32 ui);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

@@ -12,7 +12,7 @@ namespace com.jniwrapper.win32.ole
 	{
 		// Returns a status code instead of throwing, since fetching fewer items than requested is
 		// a normal end-of-list result.
-		int next(Int32 i1, IConnectionPoint icp, Int32 i2);
+		Int32 next(Int32 i1, IConnectionPoint icp, Int32 i2);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void skip(Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

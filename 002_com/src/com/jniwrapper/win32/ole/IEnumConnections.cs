@@ -13,7 +13,7 @@ namespace com.jniwrapper.win32.ole
 	{
 		// Returns a status rather than throwing, so reaching the end of the list is not treated as
 		// an error.
-		int next(Int32 i1, ConnectData cd, Int32 i2);
+		Int32 next(Int32 i1, ConnectData cd, Int32 i2);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void skip(Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

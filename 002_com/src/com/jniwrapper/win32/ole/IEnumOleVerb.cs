@@ -14,7 +14,7 @@ namespace com.jniwrapper.win32.ole
 	{
 		// Returns a status rather than throwing, so a short fetch at the end of the list is
 		// normal.
-		int next(Int32 i1, ComplexArray ca, Int32 i2);
+		Int32 next(Int32 i1, ComplexArray ca, Int32 i2);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void skip(Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

@@ -12,7 +12,7 @@ namespace com.jniwrapper.win32.ole
 	public interface IEnumStatData:global::com.jniwrapper.win32.com.IUnknown, AutoDeleteParameter
 	{
 		// Returns a status rather than throwing so reaching the end of the list is not an error.
-		int next(Int32 i1, ComplexArray ca, Int32 i2);
+		Int32 next(Int32 i1, ComplexArray ca, Int32 i2);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void skip(Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

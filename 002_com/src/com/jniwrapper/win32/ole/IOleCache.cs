@@ -14,7 +14,7 @@ namespace com.jniwrapper.win32.ole
 	{
 		// The returned int is the connection key; uncache only accepts this value.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		int cache(FormatEtc fe, AdviceFlags af);
+		Int32 cache(FormatEtc fe, AdviceFlags af);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void uncache(Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

@@ -15,7 +15,7 @@ namespace com.jniwrapper.win32.ole
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		IOleDocumentView createView(IOleInPlaceSite ioips, IStream @is, Int32 i);
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		int getDocMiscStatus();
+		Int32 getDocMiscStatus();
 		// Fills either an enumerator when there are several views or a single view, never both.
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		void enumViews(IEnumOleDocumentViews ieodv, IOleDocumentView iodv);

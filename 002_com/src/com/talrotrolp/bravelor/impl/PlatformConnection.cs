@@ -75,7 +75,7 @@ namespace com.talrotrolp.bravelor.impl
 		/// settings. The state starts Idle; the listener used for callbacks is set later by
 		/// ProcessMessage.
 		/// </summary>
-		public PlatformConnection(IPlatformConnection.ConnectionSettings settings, PrioritizedItem.PriorityValue priority, IReactor reactor, ProductType productType, string hostName, SessionOptions.ClientMode clientMode, int maxPendingRequests, int maxOutstandingRequests, IPlatformProxy.IMessageReader messageReader, java.util.concurrent.ExecutorService executor, SessionContext context, ISessionFactory sessionFactory, global::com.talrotrolp.bravelor.impl.IConnectionListener connectionListener, int index)
+		public PlatformConnection(IPlatformConnection.ConnectionSettings settings, PrioritizedItem.PriorityValue priority, IReactor reactor, ProductType productType, string hostName, SessionOptions.ClientMode clientMode, int maxPendingRequests, int maxOutstandingRequests, IPlatformProxy.IMessageReader messageReader, java.util.concurrent.ExecutorService executor, SessionContext context, ISessionFactory sessionFactory, global::com.talrotrolp.bravelor.impl.PlatformConnection.IConnectionListener connectionListener, int index)
 		{
 			if (!assertionsDisabled && reactor == null)
 			{

@@ -171,6 +171,7 @@ namespace com.telnenix.api.filter
 			 }
 
 
+			 internal FilterNameComparator(FilterServiceImpl owner, object synthetic) : this(owner) { }
 			 [LineNumberTable(new byte[]
 			 {
 			 	116, 143

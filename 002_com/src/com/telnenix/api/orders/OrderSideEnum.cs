@@ -212,6 +212,9 @@ return SellInstance;
 }
 }
 
+// Short name used by TargetDataRecord for SELL.
+public static OrderSideEnum adhe { get { return SELL; } }
+
 [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
 public static OrderSideEnum SELL_SHORT
 {

@@ -30,6 +30,7 @@ namespace com.telnenix.api.pending
 			return pendingQuery;
 		}
 		
+		internal PendingQueryRecord(PendingQueryRecord.QueryType queryType, bool doFilter, java.util.List accountNumbers, java.util.List refIds, java.util.List users, java.util.List destinations, java.util.List symbols, object synthetic) : this(queryType, doFilter, accountNumbers, refIds, users, destinations, symbols) { }
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Signature("(Lcom/telnenix/api/pending/PendingQueryRecord$QueryType;ZLjava/util/List<Ljava/lang/Integer;>;Ljava/util/List<Ljava/lang/String;>;Ljava/util/List<Ljava/lang/String;>;Ljava/util/List<Ljava/lang/String;>;Ljava/util/List<Ljava/lang/String;>;)V")]
 		[LineNumberTable(new byte[]
@@ -97,6 +98,7 @@ namespace com.telnenix.api.pending
 			[Signature("Ljava/util/List<Ljava/lang/String;>;")]
 			private java.util.List symbols;
 			
+			internal Builder(PendingQueryRecord.QueryType queryType, bool doFilter, object synthetic) : this(queryType, doFilter) { }
 			/// <summary>
 			/// Every list starts empty rather than null, so build() always hands non-null lists to
 			/// the request.

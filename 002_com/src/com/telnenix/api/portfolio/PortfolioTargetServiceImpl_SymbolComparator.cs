@@ -28,6 +28,7 @@ namespace com.telnenix.api.portfolio
 				return this.stringComparator.compare(symbol1, symbol2);
 			}
 			
+			internal SymbolComparator(object synthetic) : this() { }
 			private SymbolComparator()
 				 : base()
 			{

@@ -26,6 +26,7 @@ namespace com.telnenix.api.portfolio
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private PortfolioTargetCreate targetCreate;
 
+		internal TargetDataRecordCreate(TargetDataRecordCreate.Builder builder, object synthetic) : this(builder) { }
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]
 		{

@@ -12,7 +12,6 @@ namespace com.telnenix.fa.data
 	using ByteCodeHelper = IKVM.Runtime.ByteCodeHelper;
 	using HideFromJavaAttribute = IKVM.Attributes.HideFromJavaAttribute;
 	using AnalyticsFactory = com.telnenix.fa.data.analytics.AnalyticsFactory;
-	using AnalyticsField = com.telnenix.fa.data.analytics.AnalyticsField;
 	using AlertFieldID = com.telnenix.fa.data.alert.AlertFieldID;
 	using HardToBorrowHelper = com.telnenix.fa.data.oe.helpers.HardToBorrowHelper;
 	using OEServerConnectionImpl = com.telnenix.fa.data.oe.OEServerConnectionImpl;
@@ -36,7 +35,6 @@ namespace com.telnenix.fa.data
 	using CalculatorValue = com.telnenix.fa.data.tm.calculator.value.CalculatorValue;
 	using DateTimeCalculatorValue = com.telnenix.fa.data.tm.calculator.value.DateTimeCalculatorValue;
 	using IntegerCalculatorValue = com.telnenix.fa.data.tm.calculator.value.IntegerCalculatorValue;
-	using UserDataImpl = com.telnenix.fa.data.UserDataImpl;
 	using NCalendar = com.telnenix.util.NCalendar;
 	using StringOut = com.telnenix.util.StringOut;
 	using ResourceHandler = com.telnenix.resources.ResourceHandler;
@@ -345,7 +343,7 @@ namespace com.telnenix.fa.data
 					{
 						string displayString = oEField.getDisplayString();
 						int[] allTypes = ((AnalyticsLogViewItem)fieldID).getAllTypes();
-						AnalyticsField fieldValue = AnalyticsFactory.getInstance().getFieldValue(displayString, allTypes[0]);
+						com.telnenix.fa.data.analytics.AnalyticsField fieldValue = AnalyticsFactory.getInstance().getFieldValue(displayString, allTypes[0]);
 						if (fieldValue != null && fieldValue.getValue() != null)
 						{
 							object value = fieldValue.getValue();

@@ -11,7 +11,6 @@ using DataEventListener = com.telnenix.@event.oe.DataEventListener;
 
 
 using com.telnenix.common.data;
-using com.telnenix.common.util;
 
 using com.telnenix.util;
 

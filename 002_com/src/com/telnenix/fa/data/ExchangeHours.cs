@@ -30,7 +30,7 @@ namespace com.telnenix.fa.data
                 if (sSuffix != null)
                 {
                     // getSuffix already upper-cases, so property keys must be upper case to match.
-                    sSuffix = sSuffix.toUpperCase();
+                    sSuffix = java.lang.String.instancehelper_toUpperCase(sSuffix);
                     var sEhInfo = exchangeHoursProperties.getProperty(sSuffix);
                     var ehInfo = parseInfo(sSuffix, sEhInfo);
                     if (ehInfo != null)
@@ -53,7 +53,7 @@ namespace com.telnenix.fa.data
                 var sSuffix = getSuffix(symbolData);
                 if (sSuffix != null)
                 {
-                    sSuffix = sSuffix.toUpperCase();
+                    sSuffix = java.lang.String.instancehelper_toUpperCase(sSuffix);
                     var sEhInfo = exchangeHoursProperties.getProperty(sSuffix);
                     var ehInfo = parseInfo(sSuffix, sEhInfo);
                     if (ehInfo != null)
@@ -106,12 +106,12 @@ namespace com.telnenix.fa.data
             var sSecurityID = aSymbol.getSecurityID();
             if (sSecurityID != null)
             {
-                var dotIndex = sSecurityID.indexOf(".");
+                var dotIndex = java.lang.String.instancehelper_indexOf(sSecurityID, ".");
                 if (dotIndex != -1)
                 {
                     // Uses the text after the first dot, so "ABC.DE.F" gives "DE.F"; an ID without
                     // a dot has no exchange and yields null.
-                    sSuffix = sSecurityID.substring(dotIndex + 1).toUpperCase();
+                    sSuffix = java.lang.String.instancehelper_toUpperCase(java.lang.String.instancehelper_substring(sSecurityID, dotIndex + 1));
                 }
             }
             return sSuffix;

@@ -384,7 +384,7 @@ namespace com.telnenix.fa.data
 			this.legSymbolDataMap = new HashMap();
 			this.legSymbolListener = new FutureSpreadLegsAD.SpreadLegSymbolListener(this);
 			this.legsSubscribed = new AtomicBoolean(false);
-			((NumberFormat)this.qtyFormat).setDecimalSeparatorAlwaysShown(false);
+			((DecimalFormat)this.qtyFormat).setDecimalSeparatorAlwaysShown(false);
 			((NumberFormat)this.qtyFormat).setMaximumFractionDigits(4);
 			((NumberFormat)this.qtyFormat).setMinimumFractionDigits(0);
 		}

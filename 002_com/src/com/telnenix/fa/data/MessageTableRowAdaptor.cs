@@ -262,7 +262,7 @@ namespace com.telnenix.fa.data
                 Map fieldDefinitions = AnalyticsFactory.getInstance().getFieldDefinitions(null);
                 if (fieldDefinitions != null)
                 {
-                    AnalyticsField analyticsField = (AnalyticsField) fieldDefinitions.get(java.lang.Integer.valueOf(41472 - oeFieldID));
+                    com.telnenix.fa.data.analytics.AnalyticsField analyticsField = (com.telnenix.fa.data.analytics.AnalyticsField) fieldDefinitions.get(java.lang.Integer.valueOf(41472 - oeFieldID));
                     if (analyticsField != null)
                     {
                         switch (analyticsField.getTransType())
@@ -369,7 +369,7 @@ namespace com.telnenix.fa.data
             {
                 OEField oeField = orderMessage.findField(253);
                 string retText = oeField.getDisplayString();
-                AnalyticsField field = AnalyticsFactory.getInstance().getFieldValue(retText, dataTypes[0]);
+                com.telnenix.fa.data.analytics.AnalyticsField field = AnalyticsFactory.getInstance().getFieldValue(retText, dataTypes[0]);
                 if (field != null)
                 {
                     retVal = field;

@@ -1,6 +1,5 @@
 using System;
 
-using com.ms.util;
 using com.telnenix.api;
 using com.telnenix.common.data;
 using com.telnenix.connection;
@@ -13,7 +12,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using System.Text;
 using System.Collections;
-using NeoUtil.Configuration;
 
 
 namespace com.telnenix.fa.data

@@ -1,5 +1,4 @@
 using com.telnenix.fa.data.oe.fields;
-using com.telnenix.fa.data.oe.orders;
 using com.telnenix.fa.data.oe.positions;
 using IKVM.Attributes;
 using System;

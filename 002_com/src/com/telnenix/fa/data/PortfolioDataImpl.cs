@@ -155,7 +155,7 @@ namespace com.telnenix.fa.data
 				SymbolData symbolData = (SymbolData) symbols.get(key);
 				if (symbolData == null)
 				{
-					symbolData = SymbolDataFactory.newInstance(key, userData);
+					symbolData = com.telnenix.fa.data.symbol.SymbolDataFactory.newInstance(key, userData);
 					symbols.put(key, symbolData);
 				}
 				return symbolData;

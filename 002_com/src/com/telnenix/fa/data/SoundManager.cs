@@ -24,6 +24,7 @@ namespace com.telnenix.fa.data
 		/// </summary>
 		internal bool doRun;
 
+		internal SoundManager(object synthetic) : this() { }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]
 		{

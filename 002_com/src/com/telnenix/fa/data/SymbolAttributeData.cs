@@ -13,7 +13,7 @@ namespace com.telnenix.fa.data
 	/// </summary>
 	[Implements(new string[]{"java.lang.Comparable","java.io.Serializable"})]
 	[Serializable]
-	public abstract class SymbolAttributeData : System.Object, java.lang.Comparable, java.io.Serializable.__Interface
+	public abstract class SymbolAttributeData : java.lang.Object, java.lang.Comparable, java.io.Serializable.__Interface
 	{
 		private const  long serialVersionUID = - 4914283872311814085L;
 		

@@ -263,7 +263,7 @@ namespace com.telnenix.fa.data
             string result = null;
             if (symbolData != null)
             {
-                TSymInfo tsym = symbolData.getTSymInfo();
+                com.telnenix.common.data.TSymInfo tsym = symbolData.getTSymInfo();
                 SymbologyInfo symInfo;
                 if (tsym != null)
                 {

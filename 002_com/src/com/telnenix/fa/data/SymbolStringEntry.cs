@@ -30,6 +30,7 @@ namespace com.telnenix.fa.data
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal SymbolStringEntry Entry;
 
+			internal SymbolStringEntrySubscribeLister(SymbolStringEntry entry, object synthetic) : this(entry) { }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(222)]
 			private SymbolStringEntrySubscribeLister(SymbolStringEntry entry)

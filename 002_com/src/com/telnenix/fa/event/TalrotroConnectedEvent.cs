@@ -2,7 +2,6 @@ using System;
 using com.telnenix.fa.data;
 using com.telnenix.fa.data.oe;
 using com.telnenix.connection;
-using java.sql;
 using java.lang;
 
 

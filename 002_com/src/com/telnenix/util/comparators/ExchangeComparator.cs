@@ -14,8 +14,8 @@ namespace com.telnenix.util.comparators
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         virtual public int compare(object o1, object o2)
         {
-            int firstCode = ((com.telnenix.util.quotes.EquityQuote.ExchangeCode)o1).getExchangeCodeInt();
-            int secondCode = ((com.telnenix.util.quotes.EquityQuote.ExchangeCode)o2).getExchangeCodeInt();
+            int firstCode = ((com.telnenix.util.ExchangeCode)o1).getExchangeCodeInt();
+            int secondCode = ((com.telnenix.util.ExchangeCode)o2).getExchangeCodeInt();
             int result = 0;
             // Explicit comparisons instead of subtraction, so extreme codes cannot overflow. Codes
             // 7 and 3 give -1, so 7 sorts first; equal codes give 0.

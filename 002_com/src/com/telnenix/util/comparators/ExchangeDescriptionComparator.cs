@@ -15,8 +15,8 @@ namespace com.telnenix.util.comparators
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         virtual public int compare(object o1, object o2)
         {
-            string firstDescription = ((com.telnenix.util.quotes.EquityQuote.ExchangeCode)o1).getExchangeDescription();
-            string secondDescription = ((com.telnenix.util.quotes.EquityQuote.ExchangeCode)o2).getExchangeDescription();
+            string firstDescription = ((com.telnenix.util.ExchangeCode)o1).getExchangeDescription();
+            string secondDescription = ((com.telnenix.util.ExchangeCode)o2).getExchangeDescription();
             return java.lang.String.instancehelper_compareToIgnoreCase(firstDescription, secondDescription);
         }
 

@@ -58,6 +58,9 @@ namespace com.telnenix.serialization.serializers.header.poe41
 			protocolLogger = Logger.getLogger("Protocol");
 		}
 
+		// Short name subclasses' static constructors call to run this class's static setup first (IKVM __<clinit> call).
+		public static void ahr() { }
+
 		public AbstractPOEVariableHeaderHelper()
 		{
 			wireFields = new HashMap();

@@ -26,6 +26,9 @@ namespace com.telnenix.serialization.serializers.history.pmd40
             symbolSerializer = PMD40SymbolSerializer.getInstance();
 		}
 
+		// Short name subclasses' static constructors call to run this class's static setup first (IKVM __<clinit> call).
+		public static void ail() { }
+
 		[LineNumberTable(new byte[] { 159, 161, 136 })]
 		public PMD40BarDataRequestSerializer()
 		{

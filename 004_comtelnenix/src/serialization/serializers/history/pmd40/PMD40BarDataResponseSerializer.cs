@@ -22,6 +22,9 @@ namespace com.telnenix.serialization.serializers.@history.pmd40
             barDataSerializer = PMD40BarDataSerializer.getInstance();
         }
 
+        // Short name subclasses' static constructors call to run this class's static setup first (IKVM __<clinit> call).
+        public static void aiq() { }
+
         protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
         {
             BarDataResponse response = (BarDataResponse)fmMsg.getBean();

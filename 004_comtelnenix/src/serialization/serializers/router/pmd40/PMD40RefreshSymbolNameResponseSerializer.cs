@@ -1,4 +1,3 @@
-using Fields = com.telnenix.beans.field.Fields;
 using PMD40Fields = com.telnenix.beans.field.pmd40.PMD40Fields;
 using PMD40FieldImpl = com.telnenix.beans.field.pmd40.PMD40FieldImpl;
 using RefreshSymbolNameResponse = com.telnenix.beans.router.RefreshSymbolNameResponse;

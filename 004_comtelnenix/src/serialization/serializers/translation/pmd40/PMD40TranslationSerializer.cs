@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using com.telnenix.beans;
 using com.telnenix.beans.dob;
-using com.telnenix.beans.fd;
 using com.telnenix.beans.field;
 using com.telnenix.beans.field.objects;
 using com.telnenix.beans.quote;

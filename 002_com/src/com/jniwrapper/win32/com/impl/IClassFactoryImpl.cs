@@ -12,7 +12,7 @@ namespace com.jniwrapper.win32.com.impl
   /// Wraps a COM IClassFactory interface pointer; calls go through the object's virtual method
   /// table by slot index.
   /// </summary>
-  public class IClassFactoryImpl : IUnknownImpl, IClassFactory, IUnknown, AutoDeleteParameter
+  public partial class IClassFactoryImpl : IUnknownImpl, IClassFactory, IUnknown, AutoDeleteParameter
   {
     public const String INTERFACE_IDENTIFIER = "{00000001-0000-0000-C000-000000000046}";
 

@@ -11,7 +11,7 @@ namespace com.jniwrapper.win32.ole.impl
 	[Implements(new string[] {
 		"com.jniwrapper.win32.ole.IOleWindow"
 	})]
-	public class IOleWindowImpl : global::com.jniwrapper.win32.com.impl.IUnknownImpl, global::com.jniwrapper.win32.ole.IOleWindow
+	public partial class IOleWindowImpl : global::com.jniwrapper.win32.com.impl.IUnknownImpl, global::com.jniwrapper.win32.ole.IOleWindow
 	{
 		// The IID is built once here, so getIID always returns the same instance.
 		static IOleWindowImpl()

@@ -3,7 +3,7 @@ using com.jniwrapper.win32.com.impl;
 
 namespace com.jniwrapper.win32.ole.impl
 {
-    public class IOleInPlaceSiteImpl : IOleWindowImpl, IOleInPlaceSite
+    public partial class IOleInPlaceSiteImpl : IOleWindowImpl, IOleInPlaceSite
     {
         private static global::com.jniwrapper.win32.com.types.IID sm_iid;
         public IOleInPlaceSiteImpl() { }

@@ -4,7 +4,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 	/// Base hook for dialog callbacks: the four parameters follow the window procedure signature
 	/// (window, message, wParam, lParam).
 	/// </summary>
-	public class DefaultDialogCallback : Callback
+	public partial class DefaultDialogCallback : Callback
 	{
 		protected internal Wnd _wnd;
 		protected internal UInt _msg;

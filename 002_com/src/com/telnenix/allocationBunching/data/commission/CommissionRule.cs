@@ -198,7 +198,7 @@ public class CommissionRule : global::java.lang.Object, global::java.io.Serializ
 				return false;
 			}
 		}
-		else if(!this.priceConstraint.equals(commissionRule.getPriceConstraint()))		{
+		else if(!this.priceConstraint.Equals(commissionRule.getPriceConstraint()))		{
 			return false;
 		}
 		if(this.quantityConstraint==null)		{
@@ -206,7 +206,7 @@ public class CommissionRule : global::java.lang.Object, global::java.io.Serializ
 				return false;
 			}
 		}
-		else if(!this.quantityConstraint.equals(commissionRule.getQuantityConstraint()))		{
+		else if(!this.quantityConstraint.Equals(commissionRule.getQuantityConstraint()))		{
 			return false;
 		}
 		if(this.commissionData==null)		{

@@ -178,6 +178,7 @@ namespace com.telnenix.fa.data.alert
 			}
 		}
 
+		internal AlertCollection(object synthetic) : this() { }
 		/// <summary>
 		/// Starts a timer thread that publishes queued alerts immediately and then every 900 ms for
 		/// the life of the process.

@@ -15,7 +15,6 @@ using java.util;
 using org.slf4j;
 using System.Runtime.CompilerServices;
 using java.util.concurrent;
-using com.telnenix.fa.application;
 
 namespace com.telnenix.fa.data.alert
 {

@@ -6,8 +6,6 @@ namespace com.telnenix.fa.data.alert
 	using StringOut = com.telnenix.util.StringOut;
 	using JOptionPane = javax.swing.JOptionPane;
 
-	using AlertField = com.telnenix.fa.data.alert.AlertField;
-	using AlertFieldCollection = com.telnenix.fa.data.alert.AlertFieldCollection;
 	using CustomFieldID = com.telnenix.fa.data.CustomFieldID;
 
 	/// <summary>

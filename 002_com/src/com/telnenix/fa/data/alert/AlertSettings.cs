@@ -10,7 +10,6 @@ using java.awt;
 using java.io;
 using java.lang;
 using java.util;
-using cli;
 namespace com.telnenix.fa.data.alert
 {
 	public class AlertSettings : java.lang.Object

@@ -16,6 +16,7 @@ namespace com.telnenix.fa.data.alert
             [Modifiers(Modifiers.Final | Modifiers.Synthetic)]
             internal AlertTrendlineDataItem OwningAlert;
 
+            internal BarCollectionFinishedListener(AlertTrendlineDataItem owningAlert, object synthetic) : this(owningAlert) { }
             [LineNumberTable((ushort)483)]
             private BarCollectionFinishedListener(AlertTrendlineDataItem owningAlert)
             {

@@ -15,6 +15,7 @@ namespace com.telnenix.fa.data.alert
             [Modifiers(Modifiers.Final | Modifiers.Synthetic)]
             internal AlertTrendlineDataItem OwningAlert;
 
+            internal NewTriggerPointTask(AlertTrendlineDataItem owningAlert, object synthetic) : this(owningAlert) { }
             [LineNumberTable((ushort)528)]
             private NewTriggerPointTask(AlertTrendlineDataItem owningAlert)
             {

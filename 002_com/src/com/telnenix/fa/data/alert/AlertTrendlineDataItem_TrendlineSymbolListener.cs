@@ -16,6 +16,7 @@ namespace com.telnenix.fa.data.alert
             [Modifiers(Modifiers.Final | Modifiers.Synthetic)]
             internal AlertTrendlineDataItem OwningAlert;
 
+            internal TrendlineSymbolListener(AlertTrendlineDataItem owningAlert, object synthetic) : this(owningAlert) { }
             [LineNumberTable((ushort)498)]
             private TrendlineSymbolListener(AlertTrendlineDataItem owningAlert)
             {

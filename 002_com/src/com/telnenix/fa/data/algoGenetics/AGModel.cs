@@ -888,6 +888,12 @@ namespace com.telnenix.fa.data.algoGenetics
             log = logger;
         }
 
+        // Short-named accessor other classes use to read the private log (javac access$ method).
+        internal static Logger aequ()
+        {
+            return log;
+        }
+
         public static com.telnenix.fa.data.oe.OEDestinationExtraInfo getExtraInfo(string strategyName)
         {
             com.telnenix.fa.data.oe.OEDestinationExtraInfo oeDestinationExtraInfo = null;

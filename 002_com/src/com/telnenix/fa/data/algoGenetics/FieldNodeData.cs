@@ -327,7 +327,7 @@ namespace com.telnenix.fa.data.algoGenetics
 					string error = "Unable to retrieve analytics data, order ID not found.";
 					throw new AGEvaluationException(error);
 				}
-				AnalyticsField fieldValue = AnalyticsFactory.getInstance().getFieldValue((string)orderIdField.getDisplayString(), field.getFieldID());
+				com.telnenix.fa.data.analytics.AnalyticsField fieldValue = AnalyticsFactory.getInstance().getFieldValue((string)orderIdField.getDisplayString(), field.getFieldID());
 				if (fieldValue == null)
 				{
 					string error = new StringBuilder("Unable to retrieve analytics data, no data for field: ").append(field.getName()).append("(id: ").append(field.getFieldID()).append(")").toString();

@@ -333,7 +333,7 @@ public partial class AnalyticsImpl : global::java.lang.Object, global::com.telne
 
 	[LineNumberTable(183)]
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private static global::org.slf4j.Logger getLogger()
+	internal static global::org.slf4j.Logger getLogger()
 	{
 		return global::com.telnenix.fa.data.analytics.AnalyticsImpl.LazyInitializationHolder.log;
 	}

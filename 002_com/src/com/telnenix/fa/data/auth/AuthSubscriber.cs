@@ -63,7 +63,7 @@ namespace com.telnenix.fa.data.auth
             byteBuffer.put(0);
             byteBuffer.put(global::java.lang.String.instancehelper_getBytes(message));
             byteBuffer.put(0);
-            ((Buffer)byteBuffer).rewind();
+            ((java.nio.Buffer)byteBuffer).rewind();
             byte[] array = new byte[num];
             byteBuffer.get(array);
             userData.getCurrentServerConnection().@send((short)10, (short)551, requestId, array, true);

@@ -43,7 +43,7 @@ namespace com.telnenix.fa.data.chart
 		private long fillCount;
 		private java.util.List studiesUpdateListeners;
 		private java.util.List orderCompleteListeners;
-		private AnalyticsListener dummyListener;
+		private com.telnenix.fa.data.analytics.AnalyticsListener dummyListener;
 		private java.util.Map analyticsCache;
 		private java.util.Map fieldRequests;
 		private bool arrivalAnalyticRequested;
@@ -1124,7 +1124,7 @@ namespace com.telnenix.fa.data.chart
 		/// Receives analytics pushed for single fields and only asks charts to redraw. Values are
 		/// read back on demand.
 		/// </summary>
-		internal sealed class DummyAnalyticsListener : AnalyticsListener
+		internal sealed class DummyAnalyticsListener : com.telnenix.fa.data.analytics.AnalyticsListener
 		{
 			internal ChartOrderWrapper Owner;
 
@@ -1148,7 +1148,7 @@ namespace com.telnenix.fa.data.chart
 		/// <summary>
 		/// Caches the fields its calculator needs and hands off to it once all of them are present.
 		/// </summary>
-		internal sealed class OrderAnalyticsListener : AnalyticsListener
+		internal sealed class OrderAnalyticsListener : com.telnenix.fa.data.analytics.AnalyticsListener
 		{
 			internal ChartOrderWrapper.OrderCalculator orderCalc;
 			internal java.util.Set fieldIds;

@@ -744,7 +744,7 @@ namespace com.telnenix.fa.data.cos
 				{
 					omsg = createOEMessage(s, bos.toByteArray());
 				}
-				else if (s.getStatusCode().equals(COStrategy.State.DeletedInstance) || s.getStatusCode().equals(COStrategy.State.CancelRequestedInstance))
+				else if (s.getStatusCode().Equals(COStrategy.State.DeletedInstance) || s.getStatusCode().Equals(COStrategy.State.CancelRequestedInstance))
 				{
 					string newID = OESettingsData.getRefID((OEMessage)null);
 					omsg = OEMessageFactory.createCancelMessage(oeMsg, newID);
@@ -757,7 +757,7 @@ namespace com.telnenix.fa.data.cos
 					{
 						omsg.replaceField(new OEFieldOrderID(oeMsg.findField(44)));
 					}
-					if (s.getStatusCode().equals(COStrategy.State.CancelRequestedInstance) && s.isCancelOrders())
+					if (s.getStatusCode().Equals(COStrategy.State.CancelRequestedInstance) && s.isCancelOrders())
 					{
 						omsg.addField(new OEFieldString(COSModel.ORDER_FIELD_ID, COSModel.CANCEL_ORDERS_STRING));
 					}
@@ -1183,7 +1183,7 @@ namespace com.telnenix.fa.data.cos
 		/// </summary>
 		public static void saveAndPublish(COStrategy s)
 		{
-			if (s.getStatusCode().equals(COStrategy.State.DeletedInstance) && getTargetOrders().get(s.getKey()) == null)
+			if (s.getStatusCode().Equals(COStrategy.State.DeletedInstance) && getTargetOrders().get(s.getKey()) == null)
 			{
 				deleteStrategy(s);
 				return;
@@ -1508,7 +1508,7 @@ namespace com.telnenix.fa.data.cos
 				{
 					// Once a completed strategy has had its order ID cleared, further events for
 					// it are ignored rather than reopening it.
-					if (s.getOrderID() == null && s.getStatusCode().equals(COStrategy.State.CompletedInstance))
+					if (s.getOrderID() == null && s.getStatusCode().Equals(COStrategy.State.CompletedInstance))
 					{
 						eventLog.debug("Ignoring completed status message on target order ID: " + cltOrderID);
 						return false;

@@ -2,7 +2,6 @@ using System;
 
 namespace com.telnenix.fa.data.cos
 {
-	using COSModel = com.telnenix.fa.data.cos.COSModel;
 	using SettingsData = com.telnenix.fa.data.SettingsData;
 	using Element = org.jdom.Element;
 	using Logger = org.slf4j.Logger;
@@ -35,6 +34,7 @@ namespace com.telnenix.fa.data.cos
 
 			public abstract string getDescription(COStrategy cos);
 
+			internal State(string name, object synthetic) : this(name) { }
 			protected State(string name)
 			{
 				this.name = name;

@@ -238,7 +238,7 @@ namespace com.telnenix.fa.data.ioi {
 				}
 			}
 			private void handleListFields(IOIMessage iOIMessage) {
-				IOICollection.debug(iOIMessage.toString());
+				IOICollection.debug(iOIMessage.ToString());
 			}
 			private void handleServerInfo(IOIMessage iOIMessage) {
 				IOIFieldCalendar calendarField = (IOIFieldCalendar)iOIMessage.getField(646);

@@ -8,7 +8,6 @@ using java.lang;
 using java.util;
 using com.telnenix.fa.data;
 using com.telnenix.util;
-using com.telnenix.symbollookup.data;
 
 namespace com.telnenix.fa.data.oe
 {

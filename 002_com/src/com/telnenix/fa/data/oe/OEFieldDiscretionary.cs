@@ -1,7 +1,6 @@
 using System;
 
 using com.telnenix.fa.data.oe;
-using com.telnenix.utils;
 
 namespace com.telnenix.fa.data.oe
 { 	

@@ -1,5 +1,4 @@
 using System;
-using com.telnenix.@base.dataobjects;
 using com.telnenix.connection;
 using com.telnenix.util;
 using com.telnenix.util.true4preferences.beans;

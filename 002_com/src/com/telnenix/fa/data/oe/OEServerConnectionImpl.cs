@@ -68,6 +68,10 @@ namespace com.telnenix.fa.data.oe
         private static java.util.concurrent.CopyOnWriteArrayList authenticationChangeListeners;
         private static java.util.concurrent.Exchanger accountListEndExchanger;
         private static java.util.concurrent.Exchanger destinationListEndExchanger;
+
+        // Short-named accessors other classes use to reach the private exchangers (javac access$ methods).
+        internal static java.util.concurrent.Exchanger agtl() { return accountListEndExchanger; }
+        internal static java.util.concurrent.Exchanger agti() { return destinationListEndExchanger; }
         private static OEConnectionProvider connectionProvider;
         private static com.telnenix.fa.data.oe.consolidator.DarkPools darkPools;
         private static object loginSyncObject =  new object();

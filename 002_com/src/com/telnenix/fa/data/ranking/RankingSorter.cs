@@ -152,6 +152,7 @@ namespace com.telnenix.fa.data.ranking {
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
             internal RankingSorter owningSorter;
 
+            internal RankingDataList(global::com.telnenix.fa.data.ranking.RankingSorter _enclosing, object synthetic) : this(_enclosing) { }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 109, 143, 103 })]
             private RankingDataList(global::com.telnenix.fa.data.ranking.RankingSorter _enclosing

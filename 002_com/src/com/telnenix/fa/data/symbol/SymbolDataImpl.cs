@@ -8,7 +8,6 @@ namespace com.telnenix.fa.data.symbol
 	using com.telnenix.fa.data.oe;
 	using com.telnenix.fa.data.oe.fields;
 	using com.telnenix.fa.data.tm.symbol.actor.neo;
-	using com.telnenix.fa.data.type1;
 	using com.telnenix.fa.@event;
 	using com.telnenix.util;
 	using ikvm.extensions;

@@ -436,5 +436,11 @@ namespace com.telnenix.fa.data.tm
 				return BasketType.NilType;
 			}
 		}
+
+		// Short names used by callers, in ordinal order (aizi = PORTFOLIO ... aizo = NIL).
+		public static BasketType aizi { get { return PORTFOLIO; } }
+		public static BasketType aizk { get { return ORDERS; } }
+		public static BasketType aizl { get { return POSITION; } }
+		public static BasketType aizo { get { return NIL; } }
 	}
 }

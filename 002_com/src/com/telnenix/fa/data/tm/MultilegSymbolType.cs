@@ -99,6 +99,10 @@ namespace com.telnenix.fa.data.tm
 			}
 		}
 
+		// Short names used by callers, in ordinal order (aizd = MULTILEG_SYMBOL_HEAD, aize = MULTILEG_SYMBOL_LEG).
+		public static MultilegSymbolType aizd { get { return MULTILEG_SYMBOL_HEAD; } }
+		public static MultilegSymbolType aize { get { return MULTILEG_SYMBOL_LEG; } }
+
 		[Serializable]
 		[HideFromJava]
 		public enum __Enum

@@ -13,7 +13,7 @@ public class StudiesLangBundle : ListResourceBundle{
 	public StudiesLangBundle(){
 		// Key/value pairs with String keys. Changing a key breaks lookups that use the old name,
 		// so change the text instead.
-		contents = new Object[][]{new Object[]{"SSP_StudyParameters", "Study Parameters"}, new Object[]{"SSP_Smoothing", "Smoothing"}, new Object[]{"SSP_Color", "Color"}, new Object[]{"SSP_MAV_String", "MAV"}, new Object[]{"SSP_SMAV_String", "SMAV"}, new Object[]{"SSP_WMAV_String", "WMAV"}, new Object[]{"SSP_EMAV_String", "EMAV"}, new Object[]{"SSP_EXPO_String", "EXPO"}, new Object[]{"SSP_VOL_String", "VOL"}, new Object[]{"SST_Name_string", "Name"}, new Object[]{"SST_Value_string", "Value"}, new Object[]{"SST_Input_string", "Input"}, new Object[]{"SST_Color_string", "Color"}};
+		contents = new object[][]{new object[]{"SSP_StudyParameters", "Study Parameters"}, new object[]{"SSP_Smoothing", "Smoothing"}, new object[]{"SSP_Color", "Color"}, new object[]{"SSP_MAV_String", "MAV"}, new object[]{"SSP_SMAV_String", "SMAV"}, new object[]{"SSP_WMAV_String", "WMAV"}, new object[]{"SSP_EMAV_String", "EMAV"}, new object[]{"SSP_EXPO_String", "EXPO"}, new object[]{"SSP_VOL_String", "VOL"}, new object[]{"SST_Name_string", "Name"}, new object[]{"SST_Value_string", "Value"}, new object[]{"SST_Input_string", "Input"}, new object[]{"SST_Color_string", "Color"}};
 	}
 	/// <summary>
 	/// Read once by ListResourceBundle when it builds its lookup table, which it then keeps.

@@ -16,7 +16,7 @@ using IKVM.Attributes;
         
         public static global::java.awt.Font DEFAULT_FONT;
         
-        internal global::ReportNode.ReportNodeEnum reportColumn;
+        internal ReportNode.ReportNodeEnum reportColumn;
         
         internal global::java.awt.Font headerFont;
         
@@ -30,7 +30,7 @@ using IKVM.Attributes;
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 4, 168, 140, 103, 103, 103})]
-        public OMSColumnHeader(global::ReportNode.ReportNodeEnum column, int alignment, global::java.awt.Font font) {
+        public OMSColumnHeader(ReportNode.ReportNodeEnum column, int alignment, global::java.awt.Font font) {
             // The column is the only required argument, because ordering, equality, hashing and
             // toString all read it. A null font or any alignment value is stored as given.
             com.google.common.@base.Preconditions.checkNotNull(((object)(column)), "parameter \'column\' cannot be null");
@@ -62,18 +62,18 @@ using IKVM.Attributes;
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 159, 179, 115})]
-        public OMSColumnHeader(global::ReportNode.ReportNodeEnum column) : 
+        public OMSColumnHeader(ReportNode.ReportNodeEnum column) : 
                 this(column, com.telnenix.fa.tms.server.OMSColumnHeader.DEFAULT_ALIGNMENT, com.telnenix.fa.tms.server.OMSColumnHeader.DEFAULT_FONT) {
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 159, 188, 111})]
-        public OMSColumnHeader(global::ReportNode.ReportNodeEnum column, int alignment) : 
+        public OMSColumnHeader(ReportNode.ReportNodeEnum column, int alignment) : 
                 this(column, alignment, com.telnenix.fa.tms.server.OMSColumnHeader.DEFAULT_FONT) {
         }
         
-        public virtual global::ReportNode.ReportNodeEnum getValue() {
+        public virtual ReportNode.ReportNodeEnum getValue() {
             return this.reportColumn;
         }
         
@@ -130,7 +130,7 @@ using IKVM.Attributes;
         }
         
         [Modifiers(Modifiers.Public | Modifiers.Final)]
-        public global::ReportNode.ReportNodeEnum column {
+        public ReportNode.ReportNodeEnum column {
             [HideFromJava]
             get {
                 return this.reportColumn;

@@ -124,6 +124,7 @@ namespace com.telnenix.fa.data.dob.message
 
 			protected internal global::com.google.common.@base.Function nameFormat;
 
+			internal AbstractFormat(object synthetic) : this() { }
 			protected AbstractFormat()
 			{
 				// Null names are dropped from comma lists instead of printing "null".

@@ -246,6 +246,7 @@ namespace com.telnenix.fa.data.ioi.connection
 			[Modifiers(Modifiers.Synthetic | Modifiers.Final)]
 			internal NeoIOIMessageHandler OwnerHandler;
 
+			internal DeliveryThread(NeoIOIMessageHandler owner, object synthetic) : this(owner) { }
 			/// <summary>
 			/// Messages are held in an unbounded queue, so offer never blocks or drops.
 			/// </summary>

@@ -137,7 +137,7 @@ namespace com.telnenix.fa.data.ioi.connection
 					}
 					// Send failures, including a null socket after close, are logged and not
 					// rethrown; the caller is not told.
-					this.logger.error(new java.lang.StringBuilder().append("Unable to send message:\n").append(msg.toString()).toString(), e);
+					this.logger.error(new java.lang.StringBuilder().append("Unable to send message:\n").append(msg.ToString()).toString(), e);
 				}
 			}
 		}

@@ -21,7 +21,7 @@ namespace com.telnenix.fa.data.oc.fields
 			if (sd != null && sd.isOption())
 			{
 				// Attribute 3868 holds the option's OptionData. If it is absent the value stays 0.
-				global::com.telnenix.fa.data.oc.fields.OptionDataAD od = (global::com.telnenix.fa.data.oc.fields.OptionDataAD) sd.getAttribute(3868);
+				global::com.telnenix.fa.data.oc.OptionDataAD od = (global::com.telnenix.fa.data.oc.OptionDataAD) sd.getAttribute(3868);
 				if (od != null)
 				{
 					global::com.telnenix.fa.data.oc.OptionData optionData = (global::com.telnenix.fa.data.oc.OptionData) od.getValue();

@@ -20,7 +20,7 @@ namespace com.telnenix.fa.data.oc.fields
 			global::com.telnenix.fa.data.SymbolData sd = getParent();
 			if (sd != null && sd.isOption())
 			{
-				global::com.telnenix.fa.data.oc.fields.OptionDataAD od = (global::com.telnenix.fa.data.oc.fields.OptionDataAD) sd.getAttribute(3868);
+				global::com.telnenix.fa.data.oc.OptionDataAD od = (global::com.telnenix.fa.data.oc.OptionDataAD) sd.getAttribute(3868);
 				if (od != null)
 				{
 					// A null OptionData in the attribute throws rather than giving 0.

@@ -5,8 +5,6 @@ namespace com.telnenix.fa.data.oc.fields{
 
 	using com.telnenix.fa.data;
 	using com.telnenix.fa.data.oc;
-	using com.telnenix.util.io;
-	using com.telnenix.util.text;
 	#endregion
 	/// <summary>
 	/// Price minus theoretical value for option quotes.

@@ -1,13 +1,3 @@
-using com.telnenix.fa.algo.def;
-using com.telnenix.fa.algo.signal;
-using com.telnenix.fa.businesslibrary;
-using com.telnenix.fa.core;
-using com.telnenix.fa.coretypes;
-using com.telnenix.fa.market;
-using com.telnenix.fa.market.dataservice;
-using com.telnenix.fa.market.dataservice.dataobject;
-using com.telnenix.fa.performancelibrary.settings.uio;
-using com.telnenix.fa.performancelibrary.trade;
 using com.telnenix.util;
 using IKVM.Attributes;
 using System;

@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using com.telnenix.constants;
 using IKVM.Attributes;
 using IKVM.Runtime;
 

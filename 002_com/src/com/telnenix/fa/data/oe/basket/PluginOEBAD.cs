@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using com.telnenix.fa.data.attribute;
 using com.telnenix.fa.data.oe.orderlibrary;
-using com.telnenix.fa.data.orderentry.eventobjects;
 using com.telnenix.fa.data.plugin;
 using com.telnenix.fa.data.plugin.action;
 using com.telnenix.fa.data.plugin.action.defaultactions;

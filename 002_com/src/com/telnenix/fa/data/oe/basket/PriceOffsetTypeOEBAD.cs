@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using com.telnenix.fa.data.fo;
 using com.telnenix.fa.data.oe;
 using com.telnenix.fa.data.oe.basket;
 using com.telnenix.fa.resources;

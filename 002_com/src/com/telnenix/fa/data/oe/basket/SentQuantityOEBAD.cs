@@ -1,7 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using com.telnenix.constants;
-using com.telnenix.fa.data.orderentry.eventobjects;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;

@@ -1,4 +1,3 @@
-using com.telnenix.fa.data.sd;
 using com.telnenix.util;
 using ikvm.@internal;
 using java.lang;

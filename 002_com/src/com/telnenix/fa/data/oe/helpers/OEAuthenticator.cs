@@ -2,11 +2,6 @@ using com.telnenix.connection;
 using com.telnenix.@event;
 using com.telnenix.fa.@event.oe;
 using com.telnenix.fa.resources;
-using com.telnenix.gui.controls.dialogs;
-using com.telnenix.gui.utils;
-using com.telnenix.trader.connection;
-using com.telnenix.trader.ui;
-using com.telnenix.trader.user;
 using com.telnenix.util;
 
 using IKVM.Attributes;

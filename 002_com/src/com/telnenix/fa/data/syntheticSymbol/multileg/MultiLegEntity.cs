@@ -787,7 +787,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 
 		public virtual string getTimeStatsString()
 		{
-			string text = (this.timeStats != null) ? this.timeStats.toString() : "No Susbscriptions";
+			string text = (this.timeStats != null) ? this.timeStats.ToString() : "No Susbscriptions";
 			Iterator iterator;
 			if (this.topSubscribers != null)
 			{
@@ -795,7 +795,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 				while (iterator.hasNext())
 				{
 					MultiLegEntity.TopOfBookSubscriber topOfBookSubscriber = (MultiLegEntity.TopOfBookSubscriber)iterator.next();
-					text = new StringBuilder().append(text).append("\r\n  ").append(topOfBookSubscriber.tStats.toString()).ToString();
+					text = new StringBuilder().append(text).append("\r\n  ").append(topOfBookSubscriber.tStats.ToString()).ToString();
 				}
 			}
 			if (this.dobSubscribers != null)
@@ -804,7 +804,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 				while (iterator.hasNext())
 				{
 					DOBSubscriber dobsubscriber = (DOBSubscriber)iterator.next();
-					text = new StringBuilder().append(text).append("\r\n     ").append(dobsubscriber.getTimeStats().toString()).ToString();
+					text = new StringBuilder().append(text).append("\r\n     ").append(dobsubscriber.getTimeStats().ToString()).ToString();
 				}
 			}
 			return text;
@@ -1148,7 +1148,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 			internal MultiLegEntity Owner;
 		}
 
-		internal sealed class TopOfBookSubscriber : object, NSymbolChangedListener
+		internal sealed class TopOfBookSubscriber : java.lang.Object, NSymbolChangedListener
 		{
 			internal void unsubscribe()
 			{

@@ -272,7 +272,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
             // Requires subscribe() to have set timeStats, and reads the sets without taking
             // subCollectionSync.
             global::java.lang.StringBuilder a = new global::java.lang.StringBuilder(
-                this.timeStats.toString());
+                this.timeStats.ToString());
             a.append(
                 "\r\n                   Bid                      Ask\r\n");
             // Prints as many rows as the deeper side. When one side runs out, its column is filled

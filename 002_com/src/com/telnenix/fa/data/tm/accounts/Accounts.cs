@@ -152,6 +152,9 @@ namespace com.telnenix.fa.data.tm.accounts
                     return RemoveOp;
                 }
             }
+
+            // Short name used by AddRemoveListenerTask for REMOVE.
+            public static AddRemoveOp ajde { get { return REMOVE; } }
             
 			private static AddRemoveOp[] allValues;
 

@@ -246,6 +246,12 @@ namespace com.telnenix.fa.data.tm.calculator
             return (double)((double)ratio * (double)price);
         }
 
+        // Short-named accessor other classes use to call calculateAveragePriceRatio (javac access$ method).
+        internal static double ajkm(double ratio, double price)
+        {
+            return calculateAveragePriceRatio(ratio, price);
+        }
+
         internal static double averageCostOp(double price, int quantity)
         {
             return (double)((double)price * global::java.lang.Math.abs(quantity));

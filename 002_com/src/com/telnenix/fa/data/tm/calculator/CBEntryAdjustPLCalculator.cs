@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using com.telnenix.fa.data.oe;
-using com.telnenix.fa.data.oe.adjust;
 using com.telnenix.fa.data.tm.calculator.provider;
 using com.telnenix.fa.data.tm.calculator.value;
 using com.telnenix.fa.data.tm.composite;

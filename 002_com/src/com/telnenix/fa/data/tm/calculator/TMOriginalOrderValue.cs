@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using com.google.common.@base;
 using com.telnenix.fa.data.oe;
-using com.telnenix.fa.data.oe.field;
 using com.telnenix.fa.data.tm.calculator;
 using com.telnenix.fa.data.tm.calculator.provider;
 using com.telnenix.fa.data.tm.calculator.quantity;

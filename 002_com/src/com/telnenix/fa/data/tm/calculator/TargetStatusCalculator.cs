@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using com.telnenix.fa.data.oe;
 using com.telnenix.fa.data.oe.consolidator;
-using com.telnenix.fa.data.oe.field;
 using com.telnenix.fa.data.tm.calculator;
 using com.telnenix.fa.data.tm.calculator.provider;
 using com.telnenix.fa.data.tm.calculator.value;

@@ -1,5 +1,3 @@
-using common.trace;
-using common.util;
 using java.lang;
 using java.util;
 using java.lang.reflect;

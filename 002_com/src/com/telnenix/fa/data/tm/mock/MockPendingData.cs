@@ -434,6 +434,30 @@ namespace com.telnenix.fa.data.tm.mock
             {
                 return new MockPendingData(this, null);
             }
+
+            // Short-named static accessors MockPendingData's constructor uses to read the builder's fields (javac access$ methods).
+            internal static string akfu(MockPendingData.Builder b) { return b.symbol; }
+            internal static long akfv(MockPendingData.Builder b) { return b.targetId; }
+            internal static int akfw(MockPendingData.Builder b) { return b.accountIdValue; }
+            internal static string akfx(MockPendingData.Builder b) { return b.accountNameValue; }
+            internal static string akfy(MockPendingData.Builder b) { return b.assignedUserValue; }
+            internal static string akfz(MockPendingData.Builder b) { return b.userNameValue; }
+            internal static long akga(MockPendingData.Builder b) { return b.dateTimeValue; }
+            internal static string akgb(MockPendingData.Builder b) { return b.companyNameValue; }
+            internal static string akgc(MockPendingData.Builder b) { return b.currencyValue; }
+            internal static int akgd(MockPendingData.Builder b) { return b.exchangeValue; }
+            internal static string akge(MockPendingData.Builder b) { return b.hedgeSymbolValue; }
+            internal static int akgf(MockPendingData.Builder b) { return b.numOrdersValue; }
+            internal static int akgg(MockPendingData.Builder b) { return b.numOrdersHeldValue; }
+            internal static int akgh(MockPendingData.Builder b) { return b.numPendingOrdersValue; }
+            internal static int akgi(MockPendingData.Builder b) { return b.orderTypeValue; }
+            internal static int akgj(MockPendingData.Builder b) { return b.tradeTypeValue; }
+            internal static double akgk(MockPendingData.Builder b) { return b.priceValue; }
+            internal static int akgl(MockPendingData.Builder b) { return b.sharesValue; }
+            internal static bool akgm(MockPendingData.Builder b) { return b.acceptedValue; }
+            internal static string akgn(MockPendingData.Builder b) { return b.portfolioNameValue; }
+            internal static string akgo(MockPendingData.Builder b) { return b.textValue; }
+            internal static int akgp(MockPendingData.Builder b) { return b.sharesLeavesValue; }
         }
     }
 }

@@ -316,6 +316,9 @@ namespace com.telnenix.fa.data.tm.overview
 				return noDecimalFormatter;
 			}
 		}
+
+		// Short name used by FieldInfo for noDecimalFormat.
+		public static NoDecimalFormat akpe { get { return noDecimalFormat; } }
 		
 		
 		

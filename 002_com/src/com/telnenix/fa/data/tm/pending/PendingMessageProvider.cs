@@ -156,6 +156,12 @@ namespace com.telnenix.fa.data.tm.pending
 			return ((TypedActorExtension) TypedActor.get(TMProviders.system())).getActorRefFor(TypedActor.self());
 		}
 
+		// Short-named accessor PositionFieldsCallback uses to reach the private positionOEFieldsRef (javac access$ method).
+		internal static ActorRef akuj(PendingMessageProvider provider)
+		{
+			return provider.positionOEFieldsRef;
+		}
+
 		private void processMessage(OrderMessage message)
 		{
 			int num = message.getID();

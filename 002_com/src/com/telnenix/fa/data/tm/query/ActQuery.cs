@@ -281,6 +281,12 @@ namespace com.telnenix.fa.data.tm.query
 				}
 			}
 
+			// Short names used by callers, in ordinal order (alem = QUERY_SUBSCRIBE ... alew = QUERY_EOL).
+			public static ActQuery.QueryInstruction alem { get { return QUERY_SUBSCRIBE; } }
+			public static ActQuery.QueryInstruction aler { get { return QUERY_SET_GLOBAL_FILTER; } }
+			public static ActQuery.QueryInstruction ales { get { return QUERY_SET_CUSTOM_FILTER; } }
+			public static ActQuery.QueryInstruction alev { get { return QUERY_SUMMARY_STATE; } }
+
 			/// <summary>
 			/// Mirrors the constants for .NET callers; keep its order the same as the static block
 			/// so the numeric values line up with ordinal().

@@ -409,6 +409,9 @@ namespace com.telnenix.fa.data.tm.symbol
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static Integer NO_EXCHANGE;
 
+		// Short-named accessor the nested Builder uses to read the private NO_EXCHANGE (javac access$ method).
+		internal static Integer alfr() { return NO_EXCHANGE; }
+
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
 		private string primarySymbol;
 

@@ -8,7 +8,6 @@ namespace priretec.lib.finance.pricing.contracts.standard
 
 	using priretec.lib.finance.pricing.contracts;
 
-	using priretec.lib.util.diffutil;
 
 	using priretec.lib.finance.pricing.core.contracts;
 

@@ -6,7 +6,6 @@ namespace priretec.lib.finance.pricing.contracts.standard
 
 	using priretec.lib.finance.pricing.models;
 
-	using priretec.lib.util.diffutil;
 
 	using priretec.lib.finance.pricing.core.contracts;
 

@@ -2,7 +2,6 @@ using System;
 using IKVM.Attributes;
 using priretec.lib.finance.pricing;
 using priretec.lib.finance.pricing.contexts;
-using priretec.lib.finance.pricing.core.internalpackage;
 using priretec.lib.finance.pricing.core.contracts;
 using priretec.lib.finance.pricing.models;
 namespace priretec.lib.finance.pricing.contracts.standard

@@ -70,6 +70,12 @@ namespace com.jniwrapper.win32.com.impl
 		public virtual void setNull(bool b) { if (b) setNull(); }
 
 		public virtual void setAutoDelete(bool b) { autoDelete = b; }
+
+		/// <summary>Puts this interface pointer into a void pointer (VariantValueSetter, LongPtr).</summary>
+		public virtual void asVoidPointer(global::com.jniwrapper.Pointer.Void pointer) { pointer.setValue(getValue()); }
+
+		/// <summary>Takes the interface pointer a void pointer holds.</summary>
+		public virtual void fromVoidPointer(global::com.jniwrapper.Pointer.Void pointer) { setValue(pointer.getValue()); }
 		public virtual bool isAutoDelete() { return autoDelete; }
 
 		public virtual void queryInterface(global::com.jniwrapper.win32.com.types.IID iid, global::com.jniwrapper.win32.com.IUnknown result)
@@ -92,16 +98,22 @@ namespace com.jniwrapper.win32.com.impl
 		}
 
 		/// <summary>Calls vtable slot <paramref name="slot"/> with an HRESULT return value, throwing ComException on failure.</summary>
-		public virtual void invokeStandardVirtualMethod(int slot, byte parameterCount, global::com.jniwrapper.Parameter[] parameters)
+		public virtual global::com.jniwrapper.win32.HResult invokeStandardVirtualMethod(int slot, byte parameterCount, params global::com.jniwrapper.Parameter[] parameters)
 		{
 			global::com.jniwrapper.win32.HResult hr = new global::com.jniwrapper.win32.HResult();
 			invokeVirtualMethod(slot, parameterCount, hr, parameters);
 			if (hr.isError()) throw new global::com.jniwrapper.win32.com.ComException((int)hr.getValue());
+			return hr;
 		}
 
-		public virtual void invokeStandardVirtualMethod(int slot, global::com.jniwrapper.Parameter[] parameters)
+		public virtual global::com.jniwrapper.win32.HResult invokeStandardVirtualMethod(int slot, sbyte parameterCount, params global::com.jniwrapper.Parameter[] parameters)
 		{
-			invokeStandardVirtualMethod(slot, (byte)2, parameters);
+			return invokeStandardVirtualMethod(slot, (byte)parameterCount, parameters);
+		}
+
+		public virtual global::com.jniwrapper.win32.HResult invokeStandardVirtualMethod(int slot, global::com.jniwrapper.Parameter[] parameters)
+		{
+			return invokeStandardVirtualMethod(slot, (byte)2, parameters);
 		}
 
 		public virtual void invokeVirtualMethod(int slot, byte parameterCount, global::com.jniwrapper.Parameter returnValue, params global::com.jniwrapper.Parameter[] parameters)

@@ -8,7 +8,6 @@ using IKVM.Attributes;
 
 using com.telnenix.fa.data.oe.destinationfields;
 using com.telnenix.fa.data.oe.orderlibrary;
-using com.telnenix.fa.data.prices;
 
 namespace com.telnenix.fa.data.oe.algo.extrainfo
 {

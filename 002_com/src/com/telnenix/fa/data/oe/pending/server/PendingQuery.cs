@@ -2,7 +2,6 @@ using System;
 using java.lang;
 using java.util;
 using com.telnenix.fa.data.oe.positions;
-using com.telnenix.utils;
 
 namespace com.telnenix.fa.data.oe.pending.server
 {

@@ -700,6 +700,42 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 				}
 				return date;
 			}
+
+			// Short-named static accessors the outer class uses to read the builder's private fields (javac access$ methods).
+			internal static string akvw(Builder b) { return b.symbolText; }
+			internal static string akvx(Builder b) { return b.exchange; }
+			internal static int akvy(Builder b) { return b.sideValue; }
+			internal static int akvz(Builder b) { return b.accountId; }
+			internal static double akwa(Builder b) { return b.priceValue; }
+			internal static int akwb(Builder b) { return b.shareCount; }
+			internal static string akwc(Builder b) { return b.hedgeText; }
+			internal static string akwd(Builder b) { return b.targetInfoText; }
+			internal static int akwe(Builder b) { return b.securityType; }
+			internal static string akwf(Builder b) { return b.externalNotesText; }
+			internal static string akwg(Builder b) { return b.userNameText; }
+			internal static global::com.telnenix.fa.data.oe.consolidator.util.TargetOptionEditor.TargetOption akwh(Builder b) { return b.targetOptionValue; }
+			internal static string akwi(Builder b) { return b.shortLocateText; }
+			internal static string akwj(Builder b) { return b.portfolioNameText; }
+			internal static string akwk(Builder b) { return b.refID; }
+			internal static string akwl(Builder b) { return b.expire; }
+			internal static global::java.util.Date akwm(Builder b) { return b.expireDate; }
+			internal static global::com.telnenix.fa.data.oc.OptionData akwn(Builder b) { return b.optionData; }
+			internal static string akwo(Builder b) { return b.underlier; }
+			internal static string akwp(Builder b) { return b.strikePrice; }
+			internal static string akwq(Builder b) { return b.expireMonth; }
+			internal static string akwr(Builder b) { return b.callPut; }
+			internal static string akws(Builder b) { return b.userNameRef; }
+			internal static string akwt(Builder b) { return b.brokerInstructions; }
+			internal static string akwu(Builder b) { return b.strategyRef; }
+			internal static string akwv(Builder b) { return b.customTargetField1; }
+			internal static string akww(Builder b) { return b.customTargetField2; }
+			internal static string akwx(Builder b) { return b.customTargetField3; }
+			internal static string akwy(Builder b) { return b.customTargetField4; }
+			internal static string akwz(Builder b) { return b.customTargetField5; }
+			internal static string akxa(Builder b) { return b.zalvolor_target_state; }
+			internal static global::com.telnenix.fa.data.oe.currencies.Currency akxb(Builder b) { return b.currency; }
+			internal static global::com.telnenix.fa.data.oe.OatsOrderTimeCapture akxc(Builder b) { return b.oatsCapture; }
+			internal static bool akxd(Builder b) { return b.isOption; }
 		}
 
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]

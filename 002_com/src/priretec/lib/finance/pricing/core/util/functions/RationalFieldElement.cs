@@ -1,5 +1,4 @@
 using System;
-using priretec.lib.finance.pricing.core.math;
 using priretec.lib.finance.pricing.core.util.functions;
 
 namespace priretec.lib.finance.pricing.core.util.functions

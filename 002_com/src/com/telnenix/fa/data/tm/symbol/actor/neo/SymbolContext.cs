@@ -4,8 +4,6 @@ using com.google.common.@base;
 using com.google.common.collect;
 using com.telnenix.fa.data.oe;
 using com.telnenix.fa.data.tm.calculator.provider;
-using com.telnenix.fa.data.tm.data;
-using com.telnenix.fa.data.tm.microstructure;
 using com.telnenix.fa.data.tm.symbol;
 using com.telnenix.fa.data.tm.symbol.actor.message;
 using com.telnenix.fa.data.tm.symbol.util;
