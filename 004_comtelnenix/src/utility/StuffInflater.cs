@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using IKVM.Internal;
 using IKVM.Runtime;
 namespace com.telnenix.utility
 {

@@ -146,15 +146,4 @@ namespace IKVM.Runtime
 
 }
 
-// The callers name these only in `using X = IKVM.Runtime.X;` aliases and use nothing in them. Kept as namespaces
-// so that files importing IKVM.Runtime see no extra type names (System.Runtime.CompilerServices.RuntimeHelpers stays unambiguous).
-namespace IKVM.Runtime.RuntimeHelpers { internal static class __Namespace { } }
-namespace IKVM.Runtime.Startup { internal static class __Namespace { } }
-namespace IKVM.Runtime.Extensions { internal static class __Namespace { } }
-namespace IKVM.Runtime.RuntimeCustomJavaException { internal static class __Namespace { } }
 
-namespace IKVM.Internal
-{
-    // The callers only name this namespace in `using` directives; nothing in it is used.
-    internal static class __Namespace { }
-}

@@ -68,8 +68,3 @@ namespace ikvm.io
     }
 }
 
-namespace ikvm.awt
-{
-    // The callers only name this namespace in `using` directives; nothing in it is used.
-    internal static class __Namespace { }
-}

@@ -13,12 +13,9 @@ using javax.naming.directory;
 using javax.naming.spi;
 using javax.xml.@namespace;
 using javax.xml.parsers;
-using javax.xml.validation;
 using javax.xml.xpath;
 using ms.lang.reflection;
 using org.w3c.dom;
-using org.w3c.dom.bootstrap;
-using org.w3c.dom.ls;
 using org.xml.sax;
 using org.xml.sax.helpers;
 #nullable enable

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using IKVM.Internal;
 namespace excel.excel
 {
 /// <summary>

@@ -204,6 +204,9 @@ public class Logger : java.lang.Object, com.telnenix.utility.logging.LoggerMBean
     // Short name used by callers for NEW_LINE.
     public static string fy { get { return NEW_LINE; } }
 
+    // Name used by LogMessageSink for the line separator appended before the stack trace.
+    public static string eol { get { return NEW_LINE; } }
+
 
     [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
     public static string NEW_LINE

@@ -2156,6 +2156,14 @@ namespace com.telnenix.util
 				dialog.useFilter = useFilter;
 			}
 
+			// Short-named accessors the dialog's listeners use to reach its private members (javac access$ methods).
+			internal static JTextArea amut(OEDebugDialog dialog) { return dialog.txtField; }
+			internal static void amuu(OEDebugDialog dialog) { dialog.copyMessageToClipBoard(); }
+			internal static bool amuv(OEDebugDialog dialog) { return dialog.useFilter; }
+			internal static void amux(OEDebugDialog dialog) { dialog.display(); }
+			internal static string amuy(OEDebugDialog dialog) { return dialog.ids; }
+			internal static void amuz(OEDebugDialog dialog, string ids) { dialog.ids = ids; }
+
 			/// <summary>
 			/// The parent must be a JFrame or null, or the cast throws.
 			/// </summary>

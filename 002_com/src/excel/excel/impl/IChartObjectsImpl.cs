@@ -7,7 +7,6 @@ using System.Runtime.InteropServices.ComTypes;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;
-using Extensions = IKVM.Runtime.Extensions;
 
 namespace excel.excel.impl
 {

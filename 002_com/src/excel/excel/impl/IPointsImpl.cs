@@ -10,7 +10,6 @@ using excel;
 using IKVM.Attributes;
 using ikvm.@internal;
 using ikvm.runtime;
-using Runtime = IKVM.Runtime.Startup;
 
 namespace excel.excel.impl
 {

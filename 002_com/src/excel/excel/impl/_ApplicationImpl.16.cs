@@ -14,7 +14,6 @@ using excel.office;
 using excel.office.impl;
 using IKVM.Attributes;
 using ikvm.extensions;
-using IKVM.Internal;
 using IKVM.Runtime;
 using java.util;
 namespace excel.excel.impl

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;
-using IKVM.Internal;
 using com.jniwrapper;
 using com.jniwrapper.win32.automation;
 using com.jniwrapper.win32.automation.impl;

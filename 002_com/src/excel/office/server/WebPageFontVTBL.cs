@@ -11,7 +11,6 @@ using global::com.jniwrapper.win32.ole;
 using global::com.jniwrapper.win32.ole.types;
 using global::excel.office.impl;
 using global::IKVM.Attributes;
-using global::IKVM.Internal;
 
 namespace excel.office.server
 {

@@ -7,8 +7,6 @@ namespace com.telnenix.serialization.brokers.pmd40
 	using Cerealizable = com.telnenix.serialization.Cerealizable;
 	using LineNumberTableAttribute = IKVM.Attributes.LineNumberTableAttribute;
 	using ImplementsAttribute = IKVM.Attributes.ImplementsAttribute;
-	using RuntimeHelpers = IKVM.Runtime.RuntimeHelpers;
-	using RuntimeCustomJavaException = IKVM.Runtime.RuntimeCustomJavaException;
 
     /// <summary>
     /// Broker for option-chain refresh requests. It maps a single block id and logs and returns

@@ -36,8 +36,6 @@ namespace com.telnenix.serialization.brokers.pmd40
 	using Cerealizable = com.telnenix.serialization.Cerealizable;
 	using LineNumberTableAttribute = IKVM.Attributes.LineNumberTableAttribute;
 	using ImplementsAttribute = IKVM.Attributes.ImplementsAttribute;
-	using RuntimeHelpers = IKVM.Runtime.RuntimeHelpers;
-	using RuntimeCustomJavaException = IKVM.Runtime.RuntimeCustomJavaException;
 	
 	
 	

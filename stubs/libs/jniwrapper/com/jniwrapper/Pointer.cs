@@ -39,6 +39,8 @@ namespace com.jniwrapper
 
 		public virtual Parameter getReferencedObject() { return referencedObject; }
 		public virtual void setReferencedObject(Parameter p) { referencedObject = p; }
+		/// <summary>Points at p, or is a null pointer when isNull is set.</summary>
+		public virtual void setReferencedObject(Parameter p, bool isNull) { referencedObject = p; setNull(isNull); }
 
 		public virtual bool isNull() { return isNullPointer && handle == 0L; }
 		public virtual void setNull(bool b)
@@ -48,6 +50,27 @@ namespace com.jniwrapper
 		}
 
 		public virtual long getPointerHandle() { return handle; }
+
+		/// <summary>Makes the target point where this pointer points: a pointer takes the address, a void pointer the address value.</summary>
+		public virtual void castTo(Parameter target) { castAddressTo(handle, target); }
+
+		internal static void castAddressTo(long address, Parameter target)
+		{
+			if (target is Pointer)
+			{
+				Pointer p = (Pointer)target;
+				p.handle = address;
+				p.isNullPointer = address == 0L;
+			}
+			else if (target is Void)
+			{
+				((Void)target).setValue(address);
+			}
+			else
+			{
+				throw new global::java.lang.IllegalArgumentException("A pointer can only be cast to a pointer");
+			}
+		}
 		protected internal virtual void setPointerHandle(long h) { handle = h; isNullPointer = h == 0L; }
 
 		// Address and length of a block that belongs to someone else (e.g. returned by a native call).
@@ -148,6 +171,8 @@ namespace com.jniwrapper
 			public virtual void setValue(long v) { value = v; }
 			public virtual bool isNull() { return value == 0L; }
 			public virtual void setNull() { value = 0L; }
+			/// <summary>Makes the target point at this address (see Pointer.castTo).</summary>
+			public virtual void castTo(Parameter target) { castAddressTo(value, target); }
 
 			public override int getLength() { return PlatformContext.getPointerLength(); }
 			public override void write(DataBuffer db, int offset, bool process) { db.writePointer(offset, value); }

@@ -86,6 +86,9 @@ namespace com.telnenix.api.vwap
 					return utcMillisecondsType;
 				}
 			}
+
+			// Short name used by TimeMethod for UTCmilliseconds.
+			public static TimeType adog { get { return UTCmilliseconds; } }
 			
 			[Serializable]
 			public enum __Enum

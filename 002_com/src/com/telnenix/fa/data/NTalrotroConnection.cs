@@ -96,6 +96,12 @@ public partial class NTalrotroConnection : java.lang.Object
     connection.isReconnecting = reconnecting;
   }
 
+  // Short-named accessors the session event thread uses for private members (javac access$ methods).
+  internal static Session adwj(NTalrotroConnection connection) { return connection.session; }
+  internal static void adwl(NTalrotroConnection connection) { connection.openServices(); }
+  internal static bool adwm(NTalrotroConnection connection) { return connection.connected; }
+  internal static bool adwn(NTalrotroConnection connection) { return connection.isReconnecting; }
+
   public virtual void startBBCommProcess()
   {
     try
@@ -909,6 +915,12 @@ public partial class NTalrotroConnection : java.lang.Object
       NSymbolChangedEvent nsymbolChangedEvent = new NSymbolChangedEvent(0, 2, requestedIdentifier);
       requestedIdentifier.notifySymbolChangedListeners(nsymbolChangedEvent);
     }
+  }
+
+  // Short-named accessor the session event handler uses to call the private processResponseMessage (javac access$ method).
+  internal static void adwr(NTalrotroConnection connection, Message message, Event eventObject)
+  {
+    connection.processResponseMessage(message, eventObject);
   }
 
   private void processResponseMessage(Message message, Event eventObject)

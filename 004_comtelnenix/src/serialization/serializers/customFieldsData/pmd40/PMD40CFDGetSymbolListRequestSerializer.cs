@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using java.util.function;
-using java.util.stream;
 using java.nio;
 using com.telnenix.beans;
 using com.telnenix.beans.customFieldsData;

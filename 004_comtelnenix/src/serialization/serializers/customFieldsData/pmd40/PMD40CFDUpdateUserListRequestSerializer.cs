@@ -4,7 +4,6 @@ using com.telnenix.beans.customFieldsData;
 using java.nio;
 using java.util;
 using java.util.@function;
-using java.util.stream;
 namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 
 {

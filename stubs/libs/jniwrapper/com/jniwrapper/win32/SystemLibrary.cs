@@ -17,6 +17,9 @@ namespace com.jniwrapper.win32.system
 {
 	public class Kernel32 : global::com.jniwrapper.Library
 	{
+		/// <summary>Whether the system takes the Unicode (W) variants of Win32 functions.</summary>
+		public virtual bool isUnicode() { return global::com.jniwrapper.PlatformContext.isUnicode(); }
+
 		public const string NAME = "kernel32";
 		private static Kernel32 instance;
 		public static Kernel32 getInstance() { return instance ?? (instance = new Kernel32()); }

@@ -69,6 +69,9 @@ namespace com.telnenix.fa.data.alert
 		/// </summary>
 		private static BlockingQueue alertQueue;
 
+		// Short-named accessor the push timer task uses to reach the private alertQueue (javac access$ method).
+		internal static BlockingQueue aemf() { return alertQueue; }
+
 		/// <summary>
 		/// Alerts keyed by id. Static, so every instance shares one map.
 		/// </summary>
@@ -167,6 +170,9 @@ namespace com.telnenix.fa.data.alert
 				alertListener.alertsCleared();
 			}
 		}
+
+		// Short-named accessor the push timer task uses to call the private fireAlertsAdded (javac access$ method).
+		internal static void aemg(AlertCollection collection, List alerts) { collection.fireAlertsAdded(alerts); }
 
 		private void fireAlertsAdded(List alerts)
 		{

@@ -6261,6 +6261,9 @@ namespace com.telnenix.fa.data.oe
 			get { return customMessageIds; }
 		}
 
+		// Short name used by ForwardingMessage.isCustomField for customMsgArray.
+		public static int[] anec { get { return customMsgArray; } }
+
 		/// <summary>
 		/// Turns a field id into a readable name. When the guessed name holds a bracketed part,
 		/// only the text inside the brackets is kept. For example, "abc (xyz) def" gives "xyz". An

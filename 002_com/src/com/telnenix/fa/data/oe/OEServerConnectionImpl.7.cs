@@ -1,4 +1,3 @@
-using ikvm.awt;
 using ikvm.lang;
 using ikvm.runtime;
 using System;

@@ -72,6 +72,9 @@ namespace com.telnenix.fa.data.oe
         // Short-named accessors other classes use to reach the private exchangers (javac access$ methods).
         internal static java.util.concurrent.Exchanger agtl() { return accountListEndExchanger; }
         internal static java.util.concurrent.Exchanger agti() { return destinationListEndExchanger; }
+        internal static bool agtj() { return activeDestinationsQueryStillBusy(); }
+        internal static void agtk() { requestAdditionalInformation(); }
+        internal static bool agtm() { return allAccountsQueryStillBusy(); }
         private static OEConnectionProvider connectionProvider;
         private static com.telnenix.fa.data.oe.consolidator.DarkPools darkPools;
         private static object loginSyncObject =  new object();

@@ -173,6 +173,9 @@ namespace com.telnenix.fa.data.oe
 			{
 				PositionSubscriber.LazyInitializationHolder.singleton = new PositionSubscriber(null);
 			}
+
+			// Short-named accessor the outer class uses to read the private singleton (javac access$ method).
+			internal static PositionSubscriber agqh() { return singleton; }
 		}
 	}
 }

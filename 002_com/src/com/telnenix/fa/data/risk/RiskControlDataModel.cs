@@ -407,6 +407,9 @@ namespace com.telnenix.fa.data.risk {
     /// An empty queue is reported as a removal. Otherwise the queue is copied and cleared before
     /// listeners are called, so each listener receives the same batch.
     /// </summary>
+    // Short-named accessor the listen thread's runner uses to call the private fireNewPositionEvent (javac access$ method).
+    internal static void airi(RiskControlDataModel model) { model.fireNewPositionEvent(); }
+
     private void fireNewPositionEvent() {
       if (this.newPositions.size() == 0)
         this.fireRemovedPositionEvent();
@@ -533,6 +536,9 @@ namespace com.telnenix.fa.data.risk {
 
       public static void InitializeStatics() {
       }
+
+      // Short-named accessor for the owning model (javac access$ method).
+      internal static RiskControlDataModel airv(ListenThread thread) { return thread.OwnerModel; }
 
       public ListenThread(RiskControlDataModel risk) {
         this.OwnerModel = risk;

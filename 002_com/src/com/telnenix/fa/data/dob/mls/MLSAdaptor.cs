@@ -141,6 +141,12 @@ namespace com.telnenix.fa.data.dob.mls
 			}
 		}
 		
+		// Short-named accessor the depth listener uses to call the private queueEntry (javac access$ method).
+		internal static void afet(MLSAdaptor adaptor, MLSDobEntry entry)
+		{
+			adaptor.queueEntry(entry);
+		}
+
 		private void queueEntry(MLSDobEntry entry)
 		{
 			try

@@ -17,6 +17,9 @@ namespace com.telnenix.fa.data.oe.positions
 			private LazyInitializationHolder()
 			{
 			}
+
+			// Short-named accessor the outer class uses to read the private singleton (javac access$ method).
+			internal static OEFieldDataCollectionAggregationGroups aifh() { return dataCollection; }
 		}
 	}
 }

@@ -3,7 +3,6 @@ using IKVM.Attributes;
 using java.lang;
 using com.google.common.@base;
 using akka.actor;
-using akka.serialization;
 using java.util;
 using java.util.concurrent.atomic;
 using java.util.regex;

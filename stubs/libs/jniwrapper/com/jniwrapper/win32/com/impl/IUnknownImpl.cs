@@ -12,7 +12,7 @@ namespace com.jniwrapper.win32.com.impl
 		private static readonly global::com.jniwrapper.win32.com.types.IID _iid = global::com.jniwrapper.win32.com.types.IID.create(INTERFACE_IDENTIFIER);
 
 		/// <summary>The null pointer passed for an absent interface argument.</summary>
-		public static readonly global::com.jniwrapper.Pointer.Void PTR_NULL = new global::com.jniwrapper.Pointer.Void();
+		public static readonly IUnknownImpl PTR_NULL = new IUnknownImpl();
 
 		public static bool DebugComfyJ = global::java.lang.Boolean.getBoolean("comfyj.debug");
 
@@ -37,6 +37,12 @@ namespace com.jniwrapper.win32.com.impl
 		}
 
 		public IUnknownImpl() { }
+
+		/// <summary>Wraps the interface pointer a void pointer holds.</summary>
+		public IUnknownImpl(global::com.jniwrapper.Pointer.Void pointer)
+		{
+			if (pointer != null) setValue(pointer.getValue());
+		}
 
 		public IUnknownImpl(IUnknownImpl that)
 		{
@@ -103,6 +109,15 @@ namespace com.jniwrapper.win32.com.impl
 			global::com.jniwrapper.win32.HResult hr = new global::com.jniwrapper.win32.HResult();
 			invokeVirtualMethod(slot, parameterCount, hr, parameters);
 			if (hr.isError()) throw new global::com.jniwrapper.win32.com.ComException((int)hr.getValue());
+			return hr;
+		}
+
+		/// <summary>As above; with checkResult false a failed HRESULT is returned instead of thrown.</summary>
+		public virtual global::com.jniwrapper.win32.HResult invokeStandardVirtualMethod(int slot, byte parameterCount, global::com.jniwrapper.Parameter[] parameters, bool checkResult)
+		{
+			global::com.jniwrapper.win32.HResult hr = new global::com.jniwrapper.win32.HResult();
+			invokeVirtualMethod(slot, parameterCount, hr, parameters);
+			if (checkResult && hr.isError()) throw new global::com.jniwrapper.win32.com.ComException((int)hr.getValue());
 			return hr;
 		}
 

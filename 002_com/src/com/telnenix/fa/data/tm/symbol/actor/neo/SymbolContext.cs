@@ -11,7 +11,6 @@ using com.telnenix.util;
 using java.lang;
 using java.util;
 using java.util.concurrent;
-using java.util.stream;
 using org.slf4j;
 using scala.concurrent.duration;
 
