@@ -3,7 +3,6 @@ using com.telnenix.beans;
 using com.telnenix.beans.customFieldsData;
 using java.nio;
 using java.util;
-using java.util.@function;
 namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 
 {

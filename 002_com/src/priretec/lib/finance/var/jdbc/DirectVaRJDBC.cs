@@ -6,7 +6,6 @@ using IKVM.Runtime;
 using java.io;
 using java.lang;
 using java.net;
-using java.sql;
 using java.text;
 using java.util;
 using javax.swing.table;
