@@ -64,11 +64,6 @@ namespace DraroTo
         private void btnLogin_Click(object sender, RibbonControlEventArgs e)
         {
             Properties.Settings settings = Properties.Settings.Default;
-            if (string.IsNullOrEmpty(settings.MarketDataServer) || settings.MarketDataPort <= 0)
-            {
-                MessageBox.Show("No market-data server is configured (MarketDataServer, MarketDataPort).", "Telnenix Customer Data", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
             using (frmLogin login = new frmLogin(settings.UserName, settings.Domain))
             {
                 if (login.ShowDialog() != DialogResult.OK)

@@ -44,11 +44,6 @@ namespace DraroTo
         private void CheckForUpdates()
         {
             RouterAddressSection section = ConfigurationManager.GetSection("routerAddresses") as RouterAddressSection;
-            if (section == null || section.Servers.Count == 0)
-            {
-                log.Info("No update routers are configured; the update check is skipped.");
-                return;
-            }
             string[] routers = section.Servers.Cast<RouterConfig>().Select(r => r.Address + ":" + r.Port).ToArray();
             Version running = typeof(ThisAddIn).Assembly.GetName().Version;
 

@@ -15,9 +15,9 @@ namespace MarketDataServer
         // Login types (the message of the login packet, group 0).
         private const short LoginStrongSecondary = 8, LoginStrongSecure = 10, LoginStrongPrimary = 11, LoginProof = 7;
         // Error codes the client knows (ServerConstants, PendingRequest.getErrorMessage).
-        private const int LoginRefused = 8200;       // NERR_SUB_CONNECTIONREFUSED
-        private const int ServiceNotFound = 8207;    // NERR_SUB_SERVICENOTFOUND
-        private const int InvalidRequest = 8210;     // NERR_SUB_INVALIDREQ
+        private const int LoginRefused = ExcelUpdater.UpdaterImpl.ServerConstants.NERR_SUB_CONNECTIONREFUSED;
+        private const int ServiceNotFound = ExcelUpdater.UpdaterImpl.ServerConstants.NERR_SUB_SERVICENOTFOUND;
+        private const int InvalidRequest = ExcelUpdater.UpdaterImpl.ServerConstants.NERR_SUB_INVALIDREQ;
         private const int SymbolNotFound = 4352;
         // The login body starts with NSubConnection.versionPacket (8 bytes) and the ints 2, 201, 0.
         private const int LoginPreamble = 8 + 12;

@@ -7,19 +7,9 @@ namespace Microsoft.Office.Tools
     public abstract class AddInBase : IEntryPoint
     {
         private IServiceProvider hostContext;
-        private Ribbon.IRibbonExtension[] ribbons;
-
         public event EventHandler Startup;
 
         public event EventHandler Shutdown;
-
-        /// <summary>The add-in's ribbons, created once (the host shows their buttons).</summary>
-        public Ribbon.IRibbonExtension[] GetRibbons()
-        {
-            if (ribbons == null)
-                ribbons = CreateRibbonObjects() ?? new Ribbon.IRibbonExtension[0];
-            return ribbons;
-        }
 
         /// <summary>An object of the host by its type, e.g. the Excel Application.</summary>
         protected T GetHostItem<T>(Type type, string cookie)

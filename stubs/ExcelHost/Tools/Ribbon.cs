@@ -97,13 +97,5 @@ namespace Microsoft.Office.Tools.Ribbon
         }
 
         public event RibbonControlEventHandler Click;
-
-        /// <summary>Host side: the user clicks the button.</summary>
-        public void PerformClick()
-        {
-            RibbonControlEventHandler handler = Click;
-            if (handler != null)
-                handler(this, new RibbonControlEventArgs(this));
-        }
     }
 }
