@@ -74,7 +74,7 @@ namespace java.util
             return sb.Append(']').ToString();
         }
 
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return new __IteratorEnumerator(this); }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return new global::ikvm.lang.IterableEnumerator(this); }
     }
 
     public abstract class AbstractList : AbstractCollection, List

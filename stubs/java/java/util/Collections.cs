@@ -93,7 +93,7 @@ namespace java.util
                 public bool retainAll(Collection x) { throw No(); }
                 public void clear() { throw No(); }
                 public override string toString() { return __JU.Str(c); }
-                System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return new __IteratorEnumerator(this); }
+                System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return new global::ikvm.lang.IterableEnumerator(this); }
             }
 
             internal sealed class Itr : global::java.lang.Object, ListIterator
@@ -180,7 +180,7 @@ namespace java.util
                 public bool retainAll(Collection x) { lock (mutex) return c.retainAll(x); }
                 public void clear() { lock (mutex) c.clear(); }
                 public override string toString() { lock (mutex) return __JU.Str(c); }
-                System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return new __IteratorEnumerator(this); }
+                System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return new global::ikvm.lang.IterableEnumerator(this); }
             }
 
             internal sealed class SList : SCollection, List

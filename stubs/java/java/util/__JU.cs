@@ -39,27 +39,7 @@ namespace java.util
 
         public static string Str(object o)
         {
-            if (o == null) return "null";
-            var s = o as string;
-            if (s != null) return s;
-            var jo = o as global::java.lang.Object;
-            if (jo != null) return jo.toString();
-            if (o is bool) return (bool)o ? "true" : "false";
-            if (o is double) return DoubleStr((double)o);
-            if (o is float) return DoubleStr((float)o);
-            return o.ToString();
-        }
-
-        public static string DoubleStr(double d)
-        {
-            if (double.IsNaN(d)) return "NaN";
-            if (double.IsPositiveInfinity(d)) return "Infinity";
-            if (double.IsNegativeInfinity(d)) return "-Infinity";
-            if (d == System.Math.Floor(d) && System.Math.Abs(d) < 1e7) return d.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
-            double a = System.Math.Abs(d);
-            if (a >= 1e-3 && a < 1e7) return d.ToString("R", System.Globalization.CultureInfo.InvariantCulture);
-            string r = d.ToString("0.0################E0", System.Globalization.CultureInfo.InvariantCulture);
-            return r;
+            return global::java.lang.Object.__toJava(o);
         }
 
         public static int Compare(object a, object b, Comparator c)
@@ -101,17 +81,5 @@ namespace java.util
             if (r.Length > n) r[n] = null;
             return r;
         }
-    }
-
-    /// <summary>Lets C# foreach walk a Java Iterable, as IKVM does.</summary>
-    internal sealed class __IteratorEnumerator : System.Collections.IEnumerator
-    {
-        private readonly global::java.lang.Iterable src;
-        private Iterator it;
-        private object cur;
-        public __IteratorEnumerator(global::java.lang.Iterable src) { this.src = src; it = src.iterator(); }
-        public bool MoveNext() { if (it.hasNext()) { cur = it.next(); return true; } cur = null; return false; }
-        public object Current { get { return cur; } }
-        public void Reset() { it = src.iterator(); cur = null; }
     }
 }

@@ -33,6 +33,7 @@ namespace java.util.concurrent
         /// <summary>Waits up to ms milliseconds (negative: forever); false when the time ran out.</summary>
         public static bool Wait(object monitor, long ms)
         {
+            global::java.lang.Thread.__checkInterrupt();
             try
             {
                 if (ms < 0) { System.Threading.Monitor.Wait(monitor); return true; }
@@ -40,7 +41,7 @@ namespace java.util.concurrent
             }
             catch (System.Threading.ThreadInterruptedException)
             {
-                throw new global::java.lang.InterruptedException();
+                throw global::java.lang.Thread.__interrupted();
             }
         }
 
