@@ -53,7 +53,6 @@ namespace akka.actor
 
     public interface PossiblyHarmful { }
 
-    public interface NoSerializationVerificationNeeded { }
 
     // Base class of actors written in Java: messages arrive at onReceive, one at a time.
     public abstract class UntypedActor : java.lang.Object, Actor
@@ -269,9 +268,7 @@ namespace akka.actor
 
     public class DeathPactException : AkkaException
     {
-        private readonly ActorRef dead;
-        public DeathPactException(ActorRef dead) : base("Monitored actor [" + scala.__S.str(dead) + "] terminated") { this.dead = dead; }
-        public ActorRef deadActor() { return dead; }
+        public DeathPactException(ActorRef dead) : base("Monitored actor [" + scala.__S.str(dead) + "] terminated") { }
     }
 
     public class InvalidActorNameException : AkkaException

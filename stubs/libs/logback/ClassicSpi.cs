@@ -173,7 +173,7 @@ namespace ch.qos.logback.classic
             if (fmt == null || fmt == "ISO8601") fmt = "yyyy-MM-dd HH:mm:ss,SSS";
             int comma = fmt.IndexOf(", ", System.StringComparison.Ordinal);
             if (comma >= 0) fmt = fmt.Substring(0, comma);
-            return new global::ch.qos.logback.core.util.CachingDateFormatter(fmt).format(millis);
+            return new global::java.text.SimpleDateFormat(fmt).format(new global::java.util.Date(millis));
         }
 
         // Shortens "a.b.c.Name" to at most length characters by reducing leading segments to initials.

@@ -1,4 +1,4 @@
-// Stand-in for logback core (ch.qos.logback.core Context, ContextBase, Appender, AppenderBase, Layout, LayoutBase; .spi ContextAware, ContextAwareBase, ContextAwareImpl, LifeCycle; .status; .util CachingDateFormatter; .helpers CyclicBuffer, NOPAppender; .boolex; .pattern; .joran.spi JoranException; .sift AppenderFactory), written from this project's callers.
+// Stand-in for logback core (ch.qos.logback.core Context, ContextBase, Appender, AppenderBase, Layout, LayoutBase; .spi ContextAware, ContextAwareBase, ContextAwareImpl, LifeCycle; .status; .helpers CyclicBuffer, NOPAppender; .boolex; .pattern; .joran.spi JoranException; .sift AppenderFactory), written from this project's callers.
 namespace ch.qos.logback.core
 {
     public interface Context
@@ -217,32 +217,6 @@ namespace ch.qos.logback.core.status
                 if (list.Count > 150) list.RemoveAt(0);
             }
             if (status.getLevel() >= Status.WARN) System.Console.Error.WriteLine(status.toString());
-        }
-    }
-}
-
-namespace ch.qos.logback.core.util
-{
-    // Formats a time in milliseconds with a SimpleDateFormat pattern, reusing the text within the same second.
-    public class CachingDateFormatter : global::java.lang.Object
-    {
-        private readonly global::java.text.SimpleDateFormat sdf;
-        private long lastTimestamp = -1;
-        private string cachedStr;
-
-        public CachingDateFormatter(string pattern) { sdf = new global::java.text.SimpleDateFormat(pattern); }
-
-        public string format(long now)
-        {
-            lock (this)
-            {
-                if (now != lastTimestamp)
-                {
-                    lastTimestamp = now;
-                    cachedStr = sdf.format(new global::java.util.Date(now));
-                }
-                return cachedStr;
-            }
         }
     }
 }

@@ -29,7 +29,6 @@ namespace ch.qos.logback.core.spi
         // Builds the component of a new key (the typed buildComponent of each tracker).
         internal abstract object __buildComponent(string key);
 
-        public virtual int getComponentCount() { lock (this) return liveMap.size() + lingerersMap.size(); }
 
         public virtual void setMaxComponents(int maxComponents) { this.maxComponents = maxComponents; }
 

@@ -29,8 +29,6 @@ namespace com.jniwrapper
 			return LicenseVerifier.CreateError(kind + ": " + message);
 		}
 
-		public virtual string getProductName() { return productName; }
-		public virtual string getProductVersion() { return productVersion; }
 
 		/// <summary>Checks the licence (once); throws if it is missing or not valid.</summary>
 		public virtual void c()

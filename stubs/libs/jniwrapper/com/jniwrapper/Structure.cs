@@ -87,7 +87,6 @@ namespace com.jniwrapper
 		public virtual Parameter[] getMembers() { return members; }
 		public virtual Parameter getMember(int i) { return members[i]; }
 		public virtual int getMembersCount() { return members.Length; }
-		public virtual int getMemberOffset(int i) { return offsets[i]; }
 		public virtual int getAlignment() { return alignment; }
 		public virtual int getAlignmentHint() { return alignment; }
 

@@ -14,7 +14,6 @@ namespace com.jniwrapper.win32.automation
 			this.dispatch = dispatch;
 		}
 
-		public virtual IDispatch getDispatch() { return dispatch; }
 
 		/// <summary>Wraps a Java value (or a parameter) into a VARIANT.</summary>
 		public static global::com.jniwrapper.win32.automation.types.Variant asVariant(object value)

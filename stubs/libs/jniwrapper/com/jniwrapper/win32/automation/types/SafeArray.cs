@@ -44,10 +44,7 @@ namespace com.jniwrapper.win32.automation.types
 			for (int i = 0; i < elements.Length; i++) elements[i] = (global::com.jniwrapper.Parameter)that.elements[i].clone();
 		}
 
-		public virtual int getDimensionCount() { return bounds.Length; }
 		public virtual SafeArrayBound[] getBounds() { return bounds; }
-		public virtual global::java.lang.Class getElementClass() { return elementClass; }
-		public virtual int getTotalElementCount() { return elements.Length; }
 		public virtual int getLowerBound(int dimension) { return bounds[dimension].getLowerBound(); }
 		public virtual int getUpperBound(int dimension) { return bounds[dimension].getLowerBound() + bounds[dimension].getCount() - 1; }
 

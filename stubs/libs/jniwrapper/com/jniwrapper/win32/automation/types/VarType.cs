@@ -20,7 +20,6 @@ namespace com.jniwrapper.win32.automation.types
 
 		public static bool isVector(int vt) { return (vt & VT_VECTOR) != 0; }
 		public static bool isArray(int vt) { return (vt & VT_ARRAY) != 0; }
-		public static bool isByRef(int vt) { return (vt & VT_BYREF) != 0; }
 
 		// A type that may be stored in a VARIANT (alone, by reference or as an array).
 		public static bool isValidVarType(int vt)

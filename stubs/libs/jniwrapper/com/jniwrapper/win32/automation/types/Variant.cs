@@ -53,8 +53,6 @@ namespace com.jniwrapper.win32.automation.types
 		// ---- type ----
 
 		public virtual VarType getVt() { return new VarType(vt & 0xFFFF); }
-		public virtual int getVariantType() { return vt & 0xFFFF; }
-		public virtual void setVt(int varType) { vt = (short)varType; }
 		public virtual bool isEmpty() { return vt == VarType.VT_EMPTY; }
 		public virtual bool isNull() { return vt == VarType.VT_NULL; }
 
@@ -119,7 +117,6 @@ namespace com.jniwrapper.win32.automation.types
 		public virtual global::com.jniwrapper.win32.automation.IDispatch getPdispVal() { return held<global::com.jniwrapper.win32.automation.impl.IDispatchImpl>(VarType.VT_DISPATCH); }
 		public virtual global::com.jniwrapper.win32.com.IUnknown getPunkVal() { return held<global::com.jniwrapper.win32.com.impl.IUnknownImpl>(VarType.VT_UNKNOWN); }
 		public virtual SafeArray getSafeArray() { return held<SafeArray>(VarType.VT_ARRAY); }
-		public virtual SafeArray getParray() { return getSafeArray(); }
 		public virtual global::com.jniwrapper.Pointer getPvRecord() { return byRef(VarType.VT_RECORD, new global::com.jniwrapper.Pointer.Void()); }
 
 		// ---- by-reference members ----
@@ -141,7 +138,6 @@ namespace com.jniwrapper.win32.automation.types
 		public virtual global::com.jniwrapper.Pointer getPcyVal() { return byRef(VarType.VT_CY, new global::com.jniwrapper.win32.com.types.CY()); }
 		public virtual global::com.jniwrapper.Pointer getPdate() { return byRef(VarType.VT_DATE, new global::com.jniwrapper.win32.com.types.Date()); }
 		public virtual global::com.jniwrapper.Pointer getPbstrVal() { return byRef(VarType.VT_BSTR, new BStr()); }
-		public virtual global::com.jniwrapper.Pointer getPunkValRef() { return byRef(VarType.VT_UNKNOWN, new global::com.jniwrapper.win32.com.impl.IUnknownImpl()); }
 		public virtual global::com.jniwrapper.Pointer getPpunkVal() { return byRef(VarType.VT_UNKNOWN, new global::com.jniwrapper.win32.com.impl.IUnknownImpl()); }
 		public virtual global::com.jniwrapper.Pointer getPpdispVal() { return byRef(VarType.VT_DISPATCH, new global::com.jniwrapper.win32.automation.impl.IDispatchImpl()); }
 		public virtual global::com.jniwrapper.Pointer getPparray() { return byRef(VarType.VT_ARRAY, new SafeArray()); }

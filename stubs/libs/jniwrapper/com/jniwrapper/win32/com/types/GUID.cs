@@ -78,15 +78,6 @@ namespace com.jniwrapper.win32.com.types
 			return b;
 		}
 
-		public virtual long getData1() { return data1.getValue(); }
-		public virtual int getData2() { return (int)data2.getValue(); }
-		public virtual int getData3() { return (int)data3.getValue(); }
-		public virtual byte[] getData4()
-		{
-			byte[] r = new byte[8];
-			global::System.Array.Copy(toByteArray(), 8, r, 0, 8);
-			return r;
-		}
 
 		public virtual bool isNull()
 		{
