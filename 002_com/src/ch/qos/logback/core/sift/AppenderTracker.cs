@@ -12,7 +12,6 @@ using ch.qos.logback.core.helpers;
 using ch.qos.logback.core.joran.spi;
 using ch.qos.logback.core.spi;
 using ch.qos.logback.core.status;
-using ch.qos.logback.core.util;
 
 namespace ch.qos.logback.core.sift
 {
