@@ -48,6 +48,21 @@ namespace com
 
                                     internal Cancellable schedulerCancel;
 
+                                    internal static FiniteDuration DURATION_INITIAL;
+
+                                    internal static FiniteDuration DURATION_UPDATE;
+
+                                    /// <summary>
+                                    /// The listeners (actors) of each requested symbol key.
+                                    /// </summary>
+                                    internal HashMultimap symbolListeners;
+
+                                    /// <summary>
+                                    /// Symbol groups changed since the last delta tick, by the
+                                    /// listener they go to.
+                                    /// </summary>
+                                    internal HashMultimap stagedDeltaUpdates;
+
                                     private static int[] instructionOrdinals;
 
                                     public static ActSymbolSubscribe ACT_SYMBOL_SUBSCRIBE
@@ -422,7 +437,7 @@ namespace com
                                             actorref = SymbolContext.create(getContext(), requestsymbolkey);
                                             allContexts.put(requestsymbolkey, actorref);
                                         }
-                                        actorref.tell(new ActSymbolMLS(SymbolInstruction.algg, multilegmessageset.getLegs(), requestsymbolkey), getSelf());
+                                        actorref.tell(new ActSymbolMLS(SymbolInstruction.SubscribeInstance, multilegmessageset.getLegs(), requestsymbolkey), getSelf());
                                         ActorRef actorref1 = getSender();
                                         // Unlike addListenerKey, the count is logged even when the
                                         // listener was already registered.

@@ -353,10 +353,10 @@ namespace com.telnenix.serialization
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private object deserializeUpstreamBean(Cerealizable message)
 		{
-			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.PROTOCOL));
+			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
-				FrameworkBroker upstreamBroker = protocolContainer.getUpstreamBroker(message.getHeader().getInt(BrokerConst.SERVICE_TYPE));
+				FrameworkBroker upstreamBroker = protocolContainer.getUpstreamBroker(message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE));
 				if (upstreamBroker != null)
 				{
 					FrameworkBeanSerializer serializer = upstreamBroker.getSerializer(message);
@@ -373,10 +373,10 @@ namespace com.telnenix.serialization
 		private object deserializeDownstreamBean(Cerealizable message)
 		{
 			FrameworkBeanSerializer frameworkBeanSerializer = null;
-			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.PROTOCOL));
+			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
-				FrameworkBroker downstreamBroker = protocolContainer.getDownstreamBroker(message.getHeader().getInt(BrokerConst.SERVICE_TYPE));
+				FrameworkBroker downstreamBroker = protocolContainer.getDownstreamBroker(message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE));
 				if (downstreamBroker != null)
 				{
 					frameworkBeanSerializer = downstreamBroker.getSerializer(message);
@@ -386,14 +386,14 @@ namespace com.telnenix.serialization
 					// Only the downstream path warns about a missing broker or serializer. The
 					// upstream and update paths return null quietly after the container's own
 					// error log.
-					protocolLogger.warn(new StringBuilder("DIDN'T FIND BROKER FOR DESERIALIZATION. ").append(message.getHeader().getInt(BrokerConst.SERVICE_TYPE)).toString());
+					protocolLogger.warn(new StringBuilder("DIDN'T FIND BROKER FOR DESERIALIZATION. ").append(message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE)).toString());
 				}
 				// Also reached when the broker is null, so a missing broker logs both warnings.
 				if (frameworkBeanSerializer != null)
 				{
 					return frameworkBeanSerializer.deserialize(message);
 				}
-				protocolLogger.warn(new StringBuilder("DIDN'T FIND SERIALIZER FOR DESERIALIZATION. ").append(message.getHeader().getInt(BrokerConst.MESSAGE_ID)).toString());
+				protocolLogger.warn(new StringBuilder("DIDN'T FIND SERIALIZER FOR DESERIALIZATION. ").append(message.getHeader().getInt(BrokerConst.HDR_MSG_ID)).toString());
 			}
 			return null;
 		}
@@ -401,7 +401,7 @@ namespace com.telnenix.serialization
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private object deserializeUpdate(Cerealizable message)
 		{
-			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.PROTOCOL));
+			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer == null)
 			{
 				return null;
@@ -469,21 +469,21 @@ namespace com.telnenix.serialization
 			}
 			try
 			{
-				map[Cerealizable.MessageType.OTHER.ordinal()] = 6;
+				map[Cerealizable.MessageType.ERROR.ordinal()] = 6;
 			}
 			catch (NoSuchFieldError)
 			{
 			}
 			try
 			{
-				map[Cerealizable.MessageType.UPSTREAM.ordinal()] = 3;
+				map[Cerealizable.MessageType.SUBMISSION.ordinal()] = 3;
 			}
 			catch (NoSuchFieldError)
 			{
 			}
 			try
 			{
-				map[Cerealizable.MessageType.DOWNSTREAM.ordinal()] = 2;
+				map[Cerealizable.MessageType.RESPONSE.ordinal()] = 2;
 			}
 			catch (NoSuchFieldError)
 			{
@@ -544,10 +544,10 @@ namespace com.telnenix.serialization
 				protocolLogger.error("Unable to serialize bean from null message.");
 				return null;
 			}
-			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.PROTOCOL));
+			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
-				FrameworkBroker upstreamBroker = protocolContainer.getUpstreamBroker(message.getHeader().getInt(BrokerConst.SERVICE_TYPE));
+				FrameworkBroker upstreamBroker = protocolContainer.getUpstreamBroker(message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE));
 				if (upstreamBroker != null)
 				{
 					FrameworkBeanSerializer serializer = upstreamBroker.getSerializer(message);
@@ -565,20 +565,20 @@ namespace com.telnenix.serialization
 		{
 			// A missing protocol is only logged here. The lookup below still runs and fails,
 			// logging again with a stack trace.
-			string protocol = message.getHeader().getString(BrokerConst.PROTOCOL);
+			string protocol = message.getHeader().getString(BrokerConst.HDR_PROTOCOL);
 			if (protocol == null)
 			{
 				protocolLogger.error(new object[]
 				{
 					"No Protocol in header",
-					Logger.LINE_SEPARATOR,
+					Logger.NEW_LINE,
 					message.getHeader().toString(2)
 				});
 			}
-			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.PROTOCOL));
+			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
-				FrameworkBroker downstreamBroker = protocolContainer.getDownstreamBroker(message.getHeader().getInt(BrokerConst.SERVICE_TYPE));
+				FrameworkBroker downstreamBroker = protocolContainer.getDownstreamBroker(message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE));
 				if (downstreamBroker != null)
 				{
 					FrameworkBeanSerializer serializer = downstreamBroker.getSerializer(message);
@@ -594,7 +594,7 @@ namespace com.telnenix.serialization
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ByteBuffer serializeUpdate(Cerealizable message, ByteBuffer buffer)
 		{
-			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.PROTOCOL));
+			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
 				FrameworkBroker updateBroker = protocolContainer.getUpdateBroker();
@@ -618,7 +618,7 @@ namespace com.telnenix.serialization
 				protocolLogger.error("Unable to serialize a null message.");
 				return null;
 			}
-			string protocol = message.getHeader().getString(BrokerConst.PROTOCOL);
+			string protocol = message.getHeader().getString(BrokerConst.HDR_PROTOCOL);
 			ProtocolContainer protocolContainer = getProtocolContainer(protocol);
 			if (protocolContainer != null)
 			{
@@ -651,8 +651,8 @@ namespace com.telnenix.serialization
 				protocolLogger.error("Unable to serialize a null bean.");
 				return null;
 			}
-			string protocol = message.getHeader().getString(BrokerConst.PROTOCOL);
-			int serviceType = message.getHeader().getInt(BrokerConst.SERVICE_TYPE);
+			string protocol = message.getHeader().getString(BrokerConst.HDR_PROTOCOL);
+			int serviceType = message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE);
 			ProtocolContainer protocolContainer = getProtocolContainer(protocol);
 			if (protocolContainer != null)
 			{
@@ -666,7 +666,7 @@ namespace com.telnenix.serialization
 						// A nonzero MESSAGE_SIZE in the header overrides the size the serializer
 						// computes. Either way the header size is added, so a 40-byte body with a
 						// 16-byte header needs 56 bytes.
-						int num = message.getHeader().getInt(BrokerConst.MESSAGE_SIZE);
+						int num = message.getHeader().getInt(BrokerConst.HDR_PAYLOAD_SIZE);
 						if (num == 0)
 						{
 							num = serializer.getSerializeSize(message);
@@ -854,14 +854,14 @@ namespace com.telnenix.serialization
 			object result = null;
 			// Message types other than UPSTREAM, REQUEST, DOWNSTREAM and UPDATE produce null
 			// without logging.
-			Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.MESSAGE_TYPE);
-			if (messageType == Cerealizable.MessageType.UPSTREAM || messageType == Cerealizable.MessageType.REQUEST)
+			Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.HDR_MSG_TYPE);
+			if (messageType == Cerealizable.MessageType.SUBMISSION || messageType == Cerealizable.MessageType.REQUEST)
 			{
 				result = deserializeUpstreamBean(fmMsg);
 			}
 			else
 			{
-				if (messageType == Cerealizable.MessageType.DOWNSTREAM)
+				if (messageType == Cerealizable.MessageType.RESPONSE)
 				{
 					result = deserializeDownstreamBean(fmMsg);
 				}
@@ -902,7 +902,7 @@ namespace com.telnenix.serialization
 			}
 			// Null result means an unknown protocol or no matching serializer. The error is logged
 			// by the lookup, not here.
-			FrameworkPacketBroker packetBroker = getPacketBroker(pktMsg.getHeader().getString(BrokerConst.PROTOCOL));
+			FrameworkPacketBroker packetBroker = getPacketBroker(pktMsg.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (packetBroker != null)
 			{
 				FrameworkPacketSerializer serializer = packetBroker.getSerializer(pktMsg);
@@ -942,9 +942,9 @@ namespace com.telnenix.serialization
 		public virtual int getSerializeSize(Cerealizable fmMsg)
 		{
 			int num = 0;
-			string protocol = fmMsg.getHeader().getString(BrokerConst.PROTOCOL);
-			int serviceType = fmMsg.getHeader().getInt(BrokerConst.SERVICE_TYPE);
-			Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.MESSAGE_TYPE);
+			string protocol = fmMsg.getHeader().getString(BrokerConst.HDR_PROTOCOL);
+			int serviceType = fmMsg.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE);
+			Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.HDR_MSG_TYPE);
 			// Returns 0 when no broker or serializer matches, which also covers PACKET and OTHER
 			// types. Unlike serializeUpstreamMessage, this size does not include the header.
 			FrameworkBroker broker = getBroker(messageType, protocol, serviceType);
@@ -970,7 +970,7 @@ namespace com.telnenix.serialization
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ByteBuffer serializeBean(Cerealizable fmMsg, ByteBuffer buffer)
 		{
-			Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.MESSAGE_TYPE);
+			Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.HDR_MSG_TYPE);
 			// An existing payload wins over the bean: it is returned as the buffer, and position
 			// is moved to limit so it reads as already written. The buffer the caller passed in is
 			// then ignored.
@@ -983,13 +983,13 @@ namespace com.telnenix.serialization
 			{
 				// UPSTREAM and REQUEST share the upstream brokers. Other types (PACKET, OTHER, or
 				// a null type) leave the buffer unchanged.
-				if (messageType == Cerealizable.MessageType.UPSTREAM || messageType == Cerealizable.MessageType.REQUEST)
+				if (messageType == Cerealizable.MessageType.SUBMISSION || messageType == Cerealizable.MessageType.REQUEST)
 				{
 					buffer = serializeUpstreamBean(fmMsg, buffer);
 				}
 				else
 				{
-					if (messageType == Cerealizable.MessageType.DOWNSTREAM)
+					if (messageType == Cerealizable.MessageType.RESPONSE)
 					{
 						buffer = serializeDownstreamBean(fmMsg, buffer);
 					}
@@ -1013,7 +1013,7 @@ namespace com.telnenix.serialization
 				protocolLogger.error("Unable to serialize header from null message.");
 				return null;
 			}
-			ProtocolContainer protocolContainer = getProtocolContainer(msg.getHeader().getString(BrokerConst.PROTOCOL));
+			ProtocolContainer protocolContainer = getProtocolContainer(msg.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
 				FrameworkHeaderSerializer downstreamHeaderSerializer = protocolContainer.getDownstreamHeaderSerializer();
@@ -1028,7 +1028,7 @@ namespace com.telnenix.serialization
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ByteBuffer serializeMessage(Cerealizable fmMsg, ByteBuffer buffer)
 		{
-			Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.MESSAGE_TYPE);
+			Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.HDR_MSG_TYPE);
 			// DOWNSTREAM (2) and UPDATE (5) both go through the packet broker. UPSTREAM and
 			// REQUEST (3, 4) go through the upstream header and bean path. PACKET and OTHER are
 			// not serialized, and the buffer comes back unchanged.
@@ -1064,7 +1064,7 @@ namespace com.telnenix.serialization
 				protocolLogger.error("Unable to serialize header from null message.");
 				return null;
 			}
-			ProtocolContainer protocolContainer = getProtocolContainer(msg.getHeader().getString(BrokerConst.PROTOCOL));
+			ProtocolContainer protocolContainer = getProtocolContainer(msg.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
 				FrameworkHeaderSerializer upstreamHeaderSerializer = protocolContainer.getUpstreamHeaderSerializer();

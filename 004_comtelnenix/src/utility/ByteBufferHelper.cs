@@ -46,7 +46,7 @@ namespace com.telnenix.utility
 
 		private static Timer debugTimer;
 
-		private static ThreadLocal localByteArray = new ByteBufferHelper_1();
+		private static ThreadLocal localByteArray = new ByteBufferThreadLocal();
 
 		static ByteBufferHelper()
 		{

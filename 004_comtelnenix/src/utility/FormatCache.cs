@@ -28,7 +28,7 @@ namespace com.telnenix.utility
 		/// </summary>
 		[NonSerialized]
 		[Modifiers(Modifiers.Private | Modifiers.Final | Modifiers.Static | Modifiers.Transient), Signature("Ljava/lang/ThreadLocal<Ljava/text/DateFormat;>;")]
-		private static readonly ThreadLocal timeFormatFull = new n();
+		private static readonly ThreadLocal timeFormatFull = new TimeFormatThreadLocal();
 
 		[NonSerialized]
 		[Modifiers(Modifiers.Private | Modifiers.Final | Modifiers.Static | Modifiers.Transient), Signature("Ljava/lang/ThreadLocal<Ljava/text/DateFormat;>;")]

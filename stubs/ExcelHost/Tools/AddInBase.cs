@@ -47,6 +47,11 @@ namespace Microsoft.Office.Tools
             return new Ribbon.IRibbonExtension[0];
         }
 
+        internal Ribbon.IRibbonExtension[] RibbonObjects()
+        {
+            return CreateRibbonObjects();
+        }
+
         void IEntryPoint.Initialize(IServiceProvider hostContext)
         {
             this.hostContext = hostContext;

@@ -97,5 +97,13 @@ namespace Microsoft.Office.Tools.Ribbon
         }
 
         public event RibbonControlEventHandler Click;
+
+        /// <summary>Host side: the user clicks the button.</summary>
+        public void PerformClick()
+        {
+            RibbonControlEventHandler handler = Click;
+            if (handler != null)
+                handler(this, new RibbonControlEventArgs(this));
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace com.telnenix.beans.filter
         {
             // Requests go out as QUOTE_SERVER_QUERY; the response to 2006 comes back as
             // SERVER_QUERY.
-            return Cerealizable.MessageType.QUOTE_SERVER_QUERY;
+            return Cerealizable.MessageType.REQUEST;
         }
     }
 }

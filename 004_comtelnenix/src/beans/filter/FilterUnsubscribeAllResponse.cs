@@ -33,7 +33,7 @@ namespace com.telnenix.beans.filter
 
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.SERVER_QUERY;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getErrorCode()

@@ -34,7 +34,7 @@ namespace com.telnenix.beans.filter
 
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.QUOTE_SERVER_QUERY;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         public virtual int getFilterId()

@@ -32,7 +32,7 @@ namespace com.telnenix.beans.filter
         {
             // A response is sent as SERVER_QUERY, while the matching request uses
             // QUOTE_SERVER_QUERY.
-            return Cerealizable.MessageType.SERVER_QUERY;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getErrorCode()

@@ -34,7 +34,7 @@ namespace com.telnenix.beans.filter
         public virtual Cerealizable.MessageType getMessageType()
         {
             // Unlike the request, this reply is typed SERVER_QUERY.
-            return Cerealizable.MessageType.SERVER_QUERY;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getErrorCode()

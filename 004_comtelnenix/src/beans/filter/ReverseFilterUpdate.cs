@@ -34,7 +34,7 @@ namespace com.telnenix.beans.filter
         public virtual Cerealizable.MessageType getMessageType()
         {
             // This update travels as its own REVERSE_FILTER_UPDATES type, not as a query reply.
-            return Cerealizable.MessageType.REVERSE_FILTER_UPDATES;
+            return Cerealizable.MessageType.UPDATE;
         }
 
         public virtual int getErrorCode()

@@ -13,7 +13,7 @@ namespace com.telnenix.beans.history
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(13)]
-		public global::java.text.SimpleDateFormat initialValue()
+		protected override object initialValue()
 		{
 			// The pattern "yyyyDDD" is the year followed by the three-digit day of the year. For
 			// example, 5 February 2024 formats as "2024036".

@@ -89,7 +89,7 @@ namespace com.telnenix.beans.history
 		{
 			// Runs once per type; the per-thread formatter is then created lazily on each thread's
 			// first get.
-			dateFormatterPerThread = new com.telnenix.beans.history.at();
+			dateFormatterPerThread = new com.telnenix.beans.history.DayOfYearFormatLocal();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -51,6 +51,12 @@ namespace com.telnenix.beans.mdlogon
       MDRequestLogon.versionPacketStartInactiveBytes = new byte[] { MajorVersion, InterimVersion, MinorVersion, ServerBuildVersion, PacketVersion1, PacketVersion2, BuildType1, BuildType2Inactive };
     }
 
+    // Calling it runs the static constructor above (subclasses call it from theirs).
+    [HideFromJava]
+    public static void InitializeClass()
+    {
+    }
+
     [LineNumberTable(new byte[] { 159, 188, 168 })]
     [MethodImpl(MethodImplOptions.NoInlining)]
     public MDRequestLogon()

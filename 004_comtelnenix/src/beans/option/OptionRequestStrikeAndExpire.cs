@@ -86,7 +86,7 @@ namespace com.telnenix.beans.option
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.Text;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		// Only the object string and symbol are printed; strike, expire and type are left out.

@@ -23,7 +23,7 @@ namespace com.telnenix.beans.router
 		"com.telnenix.beans.FrameworkBean"
 	})]
 	[global::System.Serializable]
-	public class RefreshSymbolNameRequest : object, FrameworkBean, global::java.io.Serializable.__Interface, ISerializable
+	public class RefreshSymbolNameRequest : global::java.lang.Object, FrameworkBean, global::java.io.Serializable.__Interface, ISerializable
 	{
 		public const long serialVersionUID = 1L;
 

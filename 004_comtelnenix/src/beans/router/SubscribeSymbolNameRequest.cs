@@ -24,7 +24,7 @@ namespace com.telnenix.beans.router
 		"com.telnenix.beans.FrameworkBean"
 	})]
 	[global::System.Serializable]
-	public class SubscribeSymbolNameRequest : object, FrameworkBean, global::java.io.Serializable.__Interface, ISerializable
+	public class SubscribeSymbolNameRequest : global::java.lang.Object, FrameworkBean, global::java.io.Serializable.__Interface, ISerializable
 	{
 		public const long serialVersionUID = 1L;
 

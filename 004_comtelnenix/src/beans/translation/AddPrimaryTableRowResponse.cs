@@ -24,7 +24,7 @@ namespace com.telnenix.beans.translation
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			public MessageType getMessageType()
 		{
-    return MessageType.SYMBOLIC_QUOTE;
+    return MessageType.RESPONSE;
 }
 
 		public int getErrorCode()

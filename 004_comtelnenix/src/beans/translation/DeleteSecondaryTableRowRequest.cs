@@ -49,7 +49,7 @@ namespace com.telnenix.beans.translation
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			public MessageType getMessageType()
 		{
-    return MessageType.DELETE_SYMBOL_ALT;
+    return MessageType.REQUEST;
 }
 
 		[LineNumberTable(new byte[]

@@ -19,7 +19,7 @@ namespace com.telnenix.beans.translation
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			public virtual MessageType getMessageType()
 		{
-    return MessageType.SYMBOLIC_QUOTE;
+    return MessageType.RESPONSE;
 }
 
 		public virtual int getBrokerKey()

@@ -37,7 +37,7 @@ namespace com.telnenix.beans.translation
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			public virtual MessageType getMessageType()
 		{
-    return MessageType.SYMBOLIC_QUOTE;
+    return MessageType.RESPONSE;
 }
 
 		[LineNumberTable(53)]

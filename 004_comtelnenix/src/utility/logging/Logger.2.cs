@@ -33,13 +33,13 @@ public class Logger : java.lang.Object, com.telnenix.utility.logging.LoggerMBean
         [LineNumberTable(new byte[] { 159, 176, 240, 72, 240, 78, 240, 79, 240, 80, 240, 81, 240, 82, 240, 159, 166 })]
         static Level()
         {
-            Level.off = new OffLevel("OFF", 0);
-            Level.fatal = new FatalLevel("FATAL", 1);
-            Level.error = new ErrorLevel("ERROR", 2);
-            Level.warn = new WarnLevel("WARN", 3);
-            Level.info = new InfoLevel("INFO", 4);
-            Level.debug = new DebugLevel("DEBUG", 5);
-            Level.all = new AllLevel("ALL", 6);
+            Level.off = new RejectingLevel("OFF", 0);
+            Level.fatal = new LevelAllowingOne("FATAL", 1);
+            Level.error = new LevelAllowingTwo("ERROR", 2);
+            Level.warn = new ai("WARN", 3);
+            Level.info = new aj("INFO", 4);
+            Level.debug = new ak("DEBUG", 5);
+            Level.all = new al("ALL", 6);
             Level.allValues = new Logger.Level[] {
 				Level.off,
 				Level.fatal,
@@ -505,7 +505,7 @@ public class Logger : java.lang.Object, com.telnenix.utility.logging.LoggerMBean
     static Logger()
     {
         Logger.lineSeparator = java.lang.System.getProperty("line.separator");
-        Logger.builderPerThread = new BuilderThreadLocal();
+        Logger.builderPerThread = new StringBuilderThreadLocal();
     }
 
     // All three arguments must be non-null. The level is wrapped in an AtomicReference so that

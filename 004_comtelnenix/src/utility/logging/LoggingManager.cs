@@ -558,6 +558,32 @@ namespace com.telnenix.utility.logging
 			}
 		}
 
+		// Accessors for the timer tasks kept in their own files (LoggingManager_JMX*Request).
+		internal static void logMessage(LoggingManager manager, Logger.Level level, params string[] message)
+		{
+			manager.logLoggingManagerMessage(level, message);
+		}
+
+		internal static java.util.List getDirectoriesToDecruft(LoggingManager manager)
+		{
+			return manager.cleanoutRequests;
+		}
+
+		internal static void cleanOutOldLogFiles(LoggingManager manager, Calendar deleteBeforeDate, File dir, string extension)
+		{
+			manager.cleanOutOldLogFiles(deleteBeforeDate, dir, extension);
+		}
+
+		internal static java.util.concurrent.BlockingDeque getLogRequestQueue(LoggingManager manager)
+		{
+			return manager.messageQueue;
+		}
+
+		internal static LogMessage getRollLogFileRequest(LoggingManager manager)
+		{
+			return manager.rollLogFile;
+		}
+
 		private sealed class OldLogFileFilter : java.lang.Object, java.io.FileFilter
 		{
 			public OldLogFileFilter(long deleteBeforeTime, string extension)

@@ -22,6 +22,9 @@ namespace com.telnenix.utility.timing
 		
 		// Called to give each new category its own statistics object.
 		protected internal abstract ValueStatistics newValueStatistics();
+
+		// CategorizedTasksTimer.reset is left to subclasses (the abstract slot Java leaves implicit).
+		public abstract void reset();
 		
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(50), Signature("(TC;)Lcom/telnenix/utility/statistics/value/ValueStatistics;")]
 		public virtual ValueStatistics getStatistics(object category)
@@ -42,8 +45,8 @@ namespace com.telnenix.utility.timing
 		public AbstractCategorizedTasksTimer()
 		{
 			// The pool must exist before the map, because the map's timers are given that pool.
-			this.stopwatches = new AbstractCategorizedTasksTimer.AnonymousClass1(this);
-			this.tasksTimerByCategory = new AbstractCategorizedTasksTimer.AnonymousClass2(this);
+			this.stopwatches = new StopwatchPool(this);
+			this.tasksTimerByCategory = new TasksTimerSupplyMap(this);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining), Signature("(TC;TT;)V"), LineNumberTable(new byte[]

@@ -39,6 +39,7 @@ namespace java.lang
             if (c >= '\u001C' && c <= '\u001F') return true;
             return char.IsWhiteSpace(c);
         }
+        public static bool isWhitespace(int codePoint) { return codePoint >= 0 && codePoint < 0x10000 && isWhitespace((char)codePoint); }
         public static bool isSpaceChar(char c)
         {
             var cat = char.GetUnicodeCategory(c);

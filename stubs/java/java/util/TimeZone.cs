@@ -28,6 +28,8 @@ namespace java.util
             if (z != null) { string n = z.Name(daylight, style == SHORT); if (n != null) return n; }
             return __ZoneInfo.GmtString(getRawOffset() + (daylight ? getDSTSavings() : 0));
         }
+        /// <summary>The zone names here are English whatever the locale.</summary>
+        public string getDisplayName(bool daylight, int style, Locale locale) { return getDisplayName(daylight, style); }
         public virtual bool hasSameRules(TimeZone other)
         {
             return other != null && getRawOffset() == other.getRawOffset() && useDaylightTime() == other.useDaylightTime();

@@ -269,6 +269,8 @@ namespace com.google.common.collect
         public new global::java.util.Set get(object key) { return new WrappedSet(this, key); }
         public new global::java.util.Set removeAll(object key) { return (global::java.util.Set)RemoveAllCore(key); }
         public new global::java.util.Set replaceValues(object key, global::java.lang.Iterable values) { return (global::java.util.Set)ReplaceValuesCore(key, values); }
+        // A set multimap holds each key-value pair once, so its entries form a set (here a copy taken now).
+        public new global::java.util.Set entries() { return new global::java.util.LinkedHashSet(base.entries()); }
     }
 
     // Keys and each key's values in natural order.

@@ -24,6 +24,17 @@ namespace com.jniwrapper.win32
 		{
 			return variant;
 		}
+
+		/// <summary>Refuses a value whose Java type does not fit the variant type it is written as.</summary>
+		protected internal virtual void RejectUnsupportedType()
+		{
+			throw new java.lang.IllegalArgumentException("The value's type is not supported by this variant type");
+		}
+
+		protected internal virtual void a()
+		{
+			RejectUnsupportedType();
+		}
 		
 		public virtual bool IsIntegralType(int i)
 		{

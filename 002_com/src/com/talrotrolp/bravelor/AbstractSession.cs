@@ -15,6 +15,9 @@ namespace com.talrotrolp.bravelor
     private ArrayList handlers;
     internal static bool AssertionsDisabled;
 
+    // Accessor for SessionEventRelay: the handler slots of a session.
+    internal static ArrayList a(AbstractSession session) { return session.handlers; }
+
     protected internal abstract SessionImpl GetImplementation();
 
     protected internal abstract void Initialize(
@@ -29,6 +32,11 @@ namespace com.talrotrolp.bravelor
       // lookups index straight into the list.
       for (int index = 0; index < Event.EventType.count(); ++index)
         this.handlers.add((object) new AtomicReference());
+    }
+
+    // Class initialisation hook called by the static constructors of the session classes.
+    public static void TouchStaticState()
+    {
     }
 
     static AbstractSession()

@@ -89,6 +89,12 @@ namespace com.talrotrolp.bravelor
 		{
 			private global::com.talrotrolp.bravelor.impl.IEventDispatcher.DispatchMode mode;
 
+			// Accessor for EventDispatcher.stop: the dispatch mode an option stands for.
+			internal static global::com.talrotrolp.bravelor.impl.IEventDispatcher.DispatchMode a(global::com.talrotrolp.bravelor.EventDispatcher.StopOption option)
+			{
+				return option.mode;
+			}
+
 			internal static global::com.talrotrolp.bravelor.EventDispatcher.StopOption SyncOption;
 
 			internal static global::com.talrotrolp.bravelor.EventDispatcher.StopOption AsyncOption;

@@ -73,7 +73,7 @@ namespace com.talrotrolp.bravelor
             }
 
             // Null options are passed on as null rather than as defaults.
-            GetProviderImpl().RegisterServiceAsync(str, (UserHandleImpl)i, cid, sro?.l());
+            GetProviderImpl().RegisterServiceAsync(str, (UserHandleImpl)i, cid, sro?.GetRegistrationData());
             return cid;
         }
 
@@ -115,7 +115,7 @@ namespace com.talrotrolp.bravelor
             GetProviderImpl().RegisterService(str, (UserHandleImpl)i, new CorrelationID(), (ServiceRegistrationOptions2) null);
 
         public bool registerService(string str, Identity i, ServiceRegistrationOptions sro) => GetProviderImpl().RegisterService(str, (UserHandleImpl)i,
-            new CorrelationID(), sro?.l());
+            new CorrelationID(), sro?.GetRegistrationData());
 
         public CorrelationID registerServiceAsync(string str, Identity i) => registerServiceAsync(str, i, (CorrelationID) null);
 

@@ -307,7 +307,7 @@ namespace com.talrotrolp.bravelor
             // throws InvalidCastException for any other implementation. A null identity casts to
             // null and is passed through unchanged.
             GetImplementation().SendRequest((RequestImpl)request, (UserHandleImpl)identity, 
-                                    eventQueue == null ? null : eventQueue.h(), 
+                                    eventQueue == null ? null : (impl.ICorrelationCallback)eventQueue.GetQueueImpl(), 
                                     correlationId, label);
             // This is the value actually sent, which may differ from the argument when the caller
             // passed null.

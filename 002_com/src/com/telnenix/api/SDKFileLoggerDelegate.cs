@@ -3,7 +3,6 @@ namespace com.telnenix.api
 	using Modifiers = IKVM.Attributes.Modifiers;
 
 	using ClassResourceBundle = com.telnenix.resources.ClassResourceBundle;
-	using FileLogger = com.telnenix.util.FileLogger;
 	using FileLoggerDelegate = com.telnenix.util.FileLoggerDelegate;
 
 	/// <summary>

@@ -739,6 +739,12 @@ namespace com.telnenix.connection {
         this.listener = listener;
     }
     
+    /// <summary>
+    /// A request with no listener whose response time is tracked, as ordinary requests are.
+    /// </summary>
+    public PendingRequest(int requestID, short group, short message, byte[] requestData) : this(requestID, group, message, requestData, true, null) {
+    }
+    
     public virtual void setGroup(short group) {
         this.group = group;
     }

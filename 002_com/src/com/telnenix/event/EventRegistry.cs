@@ -76,6 +76,30 @@ namespace com.telnenix.@event
 		}
 
 		/// <summary>
+		/// How many posted events wait for dispatch under the keys that start with keyPrefix (all
+		/// keys for an empty prefix).
+		/// </summary>
+		internal static int queuedEventCount(string keyPrefix)
+		{
+			java.util.ArrayList current;
+			lock (registryLock)
+			{
+				current = new java.util.ArrayList(producers.values());
+			}
+			int count = 0;
+			java.util.Iterator it = current.iterator();
+			while (it.hasNext())
+			{
+				KeyProducer producer = (KeyProducer) it.next();
+				if (producer.getKey().StartsWith(keyPrefix, StringComparison.Ordinal))
+				{
+					count += producer.queuedCount();
+				}
+			}
+			return count;
+		}
+
+		/// <summary>
 		/// Drops every listener and stops the dispatch threads; events still queued are discarded.
 		/// </summary>
 		public static void clearRegistry()
@@ -159,6 +183,14 @@ namespace com.telnenix.@event
 			public string getKey()
 			{
 				return key;
+			}
+
+			public int queuedCount()
+			{
+				lock (queue)
+				{
+					return queue.Count;
+				}
 			}
 
 			public void shutdown()

@@ -75,6 +75,19 @@ namespace com.telnenix.resources
 			return o as string ?? java.lang.Object.instancehelper_toString(o);
 		}
 
+		/// <summary>
+		/// Splits a resource text into its tokens, as java.util.StringTokenizer does: every character
+		/// of delims separates, and empty tokens are dropped. A null text gives no tokens.
+		/// </summary>
+		public static string[] tokenize(string text, string delims)
+		{
+			if (text == null)
+			{
+				return new string[0];
+			}
+			return text.Split(delims.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+		}
+
 		public virtual string getResourceString(string key)
 		{
 			return getString(key);

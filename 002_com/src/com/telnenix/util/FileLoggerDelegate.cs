@@ -137,6 +137,13 @@ public class FileLoggerDelegate : Object, StringOutDelegate, MessageQueueProvide
 		return ((object)stringBuffer).ToString();
 	}
 
+	// Static-initialization trigger that subclasses call from their static constructors.
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	[System.Runtime.CompilerServices.SpecialName]
+	public static void RegisterType()
+	{
+	}
+
 	static FileLoggerDelegate()
 	{
 		timeFormatterPerThread = new LogTimeFormatThreadLocal();

@@ -75,6 +75,11 @@ namespace com.telnenix.util
             private string name;
             private bool daemon;
 
+            /// <summary>Threads named after the class's simple name.</summary>
+            public NamedThreadFactory(Class namingClass, bool daemon) : this(namingClass.getSimpleName(), daemon)
+            {
+            }
+
             //------------------------------------------------------------------
             public NamedThreadFactory(string name, bool daemon)
             //------------------------------------------------------------------
@@ -116,6 +121,11 @@ namespace com.telnenix.util
             private AtomicInteger threadNumber = new AtomicInteger(0);
             private string namePrefix;
             private bool daemon;
+
+            /// <summary>Threads named after the class's simple name.</summary>
+            public NamedThreadPoolFactory(Class namingClass, bool daemon) : this(namingClass.getSimpleName(), daemon)
+            {
+            }
 
             //------------------------------------------------------------------
             public NamedThreadPoolFactory(string key, bool daemon)
@@ -162,6 +172,11 @@ namespace com.telnenix.util
             private ThreadGroup   group;
             private string        name;
             private bool          daemon;
+
+            /// <summary>Threads named after the class's simple name.</summary>
+            public NamedAndNumberedThreadFactory(Class namingClass, bool daemon) : this(namingClass.getSimpleName(), daemon)
+            {
+            }
 
             //------------------------------------------------------------------
             public NamedAndNumberedThreadFactory(string name, bool daemon)

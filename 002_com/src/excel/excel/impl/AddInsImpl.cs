@@ -69,7 +69,7 @@ namespace excel.excel.impl
         // passed as is. A null name is sent as a null pointer rather than being rejected, so the
         // application decides how to report it.
         [@MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 0x12, 0xf9, 0x45, 0x72 })]
-        public virtual AddIn Add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v)
+        public virtual AddIn add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v)
         {
             com.jniwrapper.Parameter[] args = new com.jniwrapper.Parameter[2];
             args[0] = (bs == null) ? ((com.jniwrapper.Parameter) com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL) : ((com.jniwrapper.Parameter) bs);
@@ -78,7 +78,7 @@ namespace excel.excel.impl
         }
 
         [@MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 0x22, 0xfd, 0x45, 0x72 })]
-        public virtual AddIn Add(com.jniwrapper.win32.automation.types.BStr bs)
+        public virtual AddIn add(com.jniwrapper.win32.automation.types.BStr bs)
         {
             // The argument array keeps both slots even when there is no second argument. The
             // second slot gets an "unspecified" Variant, which lets the application apply its

@@ -57,7 +57,7 @@ namespace excel.excel.impl
 			return (UInt32)Automation.invokeDispatch(this, "Release", parameters, ClassLiteral<UInt32>.Value);
 		}
 		
-		public virtual AllowEditRange Add(BStr bs, Range r, Variant v)
+		public virtual AllowEditRange add(BStr bs, Range r, Variant v)
 		{
 			// Add always sends three arguments, and the order is title, range, then password.
 			Parameter[] parameters = new Parameter[3];
@@ -69,7 +69,7 @@ namespace excel.excel.impl
 			return (AllowEditRange)Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<AllowEditRangeImpl>.Value);
 		}
 		
-		public virtual AllowEditRange Add(BStr bs, Range r)
+		public virtual AllowEditRange add(BStr bs, Range r)
 		{
 			Parameter[] parameters = new Parameter[3];
 			parameters[0] = bs != null ? (Parameter)bs : IUnknownImpl.PTR_NULL;

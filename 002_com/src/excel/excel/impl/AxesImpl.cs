@@ -39,7 +39,7 @@ namespace excel.excel.impl
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual Axis Item(XlAxisType xat, global::excel.office.XlAxisGroup xag)
+        public virtual Axis item(XlAxisType xat, global::excel.office.XlAxisGroup xag)
         {
             com.jniwrapper.Parameter[] args = new com.jniwrapper.Parameter[] {
                     xat,
@@ -51,7 +51,7 @@ namespace excel.excel.impl
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual Axis Item(XlAxisType xat)
+        public virtual Axis item(XlAxisType xat)
         {
             com.jniwrapper.Parameter[] args = new com.jniwrapper.Parameter[] {
                     xat,

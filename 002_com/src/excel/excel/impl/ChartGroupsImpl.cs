@@ -65,7 +65,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {
 			19, 203, 114})]
-		public virtual ChartGroup Item(global::com.jniwrapper.win32.automation.types.Variant v)
+		public virtual ChartGroup item(global::com.jniwrapper.win32.automation.types.Variant v)
 		{
 			global::com.jniwrapper.Parameter[] args = new global::com.jniwrapper.Parameter[]{v};
 			// The Variant is passed through unchanged, so the server decides whether it is read as

@@ -65,7 +65,7 @@ namespace excel.excel.impl
 
         // The new stop's object is wrapped as ColorStopImpl before the cast, so a change to that
         // class literal makes the cast to ColorStop fail.
-        public virtual ColorStop Add(DoubleFloat df)
+        public virtual ColorStop add(DoubleFloat df)
         {
             Parameter[] @varr = new Parameter[] { df };
             object obj = Automation.invokeDispatch(this, "Add", @varr, ClassLiteral<ColorStopImpl>.Value);

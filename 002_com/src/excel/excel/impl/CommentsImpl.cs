@@ -66,7 +66,7 @@ namespace excel.excel.impl
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual Comment Item(Int32 i)
+        public virtual Comment item(Int32 i)
         {
             Parameter[] parameters = new Parameter[] {i};
             // The CommentImpl class literal tells the marshaller which wrapper to build, and the

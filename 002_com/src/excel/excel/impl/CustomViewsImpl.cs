@@ -74,7 +74,7 @@ namespace excel.excel.impl
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 17, 203, 114 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual CustomView Item(Variant v)
+		public virtual CustomView item(Variant v)
 		{
 			// The index or name goes in a single Variant, so either a number or a string selects
 			// the view.
@@ -89,7 +89,7 @@ namespace excel.excel.impl
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 34, 253, 70, 114 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual CustomView Add(BStr bs, Variant v1, Variant v2)
+		public virtual CustomView add(BStr bs, Variant v1, Variant v2)
 		{
 			// Add always sends three arguments; a null name is passed as a null pointer, not
 			// omitted.
@@ -113,7 +113,7 @@ namespace excel.excel.impl
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 52, 255, 32, 70, 114 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual CustomView Add(BStr bs, Variant[] varr)
+		public virtual CustomView add(BStr bs, Variant[] varr)
 		{
 			Parameter[] parameterArray = new Parameter[3];
 			Parameter obj;
@@ -151,7 +151,7 @@ namespace excel.excel.impl
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 69, 255, 6, 70, 114 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual CustomView Add(BStr bs)
+		public virtual CustomView add(BStr bs)
 		{
 			Parameter[] parameterArray = new Parameter[3];
 			Parameter obj;

@@ -181,7 +181,7 @@ namespace excel.excel.impl {
                 98,
                 203,
                 114})]
-        public virtual global::excel.excel.DataLabel Item(global::com.jniwrapper.win32.automation.types.Variant v) {
+        public virtual global::excel.excel.DataLabel item(global::com.jniwrapper.win32.automation.types.Variant v) {
             global::com.jniwrapper.Parameter[] parameters = new global::com.jniwrapper.Parameter[1] {
                     ((global::com.jniwrapper.Parameter)(v))};
             return ((global::excel.excel.DataLabel)(global::com.jniwrapper.win32.automation.Automation.invokeDispatch(((global::com.jniwrapper.win32.automation.IDispatch)(this)), "Item", parameters, global::ikvm.@internal.ClassLiteral<global::excel.excel.impl.DataLabelImpl>.Value)));

@@ -95,7 +95,7 @@ namespace excel.excel.impl
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public virtual com.jniwrapper.win32.automation.types.VariantBool Show(com.jniwrapper.win32.automation.types.Variant[] varr)
+        public virtual com.jniwrapper.win32.automation.types.VariantBool show(com.jniwrapper.win32.automation.types.Variant[] varr)
         {
             // Each of the thirty slots takes the caller's value when the array reaches that index,
             // and an unspecified parameter otherwise. A null or empty array therefore behaves like
@@ -109,7 +109,7 @@ namespace excel.excel.impl
         }
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public virtual com.jniwrapper.win32.automation.types.VariantBool Show()
+        public virtual com.jniwrapper.win32.automation.types.VariantBool show()
         {
             // All thirty arguments are sent as unspecified parameters rather than as an empty
             // array, so the dispatch call always carries the same arity as the thirty-argument

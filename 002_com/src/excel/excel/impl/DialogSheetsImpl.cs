@@ -107,7 +107,7 @@ namespace excel.excel.impl
 			70,
 			114
 		})]
-		public virtual DialogSheet Add(Variant v1, Variant v2, Variant v3)
+		public virtual DialogSheet add(Variant v1, Variant v2, Variant v3)
 		{
 			// The three variants are passed positionally. The callee distinguishes an omitted
 			// argument only when the caller supplies an unspecified-parameter variant, not null.
@@ -131,7 +131,7 @@ namespace excel.excel.impl
 			70,
 			114
 		})]
-		public virtual DialogSheet Add(Variant[] varr)
+		public virtual DialogSheet add(Variant[] varr)
 		{
 			// Each missing or null slot is sent as an unspecified parameter, so a null or short
 			// array acts like omitted trailing arguments. For example, a one-element array sends
@@ -155,7 +155,7 @@ namespace excel.excel.impl
 			70,
 			114
 		})]
-		public virtual DialogSheet Add()
+		public virtual DialogSheet add()
 		{
 			// All three arguments are explicitly unspecified, so the automation server applies its
 			// own defaults for each.
@@ -176,7 +176,7 @@ namespace excel.excel.impl
 			69,
 			114
 		})]
-		public virtual void Copy(Variant v1, Variant v2)
+		public virtual void copy(Variant v1, Variant v2)
 		{
 			Parameter[] params2 = new Parameter[]
 			{
@@ -194,7 +194,7 @@ namespace excel.excel.impl
 			69,
 			114
 		})]
-		public virtual void Copy(Variant[] varr)
+		public virtual void copy(Variant[] varr)
 		{
 			// Only the first two elements are read. Missing slots become unspecified parameters,
 			// and a null array behaves like the parameterless Copy.
@@ -213,7 +213,7 @@ namespace excel.excel.impl
 			69,
 			114
 		})]
-		public virtual void Copy()
+		public virtual void copy()
 		{
 			Parameter[] params2 = new Parameter[]
 			{
@@ -256,7 +256,7 @@ namespace excel.excel.impl
 			69,
 			114
 		})]
-		public virtual void Move(Variant v1, Variant v2)
+		public virtual void move(Variant v1, Variant v2)
 		{
 			Parameter[] params2 = new Parameter[]
 			{
@@ -275,7 +275,7 @@ namespace excel.excel.impl
 			69,
 			114
 		})]
-		public virtual void Move(Variant[] varr)
+		public virtual void move(Variant[] varr)
 		{
 			// Only the first two elements are read. A null or short array is padded with
 			// unspecified parameters, so Move with an empty array matches Move().
@@ -295,7 +295,7 @@ namespace excel.excel.impl
 			69,
 			114
 		})]
-		public virtual void Move()
+		public virtual void move()
 		{
 			Parameter[] params2 = new Parameter[]
 			{

@@ -271,7 +271,7 @@ namespace excel.excel.impl {
     }
 
     /// <summary>Mapping for COM method with id: 131203, and member id#: 0</summary>
-    public virtual EditBox Add (com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4) {
+    public virtual EditBox add (com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4) {
       // The four doubles are passed in their given order with no checking here. Any range or unit
       // rules on the position and size are enforced by the application, which reports failures
       // through the dispatch call.

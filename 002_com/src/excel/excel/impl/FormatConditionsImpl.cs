@@ -69,7 +69,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] {17, 203, 114})]
-		public virtual com.jniwrapper.win32.automation.IDispatch Item(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual com.jniwrapper.win32.automation.IDispatch item(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[]{v};
 			object result = (com.jniwrapper.win32.automation.IDispatch) com.jniwrapper.win32.automation.Automation.invokeDispatch((com.jniwrapper.win32.automation.IDispatch) this, "Item", (com.jniwrapper.Parameter[]) parameters, ikvm.@internal.ClassLiteral<com.jniwrapper.win32.automation.impl.IDispatchImpl>.Value);
@@ -78,7 +78,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] {39, 255, 13, 75, 114})]
-		public virtual com.jniwrapper.win32.automation.IDispatch Add(global::excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7)
+		public virtual com.jniwrapper.win32.automation.IDispatch add(global::excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7)
 		{
 			// The arguments are passed in a fixed order of the condition type followed by seven
 			// optional variants. The order is positional for the dispatch call, so swapping
@@ -90,7 +90,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] {62, 255, 127, 75, 114})]
-		public virtual com.jniwrapper.win32.automation.IDispatch Add(global::excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual com.jniwrapper.win32.automation.IDispatch add(global::excel.excel.XlFormatConditionType xfct, com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			// Each slot takes the array element at its own index or, when the array is null or too
 			// short, an unspecified parameter. So a two-element array fills the first two optional
@@ -103,7 +103,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] {84, 255, 36, 75, 114})]
-		public virtual com.jniwrapper.win32.automation.IDispatch Add(global::excel.excel.XlFormatConditionType xfct)
+		public virtual com.jniwrapper.win32.automation.IDispatch add(global::excel.excel.XlFormatConditionType xfct)
 		{
 			// All seven optional arguments are sent as unspecified parameters rather than omitted,
 			// so the call keeps the same eight-argument shape as the other overloads.

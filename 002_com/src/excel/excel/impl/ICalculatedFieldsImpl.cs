@@ -94,7 +94,7 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 37, 102, byte.MaxValue, 8, 72 })]
         [Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual PivotField Item(Variant v)
+        public virtual PivotField item(Variant v)
         {
             PivotFieldImpl pivotFieldImpl = new PivotFieldImpl();
             // The Variant is passed through as given, so it may hold either an index or a name; it
@@ -125,7 +125,7 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 75, 102, byte.MaxValue, 36, 74 })]
         [Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual PivotField Add(BStr bs1, BStr bs2, Variant v)
+        public virtual PivotField add(BStr bs1, BStr bs2, Variant v)
         {
             PivotFieldImpl pivotFieldImpl = new PivotFieldImpl();
             // Argument order must match the COM signature: name, formula, the optional Variant,
@@ -143,7 +143,7 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 97, 102, byte.MaxValue, 40, 74 })]
         [Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual PivotField Add(BStr bs1, BStr bs2)
+        public virtual PivotField add(BStr bs1, BStr bs2)
         {
             PivotFieldImpl pivotFieldImpl = new PivotFieldImpl();
             // Uses the same slot 15 as the three-argument Add, so both overloads reach one COM

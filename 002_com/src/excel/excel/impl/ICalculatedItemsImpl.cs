@@ -166,7 +166,7 @@ namespace excel.excel.impl
 		})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual PivotItem Add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.Variant v)
+		public virtual PivotItem add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.Variant v)
 		{
 			PivotItemImpl pivotItemImpl = new PivotItemImpl();
 			// Both Add overloads share slot 15; only whether the third argument is supplied or
@@ -194,7 +194,7 @@ namespace excel.excel.impl
 		})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual PivotItem Add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2)
+		public virtual PivotItem add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2)
 		{
 			PivotItemImpl pivotItemImpl = new PivotItemImpl();
 			int num = 15;

@@ -84,7 +84,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			34, 252, 73})]
-		public virtual void Copy(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.Int32 i)
+		public virtual void copy(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.Int32 i)
 		{
 			// This uses slot 11, shared with both other Copy overloads. v1 and v2 are sent as
 			// given, so a caller omits them by passing unspecified Variants.
@@ -99,7 +99,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			53, 255, 31, 73})]
-		public virtual void Copy(global::com.jniwrapper.win32.automation.types.Variant[] varr, global::com.jniwrapper.Int32 i)
+		public virtual void copy(global::com.jniwrapper.win32.automation.types.Variant[] varr, global::com.jniwrapper.Int32 i)
 		{
 			// A null or short array is padded with unspecified Variants, so a missing trailing
 			// argument counts as omitted and never causes an index error. For example, an array of
@@ -116,7 +116,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			71, 255, 5, 73})]
-		public virtual void Copy(global::com.jniwrapper.Int32 i)
+		public virtual void copy(global::com.jniwrapper.Int32 i)
 		{
 			// Both position arguments are omitted, which leaves their meaning to the sheet's own
 			// default.
@@ -144,7 +144,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			107, 252, 73})]
-		public virtual void Move(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.Int32 i)
+		public virtual void move(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.Int32 i)
 		{
 			// This uses slot 17, shared with all Move overloads.
 			base.invokeStandardVirtualMethod(17, 2, new global::com.jniwrapper.Parameter[] {
@@ -158,7 +158,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			126, 255, 31, 73})]
-		public virtual void Move(global::com.jniwrapper.win32.automation.types.Variant[] varr, global::com.jniwrapper.Int32 i)
+		public virtual void move(global::com.jniwrapper.win32.automation.types.Variant[] varr, global::com.jniwrapper.Int32 i)
 		{
 			// This pads the same way as the array overload of Copy. Only the first two elements
 			// are used, and any missing one is sent as an unspecified Variant, which marks that
@@ -174,7 +174,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			160, 80, 255, 5, 73})]
-		public virtual void Move(global::com.jniwrapper.Int32 i)
+		public virtual void move(global::com.jniwrapper.Int32 i)
 		{
 			// Both position arguments are omitted, as in Copy(Int32).
 			base.invokeStandardVirtualMethod(17, 2, new global::com.jniwrapper.Parameter[] {

@@ -149,7 +149,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual IDispatch Add(XlFormatConditionType xfct, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7)
+		public virtual IDispatch add(XlFormatConditionType xfct, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7)
 		{
 			IDispatchImpl result = new IDispatchImpl();
 			// Slot 12 is shared by all three Add overloads; they differ only in how the seven
@@ -183,7 +183,7 @@ namespace excel.excel.impl
 			79
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual IDispatch Add(XlFormatConditionType xfct, Variant[] varr)
+		public virtual IDispatch add(XlFormatConditionType xfct, Variant[] varr)
 		{
 			IDispatchImpl result = new IDispatchImpl();
 			// Each missing trailing entry becomes an unspecified Variant, so the call always
@@ -218,7 +218,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual IDispatch Add(XlFormatConditionType xfct)
+		public virtual IDispatch add(XlFormatConditionType xfct)
 		{
 			IDispatchImpl result = new IDispatchImpl();
 			// Every optional argument is sent as unspecified, leaving each one to its default on

@@ -76,7 +76,7 @@ namespace excel.excel.impl
             8,
             72
         })]
-        public virtual Shape Item(Variant v)
+        public virtual Shape item(Variant v)
         {
             // A fresh wrapper is made for every call, so two calls for the same index give two
             // separate .NET objects.

@@ -71,7 +71,7 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {
 	"com.jniwrapper.win32.com.ComException"}), LineNumberTable(new byte[] {
 	20, 102, 255, 51, 76})]
-		public virtual IDispatch Add(IDispatch id, BStr bs, Variant v1, Variant v2, Variant v3)
+		public virtual IDispatch add(IDispatch id, BStr bs, Variant v1, Variant v2, Variant v3)
 		{
 			// The returned wrapper is created empty and filled in by the call through the out
 			// pointer that closes the parameter array.
@@ -99,7 +99,7 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {
 	"com.jniwrapper.win32.com.ComException"}), LineNumberTable(new byte[] {
 	45, 102, 255, 100, 76})]
-		public virtual IDispatch Add(IDispatch id, BStr bs, Variant[] varr)
+		public virtual IDispatch add(IDispatch id, BStr bs, Variant[] varr)
 		{
 			// This overload reads at most the first three entries of the array and ignores any
 			// beyond. A null or short array leaves the missing positions unspecified, so an empty
@@ -123,7 +123,7 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {
 	"com.jniwrapper.win32.com.ComException"}), LineNumberTable(new byte[] {
 	69, 102, 255, 61, 76})]
-		public virtual IDispatch Add(IDispatch id, BStr bs)
+		public virtual IDispatch add(IDispatch id, BStr bs)
 		{
 			// Same slot as the other overloads, with all three optional arguments sent as
 			// unspecified.

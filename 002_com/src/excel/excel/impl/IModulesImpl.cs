@@ -57,7 +57,7 @@ namespace excel.excel.impl {
         
         [ThrowsAttribute(new[] { "com.jniwrapper.win32.com.ComException" })]
         [LineNumberTable(new byte[] { 18, 102, 255, 16, 74 })]
-        public virtual Module Add(Variant v1, Variant v2, Variant v3) {
+        public virtual Module add(Variant v1, Variant v2, Variant v3) {
             // The wrapper is created empty before the call and only becomes usable once the
             // invocation writes the interface pointer into it.
             var ret = new ModuleImpl();
@@ -69,7 +69,7 @@ namespace excel.excel.impl {
         
         [ThrowsAttribute(new[] { "com.jniwrapper.win32.com.ComException" })]
         [LineNumberTable(new byte[] { 39, 102, 255, 67, 74 })]
-        public virtual Module Add(Variant[] varr) {
+        public virtual Module add(Variant[] varr) {
             var ret = new ModuleImpl();
             // Missing or short arrays are padded with unspecified parameters, so {a} sends a,
             // unspecified, unspecified. A null array behaves like Add(). Elements past the third
@@ -80,7 +80,7 @@ namespace excel.excel.impl {
         
         [ThrowsAttribute(new[] { "com.jniwrapper.win32.com.ComException" })]
         [LineNumberTable(new byte[] { 59, 102, 255, 28, 74 })]
-        public virtual Module Add() {
+        public virtual Module add() {
             var ret = new ModuleImpl();
             // An unspecified parameter lets the automation server apply its own default for each
             // optional argument. This is not the same as passing a null or empty value.
@@ -90,13 +90,13 @@ namespace excel.excel.impl {
         
         [ThrowsAttribute(new[] { "com.jniwrapper.win32.com.ComException" })]
         [LineNumberTable(new byte[] { 82, 252, 73 })]
-        public virtual void Copy(Variant v1, Variant v2, Int32 i) {
+        public virtual void copy(Variant v1, Variant v2, Int32 i) {
             invokeStandardVirtualMethod(11, 2, new Parameter[] { v1, v2, i });
         }
         
         [ThrowsAttribute(new[] { "com.jniwrapper.win32.com.ComException" })]
         [LineNumberTable(new byte[] { 101, 255, 31, 73 })]
-        public virtual void Copy(Variant[] varr, Int32 i) {
+        public virtual void copy(Variant[] varr, Int32 i) {
             // Only the first two array entries are used and the rest are silently dropped. The
             // trailing Int32 is always passed explicitly, so it is never replaced by an
             // unspecified parameter.
@@ -105,7 +105,7 @@ namespace excel.excel.impl {
         
         [ThrowsAttribute(new[] { "com.jniwrapper.win32.com.ComException" })]
         [LineNumberTable(new byte[] { 119, 255, 5, 73 })]
-        public virtual void Copy(Int32 i) {
+        public virtual void copy(Int32 i) {
             // This sends two unspecified arguments ahead of i, so it behaves the same as
             // Copy(null, i).
             invokeStandardVirtualMethod(11, 2, new Parameter[] { Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), i });
@@ -126,13 +126,13 @@ namespace excel.excel.impl {
         
         [ThrowsAttribute(new[] { "com.jniwrapper.win32.com.ComException" })]
         [LineNumberTable(new byte[] { 160, 104, 252, 73 })]
-        public virtual void Move(Variant v1, Variant v2, Int32 i) {
+        public virtual void move(Variant v1, Variant v2, Int32 i) {
             invokeStandardVirtualMethod(16, 2, new Parameter[] { v1, v2, i });
         }
         
         [ThrowsAttribute(new[] { "com.jniwrapper.win32.com.ComException" })]
         [LineNumberTable(new byte[] { 160, 123, 255, 31, 73 })]
-        public virtual void Move(Variant[] varr, Int32 i) {
+        public virtual void move(Variant[] varr, Int32 i) {
             // The padding here works the same way as in Copy. An array of length 1 passes its
             // entry first and an unspecified parameter second.
             invokeStandardVirtualMethod(16, 2, new Parameter[] { varr != null && varr.Length > 0 ? varr[0] : Variant.createUnspecifiedParameter(), varr != null && varr.Length > 1 ? varr[1] : Variant.createUnspecifiedParameter(), i });
@@ -140,7 +140,7 @@ namespace excel.excel.impl {
         
         [ThrowsAttribute(new[] { "com.jniwrapper.win32.com.ComException" })]
         [LineNumberTable(new byte[] { 160, 141, 255, 5, 73 })]
-        public virtual void Move(Int32 i) {
+        public virtual void move(Int32 i) {
             // All overloads of one operation must share the same slot index. Changing one without
             // the others would make the overloads reach different members.
             invokeStandardVirtualMethod(16, 2, new Parameter[] { Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), i });

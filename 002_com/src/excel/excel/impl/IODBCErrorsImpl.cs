@@ -71,7 +71,7 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
                 "com.jniwrapper.win32.com.ComException"})]
-        public virtual ODBCError Item(com.jniwrapper.Int32 i)
+        public virtual ODBCError item(com.jniwrapper.Int32 i)
         {
             ODBCErrorImpl result = new ODBCErrorImpl();
             // Slot 11 takes the index first, then the out pointer; the argument order must follow

@@ -50,7 +50,7 @@ namespace excel.excel.impl
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 23, 102, 255, 42, 79 }), global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual PivotFilter Add(XlPivotFilterType xpft, global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.win32.automation.types.Variant v3, global::com.jniwrapper.win32.automation.types.Variant v4, global::com.jniwrapper.win32.automation.types.Variant v5, global::com.jniwrapper.win32.automation.types.Variant v6, global::com.jniwrapper.win32.automation.types.Variant v7)
+		public virtual PivotFilter add(XlPivotFilterType xpft, global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.win32.automation.types.Variant v3, global::com.jniwrapper.win32.automation.types.Variant v4, global::com.jniwrapper.win32.automation.types.Variant v5, global::com.jniwrapper.win32.automation.types.Variant v6, global::com.jniwrapper.win32.automation.types.Variant v7)
 		{
 			// The wrapper is created empty before the call and returned afterwards. The callee
 			// fills it through the pointer in the last parameter, so a failed call throws
@@ -75,7 +75,7 @@ namespace excel.excel.impl
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 50, 102, 255, 160, 92, 79 }), global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual PivotFilter Add(XlPivotFilterType xpft, global::com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual PivotFilter add(XlPivotFilterType xpft, global::com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			PivotFilterImpl pivotFilterImpl = new PivotFilterImpl();
 			// Missing or short array entries are sent as unspecified parameters, so the call
@@ -97,7 +97,7 @@ namespace excel.excel.impl
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 76, 102, 255, 65, 79 }), global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual PivotFilter Add(XlPivotFilterType xpft)
+		public virtual PivotFilter add(XlPivotFilterType xpft)
 		{
 			PivotFilterImpl pivotFilterImpl = new PivotFilterImpl();
 			// All seven optional values are sent as unspecified parameters, so only the filter

@@ -263,7 +263,7 @@ namespace excel.excel.impl
 			8,
 			72
 		})]
-		public virtual Scenario Item(global::com.jniwrapper.win32.automation.types.Variant v)
+		public virtual Scenario item(global::com.jniwrapper.win32.automation.types.Variant v)
 		{
 			global::excel.excel.impl.ScenarioImpl scenarioImpl = new global::excel.excel.impl.ScenarioImpl();
 			// Slot 13 looks a scenario up by the given Variant and fills scenarioImpl through the

@@ -71,7 +71,7 @@ namespace excel.excel.impl {
         /// from _Default.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual Shape Item(com.jniwrapper.win32.automation.types.Variant v) {
+        public virtual Shape item(com.jniwrapper.win32.automation.types.Variant v) {
             // A new empty wrapper is created first, and a pointer to it is passed as the last
             // argument. The call fills it, and the same object is returned, so each call yields a
             // new wrapper.
@@ -141,7 +141,7 @@ namespace excel.excel.impl {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void Flip(global::excel.office.MsoFlipCmd mfc) {
+        public virtual void flip(global::excel.office.MsoFlipCmd mfc) {
             invokeStandardVirtualMethod(19,
                 (byte) 2, new com.jniwrapper.Parameter[]{mfc});
         }

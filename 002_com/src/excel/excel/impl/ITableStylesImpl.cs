@@ -63,7 +63,7 @@ namespace excel.excel.impl
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 5, 102, 255, 18, 72 })]
-		public virtual TableStyle Add(BStr bStr)
+		public virtual TableStyle add(BStr bStr)
 		{
 			// The wrapper is empty here; the COM call fills it through the pointer passed as the
 			// last parameter, so it is only usable after the call returns.
@@ -82,7 +82,7 @@ namespace excel.excel.impl
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 24, 102, 255, 8, 72 })]
-		public virtual TableStyle Item(Variant variant)
+		public virtual TableStyle item(Variant variant)
 		{
 			TableStyleImpl tableStyleImpl = new TableStyleImpl();
 			// The variant passes through unchanged, so it may hold either a numeric index or a

@@ -48,7 +48,7 @@ namespace excel.excel.impl
 		public ITrendlinesImpl(CLSID clsid, com.jniwrapper.win32.com.impl.IUnknownImpl iui, com.jniwrapper.win32.com.types.ClsCtx cc) : base((CLSID)clsid, (com.jniwrapper.win32.com.IUnknown)(iui), (com.jniwrapper.win32.com.types.ClsCtx)cc)
 		{
 		}
-		public virtual Trendline Add(global::excel.excel.XlTrendlineType xtt, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8)
+		public virtual Trendline add(global::excel.excel.XlTrendlineType xtt, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8)
 		{
 			// The wrapper is created empty and only becomes usable after the COM call writes the
 			// interface into it through the pointer below.
@@ -59,7 +59,7 @@ namespace excel.excel.impl
 			invokeStandardVirtualMethod(10, 2, new Parameter[] {xtt, v1, v2, v3, v4, v5, v6, v7, v8, trendlinecomimpl == null ? IUnknownImpl.PTR_NULL : (Parameter)new Pointer(trendlinecomimpl)});
 			return (Trendline)trendlinecomimpl;
 		}
-		public virtual Trendline Add(Variant[] varr)
+		public virtual Trendline add(Variant[] varr)
 		{
 			TrendlineImpl trendlinecomimpl = new TrendlineImpl();
 			// Each slot missing or beyond the array's end is sent as an unspecified parameter, so
@@ -67,7 +67,7 @@ namespace excel.excel.impl
 			invokeStandardVirtualMethod(10, 2, new Parameter[] {varr != null && varr.Length > 0 ? varr[(int)(0)] : Variant.createUnspecifiedParameter(), varr != null && varr.Length > 1 ? varr[(int)(1)] : Variant.createUnspecifiedParameter(), varr != null && varr.Length > 2 ? varr[(int)(2)] : Variant.createUnspecifiedParameter(), varr != null && varr.Length > 3 ? varr[(int)(3)] : Variant.createUnspecifiedParameter(), varr != null && varr.Length > 4 ? varr[(int)(4)] : Variant.createUnspecifiedParameter(), varr != null && varr.Length > 5 ? varr[(int)(5)] : Variant.createUnspecifiedParameter(), varr != null && varr.Length > 6 ? varr[(int)(6)] : Variant.createUnspecifiedParameter(), varr != null && varr.Length > 7 ? varr[(int)(7)] : Variant.createUnspecifiedParameter(), varr != null && varr.Length > 8 ? varr[(int)(8)] : Variant.createUnspecifiedParameter(), trendlinecomimpl == null ? IUnknownImpl.PTR_NULL : (Parameter)new Pointer(trendlinecomimpl)});
 			return (Trendline)trendlinecomimpl;
 		}
-		public virtual Trendline Add()
+		public virtual Trendline add()
 		{
 			TrendlineImpl trendlinecomimpl = new TrendlineImpl();
 			// The call with no arguments still passes nine unspecified placeholders, so the COM
@@ -75,7 +75,7 @@ namespace excel.excel.impl
 			invokeStandardVirtualMethod(10, 2, new Parameter[] {Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), trendlinecomimpl == null ? IUnknownImpl.PTR_NULL : (Parameter)new Pointer(trendlinecomimpl)});
 			return (Trendline)trendlinecomimpl;
 		}
-		public virtual Trendline Item(Variant v)
+		public virtual Trendline item(Variant v)
 		{
 			TrendlineImpl trendlinecomimpl = new TrendlineImpl();
 			// Slot 12 is the same method for both Item overloads; leaving out the index sends an
@@ -83,7 +83,7 @@ namespace excel.excel.impl
 			invokeStandardVirtualMethod(12, 2, new Parameter[] {v, trendlinecomimpl == null ? IUnknownImpl.PTR_NULL : (Parameter)new Pointer(trendlinecomimpl)});
 			return (Trendline)trendlinecomimpl;
 		}
-		public virtual Trendline Item()
+		public virtual Trendline item()
 		{
 			TrendlineImpl trendlinecomimpl = new TrendlineImpl();
 			invokeStandardVirtualMethod(12, 2, new Parameter[] {Variant.createUnspecifiedParameter(), trendlinecomimpl == null ? IUnknownImpl.PTR_NULL : (Parameter)new Pointer(trendlinecomimpl)});

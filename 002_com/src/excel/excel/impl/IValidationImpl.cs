@@ -88,7 +88,7 @@ namespace excel.excel.impl
 		[Throws(new string[] {
 			"com.jniwrapper.win32.com.ComException"
 		})]
-		public virtual void Add(XlDVType xdvt, Variant v1, Variant v2, Variant v3, Variant v4)
+		public virtual void add(XlDVType xdvt, Variant v1, Variant v2, Variant v3, Variant v4)
 		{
 			// Vtable slot 10 with flag 2 is shared by all three Add overloads; they differ only in
 			// how the four optional arguments are filled, so changing the slot number in one
@@ -107,7 +107,7 @@ namespace excel.excel.impl
 		[Throws(new string[] {
 			"com.jniwrapper.win32.com.ComException"
 		})]
-		public virtual void Add(XlDVType xdvt, Variant[] varr)
+		public virtual void add(XlDVType xdvt, Variant[] varr)
 		{
 			// Slots past the array's end, or all four when the array is null, become unspecified
 			// parameters, so the COM call always receives exactly the type plus four arguments.
@@ -127,7 +127,7 @@ namespace excel.excel.impl
 		[Throws(new string[] {
 			"com.jniwrapper.win32.com.ComException"
 		})]
-		public virtual void Add(XlDVType xdvt)
+		public virtual void add(XlDVType xdvt)
 		{
 			// All four optional arguments are sent as unspecified parameters, so the server
 			// applies its own defaults for everything except the validation type.

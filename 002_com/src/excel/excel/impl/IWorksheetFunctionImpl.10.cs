@@ -44,7 +44,7 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 177, 226, 102, 255, 8, 72 })]
         [Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual DoubleFloat Factorial(DoubleFloat df)
+        public virtual DoubleFloat fact(DoubleFloat df)
         {
             var dispRetVal = new DoubleFloat();
             var vMethodIndex = 81;

@@ -175,7 +175,7 @@ namespace excel.excel.impl {
         }
         
         [Throws(new[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual DoubleFloat VariableDecliningBalance(DoubleFloat df1, DoubleFloat df2, DoubleFloat df3, DoubleFloat df4, DoubleFloat df5, Variant v1, Variant v2) {
+        public virtual DoubleFloat vdb(DoubleFloat df1, DoubleFloat df2, DoubleFloat df3, DoubleFloat df4, DoubleFloat df5, Variant v1, Variant v2) {
             DoubleFloat k = new DoubleFloat();
             var method_define_0 = 98;
             // Five doubles come before the two optional variants. Callers that want the

@@ -28,7 +28,7 @@ namespace excel.excel.impl
 			78
 		})]
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual DoubleFloat VariableDecliningBalance(DoubleFloat df1, DoubleFloat df2, DoubleFloat df3, DoubleFloat df4, DoubleFloat df5, Variant[] varr)
+		public virtual DoubleFloat vdb(DoubleFloat df1, DoubleFloat df2, DoubleFloat df3, DoubleFloat df4, DoubleFloat df5, Variant[] varr)
 		{
 			// A fresh DoubleFloat receives the value written through the trailing Pointer. It is
 			// only meaningful after the call returns without a ComException.
@@ -61,7 +61,7 @@ namespace excel.excel.impl
 			78
 		})]
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual DoubleFloat VariableDecliningBalance(DoubleFloat df1, DoubleFloat df2, DoubleFloat df3, DoubleFloat df4, DoubleFloat df5)
+		public virtual DoubleFloat vdb(DoubleFloat df1, DoubleFloat df2, DoubleFloat df3, DoubleFloat df4, DoubleFloat df5)
 		{
 			DoubleFloat result = new DoubleFloat();
 			// Same call as the array overload with both optional slots unspecified. The two must

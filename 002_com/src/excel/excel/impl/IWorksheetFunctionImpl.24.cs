@@ -231,7 +231,7 @@ namespace excel.excel.impl
 		{
 			208, 42, 20, 102, byte.MaxValue, 11, 72
 		})]
-		public virtual DoubleFloat SqrtPi(Variant v)
+		public virtual DoubleFloat sqrtPi(Variant v)
 		{
 			DoubleFloat result = new DoubleFloat();
 			int fieldOrMethodID = 230;
@@ -466,7 +466,7 @@ namespace excel.excel.impl
 		{
 			208, 42, 161, 102, byte.MaxValue, 11, 72
 		})]
-		public virtual VariantBool IsOdd(Variant v)
+		public virtual VariantBool isOdd(Variant v)
 		{
 			VariantBool result = new VariantBool();
 			int fieldOrMethodID = 235;
@@ -532,7 +532,7 @@ namespace excel.excel.impl
 		{
 			208, 42, 202, 102, byte.MaxValue, 15, 73
 		})]
-		public virtual DoubleFloat ErrorFunction(Variant v1, Variant v2)
+		public virtual DoubleFloat erf(Variant v1, Variant v2)
 		{
 			DoubleFloat result = new DoubleFloat();
 			int fieldOrMethodID = 237;
@@ -566,7 +566,7 @@ namespace excel.excel.impl
 		{
 			208, 42, 222, 102, byte.MaxValue, 19, 73
 		})]
-		public virtual DoubleFloat ErrorFunctionDefault(Variant v)
+		public virtual DoubleFloat erf(Variant v)
 		{
 			DoubleFloat result = new DoubleFloat();
 			int fieldOrMethodID = 237;
@@ -599,7 +599,7 @@ namespace excel.excel.impl
 		{
 			208, 42, 242, 102, byte.MaxValue, 11, 72
 		})]
-		public virtual DoubleFloat ComplementaryErrorFunction(Variant v)
+		public virtual DoubleFloat erfC(Variant v)
 		{
 			DoubleFloat result = new DoubleFloat();
 			int fieldOrMethodID = 238;

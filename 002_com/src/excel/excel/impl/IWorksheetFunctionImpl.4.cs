@@ -21,7 +21,7 @@ namespace excel.excel.impl
 		/// returns the value the callee writes through the trailing pointer. Overloads with the
 		/// same number must keep the same argument order and count.
 		/// </summary>
-		virtual public DoubleFloat NaturalLog(DoubleFloat df)
+		virtual public DoubleFloat ln(DoubleFloat df)
 		{
 			var rtValue = new DoubleFloat();
 			// The result is written through this pointer into rtValue, so the returned object is
@@ -32,7 +32,7 @@ namespace excel.excel.impl
 		}
 		
 		
-		virtual public DoubleFloat Log10(DoubleFloat df)
+		virtual public DoubleFloat log10(DoubleFloat df)
 		{
 			var rtValue = new DoubleFloat();
 			invokeStandardVirtualMethod(((System.Int32) 0x18), 2, new com.jniwrapper.Parameter[]{df, (rtValue == null?IUnknownImpl.PTR_NULL:new com.jniwrapper.Pointer(rtValue))});
@@ -100,7 +100,7 @@ namespace excel.excel.impl
 		}
 		
 		
-		virtual public BStr RepeatText(BStr bs, DoubleFloat df)
+		virtual public BStr rept(BStr bs, DoubleFloat df)
 		{
 			var rtValue = new BStr();
 			// A null bs is sent as a null pointer instead of failing locally, so the spreadsheet
@@ -110,7 +110,7 @@ namespace excel.excel.impl
 		}
 		
 		
-		virtual public VariantBool And(Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8, Variant v9, Variant v10, Variant v11, Variant v12, Variant v13, Variant v14, Variant v15, Variant v16, Variant v17, Variant v18, Variant v19, Variant v20, Variant v21, Variant v22, Variant v23, Variant v24, Variant v25, Variant v26, Variant v27, Variant v28, Variant v29, Variant v30)
+		virtual public VariantBool and(Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8, Variant v9, Variant v10, Variant v11, Variant v12, Variant v13, Variant v14, Variant v15, Variant v16, Variant v17, Variant v18, Variant v19, Variant v20, Variant v21, Variant v22, Variant v23, Variant v24, Variant v25, Variant v26, Variant v27, Variant v28, Variant v29, Variant v30)
 		{
 			var rtValue = new VariantBool();
 			// All thirty arguments are always sent. Callers pass unspecified parameters for unused
@@ -120,7 +120,7 @@ namespace excel.excel.impl
 		}
 		
 		
-		virtual public VariantBool And(Variant v, Variant[] varr)
+		virtual public VariantBool and(Variant v, Variant[] varr)
 		{
 			var rtValue = new VariantBool();
 			// The first argument fills slot one and varr supplies the remaining twenty-nine, so
@@ -132,7 +132,7 @@ namespace excel.excel.impl
 		}
 		
 		
-		virtual public VariantBool And(Variant v)
+		virtual public VariantBool and(Variant v)
 		{
 			var rtValue = new VariantBool();
 			// Same method number as the thirty-argument And, with slots two to thirty marked
@@ -143,7 +143,7 @@ namespace excel.excel.impl
 		}
 		
 		
-		virtual public VariantBool Or(Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8, Variant v9, Variant v10, Variant v11, Variant v12, Variant v13, Variant v14, Variant v15, Variant v16, Variant v17, Variant v18, Variant v19, Variant v20, Variant v21, Variant v22, Variant v23, Variant v24, Variant v25, Variant v26, Variant v27, Variant v28, Variant v29, Variant v30)
+		virtual public VariantBool or(Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8, Variant v9, Variant v10, Variant v11, Variant v12, Variant v13, Variant v14, Variant v15, Variant v16, Variant v17, Variant v18, Variant v19, Variant v20, Variant v21, Variant v22, Variant v23, Variant v24, Variant v25, Variant v26, Variant v27, Variant v28, Variant v29, Variant v30)
 		{
 			var rtValue = new VariantBool();
 			// Or mirrors the thirty-argument And under its own method number, so both must keep

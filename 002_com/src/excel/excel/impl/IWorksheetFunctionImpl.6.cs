@@ -11,7 +11,7 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 169, 11, 102, 255, 160, 199, 101})]
-        public virtual global::com.jniwrapper.DoubleFloat Variance(global::com.jniwrapper.win32.automation.types.Variant v) {
+        public virtual global::com.jniwrapper.DoubleFloat var(global::com.jniwrapper.win32.automation.types.Variant v) {
             // Freshly allocated for every call and handed to the callee as an out parameter. The
             // returned object is the one the native call wrote into.
             global::com.jniwrapper.DoubleFloat result = new global::com.jniwrapper.DoubleFloat();
@@ -93,7 +93,7 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 169, 83, 102, 255, 22, 73})]
-        public virtual global::com.jniwrapper.win32.automation.types.BStr Text(global::com.jniwrapper.win32.automation.types.Variant v, global::com.jniwrapper.win32.automation.types.BStr bs) {
+        public virtual global::com.jniwrapper.win32.automation.types.BStr text(global::com.jniwrapper.win32.automation.types.Variant v, global::com.jniwrapper.win32.automation.types.BStr bs) {
             global::com.jniwrapper.win32.automation.types.BStr result = new global::com.jniwrapper.win32.automation.types.BStr();
             int index = 39;
             byte _callingConvention = (byte)2;
@@ -113,7 +113,7 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 169, 106, 102, 255, 21, 75})]
-        public virtual global::com.jniwrapper.win32.automation.types.Variant LinearEstimate(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.win32.automation.types.Variant v3, global::com.jniwrapper.win32.automation.types.Variant v4) {
+        public virtual global::com.jniwrapper.win32.automation.types.Variant linEst(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.win32.automation.types.Variant v3, global::com.jniwrapper.win32.automation.types.Variant v4) {
             // A fresh result holder is made on each call, so callers never share a returned
             // Variant between calls.
             global::com.jniwrapper.win32.automation.types.Variant result = new global::com.jniwrapper.win32.automation.types.Variant();
@@ -139,7 +139,7 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 169, 129, 102, 255, 71, 75})]
-        public virtual global::com.jniwrapper.win32.automation.types.Variant LinearEstimate(global::com.jniwrapper.win32.automation.types.Variant v, global::com.jniwrapper.win32.automation.types.Variant[] varr) {
+        public virtual global::com.jniwrapper.win32.automation.types.Variant linEst(global::com.jniwrapper.win32.automation.types.Variant v, global::com.jniwrapper.win32.automation.types.Variant[] varr) {
             global::com.jniwrapper.win32.automation.types.Variant result = new global::com.jniwrapper.win32.automation.types.Variant();
             int index = 40;
             byte _callingConvention = (byte)2;
@@ -165,7 +165,7 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 169, 151, 102, 255, 32, 75})]
-        public virtual global::com.jniwrapper.win32.automation.types.Variant LinearEstimate(global::com.jniwrapper.win32.automation.types.Variant v) {
+        public virtual global::com.jniwrapper.win32.automation.types.Variant linEst(global::com.jniwrapper.win32.automation.types.Variant v) {
             global::com.jniwrapper.win32.automation.types.Variant result = new global::com.jniwrapper.win32.automation.types.Variant();
             int index = 40;
             byte _callingConvention = (byte)2;
@@ -386,7 +386,7 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 170, 131, 102, 255, 26, 76})]
-        public virtual global::com.jniwrapper.DoubleFloat PresentValue(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2) {
+        public virtual global::com.jniwrapper.DoubleFloat pv(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2) {
             global::com.jniwrapper.DoubleFloat result = new global::com.jniwrapper.DoubleFloat();
             int index = 44;
             byte _callingConvention = (byte)2;
@@ -411,7 +411,7 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 170, 157, 102, 255, 64, 76})]
-        public virtual global::com.jniwrapper.DoubleFloat PresentValue(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.win32.automation.types.Variant[] varr) {
+        public virtual global::com.jniwrapper.DoubleFloat pv(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.win32.automation.types.Variant[] varr) {
             global::com.jniwrapper.DoubleFloat result = new global::com.jniwrapper.DoubleFloat();
             int index = 44;
             byte _callingConvention = (byte)2;
@@ -437,7 +437,7 @@ namespace excel.excel.impl {
         [global::IKVM.Attributes.ThrowsAttribute("com.jniwrapper.win32.com.ComException")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 170, 182, 102, 255, 32, 76})]
-        public virtual global::com.jniwrapper.DoubleFloat PresentValue(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3) {
+        public virtual global::com.jniwrapper.DoubleFloat pv(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3) {
             global::com.jniwrapper.DoubleFloat result = new global::com.jniwrapper.DoubleFloat();
             int index = 44;
             byte _callingConvention = (byte)2;

@@ -79,7 +79,7 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTable(new byte[] { 172, 244, 102, 255, 8, 72 })]
-		public virtual DoubleFloat Asin(DoubleFloat doubleFloat1)
+		public virtual DoubleFloat asin(DoubleFloat doubleFloat1)
 		{
 			DoubleFloat doubleFloat2 = new DoubleFloat();
 			this.invokeStandardVirtualMethod(56, 2, new Parameter[]
@@ -93,7 +93,7 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTable(new byte[] { 173, 7, 102, 255, 8, 72 })]
-		public virtual DoubleFloat Acos(DoubleFloat doubleFloat1)
+		public virtual DoubleFloat acos(DoubleFloat doubleFloat1)
 		{
 			DoubleFloat doubleFloat2 = new DoubleFloat();
 			this.invokeStandardVirtualMethod(57, 2, new Parameter[]
@@ -336,7 +336,7 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 174, 45, 102, 255, 12, 73 })]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual DoubleFloat Log(DoubleFloat doubleFloat1, Variant variant)
+		public virtual DoubleFloat log(DoubleFloat doubleFloat1, Variant variant)
 		{
 			DoubleFloat doubleFloat2 = new DoubleFloat();
 			this.invokeStandardVirtualMethod(61, 2, new Parameter[]
@@ -355,7 +355,7 @@ namespace excel.excel.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTable(new byte[] { 174, 65, 102, 255, 16, 73 })]
-		public virtual DoubleFloat Log(DoubleFloat doubleFloat1)
+		public virtual DoubleFloat log(DoubleFloat doubleFloat1)
 		{
 			DoubleFloat doubleFloat2 = new DoubleFloat();
 			this.invokeStandardVirtualMethod(61, 2, new Parameter[]

@@ -483,7 +483,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 175, 45, 102, 255, 16, 74 })]
-		public virtual global::com.jniwrapper.DoubleFloat StraightLineDepreciation(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3)
+		public virtual global::com.jniwrapper.DoubleFloat sln(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3)
 		{
 			global::com.jniwrapper.DoubleFloat result = new global::com.jniwrapper.DoubleFloat();
 			// Three doubles plus the result give a four-slot array, with the result at index 3.
@@ -514,7 +514,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 175, 69, 102, 255, 21, 75 })]
-		public virtual global::com.jniwrapper.DoubleFloat SumOfYearsDigitsDepreciation(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4)
+		public virtual global::com.jniwrapper.DoubleFloat syd(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4)
 		{
 			global::com.jniwrapper.DoubleFloat result = new global::com.jniwrapper.DoubleFloat();
 			// Four doubles plus the result give five slots, with the result at index 4.
@@ -546,7 +546,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 175, 95, 102, 255, 26, 76 })]
-		public virtual global::com.jniwrapper.DoubleFloat DoubleDecliningBalance(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4, global::com.jniwrapper.win32.automation.types.Variant v)
+		public virtual global::com.jniwrapper.DoubleFloat ddb(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4, global::com.jniwrapper.win32.automation.types.Variant v)
 		{
 			global::com.jniwrapper.DoubleFloat result = new global::com.jniwrapper.DoubleFloat();
 			// This method takes four doubles and one Variant, and the result goes at index 5.
@@ -581,7 +581,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 175, 121, 102, 255, 29, 76 })]
-		public virtual global::com.jniwrapper.DoubleFloat DoubleDecliningBalance(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4)
+		public virtual global::com.jniwrapper.DoubleFloat ddb(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4)
 		{
 			global::com.jniwrapper.DoubleFloat result = new global::com.jniwrapper.DoubleFloat();
 			// This is shared with the five-argument DoubleDecliningBalance overload, so both must
@@ -752,7 +752,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 175, 227, 102, 255, 31, 77 })]
-		public virtual global::com.jniwrapper.DoubleFloat InterestPayment(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4, global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2)
+		public virtual global::com.jniwrapper.DoubleFloat ipmt(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4, global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2)
 		{
 			global::com.jniwrapper.DoubleFloat result = new global::com.jniwrapper.DoubleFloat();
 			// This method takes four doubles followed by two optional Variants. The result must
@@ -789,7 +789,7 @@ namespace excel.excel.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 175, 255, 102, 255, 69, 77 })]
-		public virtual global::com.jniwrapper.DoubleFloat InterestPayment(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4, global::com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual global::com.jniwrapper.DoubleFloat ipmt(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4, global::com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			global::com.jniwrapper.DoubleFloat result = new global::com.jniwrapper.DoubleFloat();
 			// This overload shares slot 77 with the overload that takes two separate Variants. The

@@ -461,7 +461,7 @@ namespace excel.excel.impl
 		[Throws(new string[] {
 			"com.jniwrapper.win32.com.ComException"
 		})]
-		public virtual VariantBool IsNotAvailable(Variant v)
+		public virtual VariantBool isNA(Variant v)
 		{
 			// Filled through the pointer in the second parameter.
 			VariantBool variantBool = new VariantBool();

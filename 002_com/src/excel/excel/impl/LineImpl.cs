@@ -66,7 +66,7 @@ namespace excel.excel.impl
 			return (Variant)obj;
 		}
 
-		public virtual Variant Copy()
+		public virtual Variant copy()
 		{
 			object obj = Automation.invokeDispatch(this, "Copy", new Parameter[0], ClassLiteral<Variant>.Value);
 			return (Variant)obj;
@@ -107,7 +107,7 @@ namespace excel.excel.impl
 			return (Variant)obj;
 		}
 
-		public virtual Variant Cut()
+		public virtual Variant cut()
 		{
 			object obj = Automation.invokeDispatch(this, "Cut", new Parameter[0], ClassLiteral<Variant>.Value);
 			return (Variant)obj;

@@ -121,7 +121,7 @@ namespace excel.excel.impl
 			203, 114
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual ODBCError Item(Int32 i)
+		public virtual ODBCError item(Int32 i)
 		{
 			// The index is passed through unchanged; COM collections of this kind usually count
 			// from 1, so 0 or a value above getCount is rejected by the server as a COM error.

@@ -276,7 +276,7 @@ namespace excel.excel.impl
 		}
 
 		[LineNumberTable(new byte[] { 161, 21, 255, 31, 78, 114 })]
-		public virtual global::excel.excel._OLEObject Add(Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8, Variant v9, Variant v10, Variant v11)
+		public virtual global::excel.excel._OLEObject add(Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8, Variant v9, Variant v10, Variant v11)
 		{
 			// The arguments are passed in order without any null check. Callers must supply a
 			// Variant for every slot and use an unspecified Variant to omit one.
@@ -299,7 +299,7 @@ namespace excel.excel.impl
 		}
 
 		[LineNumberTable(new byte[] { 161, 46, 255, 160, 150, 78, 114 })]
-		public virtual global::excel.excel._OLEObject Add(Variant[] varr)
+		public virtual global::excel.excel._OLEObject add(Variant[] varr)
 		{
 			// Each missing or null slot becomes an "unspecified" parameter rather than being
 			// dropped, so the call always passes exactly eleven positional arguments and later
@@ -325,7 +325,7 @@ namespace excel.excel.impl
 		}
 
 		[LineNumberTable(new byte[] { 161, 70, 255, 67, 78, 114 })]
-		public virtual global::excel.excel._OLEObject Add()
+		public virtual global::excel.excel._OLEObject add()
 		{
 			// Sending all eleven arguments as omitted means the server decides every property of
 			// the new object.

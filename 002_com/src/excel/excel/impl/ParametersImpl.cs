@@ -80,7 +80,7 @@ namespace excel.excel.impl
 			69,
 			114
 		})]
-		public virtual InterfaceParameter Add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v)
+		public virtual InterfaceParameter add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v)
 		{
 			com.jniwrapper.Parameter[] array = new com.jniwrapper.Parameter[2];
 			com.jniwrapper.Parameter name;
@@ -110,7 +110,7 @@ namespace excel.excel.impl
 			69,
 			114
 		})]
-		public virtual InterfaceParameter Add(com.jniwrapper.win32.automation.types.BStr bs)
+		public virtual InterfaceParameter add(com.jniwrapper.win32.automation.types.BStr bs)
 		{
 			com.jniwrapper.Parameter[] array = new com.jniwrapper.Parameter[2];
 			com.jniwrapper.Parameter name;
@@ -134,7 +134,7 @@ namespace excel.excel.impl
 		// ParameterImpl.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 61, 203, 114 })]
-		public virtual InterfaceParameter Item(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual InterfaceParameter item(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			com.jniwrapper.Parameter[] array = new com.jniwrapper.Parameter[]
 			{

@@ -98,7 +98,7 @@ namespace excel.excel.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] {
             30, 253, 70, 114})]
-        public virtual void Add(Int32 i1, Int32 i2, BStr bs) {
+        public virtual void add(Int32 i1, Int32 i2, BStr bs) {
             // Only the string is checked for null. The two integers are placed in the array as
             // given.
             Parameter[] k = new Parameter[] {

@@ -73,7 +73,7 @@ namespace excel.excel.impl
 		// query the result themselves.
 		[LineNumberTable(new byte[] { 28, 203, 114 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual com.jniwrapper.win32.automation.IDispatch Item(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual com.jniwrapper.win32.automation.IDispatch item(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// The Variant is passed as the single argument, so one key, whatever the variant
 			// holds, selects one field.

@@ -37,7 +37,7 @@ namespace excel.excel.impl
 			75,
 			114
 		})]
-		public virtual PivotFilter Add(XlPivotFilterType xpft, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7)
+		public virtual PivotFilter add(XlPivotFilterType xpft, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7)
 		{
 			// All eight arguments go to "Add" in this fixed order; the COM side matches them by
 			// position, so reordering the array would shift every value into a different slot.
@@ -65,7 +65,7 @@ namespace excel.excel.impl
 			75,
 			114
 		})]
-		public virtual PivotFilter Add(XlPivotFilterType xpft, Variant[] varr)
+		public virtual PivotFilter add(XlPivotFilterType xpft, Variant[] varr)
 		{
 			// Pads the array version to the same eight slots: an element that exists is passed as
 			// is, and a null, empty or short array fills the gaps with unspecified parameters. For
@@ -94,7 +94,7 @@ namespace excel.excel.impl
 			75,
 			114
 		})]
-		public virtual PivotFilter Add(XlPivotFilterType xpft)
+		public virtual PivotFilter add(XlPivotFilterType xpft)
 		{
 			// Only the filter type is given; the other seven slots are sent as unspecified so the
 			// call still carries eight arguments.

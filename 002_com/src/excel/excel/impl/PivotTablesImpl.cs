@@ -82,7 +82,7 @@ namespace excel.excel.impl
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 28, 203, 114 })]
-        public virtual PivotTable Item(Variant v)
+        public virtual PivotTable item(Variant v)
         {
             // The Variant may carry an index or a name; the call is dispatched by name, so its
             // interpretation is left to the automation server.
@@ -106,7 +106,7 @@ namespace excel.excel.impl
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 59, 255, 13, 72, 114 })]
-        public virtual PivotTable Add(PivotCache pc, Variant v1, Variant v2, Variant v3, Variant v4)
+        public virtual PivotTable add(PivotCache pc, Variant v1, Variant v2, Variant v3, Variant v4)
         {
             // The late-bound Add always receives five arguments; a null cache is sent as a null
             // interface pointer rather than omitted, so the positions of the later arguments never
@@ -125,7 +125,7 @@ namespace excel.excel.impl
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 80, 255, 62, 72, 114 })]
-        public virtual PivotTable Add(PivotCache pc, Variant v, Variant[] varr)
+        public virtual PivotTable add(PivotCache pc, Variant v, Variant[] varr)
         {
             // Missing or short trailing arrays are padded with unspecified parameters, so varr of
             // length 1 fills the third slot and leaves slots four and five unspecified; elements
@@ -144,7 +144,7 @@ namespace excel.excel.impl
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 100, 255, 23, 72, 114 })]
-        public virtual PivotTable Add(PivotCache pc, Variant v)
+        public virtual PivotTable add(PivotCache pc, Variant v)
         {
             // The three optional trailing arguments are passed as unspecified parameters so the
             // server applies its own defaults instead of receiving empty values.

@@ -68,7 +68,7 @@ namespace excel.excel.impl
 			return (com.jniwrapper.UInt32) retVal;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::excel.excel.Point Item(com.jniwrapper.Int32 i)
+		public virtual global::excel.excel.Point item(com.jniwrapper.Int32 i)
 		{
 			global::excel.excel.impl.PointsImpl currentObject = (global::excel.excel.impl.PointsImpl) this;
 			// The index goes through unchanged as the only argument. The server decides which

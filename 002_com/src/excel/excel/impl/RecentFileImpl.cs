@@ -78,7 +78,7 @@ namespace excel.excel.impl
 		// Opens the file this entry names and wraps the returned workbook as _WorkbookImpl; the
 		// cast to _Workbook relies on that wrapper implementing the interface.
 		[LineNumberTable(new byte[] { 16, 135, 114 })]
-		public virtual global::excel.excel._Workbook Open()
+		public virtual global::excel.excel._Workbook open()
 		{
 			global::com.jniwrapper.Parameter[] jnis = new global::com.jniwrapper.Parameter[0];
 			object vnew = global::com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "Open", jnis, ClassLiteral<global::excel.excel.impl._WorkbookImpl>.Value);

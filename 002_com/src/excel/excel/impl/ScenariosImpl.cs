@@ -64,7 +64,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 33, 255, 13, 73, 114 })]
-		public virtual global::excel.excel.Scenario Add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5)
+		public virtual global::excel.excel.Scenario add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5)
 		{
 			// A null name is sent as PTR_NULL rather than a null reference, so the dispatch call
 			// always gets a marshalable Parameter in the first slot.
@@ -77,7 +77,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 55, 255, 78, 73, 114 })]
-		public virtual global::excel.excel.Scenario Add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v, com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual global::excel.excel.Scenario add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v, com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			// Any of the four trailing Variants not supplied by varr, because varr is null or too
 			// short, is sent as an unspecified parameter. Entries past index 3 are ignored, so the
@@ -89,7 +89,7 @@ namespace excel.excel.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 76, 255, 26, 73, 114 })]
-		public virtual global::excel.excel.Scenario Add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v)
+		public virtual global::excel.excel.Scenario add(com.jniwrapper.win32.automation.types.BStr bs, com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// The four optional arguments are padded with unspecified parameters so the dispatch
 			// call has the same six-argument shape as the full overload and the automation server

@@ -73,7 +73,7 @@ namespace excel.excel.impl
 		// Always sends five arguments: the key range followed by four optional values, which the
 		// caller supplies as given.
 		[LineNumberTable(new byte[] { 32, 255, 13, 72, 114 })]
-		public virtual SortField Add(Range r, Variant v1, Variant v2, Variant v3, Variant v4)
+		public virtual SortField add(Range r, Variant v1, Variant v2, Variant v3, Variant v4)
 		{
 			Parameter[] parameters = new Parameter[5]
 			{
@@ -92,7 +92,7 @@ namespace excel.excel.impl
 		// markers for slots 3 and 4. A null array sends markers for all four, and entries past
 		// index 3 are ignored.
 		[LineNumberTable(new byte[] { 52, 255, 79, 72, 114 })]
-		public virtual SortField Add(Range r, Variant[] varr)
+		public virtual SortField add(Range r, Variant[] varr)
 		{
 			Parameter[] parameters = new Parameter[5]
 			{
@@ -109,7 +109,7 @@ namespace excel.excel.impl
 		// Short form: only the key range is given, and all four optional arguments are sent as
 		// unspecified.
 		[LineNumberTable(new byte[] { 71, 255, 27, 72, 114 })]
-		public virtual SortField Add(Range r)
+		public virtual SortField add(Range r)
 		{
 			Parameter[] parameters = new Parameter[5]
 			{

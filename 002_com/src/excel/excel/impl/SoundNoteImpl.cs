@@ -81,7 +81,7 @@ namespace excel.excel.impl
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual Variant Play()
+		public virtual Variant play()
 		{
 			// Takes no arguments; it plays whatever sound the note holds at the moment of the
 			// call.

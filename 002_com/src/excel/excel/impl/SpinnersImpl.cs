@@ -197,7 +197,7 @@ namespace excel.excel.impl
 			global::com.jniwrapper.win32.automation.Automation.invokeDispatch(this, "_Dummy22", ps, global::java.lang.Void.TYPE);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 160, 248, 71, 114 })]public virtual global::excel.excel.Spinner Add(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4)
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 160, 248, 71, 114 })]public virtual global::excel.excel.Spinner add(global::com.jniwrapper.DoubleFloat df1, global::com.jniwrapper.DoubleFloat df2, global::com.jniwrapper.DoubleFloat df3, global::com.jniwrapper.DoubleFloat df4)
 		{
 			// The four values are passed positionally in the order given, df1 through df4.
 			// Dispatch binds by position, so reordering them changes which property each value

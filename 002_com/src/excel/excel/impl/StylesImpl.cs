@@ -37,7 +37,7 @@ namespace excel.excel.impl
 
         // The first argument is the style name; the second goes through unchanged as the optional
         // second argument of the automation Add call.
-        public virtual Style Add(BStr bStr, Variant variant) {
+        public virtual Style add(BStr bStr, Variant variant) {
             Parameter[] parameters = new Parameter[2];
             Parameter[] array = parameters;
             int num = 0;
@@ -64,7 +64,7 @@ namespace excel.excel.impl
         // Same as the two-argument Add, but the second position still has to be filled: the array
         // keeps two slots and passes an unspecified Variant so the application treats the argument
         // as omitted.
-        public virtual Style Add(BStr bStr) {
+        public virtual Style add(BStr bStr) {
             Parameter[] parameters = new Parameter[2];
             Parameter[] array = parameters;
             int num = 0;

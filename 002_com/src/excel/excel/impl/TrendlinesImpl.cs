@@ -44,7 +44,7 @@ namespace excel.excel.impl
             return (UInt32)obj;
         }
 
-        public virtual Trendline Add(XlTrendlineType xtt, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8)
+        public virtual Trendline add(XlTrendlineType xtt, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8)
         {
             // Argument order is positional and must match the automation method's parameter order;
             // the trend line type goes first, followed by the eight optional values.
@@ -69,7 +69,7 @@ namespace excel.excel.impl
         /// <summary>
         /// A null array behaves the same as the parameterless Add, with every slot unspecified.
         /// </summary>
-        public virtual Trendline Add(Variant[] varr)
+        public virtual Trendline add(Variant[] varr)
         {
             // Missing or short input becomes unspecified parameters, always sending nine slots;
             // elements past index 8 are ignored, so a five-element array fills slots 0 to 4 and
@@ -90,7 +90,7 @@ namespace excel.excel.impl
             return (Trendline)obj;
         }
 
-        public virtual Trendline Add()
+        public virtual Trendline add()
         {
             // All nine slots are sent as unspecified parameters so the application applies its own
             // defaults rather than receiving an empty argument list.
@@ -114,7 +114,7 @@ namespace excel.excel.impl
         /// The variant may hold a one-based index or a name, depending on what the automation
         /// collection accepts.
         /// </summary>
-        public virtual Trendline Item(Variant v)
+        public virtual Trendline item(Variant v)
         {
             global::com.jniwrapper.Parameter[] array = new Parameter[]
             {
@@ -124,7 +124,7 @@ namespace excel.excel.impl
             return (Trendline)obj;
         }
 
-        public virtual Trendline Item()
+        public virtual Trendline item()
         {
             // Sends one unspecified parameter, so the application decides which trend line an
             // index-less lookup returns.

@@ -57,7 +57,7 @@ namespace excel.excel.impl
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 28, 218, 114 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::excel.excel.VPageBreak Add(global::com.jniwrapper.win32.automation.IDispatch id)
+		public virtual global::excel.excel.VPageBreak add(global::com.jniwrapper.win32.automation.IDispatch id)
 		{
 			// A null argument is replaced with PTR_NULL. Add therefore always receives exactly one
 			// argument, and it is a null pointer when no object is given.

@@ -48,7 +48,7 @@ namespace excel.excel.impl
 			return (UInt32)result;
 		}
 
-		public virtual XmlMap Add(BStr bs, Variant v)
+		public virtual XmlMap add(BStr bs, Variant v)
 		{
 			// A null string is passed as a null pointer so the argument position is kept.
 			Parameter[] args = new Parameter[]{bs == null ? (Parameter)IUnknownImpl.PTR_NULL : bs, v};
@@ -56,7 +56,7 @@ namespace excel.excel.impl
 			return (XmlMap)result;
 		}
 
-		public virtual XmlMap Add(BStr bs)
+		public virtual XmlMap add(BStr bs)
 		{
 			// The second argument is sent as an unspecified parameter, so the server applies its
 			// own default, as if the caller had omitted it.

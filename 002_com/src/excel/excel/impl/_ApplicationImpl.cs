@@ -593,7 +593,7 @@ namespace excel.excel.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			161, 96, 102, 255, 160, 116, 102
 		})]
-		public virtual Variant Run(Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8, Variant v9, Variant v10, Variant v11, Variant v12, Variant v13, Variant v14, Variant v15, Variant v16, Variant v17, Variant v18, Variant v19, Variant v20, Variant v21, Variant v22, Variant v23, Variant v24, Variant v25, Variant v26, Variant v27, Variant v28, Variant v29, Variant v30, Variant v31)
+		public virtual Variant run(Variant v1, Variant v2, Variant v3, Variant v4, Variant v5, Variant v6, Variant v7, Variant v8, Variant v9, Variant v10, Variant v11, Variant v12, Variant v13, Variant v14, Variant v15, Variant v16, Variant v17, Variant v18, Variant v19, Variant v20, Variant v21, Variant v22, Variant v23, Variant v24, Variant v25, Variant v26, Variant v27, Variant v28, Variant v29, Variant v30, Variant v31)
 		{
 			Variant ret = new Variant();
 			// Slot 42. Run takes 31 Variants at indices 0 to 30 and returns its result through the

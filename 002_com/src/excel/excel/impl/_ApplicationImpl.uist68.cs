@@ -453,7 +453,7 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 167, 232, 255, 0, 73 })]
-        public virtual void Help(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.Int32 i)
+        public virtual void help(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.Int32 i)
         {
             invokeStandardVirtualMethod(163, (byte)2, new global::com.jniwrapper.Parameter[3] { v1, v2, i });
         }
@@ -465,7 +465,7 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 167, 251, 255, 34, 73 })]
-        public virtual void Help(global::com.jniwrapper.win32.automation.types.Variant[] varr, global::com.jniwrapper.Int32 i)
+        public virtual void help(global::com.jniwrapper.win32.automation.types.Variant[] varr, global::com.jniwrapper.Int32 i)
         {
             invokeStandardVirtualMethod(163, (byte)2, new global::com.jniwrapper.Parameter[3]
             {
@@ -481,7 +481,7 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 168, 13, 255, 8, 73 })]
-        public virtual void Help(global::com.jniwrapper.Int32 i)
+        public virtual void help(global::com.jniwrapper.Int32 i)
         {
             invokeStandardVirtualMethod(163, (byte)2, new global::com.jniwrapper.Parameter[3]
             {

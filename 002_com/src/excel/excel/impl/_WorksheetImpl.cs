@@ -265,7 +265,7 @@ namespace excel.excel.impl
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 181, 102, 255, 12, 73 }), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual IDispatch Arcs(Variant v, Int32 i) 
+		public virtual IDispatch arcs(Variant v, Int32 i) 
 		{
 			IDispatchImpl idispatchimpl = new IDispatchImpl();
 			// The fresh wrapper is passed through a Pointer so the call can write the returned
@@ -279,7 +279,7 @@ namespace excel.excel.impl
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 201, 102, 255, 16, 73 }), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual IDispatch Arcs(Int32 i) 
+		public virtual IDispatch arcs(Int32 i) 
 		{
 			IDispatchImpl idispatchimpl = new IDispatchImpl();
 			// The first position is unspecified. The new wrapper receives the result in the last

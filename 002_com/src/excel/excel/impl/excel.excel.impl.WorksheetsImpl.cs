@@ -116,7 +116,7 @@ namespace excel.excel.impl
 			71,
 			114
 		})]
-		public virtual IDispatch Add(Variant v1, Variant v2, Variant v3, Variant v4)
+		public virtual IDispatch add(Variant v1, Variant v2, Variant v3, Variant v4)
 		{
 			// The result is marshalled as a generic dispatch object, because the server may return
 			// one sheet or several, so callers must query the concrete type themselves.
@@ -138,7 +138,7 @@ namespace excel.excel.impl
 			71,
 			114
 		})]
-		public virtual IDispatch Add(Variant[] varr)
+		public virtual IDispatch add(Variant[] varr)
 		{
 			// Slots past the end of the array, or every slot when the array is null, are sent as
 			// unspecified parameters, so the call always carries four arguments and the server
@@ -162,7 +162,7 @@ namespace excel.excel.impl
 			71,
 			114
 		})]
-		public virtual IDispatch Add()
+		public virtual IDispatch add()
 		{
 			// All four positions are passed as unspecified so the server chooses its defaults; the
 			// argument count must match the other overloads.

@@ -32,15 +32,14 @@ namespace excel.excel.server
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         /// <summary>
-        /// This overload and the no-argument one are named Show with a capital S, so they are
-        /// separate C# members from show above. Both throw E_NOTIMPL without reading their
-        /// arguments, and a null or empty array gets the same error.
+        /// This overload and the no-argument one are the other forms of show above. Both throw
+        /// E_NOTIMPL without reading their arguments, and a null or empty array gets the same error.
         /// </summary>
-        public virtual com.jniwrapper.win32.automation.types.VariantBool Show(com.jniwrapper.win32.automation.types.Variant[] varr)
+        public virtual com.jniwrapper.win32.automation.types.VariantBool show(com.jniwrapper.win32.automation.types.Variant[] varr)
         {
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
-        public virtual com.jniwrapper.win32.automation.types.VariantBool Show()
+        public virtual com.jniwrapper.win32.automation.types.VariantBool show()
         {
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using global::com.jniwrapper;
 using global::com.jniwrapper.win32.automation;
+using global::com.jniwrapper.win32.automation.types;
 using global::com.jniwrapper.win32.com;
 using global::com.jniwrapper.win32.com.server;
 using global::excel.excel;

@@ -120,7 +120,7 @@ namespace excel.excel.server
 
         // The position and size arguments are ignored, so no picture is created and no Picture is
         // ever returned.
-        public virtual global::excel.excel.Picture AddPicture(global::com.jniwrapper.DoubleFloat left, global::com.jniwrapper.DoubleFloat top, global::com.jniwrapper.DoubleFloat width, global::com.jniwrapper.DoubleFloat height)
+        public virtual global::excel.excel.Picture add(global::com.jniwrapper.DoubleFloat left, global::com.jniwrapper.DoubleFloat top, global::com.jniwrapper.DoubleFloat width, global::com.jniwrapper.DoubleFloat height)
         {
             int errorCode = -2147467263;
             throw new global::com.jniwrapper.win32.com.ComException(errorCode);

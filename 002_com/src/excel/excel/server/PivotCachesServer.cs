@@ -48,13 +48,13 @@ namespace excel.excel.server
     /// <summary>
     /// Add and all create overloads fail, so no new cache can be obtained here.
     /// </summary>
-    public virtual PivotCache Add(XlPivotTableSourceType xptst, Variant v)
+    public virtual PivotCache add(XlPivotTableSourceType xptst, Variant v)
     {
       int num = -2147467263;
       throw new ComException(num);
     }
 
-    public virtual PivotCache Add(XlPivotTableSourceType xptst)
+    public virtual PivotCache add(XlPivotTableSourceType xptst)
     {
       int num = -2147467263;
       throw new ComException(num);

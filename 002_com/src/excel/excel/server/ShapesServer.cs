@@ -234,5 +234,10 @@ namespace excel.excel.server
             int hresult = -2147467263;
             throw new com.jniwrapper.win32.com.ComException(hresult);
         }
+        public virtual global::excel.excel.Shape item(com.jniwrapper.win32.automation.types.Variant index)
+        {
+            int hresult = -2147467263;
+            throw new com.jniwrapper.win32.com.ComException(hresult);
+        }
     }
 }

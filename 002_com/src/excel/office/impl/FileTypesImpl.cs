@@ -54,7 +54,7 @@ public class FileTypesImpl : _IMsoDispObjImpl, global::excel.office.FileTypes{
     [LineNumberTable(new byte[] { 3, 244, 71 })]
     [Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void Add(MsoFileType mft) {
+    public virtual void add(MsoFileType mft) {
         // Slot 11, passing the file type by value; a failing HRESULT surfaces as ComException.
         this.invokeStandardVirtualMethod((short)11, (byte)2, new Parameter[] { mft });
     }

@@ -72,7 +72,7 @@ namespace excel.office.impl
         [LineNumberTable(new byte[] {2, 102, 255, 4, 71})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(typeof(ComException))]
-        public virtual PlatformInt Show()
+        public virtual PlatformInt show()
         {
             // The out value is allocated here and passed by pointer, so the callee writes into
             // this instance; the null check is always true and never selects PTR_NULL.

@@ -36,7 +36,7 @@ namespace excel.office.impl {
 		public SharedWorkspaceTasksImpl(CLSID clsid, IUnknownImpl iui, ClsCtx cc) : base(clsid, iui, cc) {
 		}
 		[LineNumberTable(new byte[]{ 8, 102, 255, 41, 77 })]
-		public virtual SharedWorkspaceTask Add(BStr bs, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5) {
+		public virtual SharedWorkspaceTask add(BStr bs, Variant v1, Variant v2, Variant v3, Variant v4, Variant v5) {
 			// The wrapper is created empty and only holds the returned interface after the call
 			// writes through the pointer built from it.
 			SharedWorkspaceTaskImpl sharedWorkspaceTaskImpl = new SharedWorkspaceTaskImpl();
@@ -50,7 +50,7 @@ namespace excel.office.impl {
 			return sharedWorkspaceTaskImpl;
 		}
 		[LineNumberTable(new byte[]{ 33, 102, 255, 123, 77 })]
-		public virtual SharedWorkspaceTask Add(BStr bs, Variant[] varr) {
+		public virtual SharedWorkspaceTask add(BStr bs, Variant[] varr) {
 			SharedWorkspaceTaskImpl sharedWorkspaceTaskImpl = new SharedWorkspaceTaskImpl();
 			int methodId = 11;
 			byte methodFlags = 2;
@@ -62,7 +62,7 @@ namespace excel.office.impl {
 			return sharedWorkspaceTaskImpl;
 		}
 		[LineNumberTable(new byte[]{ 57, 102, 255, 58, 77 })]
-		public virtual SharedWorkspaceTask Add(BStr bs) {
+		public virtual SharedWorkspaceTask add(BStr bs) {
 			SharedWorkspaceTaskImpl sharedWorkspaceTaskImpl = new SharedWorkspaceTaskImpl();
 			int methodId = 11;
 			byte methodFlags = 2;

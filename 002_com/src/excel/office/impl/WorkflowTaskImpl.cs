@@ -65,7 +65,7 @@ namespace excel.office.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			2, 102, 255, 4, 71
 		})]
-		public virtual global::com.jniwrapper.PlatformInt Show() {
+		public virtual global::com.jniwrapper.PlatformInt show() {
 			// The callee writes into this object through the pointer built below, so it must exist
 			// before the call is made.
 			global::com.jniwrapper.PlatformInt result = new global::com.jniwrapper.PlatformInt();

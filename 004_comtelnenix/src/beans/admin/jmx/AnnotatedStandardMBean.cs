@@ -129,7 +129,7 @@ namespace com.telnenix.beans.admin.jmx
 
 		[LineNumberTableAttribute(new byte[] { 58, 103, 109, 131, 114, 99, 135 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override string getParameterName(MBeanOperationInfo op, MBeanParameterInfo param, int paramNo) {
+		protected internal override string getParameterName(MBeanOperationInfo op, MBeanParameterInfo param, int paramNo) {
 			string paramName = ((MBeanFeatureInfo) param).getName();
 			// Falls back to the name supplied by StandardMBean when the method cannot be resolved
 			// or its parameter has no PName.
@@ -145,7 +145,7 @@ namespace com.telnenix.beans.admin.jmx
 
 		[LineNumberTableAttribute(new byte[] { 72, 103, 109, 131, 113, 99, 135 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override string getDescription(MBeanOperationInfo op) {
+		protected internal override string getDescription(MBeanOperationInfo op) {
 			string description = ((MBeanFeatureInfo) op).getDescription();
 			// A Description on the interface method replaces the default operation description.
 			// Without one, the inherited description is kept.

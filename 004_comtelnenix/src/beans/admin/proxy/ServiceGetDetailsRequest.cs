@@ -17,7 +17,7 @@ namespace com.telnenix.beans.admin.proxy
         private AdminServiceInformation originatingEntry;
 
         public ServiceGetDetailsRequest(ServicesCmdLineParameters clp)
-            : base(clp, Action.GET_SERV_DET)
+            : base(clp, Action.ServiceDetail)
         {
         }
 
@@ -40,7 +40,7 @@ namespace com.telnenix.beans.admin.proxy
         }
 
         public ServiceGetDetailsRequest(ServicesCmdLineParameters clp, AdminServiceInformation service)
-            : base(clp, Action.GET_SERV_DET)
+            : base(clp, Action.ServiceDetail)
         {
             originatingEntry = service;
         }

@@ -22,7 +22,7 @@ namespace com.telnenix.beans.admin.proxy
         /// id starts at 0 until set.
         /// </summary>
         public ServiceResetRequest(ServicesCmdLineParameters clp)
-            : base(clp, Action.RESET_SERVICE)
+            : base(clp, Action.ServiceReset)
         {
         }
 
@@ -38,7 +38,7 @@ namespace com.telnenix.beans.admin.proxy
         }
 
         public ServiceResetRequest(ServicesCmdLineParameters clp, int serviceId)
-            : base(clp, Action.RESET_SERVICE)
+            : base(clp, Action.ServiceReset)
         {
             this.id = serviceId;
         }
@@ -46,12 +46,12 @@ namespace com.telnenix.beans.admin.proxy
         /// <summary>
         /// Overrides the base accessor, so callers reading through ControlRequest get this id.
         /// </summary>
-        public override int getServiceId()
+        public virtual int getServiceId()
         {
             return id;
         }
 
-        public override void setServiceId(int serviceId)
+        public virtual void setServiceId(int serviceId)
         {
             this.id = serviceId;
         }

@@ -49,11 +49,11 @@ namespace com.telnenix.beans.admin.proxy
         /// Overrides the base accessor and reads this class's own field, so the value set here is
         /// the one toString prints.
         /// </summary>
-        public override int getServiceId()
+        public virtual int getServiceId()
         {
             return this.serviceId;
         }
-        public override void setServiceId(int serviceId)
+        public virtual void setServiceId(int serviceId)
         {
             this.serviceId = serviceId;
         }

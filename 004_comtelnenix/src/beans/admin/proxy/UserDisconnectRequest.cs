@@ -19,7 +19,7 @@ namespace com.telnenix.beans.admin.proxy
         /// The user ID stays 0 here and in the parameterless constructor until set.
         /// </summary>
         public UserDisconnectRequest(ServicesCmdLineParameters clp)
-            : base(clp, Action.DISC_USER)
+            : base(clp, Action.UserDisconnect)
         {
         }
 
@@ -38,7 +38,7 @@ namespace com.telnenix.beans.admin.proxy
         }
 
         public UserDisconnectRequest(ServicesCmdLineParameters clp, int userId)
-            : base(clp, Action.DISC_USER)
+            : base(clp, Action.UserDisconnect)
         {
             this.userId = userId;
         }

@@ -21,7 +21,7 @@ namespace com.telnenix.beans.admin.proxy
         /// The user ID stays 0 and the message null until set.
         /// </summary>
         public UserMessageRequest(ServicesCmdLineParameters clp)
-            : base(clp, Action.MESSAGE_USER)
+            : base(clp, Action.UserMessage)
         {
         }
 
@@ -43,7 +43,7 @@ namespace com.telnenix.beans.admin.proxy
         /// msg is stored as given; null is not rejected here.
         /// </summary>
         public UserMessageRequest(ServicesCmdLineParameters clp, int userId, string msg)
-            : base(clp, Action.MESSAGE_USER)
+            : base(clp, Action.UserMessage)
         {
             this.userId = userId;
             message = msg;

@@ -137,7 +137,7 @@ namespace com.telnenix.beans.@field.objects
 		
 		public override System.String toString()
 		{
-			Exchange exc = Exchange.getExchange(exchange);
+			com.telnenix.util.ExchangeCode exc = com.telnenix.util.ExchangeCode.getExchangeCode(exchange);
 			System.String exchangeDescription = exc != null ? exc.getExchangeDescription() : "unknown";
 			
 			System.Text.StringBuilder sb = new System.Text.StringBuilder("\nSymbol");

@@ -6,7 +6,7 @@ using System.Security;
 
 namespace com.telnenix.beans.@field.objects
 {
-	using Exchange = com.telnenix.enums.enumerations.Exchange;
+	using Exchange = com.telnenix.util.ExchangeCode;
 	using Preconditions = global::com.google.common.@base.Preconditions;
 	using ImmutableMap = global::com.google.common.collect.ImmutableMap;
 	using IKVM.Attributes;
@@ -67,7 +67,7 @@ namespace com.telnenix.beans.@field.objects
 		}
 		public override string toString()
 		{
-			Exchange exchangeInfo = global::com.telnenix.enums.enumerations.Exchange.getExchange(this.exchange);
+			Exchange exchangeInfo = global::com.telnenix.util.ExchangeCode.getExchangeCode(this.exchange);
 			string text = (exchangeInfo != null) ? exchangeInfo.getExchangeDescription() : "unknown";
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("\nSymbol");
 			stringBuilder.append("\n\tName: ").append(name);

@@ -15,6 +15,11 @@ namespace com.telnenix.beans.ragent.objectPipe
 
 		private int id;
 
+		// Completion code and its text; replies (e.g. the admin proxy replies) set them.
+		protected internal int ccode;
+
+		protected internal string completionMessage;
+
 		public CustomServiceResponse()
 		{
 		}
@@ -22,7 +27,11 @@ namespace com.telnenix.beans.ragent.objectPipe
 		public CustomServiceResponse(CustomServiceResponse reply)
 		{
 			if (reply != null)
+			{
 				id = reply.id;
+				ccode = reply.ccode;
+				completionMessage = reply.completionMessage;
+			}
 		}
 
 		public virtual long getSerialversionUID() { return serialVersionUID; }

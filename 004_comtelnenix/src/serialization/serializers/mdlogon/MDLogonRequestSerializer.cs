@@ -19,7 +19,7 @@ namespace com.telnenix.serialization.serializers.mdlogon
 			var logon = (MDRequestLogon) fmMsg.getBean();
             if (logon.version == null)
             {
-                logon.version = MDRequestLogon.CURRENT_VERSION;
+                logon.version = MDRequestLogon.versionPacketBytes;
             }
 		    buffer.put(logon.version);
 		    buffer.putInt(logon.requesterType);
@@ -92,7 +92,7 @@ namespace com.telnenix.serialization.serializers.mdlogon
 		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
 		{
 		    var logon = (MDRequestLogon) fmMsg.getBean();
-            var size = MDRequestLogon.CURRENT_VERSION.Length + logon.name.Length + logon.domain.Length + 2 + 4*4; // the four ints are the requesterType, requesterService, ipAddress, and userIdType.
+            var size = MDRequestLogon.versionPacketBytes.Length + logon.name.Length + logon.domain.Length + 2 + 4*4; // the four ints are the requesterType, requesterService, ipAddress, and userIdType.
             if (logon.requesterType != 3)
             {
                 size += 4*4; // the md5Hash

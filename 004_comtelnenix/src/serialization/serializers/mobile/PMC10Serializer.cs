@@ -70,7 +70,7 @@ namespace com.telnenix.serialization.serializers.mobile
 					// Rewind so the logged dump starts at the beginning of the buffer rather than
 					// where parsing stopped.
 					buffer.rewind();
-					logger.warn(new System.Object[]{ "Error while deserializing message.", com.telnenix.utility.logging.Logger.LINE_SEP, com.telnenix.util.Debug.calcByteStringWithAscii(buffer, 32), com.telnenix.utility.logging.Logger.LINE_SEP, e2 });
+					logger.warn(new System.Object[]{ "Error while deserializing message.", com.telnenix.utility.logging.Logger.NEW_LINE, com.telnenix.util.Debug.calcByteStringWithAscii(buffer, 32), com.telnenix.utility.logging.Logger.NEW_LINE, e2 });
 					return null;
 				}
 			}

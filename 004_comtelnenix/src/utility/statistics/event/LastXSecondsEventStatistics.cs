@@ -128,7 +128,7 @@ namespace com.telnenix.utility.statistics.@event
 			// The current second is only counted in the rate once it has ended and been moved into
 			// the ring.
 			eventsThisSecond++;
-			ih++;
+			eventCounter++;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -55,7 +55,7 @@ namespace com.telnenix.utility.statistics.framework
 			allInclusiveStats.basicOnEventAndIncrementEventCount();
 			// The counter is increased here too, because the two inner objects keep their own
 			// counters.
-			ih++;
+			eventCounter++;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

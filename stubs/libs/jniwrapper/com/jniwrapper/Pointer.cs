@@ -4,7 +4,7 @@
 // caller; the referenced object's bytes live in the object itself.
 namespace com.jniwrapper
 {
-	public class Pointer : Parameter
+	public class Pointer : Parameter, IPointer
 	{
 		private Parameter referencedObject;
 		private long handle;
@@ -159,7 +159,7 @@ namespace com.jniwrapper
 		}
 
 		/// <summary>void*: a bare address value with no typed pointee.</summary>
-		public class Void : Parameter
+		public class Void : Parameter, IPointer
 		{
 			private long value;
 

@@ -145,5 +145,10 @@ namespace com.talrotrolp.bravelor.impl
 				return AddressType.WfSessionAddressType;
 			}
 		}
+
+		object IElement.NewInstance()
+		{
+			return this.Clone();
+		}
 	}
 }

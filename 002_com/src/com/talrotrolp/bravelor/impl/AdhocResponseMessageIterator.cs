@@ -136,5 +136,10 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			logger = ApiLogManager.GetLogger("bravelor.AdhocResponseMessageIterator");
 		}
+
+		MessageImpl IMessageIterator.message()
+		{
+			return this.GetMessage();
+		}
 	}
 }

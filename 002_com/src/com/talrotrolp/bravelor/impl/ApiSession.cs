@@ -70,7 +70,7 @@ namespace com.talrotrolp.bravelor.impl
             ByteBufferOutputStream stream = new ByteBufferOutputStream();
             try
             {
-                message.d(stream);
+                message.Write(stream);
             }
             catch (java.io.IOException ex)
             {
@@ -721,6 +721,16 @@ namespace com.talrotrolp.bravelor.impl
         {
             session.ProcessRead(status, info, buffer);
         }
+
+        // Accessors for the timer tasks SessionInvokeA-D (send heartbeat, receive heartbeat,
+        // inactivity, keep-alive response timeout).
+        internal static void a(ApiSession session) { session.OnSendHeartbeatTimer(); }
+
+        internal static void b(ApiSession session) { session.OnRecvHeartbeatTimer(); }
+
+        internal static void c(ApiSession session) { session.OnInactivityTimer(); }
+
+        internal static void d(ApiSession session) { session.OnKeepAliveResponseTimeout(); }
 
         static ApiSession()
         {

@@ -152,5 +152,36 @@ namespace com.talrotrolp.bravelor.impl
 				return AppInfo.ElementDescriptors;
 			}
 		}
+
+		// IChoice under the names its callers use.
+		object IElement.NewInstance()
+		{
+			return this.Clone();
+		}
+
+		int IChoice.@as()
+		{
+			return this.GetSelection();
+		}
+
+		AttributeInfo IChoice.N(int alternative)
+		{
+			return this.GetDescriptor(alternative);
+		}
+
+		int IChoice.O(int alternative)
+		{
+			return this.SelectVariant(alternative);
+		}
+
+		int IChoice.a(IBerValueEncoder target)
+		{
+			return this.Write(target);
+		}
+
+		int IChoice.a(IDataWriter source)
+		{
+			return this.Read(source);
+		}
 	}
 }

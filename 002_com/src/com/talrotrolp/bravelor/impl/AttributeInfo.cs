@@ -35,6 +35,24 @@ namespace com.talrotrolp.bravelor.impl
         {
         }
         
+        /// <summary>
+        /// Short form for an attribute, possibly an array, with no default value and no datatype.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public AttributeInfo(int id, int type, string name, bool isArray)
+		: this(id, type, name, isArray, (object)null, (Schema.Datatype)null)
+        {
+        }
+
+        /// <summary>
+        /// Form without a date/time kind, which is set to null.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public AttributeInfo(int id, int type, string name, bool isArray, object value, Schema.Datatype vtype)
+		: this(id, type, name, isArray, value, vtype, (DateTimeType)null)
+        {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public AttributeInfo(int id, int type, string name, bool isArray, object value, Schema.Datatype vtype, DateTimeType dttype)
 		: base()

@@ -45,7 +45,7 @@ namespace com.talrotrolp.bravelor.impl
 				@lock.unlock();
 				try
 				{
-					this.ReleaseTarget.dY();
+					this.ReleaseTarget.Run();
 				}
 				finally
 				{

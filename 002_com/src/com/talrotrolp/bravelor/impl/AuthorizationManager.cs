@@ -353,7 +353,7 @@ namespace com.talrotrolp.bravelor.impl
 						AuthorizationManager.PendingRequest2 item = (AuthorizationManager.PendingRequest2)(object)iterator.next();
 						EventBase evt = EventFactory.CreateResponseEvent(Event.EventType.AuthorizationStatus, item.GetCorrelationId(), context.Service, userData, envelope.GetSequence());
 						LoggingHelper.LogEventMessages(context.Service.GetDiagnostics(), evt);
-						this.dispatcher.Dispatch(evt);
+						this.dispatcher.a(evt);
 					}
 				}
 				else 
@@ -417,7 +417,7 @@ namespace com.talrotrolp.bravelor.impl
 				if (requests.isEmpty())
 				{
 					this.log.info("Nothing to authorize. No pre-loaded authorization requests.");
-					task.Complete();
+					task.Run();
 					return;
 				}
 
@@ -715,11 +715,11 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			if (eventHandler != null)
 			{
-				eventHandler.OnEvent(evt);
+				eventHandler.Enqueue(evt);
 			}
 			else 
 			{
-				this.dispatcher.Dispatch(evt);
+				this.dispatcher.a(evt);
 			}
 		}
 
@@ -958,6 +958,12 @@ namespace com.talrotrolp.bravelor.impl
 		private static SchemaImpl GetSchema() 
 		{
 			return AdminEventsUtil.GetAdminSchema().GetOwner();
+		}
+
+		// Accessor for AuthorizationLease: the manager's lock.
+		internal static java.util.concurrent.locks.Lock b(AuthorizationManager owner) 
+		{
+			return owner.sync;
 		}
 
 		internal static bool ProcessAuthStatus(AuthorizationManager owner, IPlatformProxy.ResponseStatus status, MessageProlog prolog, AuthorizationManager.IAuthRequest request) 
@@ -1912,7 +1918,7 @@ namespace com.talrotrolp.bravelor.impl
 						throw new java.lang.AssertionError();
 					}
 
-					AuthorizationManager.AccessDispatcher(this.Owner).Dispatch(evt);
+					AuthorizationManager.AccessDispatcher(this.Owner).a(evt);
 				}
 			}
 

@@ -23,16 +23,21 @@ namespace com.talrotrolp.bravelor.impl
         {
             if (eventHandler != null)
             {
-                eventHandler.Complete(correlationId);
+                eventHandler.Unregister(correlationId);
             }
             // On success the correlation ID stays in the table, since only the failure path
             // removes it.
             if (!user.isAuthorized())
             {
                 SessionImpl.GetUserManager(session).Remove(user);
-                session.transport.RemoveUser(user);
+                session.transport.Release(user);
                 session.correlationTable.Remove(correlationId);
             }
+        }
+
+        void ICorrelationHandler.OnRequestDone(CorrelationID correlationId)
+        {
+            this.Notify(correlationId);
         }
     }
 }

@@ -188,5 +188,36 @@ namespace com.talrotrolp.bravelor.impl
 		private int selection;
 
 		internal static global::com.talrotrolp.bravelor.impl.AttributeInfo[] valueTable;
+
+		// IChoice under the names its callers use.
+		object IElement.NewInstance()
+		{
+			return this.Clone();
+		}
+
+		int IChoice.@as()
+		{
+			return this.GetState();
+		}
+
+		AttributeInfo IChoice.N(int alternative)
+		{
+			return this.FindValue(alternative);
+		}
+
+		int IChoice.O(int alternative)
+		{
+			return this.SelectState(alternative);
+		}
+
+		int IChoice.a(IBerValueEncoder target)
+		{
+			return this.Accept(target);
+		}
+
+		int IChoice.a(IDataWriter source)
+		{
+			return this.Accept(source);
+		}
 	}
 }

@@ -63,5 +63,10 @@ namespace com.talrotrolp.bravelor.impl
 			// auto-open corresponding service (mktdata)". No logger is given.
 			SubscriptionManager.ForwardFailEntries(this.Manager, result.GetSource(), result.GetResultCode(), result.GetCategory(), new StringBuilder().append("Failed to auto-open corresponding service (").append(this.ServiceName).append(")").toString(), result.GetDetail(), this.Subscriptions, (com.talrotrolp.bravelor.impl.infr.util.SecureLogger)null);
 		}
+
+		void ServiceRegistry.IRegistrationCallback.a(DetailedResult result, ServiceImpl service)
+		{
+			this.HandleAutoOpen(result, service);
+		}
 	}
 }

@@ -270,6 +270,27 @@ namespace com.talrotrolp.bravelor.impl
 		private ByteBufferOutputStream output;
 		
 		private int tag;
+
+		// IBerValueEncoder under the names its callers use.
+		int IBerValueEncoder.b(java.util.ArrayList values, AttributeInfo info)
+		{
+			return this.EncodeList(values, info);
+		}
+
+		int IBerValueEncoder.c(IElement value, AttributeInfo info)
+		{
+			return this.EncodeElement(value, info);
+		}
+
+		int IBerValueEncoder.c(int value, AttributeInfo info)
+		{
+			return this.EncodeInt(value, info);
+		}
+
+		int IBerValueEncoder.c(string value, AttributeInfo info)
+		{
+			return this.EncodeString(value, info);
+		}
 	}
 	
 	/// <summary>
@@ -394,5 +415,10 @@ namespace com.talrotrolp.bravelor.impl
 		private DateTimeType dateTimeKind;
 		
 		private AttributeInfo attributeInfo;
+
+		int IBerUniversalEncoder.f(object value)
+		{
+			return this.Encode(value);
+		}
 	}
 }

@@ -5,7 +5,7 @@ using global::IKVM.Attributes;
 namespace com.talrotrolp.bravelor.impl
 {
 	/// <summary>
-	/// Bridges IMetadataCallback events to a G.IOpenCallback, optionally caching the schema in the
+	/// Bridges IMetadataCallback events to an IMetadataManager.IOpenCallback, optionally caching the schema in the
 	/// owner's store first.
 	/// </summary>
 	[Modifiers(Modifiers.Super)]
@@ -19,14 +19,14 @@ namespace com.talrotrolp.bravelor.impl
 		internal MetadataManagerImpl.PendingRequest2 Source;
 
 		[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
-		internal G.IOpenCallback Inner;
+		internal IMetadataManager.IOpenCallback Inner;
 
 		[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 		internal MetadataManagerImpl Owner;
 
 		[LineNumberTable(248)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal ChainedResultHandler(MetadataManagerImpl owner, MetadataManagerImpl.PendingRequest2 source, G.IOpenCallback inner)
+		internal ChainedResultHandler(MetadataManagerImpl owner, MetadataManagerImpl.PendingRequest2 source, IMetadataManager.IOpenCallback inner)
 		{
 			Owner = owner;
 			Source = source;
@@ -50,7 +50,7 @@ namespace com.talrotrolp.bravelor.impl
 			// find the stored definition.
 			if (shouldCache)
 			{
-				MetadataManagerImpl.a(Owner).a(id, store);
+				MetadataManagerImpl.a(Owner).Register(id, store);
 			}
 			Inner.Forward(DetailedResult.SuccessValue, store, id, name);
 		}

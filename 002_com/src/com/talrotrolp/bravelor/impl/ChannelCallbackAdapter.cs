@@ -11,5 +11,10 @@ namespace com.talrotrolp.bravelor.impl {
             // captured at construction.
             SocketChannelHandler.HandleChannelEvent(this.Channel, eventCode);
         }
+
+        void IChannelCallback.bn(int readyOps)
+        {
+            this.OnChannelEvent(readyOps);
+        }
     }
 }

@@ -565,5 +565,36 @@ namespace com.talrotrolp.bravelor.impl
 			// Unlike IndexOf, this passes selectedChild through without a null check.
 			return this.a(this.selectedChild, instance);
 		}
+
+		// IChoice under the names its callers use.
+		object IElement.NewInstance()
+		{
+			return this.Duplicate();
+		}
+
+		int IChoice.@as()
+		{
+			return this.GetSelectionIndex();
+		}
+
+		AttributeInfo IChoice.N(int alternative)
+		{
+			return this.GetElementDefinition(alternative);
+		}
+
+		int IChoice.O(int alternative)
+		{
+			return this.TrySelectElement(alternative);
+		}
+
+		int IChoice.a(IBerValueEncoder target)
+		{
+			return this.IndexOf(target);
+		}
+
+		int IChoice.a(IDataWriter source)
+		{
+			return this.FindSelectionIndex(source);
+		}
 	}
 }

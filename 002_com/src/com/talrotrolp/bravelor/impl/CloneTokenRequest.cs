@@ -171,5 +171,26 @@ namespace com.talrotrolp.bravelor.impl
 				return CloneTokenRequest.ElementDefinitions;
 			}
 		}
+
+		// ICloneTokenRequest under the names its callers use.
+		object IElement.NewInstance()
+		{
+			return this.Clone();
+		}
+
+		AttributeInfo ICloneTokenRequest.M(int field)
+		{
+			return this.GetElement(field);
+		}
+
+		int ICloneTokenRequest.a(IDataWriter source, int field)
+		{
+			return this.Read(source, field);
+		}
+
+		int ICloneTokenRequest.b(IBerValueEncoder target)
+		{
+			return this.Write(target);
+		}
 	}
 }

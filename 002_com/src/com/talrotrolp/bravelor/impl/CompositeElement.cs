@@ -905,5 +905,26 @@ namespace com.talrotrolp.bravelor.impl
 			private ElementDefinition definition;
 			private Element2 element;
 		}
+
+		// ICloneTokenRequest under the names its callers use.
+		object IElement.NewInstance()
+		{
+			return this.DeepCopy();
+		}
+
+		AttributeInfo ICloneTokenRequest.M(int field)
+		{
+			return this.GetElementTypeInfo(field);
+		}
+
+		int ICloneTokenRequest.a(IDataWriter source, int field)
+		{
+			return this.IndexOfValue(source, field);
+		}
+
+		int ICloneTokenRequest.b(IBerValueEncoder target)
+		{
+			return this.Accept(target);
+		}
 	}
 }

@@ -44,5 +44,10 @@ namespace com.talrotrolp.bravelor.impl
 				SessionImpl.e(session).b(correlationId);
 			}
 		}
+
+		void ICancelListener.a(java.util.List correlationIds, java.util.List options)
+		{
+			this.CancelCorrelations(correlationIds, options);
+		}
 	}
 }

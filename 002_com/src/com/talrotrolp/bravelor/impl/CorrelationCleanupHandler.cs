@@ -46,11 +46,16 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				// The callback receives the identifier captured at creation, not the ones in the
 				// list.
-				callback.k(correlationId);
+				callback.Unregister(correlationId);
 			}
 			// The complete identifier and option lists are forwarded together, after the callback
 			// has been notified.
-			SessionImpl.h(session).d(correlationIds, options);
+			SessionImpl.h(session).CancelPending(correlationIds, options);
+		}
+
+		void ICancelListener.a(java.util.List correlationIds, java.util.List options)
+		{
+			this.CleanUp(correlationIds, options);
 		}
 	}
 }

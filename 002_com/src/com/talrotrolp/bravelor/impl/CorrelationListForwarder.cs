@@ -40,5 +40,10 @@ namespace com.talrotrolp.bravelor.impl
 			// to correlation id N.
 			SubscriptionManager.a(this.Manager, correlationIds, options);
 		}
+
+		void ICancelListener.a(java.util.List correlationIds, java.util.List options)
+		{
+			this.ForwardLists(correlationIds, options);
+		}
 	}
 }

@@ -21,9 +21,14 @@ namespace com.talrotrolp.bravelor.impl
         {
             if (eventHandler != null)
             {
-                eventHandler.Complete(correlationId);
+                eventHandler.Unregister(correlationId);
             }
             session.correlationTable.Remove(correlationId);
+        }
+
+        void ICorrelationHandler.OnRequestDone(CorrelationID correlationId)
+        {
+            this.Notify(correlationId);
         }
     }
 }

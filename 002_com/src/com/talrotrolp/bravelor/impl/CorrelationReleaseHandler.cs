@@ -43,11 +43,16 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			// The table entry is removed before the callback runs, so the callback never sees the
 			// entry still present.
-			session.correlationTable.h(correlationId);
+			session.correlationTable.Remove(correlationId);
 			if (callback != null)
 			{
-				callback.k(correlationId);
+				callback.Unregister(correlationId);
 			}
+		}
+
+		void ICorrelationHandler.OnRequestDone(CorrelationID correlationId)
+		{
+			this.Release(correlationId);
 		}
 	}
 }

@@ -414,5 +414,20 @@ namespace com.talrotrolp.bravelor.impl
 				return arrayList;
 			}
 		}
+
+		void ExecutionQueue.a(ExecutionQueue.IRequestJob job, CaseInsensitiveString serviceName, PrioritizedItem connection)
+		{
+			this.ExecuteOrDefer(job, serviceName, connection);
+		}
+
+		void ExecutionQueue.a(CaseInsensitiveString serviceName)
+		{
+			this.RemoveServiceRequests(serviceName);
+		}
+
+		void ServiceRegistry.IServiceListener.a(DetailedResult result, ServiceImpl service, PrioritizedItem connection)
+		{
+			this.OnServiceRegistered(result, service, connection);
+		}
 	}
 }

@@ -16,11 +16,11 @@ namespace com.talrotrolp.bravelor.impl
         {
             if (status == 0)
             {
-                SessionImpl.GetDispatcher(session).HandleStatusOk(item, serviceId);
+                SessionImpl.GetDispatcher(session).AddContextCode(item, serviceId);
             }
             else
             {
-                SessionImpl.GetDispatcher(session).HandleStatusFailure(item, serviceId);
+                SessionImpl.GetDispatcher(session).RemoveContextCode(item, serviceId);
             }
         }
     }

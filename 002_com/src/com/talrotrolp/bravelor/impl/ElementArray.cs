@@ -1451,5 +1451,10 @@ namespace com.talrotrolp.bravelor.impl
 			defaultEnumIndex = new Integer(0);
 			logger = ApiLogManager.GetLogger("bravelor.ElementImplArray");
 		}
+
+		object IElement.NewInstance()
+		{
+			return this.Duplicate();
+		}
 	}
 }

@@ -357,6 +357,16 @@ namespace com.talrotrolp.bravelor.impl
 			}
 		}
 
+		/// <summary>Listener of the dispatcher's worker threads, kept in its handler set.</summary>
+		public interface IWorkerListener
+		{
+		}
+
+		/// <summary>Listener of the dispatcher's shutdown, kept in its handler set.</summary>
+		public interface IShutdownListener
+		{
+		}
+
 		[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final)]
 		[SourceFile("EventDispatcherImpl.java")]
 		public sealed class DispatchHandlers : Object

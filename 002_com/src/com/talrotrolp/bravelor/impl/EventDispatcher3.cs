@@ -8,6 +8,5 @@ namespace com.talrotrolp.bravelor.impl
 	public interface EventDispatcher3
 	{
 		void a(EventBase e);
-		void Dispatch(EventBase e);
 	}
 }

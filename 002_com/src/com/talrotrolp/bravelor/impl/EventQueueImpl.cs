@@ -8,7 +8,7 @@ namespace com.talrotrolp.bravelor.impl
 {
 	[global::IKVM.Attributes.SourceFile("EventQueueImpl.java")]
 	[global::IKVM.Attributes.Implements(new string[] { "com.talrotrolp.bravelor.impl.ev" })]
-	public class EventQueueImpl : java.lang.Object, ICorrelationCallback
+	public class EventQueueImpl : java.lang.Object, ICorrelationCallback, IEventQueueImpl
 	{
 		[global::IKVM.Attributes.Signature("Ljava/util/HashMap<Lcom/talrotrolp/bravelor/CorrelationID;Lcom/talrotrolp/bravelor/impl/ey;>;")]
 		private java.util.HashMap callbacks;

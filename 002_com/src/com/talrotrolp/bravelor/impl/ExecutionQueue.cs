@@ -9,6 +9,9 @@ namespace com.talrotrolp.bravelor.impl
 	{
 		void a(ExecutionQueue.IRequestJob job, CaseInsensitiveString serviceName, PrioritizedItem connection);
 
+		/// <summary>Drops the deferred requests of a service.</summary>
+		void a(CaseInsensitiveString serviceName);
+
 		/// <summary>A queued request; execute sends it.</summary>
 		public interface IRequestJob
 		{

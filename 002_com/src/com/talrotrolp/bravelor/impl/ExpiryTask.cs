@@ -14,7 +14,7 @@ namespace com.talrotrolp.bravelor.impl
 
         public java.lang.Void call()
         {
-            TimerEventManager.TickClock.a(this.Owner);
+            this.Owner.Tick();
             // Returns null because java.lang.Void has no instances.
             return null;
         }

@@ -347,5 +347,26 @@ namespace com.talrotrolp.bravelor.impl
 			this.output.print(attribute.name() + " = " + value);
 			return 0;
 		}
+
+		// IBerValueEncoder under the names its callers use.
+		int IBerValueEncoder.b(java.util.ArrayList values, AttributeInfo info)
+		{
+			return this.WriteList(values, info);
+		}
+
+		int IBerValueEncoder.c(IElement value, AttributeInfo info)
+		{
+			return this.WriteNested(value, info);
+		}
+
+		int IBerValueEncoder.c(int value, AttributeInfo info)
+		{
+			return this.WriteInt(value, info);
+		}
+
+		int IBerValueEncoder.c(string value, AttributeInfo info)
+		{
+			return this.WriteString(value, info);
+		}
 	}
 }

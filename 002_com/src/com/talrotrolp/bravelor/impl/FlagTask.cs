@@ -15,5 +15,10 @@ PlatformController.StartPlatformForwarder(Owner, Context, true);
 return null;
 }
 #endregion
+
+	object java.util.concurrent.Callable.call()
+	{
+		return this.call();
+	}
 }
 }

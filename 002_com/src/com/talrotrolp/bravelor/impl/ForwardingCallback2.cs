@@ -5,7 +5,7 @@ using global::IKVM.Attributes;
 namespace com.talrotrolp.bravelor.impl
 {
 	/// <summary>
-	/// Adapter that turns a G.IOpenCallback completion into a call on MetadataManagerImpl, carrying
+	/// Adapter that turns an IMetadataManager.IOpenCallback completion into a call on MetadataManagerImpl, carrying
 	/// the key and pending request captured when it was built.
 	/// </summary>
 	[Modifiers(Modifiers.Super)]
@@ -13,7 +13,7 @@ namespace com.talrotrolp.bravelor.impl
 	[InnerClass(null, 0)]
 	[EnclosingMethod("com.talrotrolp.bravelor.impl.H", "a", "(Ljava.lang.String;ILcom.talrotrolp.bravelor.impl.G$a;)I")]
 	[Implements(new string[] { "com.talrotrolp.bravelor.impl.G$a" })]
-	internal sealed class ForwardingCallback2 : object, G.IOpenCallback
+	internal sealed class ForwardingCallback2 : object, IMetadataManager.IOpenCallback
 	{
 		[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 		internal string Key;

@@ -183,5 +183,36 @@ namespace com.talrotrolp.bravelor.impl
 			// selection indexes 0 and 1.
 			Descriptors = new AttributeInfo[]{new AttributeInfo(0, 0, "errorInfo"), new AttributeInfo(1, 4, "token")};
 		}
+
+		// IChoice under the names its callers use.
+		object IElement.NewInstance()
+		{
+			return this.Clone();
+		}
+
+		int IChoice.@as()
+		{
+			return this.GetSelectionIndex();
+		}
+
+		AttributeInfo IChoice.N(int alternative)
+		{
+			return this.GetDescriptor(alternative);
+		}
+
+		int IChoice.O(int alternative)
+		{
+			return this.Select(alternative);
+		}
+
+		int IChoice.a(IBerValueEncoder target)
+		{
+			return this.Encode(target);
+		}
+
+		int IChoice.a(IDataWriter source)
+		{
+			return this.Decode(source);
+		}
 	}
 }

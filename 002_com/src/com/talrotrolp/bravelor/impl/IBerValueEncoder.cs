@@ -7,9 +7,9 @@ namespace com.talrotrolp.bravelor.impl
 	/// </summary>
 	public interface IBerValueEncoder
 	{
-		void b(java.util.ArrayList values, AttributeInfo info);
-		void c(IElement value, AttributeInfo info);
-		void c(int value, AttributeInfo info);
-		void c(string value, AttributeInfo info);
+		int b(java.util.ArrayList values, AttributeInfo info);
+		int c(IElement value, AttributeInfo info);
+		int c(int value, AttributeInfo info);
+		int c(string value, AttributeInfo info);
 	}
 }

@@ -3,14 +3,12 @@ using com.talrotrolp.bravelor;
 namespace com.talrotrolp.bravelor.impl
 {
 	/// <summary>
-	/// Receives the events of one correlation id: events as they come (OnEvent/b), the end of the request (Complete/k), and the cancel handler to use (a).
+	/// Receives the events of one correlation id: the cancel handler to use (Register), events as they come (Enqueue), and the end of the request (Unregister).
 	/// </summary>
 	public interface ICorrelationCallback
 	{
-		void Complete(CorrelationID correlationId);
-		void OnEvent(EventBase e);
-		void a(CorrelationID correlationId, ICancelCallback cancelCallback);
-		void b(EventBase e);
-		void k(CorrelationID correlationId);
+		void Register(CorrelationID correlationId, ICancelCallback cancelCallback);
+		void Unregister(CorrelationID correlationId);
+		void Enqueue(EventBase e);
 	}
 }

@@ -3,11 +3,10 @@ using com.talrotrolp.bravelor;
 namespace com.talrotrolp.bravelor.impl
 {
 	/// <summary>
-	/// Told when the request of a correlation id is done (OnRequestDone, m).
+	/// Told when the request of a correlation id is done (OnRequestDone).
 	/// </summary>
 	public interface ICorrelationHandler
 	{
 		void OnRequestDone(CorrelationID correlationId);
-		void m(CorrelationID correlationId);
 	}
 }

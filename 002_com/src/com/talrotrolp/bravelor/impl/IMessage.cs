@@ -7,6 +7,6 @@ namespace com.talrotrolp.bravelor.impl
 	/// </summary>
 	public interface IMessage
 	{
-		void d(ByteBufferOutputStream output);
+		void Write(ByteBufferOutputStream output);
 	}
 }

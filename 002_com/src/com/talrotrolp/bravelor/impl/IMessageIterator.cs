@@ -3,13 +3,12 @@ using com.talrotrolp.bravelor;
 namespace com.talrotrolp.bravelor.impl
 {
 	/// <summary>
-	/// Walks the messages of an event: isValid while positioned on a message, message()/n() the current one, next() moves on.
+	/// Walks the messages of an event: isValid while a message is current, message() gives it, next() moves on (and says whether one is left).
 	/// </summary>
 	public interface IMessageIterator
 	{
 		bool isValid();
 		MessageImpl message();
-		MessageImpl n();
-		void next();
+		bool next();
 	}
 }

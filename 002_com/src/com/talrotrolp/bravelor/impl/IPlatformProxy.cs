@@ -7,6 +7,7 @@ using ikvm.runtime;
 using java.net;
 using java.nio;
 using java.util;
+using RequestId = com.talrotrolp.bravelor.impl.RequestProvider.RequestId;
 
 namespace com.talrotrolp.bravelor.impl
 {

@@ -8,7 +8,7 @@ namespace com.talrotrolp.bravelor.impl
 	public interface IReactor
 	{
 		object Schedule(long delayMillis, java.util.concurrent.Callable task);
-		void ScheduleTask(long delayMillis, java.util.concurrent.Callable task);
+		object ScheduleTask(long delayMillis, java.util.concurrent.Callable task);
 		object a(java.nio.channels.SelectableChannel channel, IChannelCallback callback);
 		object a(long delayMillis, java.util.concurrent.Callable task);
 		void b(object handle, int ops);

@@ -9,7 +9,7 @@ namespace com.talrotrolp.bravelor.impl
 	{
 		void CancelRequest(long requestId, PrioritizedItem connection);
 		void HandleResolveRequest(java.util.ArrayList topics, java.lang.Integer uuid, java.lang.Integer applicationId, java.lang.Integer seatType, string userName, string appName, string additionalInfo, string deviceAddress, long contextId, int serviceId, PrioritizedItem connection);
-		void HandleServiceRequest(com.talrotrolp.bravelor.Element request, ServiceImpl service, OperationImpl operation, long requestId, PrioritizedItem connection);
+		void HandleServiceRequest(Element2 request, ServiceImpl service, OperationImpl operation, long requestId, PrioritizedItem connection);
 		void OnConnected(PrioritizedItem connection);
 		void RemoveService(ServiceImpl service);
 		void SendResponse(EventBase response, bool isFinal);

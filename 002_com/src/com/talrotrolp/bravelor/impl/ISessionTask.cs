@@ -3,11 +3,10 @@ using com.talrotrolp.bravelor;
 namespace com.talrotrolp.bravelor.impl
 {
 	/// <summary>
-	/// A task run by the session: dY runs it, Complete ends it.
+	/// A task the session runs once the work it waits for (authorization, registration) is done.
 	/// </summary>
 	public interface ISessionTask
 	{
-		void Complete();
-		void dY();
+		void Run();
 	}
 }

@@ -92,5 +92,15 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			MessageIterator2.assertionsDisabled = !ikvm.@internal.ClassLiteral<MessageIterator2>.Value.desiredAssertionStatus();
 		}
+
+		MessageImpl IMessageIterator.message()
+		{
+			return this.Current();
+		}
+
+		bool IMessageIterator.next()
+		{
+			return this.MoveNext();
+		}
 	}
 }

@@ -248,7 +248,7 @@ namespace com.talrotrolp.bravelor.impl
 				{
 					this.schemaDownloader.c(trackingId.longValue());
 				}
-				callback.a(result, foundSchema, foundId, serviceName);
+				callback.Forward(result, foundSchema, foundId, serviceName);
 				return result.GetResultCode();
 			}
 		}
@@ -308,7 +308,7 @@ namespace com.talrotrolp.bravelor.impl
 			}
 			if (removed != null)
 			{
-				removed.GetCallback().a(result, schema, schemaId, serviceName);
+				removed.GetCallback().Forward(result, schema, schemaId, serviceName);
 			}
 			return 0;
 		}
@@ -376,6 +376,12 @@ namespace com.talrotrolp.bravelor.impl
 				this.ResolveService(request, str, handler);
 			}
 			return 0;
+		}
+
+		// Accessor for ResultForwarder and ChainedResultHandler: the cache of downloaded definitions.
+		internal static ServiceDefinitionManager a(MetadataManagerImpl manager)
+		{
+			return manager.definitionManager;
 		}
 
 		internal static int ForwardCompletion(MetadataManagerImpl manager, DetailedResult result, ServiceDefinitionStore schema, ServiceDefinitionId schemaId, string serviceName, MetadataManagerImpl.PendingRequest2 request)

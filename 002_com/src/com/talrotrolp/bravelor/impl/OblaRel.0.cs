@@ -280,6 +280,11 @@ namespace com.talrotrolp.bravelor.impl
 					CompleteConnect(false);
 				}
 			}
+
+			void IChannelCallback.bn(int readyOps)
+			{
+				this.OnReadyOps(readyOps);
+			}
 		}
 
 		public interface IConnectableChannel
@@ -377,6 +382,11 @@ namespace com.talrotrolp.bravelor.impl
 		static ConnectTimeoutTask()
 		{
 			assertionsDisabled = !ikvm.@internal.ClassLiteral<SocketChannelConnector>.Value.desiredAssertionStatus();
+		}
+
+		object java.util.concurrent.Callable.call()
+		{
+			return this.call();
 		}
 	}
 

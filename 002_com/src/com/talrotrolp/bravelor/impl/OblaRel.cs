@@ -68,6 +68,11 @@ namespace com.talrotrolp.bravelor.impl
             // Only the correlation ids are passed on; the options list is not used.
             RequestProviderImpl.CancelRequests(Provider, correlationIds);
         }
+
+        void ICancelListener.a(java.util.List correlationIds, java.util.List options)
+        {
+            this.NotifyCancelled(correlationIds, options);
+        }
     }
 }
 
@@ -169,6 +174,11 @@ namespace com.talrotrolp.bravelor.impl
         }
 
         internal static bool AssertionsDisabled;
+
+        object java.util.concurrent.Callable.call()
+        {
+            return this.Call();
+        }
     }
 }
 

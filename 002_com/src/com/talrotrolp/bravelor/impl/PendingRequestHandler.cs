@@ -82,5 +82,10 @@ namespace com.talrotrolp.bravelor.impl
 				SubscriptionManager.ForwardSendResubscribeBatches(this.Manager, subscriptions, service, handle, this.Pending);
 			}
 		}
+
+		void ServiceRegistry.IRegistrationCallback.a(DetailedResult result, ServiceImpl service)
+		{
+			this.HandleEntries(result, service);
+		}
 	}
 }

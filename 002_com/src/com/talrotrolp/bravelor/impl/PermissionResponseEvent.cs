@@ -121,6 +121,11 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				return owner.GetResponse();
 			}
+
+			MessageImpl IMessageIterator.message()
+			{
+				return this.GetMessage();
+			}
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace com.talrotrolp.bravelor.impl
 
 			public void run()
 			{
-				PlatformConnection.a(owner, serverAddress, code);
+				owner.ConnectTo(serverAddress, code);
 			}
 		}
 	}

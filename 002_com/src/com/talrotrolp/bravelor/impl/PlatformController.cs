@@ -569,6 +569,12 @@ namespace com.talrotrolp.bravelor.impl
 			return result;
 		}
 
+		// Accessor for SessionStarter and ProcessTask: reports the start outcome on the executor thread.
+		internal static void a(PlatformController controller, IPlatformProxy.ConnectionOutcome outcome, PrioritizedItem session)
+		{
+			controller.NotifyStartStatus(outcome, session);
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void DispatchPlatformEvent(PlatformController controller, PlatformConnection.ConnectionEvent2 connectionEvent, IPlatformProxy.ConnectionOutcome outcome, PlatformEntry entry)
 		{

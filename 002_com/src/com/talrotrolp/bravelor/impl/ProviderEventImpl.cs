@@ -219,6 +219,11 @@ namespace com.talrotrolp.bravelor.impl
                 // are left null and the timestamp zero.
                 return new MessageImpl(entry.GetMessage(), entry.correlationID(), (string) null, (ServiceImpl) null, 0L);
             }
+
+            MessageImpl IMessageIterator.message()
+            {
+                return this.CreateMessage();
+            }
         }
     }
 }

@@ -427,7 +427,7 @@ namespace com.talrotrolp.bravelor.impl
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList(2);
 				arrayList.add(AdminEventsUtil.CreateTopicStatusDetailMessage(GetMessageFactory(), topicCreatedName, new CorrelationID(), al, topic.GetSource()));
 				arrayList.add(AdminEventsUtil.CreateTopicStatusDetailMessage(GetMessageFactory(), topic.isActive() ? topicActivatedName : topicDeactivatedName, new CorrelationID(), al, topic.GetSource()));
-				eventPublisher.Dispatch(EventFactory.CreateMessageListEvent(Event.EventType.TOPIC_STATUS, arrayList));
+				eventPublisher.a(EventFactory.CreateMessageListEvent(Event.EventType.TOPIC_STATUS, arrayList));
 			}
 			else
 			{

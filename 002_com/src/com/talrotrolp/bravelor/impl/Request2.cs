@@ -267,5 +267,36 @@ namespace com.talrotrolp.bravelor.impl
 				return Request2.ElementDefinitions;
 			}
 		}
+
+		// IChoice under the names its callers use.
+		object IElement.NewInstance()
+		{
+			return this.Clone();
+		}
+
+		int IChoice.@as()
+		{
+			return this.GetKind();
+		}
+
+		AttributeInfo IChoice.N(int alternative)
+		{
+			return this.GetElement(alternative);
+		}
+
+		int IChoice.O(int alternative)
+		{
+			return this.SelectRequest(alternative);
+		}
+
+		int IChoice.a(IBerValueEncoder target)
+		{
+			return this.Write(target);
+		}
+
+		int IChoice.a(IDataWriter source)
+		{
+			return this.Read(source);
+		}
 	}
 }

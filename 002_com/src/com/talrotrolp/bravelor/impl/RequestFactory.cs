@@ -31,7 +31,7 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			// Converting the flag to an int and back leaves its value unchanged: true stays true.
 			int flagValue = flag ? 1 : 0;
-			return new PlatformController(false, proxy, reactor, count, timeout, flagValue != 0, first, second);
+			return new PlatformController(false, proxy, reactor, null, count, timeout, flagValue != 0, first, second);
 		}
 	}
 }

@@ -16,11 +16,11 @@ namespace com.talrotrolp.bravelor.impl
 		
 		public int Compare(ResponseManager.SessionKey first, ResponseManager.SessionKey second)
 		{
-			if (first.Session.GetPriority().id() != second.Session.GetPriority().id())
+			if (first.Session.GetPriority().GetValue() != second.Session.GetPriority().GetValue())
 			{
 				// Only reached when ids differ, so ">=" acts as ">"; returning the sign avoids
 				// subtraction overflow on large ids.
-				return ((first.Session.GetPriority().id() >= second.Session.GetPriority().id()) ? 1 : (-1));
+				return ((first.Session.GetPriority().GetValue() >= second.Session.GetPriority().GetValue()) ? 1 : (-1));
 			}
 			if (first.Session.GetSequenceId() != second.Session.GetSequenceId())
 			{

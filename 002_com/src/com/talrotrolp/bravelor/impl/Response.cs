@@ -173,5 +173,36 @@ namespace com.talrotrolp.bravelor.impl
 			// GetDescriptor(1) read entries 0 and 1.
 			Descriptors = new AttributeInfo[]{new AttributeInfo(0, 0, "generateTokenResponse"), new AttributeInfo(1, 0, "cloneTokenResponse")};
 		}
+
+		// IChoice under the names its callers use.
+		object IElement.NewInstance()
+		{
+			return this.Clone();
+		}
+
+		int IChoice.@as()
+		{
+			return this.GetSelectionIndex();
+		}
+
+		AttributeInfo IChoice.N(int alternative)
+		{
+			return this.GetDescriptor(alternative);
+		}
+
+		int IChoice.O(int alternative)
+		{
+			return this.Select(alternative);
+		}
+
+		int IChoice.a(IBerValueEncoder target)
+		{
+			return this.Encode(target);
+		}
+
+		int IChoice.a(IDataWriter source)
+		{
+			return this.Decode(source);
+		}
 	}
 }

@@ -190,5 +190,36 @@ namespace com.talrotrolp.bravelor.impl
 				return global::com.talrotrolp.bravelor.impl.ResponseChoice.elementDefs;
 			}
 		}
+
+		// IChoice under the names its callers use.
+		object IElement.NewInstance()
+		{
+			return this.CreateCopy();
+		}
+
+		int IChoice.@as()
+		{
+			return this.GetState();
+		}
+
+		AttributeInfo IChoice.N(int alternative)
+		{
+			return this.GetDefinition(alternative);
+		}
+
+		int IChoice.O(int alternative)
+		{
+			return this.SelectState(alternative);
+		}
+
+		int IChoice.a(IBerValueEncoder target)
+		{
+			return this.Accept(target);
+		}
+
+		int IChoice.a(IDataWriter source)
+		{
+			return this.Accept(source);
+		}
 	}
 }

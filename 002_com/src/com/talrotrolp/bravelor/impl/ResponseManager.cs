@@ -953,5 +953,21 @@ namespace com.talrotrolp.bravelor.impl
 				return this.ContextId == other.ContextId;
 			}
 		}
+
+		// IResponseManager under the names its callers use.
+		void IResponseManager.CancelRequest(long requestId, PrioritizedItem connection)
+		{
+			this.HandleRequestCancel(requestId, connection);
+		}
+
+		void IResponseManager.OnConnected(PrioritizedItem connection)
+		{
+			this.CancelSessionRequests(connection);
+		}
+
+		void IResponseManager.RemoveService(ServiceImpl service)
+		{
+			this.RemoveServiceRequests(service);
+		}
 	}
 }

@@ -48,8 +48,13 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			// Any result that is not a failure counts as success.
 			succeeded.@set(!result.IsFailure());
-			session.correlationTable.h(correlationId);
+			session.correlationTable.Remove(correlationId);
 			semaphore.release();
+		}
+
+		void ServiceRegistry.IRegistrationCallback.a(DetailedResult result, ServiceImpl service)
+		{
+			this.OnResponse(result, service);
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace com.talrotrolp.bravelor.impl
         {
             if (eventHandler != null)
             {
-                eventHandler.Complete(correlationId);
+                eventHandler.Unregister(correlationId);
             }
             SessionImpl.GetSubscriptionManager(session).Resubscribe(correlationIds, options);
         }

@@ -22,14 +22,14 @@ namespace com.talrotrolp.bravelor.impl
 		internal string Key;
 
 		[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
-		internal G.IOpenCallback Inner;
+		internal IMetadataManager.IOpenCallback Inner;
 
 		[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 		internal MetadataManagerImpl Owner;
 
 		[LineNumberTable(566)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal ResultForwarder(MetadataManagerImpl owner, MetadataManagerImpl.PendingRequest2 source, string key, G.IOpenCallback inner)
+		internal ResultForwarder(MetadataManagerImpl owner, MetadataManagerImpl.PendingRequest2 source, string key, IMetadataManager.IOpenCallback inner)
 		{
 			Owner = owner;
 			Source = source;
@@ -54,7 +54,7 @@ namespace com.talrotrolp.bravelor.impl
 			// the inner callback runs.
 			if (shouldCache)
 			{
-				MetadataManagerImpl.a(Owner).a(id, store);
+				MetadataManagerImpl.a(Owner).Register(id, store);
 			}
 			// Forwards Key, not name, so the receiver sees the name this forwarder was created
 			// with even if the response reports another.

@@ -166,7 +166,7 @@ namespace com.talrotrolp.bravelor.impl
             IMessageIterator it = batch.CreateEventStream();
             while (it.isValid())
             {
-                MessageImpl m = it.n();
+                MessageImpl m = it.message();
                 if (m != null)
                 {
                     // Each message is logged to its own service's diagnostics writer, which may be

@@ -28,5 +28,10 @@ namespace com.talrotrolp.bravelor.impl
             concurrencyLimiter.release();
             session.OnAdminSchemaDownloaded(result, service);
         }
+
+        void ServiceRegistry.IRegistrationCallback.a(DetailedResult result, ServiceImpl service)
+        {
+            this.Release(result, service);
+        }
     }
 }

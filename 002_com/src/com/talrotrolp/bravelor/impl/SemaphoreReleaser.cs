@@ -16,5 +16,10 @@ Semaphore.release();
 return null;
 }
 #endregion
+
+	object java.util.concurrent.Callable.call()
+	{
+		return this.call();
+	}
 }
 }

@@ -493,7 +493,7 @@ namespace com.talrotrolp.bravelor.impl
                     part = root.Append(EndpointName);
                     part.SetValue(this.platformProxy.GetServerAddress(((ServiceConnectionController.ServiceKey) entry.getKey()).Connection).toString(), 0);
                 }
-                this.eventDispatcher.Dispatch(statusEvent);
+                this.eventDispatcher.a(statusEvent);
             }
         }
 
@@ -712,6 +712,12 @@ namespace com.talrotrolp.bravelor.impl
                     Monitor.Exit(syncRoot);
                 }
             }
+        }
+
+        // Accessor for ServiceConnectionTask: a scheduled probe step has come due.
+        internal static void a(ServiceConnectionController controller, ProbeStrategy.IProbeStartHandler handler)
+        {
+            controller.RunStartHandler(handler);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -45,7 +45,7 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				byte[] array = ServiceDefinitionResourceLoader.ReadFully(input);
 				ByteBufferInputStream stream = new ByteBufferInputStream(ByteBuffer.wrap(array));
-				ServiceDefinitionStore result = ServiceDefinitionParser.a(stream);
+				ServiceDefinitionStore result = ServiceDefinitionParser.ParseSchema(stream);
 				return result;
 			}
 			catch (System.Exception ex)

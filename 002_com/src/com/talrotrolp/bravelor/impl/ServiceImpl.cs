@@ -365,6 +365,11 @@ namespace com.talrotrolp.bravelor.impl {
         public CaseInsensitiveString GetNameKey() {
             return nameKey;
         }
+
+        // The name key under the short name its callers use.
+        public CaseInsensitiveString X() {
+            return GetNameKey();
+        }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(215)]

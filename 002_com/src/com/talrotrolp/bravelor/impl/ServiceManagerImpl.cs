@@ -12,7 +12,7 @@ namespace com.talrotrolp.bravelor.impl
         private readonly java.util.concurrent.ConcurrentHashMap services;
         private readonly java.util.HashMap serviceCodeOwners;
         private readonly ServiceJobManager jobManager;
-        private readonly G metadataManager;
+        private readonly IMetadataManager metadataManager;
         private IServiceManagerComm comm;
         private readonly IPlatformProxy platform;
         private readonly ServiceRegistry.ISubServiceEventFactory subServiceEventFactory;
@@ -658,6 +658,9 @@ namespace com.talrotrolp.bravelor.impl
             metadataManager.CancelRequest(requestId);
         }
 
+        // Accessor for ReleaseSlotAction: cancels the download of an interrupted open job.
+        internal static void a(ServiceManagerImpl manager, int requestId) { manager.CancelDownload(requestId); }
+
         private void OpenServiceImpl(int requestId, CaseInsensitiveString serviceName, ServiceRegistry.IRegistrationCallback callback)
         {
             getLogger().log(java.util.logging.Level.FINEST, "In openserviceImpl");
@@ -772,7 +775,7 @@ namespace com.talrotrolp.bravelor.impl
                 {
                     getLogger().finest("No  more registration in progress, calling the call back");
                 }
-                reregistrationTask.dY();
+                reregistrationTask.Run();
                 reregistrationTask = null;
             }
             return true;
@@ -1489,6 +1492,9 @@ namespace com.talrotrolp.bravelor.impl
                 return state == JobState.Cancelled.ordinal() || state == JobState.Completed.ordinal();
             }
 
+            // Accessor for ServiceEventForwarder: the registry's result finishes the job.
+            internal static void a(ServiceJob job, DetailedResult result, ServiceImpl service) { job.Finish(result, service); }
+
             private void Finish(DetailedResult result, ServiceImpl service)
             {
                 // Completes a job exactly once: either a running job finishing normally or one
@@ -1840,6 +1846,9 @@ namespace com.talrotrolp.bravelor.impl
                 this.Log.log(java.util.logging.Level.FINER, "ServiceJobManager stopped");
             }
 
+            // Accessor for PendingRemoval: a finished job frees its queue.
+            internal static void a(ServiceJobManager manager, int queue) { manager.OnJobCompleted(queue); }
+
             private void OnJobCompleted(int queue)
             {
                 ServiceJob nextJob = null;
@@ -2112,6 +2121,82 @@ namespace com.talrotrolp.bravelor.impl
         public interface IJobStarter
         {
             void Start(ServiceJob job, ServiceRegistry.IRegistrationCallback callback);
+        }
+
+        // ServiceRegistry under the names its callers use.
+        void ServiceRegistry.AddListener(ServiceRegistry.IServiceListener listener)
+        {
+            this.SetRegistrationListener(listener);
+        }
+
+        bool ServiceRegistry.DeregisterService(string serviceName, ServiceRegistry.IDeregistrationCallback callback)
+        {
+            return this.Deregister(serviceName, callback);
+        }
+
+        object ServiceRegistry.GetRegistrationOwner()
+        {
+            return this.GetConnectionListener();
+        }
+
+        object ServiceRegistry.bG()
+        {
+            return this.GetConnectionListener();
+        }
+
+        java.util.List ServiceRegistry.GetServicesByCode(int code)
+        {
+            return this.GetServicesByType(code);
+        }
+
+        java.util.List ServiceRegistry.ap(int code)
+        {
+            return this.GetServicesByType(code);
+        }
+
+        void ServiceRegistry.a(string serviceName, UserHandleImpl user, CorrelationID correlationId, ServiceRegistrationOptions2 options, ServiceRegistry.IRegistrationCallback callback)
+        {
+            this.RegisterService(serviceName, user, correlationId, options, callback);
+        }
+
+        void ServiceRegistry.UpdateSubServiceCodes(CaseInsensitiveString serviceName, SubServiceCodeUpdate update)
+        {
+            this.SendSubServiceCodeStatus(serviceName, update);
+        }
+
+        void ServiceRegistry.a(string serviceName, CorrelationID correlationId, ServiceRegistry.IRegistrationCallback callback)
+        {
+            this.OpenService(serviceName, correlationId, callback);
+        }
+
+        void ServiceRegistry.a(PrioritizedItem connection)
+        {
+            this.OnConnectionDown(connection);
+        }
+
+        void ServiceRegistry.u(PrioritizedItem connection)
+        {
+            this.OnConnectionActive(connection);
+        }
+
+        ServiceImpl ServiceRegistry.ao(int code)
+        {
+            return this.FindServiceByCode(code);
+        }
+
+        bool ServiceRegistry.b(CaseInsensitiveString serviceName, PrioritizedItem connection)
+        {
+            return this.IsConnectionRegistered(serviceName, connection);
+        }
+
+        CaseInsensitiveString ServiceRegistry.b(int code, PrioritizedItem connection)
+        {
+            return this.GetServiceForSubServiceCode(code, connection);
+        }
+
+        ServiceImpl ServiceRegistry.y(string serviceName)
+        {
+            return this.GetService(serviceName);
         }
     }
 }

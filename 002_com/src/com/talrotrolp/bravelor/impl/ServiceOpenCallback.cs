@@ -6,7 +6,7 @@ namespace com.talrotrolp.bravelor.impl
 	/// Carries the caller's result handler through an open request so the service manager can
 	/// finish opening and then notify that handler.
 	/// </summary>
-	sealed class ServiceOpenCallback : java.lang.Object, G.IOpenCallback {
+	sealed class ServiceOpenCallback : java.lang.Object, IMetadataManager.IOpenCallback {
 
 		internal ServiceRegistry.IRegistrationCallback resultHandler;
 
@@ -26,7 +26,7 @@ namespace com.talrotrolp.bravelor.impl
 			ServiceManagerImpl.InvokeServiceOpened(this.owner, result, store, definitionId, name, this.resultHandler);
 		}
 
-		void G.IOpenCallback.a(DetailedResult result, ServiceDefinitionStore store, ServiceDefinitionId definitionId, string name)
+		void IMetadataManager.IOpenCallback.Forward(DetailedResult result, ServiceDefinitionStore store, ServiceDefinitionId definitionId, string name)
 		{
 			this.Invoke(result, store, definitionId, name);
 		}

@@ -45,5 +45,10 @@ namespace com.talrotrolp.bravelor.impl
 			// Runs on the caller's thread; any exception from handler c reaches the caller.
 			SessionEventManager.c(this.Owner, ev);
 		}
+
+		void EventDispatcher3.a(EventBase ev)
+		{
+			this.Handle(ev);
+		}
 	}
 }

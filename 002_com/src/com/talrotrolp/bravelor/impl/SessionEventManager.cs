@@ -457,6 +457,21 @@ namespace com.talrotrolp.bravelor.impl
             }
         }
 
+        // Accessors for the relays and sinks built in the constructor: FirstEventRelay and
+        // SecondEventRelay (a) hand dispatched events to the handler; the sinks B-D queue events for
+        // the dispatcher and E-F post them for polling.
+        internal static void a(SessionEventManager manager, EventBase evt) { manager.DispatchToHandler(evt); }
+
+        internal static void b(SessionEventManager manager, EventBase evt) { manager.QueueEvent(evt); }
+
+        internal static void c(SessionEventManager manager, EventBase evt) { manager.QueueDataEventForDispatch(evt); }
+
+        internal static void d(SessionEventManager manager, EventBase evt) { manager.QueueEventForDispatch(evt); }
+
+        internal static void e(SessionEventManager manager, EventBase evt) { manager.PostDataEvent(evt); }
+
+        internal static void f(SessionEventManager manager, EventBase evt) { manager.PostEvent(evt); }
+
         private void PostDataEvent(EventBase evt)
         {
             if (0 <= this.ReserveDataSlot(evt))
@@ -621,6 +636,9 @@ namespace com.talrotrolp.bravelor.impl
                     this.dispatcher.Enqueue(this.dispatchTask);
                 }
             }
+
+            // Accessor for EventDispatchTask: the dispatcher thread drains the pending events.
+            internal static void a(ThreadedEventQueue queue) { queue.DispatchPending(); }
 
             private void DispatchPending()
             {

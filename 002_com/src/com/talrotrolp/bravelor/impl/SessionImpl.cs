@@ -1208,7 +1208,7 @@ namespace com.talrotrolp.bravelor.impl
 			// registered.
 			if (callback != null)
 			{
-				callback.a(cid, new CancelForwarder(this));
+				callback.Register(cid, new CancelForwarder(this));
 			}
 			// The token request uses the remote address of the sentinel context.
 			this.tokenGenerator.GenerateToken(cid, callback, this.sessionOptions.authenticationOptions(), this.channel.GetRemoteAddress(PrioritizedItem.GetSentinel()).getAddress(), new CorrelationReleaseHandler(this, cid, callback));
@@ -1318,7 +1318,7 @@ namespace com.talrotrolp.bravelor.impl
 			}
 			if (callback != null)
 			{
-				callback.a(cid, new CancelHandler(this));
+				callback.Register(cid, new CancelHandler(this));
 			}
 			this.serviceRegistry.SendRequest(x, userHandle, callback, cid, str, new CorrelationNotifier(this, callback));
 		}
@@ -1344,7 +1344,7 @@ namespace com.talrotrolp.bravelor.impl
 			}
 			if (callback != null)
 			{
-				callback.a(cid, new CancelNotifier(this));
+				callback.Register(cid, new CancelNotifier(this));
 			}
 			this.authorizationManager.SendAuthorizationRequest(x, userHandle, cid, callback, new AuthorizationNotifier(this, callback, userHandle));
 		}
@@ -1389,5 +1389,25 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			return session.HandleServiceStatus(message, buffer, context, handler);
 		}
+
+		// Accessors for the session's callback objects: SessionEventHandler (connection events),
+		// SessionStatusHandler (connection outcome), SessionMessageHandler (opened service),
+		// SessionCloseTask (unrequested termination), SessionTaskRunner (connection up again),
+		// DispatchHandler (service status) and CorrelationCleanupHandler (token cancel).
+		internal static void a(SessionImpl session, PrioritizedItem context, IPlatformController.ConnectionEvent2 connectionEvent) { session.HandleConnectionEvent(context, connectionEvent); }
+
+		internal static int a(SessionImpl session, IPlatformProxy.ConnectionOutcome outcome) { return session.HandleConnectionStatus(outcome); }
+
+		internal static void a(SessionImpl session, ServiceImpl service) { session.RemoveService(service); }
+
+		internal static void PerformClose(SessionImpl session) { session.StopComponents(); }
+
+		internal static void ProcessConnectionDown(SessionImpl session, PrioritizedItem context) { session.OnNewConnection(context); }
+
+		internal static ServiceConnectionController GetDispatcher(SessionImpl session) { return session.serviceController; }
+
+		internal static TokenGenerator h(SessionImpl session) { return session.tokenGenerator; }
+
+		internal static UserHandleRegistry GetUserManager(SessionImpl session) { return session.userHandles; }
 	}
 }

@@ -36,5 +36,10 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			SessionImpl.a(session, service);
 		}
+
+		void ServiceRegistry.ISubscriptionContext.j(ServiceImpl service)
+		{
+			this.HandleMessage(service);
+		}
 	}
 }

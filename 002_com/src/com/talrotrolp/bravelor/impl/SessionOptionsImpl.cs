@@ -49,7 +49,7 @@ namespace com.talrotrolp.bravelor.impl
             this.defaultSubscriptionService = "//blp/mktdata";
             this.defaultTopicPrefix = "/ticker/";
 
-            this.clientMode = SessionOptions.ClientMode.rgx;
+            this.clientMode = SessionOptions.ClientMode.AUTO;
 
             this.autoRestartOnDisconnection = false;
 

@@ -15,5 +15,10 @@ PlatformController.a(Owner, IPlatformProxy.ConnectionOutcome.SuccessValue, Info)
 return null;
 }
 #endregion
+
+	object java.util.concurrent.Callable.call()
+	{
+		return this.call();
+	}
 }
 }

@@ -265,6 +265,12 @@ namespace com.talrotrolp.bravelor.impl
 			return IChannel.WriteResult.SuccessValue;
 		}
 		
+		// Accessor for ChannelCallbackAdapter: the reactor reports the ready operations.
+		internal static void HandleChannelEvent(SocketChannelHandler handler, int readyOps) 
+		{
+			handler.HandleReadyOps(readyOps);
+		}
+
 		private void HandleReadyOps(int readyOps) 
 		{
 			// Only one event is handled per call, and connect comes first, then read, then write.
@@ -621,7 +627,7 @@ namespace com.talrotrolp.bravelor.impl
 				lock (this)
 				{
 					IChannel.IReadCallback.ReadInfo info = new IChannel.IReadCallback.ReadInfo();
-					java.util.ListIterator iterator = SocketChannelHandler.a(this.Owner).listIterator();
+					java.util.ListIterator iterator = this.Owner.pendingReads.listIterator();
 					while (iterator.hasNext())
 					{
 						if (iterator.next() == (object)this.operation)

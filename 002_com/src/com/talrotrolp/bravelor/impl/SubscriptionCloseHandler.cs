@@ -32,7 +32,12 @@ namespace com.talrotrolp.bravelor.impl
 		[LineNumberTable(new byte[] { 163, 30, 114 })]
 		public void Close(CorrelationID correlationId)
 		{
-			session.correlationTable.h(correlationId);
+			session.correlationTable.Remove(correlationId);
+		}
+
+		void ICorrelationCloser.n(CorrelationID correlationId)
+		{
+			this.Close(correlationId);
 		}
 	}
 }

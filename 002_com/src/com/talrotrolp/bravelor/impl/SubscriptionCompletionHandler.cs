@@ -38,7 +38,12 @@ namespace com.talrotrolp.bravelor.impl
 		[LineNumberTable(new byte[] { 162, 172, 119 })]
 		public void OnComplete(DetailedResult result, ServiceImpl service)
 		{
-			session.correlationTable.h(correlationId);
+			session.correlationTable.Remove(correlationId);
+		}
+
+		void ServiceRegistry.IRegistrationCallback.a(DetailedResult result, ServiceImpl service)
+		{
+			this.OnComplete(result, service);
 		}
 	}
 }

@@ -46,9 +46,14 @@ namespace com.talrotrolp.bravelor.impl
 			// A null callback is allowed and skipped, and the transport call still runs.
 			if (callback != null)
 			{
-				callback.k(correlationId);
+				callback.Unregister(correlationId);
 			}
-			session.transport.bG().a(correlationIds, options);
+			session.transport.GetRequestQueue().a(correlationIds, options);
+		}
+
+		void ICancelListener.a(java.util.List correlationIds, java.util.List options)
+		{
+			this.Dispatch(correlationIds, options);
 		}
 	}
 }

@@ -872,5 +872,10 @@ namespace com.talrotrolp.bravelor.impl
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static Logger Log;
 		internal static bool assertionsEnabled;
+
+		MessageImpl IMessageIterator.message()
+		{
+			return this.GetFields();
+		}
 	}
 }

@@ -290,6 +290,11 @@ namespace com.talrotrolp.bravelor.impl
             {
                 AssertionsDisabled = !ikvm.@internal.ClassLiteral<SubscriptionDataLossEvent>.Value.desiredAssertionStatus();
             }
+
+            MessageImpl IMessageIterator.message()
+            {
+                return this.Current();
+            }
         }
     }
 }

@@ -19,7 +19,7 @@ CorrelationID correlationID=handle.GetCorrelationId();
 currentCorrelationId=correlationID;
 string text=handle.GetTopic();
 currentTopic=text;
-int num=handle.GetState().s;
+int num=handle.GetState().Ordinal;
 currentIndex=num;
 }
 else

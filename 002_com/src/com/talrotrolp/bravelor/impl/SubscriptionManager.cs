@@ -1758,6 +1758,12 @@ namespace com.talrotrolp.bravelor.impl
 			return buffers;
 		}
 		
+		// Accessor for CorrelationListForwarder: the manager's cancel listener.
+		internal static void a(SubscriptionManager manager, List correlationIds, List messageOptions)
+		{
+			manager.CancelSubscriptions(correlationIds, messageOptions);
+		}
+
 		internal static void ForwardEmptyResponse(SubscriptionManager manager, IPlatformProxy.ResponseStatus status, MessageProlog prolog, java.nio.ByteBuffer buffer)
 		{
 			manager.HandleEmptyResponse(status, prolog, buffer);

@@ -407,6 +407,12 @@ namespace com.talrotrolp.bravelor.impl
 			return null;
 		}
 
+		// Accessors for the timer step built by ScheduleProbeTimer: ProbeCancelHandler runs the
+		// route-down timer callback, ProbeObjectHandler stores the notified value on the probe.
+		internal static void a(SubscriptionProbeStrategy strategy, ProbeStrategy.ProbeBatch batch, ProbeState probe) { strategy.OnRouteDownTimer(batch, probe); }
+
+		internal static int a(SubscriptionProbeStrategy strategy, ProbeState probe, object context) { return strategy.SetContext(probe, context); }
+
 		[LineNumberTable(new byte[] { 161, 197, 103 })]
 		private int SetContext(ProbeState probe, object context)
 		{

@@ -465,6 +465,12 @@ namespace com.talrotrolp.bravelor.impl
         /// Called on eviction to take an evicted payload's bytes off the running total; returns the
         /// new total.
         /// </summary>
+        // Accessor for EvictionListener: the payload ring.
+        internal static CircularBuffer a(TickBufferCache cache)
+        {
+            return cache.payloads;
+        }
+
         [LineNumberTable((ushort)22)]
         internal static int AdjustTotalSize(TickBufferCache cache, int amount)
         {

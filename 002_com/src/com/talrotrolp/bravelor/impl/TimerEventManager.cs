@@ -496,6 +496,47 @@ namespace com.talrotrolp.bravelor.impl
 				assertionsDisabled = !ikvm.@internal.ClassLiteral<TimerEventManager>.Value.desiredAssertionStatus();
 			}
 		}
+
+		// IReactor under the names its callers use.
+		object IReactor.Schedule(long delayMillis, java.util.concurrent.Callable task)
+		{
+			return this.ScheduleTask(delayMillis, task);
+		}
+
+		object IReactor.a(java.nio.channels.SelectableChannel channel, IChannelCallback callback)
+		{
+			return this.CreateChannelHandle(channel, callback);
+		}
+
+		object IReactor.a(long delayMillis, java.util.concurrent.Callable task)
+		{
+			return this.ScheduleTask(delayMillis, task);
+		}
+
+		void IReactor.b(object handle, int ops)
+		{
+			this.RegisterInterest(handle, ops);
+		}
+
+		void IReactor.c(object handle, int ops)
+		{
+			this.RemoveInterest(handle, ops);
+		}
+
+		void IReactor.h(object handle)
+		{
+			this.CloseChannel(handle);
+		}
+
+		void IReactor.i(object handle)
+		{
+			this.CancelTask(handle);
+		}
+
+		long IReactor.ji()
+		{
+			return this.GetCurrentTime();
+		}
 	}
 
 	internal sealed class SelectorRunLoop : java.lang.Object, java.lang.Runnable

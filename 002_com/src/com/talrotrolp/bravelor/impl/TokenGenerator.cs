@@ -294,7 +294,7 @@ namespace com.talrotrolp.bravelor.impl
 			// dispatch, and that order is kept.
 			if (tokenEvent != null)
 			{
-				handler.m(cid);
+				handler.OnRequestDone(cid);
 				DispatchEvent(tokenEvent, callback);
 			}
 		}
@@ -305,7 +305,7 @@ namespace com.talrotrolp.bravelor.impl
 			// dispatcher.
 			if (callback != null)
 			{
-				callback.b(tokenEvent);
+				callback.Enqueue(tokenEvent);
 			}
 			else
 			{

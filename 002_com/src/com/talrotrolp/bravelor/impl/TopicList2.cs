@@ -7,6 +7,11 @@ namespace com.talrotrolp.bravelor.impl
 	using ApiLogManager = com.talrotrolp.bravelor.impl.infr.util.ApiLogManager;
 	public class TopicList2:System.Object
 	{
+		// Class initialisation hook called before the first TopicList is built.
+		public static void Initialize()
+		{
+		}
+
 		private int defaultStatus;
 		private java.util.ArrayList entries;
 		private java.util.HashMap indexByCorrelationId;

@@ -48,5 +48,10 @@ namespace com.talrotrolp.bravelor.impl {
             // this call.
             TopicManagerImpl.ForwardFailure(this.Owner, t, u, this.Topics, this.Handler);
         }
+
+        void ServiceRegistry.IRegistrationCallback.a(DetailedResult result, ServiceImpl service)
+        {
+            this.Forward(result, service);
+        }
     }
 }

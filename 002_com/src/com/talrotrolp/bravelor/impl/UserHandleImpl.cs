@@ -205,7 +205,7 @@ namespace com.talrotrolp.bravelor.impl
 					}
 					catch (InvalidConversionException)
 					{
-						UserHandleImpl.quk().log(Level.WARNING, "Invalid structured element object passed to hasEntitlements:\n %1", new object[]
+						UserHandleImpl.logger.log(Level.WARNING, "Invalid structured element object passed to hasEntitlements:\n %1", new object[]
 						{
 							entitlements
 						});
@@ -222,7 +222,7 @@ namespace com.talrotrolp.bravelor.impl
 						{
 							throw;
 						}
-						UserHandleImpl.quk().log(Level.WARNING, "IndexOutOfBoundsException was thrown while iterating over the content of 'entitlements':\n %1", new object[]
+						UserHandleImpl.logger.log(Level.WARNING, "IndexOutOfBoundsException was thrown while iterating over the content of 'entitlements':\n %1", new object[]
 						{
 							entitlements
 						});
@@ -913,8 +913,8 @@ namespace com.talrotrolp.bravelor.impl
 				this.rwLock.readLock().@lock();
 				if (this.userIdentity == null)
 				{
-					// Without a parsed identity the seat type defaults to rgt.
-					return Identity.SeatType.rgt;
+					// Without a parsed identity the seat type defaults to INVALID_SEAT.
+					return Identity.SeatType.INVALID_SEAT;
 				}
 				return Identity.SeatType.fromInt(this.userIdentity.GetSeatTypeValue());
 			}
@@ -984,6 +984,11 @@ namespace com.talrotrolp.bravelor.impl
 			prolog.RemoveElement(13);
 			prolog.RemoveElement(4);
 			this.AttachOptions(prolog, key);
+		}
+
+		// Class initialisation hook called by UserHandleRegistry before the first handle is built.
+		public static void Preload()
+		{
 		}
 
 		[LineNumberTable(231)]

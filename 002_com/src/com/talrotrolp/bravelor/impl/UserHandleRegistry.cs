@@ -91,5 +91,23 @@ namespace com.talrotrolp.bravelor.impl
 			}
 			return result != 0;
 		}
+
+		// Forgets a handle whose authorization failed; only this very instance is removed.
+		public virtual void Remove(UserHandleImpl t)
+		{
+			UserHandleRegistry u;
+			Monitor.Enter((object)(u = this));
+			try
+			{
+				if (t == handles.get((object)t.GetUserId()))
+				{
+					handles.remove((object)t.GetUserId());
+				}
+			}
+			finally
+			{
+				Monitor.Exit((object)u);
+			}
+		}
 	}
 }

@@ -45,5 +45,10 @@ namespace com.talrotrolp.bravelor.impl
 			}
 			return global::com.talrotrolp.bravelor.impl.PrintHelpers.PrintObject(this.output, data);
 		}
+
+		int IBerUniversalEncoder.f(object value)
+		{
+			return this.WriteValue(value);
+		}
 	}
 }

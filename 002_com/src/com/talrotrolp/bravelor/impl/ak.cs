@@ -317,11 +317,11 @@ namespace com.talrotrolp.bravelor.impl{
 				// No reply will ever arrive for a request that failed to send, so the correlation
 				// is released before the exception propagates. An overflow is rethrown as the
 				// public request-queue type.
-				d.m(cid);
+				d.OnRequestDone(cid);
 
 				throw new RequestQueueOverflowException(overflow.toString());
 			} catch (EncodingErrorException) {
-				d.m(cid);
+				d.OnRequestDone(cid);
 
 				throw;
 			}
@@ -412,7 +412,7 @@ namespace com.talrotrolp.bravelor.impl{
 					// The correlation is released even when no failure event could be built, so
 					// the caller is not left waiting. The early return also keeps a failure with a
 					// null prolog away from GetEncoding.
-					fd.m(w);
+					fd.OnRequestDone(w);
 
 					return;
 				}
@@ -451,7 +451,7 @@ namespace com.talrotrolp.bravelor.impl{
 				// Partial replies keep the correlation open; only the final reply releases it, and
 				// only after its event has been dispatched.
 				if (flag != 0) {
-					fd.m(w);
+					fd.OnRequestDone(w);
 				}
 			}
 
@@ -461,7 +461,7 @@ namespace com.talrotrolp.bravelor.impl{
 
 				// A per-request callback takes precedence over the shared dispatcher.
 				if (v != null) {
-					v.b(t);
+					v.Enqueue(t);
 				} else {
 					dispatcher.a(t);
 				}

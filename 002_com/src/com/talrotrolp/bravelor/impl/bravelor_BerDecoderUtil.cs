@@ -275,6 +275,11 @@ namespace com.talrotrolp.bravelor.impl
 			// the buffer.
 			return counter.Consumed;
 		}
+
+		object IArrayElementHandler.e(object value)
+		{
+			return this.Decode(value);
+		}
 	}
 	[Implements(new string[] { "com.talrotrolp.bravelor.impl.bv" })]
 	[SourceFile("BerDecoderUtil.java")]
@@ -560,6 +565,27 @@ namespace com.talrotrolp.bravelor.impl
 			// element decoded after this call.
 			counter.Consumed = 0;
 			this.constructed = constructed;
+		}
+
+		// IDataWriter under the names its callers use.
+		void IDataWriter.a(java.util.ArrayList values, AttributeInfo info)
+		{
+			this.DecodeList(values, info);
+		}
+
+		void IDataWriter.b(IElement target, AttributeInfo info)
+		{
+			this.Decode(target, info);
+		}
+
+		int IDataWriter.b(int value, AttributeInfo info)
+		{
+			return this.Decode(value, info);
+		}
+
+		string IDataWriter.b(string value, AttributeInfo info)
+		{
+			return this.Decode(value, info);
 		}
 	}
 }

@@ -85,22 +85,22 @@ namespace com.telnenix.api.analytics
 					switch (field.getTransType())
 					{
 					case 40996:
-						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.INT;
-						break;
-					case 40997:
-						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.CHAR;
-						break;
-					case 40998:
-						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.DOUBLE;
-						break;
-					case 40999:
-						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.VAL_64;
-						break;
-					case 41000:
 						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.STRING;
 						break;
+					case 40997:
+						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.DOUBLE;
+						break;
+					case 40998:
+						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.INTEGER;
+						break;
+					case 40999:
+						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.BOOLEAN;
+						break;
+					case 41000:
+						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.LONG;
+						break;
 					case 41002:
-						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.DECIMAL_2;
+						data_type2 = AnalyticsFieldDefRecord.DATA_TYPE.DATETIME;
 						break;
 					default:
 						data_type2 = null;

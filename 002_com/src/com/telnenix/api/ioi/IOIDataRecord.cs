@@ -7,7 +7,7 @@ namespace com.telnenix.api.ioi
 {
     
     [Serializable()]
-    public class IOIDataRecord : com.telnenix.api.ioi.BaseRecord
+    public class IOIDataRecord : com.telnenix.api.BaseRecord
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {

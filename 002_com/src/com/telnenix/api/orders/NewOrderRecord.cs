@@ -90,7 +90,7 @@ namespace com.telnenix.api.orders
 		{
 			if (optionsEquityPosition == null)
 			{
-				optionsEquityPosition = com.telnenix.api.orders.OptionsEquityPositionEnum.NONE;
+				optionsEquityPosition = com.telnenix.api.orders.OptionsEquityPositionEnum.COVERED;
 			}
 			return optionsEquityPosition;
 		}
@@ -547,7 +547,7 @@ namespace com.telnenix.api.orders
 				text.append(
 						com.telnenix.api.orders.OrderSideEnum.BuyInstance.getDisplayName()
 							.ToUpper()).append("/").append(
-						com.telnenix.api.orders.OrderSideEnum.SHRT.getDisplayName()
+						com.telnenix.api.orders.OrderSideEnum.SELL_SHORT.getDisplayName()
 							.ToUpper());
 			}
 			text.append(" ").append(quantity);

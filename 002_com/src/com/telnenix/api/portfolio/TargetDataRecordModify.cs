@@ -77,12 +77,12 @@ namespace com.telnenix.api.portfolio
 
 			public virtual OEFieldLong getSecurityTypeField()
 			{
-				return targetRecord.getOEMessage().getLong(245);
+				return targetRecord.oeMessage.getLong(245);
 			}
 
 			public virtual OEFieldDouble getPriceField()
 			{
-				return targetRecord.getOEMessage().getDouble(61);
+				return targetRecord.oeMessage.getDouble(61);
 			}
 
 			public Builder(TargetDataRecord targetRecord)
@@ -143,62 +143,62 @@ namespace com.telnenix.api.portfolio
 
 			public virtual OEFieldLong getTargetIdField()
 			{
-				return targetRecord.getOEMessage().getLong(36903);
+				return targetRecord.oeMessage.getLong(36903);
 			}
 
 			public virtual OEFieldLong getAccountField()
 			{
-				return targetRecord.getOEMessage().getLong(60);
+				return targetRecord.oeMessage.getLong(60);
 			}
 
 			public virtual OEFieldString getCurrencyField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(348);
+				return (OEFieldString) targetRecord.oeMessage.findField(348);
 			}
 
 			public virtual OEFieldString getAssignedUserField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(517);
+				return (OEFieldString) targetRecord.oeMessage.findField(517);
 			}
 
 			public virtual OEFieldLong getTargetStateField()
 			{
-				return targetRecord.getOEMessage().getLong(36904);
+				return targetRecord.oeMessage.getLong(36904);
 			}
 
 			public virtual OEFieldBoolean getAcceptedField()
 			{
-				return targetRecord.getOEMessage().getBoolean(36905);
+				return targetRecord.oeMessage.getBoolean(36905);
 			}
 
 			public virtual OEFieldString getTargetDestField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(36969);
+				return (OEFieldString) targetRecord.oeMessage.findField(36969);
 			}
 
 			public virtual OEFieldString getTargetOptionField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(36944);
+				return (OEFieldString) targetRecord.oeMessage.findField(36944);
 			}
 
 			public virtual OEFieldLong getSharesField()
 			{
-				return targetRecord.getOEMessage().getLong(22);
+				return targetRecord.oeMessage.getLong(22);
 			}
 
 			public virtual OEFieldLong getCalculatedExposedField()
 			{
-				return targetRecord.getOEMessage().getLong(36871);
+				return targetRecord.oeMessage.getLong(36871);
 			}
 
 			public virtual OEFieldString getHedgeSymbolField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(709);
+				return (OEFieldString) targetRecord.oeMessage.findField(709);
 			}
 
 			public virtual OEFieldString getTargetInfoField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(45);
+				return (OEFieldString) targetRecord.oeMessage.findField(45);
 			}
 
 			public virtual OEFieldString getExternalNotesField()
@@ -211,10 +211,10 @@ namespace com.telnenix.api.portfolio
 					var securityType = (int) securityTypeField.getLongInteger();
 					if (securityType == 2 || securityType == 3)
 					{
-						return (OEFieldString) targetRecord.getOEMessage().findField(1321);
+						return (OEFieldString) targetRecord.oeMessage.findField(1321);
 					}
 					
-						return (OEFieldString) targetRecord.getOEMessage().findField(1320);
+						return (OEFieldString) targetRecord.oeMessage.findField(1320);
 					
 				}
 				
@@ -226,97 +226,97 @@ namespace com.telnenix.api.portfolio
 
 			public virtual OEFieldPortfolioId getPortfolioIdField()
 			{
-				return (OEFieldPortfolioId) targetRecord.getOEMessage().findField(717);
+				return (OEFieldPortfolioId) targetRecord.oeMessage.findField(717);
 			}
 
 			public virtual OEFieldString getShortLocatedTextField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(384);
+				return (OEFieldString) targetRecord.oeMessage.findField(384);
 			}
 
 			public virtual OEFieldString getUserDataTextField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(104);
+				return (OEFieldString) targetRecord.oeMessage.findField(104);
 			}
 
 			public virtual OEFieldString getUserNameRefTextField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(891);
+				return (OEFieldString) targetRecord.oeMessage.findField(891);
 			}
 
 			public virtual OEFieldString getStrategyRefTextField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(1006);
+				return (OEFieldString) targetRecord.oeMessage.findField(1006);
 			}
 
 			public virtual OEFieldString getCustomTargetField1()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(280);
+				return (OEFieldString) targetRecord.oeMessage.findField(280);
 			}
 
 			public virtual OEFieldString getCustomTargetField2()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(283);
+				return (OEFieldString) targetRecord.oeMessage.findField(283);
 			}
 
 			public virtual OEFieldString getCustomTargetField3()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(284);
+				return (OEFieldString) targetRecord.oeMessage.findField(284);
 			}
 
 			public virtual OEFieldString getCustomTargetField4()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(285);
+				return (OEFieldString) targetRecord.oeMessage.findField(285);
 			}
 
 			public virtual OEFieldString getCustomTargetField5()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(286);
+				return (OEFieldString) targetRecord.oeMessage.findField(286);
 			}
 
 			public virtual OEFieldString getOatsSpecial1()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(596);
+				return (OEFieldString) targetRecord.oeMessage.findField(596);
 			}
 
 			public virtual OEFieldString getOatsSpecial2()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(597);
+				return (OEFieldString) targetRecord.oeMessage.findField(597);
 			}
 
 			public virtual OEFieldString getOatsSpecial3()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(598);
+				return (OEFieldString) targetRecord.oeMessage.findField(598);
 			}
 
 			public virtual OEFieldString getOatsSpecial4()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(599);
+				return (OEFieldString) targetRecord.oeMessage.findField(599);
 			}
 
 			public virtual OEFieldString getOatsSpecial5()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(600);
+				return (OEFieldString) targetRecord.oeMessage.findField(600);
 			}
 
 			public virtual OEFieldString getOatsSpecial6()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(601);
+				return (OEFieldString) targetRecord.oeMessage.findField(601);
 			}
 
 			public virtual OEFieldDateTime getReceivedTime()
 			{
-				return (OEFieldDateTime) targetRecord.getOEMessage().findField(595);
+				return (OEFieldDateTime) targetRecord.oeMessage.findField(595);
 			}
 
 			public virtual OEFieldString getOrderOrigination()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(1227);
+				return (OEFieldString) targetRecord.oeMessage.findField(1227);
 			}
 
 			public virtual OEFieldString getDarkPoolObserver()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(790);
+				return (OEFieldString) targetRecord.oeMessage.findField(790);
 			}
 
 			/// <summary>
@@ -341,29 +341,29 @@ namespace com.telnenix.api.portfolio
 
 			public virtual string getCallPut()
 			{
-				return targetRecord.getOEMessage().getString(378);
+				return targetRecord.oeMessage.getString(378);
 			}
 
 			public virtual OEFieldTradeType getTradeType()
 			{
 				// The long field read here is cast straight to the trade-type class; if it is
 				// stored as another field class the cast fails.
-				return (OEFieldTradeType) targetRecord.getOEMessage().getLong(26);
+				return (OEFieldTradeType) targetRecord.oeMessage.getLong(26);
 			}
 
 			public virtual OEFieldTerm getExpireField()
 			{
-				return (OEFieldTerm) targetRecord.getOEMessage().findField(31);
+				return (OEFieldTerm) targetRecord.oeMessage.findField(31);
 			}
 
 			public virtual OEFieldDateTime getExpireDateField()
 			{
-				return (OEFieldDateTime) targetRecord.getOEMessage().findField(111);
+				return (OEFieldDateTime) targetRecord.oeMessage.findField(111);
 			}
 
 			public virtual OEFieldLong getInstrumentTypeField()
 			{
-				var field = targetRecord.getOEMessage().getLong(1344);
+				var field = targetRecord.oeMessage.getLong(1344);
 				// Falls back to a new field carrying 127 when the target has no instrument type,
 				// so this getter never returns null.
 				if (field == null)
@@ -376,7 +376,7 @@ namespace com.telnenix.api.portfolio
 
 			public virtual OEFieldString getSymbolField()
 			{
-				return (OEFieldString) targetRecord.getOEMessage().findField(19);
+				return (OEFieldString) targetRecord.oeMessage.findField(19);
 			}
 		}
 	}

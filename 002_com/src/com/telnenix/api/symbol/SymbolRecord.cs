@@ -8,7 +8,7 @@ namespace com.telnenix.api.symbol
 	/// back to zero, null or a caller-given default when an attribute is absent.
 	/// </summary>
 	[Serializable]
-public class SymbolRecord : com.telnenix.api.common.BaseRecord
+public class SymbolRecord : com.telnenix.api.BaseRecord
 {
 	private com.telnenix.fa.data.SymbolData symbolData;
 

@@ -562,6 +562,14 @@ namespace com.telnenix.common.data
 			return other != null && center == other.center && equalsIgnoreCenter(other);
 		}
 
+		/// <summary>
+		/// Same symbol, exchange and type; strict also asks for the same center.
+		/// </summary>
+		public virtual bool equals(TSymInfo other, bool strict)
+		{
+			return strict ? equals((object)other) : equalsIgnoreCenter(other);
+		}
+
 		public override int hashCode()
 		{
 			return (symbol == null ? 0 : java.lang.String.instancehelper_hashCode(symbol)) * 31 + exchange * 7 + type;

@@ -805,7 +805,7 @@ namespace com.telnenix.fa.data
                             {
                                 var customerFieldID = (CustomerFieldID) fieldID4;
                                 if (customerFieldID.getDataType() == CustomerFieldDataType.ValueIntegerInstance ||
-                                    customerFieldID.getDataType() == CustomerFieldDataType.DOUBLE ||
+                                    customerFieldID.getDataType() == CustomerFieldDataType.ValueDoubleInstance ||
                                     customerFieldID.getDataType() == CustomerFieldDataType.ValueLongInstance)
                                 {
                                     vector.addElement(fieldID3);

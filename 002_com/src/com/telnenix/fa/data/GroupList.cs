@@ -83,6 +83,17 @@ namespace com.telnenix.fa.data
 		{
 		}
 
+		/// <summary>
+		/// A stock list (type STOCK_LIST_TYPE); the account list is built on first use.
+		/// </summary>
+		public GroupList(string name, bool createProperties)
+			: base(STOCK_LIST_TYPE, name, createProperties)
+		{
+			this.accountListSemaphore = new java.lang.Object();
+			this.accountList = null;
+			this.lastReloadTime = 0L;
+		}
+
 		[LineNumberTable(new byte[]
 		{
 			29,

@@ -62,6 +62,12 @@ namespace com.telnenix.fa.data
 			return new int[] { SERVICE_TYPE_QUOTE };
 		}
 
+		/// <summary>Every symbol of the portfolio; the iteration tolerates symbols added or removed meanwhile.</summary>
+		public virtual java.util.Iterator symbolIterator()
+		{
+			return symbols.values().iterator();
+		}
+
 		/// <summary>Subscribes every symbol again (after a reconnect of the connection or of the service).</summary>
 		public virtual void renewSubscriptions(int serviceType)
 		{
@@ -486,6 +492,19 @@ namespace com.telnenix.fa.data
 			if (connection != null)
 			{
 				connection.subscribeFID(symbolData, fieldID, true);
+			}
+		}
+
+		/// <summary>
+		/// Subscribes the field for the symbol the field's own way (a customer field goes through the
+		/// customer field portfolio).
+		/// </summary>
+		public virtual void subscribeFID(SymbolData symbolData, FieldID fieldID)
+		{
+			NServerConnection connection = getServerConnection();
+			if (connection != null && fieldID != null)
+			{
+				fieldID.subscribe(connection, symbolData, true);
 			}
 		}
 

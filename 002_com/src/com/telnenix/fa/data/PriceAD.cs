@@ -9,6 +9,16 @@ public class PriceAD : LongAD
 	{
     private const long serialVersionUID = 5279245202096123612L;
     private const string EMPTY_STRING = "";
+
+    /// <summary>
+    /// Static-initialization trigger that subclasses call from their static constructors; it does
+    /// nothing itself.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void InitializeType()
+        {
+        }
     protected internal volatile string priceString = EMPTY_STRING;
     protected internal volatile bool isOnUpTick = true;
     protected internal volatile bool showZeroAsBlank = true;

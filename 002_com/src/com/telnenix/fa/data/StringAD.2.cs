@@ -78,6 +78,22 @@ namespace com.telnenix.fa.data
             return double2.compareTo(double3);
         }
 
+        /// <summary>
+        /// Static-initialization trigger that subclasses call from their static constructors; it does
+        /// nothing itself.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void NoOperation()
+        {
+        }
+
+        /// <summary>The same text whatever the user context.</summary>
+        public override string toString(com.telnenix.util.UserContext uc)
+        {
+            return toString();
+        }
+
         [LineNumberTable(new byte[]
 		{
 			15,

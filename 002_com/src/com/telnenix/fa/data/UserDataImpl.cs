@@ -30,6 +30,16 @@ public class UserDataImpl : java.lang.Object, DataSource
     singleClickSettingsChecked = false;
   }
 
+  /// <summary>
+  /// Touching this runs the static constructor above, so subclasses call it to have these statics
+  /// set before their own.
+  /// </summary>
+  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+  [System.Runtime.CompilerServices.SpecialName]
+  public static void EnsureStaticsInitialized()
+  {
+  }
+
   public UserDataImpl(String userID, String password, String domain)
   {
     subscribers = new Hashtable();

@@ -9,7 +9,7 @@ namespace priretec.lib.finance.options
 {
     [Serializable]
     [Implements(new string[] { "java.io.Serializable" })]
-    public partial class EuropeanGamma : Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public partial class EuropeanGamma : java.lang.Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
     {
         private EuropeanGamma.EuropeanGammaImplementation reference;
 
@@ -117,7 +117,7 @@ namespace priretec.lib.finance.options
         [Implements(new string[] { "java.io.Serializable" })]
         [SourceFile("EuropeanGamma.java")]
         [Modifiers(Modifiers.Super)]
-        internal sealed partial class EuropeanGammaImplementation : Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+        internal sealed partial class EuropeanGammaImplementation : java.lang.Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
         {
             [LineNumberTable(199)]
             internal EuropeanGammaImplementation(EuropeanGamma.ImplementationTag tag) : this()

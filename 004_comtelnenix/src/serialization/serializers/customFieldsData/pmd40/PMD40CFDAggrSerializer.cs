@@ -28,7 +28,7 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 			int[] switchMap = new int[CustomFieldsDataType.DataType.values().Length];
 			try
 			{
-				switchMap[CustomFieldsDataType.DataType.BOOLEAN.ordinal()] = 3;
+				switchMap[CustomFieldsDataType.DataType.ValueBoolean.ordinal()] = 3;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -39,7 +39,7 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 			}
 			try
 			{
-				switchMap[CustomFieldsDataType.DataType.DOUBLE.ordinal()] = 4;
+				switchMap[CustomFieldsDataType.DataType.ValueDouble.ordinal()] = 4;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -50,7 +50,7 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 			}
 			try
 			{
-				switchMap[CustomFieldsDataType.DataType.INTEGER.ordinal()] = 2;
+				switchMap[CustomFieldsDataType.DataType.ValueInteger.ordinal()] = 2;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -61,7 +61,7 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 			}
 			try
 			{
-				switchMap[CustomFieldsDataType.DataType.NONE.ordinal()] = 5;
+				switchMap[CustomFieldsDataType.DataType.ValueNone.ordinal()] = 5;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -72,7 +72,7 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 			}
 			try
 			{
-				switchMap[CustomFieldsDataType.DataType.STRING.ordinal()] = 1;
+				switchMap[CustomFieldsDataType.DataType.ValueString.ordinal()] = 1;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -142,15 +142,15 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 					break;
 				case 518:
 					info.getData().setFieldValueInteger(buffer.getInt());
-					info.getData().setDataType(CustomFieldsDataType.DataType.INTEGER);
+					info.getData().setDataType(CustomFieldsDataType.DataType.ValueInteger);
 					break;
 				case 517:
 					info.getData().setFieldValueString(ByteBufferHelper.readString(buffer));
-					info.getData().setDataType(CustomFieldsDataType.DataType.STRING);
+					info.getData().setDataType(CustomFieldsDataType.DataType.ValueString);
 					break;
 				case 520:
 					info.getData().setFieldValueDouble(buffer.getDouble());
-					info.getData().setDataType(CustomFieldsDataType.DataType.DOUBLE);
+					info.getData().setDataType(CustomFieldsDataType.DataType.ValueDouble);
 					break;
 				case 519:
 				{
@@ -164,7 +164,7 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 					{
 						info.getData().setFieldValueBoolean(true);
 					}
-					info.getData().setDataType(CustomFieldsDataType.DataType.BOOLEAN);
+					info.getData().setDataType(CustomFieldsDataType.DataType.ValueBoolean);
 					break;
 				}
 				case 552:

@@ -36,35 +36,35 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 				int[] array = new int[CustomFieldsDataType.DataType.values().Length];
 				try
 				{
-					array[CustomFieldsDataType.DataType.BOOLEAN.ordinal()] = 3;
+					array[CustomFieldsDataType.DataType.ValueBoolean.ordinal()] = 3;
 				}
 				catch (java.lang.NoSuchFieldError)
 				{
 				}
 				try
 				{
-					array[CustomFieldsDataType.DataType.DOUBLE.ordinal()] = 4;
+					array[CustomFieldsDataType.DataType.ValueDouble.ordinal()] = 4;
 				}
 				catch (java.lang.NoSuchFieldError)
 				{
 				}
 				try
 				{
-					array[CustomFieldsDataType.DataType.LONG.ordinal()] = 2;
+					array[CustomFieldsDataType.DataType.ValueInteger.ordinal()] = 2;
 				}
 				catch (java.lang.NoSuchFieldError)
 				{
 				}
 				try
 				{
-					array[CustomFieldsDataType.DataType.NONE.ordinal()] = 5;
+					array[CustomFieldsDataType.DataType.ValueNone.ordinal()] = 5;
 				}
 				catch (java.lang.NoSuchFieldError)
 				{
 				}
 				try
 				{
-					array[CustomFieldsDataType.DataType.STRING.ordinal()] = 1;
+					array[CustomFieldsDataType.DataType.ValueString.ordinal()] = 1;
 				}
 				catch (java.lang.NoSuchFieldError)
 				{
@@ -152,17 +152,17 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
                     }
                     case 518: {
                         customFieldsDataBrokerValueInformation.getData().setFieldValueInteger(buffer.getInt());
-                        customFieldsDataBrokerValueInformation.getData().setDataType(CustomFieldsDataType.DataType.LONG);
+                        customFieldsDataBrokerValueInformation.getData().setDataType(CustomFieldsDataType.DataType.ValueInteger);
                         break;
                     }
                     case 517: {
                         customFieldsDataBrokerValueInformation.getData().setFieldValueString(ByteBufferHelper.readString(buffer));
-                        customFieldsDataBrokerValueInformation.getData().setDataType(CustomFieldsDataType.DataType.STRING);
+                        customFieldsDataBrokerValueInformation.getData().setDataType(CustomFieldsDataType.DataType.ValueString);
                         break;
                     }
                     case 520: {
                         customFieldsDataBrokerValueInformation.getData().setFieldValueDouble(buffer.getDouble());
-                        customFieldsDataBrokerValueInformation.getData().setDataType(CustomFieldsDataType.DataType.DOUBLE);
+                        customFieldsDataBrokerValueInformation.getData().setDataType(CustomFieldsDataType.DataType.ValueDouble);
                         break;
                     }
                     case 519: {
@@ -173,7 +173,7 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
                         } else {
                             customFieldsDataBrokerValueInformation.getData().setFieldValueBoolean(true);
                         }
-                        customFieldsDataBrokerValueInformation.getData().setDataType(CustomFieldsDataType.DataType.BOOLEAN);
+                        customFieldsDataBrokerValueInformation.getData().setDataType(CustomFieldsDataType.DataType.ValueBoolean);
                         break;
                     }
                     case 552: {

@@ -71,7 +71,7 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 				}
 				// Modify and read are encoded as two different tags that each carry 0. Any
 				// operation other than modify is sent as read.
-				if (customFieldsDataUserListInformation.getOperation() == CustomFieldsDataUserListInformation.OperationType.OPERATION_MODIFY)
+				if (customFieldsDataUserListInformation.getOperation() == CustomFieldsDataUserListInformation.OperationType.addUserData)
 				{
 					AbstractMDSerializer.putInt(buffer, 526, 0);
 				}
@@ -295,11 +295,11 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 					customFieldsDataUserListInformation.getSymbol().setSource(buffer.getInt());
 					break;
 				case 526:
-					customFieldsDataUserListInformation.setOperation(CustomFieldsDataUserListInformation.OperationType.OPERATION_MODIFY);
+					customFieldsDataUserListInformation.setOperation(CustomFieldsDataUserListInformation.OperationType.addUserData);
 					buffer.getInt();
 					break;
 				case 527:
-					customFieldsDataUserListInformation.setOperation(CustomFieldsDataUserListInformation.OperationType.OPERATION_READ);
+					customFieldsDataUserListInformation.setOperation(CustomFieldsDataUserListInformation.OperationType.clearUserData);
 					buffer.getInt();
 					break;
 				case 531:

@@ -98,7 +98,7 @@ namespace com.telnenix.serialization.serializers.dob.pmd40
 		protected internal override void setHeaderValues(Cerealizable fmMsg)
 		{
 			// Only the message type is set here; function is left as the header already holds it.
-			fmMsg.getHeader().setByte(TickHeaderConst.MSG_TYPE, (byte)1);
+			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)1);
 		}
 	}
 }

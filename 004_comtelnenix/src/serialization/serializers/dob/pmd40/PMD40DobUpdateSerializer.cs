@@ -109,8 +109,8 @@ namespace com.telnenix.serialization.serializers.dob.pmd40
 		{
 			HashedHeader header = fmMsg.getHeader();
 			// Marks the header as message type 2, function 25, for the update.
-			header.setByte(TickHeaderConst.MSG_TYPE, (byte)2);
-			header.setByte(TickHeaderConst.MSG_FUNCTION, (byte)25);
+			header.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)2);
+			header.setByte(TickHeaderConst.TICK_HDR_TYPE, (byte)25);
 		}
 	}
 }

@@ -70,14 +70,14 @@ namespace com.telnenix.serialization.serializers.filter.pmd40
 				// string rather than null.
 				if (name != null)
 				{
-                    buffer.put(StringHelper.getBytes(name));
+                    buffer.put(java.lang.String.instancehelper_getBytes(name));
 				}
 				
 				buffer.put((byte) 0);
 				
 				if (longName != null)
 				{
-                    buffer.put(StringHelper.getBytes(longName));
+                    buffer.put(java.lang.String.instancehelper_getBytes(longName));
 				}
 				
 				buffer.put((byte) 0);
@@ -113,8 +113,8 @@ namespace com.telnenix.serialization.serializers.filter.pmd40
 				
 				// A null string costs 1 byte for its terminator, otherwise its byte length plus 1;
 				// "AB" gives 3.
-				size += (name == null) ? 1 : StringHelper.getBytes(name).Length + 1;
-				size += (longName == null) ? 1 : StringHelper.getBytes(longName).Length + 1;
+				size += (name == null) ? 1 : java.lang.String.instancehelper_getBytes(name).Length + 1;
+				size += (longName == null) ? 1 : java.lang.String.instancehelper_getBytes(longName).Length + 1;
 			}
 			
 			return size;

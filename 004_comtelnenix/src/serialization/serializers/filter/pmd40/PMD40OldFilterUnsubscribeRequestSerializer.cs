@@ -25,7 +25,7 @@ public   class PMD40OldFilterUnsubscribeRequestSerializer:AbstractSerializer
 		{
 			OldFilterUnsubscribeRequest filterUnsubscribeRequestBean = (OldFilterUnsubscribeRequest) fmMsg.getBean();
 			
-			buffer.put(StringHelper.getBytes(filterUnsubscribeRequestBean.filterName));
+			buffer.put(java.lang.String.instancehelper_getBytes(filterUnsubscribeRequestBean.filterName));
 			buffer.put((byte) 0);
 		}
 		

@@ -42,9 +42,9 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 				}
 				// No byte order is set here, so the short is written in whatever order the buffer
 				// already has.
-				buffer.putShort(header.getShort(FieldHeaderConst.FIELD_ID));
+				buffer.putShort(header.getShort(FieldHeaderConst.FIELD_FID));
 				buffer.put((byte)(sbyte)header.getByte(FieldHeaderConst.FIELD_TYPE));
-				buffer.put((byte)(sbyte)header.getByte(FieldHeaderConst.FIELD_FLAGS));
+				buffer.put((byte)(sbyte)header.getByte(FieldHeaderConst.FIELD_SIZE));
 				return buffer;
 			}
 			else
@@ -67,9 +67,9 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 					if (msg != null)
 					{
 						HashedHeader header = msg.getHeader();
-						header.setShort(FieldHeaderConst.FIELD_ID, buffer.getShort());
+						header.setShort(FieldHeaderConst.FIELD_FID, buffer.getShort());
 						header.setByte(FieldHeaderConst.FIELD_TYPE, (byte)(sbyte)buffer.get());
-						header.setByte(FieldHeaderConst.FIELD_FLAGS, (byte)(sbyte)buffer.get());
+						header.setByte(FieldHeaderConst.FIELD_SIZE, (byte)(sbyte)buffer.get());
 						flag = true;
 					}
 					else

@@ -44,15 +44,15 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 
 			HashedHeader header = msg.getHeader();
 
-			if (header.getShort(PacketHeaderConst.NUM_ERRORS) == 0)
+			if (header.getShort(PacketHeaderConst.PACKET_NUM_TICKS) == 0)
 			{
-				int messageID = header.getInt(BrokerConst.MESSAGE_ID);
-				int requestID = header.getInt(BrokerConst.REQUEST_ID);
+				int messageID = header.getInt(BrokerConst.HDR_MSG_ID);
+				int requestID = header.getInt(BrokerConst.HDR_REQUEST_ID);
 				Logger.getLogger("Protocol").error("Invalid header: messageId=" + messageID, " requestId=" + requestID, new Throwable());
 				return null;
 			}
 
-			int packetSize = TotalPacketOverhead + header.getInt(BrokerConst.BODY_SIZE);
+			int packetSize = TotalPacketOverhead + header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
 
 			if (buffer == null)
 			{
@@ -65,10 +65,10 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 
 			buffer.order(ByteOrder.LITTLE_ENDIAN);
 			buffer.putInt(Boundary);
-			buffer.putShort(header.getShort(PacketHeaderConst.MESSAGE_TYPE_IDENTIFIER));
-			buffer.putShort(header.getShort(BrokerConst.BODY_SIZE));
-			buffer.putShort(header.getShort(PacketHeaderConst.NUM_ERRORS));
-			buffer.putShort(header.getShort(PacketHeaderConst.NUM_WARNINGS));
+			buffer.putShort(header.getShort(PacketHeaderConst.PACKET_TYPE));
+			buffer.putShort(header.getShort(BrokerConst.HDR_PAYLOAD_SIZE));
+			buffer.putShort(header.getShort(PacketHeaderConst.PACKET_NUM_TICKS));
+			buffer.putShort(header.getShort(PacketHeaderConst.PACKET_SEQUENCE));
 
 			return buffer;
 		}
@@ -101,29 +101,29 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 
 			HashedHeader header = ObjectFactory.createHashedHeader();
 
-			header.setString(BrokerConst.PROTOCOL, "PMD40");
+			header.setString(BrokerConst.HDR_PROTOCOL, "PMD40");
 
 			int msgTypeId = buffer.getShort();
 			switch (msgTypeId)
 			{
 			case 1:
-				header.setObject(BrokerConst.MESSAGE_TYPE, Cerealizable.MessageType.REPLY);
+				header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.RESPONSE);
 				break;
 			case 4:
-				header.setObject(BrokerConst.MESSAGE_TYPE, Cerealizable.MessageType.REPLY);
+				header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.RESPONSE);
 				break;
 			case 2:
 			case 3:
-				header.setObject(BrokerConst.MESSAGE_TYPE, Cerealizable.MessageType.UPDATE);
+				header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.UPDATE);
 				break;
 			}
 
-			header.setShort(PacketHeaderConst.MESSAGE_TYPE_IDENTIFIER, (short) msgTypeId);
+			header.setShort(PacketHeaderConst.PACKET_TYPE, (short) msgTypeId);
 			int messageSize = (0xFFFF & (buffer.getShort() + 4)); // Add four to cover the boundary.
 
-			header.setShort(BrokerConst.BODY_SIZE, (short) messageSize);
-			header.setShort(PacketHeaderConst.NUM_ERRORS, buffer.getShort());
-			header.setShort(PacketHeaderConst.NUM_WARNINGS, buffer.getShort());
+			header.setShort(BrokerConst.HDR_PAYLOAD_SIZE, (short) messageSize);
+			header.setShort(PacketHeaderConst.PACKET_NUM_TICKS, buffer.getShort());
+			header.setShort(PacketHeaderConst.PACKET_SEQUENCE, buffer.getShort());
 
 			return header;
 		}

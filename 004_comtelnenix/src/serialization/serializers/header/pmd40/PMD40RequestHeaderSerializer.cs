@@ -42,7 +42,7 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 			{
 				HashedHeader header = msg.getHeader();
 				// A request id of zero is treated as unset and serialization is refused.
-				if (header.getInt(BrokerConst.REQUEST_ID) == 0)
+				if (header.getInt(BrokerConst.HDR_REQUEST_ID) == 0)
 				{
 					string message = new java.lang.StringBuilder("Invalid request id, header invalid. ").append(msg).toString();
 					Logger.getLogger("Protocol").error(message);
@@ -52,7 +52,7 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 				{
 					// The total is the payload size plus the 19 header bytes, e.g. a 100-byte
 					// payload needs 119 bytes.
-					int totalSize = header.getInt(BrokerConst.PAYLOAD_SIZE) + 19;
+					int totalSize = header.getInt(BrokerConst.HDR_PAYLOAD_SIZE) + 19;
 					if (buffer == null)
 					{
 						buffer = ByteBufferHelper.allocate(totalSize);
@@ -62,11 +62,11 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 						buffer = ByteBufferHelper.expandToFit(buffer, totalSize);
 					}
 					buffer.order(ByteOrder.LITTLE_ENDIAN);
-					buffer.putShort(header.getShort(BrokerConst.REQUEST_TYPE));
-					buffer.putShort(header.getShort(BrokerConst.CLIENT_ID));
-					buffer.putInt(header.getInt(BrokerConst.REQUEST_ID));
-					buffer.putInt(header.getInt(BrokerConst.SESSION_ID));
-					buffer.putShort(header.getShort(BrokerConst.SEQUENCE_NUMBER));
+					buffer.putShort(header.getShort(BrokerConst.HDR_BROKER_KEY));
+					buffer.putShort(header.getShort(BrokerConst.HDR_MSG_ID));
+					buffer.putInt(header.getInt(BrokerConst.HDR_REQUEST_ID));
+					buffer.putInt(header.getInt(BrokerConst.HDR_CLIENT_ADDR));
+					buffer.putShort(header.getShort(BrokerConst.HDR_CLIENT_PORT));
 					// The marker byte lets deserialize reject misaligned or foreign data; it reads
 					// back as -1 when taken as a signed byte.
 					buffer.put((byte)0xFF);
@@ -95,24 +95,24 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 			{
 				buffer.order(ByteOrder.LITTLE_ENDIAN);
 				HashedHeader header = ObjectFactory.createHashedHeader();
-				header.setString(BrokerConst.PROTOCOL, "PMD40");
+				header.setString(BrokerConst.HDR_PROTOCOL, "PMD40");
 				// The protocol and message type are set before the size check, but on failure the
 				// whole header is discarded.
-				header.setObject(BrokerConst.MESSAGE_TYPE, Cerealizable.MessageType.REQUEST);
+				header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.REQUEST);
 				int remaining = buffer.remaining();
 				if (remaining >= 19)
 				{
 					int requestType = (int)buffer.getShort();
 					// The request type is stored under both the request and response type keys so
 					// a reply can reuse it.
-					header.setShort(BrokerConst.RESPONSE_TYPE, (short)requestType);
-					header.setShort(BrokerConst.REQUEST_TYPE, (short)requestType);
+					header.setShort(BrokerConst.HDR_SERVICE_TYPE, (short)requestType);
+					header.setShort(BrokerConst.HDR_BROKER_KEY, (short)requestType);
 					// The client id is read as an unsigned 16-bit value, e.g. 0xFFFF gives 65535,
 					// not -1.
-					header.setInt(BrokerConst.CLIENT_ID, (int)buffer.getShort() & 0xFFFF);
-					header.setInt(BrokerConst.REQUEST_ID, buffer.getInt());
-					header.setInt(BrokerConst.SESSION_ID, buffer.getInt());
-					header.setShort(BrokerConst.SEQUENCE_NUMBER, buffer.getShort());
+					header.setInt(BrokerConst.HDR_MSG_ID, (int)buffer.getShort() & 0xFFFF);
+					header.setInt(BrokerConst.HDR_REQUEST_ID, buffer.getInt());
+					header.setInt(BrokerConst.HDR_CLIENT_ADDR, buffer.getInt());
+					header.setShort(BrokerConst.HDR_CLIENT_PORT, buffer.getShort());
 					int headerByte = (int)(sbyte)buffer.get();
 					if (headerByte != -1)
 					{
@@ -122,7 +122,7 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 					}
 					else
 					{
-						header.setInt(BrokerConst.PAYLOAD_SIZE, buffer.getInt());
+						header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, buffer.getInt());
 					}
 				}
 				else

@@ -42,15 +42,15 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 				// Layout: response type and client id (2 bytes each), request and session ids (4
 				// each), sequence number (2), error code and result count (4 each), status and
 				// payload size (1 each), totalling 24.
-				buffer.putShort(header.getShort(BrokerConst.RESPONSE_TYPE));
-				buffer.putShort(msg.getHeader().getShort(BrokerConst.CLIENT_ID));
-				buffer.putInt(header.getInt(BrokerConst.REQUEST_ID));
-				buffer.putInt(header.getInt(BrokerConst.SESSION_ID));
-				buffer.putShort(header.getShort(BrokerConst.SEQUENCE_NUMBER));
-				buffer.putInt(msg.getHeader().getInt(ResponseHeaderConst.ERROR_CODE));
-				buffer.putInt(header.getInt(ResponseHeaderConst.RESULT_COUNT));
-				buffer.put((byte)(sbyte)header.getByte(ResponseHeaderConst.RESPONSE_STATUS));
-				buffer.put((byte)(sbyte)header.getByte(BrokerConst.PAYLOAD_SIZE));
+				buffer.putShort(header.getShort(BrokerConst.HDR_SERVICE_TYPE));
+				buffer.putShort(msg.getHeader().getShort(BrokerConst.HDR_MSG_ID));
+				buffer.putInt(header.getInt(BrokerConst.HDR_REQUEST_ID));
+				buffer.putInt(header.getInt(BrokerConst.HDR_CLIENT_ADDR));
+				buffer.putShort(header.getShort(BrokerConst.HDR_CLIENT_PORT));
+				buffer.putInt(msg.getHeader().getInt(ResponseHeaderConst.RESP_HDR_ERROR_CODE));
+				buffer.putInt(header.getInt(ResponseHeaderConst.RESP_HDR_TICK_COUNT));
+				buffer.put((byte)(sbyte)header.getByte(ResponseHeaderConst.RESP_HDR_IS_COMPLETED));
+				buffer.put((byte)(sbyte)header.getByte(BrokerConst.HDR_PAYLOAD_SIZE));
 				return buffer;
 			}
 			else
@@ -73,15 +73,15 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 					if (msg != null)
 					{
 						HashedHeader header = msg.getHeader();
-						msg.getHeader().setShort(BrokerConst.RESPONSE_TYPE, buffer.getShort());
-						msg.getHeader().setShort(BrokerConst.CLIENT_ID, buffer.getShort());
-						msg.getHeader().setInt(BrokerConst.REQUEST_ID, buffer.getInt());
-						header.setInt(BrokerConst.SESSION_ID, buffer.getInt());
-						header.setShort(BrokerConst.SEQUENCE_NUMBER, buffer.getShort());
-						msg.getHeader().setInt(ResponseHeaderConst.ERROR_CODE, buffer.getInt());
-						header.setInt(ResponseHeaderConst.RESULT_COUNT, buffer.getInt());
-						header.setByte(ResponseHeaderConst.RESPONSE_STATUS, (byte)(sbyte)buffer.get());
-						header.setByte(BrokerConst.PAYLOAD_SIZE, (byte)(sbyte)buffer.get());
+						msg.getHeader().setShort(BrokerConst.HDR_SERVICE_TYPE, buffer.getShort());
+						msg.getHeader().setShort(BrokerConst.HDR_MSG_ID, buffer.getShort());
+						msg.getHeader().setInt(BrokerConst.HDR_REQUEST_ID, buffer.getInt());
+						header.setInt(BrokerConst.HDR_CLIENT_ADDR, buffer.getInt());
+						header.setShort(BrokerConst.HDR_CLIENT_PORT, buffer.getShort());
+						msg.getHeader().setInt(ResponseHeaderConst.RESP_HDR_ERROR_CODE, buffer.getInt());
+						header.setInt(ResponseHeaderConst.RESP_HDR_TICK_COUNT, buffer.getInt());
+						header.setByte(ResponseHeaderConst.RESP_HDR_IS_COMPLETED, (byte)(sbyte)buffer.get());
+						header.setByte(BrokerConst.HDR_PAYLOAD_SIZE, (byte)(sbyte)buffer.get());
 						flag = true;
 					}
 					else

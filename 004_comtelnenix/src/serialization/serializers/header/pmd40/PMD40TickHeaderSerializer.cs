@@ -40,7 +40,7 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 			{
 				HashedHeader header = fmMsg.getHeader();
 				// A tick type of zero marks an unset header and stops serialization.
-				if ((sbyte)header.getByte(TickHeaderConst.TICK_TYPE) == 0)
+				if ((sbyte)header.getByte(TickHeaderConst.TICK_HDR_TYPE) == 0)
 				{
 					Logger.getLogger("Protocol").error("Invalid header.", (Exception)new java.lang.Throwable());
 					return null;
@@ -49,7 +49,7 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 				{
 					// Masking with 255 reads the payload size byte as unsigned, e.g. byte 0xC8
 					// gives 200 rather than -56.
-					int payloadSize = 255 & (int)(sbyte)header.getByte(TickHeaderConst.PAYLOAD_SIZE);
+					int payloadSize = 255 & (int)(sbyte)header.getByte(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE);
 					if (buffer == null)
 					{
 						// Room is reserved for header plus payload, e.g. 10 + 200 = 210 bytes,
@@ -63,12 +63,12 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 					// Switching the buffer to little-endian affects later writes to the same
 					// buffer as well.
 					buffer.order(ByteOrder.LITTLE_ENDIAN);
-					buffer.put((byte)(sbyte)header.getByte(TickHeaderConst.TICK_TYPE));
-					buffer.put((byte)(sbyte)header.getByte(TickHeaderConst.PAYLOAD_SIZE));
-					buffer.putShort(header.getShort(TickHeaderConst.SOURCE_ID));
-					buffer.putInt(header.getInt(TickHeaderConst.SYMBOL_ID));
-					buffer.put((byte)(sbyte)header.getByte(TickHeaderConst.EXCHANGE_ID));
-					buffer.put((byte)(sbyte)header.getByte(TickHeaderConst.TICK_FLAGS));
+					buffer.put((byte)(sbyte)header.getByte(TickHeaderConst.TICK_HDR_TYPE));
+					buffer.put((byte)(sbyte)header.getByte(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE));
+					buffer.putShort(header.getShort(TickHeaderConst.TICK_HDR_SEQ));
+					buffer.putInt(header.getInt(TickHeaderConst.TICK_HDR_TIME));
+					buffer.put((byte)(sbyte)header.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS));
+					buffer.put((byte)(sbyte)header.getByte(TickHeaderConst.TICK_HDR_TICK_COUNT));
 					return buffer;
 				}
 			}
@@ -93,13 +93,13 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 				// Each call returns a new header tagged with protocol PMD40; nothing from the
 				// caller's message is reused.
 				HashedHeader header = ObjectFactory.createHashedHeader();
-				header.setString(BrokerConst.PROTOCOL, "PMD40");
-				header.setByte(TickHeaderConst.TICK_TYPE, (byte)(sbyte)buffer.get());
-				header.setByte(TickHeaderConst.PAYLOAD_SIZE, (byte)(sbyte)buffer.get());
-				header.setShort(TickHeaderConst.SOURCE_ID, buffer.getShort());
-				header.setInt(TickHeaderConst.SYMBOL_ID, buffer.getInt());
-				header.setByte(TickHeaderConst.EXCHANGE_ID, (byte)(sbyte)buffer.get());
-				header.setByte(TickHeaderConst.TICK_FLAGS, (byte)(sbyte)buffer.get());
+				header.setString(BrokerConst.HDR_PROTOCOL, "PMD40");
+				header.setByte(TickHeaderConst.TICK_HDR_TYPE, (byte)(sbyte)buffer.get());
+				header.setByte(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE, (byte)(sbyte)buffer.get());
+				header.setShort(TickHeaderConst.TICK_HDR_SEQ, buffer.getShort());
+				header.setInt(TickHeaderConst.TICK_HDR_TIME, buffer.getInt());
+				header.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)(sbyte)buffer.get());
+				header.setByte(TickHeaderConst.TICK_HDR_TICK_COUNT, (byte)(sbyte)buffer.get());
 				return header;
 			}
 		}

@@ -37,7 +37,7 @@ namespace com.telnenix.serialization.serializers.@history.pmd40
         {
             // The list is attached before it is filled. A buffer shorter than one record gives an
             // empty list, not null.
-            List barData = new LinkedList();
+            LinkedList barData = new LinkedList();
             resp.setBarData(barData);
             int i = barDataSerializer.getSerializeSize();
             // Reads whole records only. Trailing bytes that are fewer than one record are left

@@ -25,7 +25,7 @@ namespace com.telnenix.serialization.serializers.message.pmd40
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.CLIENT_TO_SERVER;
+			return Cerealizable.MessageType.SUBMISSION;
 		}
 
 		public virtual int getErrorCode()

@@ -37,7 +37,7 @@ namespace com.telnenix.serialization.serializers.message.pmd40
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.CLIENT_TO_CLIENT;
+			return Cerealizable.MessageType.UPDATE;
 		}
 
 		public virtual int getErrorCode()

@@ -63,7 +63,7 @@ namespace com.telnenix.serialization.serializers.oe.poe41
 					
 					// Rewind so the logged dump shows the buffer from its start.
 					buffer.rewind();
-					logger.warn(new System.Object[]{ "Error while deserializing message.", com.telnenix.utility.logging.Logger.LINE_SEP, com.telnenix.util.Debug.calcByteStringWithAscii(buffer, 32), com.telnenix.utility.logging.Logger.LINE_SEP, e2 });
+					logger.warn(new System.Object[]{ "Error while deserializing message.", com.telnenix.utility.logging.Logger.NEW_LINE, com.telnenix.util.Debug.calcByteStringWithAscii(buffer, 32), com.telnenix.utility.logging.Logger.NEW_LINE, e2 });
 					return null;
 				}
 			}

@@ -49,6 +49,12 @@ namespace com.jniwrapper.win32.system
 			getInstance().getFunction(new global::com.jniwrapper.win32.FunctionName("SetCurrentDirectory").toString()).invoke(new global::com.jniwrapper.Bool());
 		}
 
+		/// <summary>ExpandEnvironmentStrings: replaces each %NAME% by the value of that environment variable.</summary>
+		public static string expandEnvironmentStrings(string value)
+		{
+			return value == null ? null : global::System.Environment.ExpandEnvironmentVariables(value);
+		}
+
 		public static int mulDiv(int number, int numerator, int denominator)
 		{
 			// MulDiv: (number * numerator) / denominator with a 64-bit intermediate, rounded; -1 on a zero denominator.
@@ -63,7 +69,10 @@ namespace com.jniwrapper.win32.system
 		private static AdvApi32 instance;
 		public static AdvApi32 getInstance() { return instance ?? (instance = new AdvApi32()); }
 		public static AdvApi32 get() { return getInstance(); }
-		private AdvApi32() : base(NAME) { }
+		/// <summary>The advapi32 function of that name, in the system's charset variant.</summary>
+		public static global::com.jniwrapper.Function get(global::com.jniwrapper.win32.FunctionName name) { return getInstance().getFunction(name.toString()); }
+		public static global::com.jniwrapper.Function get(string name) { return getInstance().getFunction(name); }
+		protected AdvApi32() : base(NAME) { }
 	}
 }
 

@@ -22,6 +22,11 @@ namespace com.telnenix.fa.data.alert
 
         internal static DataFlavor[] flavors;
 
+        /// <summary>Static-initialization trigger called by subclasses' static constructors.</summary>
+        public static void EnsureInitialized()
+        {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 159, 183, 103, 135, 142, 175 })]
         public virtual int compareTo(AlertGroupableItem item)

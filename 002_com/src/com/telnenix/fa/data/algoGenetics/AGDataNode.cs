@@ -59,6 +59,10 @@ namespace com.telnenix.fa.data.algoGenetics
 
 		protected internal volatile Logger log;
 
+		/// <summary>Adds to the mask the node actions this node's data calls for.</summary>
+		[Signature("(Ljava/util/EnumSet<Lcom/telnenix/fa/data/algoGenetics/AGNodeAction;>;)V")]
+		internal abstract void initializeActionMask(EnumSet actionMask);
+
 		private string name;
 
 		private AGNodeType type;

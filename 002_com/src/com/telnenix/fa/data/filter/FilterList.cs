@@ -122,6 +122,19 @@ namespace com.telnenix.fa.data.filter
 			servicesSupported = new int[]{19};
 		}
 
+		/// <summary>
+		/// The list as SettingsData.createSettings makes it, under the given settings name.
+		/// </summary>
+		public FilterList(System.String name, bool createProperties) : base(5, name, createProperties)
+		{
+			filtersNames = new java.util.concurrent.ConcurrentHashMap();
+			shortNames = new java.util.concurrent.ConcurrentHashMap();
+			filters = new com.telnenix.util.IntHashtable();
+			filterListInitialized = false;
+			needToLoadFromServer = false;
+			servicesSupported = new int[]{19};
+		}
+
         public const System.String userDataKey = "FilterList";
         private java.util.Map filtersNames;
         private java.util.Map shortNames;

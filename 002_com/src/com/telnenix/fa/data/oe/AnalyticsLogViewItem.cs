@@ -4,12 +4,18 @@ using com.telnenix.fa.data.fields;
 using ikvm.runtime;
 
 namespace com.telnenix.fa.data.oe {
+    using AnalyticsField = com.telnenix.fa.data.analytics.AnalyticsField;
+
     /// <summary>
     /// Log column for an analytics field; its ID is shifted by 41472 so it does not collide with
     /// ordinary message field IDs.
     /// </summary>
     [Serializable]
     public class AnalyticsLogViewItem : OELogViewItem {
+        /// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+        public static void AnalyticsInitMarker() {
+        }
+
         private com.telnenix.fa.data.analytics.AnalyticsField analyticsField;
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {

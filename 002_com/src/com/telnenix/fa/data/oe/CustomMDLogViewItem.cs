@@ -55,6 +55,15 @@ namespace com.telnenix.fa.data.oe
         }
 
         /// <summary>
+        /// Several data types with the editor and sort-on-tick flag given; no custom field ID yet.
+        /// </summary>
+        public CustomMDLogViewItem(int id, int[] dataTypeIDs, int fieldTypeID, string name, string rendererName, string editorName, bool sortOnTick)
+            : base(id, dataTypeIDs, fieldTypeID, name, rendererName, editorName, sortOnTick, global::com.telnenix.fa.data.fields.AlignmentHint.LeftHint)
+        {
+            customFieldID = null;
+        }
+
+        /// <summary>
         /// Copies the base properties through the seven-argument constructor and then the custom
         /// field ID, which that constructor does not carry.
         /// </summary>

@@ -95,6 +95,12 @@ namespace com.telnenix.fa.data.oe
 			groupToDepOrderMap.put(orderGroup.getGroupID(), orderGroup);
 		}
 
+		/// <summary>The group an order (by its order id, field 253) belongs to, or null.</summary>
+		public virtual DependentOrder getDependentOrderFromMainID(string mainID)
+		{
+			return mainID == null ? null : (DependentOrder)get(mainID);
+		}
+
 		public virtual DependentOrder getDependentOrderFromGroupID(string groupID)
 		{
 			return (DependentOrder)groupToDepOrderMap.get(groupID);

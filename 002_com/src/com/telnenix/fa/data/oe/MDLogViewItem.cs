@@ -49,6 +49,25 @@ namespace com.telnenix.fa.data.oe
 		{
 		}
 
+		/// <summary>
+		/// One data type; fieldTypeID says which field list the market-data field belongs to.
+		/// </summary>
+		public MDLogViewItem(int id, int dataTypeID, int fieldTypeID, string name, string rendererName, string editorName, bool sortOnTick) : base(id, dataTypeID, name, rendererName, editorName, sortOnTick)
+		{
+			setType(fieldTypeID);
+		}
+
+		public MDLogViewItem(int id, int dataTypeID, int fieldTypeID, string name, string rendererName, string editorName, bool sortOnTick, AlignmentHint alignmentHint) : this(id, dataTypeID, fieldTypeID, name, rendererName, editorName, sortOnTick)
+		{
+			setAlignmentHint(alignmentHint);
+		}
+
+		public MDLogViewItem(int id, int[] dataTypeIDs, int fieldTypeID, string name, string rendererName, string editorName, bool sortOnTick, AlignmentHint alignmentHint) : base(id, dataTypeIDs, name, rendererName, editorName, sortOnTick)
+		{
+			setType(fieldTypeID);
+			setAlignmentHint(alignmentHint);
+		}
+
 		[LineNumberTable(84)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object clone()

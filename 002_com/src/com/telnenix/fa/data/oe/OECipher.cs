@@ -158,6 +158,18 @@ namespace com.telnenix.fa.data.oe
       {
          return decryptBytes(bytes, beginArrayOffset, bytes.Length - beginArrayOffset);
       }
+
+      /// <summary>Decrypts the whole array.</summary>
+      public byte[] decryptBytes(byte[] bytes)
+      {
+         return decryptBytes(bytes, 0);
+      }
+
+      /// <summary>Encrypts the whole array.</summary>
+      public byte[] encryptBytes(byte[] data)
+      {
+         return encryptBytes(data, 0, data.Length);
+      }
       
 	  /// <summary>*
 	  /// A deep copy of a cipher. The data algorithm, mode, padding,

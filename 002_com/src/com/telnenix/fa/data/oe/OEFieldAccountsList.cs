@@ -16,7 +16,7 @@ namespace com.telnenix.fa.data.oe {
 		public virtual java.util.List getAccountList() {
 			java.util.ArrayList vec = new java.util.ArrayList();
 			string retStr = getString();
-			java.util.StringTokenizer tokenizer = new java.util.StringTokenizer(retStr, com.telnenix.fa.data.oe.OEFieldAccountsList.DELIMITER);
+			java.util.StringTokenizer tokenizer = new java.util.StringTokenizer(retStr, this.DELIMITER);
 			
 			while (tokenizer.hasMoreTokens()) {
 				string tmpString = tokenizer.nextToken();
@@ -41,7 +41,7 @@ namespace com.telnenix.fa.data.oe {
 		public override java.util.Enumeration parseField() {
 			java.util.Vector vec = new java.util.Vector();
 			string retStr = getString();
-			java.util.StringTokenizer tokenizer = new java.util.StringTokenizer(retStr, com.telnenix.fa.data.oe.OEFieldAccountsList.DELIMITER);
+			java.util.StringTokenizer tokenizer = new java.util.StringTokenizer(retStr, this.DELIMITER);
 			
 			while (tokenizer.hasMoreTokens()) {
 				string tmpString = tokenizer.nextToken();
@@ -61,7 +61,7 @@ namespace com.telnenix.fa.data.oe {
 		
 		public override void  setString(string str) {
 			// A trailing delimiter is appended so the last entry ends like the others.
-			string tmpStrList = java.lang.String.instancehelper_concat(str, com.telnenix.fa.data.oe.OEFieldAccountsList.DELIMITER);
+			string tmpStrList = java.lang.String.instancehelper_concat(str, this.DELIMITER);
 			int listLen = getCount();
 			// One extra leading byte holds the entry count, truncated to a byte, so counts above
 			// 255 wrap.

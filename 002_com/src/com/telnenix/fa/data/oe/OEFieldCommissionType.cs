@@ -4,7 +4,6 @@ using com.telnenix.util;
 
 
 
-[assembly: AssemblyVersion("0.0.0.0")]
 namespace com.telnenix.fa.data.oe
 {
 	public class OEFieldCommissionType : OEFieldEnumeration

@@ -8,6 +8,11 @@ namespace com.telnenix.fa.data.oe
 	/// </summary>
 	public class OEFieldData : OEField
 	{
+		/// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+		public static void InitializeStatics()
+		{
+		}
+
 		public OEFieldData(int fieldID, byte[] data)
 			: base(fieldID, data)
 		{

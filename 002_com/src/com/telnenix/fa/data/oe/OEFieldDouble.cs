@@ -4,6 +4,14 @@ namespace com.telnenix.fa.data.oe
 {
     public class OEFieldDouble : com.telnenix.fa.data.oe.OEField
     {
+        /// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+        public static void DoNothing()
+        {
+        }
+
+        /// <summary>The cached hash code hashCode reads; 0 means not computed (it is never stored).</summary>
+        private int andm;
+
         static OEFieldDouble() {
             NO_GROUP_NEGATIVE_AS_PAREN = "#####0.00##;(#####0.00##)";
             GROUP_NEGATIVE_AS_PAREN = "###,##0.00##;(###,##0.00##)";

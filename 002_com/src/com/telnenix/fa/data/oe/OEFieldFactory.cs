@@ -101,6 +101,11 @@ namespace com.telnenix.fa.data.oe
 			map[1397] = (id, d) => new OEFieldOptionExerciseType(id, d);
 			map[65402] = (id, d) => new OEFieldTrend(id, d);
 			map[65454] = (id, d) => new OEFieldTrendPlusMinus(id, d);
+			// Lists of values per destination.
+			foreach (int listID in new int[] { 318, 544, 546, 603, 615, 1094 })
+			{
+				map[listID] = (id, d) => new OEFieldExDestList(id, d);
+			}
 			return map;
 		}
 

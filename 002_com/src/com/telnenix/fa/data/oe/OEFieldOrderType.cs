@@ -5,6 +5,7 @@ namespace com.telnenix.fa.data.oe
 	using java.nio;
 	using OrderEntryConstants = com.telnenix.fa.resources.oe.OrderEntryConstants;
 	using OrderTypeConstants = com.telnenix.fa.resources.oe.OrderTypeConstants;
+	using OrderTypeConstants_Fields = com.telnenix.fa.resources.oe.OrderTypeConstants.__Fields;
 	using Implements = IKVM.Attributes.ImplementsAttribute;
 	
 	/// <summary> A field in an order entry txn which defines the type of order, such as an MKT or LMT order

@@ -1,4 +1,3 @@
-using OrderEntryFieldStrings = com.telnenix.gui.order.oe.parser.oe.format.OrderEntryFieldStrings;
 namespace com.telnenix.fa.data.oe
 {
     public class OEFieldPutOrCall : OEFieldBoolean

@@ -127,6 +127,11 @@ namespace com.telnenix.fa.data.oe
       return a >= 8;
     }
 
+    internal static bool isCorrectSize(byte[] a)
+    {
+      return OEFieldQuantity.isCorrectSize(a.Length);
+    }
+
     internal static byte[] getRealData(global::java.nio.ByteBuffer a, int b)
     {
       byte[] array = new byte[b];

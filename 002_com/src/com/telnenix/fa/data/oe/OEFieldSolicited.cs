@@ -58,6 +58,18 @@ namespace com.telnenix.fa.data.oe
 			this.FALSE_STRING = OrderEntryFieldStrings.BOOLEAN_NO_STRING;
 		}
 
+		/// <summary>The solicited field (bOE_SOLICITED) holding the given value.</summary>
+		public OEFieldSolicited(bool solicited) : base(OEMessageInfo.bOE_SOLICITED, solicited)
+		{
+			this.TRUE_STRING = OrderEntryFieldStrings.BOOLEAN_YES_STRING;
+			this.FALSE_STRING = OrderEntryFieldStrings.BOOLEAN_NO_STRING;
+		}
+
+		/// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+		public static void NoOpSolicited()
+		{
+		}
+
 		[LineNumberTable(new byte[]
 		{
 			13, 137, 108, 162,

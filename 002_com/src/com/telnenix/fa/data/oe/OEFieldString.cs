@@ -533,6 +533,26 @@ namespace com.telnenix.fa.data.oe
 			}
 		}
 
+		/// <summary>Alias of nullString, the NUL terminator as text.</summary>
+		[HideFromJava]
+		public static string ANOTHER_NULL
+		{
+			get
+			{
+				return OEFieldString.nullStringValue;
+			}
+		}
+
+		/// <summary>Alias of nullString, the NUL terminator as text.</summary>
+		[HideFromJava]
+		public static string ANULLCHAR
+		{
+			get
+			{
+				return OEFieldString.nullStringValue;
+			}
+		}
+
 		[LineNumberTable((ushort)269)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override int hashCode()

@@ -38,7 +38,7 @@ namespace com.telnenix.fa.data.oe
 		}
 
 		public OELogViewItem(int type, string name, string rendererName, com.telnenix.fa.data.fields.AlignmentHint alignmentHint) : this(type, name, rendererName) {
-			this.alignmentHint = alignmentHint;
+			setAlignmentHint(alignmentHint);
 		}
 
 		public OELogViewItem(int id, int type, string name, string rendererName, com.telnenix.fa.data.fields.AlignmentHint alignmentHint) : this(id, type, name, rendererName, (string)null, alignmentHint) {
@@ -94,6 +94,14 @@ namespace com.telnenix.fa.data.oe
 				setCellEditorClassName(editorName);
 				setSortOnTick((num != 0));
 			}
+		}
+
+		/// <summary>Single type, with the group id the same as the id.</summary>
+		public OELogViewItem(int id, int type, string name, string rendererName, string editorName, bool sortOnTick) : this(id, id, type, name, rendererName, editorName, sortOnTick) {
+		}
+
+		/// <summary>Several types, with the group id the same as the id.</summary>
+		public OELogViewItem(int id, int[] type, string name, string rendererName, string editorName, bool sortOnTick) : this(id, id, type, name, rendererName, editorName, sortOnTick, (com.telnenix.fa.data.fields.AlignmentHint)null) {
 		}
 
 		public virtual void setDisplayName(string name) {

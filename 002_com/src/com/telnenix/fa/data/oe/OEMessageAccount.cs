@@ -547,6 +547,11 @@ namespace com.telnenix.fa.data.oe
 			this.assetValue = (double)anAssetValue;
 		}
 
+		/// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+		public static void ResetStatics()
+		{
+		}
+
 		static OEMessageAccount()
 		{
 			// The JVM-local object-reference MIME type lets drag-and-drop pass the live account

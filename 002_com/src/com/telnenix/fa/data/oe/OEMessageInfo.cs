@@ -6264,6 +6264,11 @@ namespace com.telnenix.fa.data.oe
 		// Short name used by ForwardingMessage.isCustomField for customMsgArray.
 		public static int[] anec { get { return customMsgArray; } }
 
+		/// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+		public static void NoOp()
+		{
+		}
+
 		/// <summary>
 		/// Turns a field id into a readable name. When the guessed name holds a bracketed part,
 		/// only the text inside the brackets is kept. For example, "abc (xyz) def" gives "xyz". An

@@ -16,6 +16,11 @@ namespace com.telnenix.fa.data.oe
 {
     public partial class OEServerConnectionImpl : java.lang.Object
     {
+        /// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+        public static void DoNothing()
+        {
+        }
+
         static OEServerConnectionImpl()
         {
             // Static setup runs once, before any static member is used; every connection shares

@@ -1,7 +1,6 @@
 using System;
 using com.telnenix.connection;
 using com.telnenix.util;
-using com.telnenix.util.true4preferences.beans;
 using org.slf4j;
 
 namespace com.telnenix.fa.data.oe

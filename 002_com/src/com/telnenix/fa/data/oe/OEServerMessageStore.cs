@@ -209,6 +209,13 @@ namespace com.telnenix.fa.data.oe
 				return this.NextAsObject();
 			}
 
+			/// <summary>Iterator's default remove: messages cannot be removed through this iterator.</summary>
+			[HideFromJava]
+			void Iterator.remove()
+			{
+				throw new java.lang.UnsupportedOperationException("remove");
+			}
+
 			[Modifiers(Modifiers.Private | Modifiers.Final)]
 			private OEFilter filter;
 			

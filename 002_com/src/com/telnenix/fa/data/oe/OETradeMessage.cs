@@ -134,7 +134,7 @@ namespace com.telnenix.fa.data.oe
 			OEField positionField = findField(65284);
 			if (positionField is OEFieldLong)
 			{
-				double tradePrice = (double)findTradePrice();
+				double tradePrice = (double)findPrice();
 				int position = ((OEFieldLong)positionField).getInteger();
 				OEFieldPrice.InitializeClass();
 				// Example: position 300 at trade price 12.5 gives a total of 3750.0.

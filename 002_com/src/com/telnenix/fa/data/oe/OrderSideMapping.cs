@@ -1,6 +1,5 @@
 namespace com.telnenix.fa.data.oe
 {
-    using OrderEntryStrings = com.telnenix.fa.gui.OrderEntryStrings;
     /// <summary>
     /// Maps typed side keywords to side codes: 1 buy, 2 sell, 3 sell short, 99 buy to cover.
     /// </summary>

@@ -912,6 +912,12 @@ namespace com.telnenix.fa.data.oe
 			public static void TriggerIdMapInit()
 			{
 			}
+
+			/// <summary>Filled by the static constructor on first use.</summary>
+			internal static java.util.Map getOrderStatusIDMap()
+			{
+				return orderStatusIDMap;
+			}
 			[LineNumberTable(new byte[]
 			{
 				21,
@@ -956,6 +962,12 @@ namespace com.telnenix.fa.data.oe
 			public static void TriggerKeyMapInit()
 			{
 			}
+
+			/// <summary>Filled by the static constructor on first use.</summary>
+			internal static java.util.Map getOrderStatusKeyMap()
+			{
+				return orderStatusKeyMap;
+			}
 			[LineNumberTable(new byte[]
 			{
 				34,
@@ -999,6 +1011,12 @@ namespace com.telnenix.fa.data.oe
 			[SpecialName]
 			public static void TriggerSetInit()
 			{
+			}
+
+			/// <summary>Filled by the static constructor on first use.</summary>
+			internal static java.util.Set getOrderStatusSet()
+			{
+				return orderStatusSet;
 			}
 			[LineNumberTable(new byte[]
 			{

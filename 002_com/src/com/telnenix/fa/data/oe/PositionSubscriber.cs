@@ -132,6 +132,11 @@ namespace com.telnenix.fa.data.oe
 			203,
 			114
 		})]
+		/// <summary>The holder's way to the private constructor (the argument is unused).</summary>
+		internal PositionSubscriber(object access) : this()
+		{
+		}
+
 		private PositionSubscriber()
 		{
 			// Registration happens inside the constructor, so the singleton starts receiving

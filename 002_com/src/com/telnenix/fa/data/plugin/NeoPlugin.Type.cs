@@ -145,9 +145,10 @@ namespace com.telnenix.fa.data.plugin
 				ability.performAbility(this, triggerReceivedEvent);
 		}
 
-		/// <summary>Writes the plugin under keyname: keyname.name, keyname.id, and the attributes under keyname.attributes / keyname.additionalAttributes.</summary>
+		/// <summary>Writes the plugin under keyname: keyname.class (its class name, read back by NeoPluginFactory), keyname.name, keyname.id, and the attributes under keyname.attributes / keyname.additionalAttributes.</summary>
 		public virtual void createProperties(string keyname, java.util.Properties properties)
 		{
+			properties.setProperty(makeKey(keyname, "class"), java.lang.Object.instancehelper_getClass(this).getName());
 			if (name != null)
 				properties.setProperty(makeKey(keyname, "name"), name);
 			if (id != null)

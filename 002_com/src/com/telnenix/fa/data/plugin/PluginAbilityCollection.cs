@@ -12,6 +12,9 @@ namespace com.telnenix.fa.data.plugin {
 
 		public PluginAbilityCollection(global::java.lang.Class pluginVarietyClass) : 
 				base(pluginVarietyClass) {}
+
+		/// <summary>Static-initialization trigger called before abilities are set up.</summary>
+		public static void TouchAbilityStatics() {}
 		
 		public virtual PluginAbility getConfirmPrepAbility() {
 			return (PluginAbility) get((object) CONFIRM_PREP_ABILITY);

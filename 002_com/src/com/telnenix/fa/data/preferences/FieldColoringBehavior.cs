@@ -125,7 +125,7 @@ namespace com.telnenix.fa.data.preferences
 			{
 				if (callerId == null)
 				{
-					callerId = new ivn();
+					callerId = new CallerIdImpl();
 				}
 				return callerId;
 			}
@@ -169,6 +169,33 @@ namespace com.telnenix.fa.data.preferences
 			private static string PERCENTAGE_VALUE_DESCRIPTION;
 
 			private static CallerID callerId;
+
+			private sealed class CallerIdImpl : CallerID
+			{
+				internal CallerIdImpl()
+				{
+				}
+			}
+
+			// Accessors of the texts, in the order the constants use them.
+			internal static string aimj() { return NONE_NAME; }
+			internal static string aimk() { return NONE_DESCRIPTION; }
+			internal static string aiml() { return NFD_NAME; }
+			internal static string aimm() { return NFD_DESCRIPTION; }
+			internal static string aimn() { return NFD_TEMP_NAME; }
+			internal static string aimo() { return NFD_TEMP_DESCRIPTION; }
+			internal static string aimp() { return NPFD_NAME; }
+			internal static string aimq() { return NPFD_DESCRIPTION; }
+			internal static string aimr() { return NPFD_TEMP_NAME; }
+			internal static string aims() { return NPFD_TEMP_DESCRIPTION; }
+			internal static string aimt() { return DIRECTIONAL_NAME; }
+			internal static string aimu() { return DIRECTIONAL_DESCRIPTION; }
+			internal static string aimv() { return DIRECTIONAL_TEMP_NAME; }
+			internal static string aimw() { return DIRECTIONAL_TEMP_DESCRIPTION; }
+			internal static string aimx() { return PERCENTAGE_RANGES_NAME; }
+			internal static string aimy() { return PERCENTAGE_RANGES_DESCRIPTION; }
+			internal static string aimz() { return PERCENTAGE_VALUE_NAME; }
+			internal static string aina() { return PERCENTAGE_VALUE_DESCRIPTION; }
 		}
 
 		public static void EnsureInitialized()

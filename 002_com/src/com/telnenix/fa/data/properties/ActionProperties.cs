@@ -73,6 +73,12 @@ namespace com.telnenix.fa.data.properties
 			}
 			return ActionProperties.actionPropertyMap;
 		}
+
+		/// <summary>The action properties of the map (a live view of its values).</summary>
+		public static java.util.Collection getActionPropertyValues()
+		{
+			return getActionPropertyMap().values();
+		}
 		public virtual void setDescriptionKey(string id)
 		{
 			this.descriptionKey = id;
@@ -281,6 +287,24 @@ namespace com.telnenix.fa.data.properties
 			}
 		}
 		public static string UNKNOWN_HOTKEY
+		{
+			get
+			{
+				return ActionProperties.unknownHotkeyText;
+			}
+		}
+
+		// Accessors read by OrderAction.sendHotKeySystemMessage, which builds the same message as
+		// sendRemoteSystemMessage.
+		internal static string aipp
+		{
+			get
+			{
+				return ActionProperties.systemStatusText;
+			}
+		}
+
+		internal static string aipr
 		{
 			get
 			{

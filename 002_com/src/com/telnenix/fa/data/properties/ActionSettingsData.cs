@@ -5,6 +5,14 @@ namespace com.telnenix.fa.data.properties
 	public partial class ActionSettingsData : ExtendedSettingsData
 	{
 		/// <summary>
+		/// A setting of type ACTION_TYPE named name; createProperties false leaves the properties to be
+		/// filled in later (see SettingsData.createSettings).
+		/// </summary>
+		public ActionSettingsData(string name, bool createProperties) : base(name, SettingsData.ACTION_TYPE, createProperties)
+		{
+		}
+
+		/// <summary>
 		/// These suffixes are appended to the settings name, so each action keeps its own
 		/// description and trigger entries.
 		/// </summary>

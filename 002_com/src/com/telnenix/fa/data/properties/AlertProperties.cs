@@ -156,6 +156,12 @@ namespace com.telnenix.fa.data.properties
 			return alertPropertyMap;
 		}
 
+		/// <summary>The alert properties of the map (a live view of its values).</summary>
+		public static java.util.Collection getAlertPropertyValues()
+		{
+			return getAlertPropertyMap().values();
+		}
+
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private static AlertProperties createSingleAlertProperties(AlertSettingsData settingsData)
 		{

@@ -12,6 +12,14 @@ namespace com.telnenix.fa.data.properties
 	[Serializable]
 	public partial class AlertSettingsData : ExtendedSettingsData
 	{
+		/// <summary>
+		/// A setting of type ALERT_TYPE named name; createProperties false leaves the properties to be
+		/// filled in later (see SettingsData.createSettings).
+		/// </summary>
+		public AlertSettingsData(string name, bool createProperties) : base(name, SettingsData.ALERT_TYPE, createProperties)
+		{
+		}
+
 		public static void RunTypeInitializer()
 		{
 		}

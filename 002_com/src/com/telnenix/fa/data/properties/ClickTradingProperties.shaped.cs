@@ -165,6 +165,12 @@ namespace com.telnenix.fa.data.properties
 			return ClickTradingProperties.clickTradingPropertyMap;
 		}
 
+		/// <summary>The ClickTrading properties of the map (a live view of its values).</summary>
+		public static java.util.Collection getClickTradingPropertyValues()
+		{
+			return getClickTradingPropertyMap().values();
+		}
+
 		// The map getter never returns null, so the empty-set branch is not reached as written.
 		// The returned key set is live, so removing a key from it also removes the entry from the
 		// shared map.

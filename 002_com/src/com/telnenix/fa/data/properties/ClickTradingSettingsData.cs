@@ -5,6 +5,14 @@ namespace com.telnenix.fa.data.properties
 	public partial class ClickTradingSettingsData : ExtendedSettingsData
 	{
 		/// <summary>
+		/// A setting of type CLICKTRADING_HOTKEY_TYPE named name; createProperties false leaves the properties to be
+		/// filled in later (see SettingsData.createSettings).
+		/// </summary>
+		public ClickTradingSettingsData(string name, bool createProperties) : base(name, SettingsData.CLICKTRADING_HOTKEY_TYPE, createProperties)
+		{
+		}
+
+		/// <summary>
 		/// Only the property key and hotkey are copied into the new settings entry.
 		/// </summary>
 		public static ClickTradingSettingsData createSettingsData(ClickTradingProperties props)

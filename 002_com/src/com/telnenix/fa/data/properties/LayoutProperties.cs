@@ -153,6 +153,12 @@ namespace com.telnenix.fa.data.properties
 			}
 		}
 
+		/// <summary>The layout properties of the map (a live view of its values).</summary>
+		public static java.util.Collection getLayoutPropertyValues()
+		{
+			return getLayoutPropertyMap().values();
+		}
+
 		public static LayoutProperties createSingleLayoutProperties(LayoutSettingsData settingsData)
 		{
 			LayoutProperties result = new LayoutProperties(settingsData);

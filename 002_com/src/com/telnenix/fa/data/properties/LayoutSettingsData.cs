@@ -15,6 +15,14 @@ namespace com.telnenix.fa.data.properties
 	[Serializable]
 	public partial class LayoutSettingsData : ExtendedSettingsData
 	{
+		/// <summary>
+		/// A setting of type LAYOUT_TYPE named name; createProperties false leaves the properties to be
+		/// filled in later (see SettingsData.createSettings).
+		/// </summary>
+		public LayoutSettingsData(string name, bool createProperties) : base(name, SettingsData.LAYOUT_TYPE, createProperties)
+		{
+		}
+
 		
 		public const string PROPERTY_FASTLOAD = "FastLoad";
 		public static void RunTypeInitializer()

@@ -41,6 +41,12 @@ namespace com.telnenix.fa.data.properties
 			}
 			return navPropertyMap;
 		}
+
+        /// <summary>The nav properties of the map (a live view of its values).</summary>
+        public static java.util.Collection getNavPropertyValues()
+        {
+        	return getNavPropertyMap().values();
+        }
          /**
 	 * Creates a new NavProperties from prebuilt KeySequence, name 
 	 * cannot be null.

@@ -334,6 +334,15 @@ namespace com.telnenix.fa.data.properties {
         protected internal ExtendedSettingsData(string name, int type) : base(type, name, true) {
             putInt("ESD_TYPE_KEY", type);
         }
+
+        /// <summary>
+        /// As above; with createProperties false there are no properties yet to record the type in.
+        /// </summary>
+        protected internal ExtendedSettingsData(string name, int type, bool createProperties) : base(type, name, createProperties) {
+            if (createProperties) {
+                putInt("ESD_TYPE_KEY", type);
+            }
+        }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -727,6 +736,14 @@ namespace com.telnenix.fa.data.properties {
 
     [Serializable]
     public partial class TargetSettingsData : ExtendedSettingsData {
+        /// <summary>
+        /// A setting of type TARGET_TYPE named name; createProperties false leaves the properties to be
+        /// filled in later (see SettingsData.createSettings).
+        /// </summary>
+        public TargetSettingsData(string name, bool createProperties) : base(name, SettingsData.TARGET_TYPE, createProperties)
+        {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
         public static void TriggerStaticInit2() {

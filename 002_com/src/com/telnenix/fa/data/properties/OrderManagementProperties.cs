@@ -154,6 +154,12 @@ namespace com.telnenix.fa.data.properties
 			return orderManagementPropertyMap;
 		}
 
+		/// <summary>The OrderManagement properties of the map (a live view of its values).</summary>
+		public static java.util.Collection getOrderManagementPropertyValues()
+		{
+			return getOrderManagementPropertyMap().values();
+		}
+
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private static OrderManagementProperties createSingleOrderManagementProperties(OrderManagementSettingData settingsData)
 		{

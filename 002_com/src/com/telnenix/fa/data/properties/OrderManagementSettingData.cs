@@ -12,6 +12,14 @@ namespace com.telnenix.fa.data.properties
 	[Serializable]
 	public partial class OrderManagementSettingData : ExtendedSettingsData
 	{
+		/// <summary>
+		/// A setting of type ORDER_MANAGEMENT_HOTKEY_TYPE named name; createProperties false leaves the properties to be
+		/// filled in later (see SettingsData.createSettings).
+		/// </summary>
+		public OrderManagementSettingData(string name, bool createProperties) : base(name, SettingsData.ORDER_MANAGEMENT_HOTKEY_TYPE, createProperties)
+		{
+		}
+
 		public static void RunTypeInitializer()
 		{
 		}

@@ -116,6 +116,12 @@ namespace com.telnenix.fa.data.properties
             return targetPropertyMap;
         }
 
+        /// <summary>The target properties of the map (a live view of its values).</summary>
+        public static java.util.Collection getTargetPropertyValues()
+        {
+        	return getTargetPropertyMap().values();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
             29,

@@ -6,6 +6,7 @@ using com.telnenix.fa.data;
 using com.telnenix.fa.data.oe;
 using com.telnenix.fa.@event;
 using com.telnenix.util;
+using com.telnenix.chart.util;
 using IKVM.Attributes;
 using java.lang;
 using java.util;

@@ -10,6 +10,7 @@ namespace com.telnenix.fa.data.symbol
 	using com.telnenix.fa.data.tm.symbol.actor.neo;
 	using com.telnenix.fa.@event;
 	using com.telnenix.util;
+	using com.telnenix.chart.util;
 	using ikvm.extensions;
 	using java.io;
 	using java.lang;

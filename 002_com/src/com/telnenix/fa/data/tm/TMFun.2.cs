@@ -284,7 +284,7 @@ namespace com.telnenix.fa.data.tm
 				// rethrown.
 				try
 				{
-					array2[AbstractCalculatorProvider.Domain.Order2.ordinal()] = 2;
+					array2[AbstractCalculatorProvider.Domain.OrderValue.ordinal()] = 2;
 				}
 				catch (System.Exception exception)
 				{
@@ -295,7 +295,7 @@ namespace com.telnenix.fa.data.tm
 				}
 				try
 				{
-					array2[AbstractCalculatorProvider.Domain.Pending.ordinal()] = 4;
+					array2[AbstractCalculatorProvider.Domain.OrderPendingValue.ordinal()] = 4;
 				}
 				catch (System.Exception exception2)
 				{
@@ -306,7 +306,7 @@ namespace com.telnenix.fa.data.tm
 				}
 				try
 				{
-					array2[AbstractCalculatorProvider.Domain.Position.ordinal()] = 3;
+					array2[AbstractCalculatorProvider.Domain.OrderPositionValue.ordinal()] = 3;
 				}
 				catch (System.Exception exception3)
 				{
@@ -317,7 +317,7 @@ namespace com.telnenix.fa.data.tm
 				}
 				try
 				{
-					array2[AbstractCalculatorProvider.Domain.Composite2.ordinal()] = 5;
+					array2[AbstractCalculatorProvider.Domain.SyntheticValue.ordinal()] = 5;
 				}
 				catch (System.Exception exception4)
 				{
@@ -328,7 +328,7 @@ namespace com.telnenix.fa.data.tm
 				}
 				try
 				{
-					array2[AbstractCalculatorProvider.Domain.Target2.ordinal()] = 1;
+					array2[AbstractCalculatorProvider.Domain.TargetValue.ordinal()] = 1;
 				}
 				catch (System.Exception exception5)
 				{

@@ -32,6 +32,16 @@ namespace com.telnenix.fa.@event.oe
             }
 		}
 
+        /// <summary>The key under which option-strategy messages from the order server are posted: this event's key, EVENT_STRING.</summary>
+        [global::IKVM.Attributes.HideFromJavaAttribute]
+        public static global::System.String AGENT_SYN_OPT_RECEIVED_EVENT
+        {
+            get
+            {
+                return EVENT_STRING;
+            }
+        }
+
         public const string EVENT_PREFIX = "SPREAD_TIMEOUT";
 
         internal static string simpleName;

@@ -99,6 +99,24 @@ namespace com.telnenix.fa.resources.lang {
 
         public static void DoNothing() {
         }
+
+        // Accessors of the values set up in the static constructor, read by the constant
+        // properties of the other part of this class.
+        internal static string ameo { get { return currencySymbol; } }
+
+        internal static char amep { get { return percentChar; } }
+
+        internal static string ameq { get { return percentString; } }
+
+        internal static string amer { get { return homePageUrl; } }
+
+        internal static string ames { get { return programName; } }
+
+        internal static string amet { get { return ddeServerName; } }
+
+        internal static string ameu { get { return rtdServerName; } }
+
+        internal static string amev { get { return buildDate; } }
     }
 
 }

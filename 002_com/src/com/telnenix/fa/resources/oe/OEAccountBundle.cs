@@ -59,7 +59,7 @@ namespace com.telnenix.fa.resources.oe
 			loadObject("soundPressed", "images/" + folder + "grsound.png");
 			loadObject("soundAction", "com.telnenix.fa.view.SoundOptionsAction");
 			loadObject("soundHideTool", ALLOWHIDE);
-			loadObject("soundPriority", PRIORITY5);
+			loadObject("soundPriority", MENU_PRIORITY_SOUND);
 
 
 			loadObject("optionsItem", MENU_DISPLAY_PREF);
@@ -70,7 +70,7 @@ namespace com.telnenix.fa.resources.oe
 			loadObject("optionsPressed", "images/" + folder + "groptions.png");
 			loadObject("optionsAction", "com.telnenix.fa.view.oe.OEAccountPrefsAction");
 			loadObject("optionsHideTool", ALLOWHIDE);
-			loadObject("optionsPriority", PRIORITY2);
+			loadObject("optionsPriority", MENU_PRIORITY_PREF);
 
 			loadObject("makedefaultItem", MENU_DISPLAY_DEFAULT_MAKE);
 			loadObject("makedefaultName", MENU_ID_DEFAULT_MAKE);
@@ -80,7 +80,7 @@ namespace com.telnenix.fa.resources.oe
 			loadObject("makedefaultPressed", "images/" + folder + "grmakedefault.png");
 			loadObject("makedefaultAction", "com.telnenix.fa.view.MakeDefaultAction");
 			loadObject("makedefaultHideTool", ALLOWHIDE);
-			loadObject("makedefaultPriority", PRIORITY3);
+			loadObject("makedefaultPriority", MENU_PRIORITY_DEFAULT_MAKE);
 
 			loadObject("removedefaultItem", MENU_DISPLAY_DEFAULT_REMOVE);
 			loadObject("removedefaultName", MENU_ID_DEFAULT_REMOVE);
@@ -90,7 +90,7 @@ namespace com.telnenix.fa.resources.oe
 			loadObject("removedefaultPressed", "images/" + folder + "grcleardefault.png");
 			loadObject("removedefaultAction", "com.telnenix.fa.view.RemoveDefaultAction");
 			loadObject("removedefaultHideTool", ALLOWHIDE);
-			loadObject("removedefaultPriority", PRIORITY4);
+			loadObject("removedefaultPriority", MENU_PRIORITY_DEFAULT_REMOVE);
 
 
 			loadObject("refreshItem", MENU_DISPLAY_REFRESH);
@@ -100,7 +100,7 @@ namespace com.telnenix.fa.resources.oe
 			loadObject("refreshAction", "com.telnenix.fa.view.oe.OERefreshAction");
 			loadObject("refreshTooltip", "Refreshes the Account Window");
 			loadObject("refreshName", MENU_ID_REFRESH);
-			loadObject("refreshPriority", PRIORITY1);
+			loadObject("refreshPriority", MENU_PRIORITY_REFRESH);
 
 
 			loadObject("printItem", MENU_DISPLAY_PRINT);
@@ -111,7 +111,7 @@ namespace com.telnenix.fa.resources.oe
 			loadObject("printTooltip", MENU_DISPLAY_PRINT);
 			loadObject("printName", MENU_ID_PRINT);
 			loadObject("printHideTool", ALLOWHIDE);
-			loadObject("printPriority", PRIORITY6);
+			loadObject("printPriority", MENU_PRIORITY_PRINT);
 
 
 			loadObject("helpItem", MENU_DISPLAY_HELP);
@@ -122,14 +122,14 @@ namespace com.telnenix.fa.resources.oe
 			loadObject("helpPressed", "images/" + folder + "grquestion.png");
 			loadObject("helpAction", "com.telnenix.fa.view.HelpAction");
 			loadObject("helpHideTool", ALLOWHIDE);
-			loadObject("helpPriority", PRIORITY7);
+			loadObject("helpPriority", MENU_PRIORITY_HELP);
 
 			loadObject("oldateItem", MENU_DISPLAY_LOG_DATE);
 			loadObject("oldateImage", "images/" + folder + "cal.png");
 			loadObject("oldateAction", "com.telnenix.fa.view.oe.SelectDateAction");
 			loadObject("oldateTooltip", "Set the query date for the Order Log");
 			loadObject("oldateName", MENU_ID_LOG_DATE);
-			loadObject("oldatePriority", PRIORITY9);
+			loadObject("oldatePriority", MENU_PRIORITY_OL_DATE);
 		}
 	}
 }

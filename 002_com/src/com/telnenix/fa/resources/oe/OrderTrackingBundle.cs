@@ -47,7 +47,7 @@ namespace com.telnenix.fa.resources.oe
 			loadObject("fieldsTooltip", "Add or Delete Fields from the Order Tracking Window");
 			loadObject("fieldsName", MENU_ID_FIELDS);
 			loadObject("fieldsHideTool", ALLOWHIDE);
-			loadObject("fieldsPriority", PRIORITY8);
+			loadObject("fieldsPriority", MENU_PRIORITY_FIELDS);
 
 
 			loadObject("makedefaultItem", MENU_DISPLAY_DEFAULT_MAKE);
@@ -58,7 +58,7 @@ namespace com.telnenix.fa.resources.oe
 			loadObject("makedefaultTooltip", "Make All New Order Tracking Windows Like This One (Ctr-Alt-S)");
 			loadObject("makedefaultName", MENU_ID_DEFAULT_MAKE);
 			loadObject("makedefaultHideTool", ALLOWHIDE);
-			loadObject("makedefaultPriority", PRIORITY3);
+			loadObject("makedefaultPriority", MENU_PRIORITY_DEFAULT_MAKE);
 
 
 			loadObject("removedefaultItem", MENU_DISPLAY_DEFAULT_REMOVE);
@@ -69,7 +69,7 @@ namespace com.telnenix.fa.resources.oe
 			loadObject("removedefaultTooltip", "Clear the Default Order Tracking Window");
 			loadObject("removedefaultName", MENU_ID_DEFAULT_REMOVE);
 			loadObject("removedefaultHideTool", ALLOWHIDE);
-			loadObject("removedefaultPriority", PRIORITY4);
+			loadObject("removedefaultPriority", MENU_PRIORITY_DEFAULT_REMOVE);
 		}
 	}
 }

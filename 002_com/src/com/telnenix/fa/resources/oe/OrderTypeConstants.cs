@@ -36,6 +36,31 @@ namespace com.telnenix.fa.resources.oe
 			public const global::System.String STOP_MKT_STRING = "STOP MKT";
 			public const global::System.String STOP_LMT_STRING = "STOP LMT";
 			public static readonly global::System.String[] allOrderTypes = com.telnenix.fa.resources.oe.OrderTypeConstants.allOrderTypes;
+			public const int ORDER_TYPE_MKT = 0;
+			public const int ORDER_TYPE_LMT = 1;
+			public const int ORDER_TYPE_STOP = 2;
+			public const int ORDER_TYPE_SLMT = 3;
+			public const int ORDER_TYPE_MOC = 4;
+			public const int ORDER_TYPE_WOW = 5;
+			public const int ORDER_TYPE_LOB = 6;
+			public const int ORDER_TYPE_LWW = 7;
+			public const int ORDER_TYPE_ONB = 8;
+			public const int ORDER_TYPE_ONC = 9;
+			public const int ORDER_TYPE_LOC = 10;
+			public const int ORDER_TYPE_FOX = 11;
+			public const int ORDER_TYPE_PVQ = 12;
+			public const int ORDER_TYPE_PVI = 13;
+			public const int ORDER_TYPE_FRL = 14;
+			public const int ORDER_TYPE_FRS = 15;
+			public const int ORDER_TYPE_FPQ = 16;
+			public const int ORDER_TYPE_FUNARI = 17;
+			public const int ORDER_TYPE_PEG = 24;
+			public const int ORDER_TYPE_LIMIT_SWEEP = 27;
+			public const int ORDER_TYPE_DPLUS = 28;
+			public const int ORDER_TYPE_LIMIT_RX = 29;
+			public const int ORDER_TYPE_LIMIT_EX = 30;
+			public const int ORDER_TYPE_MOO = 31;
+			public const int ORDER_TYPE_MARK_LIMIT_MARK = 32;
 		}
 		
 		public const global::System.String MKT_STRING = "MKT";
@@ -93,5 +118,61 @@ namespace com.telnenix.fa.resources.oe
 		public const global::System.String STOP_LMT_STRING = "STOP LMT";
 		
 		public static readonly global::System.String[] allOrderTypes;
+		
+		// Order type codes carried in field 27. 0 to 4 (MKT, LMT, STOP, SLMT, MOC) are the values the
+		// compiled callers test (OEUtil, OEFieldDestination, OEMontageEntry, OEFieldPrice), and 9 is the
+		// fourth market-style type OEUtil.isMarketOrder names: each code is the position of its FIX
+		// OrdType character in 1..9, A..Z (MKT "1" = 0, ONC "A" = 9, PEG "P" = 24, LimSwp "S" = 27).
+		// The types with no FIX code follow after them.
+		public const int ORDER_TYPE_MKT = 0;
+		
+		public const int ORDER_TYPE_LMT = 1;
+		
+		public const int ORDER_TYPE_STOP = 2;
+		
+		public const int ORDER_TYPE_SLMT = 3;
+		
+		public const int ORDER_TYPE_MOC = 4;
+		
+		public const int ORDER_TYPE_WOW = 5;
+		
+		public const int ORDER_TYPE_LOB = 6;
+		
+		public const int ORDER_TYPE_LWW = 7;
+		
+		public const int ORDER_TYPE_ONB = 8;
+		
+		public const int ORDER_TYPE_ONC = 9;
+		
+		public const int ORDER_TYPE_LOC = 10;
+		
+		public const int ORDER_TYPE_FOX = 11;
+		
+		public const int ORDER_TYPE_PVQ = 12;
+		
+		public const int ORDER_TYPE_PVI = 13;
+		
+		public const int ORDER_TYPE_FRL = 14;
+		
+		public const int ORDER_TYPE_FRS = 15;
+		
+		public const int ORDER_TYPE_FPQ = 16;
+		
+		public const int ORDER_TYPE_FUNARI = 17;
+		
+		public const int ORDER_TYPE_PEG = 24;
+		
+		public const int ORDER_TYPE_LIMIT_SWEEP = 27;
+		
+		public const int ORDER_TYPE_DPLUS = 28;
+		
+		public const int ORDER_TYPE_LIMIT_RX = 29;
+		
+		public const int ORDER_TYPE_LIMIT_EX = 30;
+		
+		public const int ORDER_TYPE_MOO = 31;
+		
+		public const int ORDER_TYPE_MARK_LIMIT_MARK = 32;
+		
 	}
 }

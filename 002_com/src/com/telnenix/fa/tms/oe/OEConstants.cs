@@ -5,7 +5,7 @@ namespace com.telnenix.fa.tms.oe
 	using IKVM.Attributes;
 	
 	[Implements(new string[] {"com.telnenix.fa.data.oe.OEMessageInfo"})]
-	public class OEConstants : Object, com.telnenix.fa.data.oe.OEMessageInfo
+	public class OEConstants : com.telnenix.fa.data.oe.OEMessageInfo
 	{
 		public const string DEST_INCA = "INET";
 		

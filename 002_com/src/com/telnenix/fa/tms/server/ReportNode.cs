@@ -1030,9 +1030,9 @@ namespace com.telnenix.fa.tms.server
         {
             String columnName = "";
             if (index < selectedColumnNames.Length && index > -1 &&
-                selectedColumnNames[index].getColumnName() != null)
+                selectedColumnNames[index].getValue() != null)
             {
-                columnName = selectedColumnNames[index].getColumnName().getName();
+                columnName = selectedColumnNames[index].getValue().getName();
                 if (presentationNamesMap != null)
                 {
                     String tempString = (String)presentationNamesMap.get(columnName);

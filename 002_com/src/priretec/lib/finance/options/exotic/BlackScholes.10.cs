@@ -5,7 +5,7 @@ using IKVM.Attributes;
 using java.io;
 using java.lang;
 using Math = java.lang.Math;
-using Object = System.Object;
+using Object = java.lang.Object;
 
 namespace priretec.lib.finance.options.exotic
 {

@@ -147,9 +147,9 @@ namespace priretec.lib.finance.options.exotic {
 		        private global::System.Boolean gamma;
 		        private global::System.Boolean vega;
 		        private global::System.Boolean rho;
-		        private global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesConstants callPut;
-		        private global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesConstants strikeRate;
-		        private global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesConstants arithmGeom;
+		        private global::priretec.lib.finance.options.exotic.BlackScholesConstants callPut;
+		        private global::priretec.lib.finance.options.exotic.BlackScholesConstants strikeRate;
+		        private global::priretec.lib.finance.options.exotic.BlackScholesConstants arithmGeom;
 		        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		        [global::IKVM.Attributes.LineNumberTable(new byte[] { 167, 144, 143, 236, 92, 135, 135, 135, 135 })]
 		        private AsianMCPriceFunction(global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesImplementation engine) {
@@ -167,7 +167,7 @@ namespace priretec.lib.finance.options.exotic {
 		        }
 		        // Stores every pricing input; it does not touch the Greek flags, so the previously
 		        // selected sensitivity stays active.
-		        public void setParameters(global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesConstants callPutType, global::System.Double time, global::System.Double maturityTime, global::System.Double price, global::System.Double strikePrice, global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesConstants strikeType, global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesConstants averageType, global::System.Double interval, global::System.Double rate, global::System.Double sigma, global::System.Int32 timesteps, global::System.Int32 randomWalks) {
+		        public void setParameters(global::priretec.lib.finance.options.exotic.BlackScholesConstants callPutType, global::System.Double time, global::System.Double maturityTime, global::System.Double price, global::System.Double strikePrice, global::priretec.lib.finance.options.exotic.BlackScholesConstants strikeType, global::priretec.lib.finance.options.exotic.BlackScholesConstants averageType, global::System.Double interval, global::System.Double rate, global::System.Double sigma, global::System.Int32 timesteps, global::System.Int32 randomWalks) {
 		            callPut = callPutType;
 		            currentTime = time;
 		            maturity = maturityTime;

@@ -7,7 +7,7 @@ namespace priretec.lib.finance.options.exotic
 	using IKVM.Runtime;
 	using ikvm.@internal;
 	
-	public partial class BlackScholes : object, java.io.Serializable.__Interface, ISerializable
+	public partial class BlackScholes : java.lang.Object, java.io.Serializable.__Interface, ISerializable
 	{
 	}
 }

@@ -64,7 +64,7 @@ namespace priretec.lib.finance.options.exotic
 					
 					try
 					{
-						if (boundaries.type() == 1)
+						if (boundaries.BoundaryType() == 1)
 						{
 							// Linear boundary: the top value is extrapolated as 2*V[n-2] - V[n-3],
 							// so the upper coefficient of the last interior row is folded into its
@@ -101,7 +101,7 @@ namespace priretec.lib.finance.options.exotic
 								rhs[node - 1] = (double) (0.25 * timeStep * ((double) rate * node + variance * node * node) * values[node + 1] + (1.0f - 0.5 * timeStep * ((double) rate + variance * node * node)) * values[node] - 0.25 * timeStep * ((double) rate * node - variance * node * node) * values[node - 1]);
 							}
 							
-							if (boundaries.type() == 0)
+							if (boundaries.BoundaryType() == 0)
 							{
 								// Dirichlet: both edge values are known, so they move to the
 								// right-hand side, which leaves the system tridiagonal over the
@@ -109,7 +109,7 @@ namespace priretec.lib.finance.options.exotic
 								rhs[0] = (double) (rhs[0] - lower[0] * values[0]);
 								rhs[priceSteps - 3] = (double) (rhs[priceSteps - 3] - upper[priceSteps - 3] * values[priceSteps - 1]);
 							}
-							else if (boundaries.type() == 1)
+							else if (boundaries.BoundaryType() == 1)
 							{
 								// Under linear boundaries only the bottom edge is moved to the
 								// right-hand side; the top edge was already folded into the
@@ -142,7 +142,7 @@ namespace priretec.lib.finance.options.exotic
 							}
 							else
 								tridag(lower, diagonal, upper, rhs, newValues, priceSteps - 2);
-							if (boundaries.type() == 0)
+							if (boundaries.BoundaryType() == 0)
 							{
 								try
 								{
@@ -162,7 +162,7 @@ namespace priretec.lib.finance.options.exotic
 									throw new global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesImplementation.ExoticOptionsException(outer, message);
 								}
 							}
-							else if (boundaries.type() == 1)
+							else if (boundaries.BoundaryType() == 1)
 							{
 								// At price zero the equation reduces to dV/dt = -rV, so the bottom
 								// value is discounted by an explicit Euler step.

@@ -138,11 +138,11 @@ namespace priretec.lib.finance.options.exotic
 								}
 								submodels[compoundModel.getNModels()] = moneyMarket;
 								java.util.Vector dependencies = compoundModel.getDependencies();
-								model0 = BlackScholes.BlackScholesImplementation.StochasticDifferentialModel.compoundModel(submodels, dependencies);
+								model0 = (BlackScholes.BlackScholesImplementation.StochasticDifferentialModel)(object)BlackScholes.BlackScholesImplementation.StochasticDifferentialModel.compoundModel(submodels, dependencies);
 							}
 							else
 							{
-								model0 = BlackScholes.BlackScholesImplementation.StochasticDifferentialModel.compoundModel(model0, (BlackScholes.BlackScholesImplementation.StochasticDifferentialModel)moneyMarket);
+								model0 = (BlackScholes.BlackScholesImplementation.StochasticDifferentialModel)(object)BlackScholes.BlackScholesImplementation.StochasticDifferentialModel.compoundModel(model0, (BlackScholes.BlackScholesImplementation.StochasticDifferentialModel)moneyMarket);
 							}
 							((BlackScholes.BlackScholesImplementation.CompoundModel)model0).addDependency(name, "__MoneyMarket");
 						}

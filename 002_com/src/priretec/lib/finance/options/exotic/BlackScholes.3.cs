@@ -416,7 +416,7 @@ namespace priretec.lib.finance.options.exotic
 			/// An implementation of a principal component analysis (PCA) as an q-dimensional 
 			/// approximation of a time-dependent surface in a hibert space
 			/// </summary>
-			internal sealed partial class PrincipalComponentAnalysis:global::System.Object
+			internal sealed partial class PrincipalComponentAnalysis:global::java.lang.Object
 			{
 				
 				internal int kMax;

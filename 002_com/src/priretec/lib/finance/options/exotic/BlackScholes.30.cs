@@ -14,7 +14,7 @@ namespace priretec.lib.finance.options.exotic
 				/// Stores the full lookback PDE input set. getValueAt later overwrites at most one
 				/// of these fields, so call this again to restore a changed input before repricing.
 				/// </summary>
-				public void setParameters(global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesImplementation.BlackScholesConstants call_put, double current_time, double maturity, double initial_price, double strike, bool american, global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesImplementation.BlackScholesConstants strike_rate, global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesImplementation.BlackScholesConstants min_max, double updating_interval, double risk_free_rate, double volatility, global::priretec.lib.finance.options.exotic.BlackScholes.BlackScholesImplementation.BlackScholesConstants algorithm_type, int time_steps, int stock_price_steps, double max_stock_price, int extremum_steps, double max_extremum, double tolerance)
+				public void setParameters(global::priretec.lib.finance.options.exotic.BlackScholesConstants call_put, double current_time, double maturity, double initial_price, double strike, bool american, global::priretec.lib.finance.options.exotic.BlackScholesConstants strike_rate, global::priretec.lib.finance.options.exotic.BlackScholesConstants min_max, double updating_interval, double risk_free_rate, double volatility, global::priretec.lib.finance.options.exotic.BlackScholesConstants algorithm_type, int time_steps, int stock_price_steps, double max_stock_price, int extremum_steps, double max_extremum, double tolerance)
 				{
 					int use_american = american ? 1 : 0;
 					this.callPut = call_put;
@@ -329,6 +329,12 @@ namespace priretec.lib.finance.options.exotic
 				public virtual double getLimitPoint(int k)
 				{
 					return (double)limitPoints[k];
+				}
+				
+				// Number of limit points; the function has one more interval than this.
+				public virtual int getNLimitPoints()
+				{
+					return limitPoints.Length;
 				}
 				
 				[LineNumberTable((ushort)16852)]

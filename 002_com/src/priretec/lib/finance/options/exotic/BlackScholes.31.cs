@@ -1,9 +1,9 @@
 using System;
 namespace priretec.lib.finance.options.exotic
 {
-	public partial class BlackScholes : java.lang.Object, java.io.Serializable
+	public partial class BlackScholes : java.lang.Object, java.io.Serializable.__Interface
 	{
-		public sealed partial class BlackScholesImplementation : java.lang.Object, java.io.Serializable
+		public sealed partial class BlackScholesImplementation : java.lang.Object, java.io.Serializable.__Interface
 		{
 			internal partial class RatImpl:IntervalRatImpl, BlackScholesImplementation.RationalFunction
 			{

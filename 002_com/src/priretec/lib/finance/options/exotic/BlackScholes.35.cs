@@ -497,7 +497,7 @@ namespace priretec.lib.finance.options.exotic
 					}
 				}
 
-				public override int getEarlyExercise()
+				protected internal override int getEarlyExercise()
 				{
 					return (int)((priretec.lib.finance.options.exotic.BlackScholes.BlackScholesImplementation.GeneralContractCommon)(object)contract).getEarlyExercise();
 				}

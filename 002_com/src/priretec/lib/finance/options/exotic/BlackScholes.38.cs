@@ -340,7 +340,7 @@ namespace priretec.lib.finance.options.exotic
                         {
                             return (BlackScholes.BlackScholesImplementation.CompoundModel)(object)new BlackScholes.BlackScholesImplementation.MarkovCompoundModel(e, e.Length);
                         }
-                        return (BlackScholes.BlackScholesImplementation.CompoundModel)(object)new BlackScholes.BlackScholesImplementation.MarkovCompoundModel(e, e.Length, (java.util.List)(object)b);
+                        return (BlackScholes.BlackScholesImplementation.CompoundModel)(object)new BlackScholes.BlackScholesImplementation.MarkovCompoundModel(e, e.Length, b);
                     }
                     return base.CreateCompoundModel(a, b);
                 }

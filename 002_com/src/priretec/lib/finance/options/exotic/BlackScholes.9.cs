@@ -412,6 +412,12 @@ namespace priretec.lib.finance.options.exotic
 				private double[] lambda;
 				private BlackScholes.BlackScholesImplementation.SimplifiedBGM.ModelParameters parameters;
 				internal string name;
+
+				// One forward rate per reset date.
+				public override int getNVariables()
+				{
+					return resetDates.Length;
+				}
 			}
 		}
 	}

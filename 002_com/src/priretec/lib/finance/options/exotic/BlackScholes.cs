@@ -97,8 +97,8 @@ namespace priretec.lib.finance.options.exotic
                     int num6 = (int)global::java.lang.Math.round(daysToPayment * noOfDays / (maturity - currentTime));
                     // The boundary objects and the solver are rebuilt on every call, so no grid
                     // state carries over between prices or between the bumps of a greek.
-                    BlackScholes.BlackScholesImplementation.PathDependentBoundaries pathBoundaries = new BlackScholes.BlackScholesImplementation.PathDependentBoundaries(this, num1, 0, num3, strike);
-                    BlackScholes.BlackScholesImplementation.SecondOrderBoundaries2 sdBoundaries = new BlackScholes.BlackScholesImplementation.SecondOrderBoundaries2(this);
+                    OptionPayoff2 pathBoundaries = new OptionPayoff2(this, num1, 0, num3, strike);
+                    BlackScholesBoundaries sdBoundaries = new BlackScholesBoundaries(this);
                     BlackScholes.BlackScholesImplementation.FiniteDifference finiteDifference = new BlackScholes.BlackScholesImplementation.FiniteDifference(this, pathBoundaries, sdBoundaries);
                     // The solver receives the remaining life (maturity − currentTime), not the
                     // absolute dates. Shifting both times equally leaves the price unchanged,
@@ -227,8 +227,8 @@ namespace priretec.lib.finance.options.exotic
                     // rounded half up to whole grid steps. With 0.02 × 100 / 0.5 = 4 the payment
                     // falls four steps after expiry.
                     int num6 = (int)global::java.lang.Math.round(daysToPayment * noOfDays / (maturity - currentTime));
-                    BlackScholes.BlackScholesImplementation.PathDependentBoundaries pathBoundaries = new BlackScholes.BlackScholesImplementation.PathDependentBoundaries(this, num1, 0, num3, strike);
-                    BlackScholes.BlackScholesImplementation.SecondOrderBoundaries2 sdBoundaries = new BlackScholes.BlackScholesImplementation.SecondOrderBoundaries2(this);
+                    OptionPayoff2 pathBoundaries = new OptionPayoff2(this, num1, 0, num3, strike);
+                    BlackScholesBoundaries sdBoundaries = new BlackScholesBoundaries(this);
                     BlackScholes.BlackScholesImplementation.FiniteDifference finiteDifference = new BlackScholes.BlackScholesImplementation.FiniteDifference(this, pathBoundaries, sdBoundaries);
                     num5 = finiteDifference.finiteDifferencingStronglyPathDependent(exoticType.value(), num2, num4, maturity - currentTime, spot, 0.0, interestRate, volatility, precision, pdePrecision, noOfDays, noOfPaths, assetsPerAverage, spaceStepsScalingFactor, num6);
                 }
@@ -336,7 +336,7 @@ namespace priretec.lib.finance.options.exotic
                 {
                     // The binary boundaries carry the fixed payoffAmount paid at strike. The
                     // simple boundaries use the precision and rate for the far-field condition.
-                    BlackScholes.BlackScholesImplementation.BinaryBoundaries binaryBoundaries = new BlackScholes.BlackScholesImplementation.BinaryBoundaries(this, num1, 0, strike, payoffAmount);
+                    OptionPayoff binaryBoundaries = new OptionPayoff(this, num1, 0, strike, payoffAmount);
                     BlackScholes.BlackScholesImplementation.SimpleBoundaries simpleBoundaries = new BlackScholes.BlackScholesImplementation.SimpleBoundaries(this, num2, num1, 0, strike, precision, interestRate, 0.0);
                     BlackScholes.BlackScholesImplementation.FiniteDifference finiteDifference = new BlackScholes.BlackScholesImplementation.FiniteDifference(this, binaryBoundaries, simpleBoundaries);
                     // The non-path-dependent solver is used here, so no averaging code or payment

@@ -9,7 +9,7 @@ namespace priretec.lib.finance.options.exotic
 
 	public partial class BlackScholes
 	{
-		public sealed partial class BlackScholesImplementation : object, java.io.Serializable.__Interface, ISerializable
+		public sealed partial class BlackScholesImplementation : java.lang.Object, java.io.Serializable.__Interface, ISerializable
 		{
 		}
 	}

@@ -17,7 +17,10 @@ namespace priretec.lib.finance.options.exotic
 			internal abstract class FixedExchangeMomentsContractCommon : BlackScholesImplementation.GeneralContractCommon, BlackScholesImplementation.FixedExchangeMomentsContract, BlackScholesImplementation.GeneralContract, java.io.Serializable.__Interface
 			{
 				public abstract double[] getMoments();
-				public abstract int getNMoments();
+				public virtual int getNMoments()
+				{
+					return getMoments().Length;
+				}
 				
 				[Throws(new string[] { "priretec.lib.finance.options.exotic.EvaluationException" })]
 				public abstract double getPayoff(int momentIndex, BlackScholesImplementation.ContextGraph contextGraph, BlackScholesImplementation.Path path, BlackScholesImplementation.StochasticDifferentialModel stochasticDifferentialModel);

@@ -15,7 +15,7 @@ namespace priretec.lib.finance.options.exotic
 			[InnerClass(null, Modifiers.Private | Modifiers.Static | Modifiers.Abstract)]
 			[Implements(new string[] { "priretec.lib.finance.options.exotic.BlackScholes$BlackScholesImplementation$GeneralContract" })]
 			[SourceFile("BlackScholes.java")]
-			internal abstract partial class GeneralContractCommon : object, BlackScholesImplementation.GeneralContract, java.io.Serializable.__Interface, ISerializable
+			internal abstract partial class GeneralContractCommon : java.lang.Object, BlackScholesImplementation.GeneralContract, java.io.Serializable.__Interface, ISerializable
 			{
 				// Early-exercise side codes. Here the base returns NO_EARLY_EXERCISE, meaning no
 				// early exercise.

@@ -16,6 +16,12 @@ namespace priretec.lib.finance.options.exotic
 					[LineNumberTable(new byte[] { 208, 35, 163, 110, 143, 136, 223, 15 })]
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					[Throws(new string[] { "priretec.lib.finance.options.exotic.BlackScholes$BlackScholesImplementation$NotDefinedException" })]
+					// One factor per volatility surface.
+					public int getNFactors()
+					{
+						return volatilitySurfaces.Length;
+					}
+
 					public double getVolatility(int i, double T)
 					{
 						try

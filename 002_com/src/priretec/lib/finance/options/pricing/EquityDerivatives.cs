@@ -7,7 +7,6 @@ namespace priretec.lib.finance.options.pricing
 	using global::priretec.lib.finance.pricing.contracts;
 	using global::priretec.lib.finance.pricing.contracts.standard;
 	using global::priretec.lib.finance.pricing.models;
-	using global::priretec.lib.finance.pricing.models.credit;
 	using global::priretec.lib.finance.pricing.models.price;
 	using global::priretec.lib.finance.pricing.models.rate;
 	using global::priretec.lib.finance.pricing.models.volatility;
@@ -640,7 +639,7 @@ namespace priretec.lib.finance.options.pricing
 				// The three models are joined only here, so any later call to a rate, volatility
 				// or price setter has no effect on an already built compound model; those setters
 				// leave compoundModel unchanged.
-				compoundModel = StochasticDifferentialModel.compoundModel(interestRateModel, volatilityModel, assetPriceModel);
+				compoundModel = (StochasticDifferentialModel)(object)StochasticDifferentialModel.compoundModel(interestRateModel, volatilityModel, assetPriceModel);
 				((CompoundModel)compoundModel).addDependency("Price.Volatility", "Price");
 				((CompoundModel)compoundModel).addDependency("RiskFreeRate", "Price");
 			}

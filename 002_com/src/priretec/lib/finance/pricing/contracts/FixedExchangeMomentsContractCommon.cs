@@ -14,7 +14,10 @@ namespace priretec.lib.finance.pricing.contracts
 		// Methods
 		public abstract double[] getMoments();
 
-		public abstract int getNMoments();
+		public virtual int getNMoments()
+		{
+			return getMoments().Length;
+		}
 
 		/// <summary>
 		/// Returns the index of the first moment strictly after currentTime, or Length when none

@@ -194,5 +194,39 @@ namespace priretec.lib.finance.pricing.models
 		{
 			return compoundModel(new StochasticDifferentialModel[] { first, second });
 		}
+
+		[Throws(new string[] { "priretec.lib.finance.pricing.BondsException" })]
+		public static CompoundModel compoundModel(StochasticDifferentialModel first, StochasticDifferentialModel second, StochasticDifferentialModel third)
+		{
+			return compoundModel(new StochasticDifferentialModel[] { first, second, third });
+		}
+
+		/// <summary>
+		/// Finds the model that owns the named context among the submodels of each enclosing
+		/// compound, nearest first; null when no enclosing compound knows the name.
+		/// </summary>
+		protected internal virtual StochasticDifferentialModel seekUpwards(string contextName)
+		{
+			for (StochasticDifferentialModel model = this; model.getSuperModel() != null; model = model.getSuperModel())
+			{
+				StochasticDifferentialModel submodel = model.getSuperModel().getSubmodelForContext(contextName);
+				if (submodel != null)
+				{
+					return submodel;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>The outermost enclosing compound model, or this model when it has none.</summary>
+		protected internal virtual StochasticDifferentialModel seekRoot()
+		{
+			StochasticDifferentialModel model = this;
+			while (model.getSuperModel() != null)
+			{
+				model = model.getSuperModel();
+			}
+			return model;
+		}
 	}
 }

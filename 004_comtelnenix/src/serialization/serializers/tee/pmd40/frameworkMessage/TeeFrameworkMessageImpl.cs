@@ -50,10 +50,10 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			// fmMsg. PayloadLength is reset to 0 because only the bean is stored, and
 			// getSerializeSize treats 0 as "ask the broker manager".
 			this.header = (HashedHeader)fmMsg.getHeader().clone();
-			this.header.setObject(BrokerConst.MessageType, bean.getMessageType());
-			this.header.setInt(BrokerConst.BrokerKey, bean.getBrokerKey());
-			this.header.setInt(BrokerConst.MessageId, bean.getMessageId());
-			this.header.setInt(BrokerConst.PayloadLength, 0);
+			this.header.setObject(BrokerConst.HDR_MSG_TYPE, bean.getMessageType());
+			this.header.setInt(BrokerConst.HDR_BROKER_KEY, bean.getBrokerKey());
+			this.header.setInt(BrokerConst.HDR_MSG_ID, bean.getMessageId());
+			this.header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, 0);
 			this.bean = bean;
 			// A message built from a bean starts locked, so its content cannot be swapped
 			// afterwards.
@@ -63,15 +63,15 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 		public TeeFrameworkMessageImpl(Cerealizable.MessageType messageType, string protocol, int brokerId, int messageId, int ccode, ByteBuffer buffer, int childSize)
 		{
 			this.header = new TeeHashedHeaderImpl();
-			this.header.setObject(BrokerConst.MessageType, messageType);
-			this.header.setString(BrokerConst.Protocol, protocol);
-			this.header.setInt(BrokerConst.BrokerKey, brokerId);
-			this.header.setInt(BrokerConst.MessageId, messageId);
+			this.header.setObject(BrokerConst.HDR_MSG_TYPE, messageType);
+			this.header.setString(BrokerConst.HDR_PROTOCOL, protocol);
+			this.header.setInt(BrokerConst.HDR_BROKER_KEY, brokerId);
+			this.header.setInt(BrokerConst.HDR_MSG_ID, messageId);
 			// The error code is only recorded for Response messages; for other types ccode is
 			// ignored.
-			if (messageType == Cerealizable.MessageType.Response)
+			if (messageType == Cerealizable.MessageType.RESPONSE)
 			{
-				this.header.setInt(ResponseHeaderConst.ErrorCode, ccode);
+				this.header.setInt(ResponseHeaderConst.RESP_HDR_ERROR_CODE, ccode);
 			}
 			// Copies exactly childSize bytes from the caller's buffer and advances its position by
 			// that amount. If fewer bytes remain, the get throws. The stored payload is
@@ -102,11 +102,11 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 				if (this.payload != null)
 				{
 					((Buffer)this.payload).flip();
-					this.header.setInt(BrokerConst.PayloadLength, ((Buffer)this.payload).limit());
+					this.header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, ((Buffer)this.payload).limit());
 				}
 				else
 				{
-					this.header.setInt(BrokerConst.PayloadLength, 0);
+					this.header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, 0);
 				}
 			}
 			if (this.payload != null)
@@ -147,7 +147,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 				string message = "Parameter 'distributionLists' must not be null.";
 				throw new NullPointerException(message);
 			}
-			this.header.setObject(BrokerConst.DistributionLists, distributionLists);
+			this.header.setObject(BrokerConst.HDR_DISTRIBUTION_LISTS, distributionLists);
 		}
 
 		static TeeFrameworkMessageImpl()
@@ -169,12 +169,12 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 
 		public virtual string getProtocol()
 		{
-			return this.header.getString(BrokerConst.Protocol);
+			return this.header.getString(BrokerConst.HDR_PROTOCOL);
 		}
 
 		public virtual void setProtocol(string protocol)
 		{
-			this.header.setString(BrokerConst.Protocol, protocol);
+			this.header.setString(BrokerConst.HDR_PROTOCOL, protocol);
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]
@@ -273,49 +273,49 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			// Clearing the bean forces getBean to deserialize from the new payload. PayloadLength
 			// uses remaining(), which counts the bytes from position to limit.
 			this.bean = null;
-			this.header.setInt(BrokerConst.PayloadLength, ((Buffer)payload).remaining());
+			this.header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, ((Buffer)payload).remaining());
 		}
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return (Cerealizable.MessageType)this.header.getObject(BrokerConst.MessageType);
+			return (Cerealizable.MessageType)this.header.getObject(BrokerConst.HDR_MSG_TYPE);
 		}
 
 		public virtual void setMessageType(Cerealizable.MessageType messageType)
 		{
-			this.header.setObject(BrokerConst.MessageType, messageType);
+			this.header.setObject(BrokerConst.HDR_MSG_TYPE, messageType);
 		}
 
 		public virtual bool isRequest()
 		{
 			// Reference comparison relies on each MessageType value being a single shared
 			// instance.
-			return this.header.getObject(BrokerConst.MessageType) == (object)Cerealizable.MessageType.Request;
+			return this.header.getObject(BrokerConst.HDR_MSG_TYPE) == (object)Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual bool isResponse()
 		{
-			return this.header.getObject(BrokerConst.MessageType) == (object)Cerealizable.MessageType.Response;
+			return this.header.getObject(BrokerConst.HDR_MSG_TYPE) == (object)Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual bool isSubmission()
 		{
-			return this.header.getObject(BrokerConst.MessageType) == (object)Cerealizable.MessageType.Submission;
+			return this.header.getObject(BrokerConst.HDR_MSG_TYPE) == (object)Cerealizable.MessageType.SUBMISSION;
 		}
 
 		public virtual bool isUpdate()
 		{
-			return this.header.getObject(BrokerConst.MessageType) == (object)Cerealizable.MessageType.Update;
+			return this.header.getObject(BrokerConst.HDR_MSG_TYPE) == (object)Cerealizable.MessageType.UPDATE;
 		}
 
 		public virtual bool isPacket()
 		{
-			return this.header.getObject(BrokerConst.MessageType) == (object)Cerealizable.MessageType.Packet;
+			return this.header.getObject(BrokerConst.HDR_MSG_TYPE) == (object)Cerealizable.MessageType.PACKET;
 		}
 
 		public virtual bool isError()
 		{
-			return this.header.getObject(BrokerConst.MessageType) == (object)Cerealizable.MessageType.ErrorResponse;
+			return this.header.getObject(BrokerConst.HDR_MSG_TYPE) == (object)Cerealizable.MessageType.ERROR;
 		}
 
 		public virtual HashedHeader getHeader()
@@ -325,88 +325,88 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 
 		public virtual int getDestinationAddress()
 		{
-			return this.header.getInt(BrokerConst.DestinationAddress);
+			return this.header.getInt(BrokerConst.HDR_DESTINATION_ADDR);
 		}
 
 		public virtual void setDestinationAddress(int address)
 		{
-			this.header.setInt(BrokerConst.DestinationAddress, address);
+			this.header.setInt(BrokerConst.HDR_DESTINATION_ADDR, address);
 		}
 
 		public virtual int getMessageId()
 		{
-			return this.header.getInt(BrokerConst.MessageId);
+			return this.header.getInt(BrokerConst.HDR_MSG_ID);
 		}
 
 		public virtual void setMessageId(int messageId)
 		{
-			this.header.setInt(BrokerConst.MessageId, messageId);
+			this.header.setInt(BrokerConst.HDR_MSG_ID, messageId);
 		}
 
 		public virtual int getRequestId()
 		{
-			return this.header.getInt(BrokerConst.RequestID);
+			return this.header.getInt(BrokerConst.HDR_REQUEST_ID);
 		}
 
 		public virtual void setRequestId(int requestId)
 		{
-			this.header.setInt(BrokerConst.RequestID, requestId);
+			this.header.setInt(BrokerConst.HDR_REQUEST_ID, requestId);
 		}
 
 		public virtual int getSourceAddress()
 		{
-			return this.header.getInt(BrokerConst.SourceAddress);
+			return this.header.getInt(BrokerConst.HDR_SOURCE_ADDR);
 		}
 
 		public virtual void setSourceAddress(int postbox)
 		{
-			this.header.setInt(BrokerConst.SourceAddress, postbox);
+			this.header.setInt(BrokerConst.HDR_SOURCE_ADDR, postbox);
 		}
 
 		public virtual bool isFinalResponseMessage()
 		{
 			// Any non-zero byte counts as final; the setter writes only 1 or 0.
-			return (sbyte)this.header.getByte(ResponseHeaderConst.FinalMessage) != 0;
+			return (sbyte)this.header.getByte(ResponseHeaderConst.RESP_HDR_IS_COMPLETED) != 0;
 		}
 
 		public virtual void setFinalResponseMessage(bool isFinal)
 		{
-			this.header.setByte(ResponseHeaderConst.FinalMessage, (byte)(isFinal ? 1 : 0));
+			this.header.setByte(ResponseHeaderConst.RESP_HDR_IS_COMPLETED, (byte)(isFinal ? 1 : 0));
 		}
 
 		public virtual long getResponseTimeout()
 		{
-			return this.header.getLong(BrokerConst.ResponseTimeout);
+			return this.header.getLong(BrokerConst.HDR_RESPONSE_TIMEOUT);
 		}
 
 		public virtual void setResponseTimeout(long responseTimeout)
 		{
-			this.header.setLong(BrokerConst.ResponseTimeout, responseTimeout);
+			this.header.setLong(BrokerConst.HDR_RESPONSE_TIMEOUT, responseTimeout);
 		}
 
 		public virtual TeeFrameworkMessage.ErrorType getErrorType()
 		{
-			return (TeeFrameworkMessage.ErrorType)this.header.getObject(BrokerConst.ErrorType);
+			return (TeeFrameworkMessage.ErrorType)this.header.getObject(BrokerConst.HDR_RESPONSE_ERROR);
 		}
 
 		public virtual void setErrorType(TeeFrameworkMessage.ErrorType errorType)
 		{
-			this.header.setObject(BrokerConst.ErrorType, errorType);
+			this.header.setObject(BrokerConst.HDR_RESPONSE_ERROR, errorType);
 		}
 
 		public virtual string getErrorMessage()
 		{
-			return this.header.getString(BrokerConst.ErrorMessage);
+			return this.header.getString(BrokerConst.HDR_ERROR_MSG);
 		}
 
 		public virtual void setErrorMessage(string errorMessage)
 		{
-			this.header.setString(BrokerConst.ErrorMessage, errorMessage);
+			this.header.setString(BrokerConst.HDR_ERROR_MSG, errorMessage);
 		}
 
 		public virtual Collection getDistributionLists()
 		{
-			return (Collection)this.header.getObject(BrokerConst.DistributionLists);
+			return (Collection)this.header.getObject(BrokerConst.HDR_DISTRIBUTION_LISTS);
 		}
 
 		public virtual void setDistributionList(Class distributionList)
@@ -425,22 +425,22 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 
 		public virtual int getSubscriberToIgnore()
 		{
-			return this.header.getInt(BrokerConst.SubscriberToIgnore);
+			return this.header.getInt(BrokerConst.HDR_SUBSCRIBER_TO_IGNORE);
 		}
 
 		public virtual void setSubscriberToIgnore(int subscriber)
 		{
-			this.header.setInt(BrokerConst.SubscriberToIgnore, subscriber);
+			this.header.setInt(BrokerConst.HDR_SUBSCRIBER_TO_IGNORE, subscriber);
 		}
 
 		public virtual bool isPassThruMessage()
 		{
-			return this.header.getBoolean(BrokerConst.PassThru);
+			return this.header.getBoolean(BrokerConst.HDR_IS_PASS_THRU);
 		}
 
 		public virtual void setPassThruMessage(bool isPassThru)
 		{
-			this.header.setBoolean(BrokerConst.PassThru, isPassThru);
+			this.header.setBoolean(BrokerConst.HDR_IS_PASS_THRU, isPassThru);
 		}
 
 		public virtual void clear()
@@ -454,52 +454,52 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 
 		public virtual int getRequestingUserId()
 		{
-			return this.header.getInt(RequestHeaderConst.RequestingUserID);
+			return this.header.getInt(RequestHeaderConst.REQ_HDR_REQUESTING_USER_ID);
 		}
 
 		public virtual void setRequestingUserId(int reqUserId)
 		{
-			this.header.setInt(RequestHeaderConst.RequestingUserID, reqUserId);
+			this.header.setInt(RequestHeaderConst.REQ_HDR_REQUESTING_USER_ID, reqUserId);
 		}
 
 		public virtual int getClientConnectId()
 		{
-			return this.header.getInt(RequestHeaderConst.ClientConnectID);
+			return this.header.getInt(RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID);
 		}
 
 		public virtual void setClientConnectId(int clientConnectId)
 		{
-			this.header.setInt(RequestHeaderConst.ClientConnectID, clientConnectId);
+			this.header.setInt(RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID, clientConnectId);
 		}
 
 		public virtual int getAccountNumber()
 		{
-			return this.header.getInt(PacketHeaderConst.AccountNumber);
+			return this.header.getInt(PacketHeaderConst.PACKET_OE_ACCOUNT);
 		}
 
 		public virtual void setAccountNumber(int accountNumber)
 		{
-			this.header.setInt(PacketHeaderConst.AccountNumber, accountNumber);
+			this.header.setInt(PacketHeaderConst.PACKET_OE_ACCOUNT, accountNumber);
 		}
 
 		public virtual int getCompanyId()
 		{
-			return this.header.getInt(PacketHeaderConst.CompanyID);
+			return this.header.getInt(PacketHeaderConst.PACKET_COMPANY_ID);
 		}
 
 		public virtual void setCompanyId(int companyId)
 		{
-			this.header.setInt(PacketHeaderConst.CompanyID, companyId);
+			this.header.setInt(PacketHeaderConst.PACKET_COMPANY_ID, companyId);
 		}
 
 		public virtual int getDestinationType()
 		{
-			return this.header.getInt(PacketHeaderConst.DestinationType);
+			return this.header.getInt(PacketHeaderConst.PACKET_DEST_TYPE);
 		}
 
 		public virtual void setDestinationType(int destinationType)
 		{
-			this.header.setInt(PacketHeaderConst.DestinationType, destinationType);
+			this.header.setInt(PacketHeaderConst.PACKET_DEST_TYPE, destinationType);
 		}
 
 		public virtual void @lock()
@@ -556,17 +556,17 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 
 		public virtual int getResponseErrorCode()
 		{
-			return this.header.getInt(ResponseHeaderConst.ErrorCode);
+			return this.header.getInt(ResponseHeaderConst.RESP_HDR_ERROR_CODE);
 		}
 
 		public virtual void setResponseErrorCode(int code)
 		{
-			this.header.setInt(ResponseHeaderConst.ErrorCode, code);
+			this.header.setInt(ResponseHeaderConst.RESP_HDR_ERROR_CODE, code);
 		}
 
 		public virtual int getSerializeSize()
 		{
-			int i = this.header.getInt(BrokerConst.PayloadLength);
+			int i = this.header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
 			// 0 means the length has not been computed yet, for instance a bean-only message that
 			// has not been serialized; in that case the broker manager works out the size.
 			if (i == 0)

@@ -14,16 +14,16 @@ namespace com.talrotrolp.bravelor.impl.infr.util
 		{
 		}
 
-		/// <summary>An unsigned byte read as its value 0..255.</summary>
-		public static int b(byte value)
+		/// <summary>An unsigned byte read as its value 0..255 (a short, as the byte's fields hold it).</summary>
+		public static short b(byte value)
 		{
-			return value & 0xFF;
+			return (short)(value & 0xFF);
 		}
 
 		/// <summary>An unsigned byte read into a (signed) Java byte, as 0..255.</summary>
-		public static int b(sbyte value)
+		public static short b(sbyte value)
 		{
-			return value & 0xFF;
+			return (short)(value & 0xFF);
 		}
 
 		/// <summary>An unsigned 16-bit value read into a short, as 0..65535.</summary>

@@ -197,6 +197,11 @@ namespace com.telnenix.fa.data.oe.account
 			{
 				ProviderOwner = owner;
 			}
+
+			/// <summary>The outer class's way to the private constructor (the second argument is unused).</summary>
+			internal AccountCollectionListenerImpl(NeoAccountProvider owner, AccountCollectionListenerImpl access) : this(owner)
+			{
+			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.SignatureAttribute(@"(Ljava/util/List<Lcom/telnenix/fa/data/oe/OEMessageAccount;>;)V")]
@@ -220,6 +225,11 @@ namespace com.telnenix.fa.data.oe.account
 			private OEConnectionListenerImpl(NeoAccountProvider owner)
 			{
 				ProviderOwner = owner;
+			}
+
+			/// <summary>The outer class's way to the private constructor (the second argument is unused).</summary>
+			internal OEConnectionListenerImpl(NeoAccountProvider owner, OEConnectionListenerImpl access) : this(owner)
+			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -280,7 +280,7 @@ namespace com.telnenix.fa.data.oe.algo
 					// becomes 1 minute plus 30 seconds, which is 90,000 ms.
 					if (offsetMillis == 0L)
 					{
-						float endTimeOffset = global::com.telnenix.util.OEUtil.getEndTimeOffset(symbolData, global::com.telnenix.fa.data.oe.settings.OESettingsData.getDefaults());
+						float endTimeOffset = (float)global::com.telnenix.util.OEUtil.getEndTimeOffset(symbolData, global::com.telnenix.fa.data.oe.settings.OESettingsData.getDefaults());
 						if (endTimeOffset != 0f)
 						{
 							// Integer truncation drops any fraction of a second from the
@@ -667,7 +667,7 @@ namespace com.telnenix.fa.data.oe.algo
 					// no explicit offset was given.
 					if (offsetMillis == 0L && doEndTimeOffset)
 					{
-						float endTimeOffset = global::com.telnenix.util.OEUtil.getEndTimeOffset(symbolData, global::com.telnenix.fa.data.oe.settings.OESettingsData.getDefaults());
+						float endTimeOffset = (float)global::com.telnenix.util.OEUtil.getEndTimeOffset(symbolData, global::com.telnenix.fa.data.oe.settings.OESettingsData.getDefaults());
 						if (endTimeOffset != 0f)
 						{
 							int minutes = (int)(endTimeOffset / 60.0);

@@ -11,6 +11,15 @@ namespace com.telnenix.fa.data.oe.algo
 	/// </summary>
 	public class AlgoStrategyEmpty : AlgoStrategy
 	{
+		/// <summary>
+		/// Called from subclasses' static constructors so this class is initialised first; it has
+		/// nothing to do itself.
+		/// </summary>
+		[HideFromJava]
+		public static void StaticPlaceholder()
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 159, 159, 105 })]
 		public AlgoStrategyEmpty(string strategyNameAndDisplayName) : base(strategyNameAndDisplayName)

@@ -200,6 +200,27 @@ namespace com.telnenix.fa.data.oe.basket
 		internal static OEBasketAttributeDataID CustomText2Attribute;
 
 		/// <summary>
+		/// Accessor alias of FilledQuantityAttribute (QuantityFilledOEBAD sums it over the levels).
+		/// </summary>
+		internal static OEBasketAttributeDataID ahrd
+		{
+			get
+			{
+				return FilledQuantityAttribute;
+			}
+		}
+		/// <summary>
+		/// Accessor alias of CurrencyAttribute (the ID CurrencyOEBAD gets by default).
+		/// </summary>
+		internal static OEBasketAttributeDataID sVUnknown
+		{
+			get
+			{
+				return CurrencyAttribute;
+			}
+		}
+
+		/// <summary>
 		/// Each property returns its backing field unchanged. The property names differ from the
 		/// field names in places (PCLOSE reads PriorClosePriceAttribute, REFERENCEID reads
 		/// ReferenceIdAttribute), so search by field name when tracing a value.

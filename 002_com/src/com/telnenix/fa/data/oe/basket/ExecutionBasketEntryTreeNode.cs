@@ -18,5 +18,13 @@ return executionWaveID;
 }
 public ExecutionBasketEntryTreeNode(string iD):base(iD, ""){
 }
+/// <summary>
+/// Called before the class is used so its static state is set up first; it has nothing to do
+/// itself.
+/// </summary>
+[IKVM.Attributes.HideFromJava]
+public static void ExecutionTreeStaticNoOp()
+{
+}
 }
 }

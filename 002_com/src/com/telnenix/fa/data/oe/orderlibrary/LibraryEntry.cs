@@ -9,6 +9,11 @@ namespace com.telnenix.fa.data.oe.orderlibrary
 	[Serializable]
 	public class LibraryEntry : DefaultMutableTreeNode
 	{
+		/// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+		public static void InitializeClass()
+		{
+		}
+
 		[LineNumberTable(new byte[] { 159, 173, 135, 136, 174 })]
 		public virtual string getName()
 		{

@@ -147,6 +147,12 @@ namespace com.telnenix.fa.data.oe.pending
 			EventRegistry.addListener("OEMessageReceivedEvent", messageListener);
 		}
 
+		/// <summary>The order's own id (field 17), as the main-id table records its sub-orders.</summary>
+		internal static string getSubOrderID(OEMessage message)
+		{
+			return getID(message);
+		}
+
 		private static string getID(OEMessage message)
 		{
 			string retStr = null;

@@ -36,7 +36,7 @@ namespace com.telnenix.fa.data.oe.positions
 			object obj = null;
 			if (subscribedSymbol != null)
 			{
-				AGPendingDataChangeListener agpendingDataChangeListener = subscribedSymbol.getAggregationGroupPendingChangeListener(groupID);
+				AGPendingDataChangeListener agpendingDataChangeListener = (AGPendingDataChangeListener)subscribedSymbol.getAggregationGroupPendingChangeListener(groupID);
 				// The listener is created once per group on the symbol and cached there, so
 				// repeated calls for the same group return the same instance and add/remove act on
 				// one object.

@@ -4,7 +4,6 @@ namespace com.telnenix.fa.data.oe.positions
 	using com.telnenix.fa.@event;
 	using com.telnenix.fa.@event.oe;
 	using com.telnenix.fa.data.oe;
-	using com.telnenix.fa.data.oe.accounts;
 	using com.telnenix.fa.data.oe.fields;
 	using com.telnenix.fa.data.oe.helpers;
 	using com.telnenix.fa.data.oe.settings;

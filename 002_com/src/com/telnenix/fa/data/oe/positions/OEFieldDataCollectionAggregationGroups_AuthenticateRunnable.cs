@@ -14,6 +14,11 @@ namespace com.telnenix.fa.data.oe.positions
 			{
 			}
 
+			/// <summary>The outer class's way to the private constructor (the argument is unused).</summary>
+			internal AuthenticateRunnable(object access) : this()
+			{
+			}
+
 			 
 			/// <summary>
 			/// Any failure here is only logged or printed, so the caller learns the outcome only by

@@ -336,7 +336,6 @@ namespace com.telnenix.fa.data.oe.positions
 
 namespace com.telnenix.fa.data.oe.positions
 {
-	using PositionDataListener = com.telnenix.fa.data.oe.positions.PositionDataListener;
 	using UpdateReceivedEvent = com.telnenix.fa.@event.UpdateReceivedEvent;
 	using PositionEvent = com.telnenix.fa.@event.oe.PositionEvent;
 	using StringOut = com.telnenix.util.StringOut;

@@ -12,6 +12,14 @@ namespace com.telnenix.fa.data.plugin.action
 		}
 		
 		/// <summary>
+		/// Static-initialization trigger, called before the first list is built.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void OrderActionsLoaded()
+		{
+		}
+		
+		/// <summary>
 		/// Builds the default order actions; list order follows the add calls.
 		/// </summary>
 		public override void  createDefaultPlugins()

@@ -17,7 +17,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			// Every other domain always falls through to the quantity ratio.
 			global::com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain domain = calculatorProvider.getDomain();
 			global::com.telnenix.fa.data.oe.OrderMessage om = calculatorProvider.getOrderMessage();
-			if (domain == global::com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.Position || domain == global::com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.Pending)
+			if (domain == global::com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.ORDER_POSITION || domain == global::com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.ORDER_PENDING)
 			{
 				// Field 24640 holds the order's own percent-filled figure. When it is present it
 				// wins over the computed ratio, and it is truncated to a whole number by the long

@@ -750,7 +750,7 @@ namespace com.telnenix.fa.data.tm.composite
 					this.lastUpdateTime = currentTime;
 					// A batch counts as a message update whenever the message pass found anything,
 					// even if symbol changes are mixed in.
-					CompositeContext.UpdateType updateType = numMessages <= 0 ? CompositeContext.UpdateType.SymbolUpdate : CompositeContext.UpdateType.MessageUpdate;
+					CompositeContext.UpdateType updateType = numMessages <= 0 ? CompositeContext.UpdateType.SymbolUpdateValue : CompositeContext.UpdateType.MessageUpdateValue;
 
 					// The set is cleared right after tell, so ActAddComposites must not keep a
 					// live reference to compositeAccumulator for this to be correct.

@@ -126,7 +126,7 @@ public class TemplateLayout : Comparable, Predicate
 			string msg = "basketType cannot be null";
 			throw new IllegalArgumentException(msg);
 		}
-		if (basketType == BasketType.Nil)
+		if (basketType == BasketType.NIL)
 		{
 			string msg = "cannot create TemplateLayouts for NIL BasketTypes";
 			throw new IllegalArgumentException(msg);

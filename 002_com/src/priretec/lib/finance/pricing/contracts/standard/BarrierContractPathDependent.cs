@@ -437,7 +437,7 @@ namespace priretec.lib.finance.pricing.contracts.standard
 		public static implicit operator java.io.Serializable(BarrierContractPathDependent obj0)
 		{
 			java.io.Serializable result;
-			result.__erasureToObject = obj0;
+			result = java.io.Serializable.Cast(obj0);
 			return result;
 		}
 		public const int BARRIER = 1;

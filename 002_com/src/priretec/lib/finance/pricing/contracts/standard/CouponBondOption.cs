@@ -7,5 +7,9 @@ namespace priretec.lib.finance.pricing.contracts.standard
 	[Serializable]
 	public class CouponBondOption : VanillaOption
 	{
+		// Same parameters as VanillaOption; the subclass only gives the option a distinct type.
+		public CouponBondOption(int type, double expiry, double strike, double amount, bool isAmerican) : base(type, expiry, strike, amount, isAmerican)
+		{
+		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 
 using priretec.lib.finance.pricing;
+using priretec.lib.finance.pricing.contexts;
 using priretec.lib.finance.pricing.core.contracts;
 using priretec.lib.finance.pricing.models;
 

@@ -181,7 +181,7 @@ namespace priretec.lib.finance.pricing.contracts.standard
 		public static implicit operator java.io.Serializable(LookbackOptionPathDependent obj0)
 		{
 			java.io.Serializable result;
-			result.__erasureToObject = obj0;
+			result = java.io.Serializable.Cast(obj0);
 			return result;
 		}
 

@@ -14,5 +14,9 @@ namespace priretec.lib.finance.pricing.contracts.standard
 	[Serializable()]
 	public class ZeroCouponBondOption : VanillaOption, RegularPayoffContract
 	{
+		// Same parameters as VanillaOption; the subclass only gives the option a distinct type.
+		public ZeroCouponBondOption(int type, double expiry, double strike, double amount, bool isAmerican) : base(type, expiry, strike, amount, isAmerican)
+		{
+		}
 	}
 }

@@ -26,22 +26,22 @@ var d3 = getMemoryVariable(0);
 return new double[]{d3 + d2};
 }
 public override int[] getTypes(){
-return new int[]{Context.CONST, Context.SCALE, GeometricAverageContext.GEOMETRIC_AVERAGE};
+return new int[]{Context.VOID, Context.SCALAR, Context.GEOMETRIC_AVERAGE};
 }
 /*throws priretec.lib.finance.pricing.BondsException*/
 public override int[] getLocalIndexesForVariablesOnWhichContextFunctionsDepend(int i){
-if (i == Context.CONST)
+if (i == Context.VOID)
 {
 return new int[]{};
 }
-if (i == Context.SCALE || i == GeometricAverageContext.GEOMETRIC_AVERAGE)
+if (i == Context.SCALAR || i == Context.GEOMETRIC_AVERAGE)
 {
 return new int[]{0};
 }
 var str = new StringBuffer().append("This context does not support the type: ").append(Context.getTypeName(i)).toString();
 throw new BondsException(str);
 }
-public override Object clone(){
+public override object clone(){
 return new GenericGeometricAverageContext(this);
 }
 }

@@ -14,22 +14,22 @@ public virtual double getMin(){
 return getValue();
 }
 public override int[] getTypes(){
-return new int[]{Context.CONST, Context.SCALE, MinContext.MIN};
+return new int[]{Context.VOID, Context.SCALAR, Context.MIN};
 }
 /*throws priretec.lib.finance.pricing.BondsException*/
 public override int[] getLocalIndexesForVariablesOnWhichContextFunctionsDepend(int i){
-if (i == Context.CONST)
+if (i == Context.VOID)
 {
 return new int[]{};
 }
-if (i == Context.SCALE || i == MinContext.MIN)
+if (i == Context.SCALAR || i == Context.MIN)
 {
 return new int[]{0};
 }
 var str = new StringBuffer().append("This context does not support the type: ").append(Context.getTypeName(i)).toString();
 throw new BondsException(str);
 }
-public override Object clone(){
+public override object clone(){
 return new GenericMinContext(this);
 }
 }

@@ -27,22 +27,22 @@ public virtual int getNumeraireIndex(){
 return getValueIndex();
 }
 public override int[] getTypes(){
-return new int[]{Context.CONST, Context.SCALE, NumeraireContext.NUMERAIRE};
+return new int[]{Context.VOID, Context.SCALAR, Context.NUMERAIRE};
 }
 /*throws priretec.lib.finance.pricing.BondsException*/
 public override int[] getLocalIndexesForVariablesOnWhichContextFunctionsDepend(int i){
-if (i == Context.CONST)
+if (i == Context.VOID)
 {
 return new int[]{};
 }
-if (i == Context.SCALE || i == NumeraireContext.NUMERAIRE)
+if (i == Context.SCALAR || i == Context.NUMERAIRE)
 {
 return new int[]{0};
 }
 var str = new StringBuffer().append("This context does not support the type: ").append(Context.getTypeName(i)).toString();
 throw new BondsException(str);
 }
-public override Object clone(){
+public override object clone(){
 return new GenericNumeraireContext(this);
 }
 }

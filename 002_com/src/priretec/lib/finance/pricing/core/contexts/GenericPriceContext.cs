@@ -20,22 +20,22 @@ public virtual int getPriceIndex(){
 return getValueIndex();
 }
 public override int[] getTypes(){
-return new int[]{Context.CONST, Context.SCALE, PriceContext.PRICE};
+return new int[]{Context.VOID, Context.SCALAR, Context.PRICE};
 }
 /*throws priretec.lib.finance.pricing.BondsException*/
 public override int[] getLocalIndexesForVariablesOnWhichContextFunctionsDepend(int i){
-if (i == Context.CONST)
+if (i == Context.VOID)
 {
 return new int[]{};
 }
-if (i == Context.SCALE || i == PriceContext.PRICE)
+if (i == Context.SCALAR || i == Context.PRICE)
 {
 return new int[]{0};
 }
 var str = new StringBuffer().append("This context does not support the type: ").append(Context.getTypeName(i)).toString();
 throw new BondsException(str);
 }
-public override Object clone(){
+public override object clone(){
 return new GenericPriceContext(this);
 }
 }

@@ -18,22 +18,22 @@ setVariable(0, d);
 }
 public virtual int getValueIndex(){ return 0; }
 public override int[] getTypes(){
-return new int[]{Context.CONST, Context.SCALE};
+return new int[]{Context.VOID, Context.SCALAR};
 }
 /*throws priretec.lib.finance.pricing.BondsException*/
 public override int[] getLocalIndexesForVariablesOnWhichContextFunctionsDepend(int i){
-if (i == Context.CONST)
+if (i == Context.VOID)
 {
 return new int[]{};
 }
-if (i == Context.SCALE)
+if (i == Context.SCALAR)
 {
 return new int[]{0};
 }
 var str = new StringBuffer().append("This context does not support the type: ").append(Context.getTypeName(i)).toString();
 throw new BondsException(str);
 }
-public override Object clone(){
+public override object clone(){
 return new GenericScalarContext(this);
 }
 }

@@ -20,22 +20,22 @@ public virtual int getSpotRateIndex(){
 return getValueIndex();
 }
 public override int[] getTypes(){
-return new int[]{Context.CONST, Context.SCALE, SpotRateContext.SPOT_RATE};
+return new int[]{Context.VOID, Context.SCALAR, Context.SPOT_RATE};
 }
 /*throws priretec.lib.finance.pricing.BondsException*/
 public override int[] getLocalIndexesForVariablesOnWhichContextFunctionsDepend(int i){
-if (i == Context.CONST)
+if (i == Context.VOID)
 {
 return new int[]{};
 }
-if (i == Context.SCALE || i == SpotRateContext.SPOT_RATE)
+if (i == Context.SCALAR || i == Context.SPOT_RATE)
 {
 return new int[]{0};
 }
 var str = new StringBuffer().append("This context does not support the type: ").append(Context.getTypeName(i)).toString();
 throw new BondsException(str);
 }
-public override Object clone(){
+public override object clone(){
 return new GenericSpotRateContext(this);
 }
 }

@@ -63,22 +63,22 @@ public virtual double getPackedValue(){
 return getValue();
 }
 public override int[] getTypes(){
-return new int[]{Context.CONST, Context.SCALE, TriggerContext.TRIGGER};
+return new int[]{Context.VOID, Context.SCALAR, Context.TRIGGER};
 }
 /*throws priretec.lib.finance.pricing.BondsException*/
 public override int[] getLocalIndexesForVariablesOnWhichContextFunctionsDepend(int i){
-if (i == Context.CONST)
+if (i == Context.VOID)
 {
 return new int[]{};
 }
-if (i == Context.SCALE || i == TriggerContext.TRIGGER)
+if (i == Context.SCALAR || i == Context.TRIGGER)
 {
 return new int[]{0};
 }
 var str = new StringBuffer().append("This context does not support the type: ").append(Context.getTypeName(i)).toString();
 throw new BondsException(str);
 }
-public override Object clone(){
+public override object clone(){
 return new GenericTriggerContext(this);
 }
 }

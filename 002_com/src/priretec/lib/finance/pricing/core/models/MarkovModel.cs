@@ -98,7 +98,7 @@ namespace priretec.lib.finance.pricing.core.models
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(51)]
-		public virtual Context ComputeMarkovDerivative(Context c1, double d1, double d2, RandomGenerator rg, Context c2)
+		public virtual Context dV_MarkovModel(Context c1, double d1, double d2, RandomGenerator rg, Context c2)
 		{
 			return ComputeDerivative(c1, d1, d2, rg, c2);
 		}

@@ -441,7 +441,7 @@ namespace priretec.lib.finance.pricing.models.other
 							  "addHardDependency(<usedContextName>, \"" + contextName + "\");", e);
 		    }
 
-		    String underlyingName = uc.getName();
+		    String underlyingName = ((Context)uc).getName();
 		    ScalarContext fc;
 		    try
 		    {

@@ -499,6 +499,11 @@ namespace priretec.lib.finance.pricing.models.rate {
 			
 			#endregion
 			
+			// One factor per volatility surface.
+			public int getNFactors() {
+				return this.volatilitySurfaces.Length;
+			}
+			
 			public double getVolatility(int component, double maturity) {
 				try {
 					// Out-of-range components return zero volatility with a console warning rather

@@ -72,6 +72,12 @@ namespace priretec.lib.finance.pricing.models.rate
 			return factors;
 		}
 
+		// One forward rate per reset date.
+		public override int getNVariables()
+		{
+			return resetDates.Length;
+		}
+
 		public override int getNumeraire()
 		{
 			return - 1;

@@ -57,6 +57,18 @@ namespace com.jniwrapper.win32.com.server
 			{
 			}
 
+			/// <summary>A method whose last argument, when returnsThroughLastArgument is set, receives its result.</summary>
+			public VirtualMethodCallback(object owner, string methodName, global::com.jniwrapper.Parameter returnValue, global::com.jniwrapper.Parameter[] arguments, bool returnsThroughLastArgument)
+				: this(owner, methodName, returnValue, arguments, returnsThroughLastArgument ? arguments.Length - 1 : -1)
+			{
+			}
+
+			/// <summary>A method of one argument (a property setter, for example).</summary>
+			public VirtualMethodCallback(object owner, string methodName, global::com.jniwrapper.Parameter returnValue, global::com.jniwrapper.Parameter argument)
+				: this(owner, methodName, returnValue, new global::com.jniwrapper.Parameter[] { argument }, -1)
+			{
+			}
+
 			public VirtualMethodCallback(object owner, string methodName, global::com.jniwrapper.Parameter returnValue)
 				: this(owner, methodName, returnValue, new global::com.jniwrapper.Parameter[0], -1)
 			{

@@ -6,7 +6,6 @@ using com.telnenix.fa.data.oe.orderlibrary;
 using com.telnenix.fa.data.oe.settings;
 using com.telnenix.fa.data.plugin.action;
 using com.telnenix.util;
-using com.telnenix.util.cache;
 using java.lang;
 using java.text;
 using java.util;

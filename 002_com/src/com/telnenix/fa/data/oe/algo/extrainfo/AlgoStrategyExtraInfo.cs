@@ -6,7 +6,6 @@ using javax.swing ;
 
 using IKVM.Attributes;
 
-using com.telnenix.fa.data.oe.destinationfields;
 using com.telnenix.fa.data.oe.orderlibrary;
 
 namespace com.telnenix.fa.data.oe.algo.extrainfo

@@ -834,6 +834,12 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl
             return this.parameterData != null && this.parameterData.setSDKParameterValue(parmName, value);
         }
 
+        // Keys of the map built by the options-hedge getter above.
+        public const string OPTION_HEDGE_IS_SHORT_BOOLEAN = "OPTION_HEDGE_IS_SHORT_BOOLEAN";
+        public const string OPTION_HEDGE_SHORT_LOCATE_STRING = "OPTION_HEDGE_SHORT_LOCATE_STRING";
+        public const string OPTION_HEDGE_ORDER_TYPE_INTEGER = "OPTION_HEDGE_ORDER_TYPE_INTEGER";
+        public const string OPTION_HEDGE_SIZE_MULTIPLIER_DOUBLE = "OPTION_HEDGE_SIZE_MULTIPLIER_DOUBLE";
+
         private com.telnenix.fa.data.oe.algo.fixatdl.xml.core.StrategyT strategy;
 
         private AlgoParameterDataFixXml parameterData;

@@ -32,6 +32,22 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl
 
 		private static AlgoStrategyFixXmlCache singleton;
 
+		/// <summary>
+		/// Accessor for XmlAlgoLoadTask (the loader task of loadAlgos): loadXmlAlgoMessagePrivate.
+		/// </summary>
+		internal static void agwl(OEMessage message, Map algoIdStrategyListMap)
+		{
+			loadXmlAlgoMessagePrivate(message, algoIdStrategyListMap);
+		}
+
+		/// <summary>
+		/// Accessor for XmlAlgoLoadTask: the cache's strategyListMap.
+		/// </summary>
+		internal static Map agwm(AlgoStrategyFixXmlCache cache)
+		{
+			return cache.strategyListMap;
+		}
+
 		[LineNumberTable(new byte[] { 160, 94, 143, 147 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void addDestAlgoId(OEFieldDestination destField, string algoId)

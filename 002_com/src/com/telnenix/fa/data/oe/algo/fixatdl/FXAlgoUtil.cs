@@ -951,7 +951,7 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl
 		[LineNumberTable(1399)]
 		public static double strictRound(double inNumber, int sig)
 		{
-			return Util.strictRound(inNumber, sig);
+			return com.telnenix.util.Util.strictRound(inNumber, sig);
 		}
 
 		[LineNumberTable(1405)]

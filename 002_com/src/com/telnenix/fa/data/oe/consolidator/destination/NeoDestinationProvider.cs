@@ -46,6 +46,11 @@ namespace com.telnenix.fa.data.oe.consolidator.destination
 				ParentProvider = parentProvider;
 			}
 
+			/// <summary>The outer class's way to the private constructor (the second argument is unused).</summary>
+			internal OEConnectionListenerImpl(NeoDestinationProvider parentProvider, OEConnectionListenerImpl access) : this(parentProvider)
+			{
+			}
+
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[]
 			                 {

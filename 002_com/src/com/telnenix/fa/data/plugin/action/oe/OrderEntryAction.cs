@@ -14,6 +14,11 @@ namespace com.telnenix.fa.data.plugin.action.oe
 	{
 		protected internal abstract void initAbilities();
 
+		/// <summary>Static-initialization trigger called by subclasses' static constructors.</summary>
+		public static void InitializeOrderEntryStatics()
+		{
+		}
+
 		public override NeoPlugin clone()
 		{
 			OrderEntryAction me = (OrderEntryAction) base.clone();

@@ -24,6 +24,11 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 	    /// </summary>
 	    internal readonly com.google.common.collect.BiMap idKeyCache;
 	    /// <summary>
+	    /// Each aggregate key with the unit composites under it, and each unit with its keys.
+	    /// </summary>
+	    internal readonly com.google.common.collect.TreeMultimap aggregateKeyToUnits;
+	    internal readonly com.google.common.collect.SetMultimap unitToAggregateKeys;
+	    /// <summary>
 	    /// Scratch lists reused by createManyToOneCalculationComposite. Actor messages are handled
 	    /// one at a time, so sharing them is confined to that method's single pass.
 	    /// </summary>

@@ -12,6 +12,8 @@ public abstract partial class QuantityCalculator : global::java.lang.Object, glo
 internal static global::com.google.common.@base.Predicate GREATER_THAN_ONE;
 [global::IKVM.Attributes.HideFromReflection()]
 public abstract object apply(object p0);
+// Which way a multileg head quantity is rounded from its legs (see mlsSyntheticQuantityValue).
+internal abstract global::com.telnenix.fa.data.tm.calculator.quantity.QuantityCalculator.ClipDirection getClipDirection();
 [global::IKVM.Attributes.HideFromReflection()]
 public abstract global::com.telnenix.fa.data.tm.calculator.value.CalculatorValue calculateComponentValue(global::com.telnenix.fa.data.tm.field.CBFieldID p0, global::com.telnenix.fa.data.tm.calculator.provider.CalculatorProvider p1);
 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]

@@ -17,6 +17,12 @@ namespace priretec.lib.finance.pricing.core.util.functions
 			return limitPoints[i];
 		}
 
+		// Number of limit points; the function has one more interval than this.
+		virtual public int getNLimitPoints()
+		{
+			return limitPoints.Length;
+		}
+
 		/// <exception cref="priretec.lib.finance.pricing.BondsException"></exception>
 		public override IRationalFunction getFunction(int i)
 		{

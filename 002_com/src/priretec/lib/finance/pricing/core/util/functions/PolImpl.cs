@@ -128,7 +128,7 @@ namespace priretec.lib.finance.pricing.core.util.functions
                 p1.getMonom(index).setCoef((FieldElement)coef2.add(coef));
                 // The zero test reads p2, which keeps its old coefficient, not the updated p1. The
                 // "> 1" guard keeps at least one monomial, so a polynomial never becomes empty.
-                if (p2.getMonom(index).getCoef().equals(p2.getMonom(index).getCoef().zero()) && p2.getNMonoms() > 1)
+                if (java.lang.Object.instancehelper_equals(p2.getMonom(index).getCoef(), p2.getMonom(index).getCoef().zero()) && p2.getNMonoms() > 1)
                 /* a monom with zero coef is removed */
                 {
                     p1.removeMonom(index);

@@ -3,9 +3,9 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core
 	using System.Runtime.CompilerServices;
 
 	using IllegalArgumentException = java.lang.IllegalArgumentException;
-	using XmlEnum = javax.xml.bind.annotation.XmlEnum;
-	using XmlEnumValue = javax.xml.bind.annotation.XmlEnumValue;
-	using XmlType = javax.xml.bind.annotation.XmlType;
+	using XmlEnum = javax.xml.bind.annotation.XmlEnumAttribute;
+	using XmlEnumValue = javax.xml.bind.annotation.XmlEnumValueAttribute;
+	using XmlType = javax.xml.bind.annotation.XmlTypeAttribute;
 
 	/// <summary>
 	/// <p>Java class for Inclusion_t.

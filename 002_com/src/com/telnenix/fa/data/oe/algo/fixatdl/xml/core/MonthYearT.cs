@@ -23,7 +23,7 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core {
             "MonthYear_t",
             "namespace",
             "http://www.fixprotocol.org/FIXatdl-1-1/Core"})]
-    public class MonthYearT : ParameterDateTimeT {
+    public partial class MonthYearT : ParameterDateTimeT {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] {

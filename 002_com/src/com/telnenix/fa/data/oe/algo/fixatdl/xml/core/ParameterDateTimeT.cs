@@ -8,8 +8,8 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core
 	using Date = java.util.Date;
 	using TimeZone = java.util.TimeZone;
 	using XmlAccessType = javax.xml.bind.annotation.XmlAccessType;
-	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorType;
-	using XmlAttribute = javax.xml.bind.annotation.XmlAttribute;
+	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorTypeAttribute;
+	using XmlAttribute = javax.xml.bind.annotation.XmlAttributeAttribute;
 
 	/// <summary>
 	/// Quickfix format: YYYYMMDD-HH:MM:SS

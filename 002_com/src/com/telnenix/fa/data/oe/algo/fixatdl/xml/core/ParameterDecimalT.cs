@@ -4,7 +4,7 @@ using com.telnenix.fa.data.oe.algo.fixatdl.xml.layout;
 using javax.xml.bind.annotation;
 namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core{ 
 [XmlAccessorType(XmlAccessType.__Enum.FIELD)][XmlType(name="Numeric_t", @namespace="http://www.fixprotocol.org/FIXatdl-1-1/Core")]
-public class ParameterDecimalT : ParameterT{
+public partial class ParameterDecimalT : ParameterT{
 public ParameterDecimalT()
 {
 	this.minValue = null;

@@ -5,9 +5,9 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core
 	using Boolean = java.lang.Boolean;
 	using Integer = java.lang.Integer;
 	using XmlAccessType = javax.xml.bind.annotation.XmlAccessType;
-	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorType;
-	using XmlAttribute = javax.xml.bind.annotation.XmlAttribute;
-	using XmlType = javax.xml.bind.annotation.XmlType;
+	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorTypeAttribute;
+	using XmlAttribute = javax.xml.bind.annotation.XmlAttributeAttribute;
+	using XmlType = javax.xml.bind.annotation.XmlTypeAttribute;
 
 
 

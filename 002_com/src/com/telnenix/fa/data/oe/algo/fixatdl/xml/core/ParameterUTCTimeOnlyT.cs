@@ -5,7 +5,6 @@ using ikvm.runtime;
 using java.lang;
 using java.util;
 using javax.xml.bind.annotation;
-using logger.util;
 
 namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core
 {

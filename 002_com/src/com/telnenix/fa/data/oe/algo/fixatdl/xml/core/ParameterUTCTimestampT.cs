@@ -3,7 +3,7 @@ using com.telnenix.fa.data.oe.algo.fixatdl.xml.core;
 using javax.xml.bind.annotation;
 namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.core{ 
 [XmlAccessorType(XmlAccessType.__Enum.FIELD)][XmlType(name="UTCTimestamp_t", @namespace="http://www.fixprotocol.org/FIXatdl-1-1/Core")]
-public class ParameterUTCTimestampT : ParameterDateTimeT{
+public partial class ParameterUTCTimestampT : ParameterDateTimeT{
 /// <summary>
 /// An absent or empty zone id gives null rather than the JVM default zone.
 /// </summary>
