@@ -19,12 +19,14 @@ namespace MarketDataServer
     }
 
     /// <summary>
-    /// Packets on one socket. A packet is the sync bytes, packet type, body length, tick count and
-    /// sequence number (little-endian shorts), the ticks, and the sync bytes again. A tick is key,
-    /// length, a short, time, chaining and a count byte (10 bytes) and its body. Replies are key-20
-    /// ticks: a 28-byte response header (request id, error code, last flag, fragment size) and at
-    /// most 227 bytes of the reply each. Once the secure key is set, every packet is written as its
-    /// encrypted length and bytes, and requests are read the same way.
+    /// Packets on one socket. A packet is the sync bytes, four little-endian shorts (the ticket
+    /// id, body length, tick count and packet type of NConnection.readNextResponse, which hands
+    /// the ticket id on as NeboPacket's packet type; both carry the packet type here), the ticks,
+    /// and the sync bytes again. A tick is key, length, a short, time, chaining and a count byte
+    /// (10 bytes) and its body. Replies are key-20 ticks: a 28-byte response header (request id,
+    /// error code, last flag, fragment size) and at most 227 bytes of the reply each. Once the
+    /// secure key is set, every packet is written as its encrypted length and bytes, and requests
+    /// are read the same way.
     /// </summary>
     internal sealed class Channel
     {
@@ -37,7 +39,6 @@ namespace MarketDataServer
         private readonly TcpClient client;
         private readonly Stream stream;
         private readonly object writeLock = new object();
-        private ushort sequence;
         private SecureCipher upstream;   // client to server
         private SecureCipher downstream; // server to client
 
@@ -180,7 +181,7 @@ namespace MarketDataServer
                 w.Short((short)packetType);
                 w.Short((short)ticks.Length);
                 w.Short((short)count);
-                w.Short((short)sequence++);
+                w.Short((short)packetType);
                 w.Bytes(ticks, 0, ticks.Length);
                 w.Bytes(Sync, 0, Sync.Length);
                 byte[] packet = w.ToArray();

@@ -68,7 +68,9 @@ namespace MarketDataServer
         public const int InvalidRequest = 8210;
 
         private const int RecordStart = 515, RecordEnd = 516, Company = 512, FieldNumber = 514, Revision = 552, LastUpdate = 553;
-        private const int DeleteFlag = 555, SymbolDelete = 528, SymbolAdd = 529, SymbolClear = 530, UserModify = 526, UserRead = 527;
+        // The operation tags: symbol lists 529 add, 528 delete, 530 clear (OperationType lz, ma, mb);
+        // user lists 526 add, 527 clear (addUserData, clearUserData).
+        private const int DeleteFlag = 555, SymbolDelete = 528, SymbolAdd = 529, SymbolClear = 530, UserAdd = 526, UserClear = 527;
         private const int EndMarker = unchecked((int)0xBABEBABE);
 
         // Attribute of the data file, its tag and how its value is written.
@@ -130,8 +132,10 @@ namespace MarketDataServer
         }
 
         /// <summary>
-        /// A write request (8400, 8402, 8403, 8401). Returns 0, InvalidRequest (unreadable, or a
-        /// company not the user's) or RevisionConflict; nothing is changed unless it returns 0.
+        /// A write request (8400, 8402, 8403, 8401): each entry adds or replaces its record, or
+        /// deletes it (555, 528), or clears records (530, 527; no revision is checked for those).
+        /// Returns 0, InvalidRequest (unreadable, or a company not the user's) or RevisionConflict;
+        /// nothing is changed unless it returns 0.
         /// </summary>
         public int Write(CfdKind kind, byte[] body, ICollection<string> companies, string modifier, string modifierDomain)
         {
@@ -139,20 +143,23 @@ namespace MarketDataServer
             if (entries == null || entries.Any(e => !companies.Contains(e.String(Company), StringComparer.OrdinalIgnoreCase)))
                 return InvalidRequest;
             Dictionary<string, CfdRecord> map = Of(kind);
+            Func<CfdRecord, bool> isClear = e => e.Tags.ContainsKey(SymbolClear) || (kind == CfdKind.UserList && e.Tags.ContainsKey(UserClear));
             foreach (CfdRecord e in entries)
             {
-                if (e.Tags.ContainsKey(SymbolClear)) continue;
+                if (isClear(e)) continue;
                 long current = map.TryGetValue(e.Key(kind), out CfdRecord stored) ? stored.Long(Revision) : 0;
                 if (e.Long(Revision) != current) return RevisionConflict;
             }
             foreach (CfdRecord e in entries)
             {
                 string key = e.Key(kind);
-                if (e.Tags.ContainsKey(SymbolClear))
+                if (isClear(e))
                 {
-                    // clears the symbols of the field (and aggregate group) of the company
-                    string prefix = e.String(Company).ToLowerInvariant() + "|" + e.Int(FieldNumber) + "|" + e.String(508).ToLowerInvariant() + "|";
-                    foreach (string k in map.Keys.Where(k => k.StartsWith(prefix, StringComparison.Ordinal)).ToList()) map.Remove(k);
+                    // clears every record that has the entry's values in the naming tags it carries
+                    // (e.g. company, field and group of a symbol list; company, field and user of a user list)
+                    int[] given = kind.KeyTags.Where(e.Tags.ContainsKey).ToArray();
+                    foreach (var k in map.Where(p => given.All(t => p.Value.Tags.TryGetValue(t, out byte[] v) && Same(t, v, e.Tags[t]))).Select(p => p.Key).ToList())
+                        map.Remove(k);
                 }
                 else if (e.Tags.ContainsKey(DeleteFlag) || e.Tags.ContainsKey(SymbolDelete))
                 {
@@ -160,7 +167,7 @@ namespace MarketDataServer
                 }
                 else
                 {
-                    foreach (int tag in new[] { SymbolAdd, UserModify, UserRead }) e.Tags.Remove(tag);
+                    foreach (int tag in new[] { SymbolAdd, UserAdd }) e.Tags.Remove(tag);
                     if (!e.Tags.ContainsKey(533) && modifier != null) e.Tags[533] = new Writer().CString(modifier).ToArray();
                     if (!e.Tags.ContainsKey(544) && modifierDomain != null) e.Tags[544] = new Writer().CString(modifierDomain).ToArray();
                     e.Tags[Revision] = BitConverter.GetBytes(++lastRevision);
@@ -169,6 +176,14 @@ namespace MarketDataServer
                 }
             }
             return 0;
+        }
+
+        /// <summary>Two values of a naming tag: numbers exactly, strings without regard to case.</summary>
+        private static bool Same(int tag, byte[] a, byte[] b)
+        {
+            if (tag == 511 || tag == 514) return a.SequenceEqual(b);
+            int i = 0, j = 0;
+            return string.Equals(Text.CString(a, ref i), Text.CString(b, ref j), StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>The records of a list as the serializers write it, or null if it is not one.</summary>

@@ -222,8 +222,8 @@ namespace MarketDataServer
                     channel.Reply(r, 0, reply);
                     return;
                 case 83 * 100000 + 2261:
-                    lock (data.Lock) reply = CompanyFields();
-                    channel.Reply(r, 0, reply);
+                    lock (data.Lock) reply = CompanyFields(Text.CString(r.Body, ref offset));
+                    channel.Reply(r, reply == null ? InvalidRequest : 0, reply);
                     return;
                 case 83 * 100000 + 8405: Read(r, CfdKind.SymbolList); return;
                 case 83 * 100000 + 8407: Read(r, CfdKind.Aggregate); return;
@@ -251,8 +251,9 @@ namespace MarketDataServer
         }
 
         /// <summary>
-        /// 805 (names of the user's settings of a type: update time, count, names), 806 (a body),
-        /// 802 (delete). The request is type, domain, name, user (getSettingsDataByteArray).
+        /// 805 (names of the user's settings of a type: the type, count, names; processGetLayouts
+        /// hands the first int to the listener, which files the names under that type), 806 (a
+        /// body), 802 (delete). The request is type, domain, name, user (getSettingsDataByteArray).
         /// </summary>
         private void Setting(Request r)
         {
@@ -271,7 +272,7 @@ namespace MarketDataServer
                 {
                     string prefix = MarketData.SettingKey(settingDomain, userId, type, "");
                     var names = data.Settings.Keys.Where(k => k.StartsWith(prefix, StringComparison.Ordinal)).Select(k => k.Substring(prefix.Length)).ToList();
-                    var w = new Writer().Int((int)DateTimeOffset.UtcNow.ToUnixTimeSeconds()).Int(names.Count);
+                    var w = new Writer().Int(type).Int(names.Count);
                     foreach (string n in names) w.CString(n);
                     body = w.ToArray();
                 }
@@ -349,15 +350,19 @@ namespace MarketDataServer
 
         /// <summary>
         /// 2261 as CustomerFieldReader reads it: 1850 begins, 1852 the default restriction, then per
-        /// field 1853 (id) .. 1854 with its name, data type, usage and the rest; 1851 ends.
+        /// field 1853 (id) .. 1854 with its name, data type, usage and the rest; 1851 ends. The
+        /// request names the company (sendCustomerFieldsByCompanyRequest; the add-in keeps the
+        /// reply as that company's fields); an empty name (sendCustomerFieldsRequest) asks for
+        /// all of the user's companies. Null for a company that is not the user's.
         /// </summary>
-        private byte[] CompanyFields()
+        private byte[] CompanyFields(string requested)
         {
+            if (requested.Length > 0 && !user.Companies.Contains(requested, StringComparer.OrdinalIgnoreCase)) return null;
             var w = new Writer();
             w.Int(1850).Int(0);
             w.Int(1852).Int(1).CString("");
             var seen = new HashSet<int>();
-            foreach (string company in user.Companies)
+            foreach (string company in user.Companies.Where(c => requested.Length == 0 || string.Equals(c, requested, StringComparison.OrdinalIgnoreCase)))
             {
                 if (!data.Fields.TryGetValue(company, out List<Field> fields)) continue;
                 foreach (Field f in fields.Where(f => seen.Add(f.Id)))

@@ -37,7 +37,7 @@ namespace excel
 					// The method table is registered from the PivotItemList interface, not from
 					// this class. A method added here without a matching interface member stays
 					// unreachable through dispatch.
-					global::excel.excel.server.PivotItemListServer.registerMethods(global::ikvm.@internal.ClassLiteral<global::excel.excel.PivotItemList>.Value);
+					registerMethods(global::ikvm.@internal.ClassLiteral<global::excel.excel.PivotItemList>.Value);
 }
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -36,7 +36,7 @@ namespace excel
 					// Registration uses the PivotItem interface, so the dispatch table follows
 					// that interface's members. Renaming a method here without renaming it on the
 					// interface breaks the mapping.
-					global::excel.excel.server.PivotItemServer.registerMethods(global::ikvm.@internal.ClassLiteral<global::excel.excel.PivotItem>.Value);
+					registerMethods(global::ikvm.@internal.ClassLiteral<global::excel.excel.PivotItem>.Value);
 }
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -35,7 +35,7 @@ namespace excel
 {
 					// The method table comes from the PivotItems interface, so members are matched
 					// against that interface.
-					global::excel.excel.server.PivotItemsServer.registerMethods(global::ikvm.@internal.ClassLiteral<global::excel.excel.PivotItems>.Value);
+					registerMethods(global::ikvm.@internal.ClassLiteral<global::excel.excel.PivotItems>.Value);
 }
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -356,7 +356,7 @@ namespace com.telnenix.serialization
 			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
-				FrameworkBroker upstreamBroker = protocolContainer.getUpstreamBroker(message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE));
+				FrameworkBroker upstreamBroker = protocolContainer.getUpstreamBroker(message.getHeader().getInt(BrokerConst.HDR_BROKER_KEY));
 				if (upstreamBroker != null)
 				{
 					FrameworkBeanSerializer serializer = upstreamBroker.getSerializer(message);
@@ -376,7 +376,7 @@ namespace com.telnenix.serialization
 			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
-				FrameworkBroker downstreamBroker = protocolContainer.getDownstreamBroker(message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE));
+				FrameworkBroker downstreamBroker = protocolContainer.getDownstreamBroker(message.getHeader().getInt(BrokerConst.HDR_BROKER_KEY));
 				if (downstreamBroker != null)
 				{
 					frameworkBeanSerializer = downstreamBroker.getSerializer(message);
@@ -386,7 +386,7 @@ namespace com.telnenix.serialization
 					// Only the downstream path warns about a missing broker or serializer. The
 					// upstream and update paths return null quietly after the container's own
 					// error log.
-					protocolLogger.warn(new StringBuilder("DIDN'T FIND BROKER FOR DESERIALIZATION. ").append(message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE)).toString());
+					protocolLogger.warn(new StringBuilder("DIDN'T FIND BROKER FOR DESERIALIZATION. ").append(message.getHeader().getInt(BrokerConst.HDR_BROKER_KEY)).toString());
 				}
 				// Also reached when the broker is null, so a missing broker logs both warnings.
 				if (frameworkBeanSerializer != null)
@@ -547,7 +547,7 @@ namespace com.telnenix.serialization
 			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
-				FrameworkBroker upstreamBroker = protocolContainer.getUpstreamBroker(message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE));
+				FrameworkBroker upstreamBroker = protocolContainer.getUpstreamBroker(message.getHeader().getInt(BrokerConst.HDR_BROKER_KEY));
 				if (upstreamBroker != null)
 				{
 					FrameworkBeanSerializer serializer = upstreamBroker.getSerializer(message);
@@ -578,7 +578,7 @@ namespace com.telnenix.serialization
 			ProtocolContainer protocolContainer = getProtocolContainer(message.getHeader().getString(BrokerConst.HDR_PROTOCOL));
 			if (protocolContainer != null)
 			{
-				FrameworkBroker downstreamBroker = protocolContainer.getDownstreamBroker(message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE));
+				FrameworkBroker downstreamBroker = protocolContainer.getDownstreamBroker(message.getHeader().getInt(BrokerConst.HDR_BROKER_KEY));
 				if (downstreamBroker != null)
 				{
 					FrameworkBeanSerializer serializer = downstreamBroker.getSerializer(message);
@@ -652,7 +652,7 @@ namespace com.telnenix.serialization
 				return null;
 			}
 			string protocol = message.getHeader().getString(BrokerConst.HDR_PROTOCOL);
-			int serviceType = message.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE);
+			int serviceType = message.getHeader().getInt(BrokerConst.HDR_BROKER_KEY);
 			ProtocolContainer protocolContainer = getProtocolContainer(protocol);
 			if (protocolContainer != null)
 			{
@@ -943,7 +943,7 @@ namespace com.telnenix.serialization
 		{
 			int num = 0;
 			string protocol = fmMsg.getHeader().getString(BrokerConst.HDR_PROTOCOL);
-			int serviceType = fmMsg.getHeader().getInt(BrokerConst.HDR_SERVICE_TYPE);
+			int serviceType = fmMsg.getHeader().getInt(BrokerConst.HDR_BROKER_KEY);
 			Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.HDR_MSG_TYPE);
 			// Returns 0 when no broker or serializer matches, which also covers PACKET and OTHER
 			// types. Unlike serializeUpstreamMessage, this size does not include the header.

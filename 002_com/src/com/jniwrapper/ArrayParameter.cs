@@ -13,5 +13,6 @@ namespace com.jniwrapper
 		global::com.jniwrapper.Parameter[] toParameterArray();
 		void fromParameterArray(global::com.jniwrapper.Parameter[] parr);
 		void forceElementCount(int i);
+		int getLength();
 	}
 }

@@ -20,6 +20,11 @@ namespace com.jniwrapper
 		{
 		}
 		
+		public ExternalArrayPointer(global::com.jniwrapper.ArrayParameter ap, bool b)
+			: base((global::com.jniwrapper.Parameter)ap, b)
+		{
+		}
+		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 43, 135, 137, 144, 103, 103, 132, 114, 140, 103 })]
 		public virtual void readArray(int i)

@@ -20,6 +20,10 @@ namespace com.mivevan
 		{
 		}
 
+		public virtual void onConnect(DdeServerConnectionEvent dsce)
+		{
+		}
+
 		public virtual void onConnectConfirm(DdeServerConnectionEvent dsce)
 		{
 		}

@@ -12,6 +12,30 @@ namespace com.mivevan
 		{
 		}
 
+		public virtual void onRequest(DdeServerTransactionEvent dste)
+		{
+		}
+
+		public virtual void onAdvStart(DdeServerTransactionEvent dste)
+		{
+		}
+
+		public virtual void onAdvStop(DdeServerTransactionEvent dste)
+		{
+		}
+
+		public virtual void onAdvReq(DdeServerTransactionEvent dste)
+		{
+		}
+
+		public virtual void onPoke(DdeServerTransactionEvent dste)
+		{
+		}
+
+		public virtual void onExecute(DdeServerTransactionEvent dste)
+		{
+		}
+
 		[LineNumberTable(new byte[] { 5, 98, 109 })]
 		public virtual void onException(DdeServerTransactionEvent dste)
 		{

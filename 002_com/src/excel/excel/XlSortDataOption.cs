@@ -26,7 +26,7 @@ namespace excel.excel
 		{
 		}
 
-		public override object Clone()
+		public override object clone()
 		{
 			// Copies through the IntegerParameter constructor so the clone keeps this value.
 			return new XlSortDataOption((IntegerParameter)this);

@@ -26,7 +26,7 @@ namespace excel.excel
 		{
 		}
 
-		public override object Clone()
+		public override object clone()
 		{
 			// The clone holds the same value as a separate instance.
 			return new XlSortMethod((IntegerParameter)this);

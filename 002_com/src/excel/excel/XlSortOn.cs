@@ -30,7 +30,7 @@ namespace excel.excel
 		{
 		}
 
-		public override object Clone()
+		public override object clone()
 		{
 			// Clone keeps the value, including one that matches no constant.
 			return new XlSortOn((IntegerParameter)this);

@@ -26,7 +26,7 @@ namespace excel.excel
 		{
 		}
 
-		public override object Clone()
+		public override object clone()
 		{
 			// Copies through IntegerParameter so both objects share the value.
 			return new XlSortOrder((IntegerParameter)this);

@@ -26,7 +26,7 @@ namespace excel.excel
 		{
 		}
 
-		public override object Clone()
+		public override object clone()
 		{
 			// The clone preserves the orientation value as a new instance.
 			return new XlSortOrientation((IntegerParameter)this);

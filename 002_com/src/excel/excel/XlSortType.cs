@@ -26,7 +26,7 @@ namespace excel.excel
 		{
 		}
 
-		public override object Clone()
+		public override object clone()
 		{
 			// Copies the current value into a new XlSortType.
 			return new XlSortType((IntegerParameter)this);

@@ -15,7 +15,7 @@ namespace excel.office{
         // Must match the constant in __Fields; the two name the same COM interface.
         public const String INTERFACE_IDENTIFIER = "{000C0324-0000-0000-C000-000000000046}" ;
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        void setAvoidRectangle(com.jniwrapper.Int i1, com.jniwrapper.Int i2, com.jniwrapper.Int i3, com.jniwrapper.Int i4);
+        void setAvoidRectangle(com.jniwrapper.PlatformInt i1, com.jniwrapper.PlatformInt i2, com.jniwrapper.PlatformInt i3, com.jniwrapper.PlatformInt i4);
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
         MsoBalloonButtonType show();
         [IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]

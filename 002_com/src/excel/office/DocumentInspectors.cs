@@ -15,9 +15,9 @@ namespace excel.office
 		[global::IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		global::com.jniwrapper.win32.com.IUnknown get_NewEnum();
 		[global::IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		DocumentInspector getItem(Int i);
+		DocumentInspector getItem(com.jniwrapper.PlatformInt i);
 		[global::IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		Int getCount();
+		com.jniwrapper.PlatformInt getCount();
 		[global::IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		global::com.jniwrapper.win32.automation.IDispatch getParent();
 		

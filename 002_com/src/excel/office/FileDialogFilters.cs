@@ -12,7 +12,7 @@ namespace excel.office
 	public interface FileDialogFilters : _IMsoDispObj
 	{
 		[global::IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		FileDialogFilter item(Int i);
+		FileDialogFilter item(com.jniwrapper.PlatformInt i);
 		[global::IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		void delete(global::com.jniwrapper.win32.automation.types.Variant v);
 		[global::IKVM.Attributes.Throws(new string[] {"com.jniwrapper.win32.com.ComException"})]

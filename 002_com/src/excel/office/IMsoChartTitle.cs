@@ -91,10 +91,10 @@ namespace excel.office
 		// Reading order uses Int, while IMsoFloor thickness uses Int32. Keep these types as they
 		// are so the wrapper stays matched to the COM signature.
 		[global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-		global::com.jniwrapper.Int getReadingOrder();
+		global::com.jniwrapper.PlatformInt getReadingOrder();
 
 		[global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
-		void setReadingOrder(global::com.jniwrapper.Int i);
+		void setReadingOrder(global::com.jniwrapper.PlatformInt i);
 
 		[global::IKVM.Attributes.Throws("com.jniwrapper.win32.com.ComException")]
 		void setAutoScaleFont(global::com.jniwrapper.win32.automation.types.Variant v);

@@ -56,7 +56,7 @@ namespace excel.office {
     "com.jniwrapper.win32.com.ComException"})]
 
 
-    void remove(Int i);
+    void remove(com.jniwrapper.PlatformInt i);
 
     
     // The second argument is passed as a separate Int32 alongside the index.
@@ -64,7 +64,7 @@ namespace excel.office {
     "com.jniwrapper.win32.com.ComException"})]
 
 
-    PropertyTest getItem(Int i1, com.jniwrapper.Int32 i2);
+    PropertyTest getItem(com.jniwrapper.PlatformInt i1, com.jniwrapper.Int32 i2);
 
     
     [Throws(new string[] {

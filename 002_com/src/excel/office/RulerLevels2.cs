@@ -45,7 +45,7 @@ namespace excel.office {
     "com.jniwrapper.win32.com.ComException"})]
 
 
-    Int getCount();
+    PlatformInt getCount();
 
     
     // Returns IUnknown; it must be queried for an enumerator before use.

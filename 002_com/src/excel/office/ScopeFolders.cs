@@ -30,14 +30,14 @@ namespace excel.office {
     "com.jniwrapper.win32.com.ComException"})]
 
 
-    ScopeFolder getItem(Int i);
+    ScopeFolder getItem(com.jniwrapper.PlatformInt i);
 
     
     [Throws(new string[] {
     "com.jniwrapper.win32.com.ComException"})]
 
 
-    Int getCount();
+    com.jniwrapper.PlatformInt getCount();
 
     
     // Returns the raw IUnknown, which must be queried for enumeration.

@@ -38,21 +38,21 @@ namespace excel.office {
     "com.jniwrapper.win32.com.ComException"})]
 
 
-    void remove(Int i);
+    void remove(com.jniwrapper.PlatformInt i);
 
     
     [Throws(new string[] {
     "com.jniwrapper.win32.com.ComException"})]
 
 
-    ScopeFolder getItem(Int i);
+    ScopeFolder getItem(com.jniwrapper.PlatformInt i);
 
     
     [Throws(new string[] {
     "com.jniwrapper.win32.com.ComException"})]
 
 
-    Int getCount();
+    com.jniwrapper.PlatformInt getCount();
 
     
     // Raw IUnknown enumerator that must be queried before use.

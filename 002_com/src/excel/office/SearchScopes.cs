@@ -30,14 +30,14 @@ namespace excel.office {
     "com.jniwrapper.win32.com.ComException"})]
 
 
-    SearchScope getItem(Int i);
+    SearchScope getItem(com.jniwrapper.PlatformInt i);
 
     
     [Throws(new string[] {
     "com.jniwrapper.win32.com.ComException"})]
 
 
-    Int getCount();
+    com.jniwrapper.PlatformInt getCount();
 
     
     [Throws(new string[] {

@@ -163,8 +163,8 @@ public interface Shapes : _IMsoDispObj, IDispatch {
     /// The two Int arguments come before the four SingleFloat position and size values.
     /// </summary>
     Shape addTable(
-        Int i1,
-        Int i2,
+        PlatformInt i1,
+        PlatformInt i2,
         SingleFloat sf1,
         SingleFloat sf2,
         SingleFloat sf3,
@@ -173,7 +173,7 @@ public interface Shapes : _IMsoDispObj, IDispatch {
 
     IDispatch getParent();
 
-    Int getCount();
+    PlatformInt getCount();
 
     IUnknown get_NewEnum();
 

@@ -126,6 +126,8 @@ namespace java.awt
         }
 
         public virtual void addMouseListener(global::java.awt.@event.MouseListener l) { addListener(l); }
+        public virtual void addKeyListener(global::java.awt.@event.KeyListener l) { addListener(l); }
+        public virtual void addHierarchyListener(global::java.awt.@event.HierarchyListener l) { addListener(l); }
         public virtual void removeHierarchyListener(global::java.awt.@event.HierarchyListener l) { removeListener(l); }
 
         /// <summary>Keeps mouse-motion listeners apart from mouse listeners (MouseAdapter is both).</summary>

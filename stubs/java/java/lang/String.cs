@@ -16,7 +16,8 @@ namespace java.lang
             public int compare(object a, object b) { return instancehelper_compareToIgnoreCase((string)a, (string)b); }
         }
 
-        internal static Encoding __defaultCharset = new UTF8Encoding(false);
+        // The platform default of Java on Windows, where the add-in runs: one byte a character, as the serializers count.
+        internal static Encoding __defaultCharset = Encoding.GetEncoding(1252);
 
         internal static Encoding __encoding(string charsetName)
         {

@@ -30,7 +30,7 @@ namespace java.lang
                 if (idx == "<") ai = last;
                 else if (idx.Length > 0) ai = int.Parse(idx.Substring(0, idx.Length - 1)) - 1;
                 else ai = ordinary++;
-                if (ai < 0 || ai >= args.Length) throw new IllegalArgumentException("Missing format argument: " + "Format specifier '" + m.Value + "'");
+                if (ai < 0 || ai >= args.Length) throw new global::java.util.IllegalFormatException("Missing format argument: " + "Format specifier '" + m.Value + "'");
                 last = ai;
                 object arg = args[ai];
                 string s = time ? formatTime(arg, m.Groups[6].Value[0]) : convert(arg, conv, flags, prec);
@@ -152,7 +152,7 @@ namespace java.lang
                         return sign(d < 0 || (d == 0 && global::System.BitConverter.DoubleToInt64Bits(d) < 0), s, flags);
                     }
                 default:
-                    throw new IllegalArgumentException("Unknown format conversion: " + conv.ToString());
+                    throw new global::java.util.IllegalFormatException("Unknown format conversion: " + conv.ToString());
             }
         }
 
@@ -218,7 +218,7 @@ namespace java.lang
             else if (v is global::java.util.Date d) t = global::System.DateTimeOffset.FromUnixTimeMilliseconds(d.getTime()).LocalDateTime;
             else if (v is global::java.util.Calendar cal) t = global::System.DateTimeOffset.FromUnixTimeMilliseconds(cal.getTimeInMillis()).LocalDateTime;
             else if (v is global::System.DateTime dt) t = dt;
-            else throw new IllegalArgumentException("Illegal format conversion: " + c.ToString());
+            else throw new global::java.util.IllegalFormatException("Illegal format conversion: " + c.ToString());
             var inv = CultureInfo.InvariantCulture;
             switch (c)
             {
@@ -246,7 +246,7 @@ namespace java.lang
                 case 'F': return t.ToString("yyyy-MM-dd", inv);
                 case 's': return new global::System.DateTimeOffset(t).ToUnixTimeSeconds().ToString(inv);
                 case 'Q': return new global::System.DateTimeOffset(t).ToUnixTimeMilliseconds().ToString(inv);
-                default: throw new IllegalArgumentException("Unknown format conversion: " + "t" + c);
+                default: throw new global::java.util.IllegalFormatException("Unknown format conversion: " + "t" + c);
             }
         }
     }

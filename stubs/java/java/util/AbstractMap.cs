@@ -127,6 +127,25 @@ namespace java.util
             public override int hashCode() { return __JU.Hash(key) ^ __JU.Hash(value); }
             public override string toString() { return __JU.Str(key) + "=" + __JU.Str(value); }
         }
+
+        /// <summary>An entry holding a fixed key and value; setValue is unsupported.</summary>
+        public class SimpleImmutableEntry : global::java.lang.Object, Map.Entry, global::java.io.Serializable.__Interface
+        {
+            private readonly object key;
+            private readonly object value;
+            public SimpleImmutableEntry(object key, object value) { this.key = key; this.value = value; }
+            public SimpleImmutableEntry(Map.Entry e) { key = e.getKey(); value = e.getValue(); }
+            public virtual object getKey() { return key; }
+            public virtual object getValue() { return value; }
+            public virtual object setValue(object v) { throw new global::java.lang.UnsupportedOperationException(); }
+            public override bool equals(object o)
+            {
+                var e = o as Map.Entry;
+                return e != null && __JU.Eq(key, e.getKey()) && __JU.Eq(value, e.getValue());
+            }
+            public override int hashCode() { return __JU.Hash(key) ^ __JU.Hash(value); }
+            public override string toString() { return __JU.Str(key) + "=" + __JU.Str(value); }
+        }
     }
 
     /// <summary>keySet()/values() view of any Map through its entrySet().</summary>

@@ -1,6 +1,12 @@
-// Stand-in for the java.util exceptions (Java class library): NoSuchElementException, EmptyStackException, MissingResourceException, TooManyListenersException.
+// Stand-in for the java.util exceptions (Java class library): NoSuchElementException, EmptyStackException, MissingResourceException, TooManyListenersException, IllegalFormatException.
 namespace java.util
 {
+    // Thrown by String.format for a pattern that does not fit its arguments (the java.util.Formatter errors).
+    public class IllegalFormatException : global::java.lang.IllegalArgumentException
+    {
+        public IllegalFormatException(string s) : base(s) { }
+    }
+
     public class NoSuchElementException : global::java.lang.RuntimeException
     {
         public NoSuchElementException() { }

@@ -58,6 +58,10 @@ namespace javax.swing
         private float alignmentX = -1, alignmentY = -1;
         private readonly InputMap[] inputMaps = new InputMap[3];
         private ActionMap actionMap;
+        private bool autoscrolls;
+
+        public virtual void setAutoscrolls(bool autoscrolls) { this.autoscrolls = autoscrolls; }
+        public virtual bool getAutoscrolls() { return autoscrolls; }
         private System.Collections.Generic.Dictionary<object, object> clientProperties;
 
         protected JComponent()
@@ -644,6 +648,7 @@ namespace javax.swing
         public virtual void setSelectionMode(int selectionMode) { selectionModel.setSelectionMode(selectionMode); }
         public virtual int getSelectionMode() { return selectionModel.getSelectionMode(); }
         public virtual ListCellRenderer getCellRenderer() { return cellRenderer; }
+        public virtual void setCellRenderer(ListCellRenderer renderer) { cellRenderer = renderer; }
         public virtual awt.Color getSelectionForeground() { return selectionForeground; }
         public virtual awt.Color getSelectionBackground() { return selectionBackground; }
 

@@ -283,7 +283,9 @@ namespace com.google.common.collect
 
         internal override global::java.util.Collection CreateCollection() { return new global::java.util.TreeSet(); }
 
-        public new global::java.util.SortedSet get(object key) { return new WrappedSortedSet(this, key); }
+        // As in guava 14+, a live NavigableSet view of the key's values.
+        public new global::java.util.NavigableSet get(object key) { return new WrappedSortedSet(this, key); }
+        global::java.util.SortedSet SortedSetMultimap.get(object key) { return get(key); }
         global::java.util.Set SetMultimap.get(object key) { return get(key); }
         public new global::java.util.SortedSet removeAll(object key) { return (global::java.util.SortedSet)RemoveAllCore(key); }
         global::java.util.Set SetMultimap.removeAll(object key) { return removeAll(key); }
@@ -295,10 +297,18 @@ namespace com.google.common.collect
         // Live view of the distinct keys, in key order (guava 14+ returns a NavigableSet).
         public new global::java.util.NavigableSet keySet() { return ((global::java.util.TreeMap)map).navigableKeySet(); }
 
-        private sealed class WrappedSortedSet : WrappedSet, global::java.util.SortedSet
+        private sealed class WrappedSortedSet : WrappedSet, global::java.util.NavigableSet
         {
             internal WrappedSortedSet(AbstractMapBasedMultimap owner, object key) : base(owner, key) { }
-            private global::java.util.SortedSet S() { return (global::java.util.SortedSet)owner.Backing(key) ?? new global::java.util.TreeSet(); }
+            private global::java.util.NavigableSet S() { return (global::java.util.NavigableSet)owner.Backing(key) ?? new global::java.util.TreeSet(); }
+            public object lower(object e) { return S().lower(e); }
+            public object floor(object e) { return S().floor(e); }
+            public object ceiling(object e) { return S().ceiling(e); }
+            public object higher(object e) { return S().higher(e); }
+            public object pollFirst() { if (isEmpty()) return null; var v = first(); remove(v); return v; }
+            public object pollLast() { if (isEmpty()) return null; var v = last(); remove(v); return v; }
+            public global::java.util.NavigableSet descendingSet() { return S().descendingSet(); }
+            public global::java.util.Iterator descendingIterator() { return S().descendingIterator(); }
             public global::java.util.Comparator comparator() { return null; }
             public global::java.util.SortedSet subSet(object fromElement, object toElement) { return S().subSet(fromElement, toElement); }
             public global::java.util.SortedSet headSet(object toElement) { return S().headSet(toElement); }

@@ -9,7 +9,7 @@ namespace com.jniwrapper.win32
     public virtual Parameter CreateParameter(java.lang.Class cls)
     {
       IDispatchImpl dispatchImpl = new IDispatchImpl();
-      ((Parameter) dispatchImpl).setAutoDelete(false);
+      dispatchImpl.setAutoDelete(false);
       return (Parameter) dispatchImpl;
     }
   }

@@ -29,7 +29,7 @@ namespace com.jniwrapper.win32
         {
         }
 
-        public override void ValidateLicense(LicenseVerifier verifier, Date date)
+        public override void ValidateLicense(global::com.jniwrapper.LicenseVerifier verifier, Date date)
         {
 			base.ValidateLicense(verifier, date);
 

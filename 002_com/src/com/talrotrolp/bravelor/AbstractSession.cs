@@ -55,7 +55,7 @@ namespace com.talrotrolp.bravelor
       if (cid == null)
         cid = new CorrelationID();
       // A null queue is passed through as null rather than dereferenced.
-      this.GetImplementation().GenerateToken(cid, eq == null ? null : eq.h());
+      this.GetImplementation().GenerateToken(cid, eq == null ? null : (impl.ICorrelationCallback)eq.GetQueueImpl());
       return cid;
     }
 
@@ -93,7 +93,7 @@ namespace com.talrotrolp.bravelor
       // Same rule as generateToken: a missing id is created here and returned to the caller.
       if (cid == null)
         cid = new CorrelationID();
-      this.GetImplementation().SendAuthorizationRequest((RequestImpl) r, (UserHandleImpl) i, eq == null ? null : eq.h(), cid, str);
+      this.GetImplementation().SendAuthorizationRequest((RequestImpl) r, (UserHandleImpl) i, eq == null ? null : (impl.ICorrelationCallback)eq.GetQueueImpl(), cid, str);
       return cid;
     }
 
@@ -221,13 +221,17 @@ namespace com.talrotrolp.bravelor
         relay = new SessionEventRelay(this);
       EventDispatcher2 dispatcher = null;
       if (ed != null)
-        dispatcher = ed.f();
-      this.Initialize(so.m(), (SessionImpl.IEventHandler) relay, dispatcher);
+        dispatcher = ed.GetImpl();
+      this.Initialize(so.GetSessionData(), (SessionImpl.IEventHandler) relay, dispatcher);
     }
 
     public partial class StopOption : java.lang.Object
     {
       private SessionImpl.StopOption2 value;
+
+      // Accessor for AbstractSession.stop: the session's stop mode an option stands for.
+      internal static SessionImpl.StopOption2 a(AbstractSession.StopOption option) { return option.value; }
+
       internal static AbstractSession.StopOption SyncValue;
       internal static AbstractSession.StopOption AsyncValue;
 

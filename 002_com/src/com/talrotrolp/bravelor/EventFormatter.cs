@@ -166,7 +166,7 @@ namespace com.talrotrolp.bravelor
 				this.elementStack.pop();
 			}
 			responseEvent.ProcessMessage(name);
-			this.elementStack.push(new EventFormatter.ElementFrame(this, responseEvent.GetResponse().aA(), new HashSet()));
+			this.elementStack.push(new EventFormatter.ElementFrame(this, responseEvent.GetResponse().GetElement(), new HashSet()));
 		}
 
         private void MarkFieldSet(impl.Element2 element)

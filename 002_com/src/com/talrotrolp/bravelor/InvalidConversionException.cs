@@ -24,6 +24,12 @@ namespace com.talrotrolp.bravelor
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public InvalidConversionException(Exception t)
+			: base(t)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public InvalidConversionException(string str, Exception t)
 			: base(str, t)
 		{

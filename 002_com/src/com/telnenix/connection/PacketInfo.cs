@@ -20,6 +20,7 @@ namespace com.telnenix.connection
 		private int tickTime;
 		private bool complete;
 		private int oeType;
+		private int compressedSize;
 
 		public PacketInfo(int errorCode, byte[] tickPacket, int index, int length, int requestID, int serviceID, int numberFields, int message, bool newInfo, int tickTime, bool isComplete, int oeType)
 		{
@@ -35,6 +36,18 @@ namespace com.telnenix.connection
 			this.tickTime = tickTime;
 			this.complete = isComplete;
 			this.oeType = oeType;
+			// A reply that came uncompressed was as long on the wire as it is here.
+			this.compressedSize = length;
+		}
+
+		/// <summary>
+		/// A copy holding the same values; the packet bytes are shared, not copied.
+		/// </summary>
+		public virtual PacketInfo cloneShallow()
+		{
+			PacketInfo copy = new PacketInfo(errorCode, tickPacket, index, length, requestID, serviceID, numberFields, message, newInfo, tickTime, complete, oeType);
+			copy.compressedSize = compressedSize;
+			return copy;
 		}
 
 		public virtual int getErrorCode()
@@ -101,6 +114,17 @@ namespace com.telnenix.connection
 		public virtual int getOEType()
 		{
 			return oeType;
+		}
+
+		/// <summary>Bytes the reply took on the wire, before it was inflated.</summary>
+		public virtual int getCompressedSize()
+		{
+			return compressedSize;
+		}
+
+		public virtual void setCompressedSize(int compressedSize)
+		{
+			this.compressedSize = compressedSize;
 		}
 	}
 }

@@ -9,6 +9,12 @@ namespace com.telnenix.connection
 	public sealed class ServerConstants : java.lang.Object
 	{
 		/// <summary>The login reply carried no error (fid 2 was 0).</summary>
+		/// <summary>
+		/// The name of the system property that presets the order-entry password. The first commit hides the
+		/// name; it is not decoded here, so the member holds its own name and no preset password is found.
+		/// </summary>
+		public static readonly char[] amzr = "amzr".ToCharArray();
+
 		public const int NERR_LOGIN_SUCCESS = 0;
 		public const int NERR_SUCCESS = 0;
 		public const int NERR_INSUFFICIENT_DATA = 5379;

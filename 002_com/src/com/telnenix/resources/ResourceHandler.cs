@@ -75,6 +75,12 @@ namespace com.telnenix.resources
 			return o as string ?? java.lang.Object.instancehelper_toString(o);
 		}
 
+		/// <summary>The text's tokens between blanks (space, tab, line breaks, form feed).</summary>
+		public static string[] tokenize(string text)
+		{
+			return tokenize(text, " \t\n\r\f");
+		}
+
 		/// <summary>
 		/// Splits a resource text into its tokens, as java.util.StringTokenizer does: every character
 		/// of delims separates, and empty tokens are dropped. A null text gives no tokens.

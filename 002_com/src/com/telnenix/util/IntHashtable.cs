@@ -15,6 +15,22 @@ namespace com.telnenix.util
 			table = new java.util.Hashtable();
 		}
 
+		public IntHashtable(int initialCapacity)
+		{
+			table = new java.util.Hashtable(initialCapacity);
+		}
+
+		/// <summary>With a key already boxed (a java.lang.Integer read back from keys()).</summary>
+		public virtual object put(object key, object value)
+		{
+			return table.put(key, value);
+		}
+
+		public virtual object get(object key)
+		{
+			return table.get(key);
+		}
+
 		public virtual object put(int key, object value)
 		{
 			return table.put(java.lang.Integer.valueOf(key), value);

@@ -14,6 +14,22 @@ namespace com.telnenix.util
     [Serializable]
     public class NCalendar : java.util.GregorianCalendar
     {
+        // Static-initialization trigger called from other classes' static constructors; calling it
+        // runs this class's static constructor.
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.SpecialName]
+        public static void InitializeCalendar()
+        {
+        }
+
+        // Static-initialization trigger called from other classes' static constructors; touching it
+        // runs this class's static constructor.
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.SpecialName]
+        public static void ankc()
+        {
+        }
+
         /// <summary>
         /// 24 * 60 * 60 * 1000 = 86,400,000 milliseconds in one day.
         /// </summary>

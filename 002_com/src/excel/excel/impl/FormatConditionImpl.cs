@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using com.jniwrapper;
 using com.jniwrapper.win32.automation;
+using com.jniwrapper.win32.automation.impl;
 using com.jniwrapper.win32.automation.types;
 using com.jniwrapper.win32.com;
 using com.jniwrapper.win32.com.types;

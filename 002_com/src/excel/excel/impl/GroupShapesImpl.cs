@@ -74,7 +74,7 @@ namespace excel.excel.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 27, 203, 114 })]
-		public virtual global::excel.excel.Shape GetItem(Variant v)
+		public virtual global::excel.excel.Shape item(Variant v)
 		{
 			Parameter[] array = new Parameter[] { v };
 			// The class literal tells the dispatcher which wrapper to build around the returned

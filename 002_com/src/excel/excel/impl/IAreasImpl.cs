@@ -99,7 +99,7 @@ namespace excel.excel.impl
             _Application retVal = new _ApplicationImpl();
             // The empty wrapper goes in as the out pointer that the call fills with the returned
             // interface. Until the call returns, retVal holds no object.
-            invokeStandardVirtualMethod(7 /*0x07*/, (byte)2, new Parameter[]{retVal != null?new Pointer(retVal):PTR_NULL});
+            invokeStandardVirtualMethod(7 /*0x07*/, (byte)2, new Parameter[]{retVal != null?new Pointer((com.jniwrapper.Parameter)(object)retVal):PTR_NULL});
             return retVal;
         }
 
@@ -125,7 +125,7 @@ namespace excel.excel.impl
             // The parent is returned as a plain IDispatch because its concrete type is not fixed
             // here. Callers must query for a narrower interface themselves.
             IDispatch retVal = new IDispatchImpl();
-            invokeStandardVirtualMethod(9, (byte)2, new Parameter[]{retVal != null?new Pointer(retVal):PTR_NULL});
+            invokeStandardVirtualMethod(9, (byte)2, new Parameter[]{retVal != null?new Pointer((com.jniwrapper.Parameter)(object)retVal):PTR_NULL});
             return retVal;
         }
 
@@ -154,7 +154,7 @@ namespace excel.excel.impl
             // The index argument goes before the out pointer, because COM places the return value
             // as the final parameter. Swapping them would pass the index as the result pointer.
             Range retVal = new RangeImpl();
-            invokeStandardVirtualMethod(11, (byte)2, new Parameter[]{i, retVal != null?new Pointer(retVal):PTR_NULL});
+            invokeStandardVirtualMethod(11, (byte)2, new Parameter[]{i, retVal != null?new Pointer((com.jniwrapper.Parameter)(object)retVal):PTR_NULL});
             return retVal;
         }
 
@@ -167,7 +167,7 @@ namespace excel.excel.impl
             // Slot 12 yields the enumerator as a bare IUnknown. A caller has to query it for an
             // enumeration interface before walking the areas.
             IUnknown retVal = new IUnknownImpl();
-            invokeStandardVirtualMethod(12, (byte)2, new Parameter[]{retVal != null?new Pointer(retVal):PTR_NULL});
+            invokeStandardVirtualMethod(12, (byte)2, new Parameter[]{retVal != null?new Pointer((com.jniwrapper.Parameter)(object)retVal):PTR_NULL});
             return retVal;
         }
 
@@ -183,7 +183,7 @@ namespace excel.excel.impl
             // This reaches the same kind of result as getItem through a separate vtable slot, 13.
             // Both slots must stay in place to keep the layout intact.
             Range retVal = new RangeImpl();
-            invokeStandardVirtualMethod(13, (byte)2, new Parameter[]{i, retVal != null?new Pointer(retVal):PTR_NULL});
+            invokeStandardVirtualMethod(13, (byte)2, new Parameter[]{i, retVal != null?new Pointer((com.jniwrapper.Parameter)(object)retVal):PTR_NULL});
             return retVal;
         }
 

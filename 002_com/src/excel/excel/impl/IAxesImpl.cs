@@ -52,7 +52,7 @@ namespace excel.excel.impl
 			{
 				8, 102, 255, 12, 73
 			}), IKVM.Attributes.ThrowsAttribute(typeof(com.jniwrapper.win32.com.ComException))]
-		public virtual global::excel.excel.Axis GetItem(global::excel.excel.XlAxisType xat, global::excel.office.XlAxisGroup xag)
+		public virtual global::excel.excel.Axis item(global::excel.excel.XlAxisType xat, global::excel.office.XlAxisGroup xag)
 		{
 			global::excel.excel.impl.AxisImpl _result = new global::excel.excel.impl.AxisImpl();
 			// Slot 11 is called with the axis type, the axis group and an out pointer; the callee
@@ -65,7 +65,7 @@ namespace excel.excel.impl
 			{
 				28, 102, 255, 16, 73
 			}), IKVM.Attributes.ThrowsAttribute(typeof(com.jniwrapper.win32.com.ComException))]
-		public virtual global::excel.excel.Axis GetItemByType(global::excel.excel.XlAxisType xat)
+		public virtual global::excel.excel.Axis item(global::excel.excel.XlAxisType xat)
 		{
 			global::excel.excel.impl.AxisImpl _result = new global::excel.excel.impl.AxisImpl();
 			// Same slot 11 as GetItem, but the group is passed as an unspecified variant so the

@@ -72,7 +72,7 @@ namespace excel.excel.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 17, 102, byte.MaxValue, 32, 73 })]
         [Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-        public virtual PivotField AddPivotField(BStr bs1, BStr bs2)
+        public virtual PivotField _Add(BStr bs1, BStr bs2)
         {
             // The result object is created empty here and filled by the COM call through the
             // pointer passed as the last argument; the same out-parameter pattern is used by every

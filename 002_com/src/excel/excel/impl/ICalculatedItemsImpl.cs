@@ -88,7 +88,7 @@ namespace excel.excel.impl
 		})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual PivotItem AddPivotItem(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2)
+		public virtual PivotItem _Add(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2)
 		{
 			PivotItemImpl pivotItemImpl = new PivotItemImpl();
 			int num = 11;
@@ -119,7 +119,7 @@ namespace excel.excel.impl
 		})]
 		[global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual PivotItem GetItem(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual PivotItem item(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			PivotItemImpl pivotItemImpl = new PivotItemImpl();
 			// Slot 12 takes a Variant so the same call can look an item up either by numeric index

@@ -45,7 +45,7 @@ namespace excel.excel.impl
 		{
 		}
 
-		public virtual ChartGroup GetItem(com.jniwrapper.win32.automation.types.Variant v)
+		public virtual ChartGroup item(com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// The COM call fills this wrapper in place through the pointer, rather than the method
 			// returning a new object.

@@ -254,7 +254,7 @@ namespace excel.excel.impl
 		[LineNumberTable(new byte[] {
 			169, 247, 102, 255, 11, 72
 		}), MethodImpl(MethodImplOptions.NoInlining), global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual global::com.jniwrapper.win32.automation.types.VariantBool HideSheet([global::IKVM.Attributes.Signature("Lcom/jniwrapper/win32/automation/types/Variant;")] global::com.jniwrapper.win32.automation.types.Variant v)
+		public virtual global::com.jniwrapper.win32.automation.types.VariantBool hide([global::IKVM.Attributes.Signature("Lcom/jniwrapper/win32/automation/types/Variant;")] global::com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// The returned VariantBool is filled by the call through the Pointer, and a fresh
 			// holder is created on each call.
@@ -270,7 +270,7 @@ namespace excel.excel.impl
 		[LineNumberTable(new byte[] {
 			170, 9, 102, 255, 15, 72
 		}), MethodImpl(MethodImplOptions.NoInlining), global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual global::com.jniwrapper.win32.automation.types.VariantBool HideSheet()
+		public virtual global::com.jniwrapper.win32.automation.types.VariantBool hide()
 		{
 			global::com.jniwrapper.win32.automation.types.VariantBool result = new global::com.jniwrapper.win32.automation.types.VariantBool();
 			// The selector is sent as unspecified so that method number 150 still receives its
@@ -286,7 +286,7 @@ namespace excel.excel.impl
 		[LineNumberTable(new byte[] {
 			170, 27, 102, 255, 7, 71
 		}), MethodImpl(MethodImplOptions.NoInlining), global::IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual global::com.jniwrapper.win32.automation.types.VariantBool ShowSheet()
+		public virtual global::com.jniwrapper.win32.automation.types.VariantBool show()
 		{
 			global::com.jniwrapper.win32.automation.types.VariantBool result = new global::com.jniwrapper.win32.automation.types.VariantBool();
 			// This takes no input argument, so the result pointer is the only parameter.

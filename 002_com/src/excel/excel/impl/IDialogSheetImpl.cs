@@ -454,7 +454,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			161, 194, 102, 255, 12, 73})]
-		public virtual global::com.jniwrapper.win32.automation.IDispatch GetArcs(global::com.jniwrapper.win32.automation.types.Variant v, global::com.jniwrapper.Int32 i)
+		public virtual global::com.jniwrapper.win32.automation.IDispatch arcs(global::com.jniwrapper.win32.automation.types.Variant v, global::com.jniwrapper.Int32 i)
 		{
 			// This is created before the call so its address can be handed over as the out slot.
 			// Because it comes from a constructor it is never null, so the PTR_NULL branch below
@@ -479,7 +479,7 @@ namespace excel.excel.impl
 			"com.jniwrapper.win32.com.ComException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			161, 214, 102, 255, 16, 73})]
-		public virtual global::com.jniwrapper.win32.automation.IDispatch GetArcs(global::com.jniwrapper.Int32 i)
+		public virtual global::com.jniwrapper.win32.automation.IDispatch arcs(global::com.jniwrapper.Int32 i)
 		{
 			global::com.jniwrapper.win32.automation.impl.IDispatchImpl iDispatchImpl = new global::com.jniwrapper.win32.automation.impl.IDispatchImpl();
 			// This matches GetArcs(Variant, Int32), but the selector is sent as unspecified, so it

@@ -120,7 +120,7 @@ namespace excel.excel.impl
 			72
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual IDispatch GetItem(Variant v)
+		public virtual IDispatch item(Variant v)
 		{
 			// The result wrapper is created empty and filled through the pointer by the call; the
 			// object returned is always this new wrapper, never null.

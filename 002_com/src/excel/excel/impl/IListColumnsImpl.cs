@@ -39,7 +39,7 @@ namespace excel.excel.impl
         {
         }
 
-        public virtual ListColumn AddColumn(Variant v)
+        public virtual ListColumn add(Variant v)
         {
             ListColumnImpl listColumnImpl = new ListColumnImpl();
             // Slot 10 is shared with AddNewColumn; the only difference is that this overload
@@ -52,7 +52,7 @@ namespace excel.excel.impl
             return (ListColumn)listColumnImpl;
         }
 
-        public virtual ListColumn AddNewColumn()
+        public virtual ListColumn add()
         {
             ListColumnImpl listColumnImpl = new ListColumnImpl();
             // Same slot as AddColumn, but passes an unspecified variant so the native side applies

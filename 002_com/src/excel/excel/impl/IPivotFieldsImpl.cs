@@ -101,7 +101,7 @@ namespace excel.excel.impl
 			8,
 			72
 		})]
-		public virtual global::com.jniwrapper.win32.automation.IDispatch GetItem(global::com.jniwrapper.win32.automation.types.Variant v)
+		public virtual global::com.jniwrapper.win32.automation.IDispatch item(global::com.jniwrapper.win32.automation.types.Variant v)
 		{
 			// The result object is created empty and handed to the call by pointer; the native
 			// method fills it in, and the same instance is then returned.

@@ -69,7 +69,7 @@ namespace excel.excel.impl
 			_Application __retVal = new _ApplicationImpl();
 			// Each getter passes a pointer to a freshly made empty wrapper, which the call fills
 			// in place; the wrapper is returned even if the property gives back nothing.
-			invokeStandardVirtualMethod(7, (byte) 2, new Parameter[]{new Pointer(__retVal)});
+			invokeStandardVirtualMethod(7, (byte) 2, new Parameter[]{new Pointer((com.jniwrapper.Parameter)(object)__retVal)});
 			return __retVal;
 		}
 		public virtual XlCreator getCreator()
@@ -81,7 +81,7 @@ namespace excel.excel.impl
 		public virtual IDispatch getParent()
 		{
 			IDispatch __retVal = new IDispatchImpl();
-			invokeStandardVirtualMethod(9, (byte) 2, new Parameter[]{new Pointer(__retVal)});
+			invokeStandardVirtualMethod(9, (byte) 2, new Parameter[]{new Pointer((com.jniwrapper.Parameter)(object)__retVal)});
 			return __retVal;
 		}
 		public virtual Int32 getOrder()
@@ -123,19 +123,19 @@ namespace excel.excel.impl
 		public virtual PivotField getPivotField()
 		{
 			PivotField __retVal = new PivotFieldImpl();
-			invokeStandardVirtualMethod(17, (byte) 2, new Parameter[]{new Pointer(__retVal)});
+			invokeStandardVirtualMethod(17, (byte) 2, new Parameter[]{new Pointer((com.jniwrapper.Parameter)(object)__retVal)});
 			return __retVal;
 		}
 		public virtual PivotField getDataField()
 		{
 			PivotField __retVal = new PivotFieldImpl();
-			invokeStandardVirtualMethod(18, (byte) 2, new Parameter[]{new Pointer(__retVal)});
+			invokeStandardVirtualMethod(18, (byte) 2, new Parameter[]{new Pointer((com.jniwrapper.Parameter)(object)__retVal)});
 			return __retVal;
 		}
 		public virtual CubeField getDataCubeField()
 		{
 			CubeField __retVal = new CubeFieldImpl();
-			invokeStandardVirtualMethod(19, (byte) 2, new Parameter[]{new Pointer(__retVal)});
+			invokeStandardVirtualMethod(19, (byte) 2, new Parameter[]{new Pointer((com.jniwrapper.Parameter)(object)__retVal)});
 			return __retVal;
 		}
 		public virtual Variant getValue1()
@@ -153,7 +153,7 @@ namespace excel.excel.impl
 		public virtual PivotField getMemberPropertyField()
 		{
 			PivotField __retVal = new PivotFieldImpl();
-			invokeStandardVirtualMethod(22, (byte) 2, new Parameter[]{new Pointer(__retVal)});
+			invokeStandardVirtualMethod(22, (byte) 2, new Parameter[]{new Pointer((com.jniwrapper.Parameter)(object)__retVal)});
 			return __retVal;
 		}
 		public virtual VariantBool getIsMemberPropertyFilter()

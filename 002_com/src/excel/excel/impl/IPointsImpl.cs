@@ -89,7 +89,7 @@ namespace excel.excel.impl
 			8,
 			72
 		})]
-		public virtual Point GetItem(Int32 i)
+		public virtual Point item(Int32 i)
 		{
 			PointImpl pointImpl = new PointImpl();
 			// Slot 11 takes the index and an out pointer; the fresh PointImpl is filled in place

@@ -93,7 +93,7 @@ namespace excel.excel.impl
 			41,
 			77
 		})]
-		public virtual Scenario AddScenario(global::com.jniwrapper.win32.automation.types.BStr bs, global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.win32.automation.types.Variant v3, global::com.jniwrapper.win32.automation.types.Variant v4, global::com.jniwrapper.win32.automation.types.Variant v5)
+		public virtual Scenario add(global::com.jniwrapper.win32.automation.types.BStr bs, global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.win32.automation.types.Variant v3, global::com.jniwrapper.win32.automation.types.Variant v4, global::com.jniwrapper.win32.automation.types.Variant v5)
 		{
 			// The Pointer is built around this empty wrapper before the call, so the wrapper has
 			// to exist before invokeStandardVirtualMethod runs.
@@ -125,7 +125,7 @@ namespace excel.excel.impl
 			106,
 			77
 		})]
-		public virtual Scenario AddScenario(global::com.jniwrapper.win32.automation.types.BStr bs, global::com.jniwrapper.win32.automation.types.Variant v, global::com.jniwrapper.win32.automation.types.Variant[] varr)
+		public virtual Scenario add(global::com.jniwrapper.win32.automation.types.BStr bs, global::com.jniwrapper.win32.automation.types.Variant v, global::com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
 			global::excel.excel.impl.ScenarioImpl scenarioImpl = new global::excel.excel.impl.ScenarioImpl();
 			// Same slot 10 as the six-argument overload: the array supplies at most four optional
@@ -155,7 +155,7 @@ namespace excel.excel.impl
 			54,
 			77
 		})]
-		public virtual Scenario AddScenario(global::com.jniwrapper.win32.automation.types.BStr bs, global::com.jniwrapper.win32.automation.types.Variant v)
+		public virtual Scenario add(global::com.jniwrapper.win32.automation.types.BStr bs, global::com.jniwrapper.win32.automation.types.Variant v)
 		{
 			global::excel.excel.impl.ScenarioImpl scenarioImpl = new global::excel.excel.impl.ScenarioImpl();
 			// Shortest form of slot 10: only the name and one value are given, and all four

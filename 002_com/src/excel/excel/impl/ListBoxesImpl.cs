@@ -166,7 +166,7 @@ namespace excel.excel.impl
         /// The four doubles go to the COM Add method in this order; the names do not show which is
         /// position and which is size, so keep callers passing them in the same order.
         /// </summary>
-        public virtual ListBox AddListBox(DoubleFloat df1, DoubleFloat df2, DoubleFloat df3, DoubleFloat df4)
+        public virtual ListBox add(DoubleFloat df1, DoubleFloat df2, DoubleFloat df3, DoubleFloat df4)
         {
             Parameter[] array = new Parameter[] { df1, df2, df3, df4 };
             // The result is built as ListBoxImpl, so the returned object can be cast to ListBox.

@@ -114,7 +114,7 @@ namespace excel.excel.impl
             114
         })]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual global::excel.excel.PivotItem GetItem(global::com.jniwrapper.win32.automation.types.Variant v)
+        public virtual global::excel.excel.PivotItem item(global::com.jniwrapper.win32.automation.types.Variant v)
         {
             global::com.jniwrapper.Parameter[] array = new global::com.jniwrapper.Parameter[]
             {

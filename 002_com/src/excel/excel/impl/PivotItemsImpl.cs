@@ -130,7 +130,7 @@ namespace excel.excel.impl
             114
         })]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual global::com.jniwrapper.win32.automation.IDispatch GetItem(global::com.jniwrapper.win32.automation.types.Variant v)
+        public virtual global::com.jniwrapper.win32.automation.IDispatch item(global::com.jniwrapper.win32.automation.types.Variant v)
         {
             global::com.jniwrapper.Parameter[] array = new global::com.jniwrapper.Parameter[]
             {

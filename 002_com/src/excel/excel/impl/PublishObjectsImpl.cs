@@ -66,7 +66,7 @@ namespace excel.excel.impl
 		public virtual global::com.jniwrapper.UInt32 release_()
 		{
 			Parameter[] parameters = new Parameter[0];
-			global::java.lang.Object result = Automation.invokeDispatch(this, "Release", parameters, ClassLiteral<global::com.jniwrapper.UInt32>.Value);
+			global::java.lang.Object result = (global::java.lang.Object)Automation.invokeDispatch(this, "Release", parameters, ClassLiteral<global::com.jniwrapper.UInt32>.Value);
 			return (global::com.jniwrapper.UInt32)result;
 		}
 
@@ -75,7 +75,7 @@ namespace excel.excel.impl
 			// A null BStr goes out as a null pointer, and the five Variants pass through unchanged
 			// in order.
 			Parameter[] parameters = new Parameter[] { xst, bs != null ? (Parameter)bs : IUnknownImpl.PTR_NULL, v1, v2, v3, v4, v5 };
-			global::java.lang.Object result = Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<PublishObjectImpl>.Value);
+			global::java.lang.Object result = (global::java.lang.Object)Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<PublishObjectImpl>.Value);
 			return (PublishObject)result;
 		}
 
@@ -86,7 +86,7 @@ namespace excel.excel.impl
 			// array of two fills slots three to five with unspecified values; items past the fifth
 			// are ignored.
 			Parameter[] parameters = new Parameter[] { xst, bs != null ? (Parameter)bs : IUnknownImpl.PTR_NULL, (varr != null && varr.Length > 0) ? varr[0] : Variant.createUnspecifiedParameter(), (varr != null && varr.Length > 1) ? varr[1] : Variant.createUnspecifiedParameter(), (varr != null && varr.Length > 2) ? varr[2] : Variant.createUnspecifiedParameter(), (varr != null && varr.Length > 3) ? varr[3] : Variant.createUnspecifiedParameter(), (varr != null && varr.Length > 4) ? varr[4] : Variant.createUnspecifiedParameter() };
-			global::java.lang.Object result = Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<PublishObjectImpl>.Value);
+			global::java.lang.Object result = (global::java.lang.Object)Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<PublishObjectImpl>.Value);
 			return (PublishObject)result;
 		}
 
@@ -95,7 +95,7 @@ namespace excel.excel.impl
 			// All five optional arguments go out as unspecified parameters, which lets the
 			// automation server apply its defaults.
 			Parameter[] parameters = new Parameter[] { xst, bs != null ? (Parameter)bs : IUnknownImpl.PTR_NULL, Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter(), Variant.createUnspecifiedParameter() };
-			global::java.lang.Object result = Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<PublishObjectImpl>.Value);
+			global::java.lang.Object result = (global::java.lang.Object)Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<PublishObjectImpl>.Value);
 			return (PublishObject)result;
 		}
 

@@ -54,7 +54,7 @@ namespace excel.excel.impl
 		public virtual global::com.jniwrapper.UInt32 release_()
 		{
 			Parameter[] parameters = new Parameter[0];
-			global::java.lang.Object result = Automation.invokeDispatch(this, "Release", parameters, ClassLiteral<global::com.jniwrapper.UInt32>.Value);
+			global::java.lang.Object result = (global::java.lang.Object)Automation.invokeDispatch(this, "Release", parameters, ClassLiteral<global::com.jniwrapper.UInt32>.Value);
 			return (global::com.jniwrapper.UInt32)result;
 		}
 
@@ -63,7 +63,7 @@ namespace excel.excel.impl
 			// A null Range goes out as a null pointer; the Range object is cast through object to
 			// reach Parameter.
 			Parameter[] parameters = new Parameter[] { v1, r != null ? (Parameter)(object)r : IUnknownImpl.PTR_NULL, v2 };
-			global::java.lang.Object result = Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<_QueryTableImpl>.Value);
+			global::java.lang.Object result = (global::java.lang.Object)Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<_QueryTableImpl>.Value);
 			return (_QueryTable)result;
 		}
 
@@ -72,16 +72,16 @@ namespace excel.excel.impl
 			// The third argument is sent as an unspecified parameter, so the server uses its
 			// default.
 			Parameter[] parameters = new Parameter[] { v, r != null ? (Parameter)(object)r : IUnknownImpl.PTR_NULL, Variant.createUnspecifiedParameter() };
-			global::java.lang.Object result = Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<_QueryTableImpl>.Value);
+			global::java.lang.Object result = (global::java.lang.Object)Automation.invokeDispatch(this, "Add", parameters, ClassLiteral<_QueryTableImpl>.Value);
 			return (_QueryTable)result;
 		}
 
-		public virtual _QueryTable ItemAt(Variant v)
+		public virtual _QueryTable item(Variant v)
 		{
 			Parameter[] parameters = new Parameter[] { v };
 			// Calls Item as a dispatched method, unlike get_Default, which reads _Default as a
 			// property; mixing the two up can change how the server resolves the call.
-			global::java.lang.Object result = Automation.invokeDispatch(this, "Item", parameters, ClassLiteral<_QueryTableImpl>.Value);
+			global::java.lang.Object result = (global::java.lang.Object)Automation.invokeDispatch(this, "Item", parameters, ClassLiteral<_QueryTableImpl>.Value);
 			return (_QueryTable)result;
 		}
 
@@ -89,7 +89,7 @@ namespace excel.excel.impl
 		{
 			Parameter[] parameters = new Parameter[0];
 			// Returns a bare IUnknown, which the caller must query for the enumeration interface.
-			global::java.lang.Object result = Automation.invokeDispatch(this, "_NewEnum", parameters, ClassLiteral<IUnknownImpl>.Value);
+			global::java.lang.Object result = (global::java.lang.Object)Automation.invokeDispatch(this, "_NewEnum", parameters, ClassLiteral<IUnknownImpl>.Value);
 			return (global::com.jniwrapper.win32.com.IUnknown)result;
 		}
 

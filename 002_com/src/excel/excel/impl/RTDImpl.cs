@@ -20,7 +20,7 @@ namespace excel.excel.impl
 	/// exactly.
 	/// </summary>
 	[Implements(new string[] { "excel.excel.RTD" })]
-	public class RTDImpl : IDispatchImpl, RTD, IDispatch, IUnknown, com.jniwrapper.AutoDeleteParameter
+	public class RTDImpl : IDispatchImpl, RTD, IRealTimeData, IDispatch, IUnknown, com.jniwrapper.AutoDeleteParameter
 	{
 		public const string INTERFACE_IDENTIFIER = "{0002446E-0000-0000-C000-000000000046}";
 

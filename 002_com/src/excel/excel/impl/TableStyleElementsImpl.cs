@@ -114,7 +114,7 @@ namespace excel.excel.impl
 				17, 203, 114
 			})
 		]
-		public virtual TableStyleElement GetItem(XlTableStyleElementType xtset)
+		public virtual TableStyleElement item(XlTableStyleElementType xtset)
 		{
 			// The element type is passed as the single argument. The server rejects a type that
 			// this style does not define.

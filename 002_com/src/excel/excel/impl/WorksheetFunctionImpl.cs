@@ -135,7 +135,7 @@ namespace excel.excel.impl
     /// <summary>
     /// Sends exactly one argument. The result comes back as a VariantBool rather than a .NET bool.
     /// </summary>
-    public virtual VariantBool IsNA(Variant paramVariant)
+    public virtual VariantBool isNA(Variant paramVariant)
     {
       Parameter[] parameterArray = new Parameter[1]{ (Parameter) paramVariant };
       object obj = Automation.invokeDispatch((IDispatch) this, "IsNA", parameterArray, ClassLiteral<VariantBool>.Value);
@@ -157,7 +157,7 @@ namespace excel.excel.impl
     /// Sum has only the full 30-value overload here. Callers must fill unused positions with
     /// unspecified parameters themselves, as the array overloads of Count do.
     /// </summary>
-    public virtual DoubleFloat Sum(Variant paramVariant1, Variant paramVariant2, Variant paramVariant3, Variant paramVariant4, Variant paramVariant5, Variant paramVariant6, Variant paramVariant7, Variant paramVariant8, Variant paramVariant9, Variant paramVariant10, Variant paramVariant11, Variant paramVariant12, Variant paramVariant13, Variant paramVariant14, Variant paramVariant15, Variant paramVariant16, Variant paramVariant17, Variant paramVariant18, Variant paramVariant19, Variant paramVariant20, Variant paramVariant21, Variant paramVariant22, Variant paramVariant23, Variant paramVariant24, Variant paramVariant25, Variant paramVariant26, Variant paramVariant27, Variant paramVariant28, Variant paramVariant29, Variant paramVariant30)
+    public virtual DoubleFloat sum(Variant paramVariant1, Variant paramVariant2, Variant paramVariant3, Variant paramVariant4, Variant paramVariant5, Variant paramVariant6, Variant paramVariant7, Variant paramVariant8, Variant paramVariant9, Variant paramVariant10, Variant paramVariant11, Variant paramVariant12, Variant paramVariant13, Variant paramVariant14, Variant paramVariant15, Variant paramVariant16, Variant paramVariant17, Variant paramVariant18, Variant paramVariant19, Variant paramVariant20, Variant paramVariant21, Variant paramVariant22, Variant paramVariant23, Variant paramVariant24, Variant paramVariant25, Variant paramVariant26, Variant paramVariant27, Variant paramVariant28, Variant paramVariant29, Variant paramVariant30)
     {
       Parameter[] parameterArray = new Parameter[30]{ (Parameter) paramVariant1, (Parameter) paramVariant2, (Parameter) paramVariant3, (Parameter) paramVariant4, (Parameter) paramVariant5, (Parameter) paramVariant6, (Parameter) paramVariant7, (Parameter) paramVariant8, (Parameter) paramVariant9, (Parameter) paramVariant10, (Parameter) paramVariant11, (Parameter) paramVariant12, (Parameter) paramVariant13, (Parameter) paramVariant14, (Parameter) paramVariant15, (Parameter) paramVariant16, (Parameter) paramVariant17, (Parameter) paramVariant18, (Parameter) paramVariant19, (Parameter) paramVariant20, (Parameter) paramVariant21, (Parameter) paramVariant22, (Parameter) paramVariant23, (Parameter) paramVariant24, (Parameter) paramVariant25, (Parameter) paramVariant26, (Parameter) paramVariant27, (Parameter) paramVariant28, (Parameter) paramVariant29, (Parameter) paramVariant30 };
       object obj = Automation.invokeDispatch((IDispatch) this, "Sum", parameterArray, ClassLiteral<DoubleFloat>.Value);

@@ -103,7 +103,7 @@ namespace excel.excel.impl
 			69,
 			114
 		})]
-		public virtual XlXmlImportResult Import(BStr Workbook, Variant Overwrite)
+		public virtual XlXmlImportResult import_(BStr Workbook, Variant Overwrite)
 		{
 			// Workbook is sent as-is when present. A null Workbook is replaced by
 			// IUnknownImpl.PTR_NULL, so the dispatch call always receives exactly two parameters.
@@ -128,7 +128,7 @@ namespace excel.excel.impl
 			69,
 			114
 		})]
-		public virtual XlXmlImportResult Import(BStr Workbook)
+		public virtual XlXmlImportResult import_(BStr Workbook)
 		{
 			// Both overloads must send two arguments. Variant.createUnspecifiedParameter() marks
 			// Overwrite as omitted, so the dispatch call sees a missing optional argument rather

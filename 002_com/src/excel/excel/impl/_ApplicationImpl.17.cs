@@ -313,7 +313,7 @@ namespace excel.excel.impl
 		[LineNumberTable(new byte[] {
 			208, 34, 184, 102, byte.MaxValue, 7, 71
 		})]
-		public virtual RTD getRTD()
+		public virtual IRealTimeData getRTD()
 		{
 			// RTDImpl is filled the same way as the Range above: the call stores an interface
 			// pointer into it.

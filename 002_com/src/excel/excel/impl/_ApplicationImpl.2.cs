@@ -25,7 +25,7 @@ namespace excel.excel.impl
 			147,
 			102
 		})]
-		public virtual Variant RunMacro(Variant[] varr)
+		public virtual Variant run(Variant[] varr)
 		{
 			// The result Variant is allocated before the call and passed by pointer so the COM
 			// method can write its return value into it. The same object is returned after the
@@ -90,7 +90,7 @@ namespace excel.excel.impl
 			212,
 			102
 		})]
-		public virtual Variant RunMacro()
+		public virtual Variant run()
 		{
 			Variant variant = new Variant();
 			// All 31 slots are sent as unspecified rather than a shorter list, because the native

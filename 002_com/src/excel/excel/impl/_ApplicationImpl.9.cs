@@ -143,7 +143,7 @@
           {
               // A null caption is passed as a null pointer instead of throwing, leaving it to the
               // spreadsheet to decide how an absent string is treated.
-              invokeStandardVirtualMethod(78, 2, new Parameter[] { bs ?? IUnknownImpl.PTR_NULL });
+              invokeStandardVirtualMethod(78, 2, new Parameter[] { (Parameter)bs ?? IUnknownImpl.PTR_NULL });
           }
           
           [Throws(new string[] {

@@ -247,7 +247,7 @@ namespace excel.excel.impl
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual void InvokeWithText(com.jniwrapper.win32.automation.types.BStr bs)
+		public virtual void SetTextValue(com.jniwrapper.win32.automation.types.BStr bs)
 		{
 			// A null BStr is sent as a null pointer.
 			invokeStandardVirtualMethod(164, (byte)2, new com.jniwrapper.Parameter[] { (object)bs != null ? (com.jniwrapper.Parameter)bs : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL });

@@ -23,7 +23,7 @@ namespace excel.excel.impl
 			101
 		})]
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual DoubleFloat NetPresentValue(DoubleFloat df, Variant v, Variant[] varr)
+		public virtual DoubleFloat npv(DoubleFloat df, Variant v, Variant[] varr)
 		{
 			DoubleFloat result = new DoubleFloat();
 			int methodNumber = 18;
@@ -97,7 +97,7 @@ namespace excel.excel.impl
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
-		public virtual DoubleFloat NetPresentValue(DoubleFloat df, Variant v)
+		public virtual DoubleFloat npv(DoubleFloat df, Variant v)
 		{
 			DoubleFloat result = new DoubleFloat();
 			int methodNumber = 18;
@@ -487,7 +487,7 @@ namespace excel.excel.impl
 		{
 			165, 208, 102, byte.MaxValue, 4, 71
 		})]
-		public virtual DoubleFloat Pi()
+		public virtual DoubleFloat pi()
 		{
 			DoubleFloat result = new DoubleFloat();
 			int methodNumber = 22;

@@ -14,10 +14,8 @@ using excel.excel.impl;
 using IKVM.Attributes;
 using global::java.lang;
 
-using ByteOrder = com.jniwrapper.ByteOrder;
 using Int32 = com.jniwrapper.Int32;
 using LibraryLoader = com.jniwrapper.LibraryLoader;
-using WindowsException = com.jniwrapper.win32.WindowsException;
 
 namespace excel.excel.server
 {

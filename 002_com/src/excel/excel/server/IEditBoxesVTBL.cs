@@ -22,7 +22,6 @@ using Int32 = com.jniwrapper.Int32;
 using IUnknownImpl = com.jniwrapper.win32.com.impl.IUnknownImpl;
 
 using IDispatchImpl = com.jniwrapper.win32.automation.impl.IDispatchImpl;
-using VarDate = com.jniwrapper.win32.automation.types.VarDate;
 using Variant = com.jniwrapper.win32.automation.types.Variant;
 using VariantBool = com.jniwrapper.win32.automation.types.VariantBool;
 using BStr = com.jniwrapper.win32.automation.types.BStr;

@@ -33,12 +33,12 @@ namespace excel.excel.server
 			// HResult.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this,"delete",new HResult(), new Parameter[]{});
 			// Both arguments are passed in by value, so no outgoing count is given.
-			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this,"dragOff",new HResult(), new Parameter[]{new excel.server.XlDirection(),new com.jniwrapper.Int32()});
+			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this,"dragOff",new HResult(), new Parameter[]{new global::excel.excel.XlDirection(),new com.jniwrapper.Int32()});
 			// Getters pass their result through a Pointer parameter and give 0 as the last
 			// argument, while setters pass the bare value and omit it.
-			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getType",new HResult(), new Parameter[]{new Pointer(new excel.server.XlPageBreak())}, 0);
-			callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this,"setType",new HResult(), new Parameter[]{new excel.server.XlPageBreak()});
-			callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getExtent",new HResult(), new Parameter[]{new Pointer(new excel.server.XlPageBreakExtent())}, 0);
+			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getType",new HResult(), new Parameter[]{new Pointer(new global::excel.excel.XlPageBreak())}, 0);
+			callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this,"setType",new HResult(), new Parameter[]{new global::excel.excel.XlPageBreak()});
+			callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getExtent",new HResult(), new Parameter[]{new Pointer(new global::excel.excel.XlPageBreakExtent())}, 0);
 			callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this,"getLocation",new HResult(), new Parameter[]{new Pointer(new global::excel.excel.impl.RangeImpl())}, 0);
 			callbacks[9] = new CoInterfaceVTBL.VirtualMethodCallback(this,"setLocation",new HResult(), new Parameter[]{new global::excel.excel.impl.RangeImpl()});
 			addMembers(callbacks);

@@ -38,7 +38,7 @@ namespace excel.excel.server
 
 		[LineNumberTable(35)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override global::com.jniwrapper.UInt32 release_()
+		public virtual global::com.jniwrapper.UInt32 release_()
 		{
 			// release_ throws instead of returning a count, so releasing this object through this
 			// path always fails with E_NOTIMPL.

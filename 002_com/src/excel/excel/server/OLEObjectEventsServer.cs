@@ -34,7 +34,7 @@ namespace excel.excel.server
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(33)]
-		public override global::com.jniwrapper.UInt32 release_()
+		public virtual global::com.jniwrapper.UInt32 release_()
 		{
 			// Like the other servers, release_ always raises E_NOTIMPL.
 			int comErrorCode = E_NOTIMPL;

@@ -37,7 +37,7 @@ namespace excel.excel.server
 
 		[LineNumberTable(46)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override global::com.jniwrapper.UInt32 release_()
+		public virtual global::com.jniwrapper.UInt32 release_()
 		{
 			// This release_ also always throws E_NOTIMPL.
 			int comErrorCode = E_NOTIMPL;

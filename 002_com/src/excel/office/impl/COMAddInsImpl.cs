@@ -59,7 +59,7 @@ namespace excel.office.impl
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual COMAddIn GetItem(Variant v)
+		public virtual COMAddIn item(Variant v)
 		{
 			COMAddInImpl cOMAddInImpl = new COMAddInImpl();
 			// The key is passed as a const pointer to the Variant and may be an index or a name; a

@@ -60,7 +60,7 @@ namespace excel.office.impl
 		[LineNumberTable(new byte[] {3, 102, 255, 8, 72})]
 		[ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual Script GetScriptByIndex(Variant v)
+		public virtual Script item(Variant v)
 		{
 			ScriptImpl scriptImpl = new ScriptImpl();
 			invokeStandardVirtualMethod(12, (byte) 2, new Parameter[2]
@@ -74,7 +74,7 @@ namespace excel.office.impl
 		[LineNumberTable(new byte[] {27, 102, 255, 79, 77})]
 		[ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual Script AddScript(IDispatch id, MsoScriptLocation msl1, MsoScriptLanguage msl2, BStr bs1, BStr bs2, BStr bs3)
+		public virtual Script add(IDispatch id, MsoScriptLocation msl1, MsoScriptLanguage msl2, BStr bs1, BStr bs2, BStr bs3)
 		{
 			ScriptImpl scriptImpl = new ScriptImpl();
 			invokeStandardVirtualMethod(13, (byte) 2, new Parameter[7]
@@ -93,7 +93,7 @@ namespace excel.office.impl
 		[LineNumberTable(new byte[] {51, 102, 255, 160, 66, 77})]
 		[ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual Script AddScript(Variant[] varr)
+		public virtual Script add(Variant[] varr)
 		{
 			ScriptImpl scriptImpl = new ScriptImpl();
 			invokeStandardVirtualMethod(13, (byte) 2, new Parameter[7]
@@ -112,7 +112,7 @@ namespace excel.office.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
 		[LineNumberTable(new byte[] {74, 102, 255, 52, 77})]
-		public virtual Script AddScript()
+		public virtual Script add()
 		{
 			ScriptImpl scriptImpl = new ScriptImpl();
 			invokeStandardVirtualMethod(13, (byte) 2, new Parameter[7]

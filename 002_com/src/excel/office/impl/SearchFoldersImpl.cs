@@ -56,7 +56,7 @@ namespace excel.office.impl
 		[LineNumberTable(new byte[] {3, 255, 4, 71})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] {"com.jniwrapper.win32.com.ComException"})]
-		public virtual void AddFolder(ScopeFolder sf)
+		public virtual void add(ScopeFolder sf)
 		{
 			invokeStandardVirtualMethod(11, (byte) 2, new Parameter[1]
 				{

@@ -61,7 +61,7 @@ namespace excel.office.impl
     [MethodImpl(MethodImplOptions.NoInlining)]
     [ThrowsAttribute(new String[]{"com.jniwrapper.win32.com.ComException"})]
     [LineNumberTableAttribute(new Byte[]{6, 102, 255, 51, 75})]
-    public virtual SharedWorkspaceMember AddMember(BStr bs1, BStr bs2, BStr bs3, Variant v)
+    public virtual SharedWorkspaceMember add(BStr bs1, BStr bs2, BStr bs3, Variant v)
     {
       SharedWorkspaceMemberImpl sharedWorkspaceMemberImpl = new SharedWorkspaceMemberImpl();
       // Slot 12 in the interface's virtual table is AddMember; every method here calls by slot
@@ -89,7 +89,7 @@ namespace excel.office.impl
     [MethodImpl(MethodImplOptions.NoInlining)]
     [ThrowsAttribute(new String[]{"com.jniwrapper.win32.com.ComException"})]
     [LineNumberTableAttribute(new Byte[]{30, 102, 255, 54, 75})]
-    public virtual SharedWorkspaceMember AddMember(BStr bs1, BStr bs2, BStr bs3)
+    public virtual SharedWorkspaceMember add(BStr bs1, BStr bs2, BStr bs3)
     {
       SharedWorkspaceMemberImpl sharedWorkspaceMemberImpl = new SharedWorkspaceMemberImpl();
       int index = 12;

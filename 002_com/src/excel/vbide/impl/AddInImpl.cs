@@ -108,7 +108,7 @@ namespace excel.vbide.impl {
         public virtual VBE getVBE() {
             VBE result;
             invokeStandardVirtualMethod(9, 2, new com.jniwrapper.Parameter[] {
-                ((object)(result = new global::excel.vbide.impl.VBEImpl())) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
+                ((object)(result = new global::excel.vbide.impl.VBEImpl())) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)(object)result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
             }
             );
             return result;
@@ -124,7 +124,7 @@ namespace excel.vbide.impl {
         public virtual _AddIns getCollection() {
             _AddIns result;
             invokeStandardVirtualMethod(10, 2, new com.jniwrapper.Parameter[] {
-                ((object)(result = new global::excel.vbide.impl._AddInsImpl())) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
+                ((object)(result = new global::excel.vbide.impl._AddInsImpl())) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)(object)result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
             }
             );
             return result;
@@ -202,7 +202,7 @@ namespace excel.vbide.impl {
         public virtual com.jniwrapper.win32.automation.IDispatch getObject() {
             com.jniwrapper.win32.automation.IDispatch result;
             invokeStandardVirtualMethod(15, 2, new com.jniwrapper.Parameter[] {
-                ((object)(result = new com.jniwrapper.win32.automation.impl.IDispatchImpl())) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
+                ((object)(result = new com.jniwrapper.win32.automation.impl.IDispatchImpl())) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)(object)result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
             }
             );
             return result;

@@ -79,7 +79,7 @@ namespace excel.vbide.impl {
             _ReferencesEvents result;
             invokeStandardVirtualMethod(7, 2, new com.jniwrapper.Parameter[] {
                 vbp != null ? (com.jniwrapper.Parameter)(object)vbp : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL,
-                ((object)(result = new global::excel.vbide.impl._ReferencesEventsImpl())) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
+                ((object)(result = new global::excel.vbide.impl._ReferencesEventsImpl())) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)(object)result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
             }
             );
             return result;
@@ -96,7 +96,7 @@ namespace excel.vbide.impl {
             _CommandBarControlEvents result;
             invokeStandardVirtualMethod(8, 2, new com.jniwrapper.Parameter[] {
                 id != null ? (com.jniwrapper.Parameter)(object)id : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL,
-                ((object)(result = new global::excel.vbide.impl._CommandBarControlEventsImpl())) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer(result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
+                ((object)(result = new global::excel.vbide.impl._CommandBarControlEventsImpl())) != null ? (com.jniwrapper.Parameter)new com.jniwrapper.Pointer((com.jniwrapper.Parameter)(object)result) : com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL
             }
             );
             return result;

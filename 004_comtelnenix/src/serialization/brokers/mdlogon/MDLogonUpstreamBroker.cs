@@ -16,7 +16,7 @@ namespace com.telnenix.serialization.brokers.mdlogon
         }
 
         public virtual serializers.FrameworkBeanSerializer getSerializer(Cerealizable msg) {
-          int command = msg.getHeader().getInt(constants.BrokerConst.WHAT_COMMAND);
+          int command = msg.getHeader().getInt(constants.BrokerConst.HDR_MSG_ID);
           // Commands 2, 4 and 202 share the request serializer. Any other value is logged and
           // yields null, so callers must check the result.
           switch(command) {

@@ -83,8 +83,8 @@ namespace com.telnenix.serialization.brokers.pmd40 {
         public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg) {
             // The source is read before the switch so that any case can pass it on. A serializer's
             // server type stays as last set, because the same instance serves every message.
-            int num = msg.getHeader().getInt(BrokerConst.MESSAGE_SOURCE);
-            int i = msg.getHeader().getInt(BrokerConst.MESSAGE_TYPE);
+            int num = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+            int i = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
             // The switch uses this copy, while the error log reports i. Both hold the same value.
             int type = i;
             // Each case pairs one wire type with one serializer. A new type needs a field, a

@@ -230,13 +230,13 @@ namespace com.telnenix.serialization.brokers.pmd40
         {
             // The gateway id is read as the server type and passed to the serializers that accept
             // it, so one shared instance is retargeted on every call.
-            int serverType = msg.getHeader().getInt(BrokerConst.GATEWAY_ID);
-            int command = msg.getHeader().getInt(BrokerConst.COMMAND);
-            Cerealizable.MessageType messageType = (Cerealizable.MessageType)msg.getHeader().getObject(BrokerConst.MESSAGE_TYPE);
+            int serverType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+            int command = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
+            Cerealizable.MessageType messageType = (Cerealizable.MessageType)msg.getHeader().getObject(BrokerConst.HDR_MSG_TYPE);
 
             // Admin messages are routed by command number; any other message type only has the
             // PARS update case below.
-            if (messageType == Cerealizable.MessageType.ADM)
+            if (messageType == Cerealizable.MessageType.RESPONSE)
             {
                 switch (command)
                 {

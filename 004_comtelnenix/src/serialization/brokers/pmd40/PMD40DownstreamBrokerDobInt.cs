@@ -144,8 +144,8 @@ namespace com.telnenix.serialization.brokers.pmd40
 			// VENUE_ID is read for every message, but only some branches use it. Depth-of-book
 			// responses receive it as a broker key, while admin, auth and parser responses receive
 			// it as a server type.
-			int num = msg.getHeader().getInt(BrokerConst.VENUE_ID);
-			int int1 = msg.getHeader().getInt(BrokerConst.MESSAGE_TYPE);
+			int num = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+			int int1 = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			switch (int1)
 			{
 			// Because each serializer is shared, its broker key or server type is overwritten on

@@ -93,14 +93,14 @@ namespace com.telnenix.serialization.brokers.pmd40
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
 		{
-			int num = msg.getHeader().getInt(BrokerConst.MESSAGE_TYPE);
+			int num = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			// This cast assumes the header stores a MessageType under MESSAGE_DELIVERY_SOURCE. If
 			// the entry is missing, the comparisons below all fail and the message is logged as
 			// unknown.
-			Cerealizable.MessageType messageType = (Cerealizable.MessageType)msg.getHeader().getObject(BrokerConst.MESSAGE_DELIVERY_SOURCE);
+			Cerealizable.MessageType messageType = (Cerealizable.MessageType)msg.getHeader().getObject(BrokerConst.HDR_MSG_TYPE);
 			// Request/response traffic is routed only when it arrived as a write response. The
 			// same type numbers arriving through any other source are not matched here.
-			if (messageType == Cerealizable.MessageType.WRITE_RESPONSE)
+			if (messageType == Cerealizable.MessageType.RESPONSE)
 			{
 				switch (num)
 				{
@@ -143,7 +143,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 			// The only published update handled is type 24, which decodes subscription updates.
 			// Any other publish type, or type 24 arriving as a write response, falls through to
 			// the error path.
-			if (messageType == Cerealizable.MessageType.PUBLISH_UPDATE && num == 24)
+			if (messageType == Cerealizable.MessageType.UPDATE && num == 24)
 			{
 				return subscribeUpdateSerializer;
 			}

@@ -34,7 +34,7 @@ namespace com.telnenix.serialization.brokers.pmd40 {
         public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg) {
             // Only the type header is read. The source is ignored, and no server type is set on
             // the serializer.
-            int i = msg.getHeader().getInt(BrokerConst.MESSAGE_TYPE);
+            int i = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
             switch (i) {
             case 100701:
                 return fixInStatusResponseSerializer;

@@ -39,7 +39,7 @@ namespace com.telnenix.serialization.brokers.pmd40 {
         [LineNumberTable(new byte[] { 159, 171, 145, 186, 135, 231, 70, 106, 63, 0, 133 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg) {
-            int i = msg.getHeader().getInt(BrokerConst.MESSAGE_TYPE);
+            int i = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
             switch (i) {
             case 2601:
                 return subscribeSymbolResponse;

@@ -26,7 +26,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 		/// </summary>
 		public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
 		{
-			int msgcode = msg.getHeader().getInt(BrokerConst.MSGCODE);
+			int msgcode = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			switch (msgcode)
 			{
 				case 3501:

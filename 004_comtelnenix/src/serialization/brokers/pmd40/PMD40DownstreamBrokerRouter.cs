@@ -114,8 +114,8 @@ namespace com.telnenix.serialization.brokers.pmd40
 		{
 			// The server type is read for every message, even though only some cases use it. The
 			// header must carry both SERVER_TYPE and MSGCODE.
-			int serverType = msg.getHeader().getInt(BrokerConst.SERVER_TYPE);
-			int msgcode = msg.getHeader().getInt(BrokerConst.MSGCODE);
+			int serverType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+			int msgcode = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			// Case order has no effect. Each code appears only once, so adding a code means adding
 			// a new case label, not reordering.
 			switch (msgcode)

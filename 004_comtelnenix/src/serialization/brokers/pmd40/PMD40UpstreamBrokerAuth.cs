@@ -183,8 +183,8 @@ namespace com.telnenix.serialization.brokers.pmd40
 		{
 			// The message type is read for every message but only passed on to serializers that
 			// take a server type; the subtype alone picks the serializer.
-			int messageType = msg.getHeader().getInt(BrokerConst.MSG_TYPE);
-			int messageSubtype = msg.getHeader().getInt(BrokerConst.MSG_SUBTYPE);
+			int messageType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+			int messageSubtype = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			switch (messageSubtype)
 			{
 			// Subtypes 2, 4 and 202 all use the logon serializer.

@@ -32,7 +32,7 @@ namespace com.telnenix.serialization.brokers.pmd40
         /// <returns>Object that can serialize correctly.</returns>
         public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
         {
-            int message = msg.getHeader().getInt(BrokerConst.COMMAND);
+            int message = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 
             // Only command 100700 is handled; anything else is logged and gets null.
             switch (message)

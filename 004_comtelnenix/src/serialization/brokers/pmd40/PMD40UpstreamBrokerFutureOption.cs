@@ -34,8 +34,8 @@ namespace com.telnenix.serialization.brokers.pmd40
         public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
         {
             // Read alongside the block id, but no case here passes it on.
-            int serverType = msg.getHeader().getInt(BrokerConst.BLK_PMD_SERVERTYPE);
-            int currentBlockId = msg.getHeader().getInt(BrokerConst.BLK_PMD_CURRENTID);
+            int serverType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+            int currentBlockId = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
             switch (currentBlockId)
             {
                 case 2601:

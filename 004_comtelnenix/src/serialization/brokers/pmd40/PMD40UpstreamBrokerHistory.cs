@@ -23,8 +23,8 @@ namespace com.telnenix.serialization.brokers.pmd40
 			global::com.telnenix.serialization.serializers.FrameworkBeanSerializer result;
 			// Read before the switch for every message, but only the admin cases that call
 			// setServerType use it; every other case ignores it.
-			int serverType = msg.getHeader().getInt(constants.BrokerConst.SERVER_TYPE);
-			int messageType = msg.getHeader().getInt(constants.BrokerConst.MESSAGE_TYPE);
+			int serverType = msg.getHeader().getInt(constants.BrokerConst.HDR_SOURCE_ADDR);
+			int messageType = msg.getHeader().getInt(constants.BrokerConst.HDR_MSG_ID);
 			switch (messageType)
 			{
 			case 4200:

@@ -17,7 +17,7 @@ namespace com.telnenix.serialization.brokers.pmd40
         public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
         {
             // No serializer exists for this broker, so every command is logged as unmatched.
-            int message = msg.getHeader().getInt(BrokerConst.COMMAND);
+            int message = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 
 			Logger.getLogger("Protocol")
                 .error("Unable to locate a serializer for message: " + message + ". " +

@@ -74,8 +74,8 @@ namespace com.telnenix.serialization.brokers.pmd40
 		{
 			// The header's req_rspGroup value is read for every message, but only some admin cases
 			// pass it on to their serializer as the server type.
-			var id = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.req_rspGroup);
-			var messageId = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.messageType);
+			var id = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_SOURCE_ADDR);
+			var messageId = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID);
 			switch (messageId)
 			{
 				/* admin */
@@ -291,7 +291,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 		/// </summary>
 		public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
 		{
-			var messageId = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.messageType);
+			var messageId = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID);
 			switch (messageId)
 			{
 				case 2110:
@@ -435,7 +435,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 
 		public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
 		{
-			var messageId = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.messageType);
+			var messageId = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID);
 			switch (messageId)
 			{
 				case 2603:
@@ -472,7 +472,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 			// The cast fails if the header holds a packetType that is not a
 			// Cerealizable.MessageType. A missing value casts to null and falls through to the
 			// logged null return.
-			var type = (Cerealizable.MessageType)pktMsg.getHeader().getObject(com.telnenix.serialization.constants.BrokerConst.packetType);
+			var type = (Cerealizable.MessageType)pktMsg.getHeader().getObject(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_TYPE);
 			// Only RESPONSE and UPDATE packets are supported. Any other MessageType value reaches
 			// the error log.
 			if (type == Cerealizable.MessageType.RESPONSE)
@@ -511,7 +511,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 		{
 			// Only messageType is read. Unlike PMD40UpstreamBrokerNews, no server type is passed
 			// to these serializers.
-			var messageId = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.messageType);
+			var messageId = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID);
 			switch (messageId)
 			{
 				case 5201:

@@ -162,10 +162,10 @@ namespace com.telnenix.serialization.brokers.pmd40
 			// The server type is read for every message, but only some cases use it. Reading it
 			// first means a header without this field affects every block id, not only the cases
 			// that pass it on.
-			int serverType = msg.getHeader().getInt(BrokerConst.BLK_PMD_SERVERTYPE);
+			int serverType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
 			// The block id decides the serializer. Two ids mapping to the same field would share
 			// one instance and any server type set on it.
-			int currentBlockId = msg.getHeader().getInt(BrokerConst.BLK_PMD_CURRENTID);
+			int currentBlockId = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
             switch (currentBlockId)
             {
                 // Start and stop requests for the CAN channels come in pairs of adjacent ids. Here

@@ -6,7 +6,8 @@ namespace java.nio.charset
 {
     public class Charset : global::java.lang.Object
     {
-        private static readonly Charset defaultCs = new Charset("UTF-8", new UTF8Encoding(false));
+        // The platform default of Java on Windows, where the add-in runs.
+        private static readonly Charset defaultCs = new Charset("windows-1252", SafeEncoding(1252));
 
         private readonly string canonicalName;
         internal readonly Encoding encoding;

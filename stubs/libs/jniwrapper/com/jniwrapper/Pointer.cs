@@ -104,6 +104,17 @@ namespace com.jniwrapper
 			throw NativeAccess.unavailable("read memory at 0x" + handle.ToString("X"));
 		}
 
+		/// <summary>
+		/// The pointer side of binding a parameter to a call buffer (see DefaultIOPerformer.doIO):
+		/// true when nothing more is needed because the parameter already lives at that offset of that
+		/// buffer. A pointee held in native memory would be taken over here; there is none in this
+		/// stand-in, so otherwise false and the caller binds the parameter itself.
+		/// </summary>
+		public static bool a(Parameter p, DataBuffer db, int offset)
+		{
+			return p.getDataBuffer() == db && p.getDataBufferOffset() == offset;
+		}
+
 		// Copies a block of native memory into the referenced object: no native memory here.
 		protected internal virtual void a(long address, int length)
 		{
@@ -166,11 +177,16 @@ namespace com.jniwrapper
 			public static void ably() { }
 			public Void() : base(new SingleValueBuffer(), 0) { }
 			public Void(long value) : this() { this.value = value; }
+			/// <summary>A copy of another void pointer's address.</summary>
+			public Void(Void that) : this(that.getValue()) { }
 
 			public virtual long getValue() { return value; }
 			public virtual void setValue(long v) { value = v; }
 			public virtual bool isNull() { return value == 0L; }
 			public virtual void setNull() { value = 0L; }
+			/// <summary>The native function at this address.</summary>
+			public virtual Function asFunction() { return new Function("function at 0x" + value.ToString("X"), value); }
+
 			/// <summary>Makes the target point at this address (see Pointer.castTo).</summary>
 			public virtual void castTo(Parameter target) { castAddressTo(value, target); }
 

@@ -84,6 +84,14 @@ namespace com.jniwrapper
 			read(new ByteArrayBuffer(b), 0, false);
 		}
 
+		/// <summary>Same, for a source held as a plain parameter: its bytes are read into this structure.</summary>
+		protected internal virtual void initFrom(Parameter that)
+		{
+			byte[] b = new byte[that.getLength()];
+			that.write(new ByteArrayBuffer(b), 0, false);
+			read(new ByteArrayBuffer(b), 0, false);
+		}
+
 		public virtual Parameter[] getMembers() { return members; }
 		public virtual Parameter getMember(int i) { return members[i]; }
 		public virtual int getMembersCount() { return members.Length; }

@@ -1,6 +1,7 @@
 using System.Collections;
 using com.jniwrapper;
 using com.jniwrapper.win32.system;
+using com.jniwrapper.win32.ole.types;
 namespace com.jniwrapper.win32.gdi
 {
 	/// <summary> Structure DEVMODE wrapper. Not all platforms supported Windows NT 4.0, Windows 95 and greater.

@@ -38,7 +38,7 @@ namespace com.jniwrapper.win32.shell
 				this.windowProc._timerRuning = false;
 			}
 
-			global::java.awt.Point cursorPosition = global::com.jniwrapper.win32.gdi.Cursor.getCursorPosition();
+			global::com.jniwrapper.win32.Point cursorPosition = global::com.jniwrapper.win32.gdi.Cursor.getCursorPosition();
 			int x = ByteCodeHelper.d2i(cursorPosition.getX());
 			int y = ByteCodeHelper.d2i(cursorPosition.getY());
 			if ((object)this.windowProc._handler != null) 

@@ -38,7 +38,7 @@ namespace com.jniwrapper.win32.system
 			{
 				_block = new ProcessHeapEntry.Block();
 				_region = new ProcessHeapEntry.Region();
-				base.init(new Parameter[]{_block, _region});
+				base.InitMembers(new Parameter[]{_block, _region});
 			}
 		}
 		

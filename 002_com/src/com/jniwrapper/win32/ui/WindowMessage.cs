@@ -60,7 +60,7 @@ namespace com.jniwrapper.win32.ui
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] { 11, 107, 127, 41})]
         public override string toString()
         {
-            java.lang.StringBuffer buf = new java.lang.StringBuffer((object) ("WindowMessage: ["));
+            java.lang.StringBuffer buf = new java.lang.StringBuffer("WindowMessage: [");
             buf.append((object) ("MSG=")).append(_msg).append((object) ("; WPARAM=")).append(_wParam).append((object) ("; LPARAM=")).append(_lParam).append((object) (']'));
             return buf.toString();
         }

@@ -7,7 +7,6 @@ namespace com.jniwrapper.win32.winhttp
 {
 	using System;
 
-	using BoolParameter = global::com.jniwrapper.BoolParameter;
 	using Function = global::com.jniwrapper.Function;
 	using IntBool = global::com.jniwrapper.IntBool;
 	using Parameter = global::com.jniwrapper.Parameter;
@@ -15,9 +14,7 @@ namespace com.jniwrapper.win32.winhttp
 	using Str = global::com.jniwrapper.Str;
 	using Structure = global::com.jniwrapper.Structure;
 	using UInt32 = global::com.jniwrapper.UInt32;
-	using UInt32Parameter = global::com.jniwrapper.UInt32Parameter;
 	using WideString = global::com.jniwrapper.WideString;
-	using Win32Library = global::com.jniwrapper.win32.Win32Library;
 	using LastError = global::com.jniwrapper.win32.LastError;
 
 	/// <summary>

@@ -6,7 +6,6 @@ using com.jniwrapper.win32.winhttp;
 namespace com.jniwrapper.win32.winhttp
 {
 	using System;
-	using BoolParameter = global::com.jniwrapper.BoolParameter;
 	using Function = global::com.jniwrapper.Function;
 	using IntBool = global::com.jniwrapper.IntBool;
 	using Library = global::com.jniwrapper.Library;
@@ -14,9 +13,7 @@ namespace com.jniwrapper.win32.winhttp
 	using Pointer = global::com.jniwrapper.Pointer;
 	using Str = global::com.jniwrapper.Str;
 	using UInt32 = global::com.jniwrapper.UInt32;
-	using UInt32Parameter = global::com.jniwrapper.UInt32Parameter;
 	using WideString = global::com.jniwrapper.WideString;
-	using Win32Library = global::com.jniwrapper.win32.Win32Library;
 	using LastError = global::com.jniwrapper.win32.LastError;
 
 	/// <summary>

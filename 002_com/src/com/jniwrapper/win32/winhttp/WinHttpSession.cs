@@ -7,10 +7,8 @@ namespace com.jniwrapper.win32.winhttp
 {
 	using System;
 	using UInt32 = global::com.jniwrapper.UInt32;
-	using UInt32Parameter = global::com.jniwrapper.UInt32Parameter;
 	using WideString = global::com.jniwrapper.WideString;
 
-	using Win32Library = global::com.jniwrapper.win32.Win32Library;
 	using LastError = global::com.jniwrapper.win32.LastError;
 
 	/// <summary>

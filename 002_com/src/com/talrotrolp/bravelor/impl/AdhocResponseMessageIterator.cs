@@ -15,6 +15,11 @@ namespace com.talrotrolp.bravelor.impl
 	[SourceFileAttribute("AdhocResponseMessageIterator.java")]
 	public class AdhocResponseMessageIterator : java.lang.Object, IMessageIterator
 	{
+		// Class initialisation hook called before a copy is made.
+		public static void NoOperation()
+		{
+		}
+
 		[ModifiersAttribute(Modifiers.Private | Modifiers.Final | Modifiers.Static)]
 		private static Logger logger;
 		private bool valid;

@@ -13,6 +13,11 @@ namespace com.talrotrolp.bravelor.impl
     /// </summary>
     public class ApiClientSessionNegotiator
     {
+        // Class initialisation hook called by ClientSessionFactory before the first negotiator is built.
+        public static void InitStatics()
+        {
+        }
+
         #region constructor
 
         /// <summary>

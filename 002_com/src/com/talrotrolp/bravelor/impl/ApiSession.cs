@@ -361,7 +361,7 @@ namespace com.talrotrolp.bravelor.impl
 
             IChannel.WriteResult result = this.channel.Write(this.EncodeMessage(prolog), null);
 
-            logger.log(Level.FINEST, "KeepAlive Response write status: %1$s", result.toString());
+            logger.log(Level.FINEST, "KeepAlive Response write status: %1$s", result.ToString());
         }
 
         public virtual IChannel GetChannel()
@@ -518,7 +518,7 @@ namespace com.talrotrolp.bravelor.impl
             {
                 AliveMessage message = new AliveMessage();
                 IChannel.WriteResult status = this.channel.Write(this.EncodeMessage(message), null);
-                logger.log(Level.FINE, "keep-alive write status: %1$s", status.toString());
+                logger.log(Level.FINE, "keep-alive write status: %1$s", status.ToString());
             }
             long next = java.lang.System.currentTimeMillis() + this.heartbeatInterval * 1000;
             lock (this)

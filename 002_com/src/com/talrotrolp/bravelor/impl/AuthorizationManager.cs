@@ -2,6 +2,11 @@ namespace com.talrotrolp.bravelor.impl
 {
 	public partial class AuthorizationManager : global::java.lang.Object
 	{
+		// Class initialisation hook called by SessionImpl before the manager is built.
+		public static void InitializeClass()
+		{
+		}
+
 		private static Name requestFailureName;
 
 		private static Name tokenName;
@@ -960,6 +965,88 @@ namespace com.talrotrolp.bravelor.impl
 			return AdminEventsUtil.GetAdminSchema().GetOwner();
 		}
 
+		// Accessors for the manager's nested request, state and queue classes.
+		internal static java.util.concurrent.locks.ReentrantLock AccessLock(AuthorizationManager owner)
+		{
+			return owner.sync;
+		}
+
+		internal static java.util.logging.Logger AccessLogger(AuthorizationManager owner)
+		{
+			return owner.log;
+		}
+
+		internal static IPlatformProxy AccessPlatformProxy(AuthorizationManager owner)
+		{
+			return owner.platformProxy;
+		}
+
+		internal static IRequestProvider AccessRequestProvider(AuthorizationManager owner)
+		{
+			return owner.requestProvider;
+		}
+
+		internal static AuthorizationManager.RequestQueue AccessRequestQueue(AuthorizationManager owner)
+		{
+			return owner.requestQueue;
+		}
+
+		internal static AuthorizationManager.AuthStateTable AccessStateTable(AuthorizationManager owner)
+		{
+			return owner.stateTable;
+		}
+
+		internal static java.util.Map AccessPendingClones(AuthorizationManager owner)
+		{
+			return owner.pendingClones;
+		}
+
+		internal static EventDispatcher3 AccessDispatcher(AuthorizationManager owner)
+		{
+			return owner.dispatcher;
+		}
+
+		internal static bool AccessDeliverFinalResponse(AuthorizationManager owner)
+		{
+			return owner.deliverFinalResponse;
+		}
+
+		internal static void AccessDeliverEvent(AuthorizationManager owner, EventBase evt, ICorrelationCallback eventHandler)
+		{
+			owner.DeliverEvent(evt, eventHandler);
+		}
+
+		internal static void AccessCompleteRequest(AuthorizationManager owner, AuthorizationManager.IAuthRequest request)
+		{
+			owner.CompleteRequest(request);
+		}
+
+		internal static void AccessSendQueuedRequest(AuthorizationManager owner, AuthorizationManager.PendingRequest2 next, AuthorizationManager.AuthRequest failed)
+		{
+			owner.SendQueuedRequest(next, failed);
+		}
+
+		internal static SchemaImpl AccessSchema()
+		{
+			return AuthorizationManager.GetSchema();
+		}
+
+		internal static Name AccessTokenName()
+		{
+			return AuthorizationManager.tokenName;
+		}
+
+		internal static Name AccessRequestFailureName()
+		{
+			return AuthorizationManager.requestFailureName;
+		}
+
+		/// <summary>Same as CancelAuthorization (the name the session's cancel listener calls).</summary>
+		public virtual void b(CorrelationID cid) 
+		{
+			this.CancelAuthorization(cid);
+		}
+
 		// Accessor for AuthorizationLease: the manager's lock.
 		internal static java.util.concurrent.locks.Lock b(AuthorizationManager owner) 
 		{
@@ -1044,6 +1131,11 @@ namespace com.talrotrolp.bravelor.impl
 			public CorrelationID GetCorrelationId() 
 			{
 				return this.correlationId;
+			}
+
+			internal static CorrelationID AccessCorrelationId(AuthorizationManager.PendingRequest2 request)
+			{
+				return request.correlationId;
 			}
 		}
 
@@ -1148,7 +1240,7 @@ namespace com.talrotrolp.bravelor.impl
 				return found;
 			}
 
-			private AuthState() 
+			internal AuthState() 
 			{
 				this.identity = null;
 				this.responseData = null;
@@ -1187,7 +1279,7 @@ namespace com.talrotrolp.bravelor.impl
 				AuthorizationManager.AuthState state = (AuthorizationManager.AuthState)(object)this.statesByIdentity.get((object)identity);
 				if ((object)state == null)
 				{
-					state = new AuthorizationManager.AuthState((AuthorizationManager.OperationStatusMap)null);
+					state = new AuthorizationManager.AuthState();
 					state.SetIdentity(identity);
 					this.statesByIdentity.put((object)identity, (object)state);
 				}
@@ -1306,6 +1398,11 @@ namespace com.talrotrolp.bravelor.impl
 
 				return null;
 			}
+
+			internal static java.util.Map AccessStatesByCorrelationId(AuthorizationManager.AuthStateTable table)
+			{
+				return table.statesByCorrelationId;
+			}
 		}
 
 		/// <summary>
@@ -1382,7 +1479,7 @@ namespace com.talrotrolp.bravelor.impl
 				AddressStackOption address = new AddressStackOption(5);
 				// Auth id 0 goes in the low word. The server echoes this address back, which
 				// HandleAuthorizationUpdate parses.
-				address.AddEntry(0, AuthorizationManager.CombineIds(identity.GetUserId().intValue(), 0));
+				address.AddEntry(0, AuthorizationManager.Combine(identity.GetUserId().intValue(), 0));
 				this.Message.AddElement((MessageOption)address);
 				int timeout = this.Operation.GetTimeout();
 				if (timeout != 0)
@@ -1913,7 +2010,7 @@ namespace com.talrotrolp.bravelor.impl
 					MessageImpl revocation = new MessageImpl(message, AuthorizationManager.PendingRequest2.AccessCorrelationId(request), timestamp.longValue());
 					EventBase evt = EventFactory.CreateSingleMessageEvent(Event.EventType.AuthorizationStatus, revocation);
 					LoggingHelper.LogEventMessages(this.context.Service.GetDiagnostics(), evt);
-					if (!AssertionsDisabled && !evt.iterator().hasNext())
+					if (!AssertionsDisabled && !evt.messageIterator().hasNext())
 					{
 						throw new java.lang.AssertionError();
 					}
@@ -2139,7 +2236,7 @@ namespace com.talrotrolp.bravelor.impl
 				prolog.SetStatusFlags((short)16);
 				prolog.SetPayloadLength(length);
 				AddressStackOption address = new AddressStackOption(5);
-				address.AddEntry(0, AuthorizationManager.CombineIds(this.context.Identity.GetUserId().intValue(), 0));
+				address.AddEntry(0, AuthorizationManager.Combine(this.context.Identity.GetUserId().intValue(), 0));
 				prolog.AddElement((MessageOption)address);
 				AuthorizationManager.AccessPlatformProxy(this.Owner).SendRequest(AuthorizationManager.AccessPlatformProxy(this.Owner).GetCurrentRequest(), prolog, payloads, (UserHandleImpl)null, (IPlatformProxy.IResponseHandler)null, IPlatformConnection.RegisterRequestMode.NoRegisterRequestValue, connection);
 			}
@@ -2499,6 +2596,11 @@ namespace com.talrotrolp.bravelor.impl
 						AuthorizationManager.AccessLock(this.Owner.Owner).unlock();
 					}
 				}
+			}
+
+			internal static AuthorizationManager.AuthRequest AccessContext(AuthorizationManager.V3AuthRequest request)
+			{
+				return request.context;
 			}
 		}
 

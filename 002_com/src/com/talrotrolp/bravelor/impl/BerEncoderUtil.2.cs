@@ -291,6 +291,36 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			return this.EncodeString(value, info);
 		}
+
+		int IBerValueEncoder.c(bool value, AttributeInfo info)
+		{
+			return this.EncodeBool(value, info);
+		}
+
+		int IBerValueEncoder.c(long value, AttributeInfo info)
+		{
+			return this.EncodeInt64(value, info);
+		}
+
+		int IBerValueEncoder.c(float value, AttributeInfo info)
+		{
+			return this.EncodeSingle(value, info);
+		}
+
+		int IBerValueEncoder.c(double value, AttributeInfo info)
+		{
+			return this.EncodeDouble(value, info);
+		}
+
+		int IBerValueEncoder.c(byte[] value, AttributeInfo info)
+		{
+			return this.EncodeBytes(value, info);
+		}
+
+		int IBerValueEncoder.c(Datetime value, AttributeInfo info)
+		{
+			return this.EncodeDatetime(value, info);
+		}
 	}
 	
 	/// <summary>

@@ -87,7 +87,7 @@ namespace com.talrotrolp.bravelor.impl
 
     [LineNumberTable(new byte[] { 163, 2, 135, 131, 162, 103, 105, 104, 136, 210, 139, 134, 168, 136, 134 }), MethodImpl(MethodImplOptions.NoInlining)]
     [Throws(new string[] { "java.io.IOException" })]
-    public static int EncodeContainer(ByteBufferOutputStream stream, bI value, int tagClass, AttributeInfo info)
+    public static int EncodeContainer(ByteBufferOutputStream stream, BerAttribute value, int tagClass, AttributeInfo info)
     {
       int tagNumber = info.Id();
 

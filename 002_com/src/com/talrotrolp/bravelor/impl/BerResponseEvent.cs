@@ -482,6 +482,11 @@ namespace com.talrotrolp.bravelor.impl {
 
         public override void Attach(ProbeStrategy.ProbeBatch batch, j.util.TreeSet connections, int serviceCode) {}
 
+        // Accessor for the probe step's start handler: the probe timer of a service code fired.
+        internal static void DispatchProbeTimer(RequestProbeStrategy strategy, ProbeStrategy.ProbeBatch batch, int serviceCode) {
+            strategy.OnProbeTimer(batch, serviceCode);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void DispatchProbeResponse(RequestProbeStrategy strategy, ProbeStrategy.ProbeBatch batch, MessageProlog prolog, j.nio.ByteBuffer data, int serviceCode, RequestProvider.RequestId requestId, PrioritizedItem connection) {
             strategy.HandleProbeResponse(batch, prolog, data, serviceCode, requestId, connection);

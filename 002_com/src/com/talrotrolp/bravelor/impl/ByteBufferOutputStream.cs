@@ -40,7 +40,7 @@ namespace com.talrotrolp.bravelor.impl
 				103,
 				103
 			})]
-			private WriteMarker(ByteBufferOutputStream owner)
+			internal WriteMarker(ByteBufferOutputStream owner)
 			{
 				this.owner = owner;
 				this.valid = false;
@@ -58,6 +58,27 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				return this.pos + this.add2Pos >= endPosition;
 			}
+			// Readers of the marker for ByteBufferOutputStream, next to its setters below.
+			internal static bool IsMarkerSet(WriteMarker marker)
+			{
+				return marker.valid;
+			}
+
+			internal static int GetMarkerBuffer(WriteMarker marker)
+			{
+				return marker.bufIdx;
+			}
+
+			internal static int GetMarkerPosition(WriteMarker marker)
+			{
+				return marker.pos;
+			}
+
+			internal static int GetMarkerWritten(WriteMarker marker)
+			{
+				return marker.bytesWritten;
+			}
+
 			[IKVM.Attributes.LineNumberTable((ushort)26)]
 			internal static int SetMarkerBuffer(WriteMarker marker, int value)
 			{
@@ -665,7 +686,7 @@ namespace com.talrotrolp.bravelor.impl
 			this.isValid = true;
 			this.bytesWritten = 0;
 			// A fresh marker is unset, and WriteIntAtMarker fails until ReserveSpace is called.
-			this.marker = new ByteBufferOutputStream.WriteMarker(this, null);
+			this.marker = new ByteBufferOutputStream.WriteMarker(this);
 		}
 		[IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
 		[IKVM.Attributes.LineNumberTable(new byte[]

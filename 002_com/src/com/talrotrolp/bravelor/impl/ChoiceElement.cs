@@ -26,6 +26,14 @@ namespace com.talrotrolp.bravelor.impl
 		{
 		}
 
+		/// <summary>A new choice of the definition, with nothing selected.</summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ChoiceElement(ElementDefinition definition, bool flag) : base(definition, flag)
+		{
+			this.selectedChild = null;
+			this.selectionIsNull = true;
+		}
+
 		[LineNumberTable(new byte[]
 		{
 			159,

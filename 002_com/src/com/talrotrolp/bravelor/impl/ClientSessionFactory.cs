@@ -161,15 +161,15 @@ namespace com.talrotrolp.bravelor.impl
             {
                 // Removal happens first, under the same lock used when adding, whatever the
                 // outcome.
-                lock (ClientSessionFactory.GetNegotiators(factory))
+                lock (factory.negotiators)
                 {
-                    ClientSessionFactory.GetNegotiators(factory).remove(negotiator);
+                    factory.negotiators.remove(negotiator);
                 }
                 if (result == ApiClientSessionNegotiator.NegotiationResult.SuccessResult)
                 {
                     // A session is opened on the negotiated channel only on success; every other
                     // result reports a negotiation error with no session.
-                    ApiSession session = ClientSessionFactory.GetSessionContext(factory).a(negotiator.GetChannel(), info);
+                    ApiSession session = factory.context.CreateSession(negotiator.GetChannel(), info);
                     statusHandler.HandleStatus(ISessionFactory.SessionStatus.SuccessValue, session);
                     return;
                 }

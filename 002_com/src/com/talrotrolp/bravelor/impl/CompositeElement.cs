@@ -84,7 +84,16 @@ namespace com.talrotrolp.bravelor.impl
 		/// in the same storage mode as the source. A null source yields a null copy whose child
 		/// collections are left unset.
 		/// </summary>
-		public CompositeElement(CompositeElement ab) : base(ab.dx, ab.dw)
+		/// <summary>
+		/// A new record of the definition, null until a child is asked for; children are kept by
+		/// schema index.
+		/// </summary>
+		public CompositeElement(ElementDefinition definition, bool flag) : base(definition, flag)
+		{
+			this.isNullValue = true;
+			this.useIdMap = false;
+		}
+		public CompositeElement(CompositeElement ab) : base(ab.dw, ab.dx)
 		{
 			this.isNullValue = ab.isNullValue;
 			this.useIdMap = ab.useIdMap;

@@ -11,7 +11,7 @@ namespace com.talrotrolp.bravelor.impl
 {
 	[Implements(new string[] { "com.talrotrolp.bravelor.impl.bI" })]
 	[SourceFile("ElementImplArray.java")]
-	public partial class ElementArray : Element2, IElementArray, IElement
+	public partial class ElementArray : Element2, BerAttribute, IElement
 	{
 		[Signature("Ljava/util/ArrayList<Ljava/lang/Object;>;")]
 		private ArrayList values;
@@ -75,6 +75,16 @@ namespace com.talrotrolp.bravelor.impl
 		public override int numValues()
 		{
 			return values.size();
+		}
+
+		/// <summary>A new, empty array of the definition; no range is set, so every value is matched.</summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ElementArray(ElementDefinition definition, bool flag)
+			: base(definition, flag)
+		{
+			values = new ArrayList();
+			rangeStart = -1;
+			rangeEnd = -1;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1455,6 +1465,22 @@ namespace com.talrotrolp.bravelor.impl
 		object IElement.NewInstance()
 		{
 			return this.Duplicate();
+		}
+
+		// BerAttribute under the names its callers use.
+		java.util.ArrayList BerAttribute.ar()
+		{
+			return this.GetValues();
+		}
+
+		int BerAttribute.a(IBerUniversalEncoder encoder)
+		{
+			return this.MatchAll(encoder);
+		}
+
+		int BerAttribute.a(IArrayElementHandler reader)
+		{
+			return this.AppendFromReader(reader);
 		}
 	}
 }

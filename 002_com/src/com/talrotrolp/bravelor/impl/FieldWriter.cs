@@ -368,5 +368,35 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			return this.WriteString(value, info);
 		}
+
+		int IBerValueEncoder.c(bool value, AttributeInfo info)
+		{
+			return this.WriteBool(value, info);
+		}
+
+		int IBerValueEncoder.c(long value, AttributeInfo info)
+		{
+			return this.WriteLong(value, info);
+		}
+
+		int IBerValueEncoder.c(float value, AttributeInfo info)
+		{
+			return this.WriteFloat(value, info);
+		}
+
+		int IBerValueEncoder.c(double value, AttributeInfo info)
+		{
+			return this.WriteDouble(value, info);
+		}
+
+		int IBerValueEncoder.c(byte[] value, AttributeInfo info)
+		{
+			return this.WriteBytes(value, info);
+		}
+
+		int IBerValueEncoder.c(Datetime value, AttributeInfo info)
+		{
+			return this.WriteDatetime(value, info);
+		}
 	}
 }

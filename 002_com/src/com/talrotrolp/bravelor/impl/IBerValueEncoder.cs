@@ -11,5 +11,11 @@ namespace com.talrotrolp.bravelor.impl
 		int c(IElement value, AttributeInfo info);
 		int c(int value, AttributeInfo info);
 		int c(string value, AttributeInfo info);
+		int c(bool value, AttributeInfo info);
+		int c(long value, AttributeInfo info);
+		int c(float value, AttributeInfo info);
+		int c(double value, AttributeInfo info);
+		int c(byte[] value, AttributeInfo info);
+		int c(Datetime value, AttributeInfo info);
 	}
 }

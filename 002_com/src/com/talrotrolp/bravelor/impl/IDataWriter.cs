@@ -11,5 +11,10 @@ namespace com.talrotrolp.bravelor.impl
 		void b(IElement target, AttributeInfo info);
 		int b(int value, AttributeInfo info);
 		string b(string value, AttributeInfo info);
+		bool b(bool value, AttributeInfo info);
+		long b(long value, AttributeInfo info);
+		float b(float value, AttributeInfo info);
+		double b(double value, AttributeInfo info);
+		void b(Datetime value, AttributeInfo info);
 	}
 }

@@ -7,6 +7,6 @@ namespace com.talrotrolp.bravelor.impl
 	/// </summary>
 	public interface IResponse
 	{
-		void Close();
+		int Close();
 	}
 }

@@ -20,6 +20,10 @@ namespace com.talrotrolp.bravelor.impl
 		public static readonly global::com.talrotrolp.bravelor.Name DownloadTopic;
 		public static readonly global::com.talrotrolp.bravelor.Name DownloadUser;
 
+		public static global::com.talrotrolp.bravelor.Name ds => DownloadService;
+		public static global::com.talrotrolp.bravelor.Name dt => DownloadTopic;
+		public static global::com.talrotrolp.bravelor.Name du => DownloadUser;
+
 		[global::IKVM.Attributes.HideFromJava]
 		public static class __Fields
 		{
@@ -28,26 +32,26 @@ namespace com.talrotrolp.bravelor.impl
 			public static readonly global::com.talrotrolp.bravelor.Name DownloadUser = IServiceDownloader.DownloadUser;
 		}
 
-		global::com.talrotrolp.bravelor.impl.IElement FindByName(string name);
+		global::com.talrotrolp.bravelor.impl.IElement CreateServiceResolveRequest(string name);
 
 		/// <summary>
-		/// Wrap and Unwrap run in opposite directions: Wrap takes a ServiceDefinitionId and Unwrap
+		/// CreateDownloadRequest and ExtractResolveResult run in opposite directions: one takes a ServiceDefinitionId and the other
 		/// returns one.
 		/// </summary>
-		global::com.talrotrolp.bravelor.impl.IElement Wrap(global::com.talrotrolp.bravelor.impl.ServiceDefinitionId id);
+		global::com.talrotrolp.bravelor.impl.IElement CreateDownloadRequest(global::com.talrotrolp.bravelor.impl.ServiceDefinitionId id);
 
 		/// <summary>
 		/// Declared to throw java.io.IOException, which Java callers must handle.
 		/// </summary>
 		[global::IKVM.Attributes.Throws("java.io.IOException")]
-		global::com.talrotrolp.bravelor.impl.Element2 ReadMessage(global::com.talrotrolp.bravelor.impl.MessageProlog prolog, global::java.nio.ByteBuffer buffer);
+		global::com.talrotrolp.bravelor.impl.Element2 DecodeMessage(global::com.talrotrolp.bravelor.impl.MessageProlog prolog, global::java.nio.ByteBuffer buffer);
 
-		global::com.talrotrolp.bravelor.impl.ServiceDefinitionId Unwrap(global::com.talrotrolp.bravelor.impl.Element2 element);
+		global::com.talrotrolp.bravelor.impl.ServiceDefinitionId ExtractResolveResult(global::com.talrotrolp.bravelor.impl.Element2 element);
 
-		int WriteMessage(long id, global::com.talrotrolp.bravelor.impl.Element2 element);
+		int AppendChunk(long id, global::com.talrotrolp.bravelor.impl.Element2 element);
 
-		void Release(long id);
+		void DiscardChunks(long id);
 
-		global::com.talrotrolp.bravelor.impl.ServiceDefinitionStore Lookup(long id);
+		global::com.talrotrolp.bravelor.impl.ServiceDefinitionStore AssembleSchema(long id);
 	}
 }

@@ -10,7 +10,7 @@ namespace com.talrotrolp.bravelor.impl
 		TopicImpl GetTopicById(java.lang.Long id);
 		void RemoveServiceTopics(ServiceImpl service);
 		void Resolve(TopicList2 topics, bool a, bool b, bool c, UserHandleImpl user, ITopicManager.ISubscriptionCallback callback);
-		void deleteTopics(java.util.ArrayList topics);
+		void deleteTopics(java.util.List topics);
 
 		/// <summary>Told the result code of a topic operation.</summary>
 		public interface ISubscriptionCallback

@@ -28,6 +28,14 @@ namespace com.talrotrolp.bravelor.impl
 		{
 		}
 
+		/// <summary>A new element of the definition, holding no value.</summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Int32Element(ElementDefinition definition, bool flag) : base(definition, flag)
+		{
+			this.rawValue = 0;
+			this.isNullValue = true;
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Int32Element(Int32Element other) : this(other.ak(), other.dx)
 		{

@@ -31,6 +31,14 @@ namespace com.talrotrolp.bravelor.impl
 		/// <summary>
 		/// Copies the stored bits and the null flag, so a clone of a null element is still null.
 		/// </summary>
+		/// <summary>A new element of the definition, holding no value.</summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Int64Element(ElementDefinition definition, bool flag) : base(definition, flag)
+		{
+			this.rawValue = 0L;
+			this.isNullValue = true;
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Int64Element(Int64Element other) : this(other.ak(), other.dx)
 		{

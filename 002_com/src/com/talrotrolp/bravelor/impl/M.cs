@@ -6,7 +6,7 @@ namespace com.talrotrolp.bravelor.impl {
 	/// Hands out socket connectors for one platform link; the host name fixed at construction is
 	/// used for every connector it creates.
 	/// </summary>
-	sealed class SessionConnectionFactory : java.lang.Object, IConnectionListener
+	sealed class SessionConnectionFactory : java.lang.Object, PlatformConnection.IConnectorFactory
 	{
 		internal SessionConnectionFactory(PlatformConnection t, string u) {
 			Platform = t;

@@ -74,7 +74,7 @@ namespace com.talrotrolp.bravelor.impl
 				Element2 response;
 				try
 				{
-					response = this.schemaDownloader.a(prolog, payload);
+					response = this.schemaDownloader.DecodeMessage(prolog, payload);
 				}
 				catch (java.io.IOException ex)
 				{
@@ -89,7 +89,7 @@ namespace com.talrotrolp.bravelor.impl
 				Name name = first.name();
 				if (name.equals(IServiceDownloader.ds))
 				{
-					ServiceDefinitionId definitionId = this.schemaDownloader.c(first);
+					ServiceDefinitionId definitionId = this.schemaDownloader.ExtractResolveResult(first);
 					if (definitionId != null)
 					{
 						return this.DownloadSchema(request, definitionId, serviceName, callback);
@@ -160,7 +160,7 @@ namespace com.talrotrolp.bravelor.impl
 					Element2 response = null;
 					try
 					{
-						response = this.schemaDownloader.a(prolog, payload);
+						response = this.schemaDownloader.DecodeMessage(prolog, payload);
 					}
 					catch (java.io.IOException ex)
 					{
@@ -182,10 +182,10 @@ namespace com.talrotrolp.bravelor.impl
 							// and can be fetched, a negative value means the download failed, and
 							// a positive value means more chunks are expected, so the method
 							// returns without invoking the callback.
-							int n = this.schemaDownloader.a(prolog.GetPrologLength(), first);
+							int n = this.schemaDownloader.AppendChunk(prolog.GetPrologLength(), first);
 							if (n == 0)
 							{
-								ServiceDefinitionStore schema = this.schemaDownloader.d(prolog.GetPrologLength());
+								ServiceDefinitionStore schema = this.schemaDownloader.AssembleSchema(prolog.GetPrologLength());
 								request.ClearTrackingId();
 								// A schema is accepted only if it contains the requested service.
 								// It is then registered so later requests for the same definition
@@ -246,7 +246,7 @@ namespace com.talrotrolp.bravelor.impl
 				// tracked for this request.
 				if (result.IsFailure() && trackingId != null)
 				{
-					this.schemaDownloader.c(trackingId.longValue());
+					this.schemaDownloader.DiscardChunks(trackingId.longValue());
 				}
 				callback.Forward(result, foundSchema, foundId, serviceName);
 				return result.GetResultCode();
@@ -267,7 +267,7 @@ namespace com.talrotrolp.bravelor.impl
 				callback.OnSchemaReady(schema, false, schemaId, serviceName);
 				return 0;
 			}
-			IElement downloadRequest = this.schemaDownloader.a(schemaId);
+			IElement downloadRequest = this.schemaDownloader.CreateDownloadRequest(schemaId);
 			this.getLogger().finest(new java.lang.StringBuilder().append("Sending download request for: ").append(schemaId).toString());
 			BufferDispatcher dispatcher = new BufferDispatcher(this, callback, serviceName, schemaId);
 			this.requestProvider.ResendRequest(dispatcher, null, downloadRequest, request.GetCorrelationId(), 1214, 90, SessionUtil.primaryChannel, SessionUtil.secondaryChannel, SessionUtil.sessionList, IPlatformConnection.RegisterRequestMode.RegisterRequestValue, IRequestProvider.FailoverRequestKind.FailoverRequestValue, 120000L);
@@ -289,7 +289,7 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				this.getLogger().finest(new java.lang.StringBuilder().append("Sending resolve request for: ").append(serviceName).toString());
 			}
-			IElement resolveRequest = this.schemaDownloader.e(serviceName);
+			IElement resolveRequest = this.schemaDownloader.CreateServiceResolveRequest(serviceName);
 			MessageBufferSink sink = new MessageBufferSink(this, request, serviceName, callback);
 			this.requestProvider.ResendRequest(sink, null, resolveRequest, request.GetCorrelationId(), 1214, 90, SessionUtil.primaryChannel, SessionUtil.secondaryChannel, SessionUtil.sessionList, IPlatformConnection.RegisterRequestMode.RegisterRequestValue, IRequestProvider.FailoverRequestKind.FailoverRequestValue, 60000L);
 			return 0;
@@ -350,7 +350,7 @@ namespace com.talrotrolp.bravelor.impl
 				java.lang.Long trackingId = request.GetTrackingId();
 				if (trackingId != null)
 				{
-					this.schemaDownloader.c(trackingId.longValue());
+					this.schemaDownloader.DiscardChunks(trackingId.longValue());
 				}
 			}
 			DetailedResult result = new DetailedResult(6, "Cancel called on the request", "MetadataManager");
@@ -368,7 +368,7 @@ namespace com.talrotrolp.bravelor.impl
 				{
 					string texto = new java.lang.StringBuilder().append("Request Pending with request ID = ").append(i).append("for service").append(str).toString();
 					this.getLogger().info(texto);
-					g.a(new DetailedResult(1, texto, "MetadataManager"), null, null, str);
+					g.Forward(new DetailedResult(1, texto, "MetadataManager"), null, null, str);
 					return 1;
 				}
 				ForwardingCallback2 forwarder = new ForwardingCallback2(this, str, request);

@@ -10,6 +10,11 @@ namespace com.talrotrolp.bravelor.impl
 	[SourceFileAttribute("CbSocketChannelConnector.java")]
 	public partial class SocketChannelConnector : java.lang.Object, IChannelConnector
 	{
+		// Class initialisation hook called before the first connector is built.
+		public static void InitializeAssertionFlag()
+		{
+		}
+
 		private long lastConnectId;
 		private java.util.HashMap pendingConnections;
 		private object timeoutHandle;
@@ -90,6 +95,27 @@ namespace com.talrotrolp.bravelor.impl
 			// Returns true even when the attempt later fails. The real outcome arrives only
 			// through the callback.
 			return true;
+		}
+
+		// Readers of the connector for ConnectCompletion and ConnectTimeoutTask.
+		internal static object GetTimeoutHandle(SocketChannelConnector connector)
+		{
+			return connector.timeoutHandle;
+		}
+
+		internal static java.util.HashMap GetPendingConnections(SocketChannelConnector connector)
+		{
+			return connector.pendingConnections;
+		}
+
+		internal static java.util.logging.Logger GetLogger(SocketChannelConnector connector)
+		{
+			return connector.logger;
+		}
+
+		internal static IChannelHandlerFactory GetHandlerFactory(SocketChannelConnector connector)
+		{
+			return connector.handlerFactory;
 		}
 
 		internal static object SetTimeoutHandle(SocketChannelConnector connector, object handle)
@@ -259,6 +285,17 @@ namespace com.talrotrolp.bravelor.impl
 				// The callback runs exactly once per attempt that reaches here, with a handler
 				// only on success.
 				callback.OnConnectComplete(result, handler);
+			}
+
+			// Accessors for SocketChannelConnector, which fills these in after registering.
+			internal static void SetConnectId(ConnectCompletion completion, java.lang.Long id)
+			{
+				completion.AssignConnectId(id);
+			}
+
+			internal static void SetSelectionKey(ConnectCompletion completion, object key)
+			{
+				completion.AssignSelectionKey(key);
 			}
 
 			private void AssignConnectId(java.lang.Long id)

@@ -143,7 +143,7 @@ namespace com.talrotrolp.bravelor.impl
             // The callback runs only when this task did the removal and a callback exists, so the
             // handler gets at most one outcome. A request that already had its reply takes the
             // else branch.
-            if (removed && RequestProviderImpl.RequestState.GetCallback(this.Request) != null)
+            if (removed && RequestProviderImpl.RequestState.e(this.Request) != null)
             {
                 RequestProviderImpl.GetLog(this.Provider).log(global::java.util.logging.Level.WARNING, "Cancelled request handle %1$s and Calling response handler", new object[] { global::java.lang.Integer.valueOf(global::java.lang.Object.instancehelper_hashCode((object)this.Request)) });
                 // The callback must run after the lock is released. User code inside it could
@@ -154,7 +154,7 @@ namespace com.talrotrolp.bravelor.impl
                 }
                 // A timeout is reported with no prolog and no buffer. Handlers must accept null
                 // for both with this status.
-                RequestProviderImpl.RequestState.GetCallback(this.Request).OnResponse(IPlatformProxy.ResponseStatus.TimeoutValue, null, null);
+                RequestProviderImpl.RequestState.e(this.Request).Deliver(IPlatformProxy.ResponseStatus.TimeoutValue, null, null);
             }
             else
             {
@@ -278,6 +278,12 @@ namespace com.talrotrolp.bravelor.impl
 
         private global::java.util.concurrent.atomic.AtomicInteger serviceIdCounter;
 
+        // Accessor for SchemaIdGenerator: the service ids shared by every schema parsed here.
+        internal static global::java.util.concurrent.atomic.AtomicInteger GetIdCounter(ServiceDefinitionDownloader downloader)
+        {
+            return downloader.serviceIdCounter;
+        }
+
         [Signature("Ljava/util/HashMap<Ljava/lang/Long;Ljava/util/ArrayList<[B>;>;")]
         private global::java.util.HashMap chunksById;
 
@@ -338,7 +344,7 @@ namespace com.talrotrolp.bravelor.impl
                 // The request is built without defaults, so only the chosen alternative and the
                 // fields set below end up in it.
                 ChoiceElement choice = (ChoiceElement)(object)ElementFactory.Create(requestDefinition, false);
-                Element resolveRequest = choice.setChoice(ResolveRequestKey);
+                Element resolveRequest = choice.SelectByName(ResolveRequestKey);
                 resolveRequest.setElement(ServiceNameKey, serviceName);
                 resolveRequest.setElement(UserAgentKey, UserAgentInfo.LibraryName);
                 request = choice;

@@ -50,7 +50,7 @@ namespace com.talrotrolp.bravelor.impl
 			// message gets timestamp zero.
 			if (permissionResponseName.equals(n))
 			{
-				SchemaImpl schema = com.talrotrolp.bravelor.impl.AdminEventsUtil.GetAdminSchema().cz();
+				SchemaImpl schema = com.talrotrolp.bravelor.impl.AdminEventsUtil.GetAdminSchema().GetOwner();
 				TypeDefinition typeDefinition = schema.GetTypeDefinition(permissionRequestOperationName);
 				ElementDefinition elementDefinition = typeDefinition.m(n);
 				Element2 element = ElementFactory.Create(elementDefinition, false);

@@ -1,3 +1,4 @@
+using com.talrotrolp.bravelor.impl.infr.util;
 namespace com.talrotrolp.bravelor.impl
 {
 	public partial class PlatformConnection : java.lang.Object, IPlatformConnection
@@ -75,7 +76,7 @@ namespace com.talrotrolp.bravelor.impl
 		/// settings. The state starts Idle; the listener used for callbacks is set later by
 		/// ProcessMessage.
 		/// </summary>
-		public PlatformConnection(IPlatformConnection.ConnectionSettings settings, PrioritizedItem.PriorityValue priority, IReactor reactor, ProductType productType, string hostName, SessionOptions.ClientMode clientMode, int maxPendingRequests, int maxOutstandingRequests, IPlatformProxy.IMessageReader messageReader, java.util.concurrent.ExecutorService executor, SessionContext context, ISessionFactory sessionFactory, global::com.talrotrolp.bravelor.impl.PlatformConnection.IConnectionListener connectionListener, int index)
+		public PlatformConnection(IPlatformConnection.ConnectionSettings settings, PrioritizedItem.PriorityValue priority, IReactor reactor, ProductType productType, string hostName, SessionOptions.ClientMode clientMode, int maxPendingRequests, int maxOutstandingRequests, IPlatformProxy.IMessageReader messageReader, java.util.concurrent.ExecutorService executor, SessionContext context, ISessionFactory sessionFactory, global::com.talrotrolp.bravelor.impl.PlatformConnection.IConnectorFactory connectionListener, int index)
 		{
 			if (!assertionsDisabled && reactor == null)
 			{
@@ -727,6 +728,17 @@ namespace com.talrotrolp.bravelor.impl
 			}
 			this.outstandingCount.decrementAndGet();
 			this.SendNextPending();
+		}
+
+		// Accessors for ChannelEventRelay (connect done) and RequestRelay (session created).
+		internal static void a(PlatformConnection connection, IChannel channel, IChannelConnector.ConnectResult result)
+		{
+			connection.OnChannelConnected(channel, result);
+		}
+
+		internal static void a(PlatformConnection connection, ISessionFactory.SessionStatus status, IResponse response)
+		{
+			connection.OnSessionCreated(status, response);
 		}
 
 		internal static void DispatchRead(PlatformConnection connection, IChannel.ReadResult status, MessageProlog prolog, java.nio.ByteBuffer buffer)

@@ -3,6 +3,7 @@ using java.util;
 using java.util.concurrent;
 using java.util.concurrent.atomic;
 using java.util.logging;
+using com.talrotrolp.bravelor.impl.infr.util;
 namespace com.talrotrolp.bravelor.impl
 {
 	public partial class PlatformController : java.lang.Object, IPlatformController
@@ -325,7 +326,7 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				try
 				{
-					status = handler.b(outcome, session);
+					status = handler.HandleStatus(outcome, session);
 				}
 				catch (System.Exception ex)
 				{
@@ -664,6 +665,32 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				entry.handle = handle;
 				return handle;
+			}
+
+			// Readers of the entry for PlatformController, next to its setters above.
+			internal static PrioritizedItem.PriorityValue GetPlatformId(PlatformEntry entry)
+			{
+				return entry.platformId;
+			}
+
+			internal static PlatformState GetState(PlatformEntry entry)
+			{
+				return entry.state;
+			}
+
+			internal static PrioritizedItem GetSession(PlatformEntry entry)
+			{
+				return entry.session;
+			}
+
+			internal static object GetHandle(PlatformEntry entry)
+			{
+				return entry.handle;
+			}
+
+			internal static AtomicInteger GetFailureCount(PlatformEntry entry)
+			{
+				return entry.failureCount;
 			}
 		}
 

@@ -113,7 +113,7 @@ namespace com.talrotrolp.bravelor.impl
 			int _9 = (_6) ? 1 : 0;
 			// The leading true is fixed for every connection this factory creates. All other
 			// arguments are passed through in order.
-			return new global::com.talrotrolp.bravelor.impl.PlatformController(true, _, _2, _3, _4, _9 != 0, _7, _8);
+			return new global::com.talrotrolp.bravelor.impl.PlatformController(true, _, _2, null, _3, _4, _9 != 0, _7, _8);
 		}
 	}
 
@@ -194,7 +194,7 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			// Clears the stored correlation id before releasing the gate, so a caller woken by the
 			// release never finds the id still present in the correlation table.
-			this.owner.correlationTable.h(this.correlationId);
+			this.owner.correlationTable.Remove(this.correlationId);
 			// Records success as true unless the result reports failure. It is set before the
 			// release, so the waiting caller reads the final outcome once it acquires the
 			// semaphore.
@@ -202,6 +202,11 @@ namespace com.talrotrolp.bravelor.impl
 			// Releases exactly one permit for each completion. If this line is skipped, the caller
 			// blocked on this semaphore is never woken.
 			this.gate.release();
+		}
+
+		void global::com.talrotrolp.bravelor.impl.ServiceRegistry.IRegistrationCallback.a(global::com.talrotrolp.bravelor.impl.DetailedResult result, global::com.talrotrolp.bravelor.impl.ServiceImpl service)
+		{
+			this.OnComplete(result, service);
 		}
 	}
 
@@ -239,7 +244,12 @@ namespace com.talrotrolp.bravelor.impl
 		public void OnEvent(global::com.talrotrolp.bravelor.impl.DetailedResult _, global::com.talrotrolp.bravelor.impl.ServiceImpl _2) 
 		{
 			// Runs on success and on failure alike, so the id is removed either way.
-			this.owner.correlationTable.h(this.correlationId);
+			this.owner.correlationTable.Remove(this.correlationId);
+		}
+
+		void global::com.talrotrolp.bravelor.impl.ServiceRegistry.IRegistrationCallback.a(global::com.talrotrolp.bravelor.impl.DetailedResult result, global::com.talrotrolp.bravelor.impl.ServiceImpl service)
+		{
+			this.OnEvent(result, service);
 		}
 	}
 
@@ -272,6 +282,11 @@ namespace com.talrotrolp.bravelor.impl
 		public void HandleRemoved(global::com.talrotrolp.bravelor.impl.ServiceImpl _) 
 		{
 			global::com.talrotrolp.bravelor.impl.ProviderSessionImpl.a(this.owner, _);
+		}
+
+		void global::com.talrotrolp.bravelor.impl.ServiceRegistry.IDeregistrationCallback.b(global::com.talrotrolp.bravelor.impl.ServiceImpl service)
+		{
+			this.HandleRemoved(service);
 		}
 	}
 
@@ -314,10 +329,15 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			// The index selects the correlation id at that position of the request's topic list.
 			// It is expected to be a valid position in that list.
-			this.owner.correlationTable.h(this.request.GetCorrelationIdAt(_));
+			this.owner.correlationTable.Remove(this.request.GetCorrelationIdAt(_));
 			// One permit is released for each completed topic index. A caller waiting on the whole
 			// list needs as many acquisitions as there are topics.
 			this.gate.release();
+		}
+
+		void global::com.talrotrolp.bravelor.impl.ITopicManager.ISubscriptionCallback.aa(int result)
+		{
+			this.OnIndexedComplete(result);
 		}
 	}
 
@@ -354,7 +374,12 @@ namespace com.talrotrolp.bravelor.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnIndexedProcess(int _) 
 		{
-			this.owner.correlationTable.h(this.request.GetCorrelationIdAt(_));
+			this.owner.correlationTable.Remove(this.request.GetCorrelationIdAt(_));
+		}
+
+		void global::com.talrotrolp.bravelor.impl.ITopicManager.ISubscriptionCallback.aa(int result)
+		{
+			this.OnIndexedProcess(result);
 		}
 	}
 

@@ -10,6 +10,11 @@ namespace com.talrotrolp.bravelor.impl {
     
     [SourceFile("RequestProviderImpl.java")]
     public partial class RequestProviderImpl : RequestProvider {
+        // Class initialisation hook called by SessionImpl before the provider is built.
+        public static void rct()
+        {
+        }
+
         private java.util.logging.Logger logger;
         
         [Modifiers(Modifiers.Private | Modifiers.Final)]
@@ -747,6 +752,25 @@ namespace com.talrotrolp.bravelor.impl {
             }
         }
         
+        // Accessors for RequestTimeoutTask and CancelNotifier2: the provider's log and lock,
+        // taking a timed-out request out of the pending set (under the lock), and cancelling by
+        // correlation id.
+        internal static java.util.logging.Logger GetLog(RequestProviderImpl provider) {
+            return provider.logger;
+        }
+
+        internal static object GetLock(RequestProviderImpl provider) {
+            return provider.lockObject;
+        }
+
+        internal static bool RemovePending(RequestProviderImpl provider, RequestProviderImpl.RequestState state) {
+            return provider.CancelRequestLocked(state);
+        }
+
+        internal static void CancelRequests(RequestProviderImpl provider, java.util.List correlationIds) {
+            provider.CancelRequests(correlationIds);
+        }
+
         internal static bool InvokeHandleResponse(RequestProviderImpl provider, IPlatformProxy.ResponseStatus status, MessageProlog prolog, java.nio.ByteBuffer payload, RequestProvider.RequestId requestId) {
             return provider.HandleResponse(status, prolog, payload, requestId);
         }
@@ -789,6 +813,20 @@ namespace com.talrotrolp.bravelor.impl {
             [Modifiers(Modifiers.Final | Modifiers.Synthetic)]
             internal RequestProviderImpl provider;
             
+            // Accessors for RequestProviderImpl: the user the request was sent for, the sink its
+            // responses go to, and the parts a split request was sent as.
+            internal static UserHandleImpl d(RequestState state) {
+                return state.session;
+            }
+
+            internal static RequestProvider.IResponseSink e(RequestState state) {
+                return state.responseSink;
+            }
+
+            internal static java.util.HashSet f(RequestState state) {
+                return state.splitRequests;
+            }
+
             public RequestState(RequestProviderImpl provider) {
                 this.provider = provider;
                 this.splitRequests = new java.util.HashSet();

@@ -4,8 +4,8 @@ using java.util;
 namespace com.talrotrolp.bravelor.impl
 {
     /// <summary>
-    /// On cancel, completes this notifier's own correlation ID, then hands every listed ID and
-    /// option to the subscription manager to resubscribe.
+    /// Cancel listener of an authorization request: on cancel, unregisters this notifier's own
+    /// correlation ID, then cancels every listed request with the authorization manager.
     /// </summary>
     internal sealed class ResubscribeNotifier : java.lang.Object, ICancelListener
     {
@@ -26,7 +26,17 @@ namespace com.talrotrolp.bravelor.impl
             {
                 eventHandler.Unregister(correlationId);
             }
-            SessionImpl.GetSubscriptionManager(session).Resubscribe(correlationIds, options);
+            // Each listed authorization request is cancelled with the authorization manager.
+            Iterator iterator = correlationIds.iterator();
+            while (iterator.hasNext())
+            {
+                SessionImpl.GetAuthorizationManager(session).CancelAuthorization((CorrelationID)iterator.next());
+            }
+        }
+
+        void ICancelListener.a(List correlationIds, List options)
+        {
+            this.ResubscribeAll(correlationIds, options);
         }
     }
 }

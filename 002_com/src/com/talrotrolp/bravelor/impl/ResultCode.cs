@@ -264,6 +264,11 @@ namespace com.talrotrolp.bravelor.impl
 			return this.code;
 		}
 
+		public virtual int toInt()
+		{
+			return this.code;
+		}
+
 		public static ResultCode FromCode(int value)
 		{
 			// Only 0 through 13 have their own outcome; every other number, negative or too large,

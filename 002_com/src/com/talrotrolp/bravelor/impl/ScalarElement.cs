@@ -14,6 +14,14 @@ namespace com.talrotrolp.bravelor.impl
 		{
 		}
 
+		/// <summary>A new element of the definition, holding no value.</summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ScalarElement(ElementDefinition definition, bool flag)
+			: base(definition, flag)
+		{
+			this.value = null;
+		}
+
 		[LineNumberTable(new byte[]
 			{
 				159, 183, 116, 108
@@ -429,7 +437,7 @@ namespace com.talrotrolp.bravelor.impl
 				160, 103, 159, 5, 97
 			})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override ConstantImpl GetElement(int i)
+		protected internal override ConstantImpl GetConstant(int i)
 		{
 			try
 			{

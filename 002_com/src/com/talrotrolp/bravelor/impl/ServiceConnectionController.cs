@@ -491,7 +491,7 @@ namespace com.talrotrolp.bravelor.impl
                 if (root.typeDefinition().hasElementDefinition(EndpointName))
                 {
                     part = root.Append(EndpointName);
-                    part.SetValue(this.platformProxy.GetServerAddress(((ServiceConnectionController.ServiceKey) entry.getKey()).Connection).toString(), 0);
+                    part.setValue(this.platformProxy.GetServerAddress(((ServiceConnectionController.ServiceKey) entry.getKey()).Connection).toString());
                 }
                 this.eventDispatcher.a(statusEvent);
             }
@@ -669,7 +669,7 @@ namespace com.talrotrolp.bravelor.impl
                 {
                     if (state.FailureHandler != null)
                     {
-                        state.FailureHandler.SetRequestId(requestId);
+                        state.FailureHandler.OnFailure(requestId);
                     }
                 }
                 finally
@@ -704,7 +704,7 @@ namespace com.talrotrolp.bravelor.impl
                     // the reactor schedules the task.
                     if (step.Notifier != null)
                     {
-                        step.Notifier.SetTimer(timer);
+                        step.Notifier.OnNotify(timer);
                     }
                 }
                 finally

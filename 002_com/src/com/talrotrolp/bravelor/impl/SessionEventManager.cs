@@ -4,6 +4,7 @@ using java.util.concurrent;
 using java.util.concurrent.atomic;
 using java.util.concurrent.locks;
 using com.talrotrolp.bravelor.impl.infr.util;
+using AssertionError = java.lang.AssertionError;
 
 namespace com.talrotrolp.bravelor.impl
 {
@@ -758,7 +759,7 @@ namespace com.talrotrolp.bravelor.impl
                     // returns 0.
                     if (this.events.size() > 0 && (object)this.events.getFirst() == (object)this.lastAdminEvent)
                     {
-                        Iterator iterator = evt.iterator();
+                        Iterator iterator = evt.messageIterator();
                         while (iterator.hasNext())
                         {
                             com.talrotrolp.bravelor.Message message = (com.talrotrolp.bravelor.Message)iterator.next();

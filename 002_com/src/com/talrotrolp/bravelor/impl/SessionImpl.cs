@@ -449,7 +449,7 @@ namespace com.talrotrolp.bravelor.impl
 			int num = array.Length;
 			// In this client mode only the first server address is kept, even when several are
 			// configured.
-			if (this.sessionOptions.GetClientMode() == SessionOptions.ClientMode.rgy && num > 1)
+			if (this.sessionOptions.GetClientMode() == SessionOptions.ClientMode.DAPI && num > 1)
 			{
 				this.logger.log(java.util.logging.Level.WARNING, "Multiple hosts are not supported for DAPI mode. Using host %1$s", array[0]);
 				num = 1;
@@ -593,7 +593,7 @@ namespace com.talrotrolp.bravelor.impl
 
 		protected internal virtual void OnConnected(PrioritizedItem context)
 		{
-			et obj = AdminEventsUtil.CreateSessionAddressEvent(this.GetMessageFactory(), SessionImpl.SessionConnectionDownName, this.channel.GetLocalAddress(context));
+			EventBase obj = AdminEventsUtil.CreateSessionAddressEvent(this.GetMessageFactory(), SessionImpl.SessionConnectionDownName, this.channel.GetLocalAddress(context));
 			this.eventPublisher.a(obj);
 			this.authorizationManager.OnConnectionDown(context);
 			this.serviceOpener.a(context);
@@ -701,7 +701,7 @@ namespace com.talrotrolp.bravelor.impl
 			if ((outcome != IPlatformProxy.ConnectionOutcome.SuccessValue && this.TrySetStatus(SessionImpl.SessionStatus.InProgress, SessionImpl.SessionStatus.Stopped)) || this.TrySetStatus(SessionImpl.SessionStatus.Cancelled, SessionImpl.SessionStatus.Stopped))
 			{
 				this.logger.finer("Session status changed to stopped");
-				et obj = AdminEventsUtil.CreateSessionStatusEvent(this.GetMessageFactory(), SessionImpl.SessionStartupFailureName, "Session", 1001, "UNCLASSIFIED", outcome.toString(), null);
+				EventBase obj = AdminEventsUtil.CreateSessionStatusEvent(this.GetMessageFactory(), SessionImpl.SessionStartupFailureName, "Session", 1001, "UNCLASSIFIED", outcome.toString(), null);
 				SessionImpl obj2;
 				Monitor.Enter(obj2 = this);
 				try
@@ -814,7 +814,7 @@ namespace com.talrotrolp.bravelor.impl
 			// has already set Cancelled, and that case is handled below.
 			if (this.TrySetStatus(SessionImpl.SessionStatus.InProgress, SessionImpl.SessionStatus.Established))
 			{
-				et obj = AdminEventsUtil.CreateSessionEvent(this.GetMessageFactory(), SessionImpl.SessionStartedName);
+				EventBase obj = AdminEventsUtil.CreateSessionEvent(this.GetMessageFactory(), SessionImpl.SessionStartedName);
 				SessionImpl obj2;
 				Monitor.Enter(obj2 = this);
 				try
@@ -833,7 +833,7 @@ namespace com.talrotrolp.bravelor.impl
 			}
 			if (this.TrySetStatus(SessionImpl.SessionStatus.Cancelled, SessionImpl.SessionStatus.Stopped))
 			{
-				et obj3 = AdminEventsUtil.CreateSessionEvent(this.GetMessageFactory(), SessionImpl.SessionStartupFailureName);
+				EventBase obj3 = AdminEventsUtil.CreateSessionEvent(this.GetMessageFactory(), SessionImpl.SessionStartupFailureName);
 				SessionImpl obj4;
 				Monitor.Enter(obj4 = this);
 				try
@@ -941,7 +941,7 @@ namespace com.talrotrolp.bravelor.impl
 				{
 					this.timerManager.ScheduleTask(java.lang.System.currentTimeMillis(), new SessionCloseTask(this));
 				}
-				et obj = AdminEventsUtil.CreateSessionEvent(this.GetMessageFactory(), SessionImpl.SessionTerminatedName);
+				EventBase obj = AdminEventsUtil.CreateSessionEvent(this.GetMessageFactory(), SessionImpl.SessionTerminatedName);
 				SessionImpl obj2;
 				Monitor.Enter(obj2 = this);
 				try
@@ -1038,12 +1038,12 @@ namespace com.talrotrolp.bravelor.impl
 
 		internal SchemaImpl GetMessageFactory()
 		{
-			return AdminEventsUtil.GetAdminSchema().cz();
+			return AdminEventsUtil.GetAdminSchema().GetOwner();
 		}
 
 		protected internal virtual void OnConnectionDown(PrioritizedItem context)
 		{
-			et obj = AdminEventsUtil.CreateSessionAddressEvent(this.GetMessageFactory(), SessionImpl.SessionConnectionUpName, this.channel.GetLocalAddress(context));
+			EventBase obj = AdminEventsUtil.CreateSessionAddressEvent(this.GetMessageFactory(), SessionImpl.SessionConnectionUpName, this.channel.GetLocalAddress(context));
 			this.eventPublisher.a(obj);
 			this.authorizationManager.OnConnectionUp(context, new SessionTaskRunner(this, context));
 		}
@@ -1281,7 +1281,7 @@ namespace com.talrotrolp.bravelor.impl
 			SubscriptionHandle handle = this.subscriptionManager.GetSubscription(cid);
 			if (handle != null)
 			{
-				return handle.GetState().s;
+				return handle.GetState().Ordinal;
 			}
 			throw new NotFoundException();
 		}
@@ -1407,6 +1407,18 @@ namespace com.talrotrolp.bravelor.impl
 		internal static ServiceConnectionController GetDispatcher(SessionImpl session) { return session.serviceController; }
 
 		internal static TokenGenerator h(SessionImpl session) { return session.tokenGenerator; }
+
+		internal static java.util.logging.Logger f(SessionImpl session) { return session.logger; }
+
+		internal static AuthorizationManager GetAuthorizationManager(SessionImpl session) { return session.authorizationManager; }
+
+		// Accessor for CorrelationCancelHandler (the session's cancel listener): the authorization
+		// manager, which cancels one request per correlation id.
+		internal static AuthorizationManager e(SessionImpl session) { return session.authorizationManager; }
+
+		// Accessor for CommErrorHandler: a comm error while starting with auto-restart cancels the
+		// pending admin schema download, so this start attempt fails and can be restarted.
+		internal static void g(SessionImpl session) { session.CancelAdminSchemaDownload(); }
 
 		internal static UserHandleRegistry GetUserManager(SessionImpl session) { return session.userHandles; }
 	}

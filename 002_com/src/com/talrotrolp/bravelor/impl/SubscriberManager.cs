@@ -1280,7 +1280,7 @@ namespace com.talrotrolp.bravelor.impl
 		
 		protected internal virtual SchemaImpl GetSubscriptionService()
 		{
-			return AdminEventsUtil.GetAdminSchema().cz();
+			return AdminEventsUtil.GetAdminSchema().GetOwner();
 		}
 		
 		/// <summary>

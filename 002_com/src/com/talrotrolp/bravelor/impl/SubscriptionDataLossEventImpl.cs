@@ -95,7 +95,7 @@ namespace com.talrotrolp.bravelor.impl
                 this.acceptingMessages = false;
             }
             DataLossIterator.TriggerInit();
-            return new DataLossIterator(this.id, this.registry, this.aggregate, this.counts, this.timestamp, null);
+            return new DataLossIterator(this.id, this.registry, this.aggregate, this.counts, this.timestamp);
         }
 
         public override Event.EventType eventType()
@@ -127,7 +127,7 @@ namespace com.talrotrolp.bravelor.impl
             {
             }
 
-            private DataLossIterator(string id, SubscriptionDataContextRegistry registry, bool aggregate, java.util.Map counts, long timestamp)
+            internal DataLossIterator(string id, SubscriptionDataContextRegistry registry, bool aggregate, java.util.Map counts, long timestamp)
             {
                 this.id = id;
                 this.aggregate = aggregate;
@@ -231,11 +231,11 @@ namespace com.talrotrolp.bravelor.impl
                         SubscriptionDataContext item = (SubscriptionDataContext)iterator.next();
                         correlationIds.add(item.CorrelationId());
                     }
-                    this.current = AdminEventsUtil.CreateDataLossMessage(SubscriptionDataLossEvent.GetEventSchema(), correlationIds, this.id, "InProc", ((java.lang.Integer)this.counts.@get(key)).intValue());
+                    this.current = AdminEventsUtil.CreateDataLossMessage(SubscriptionDataLossEvent.GetSchema(), correlationIds, this.id, "InProc", ((java.lang.Integer)this.counts.@get(key)).intValue());
                 }
                 else
                 {
-                    this.current = AdminEventsUtil.CreateDataLossMessageForCid(SubscriptionDataLossEvent.GetEventSchema(), subscriber.CorrelationId(), this.id, "InProc", ((java.lang.Integer)this.counts.@get(key)).intValue());
+                    this.current = AdminEventsUtil.CreateDataLossMessageForCid(SubscriptionDataLossEvent.GetSchema(), subscriber.CorrelationId(), this.id, "InProc", ((java.lang.Integer)this.counts.@get(key)).intValue());
                 }
                 return true;
             }

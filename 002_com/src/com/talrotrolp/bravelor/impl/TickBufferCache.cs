@@ -366,7 +366,7 @@ namespace com.talrotrolp.bravelor.impl
                     if (null != (object)payload2 && payload2.SeqNo() == ref2.PayloadSeqNo())
                     {
                         found = payload2;
-                        integer = java.lang.Integer.valueOf(PayloadRef.a(ref2));
+                        integer = java.lang.Integer.valueOf(ref2.TopicSeqNo());
                     }
                 }
             }
@@ -435,10 +435,10 @@ namespace com.talrotrolp.bravelor.impl
                     {
                         if (matched == 0)
                         {
-                            firstTopicSeqNo = PayloadRef.a(ref1);
+                            firstTopicSeqNo = ref1.TopicSeqNo();
                         }
                         
-                        keepGoing = visitor.Visit(Payload.b(payload), Payload.rbo(payload), Payload.d(payload));
+                        keepGoing = visitor.Visit(Payload.b(payload), payload.Size(), Payload.d(payload));
                         matched++;
                     }
                 }
@@ -533,6 +533,17 @@ namespace com.talrotrolp.bravelor.impl
             public virtual int Size()
             {
                 return size;
+            }
+
+            // Accessors for TickBufferCache's visit of the payloads: the offset and the buffers.
+            internal static int b(Payload payload)
+            {
+                return payload.offset;
+            }
+
+            internal static java.nio.ByteBuffer[] d(Payload payload)
+            {
+                return payload.buffers;
             }
         }
         

@@ -315,7 +315,7 @@ namespace com.talrotrolp.bravelor.impl
 
 		private static SchemaImpl GetSchema()
 		{
-			return AdminEventsUtil.GetAdminSchema().cz();
+			return AdminEventsUtil.GetAdminSchema().GetOwner();
 		}
 
 		internal static void RelayGenerateResponse(TokenGenerator generator, IPlatformProxy.ResponseStatus status, MessageProlog prolog, ByteBuffer buffer, CorrelationID cid, ICorrelationCallback callback, ICorrelationHandler handler)

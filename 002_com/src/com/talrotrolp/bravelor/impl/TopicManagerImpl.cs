@@ -825,7 +825,7 @@ namespace com.talrotrolp.bravelor.impl
 
         private SchemaImpl GetSchema()
 		{
-			return AdminEventsUtil.GetAdminSchema().cz();
+			return AdminEventsUtil.GetAdminSchema().GetOwner();
 		}
 
         /// <summary>

@@ -245,6 +245,11 @@ namespace com.talrotrolp.bravelor.impl{
 		}
 
 	public class RequestManager : java.lang.Object {
+		// Class initialisation hook called by SessionImpl before the manager is built.
+		public static void RunStaticInit()
+		{
+		}
+
 
 		private java.util.logging.Logger logger;
 

@@ -587,5 +587,30 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			return this.Decode(value, info);
 		}
+
+		bool IDataWriter.b(bool value, AttributeInfo info)
+		{
+			return this.Decode(value, info);
+		}
+
+		long IDataWriter.b(long value, AttributeInfo info)
+		{
+			return this.Decode(value, info);
+		}
+
+		float IDataWriter.b(float value, AttributeInfo info)
+		{
+			return this.Decode(value, info);
+		}
+
+		double IDataWriter.b(double value, AttributeInfo info)
+		{
+			return this.Decode(value, info);
+		}
+
+		void IDataWriter.b(Datetime value, AttributeInfo info)
+		{
+			this.Decode(value, info);
+		}
 	}
 }

@@ -60,6 +60,23 @@ namespace com.telnenix.api.filter
 			 listener.filterListRequestComplete(new FilterListEvent(records));
 		 }
 
+		 // Accessors for FilterListChangedListener (Java's synthetic access methods, under their
+		 // short names): the service's factory, setting the filter list, and firing the list.
+		 internal static SDKServiceFactory adfj(FilterServiceImpl service)
+		 {
+			 return service.serviceFactory;
+		 }
+
+		 internal static com.telnenix.fa.data.filter.FilterList adfk(FilterServiceImpl service, com.telnenix.fa.data.filter.FilterList filterList)
+		 {
+			 return service.filterList = filterList;
+		 }
+
+		 internal static void adfl(FilterServiceImpl service, com.telnenix.api.filter.FilterListEventListener listener)
+		 {
+			 service.fireFilterList(listener);
+		 }
+
 		 [LineNumberTable(new byte[]
 		 {
 		 	159, 182, 103, 104

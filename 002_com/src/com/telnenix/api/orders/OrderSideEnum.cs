@@ -22,6 +22,8 @@ internal static OrderSideEnum BuyCoverInstance;
 internal static OrderSideEnum SellInstance;
 [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
 internal static OrderSideEnum SellShortInstance;
+[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
+internal static OrderSideEnum ShortExemptInstance;
 private int systemID;
 private string displayName;
 [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Synthetic)]
@@ -170,7 +172,9 @@ BuyInstance = new OrderSideEnum("BUY", 0, 1, com.telnenix.fa.data.oe.OrderEntryS
 BuyCoverInstance = new OrderSideEnum("BUY_COVER", 1, 99, com.telnenix.fa.data.oe.OrderEntryStrings.afvm);
 SellInstance = new OrderSideEnum("SELL", 2, 2, com.telnenix.fa.data.oe.OrderEntryStrings.afvh);
 SellShortInstance = new OrderSideEnum("SELL_SHORT", 3, 3, com.telnenix.fa.data.oe.OrderEntryStrings.afvi);
-allValues = new OrderSideEnum[] {BuyInstance, BuyCoverInstance, SellInstance, SellShortInstance};
+// Sell short exempt: id 6 as TradeType.SELL_SHORT_EXEMPT, named by the side box's short-exempt text.
+ShortExemptInstance = new OrderSideEnum("SHORT_EXEMPT", 4, 6, com.telnenix.fa.data.oe.OrderEntryStrings.afvl);
+allValues = new OrderSideEnum[] {BuyInstance, BuyCoverInstance, SellInstance, SellShortInstance, ShortExemptInstance};
 }
 
 [IKVM.Attributes.LineNumberTable(126)]
@@ -224,6 +228,16 @@ get
 return SellShortInstance;
 }
 }
+
+[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
+public static OrderSideEnum SHORT_EXEMPT
+{
+[IKVM.Attributes.HideFromJava]
+get
+{
+return ShortExemptInstance;
+}
+}
 /// <summary>
 /// Member order must match the ordinals passed to the constructors above.
 /// </summary>
@@ -233,7 +247,8 @@ public enum __Enum {
 BUY,
 BUY_COVER,
 SELL,
-SELL_SHORT
+SELL_SHORT,
+SHORT_EXEMPT
 }
 }
 }

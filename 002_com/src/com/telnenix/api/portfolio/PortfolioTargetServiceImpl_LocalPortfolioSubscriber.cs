@@ -78,12 +78,12 @@ namespace com.telnenix.api.portfolio
 						if (state == 36915)
 						{
 							global::com.telnenix.api.portfolio.PortfolioTargetServiceImpl.debug("TARGET_STATE_COMPLETE");
-							global::com.telnenix.api.portfolio.PortfolioTargetServiceImpl.debug(record.getOEMessage());
+							global::com.telnenix.api.portfolio.PortfolioTargetServiceImpl.debug((global::com.telnenix.fa.data.oe.OEMessage) record.getOEMessage());
 						}
 						else if (state == 36914)
 						{
 							global::com.telnenix.api.portfolio.PortfolioTargetServiceImpl.debug("TARGET_STATE_CANCELED");
-							global::com.telnenix.api.portfolio.PortfolioTargetServiceImpl.debug(record.getOEMessage());
+							global::com.telnenix.api.portfolio.PortfolioTargetServiceImpl.debug((global::com.telnenix.fa.data.oe.OEMessage) record.getOEMessage());
 						}
 					}
 				}

@@ -242,7 +242,7 @@ namespace com.telnenix.api.vwap
 			
 			public void  historyReturned(SymbologyInfo symbologyInfo, NHistoryRequest origRequest, NHistoryReturnedEvent nextEvent)
 			{
-				HistoryCollection historyCollection = (HistoryCollection) ((UserData) this._enclosing.symbolService.getUserData()).getSymbolSubscriber("HistoryCollection");
+				HistoryCollection historyCollection = (HistoryCollection) ((UserData) com.telnenix.api.ServiceLocator.getUserData()).getSymbolSubscriber("HistoryCollection");
 				BarCollection barCollection = nextEvent.getBarCollection();
 				// Status 259 skips the bar loop but still completes the history step, just as a
 				// successful reply does.
@@ -358,7 +358,7 @@ namespace com.telnenix.api.vwap
 					RsiDate date = new RsiDate(startTimeMillis);
 					RsiDate date2 = new RsiDate(endTimeMillis);
 					NHistoryRequest request = new NHistoryRequest.Builder(1000).tradeBidAskTickType(1).listenForTrades(false).startTime(date).stopTime(date2).build();
-					HistoryCollection historyCollection = (HistoryCollection) ((UserData) this._enclosing.symbolService.getUserData()).getSymbolSubscriber("HistoryCollection");
+					HistoryCollection historyCollection = (HistoryCollection) ((UserData) com.telnenix.api.ServiceLocator.getUserData()).getSymbolSubscriber("HistoryCollection");
 					historyCollection.requestHistory(symbologyInfo, request, this);
 				}
 			}

@@ -25,6 +25,11 @@ namespace com.telnenix.fa.data
 			base.setValue();
 		}
 
+		/// <summary>The same text whatever the user context.</summary>
+		public override string toString(com.telnenix.util.UserContext uc) {
+			return toString();
+		}
+
 		public override String toString() {
 			String localValue = java.lang.Boolean.toString(getBooleanValue());
 			if (getError() != 0)

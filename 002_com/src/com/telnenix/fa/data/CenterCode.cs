@@ -86,7 +86,7 @@ namespace com.telnenix.fa.data
 		{
 			string text = new string(new char[]
 			{
-				tradeInfo.getCenter()
+				(char)tradeInfo.getCenter()
 			});
 			if (tradeInfo.getSymbolData() != null)
 			{

@@ -342,6 +342,29 @@ namespace com.telnenix.fa.data
 			}
 		}
 
+		/// <summary>
+		/// The analytics fields (AnalyticsLogViewItem) among the fields the expression and the
+		/// weighting expression read, in the order of getFieldList, getAsFieldList and
+		/// getWeightedAverageFieldList.
+		/// </summary>
+		public virtual List getAnalyticsFieldList()
+		{
+			ArrayList result = new ArrayList();
+			List[] lists = new List[] { this.getFieldList(), this.getAsFieldList(), this.getWeightedAverageFieldList() };
+			for (int l = 0; l < lists.Length; l++)
+			{
+				for (int i = 0; i < lists[l].size(); i++)
+				{
+					FieldID field = ((MappedCustomField)lists[l].get(i)).getField();
+					if (field is com.telnenix.fa.data.oe.AnalyticsLogViewItem)
+					{
+						result.add(field);
+					}
+				}
+			}
+			return result;
+		}
+
 		private static List mapFields(CustomFieldExpressionImpl expr, bool asFields)
 		{
 			ArrayList result = new ArrayList();

@@ -95,7 +95,7 @@ namespace com.telnenix.fa.data
 					// This result is only the starting value; the alternate-ID loop below can
 					// still turn it to true.
 					flag = java.lang.String.instancehelper_equalsIgnoreCase(lastCycledSymbol.getSymbologySymbolString(), symbolData.ToString());
-					string[] array = SymbologyInfo.AlternateIdTypes;
+					string[] array = SymbologyInfo.ALL_SYMBOLOGIES;
 					int num = array.Length;
 					for (int i = 0; i < num; i++)
 					{
@@ -166,7 +166,7 @@ namespace com.telnenix.fa.data
 					{
 						// The hard-to-borrow check decides which label is shown, whatever value
 						// the attribute holds.
-						result = ((!HardToBorrowHelper.isHardToBorrowOEFieldSymbol(symbol, null)) ? CustomAD.YesLabel : CustomAD.NoLabel);
+						result = ((!HardToBorrowHelper.isHardToBorrowOEFieldSymbol(symbol, null)) ? CustomAD.YesLabel : CustomAD.NO_Str);
 					}
 					else if (attribute is CustomAD)
 					{

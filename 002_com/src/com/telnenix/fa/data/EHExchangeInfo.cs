@@ -5,9 +5,6 @@ using IKVM.Attributes;
 
 
 using com.telnenix.@event;
-using com.telnenix.@event.oe;
-using DataEvent = com.telnenix.@event.oe.DataEvent;
-using DataEventListener = com.telnenix.@event.oe.DataEventListener;
 
 
 using com.telnenix.common.data;

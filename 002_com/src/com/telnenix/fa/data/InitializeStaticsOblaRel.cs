@@ -33,6 +33,22 @@ namespace com.telnenix.fa.data
 
 		private const string TXT_EXTENSION = ".txt";
 
+		/// <summary>Where the time stamp starts in a "debug_*.txt" name (just before ".txt").</summary>
+		internal static int debugStampPosition(string fileName)
+		{
+			return fileName.Length - debugFileDateFormat.Length - TXT_EXTENSION.Length;
+		}
+
+		/// <summary>
+		/// The time stamp written in the file's name at the position (pattern debugFileDateFormat);
+		/// the file's modification time when the name has none there. Used to order the debug files.
+		/// </summary>
+		internal static long fileTime(global::java.io.File file, int position)
+		{
+			var date = new global::java.text.SimpleDateFormat(debugFileDateFormat).parse(file.getName(), new global::java.text.ParsePosition(global::java.lang.Math.max(0, position)));
+			return date != null ? date.getTime() : file.lastModified();
+		}
+
 		private const string CREATION_TIME_ATTRIBUTE = "basic:creationTime";
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

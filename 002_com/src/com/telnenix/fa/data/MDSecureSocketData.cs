@@ -277,6 +277,19 @@ namespace com.telnenix.fa.data {
 		public const int MLS_IN_THE_MONEY_PRICE_FID = 847;
 		public const string ALLOWABLE_EXTRA_CHARS = "!@#$%^&*()_+{}[]/?.-";
 		internal static com.google.common.@base.CharMatcher legalMatcher;
+		
+		/// <summary>
+		/// The characters a synthetic symbol's name may hold (letters, digits and
+		/// ALLOWABLE_EXTRA_CHARS): the legal-character matcher.
+		/// </summary>
+		public static com.google.common.@base.CharMatcher SYM_FORM_CHAR_MATCHER {
+			get { return legalMatcher; }
+		}
+		
+		/// <summary>The same legal-character matcher, under the name MultiLegSpreadMgrAlt uses.</summary>
+		public static com.google.common.@base.CharMatcher ValidSymbolChars {
+			get { return legalMatcher; }
+		}
 		public const string VALID_NAME_CRITERIA = "Name must be present and unique, and begin with #";
 		
 		[LineNumberTable(19)]

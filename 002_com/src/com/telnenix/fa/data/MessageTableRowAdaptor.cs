@@ -8,6 +8,14 @@ namespace com.telnenix.fa.data
 {
     public class MessageTableRowAdaptor : java.lang.Object
     {
+        // Static-initialization trigger called from other classes' static constructors; calling it
+        // runs this class's static constructor.
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.SpecialName]
+        public static void InitializeStatics()
+        {
+        }
+
         protected internal OEMessage orderMessage;
 
         protected internal SymbolData symbolData;

@@ -471,6 +471,7 @@ namespace com.telnenix.fa.data
                         var packetInfo = new PacketInfo(code, retInfo, 0, retInfo.Length, reqId, i3, requestIdAlreadyRead,
                             reqMsg, isSecure, packetSizeAlreadyRead,
                             false, 0);
+					    packetInfo.setCompressedSize(pendingRequest.getOriginalResponseSize());
 					    processRequestPacket(packetInfo);
 					}
 					else

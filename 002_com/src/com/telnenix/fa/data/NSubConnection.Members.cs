@@ -49,6 +49,12 @@ namespace com.telnenix.fa.data
 		/// <summary>Symbols (or filters) waiting for a field reply, by request id.</summary>
 		private IntHashtable pendingFieldRequests = new IntHashtable();
 		private java.util.concurrent.atomic.AtomicBoolean fieldServerInformationRequested = new java.util.concurrent.atomic.AtomicBoolean(false);
+		/// <summary>The server connection this subconnection belongs to.</summary>
+		public virtual NServerConnection getServerConnection()
+		{
+			return serverConnection;
+		}
+
 		/// <summary>Requests written but not answered yet, by request id (java.lang.Integer).</summary>
 		private java.util.concurrent.ConcurrentHashMap sentAndPendingRequests = new java.util.concurrent.ConcurrentHashMap();
 
@@ -129,6 +135,15 @@ namespace com.telnenix.fa.data
 		{
 			addPendingRequest(pendingRequest);
 			doSend(inGroup, inMessage, pendingRequest.getRequestID(), inData, doFlush);
+		}
+
+		/// <summary>
+		/// Sends a request without a listener; it is still tracked as a pending request, so that its
+		/// reply reaches the reader of its message.
+		/// </summary>
+		public override void send(short inGroup, short inMessage, int inRequestID, byte[] inData, bool doFlush)
+		{
+			send(inGroup, inMessage, inRequestID, inData, (NRequestListener) null, doFlush);
 		}
 
 		protected internal virtual void write(byte[] data)

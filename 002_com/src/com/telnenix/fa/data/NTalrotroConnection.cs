@@ -101,6 +101,8 @@ public partial class NTalrotroConnection : java.lang.Object
   internal static void adwl(NTalrotroConnection connection) { connection.openServices(); }
   internal static bool adwm(NTalrotroConnection connection) { return connection.connected; }
   internal static bool adwn(NTalrotroConnection connection) { return connection.isReconnecting; }
+  internal static void adwp(NTalrotroConnection connection, Message message) { connection.processSubscriptionStatusMessage(message); }
+  internal static void adwq(NTalrotroConnection connection, Message message) { connection.processSubscriptionDataMessage(message); }
 
   public virtual void startBBCommProcess()
   {

@@ -1378,7 +1378,7 @@ namespace com.telnenix.fa.data
 									// The fourth argument is the side, 0 for bid and 1 for ask, as
 									// the two calls here use. Entries that fail isValid are
 									// dropped.
-									MMEntry mMEntry = new MMEntry("[External]", 2048, (object)java.lang.Long.valueOf(num6), 0, num8, num2, displayPriceBase, talrotroLevel2Entry.getSize(), 0L, (long)num4, 0, 0);
+									MMEntry mMEntry = new MMEntry("[External]", 2048, (object)java.lang.Long.valueOf(num6), 0, num8, num2, displayPriceBase, talrotroLevel2Entry.getSize(), 0L, num4, 0, 0);
 									if (mMEntry.isValid())
 									{
 										collectionData.putMMEntry(mMEntry);
@@ -1392,7 +1392,7 @@ namespace com.telnenix.fa.data
 									num10 = (double)Util.strictRound(num10, numberOfDecimalPlaces2);
 									long num11 = IKVM.Runtime.ByteCodeHelper.d2l(num10);
 									MMEntry.Reserved();
-									MMEntry mMEntry2 = new MMEntry("[External]", 2048, (object)java.lang.Long.valueOf(num9), 1, num11, num2, displayPriceBase, talrotroLevel2Entry2.getSize(), 0L, (long)num4, 0, 0);
+									MMEntry mMEntry2 = new MMEntry("[External]", 2048, (object)java.lang.Long.valueOf(num9), 1, num11, num2, displayPriceBase, talrotroLevel2Entry2.getSize(), 0L, num4, 0, 0);
 									if (mMEntry2.isValid())
 									{
 										collectionData.putMMEntry(mMEntry2);

@@ -152,6 +152,13 @@ namespace com.telnenix.fa.data
 			return key == null ? null : (SymbolData) symbols.get(key);
 		}
 
+		/// <summary>The symbol kept under the symbology's subscribed string, or null.</summary>
+		public virtual SymbolData getSymbol(SymbologyInfo symbologyInfo)
+		{
+			string key = symbologyInfo == null ? null : symbologyInfo.getSubscribedString();
+			return key == null ? null : (SymbolData) symbols.get(key);
+		}
+
 		/// <summary>The symbol of the symbology, made (not subscribed) if not kept yet.</summary>
 		public virtual SymbolData getOrCreateSymbolData(SymbologyInfo symbologyInfo)
 		{
@@ -308,6 +315,65 @@ namespace com.telnenix.fa.data
 			{
 				symbolData.setRequestComplete(true);
 				symbolData.notifySymbolChangedListeners(new NSymbolChangedEvent(symbolData.getErrorCode(), NSymbolChangedEvent.SYMBOL_COMPLETE, symbolData));
+			}
+		}
+
+		// ---- plain subscriptions ----
+
+		/// <summary>Subscribes the symbol (with the additional fields) without a listener.</summary>
+		public virtual SymbolData subscribeSymbol(string symbolString, java.util.Collection additionalFields, bool doFlush)
+		{
+			return addSymbolChangedListener(new SymbologyInfo(symbolString), additionalFields, new NSymbolChangedListener[0], doFlush);
+		}
+
+		public virtual SymbolData subscribeSymbol(string symbolString, bool doFlush)
+		{
+			return subscribeSymbol(symbolString, (java.util.Collection) null, doFlush);
+		}
+
+		public virtual SymbolData subscribeSymbol(string symbolString, java.util.Collection additionalFields)
+		{
+			return subscribeSymbol(symbolString, additionalFields, true);
+		}
+
+		public virtual SymbolData subscribeSymbol(string symbolString)
+		{
+			return subscribeSymbol(symbolString, (java.util.Collection) null, true);
+		}
+
+		/// <summary>Subscribes the given symbol data on the server connection as it is.</summary>
+		public virtual SymbolData subscribeSymbol(SymbolData symbolData, bool doFlush)
+		{
+			NServerConnection connection = getServerConnection();
+			if (connection != null && symbolData != null)
+			{
+				subscribe(connection, symbolData, doFlush);
+			}
+			return symbolData;
+		}
+
+		/// <summary>Unsubscribes and drops the symbol once nobody listens to it.</summary>
+		public virtual void unSubscribeSymbol(SymbolData symbolData, bool doFlush)
+		{
+			removeSymbolChangedListener(symbolData, new NSymbolChangedListener[0], doFlush);
+		}
+
+		/// <summary>Keeps the symbol data under its subscribed string.</summary>
+		protected internal virtual void addSymbol(SymbolData symbolData)
+		{
+			if (symbolData != null && symbolData.getSubscribedSymbolString() != null)
+			{
+				symbols.put(symbolData.getSubscribedSymbolString(), symbolData);
+			}
+		}
+
+		/// <summary>Sends what the server connection holds back.</summary>
+		public virtual void flush()
+		{
+			NServerConnection connection = getServerConnection();
+			if (connection != null)
+			{
+				connection.flush();
 			}
 		}
 

@@ -17,6 +17,14 @@ namespace com.telnenix.fa.data
 	[Serializable()]
 	public class StrictRoundDecimalFormat : DecimalFormat
 	{
+		// Static-initialization trigger called from other classes' static constructors; calling it
+		// runs this class's static constructor.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void RunStaticInitRounding()
+		{
+		}
+
 		private const long serialVersionUID = 1L;
 		private double minimumValue = System.Double.MinValue;
 		private double maximumValue = System.Double.MaxValue;

@@ -32,5 +32,14 @@ namespace com.telnenix.fa.data
 		{
 			return getDoubleValue();
 		}
+
+		/// <summary>
+		/// The lower price bound of the band whose increment applies at the given price; with one
+		/// increment for every price the band starts at zero, so the price grid starts there.
+		/// </summary>
+		public virtual double getBoundary(double referencePrice)
+		{
+			return 0.0;
+		}
 	}
 }

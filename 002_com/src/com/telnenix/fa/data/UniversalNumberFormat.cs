@@ -6,6 +6,14 @@ namespace com.telnenix.fa.data
 	[Serializable]
 	public class UniversalNumberFormat : global::java.text.DecimalFormat
 	{
+		// Static-initialization trigger called from other classes' static constructors; calling it
+		// runs this class's static constructor.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void InitializeStatics()
+		{
+		}
+
 		[Serializable]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
@@ -454,7 +462,7 @@ namespace com.telnenix.fa.data
 				result = defaultFormat.parse(global::java.lang.@String.instancehelper_trim(source), parsePosition2);
 				parsePosition.setIndex(parsePosition2.getIndex());
 			}
-			else if (allowExchangeFormat && (object)numberFormats == NumberFormats.UNKNOWN && (object)NumberFormatUtil.getSystemFormatType() == NumberFormatUtil.PriceFormatType.EXCHANGE)
+			else if (allowExchangeFormat && (object)numberFormats == NumberFormats.UNKNOWN && (object)NumberFormatUtil.getSystemFormatType() == NumberFormatUtil.PriceFormatType.Exchange)
 			{
 				// Without a price base the exchange format can't be chosen, so parsing fails. The
 				// index is reset to 0, the error index is set to that same 0, and a placeholder

@@ -59,6 +59,14 @@ namespace com.telnenix.fa.@event
 		{
 			listenerLocks = new java.util.Hashtable();
 		}
+
+		/// <summary>
+		/// Called from subclasses' static constructors; calling it is what runs this class's
+		/// static constructor first.
+		/// </summary>
+		public static void DoNothingStatic()
+		{
+		}
 		
 		public SymbolListener()
 		{

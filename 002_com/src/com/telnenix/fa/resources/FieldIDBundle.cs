@@ -64,6 +64,50 @@ namespace com.telnenix.fa.resources
         internal static DefaultFormatLoader defaultFormat;
 
         /// <summary>
+        /// The shared loaders that other classes set on fields: by value type for custom fields
+        /// (real number, string, date-time, true/false), the plain time loaders, the GTCD time
+        /// loaders (with seconds, or seconds and milliseconds; 24- or 12-hour clock), the long and
+        /// medium date-time loaders and the long amount loaders. Callers change the time zone of a
+        /// shared date loader in place. Like the fields above they start out null and must be
+        /// assigned before any grid reads them.
+        /// </summary>
+        public static FormatLoader REAL_NUMBER_FORMAT_LOADER;
+
+        public static FormatLoader STRING_FORMAT_LOADER;
+
+        public static FormatLoader DATETIME_FORMAT_LOADER;
+
+        public static FormatLoader TRUE_FALSE_FORMAT_LOADER;
+
+        public static SimpleDateFormatLoader TIME_FORMAT_LOADER_24;
+
+        public static SimpleDateFormatLoader TIME_FORMAT_LOADER_12;
+
+        public static SimpleDateFormatLoader GTCD_TIME_FORMAT_LOADER_24;
+
+        public static SimpleDateFormatLoader GTCD_TIME_FORMAT_LOADER_12;
+
+        public static SimpleDateFormatLoader GTCD_TIME_FORMAT_LOADER_SEC_24;
+
+        public static SimpleDateFormatLoader GTCD_TIME_FORMAT_LOADER_SEC_12;
+
+        public static SimpleDateFormatLoader GTCD_TIME_FORMAT_LOADER_SEC_MS_24;
+
+        public static SimpleDateFormatLoader GTCD_TIME_FORMAT_LOADER_SEC_MS_12;
+
+        internal static SimpleDateFormatLoader longDTF;
+
+        internal static SimpleDateFormatLoader longDTF24Hour;
+
+        internal static SimpleDateFormatLoader mediumDTF;
+
+        internal static SimpleDateFormatLoader mediumDTF24Hour;
+
+        internal static DecimalFormatLoader decimalAmountLong;
+
+        internal static DecimalFormatLoader decimalDefaultAmountLong;
+
+        /// <summary>
         /// Holds the same text as EMPTY.
         /// </summary>
         public const string DEFAULT_CB_FORMATTER = "";
@@ -1451,6 +1495,12 @@ namespace com.telnenix.fa.resources
         /// </summary>
         public const string ALL_FIELDS = "allFields";
 
+        /// <summary>
+        /// The label of the top grouping row of the trade manager, which matches every row
+        /// (TMRootNode: "always shows the 'all' label").
+        /// </summary>
+        public const string ALL_MATCHES = "All";
+
         public const string OPTION_FIELDS = "optionChainFields";
 
         public const string IOI_FIELDS = "ioiFields";
@@ -1470,5 +1520,27 @@ namespace com.telnenix.fa.resources
         /// be non-null on both sides.
         /// </summary>
         protected internal static Hashtable objectTable;
+
+        /// <summary>
+        /// The table is static, so setting it through one instance replaces it for every instance.
+        /// </summary>
+        public override Hashtable getObjectTable()
+        {
+            return FieldIDBundle.objectTable;
+        }
+
+        public override void setObjectTable(Hashtable objectTable)
+        {
+            FieldIDBundle.objectTable = objectTable;
+        }
+
+        /// <summary>
+        /// Fills the shared table with the field definitions. Their table is not part of this code
+        /// base, so nothing is loaded: a lookup of a field key finds nothing, as handleGetObject
+        /// reports for any absent key.
+        /// </summary>
+        protected internal override void loadObjects()
+        {
+        }
     }
 }

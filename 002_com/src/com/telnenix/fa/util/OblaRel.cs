@@ -35,7 +35,7 @@ namespace com.telnenix.fa.util {
         int keyShown = 0;
         string lastKey = null;
         global::com.google.common.collect.Multimap multimap = (global::com.google.common.collect.Multimap)value;
-        global::java.lang.System.@out.println((object)(indent + global::java.lang.Object.instancehelper_getClass(value).getName() + "(" + multimap.size() + ") " + multimap.hashCode()));
+        global::java.lang.System.@out.println((object)(indent + global::java.lang.Object.instancehelper_getClass(value).getName() + "(" + multimap.size() + ") " + global::java.lang.Object.instancehelper_hashCode(multimap)));
         global::java.util.Iterator entries = multimap.entries().iterator();
         
         while (entries.hasNext()) {

@@ -351,8 +351,8 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 				bool isDeleted = customFieldsDataBrokerValueInformation.getDeleteFlag();
 				if (isDeleted)
 				{
-					// The delete marker writes a tag and a zero length, but only 2 is added here.
-					size += 2;
+					// The delete marker writes a tag and a zero length.
+					size += 8;
 				}
 				switch (getDataTypeSwitchMap()[customFieldsDataBrokerValueInformation.getData().getDataType().ordinal()])
 				{

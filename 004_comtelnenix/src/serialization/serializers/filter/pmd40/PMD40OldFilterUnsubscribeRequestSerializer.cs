@@ -45,7 +45,7 @@ public   class PMD40OldFilterUnsubscribeRequestSerializer:AbstractSerializer
 			OldFilterUnsubscribeRequest filterUnsubscribeRequestBean = (OldFilterUnsubscribeRequest) fmMsg.getBean();
 			// One more than the name length for the trailing zero byte, e.g. a 6-byte name gives
 			// 7.
-			return StringHelper.getLength(filterUnsubscribeRequestBean.filterName) + 1;
+			return java.lang.String.instancehelper_length(filterUnsubscribeRequestBean.filterName) + 1;
 		}
 
 		static PMD40OldFilterUnsubscribeRequestSerializer()

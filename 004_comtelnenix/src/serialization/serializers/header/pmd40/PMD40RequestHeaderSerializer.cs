@@ -105,7 +105,7 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 					int requestType = (int)buffer.getShort();
 					// The request type is stored under both the request and response type keys so
 					// a reply can reuse it.
-					header.setShort(BrokerConst.HDR_SERVICE_TYPE, (short)requestType);
+					header.setShort(BrokerConst.HDR_BROKER_KEY, (short)requestType);
 					header.setShort(BrokerConst.HDR_BROKER_KEY, (short)requestType);
 					// The client id is read as an unsigned 16-bit value, e.g. 0xFFFF gives 65535,
 					// not -1.

@@ -42,7 +42,7 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 				// Layout: response type and client id (2 bytes each), request and session ids (4
 				// each), sequence number (2), error code and result count (4 each), status and
 				// payload size (1 each), totalling 24.
-				buffer.putShort(header.getShort(BrokerConst.HDR_SERVICE_TYPE));
+				buffer.putShort(header.getShort(BrokerConst.HDR_BROKER_KEY));
 				buffer.putShort(msg.getHeader().getShort(BrokerConst.HDR_MSG_ID));
 				buffer.putInt(header.getInt(BrokerConst.HDR_REQUEST_ID));
 				buffer.putInt(header.getInt(BrokerConst.HDR_CLIENT_ADDR));
@@ -73,7 +73,7 @@ namespace com.telnenix.serialization.serializers.header.pmd40
 					if (msg != null)
 					{
 						HashedHeader header = msg.getHeader();
-						msg.getHeader().setShort(BrokerConst.HDR_SERVICE_TYPE, buffer.getShort());
+						msg.getHeader().setShort(BrokerConst.HDR_BROKER_KEY, buffer.getShort());
 						msg.getHeader().setShort(BrokerConst.HDR_MSG_ID, buffer.getShort());
 						msg.getHeader().setInt(BrokerConst.HDR_REQUEST_ID, buffer.getInt());
 						header.setInt(BrokerConst.HDR_CLIENT_ADDR, buffer.getInt());

@@ -84,7 +84,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 				return null;
 			}
 
-			if (header.getInt(BrokerConst.MESSAGE_ID) == 0)
+			if (header.getInt(BrokerConst.HDR_MSG_ID) == 0)
 			{
 				logger.error("Attempted to serialize a message with a missing message id: \n" + header, new Throwable());
 				return null;
@@ -92,7 +92,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 
 			int variableHeaderLength = varHeaderHelper.calcVariableHeaderLength(header);
 
-			int bodySize = header.getInt(BrokerConst.BODY_SIZE);
+			int bodySize = header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
 
 			int allocSize = HEADER_FIRST_FIELD_SIZE + variableHeaderLength + bodySize;
 			if (buffer == null)
@@ -151,12 +151,12 @@ namespace com.telnenix.serialization.serializers.header.poe41
 			int bodySize = buffer.getInt();
 
 			HashedHeader header = ObjectFactory.createHashedHeader();
-			header.setString(BrokerConst.PROTOCOL, protocol);
-			header.setInt(BrokerConst.HEADER_SIZE, 17);
-			header.setInt(BrokerConst.VAR_HEADER_SIZE, variableHeaderSize);
-			header.setInt(BrokerConst.TOTAL_SIZE, bodySize);
-			header.setInt(BrokerConst.BODY_SIZE, variableHeaderSize + bodySize);
-			header.setBoolean(BrokerConst.VALID, true);
+			header.setString(BrokerConst.HDR_PROTOCOL, protocol);
+			header.setInt(BrokerConst.HDR_BROKER_KEY, 17);
+			header.setInt(BrokerConst.HDR_VARIABLE_HEADER_SIZE, variableHeaderSize);
+			header.setInt(BrokerConst.HDR_ORIGINAL_PAYLOAD_SIZE, bodySize);
+			header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, variableHeaderSize + bodySize);
+			header.setBoolean(BrokerConst.HDR_IS_PASS_THRU, true);
 
 			return header;
 		}

@@ -127,7 +127,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 		{
 			buffer.order(ByteOrder.BIG_ENDIAN);
 
-			int lenVarHeaderInBytes = header.getInt(BrokerConst.VAR_HEADER_SIZE);
+			int lenVarHeaderInBytes = header.getInt(BrokerConst.HDR_VARIABLE_HEADER_SIZE);
 
 			int lenReadSoFar = 0;
 
@@ -159,9 +159,9 @@ namespace com.telnenix.serialization.serializers.header.poe41
 
 			}
 
-			int lenBodyBytes = header.getInt(BrokerConst.TOTAL_SIZE);
+			int lenBodyBytes = header.getInt(BrokerConst.HDR_ORIGINAL_PAYLOAD_SIZE);
 
-			header.setInt(BrokerConst.BODY_SIZE, lenBodyBytes);
+			header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, lenBodyBytes);
 
 			return true;
 		}

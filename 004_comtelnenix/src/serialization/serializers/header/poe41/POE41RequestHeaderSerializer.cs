@@ -56,7 +56,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 			}
 			HashedHeader header = msg.getHeader();
 
-			if (header.getInt(BrokerConst.MESSAGE_ID) == 0)
+			if (header.getInt(BrokerConst.HDR_MSG_ID) == 0)
 			{
 				Logger.getLogger("Protocol").error("Invalid header.");
 				return null;
@@ -75,35 +75,35 @@ namespace com.telnenix.serialization.serializers.header.poe41
 			buffer.putInt(2000);
 			buffer.putInt(SIZE_HEADER_FIRST_FIELD);
 			buffer.putInt(SIZE_HEADER);
-			buffer.putInt(header.getInt(BrokerConst.BODY_SIZE));
+			buffer.putInt(header.getInt(BrokerConst.HDR_PAYLOAD_SIZE));
 
 			buffer.putInt(2001);
 			buffer.putInt(SIZE_SHORT);
-			buffer.putShort(header.getShort(BrokerConst.OPERATION));
+			buffer.putShort(header.getShort(BrokerConst.HDR_DESTINATION_ADDR));
 
 			buffer.putInt(2002);
 			buffer.putInt(SIZE_SHORT);
-			buffer.putShort(header.getShort(BrokerConst.MESSAGE_ID));
+			buffer.putShort(header.getShort(BrokerConst.HDR_MSG_ID));
 
 			buffer.putInt(2003);
 			buffer.putInt(SIZE_INT);
-			buffer.putInt(header.getInt(BrokerConst.REQUEST_ID));
+			buffer.putInt(header.getInt(BrokerConst.HDR_REQUEST_ID));
 
 			buffer.putInt(2004);
 			buffer.putInt(SIZE_INT);
-			buffer.putInt(header.getInt(BrokerConst.CLIENT_REQUEST_ID));
+			buffer.putInt(header.getInt(BrokerConst.HDR_CLIENT_ADDR));
 
 			buffer.putInt(2005);
 			buffer.putInt(SIZE_SHORT);
-			buffer.putShort(header.getShort(BrokerConst.SUPERSEDE_FLAG));
+			buffer.putShort(header.getShort(BrokerConst.HDR_CLIENT_PORT));
 
 			buffer.putInt(2006);
 			buffer.putInt(SIZE_INT);
-			buffer.putInt(header.getInt(RequestHeaderConst.CLIENT_ID_NUMBER));
+			buffer.putInt(header.getInt(RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID));
 
 			buffer.putInt(2007);
 			buffer.putInt(SIZE_INT);
-			buffer.putInt(header.getInt(RequestHeaderConst.SERVER_ID_NUMBER));
+			buffer.putInt(header.getInt(RequestHeaderConst.REQ_HDR_REQUESTING_USER_ID));
 
 			return buffer;
 		}
@@ -126,9 +126,9 @@ namespace com.telnenix.serialization.serializers.header.poe41
 			}
 
 			HashedHeader header = ObjectFactory.createHashedHeader();
-			header.setString(BrokerConst.PROTOCOL, "POE41");
-			header.setObject(BrokerConst.MESSAGE_TYPE, Cerealizable.MessageType.REQUEST);
-			header.setInt(BrokerConst.HEADER_SIZE, 17);
+			header.setString(BrokerConst.HDR_PROTOCOL, "POE41");
+			header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.REQUEST);
+			header.setInt(BrokerConst.HDR_BROKER_KEY, 17);
 
 			ByteOrder originalByteOrder = buffer.order();
 
@@ -156,7 +156,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 				return null;
 			}
 
-			header.setInt(BrokerConst.BODY_SIZE, bodySize);
+			header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, bodySize);
 
 			fieldID = buffer.getInt();
 			if (fieldID != 2001)
@@ -169,7 +169,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 				return null;
 			}
 
-			header.setShort(BrokerConst.OPERATION, buffer.getShort());
+			header.setShort(BrokerConst.HDR_DESTINATION_ADDR, buffer.getShort());
 
 			fieldID = buffer.getInt();
 			if (fieldID != 2002)
@@ -182,7 +182,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 				return null;
 			}
 
-			header.setInt(BrokerConst.MESSAGE_ID, (buffer.getShort() & 0xFFFF));
+			header.setInt(BrokerConst.HDR_MSG_ID, (buffer.getShort() & 0xFFFF));
 
 			fieldID = buffer.getInt();
 			if (fieldID != 2003)
@@ -195,7 +195,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 				return null;
 			}
 
-			header.setInt(BrokerConst.REQUEST_ID, buffer.getInt());
+			header.setInt(BrokerConst.HDR_REQUEST_ID, buffer.getInt());
 
 			fieldID = buffer.getInt();
 			if (fieldID != 2004)
@@ -208,7 +208,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 				return null;
 			}
 
-			header.setInt(BrokerConst.CLIENT_REQUEST_ID, buffer.getInt());
+			header.setInt(BrokerConst.HDR_CLIENT_ADDR, buffer.getInt());
 
 			fieldID = buffer.getInt();
 			if (fieldID != 2005)
@@ -221,7 +221,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 				return null;
 			}
 
-			header.setShort(BrokerConst.SUPERSEDE_FLAG, buffer.getShort());
+			header.setShort(BrokerConst.HDR_CLIENT_PORT, buffer.getShort());
 
 			fieldID = buffer.getInt();
 			if (fieldID != 2006)
@@ -234,7 +234,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 				return null;
 			}
 
-			header.setInt(RequestHeaderConst.CLIENT_ID_NUMBER, buffer.getInt());
+			header.setInt(RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID, buffer.getInt());
 
 			fieldID = buffer.getInt();
 			if (fieldID != 2007)
@@ -247,7 +247,7 @@ namespace com.telnenix.serialization.serializers.header.poe41
 				return null;
 			}
 
-			header.setInt(RequestHeaderConst.SERVER_ID_NUMBER, buffer.getInt());
+			header.setInt(RequestHeaderConst.REQ_HDR_REQUESTING_USER_ID, buffer.getInt());
 
 			buffer.order(originalByteOrder);
 			return header;

@@ -13,26 +13,26 @@ namespace com.telnenix.serialization.serializers.header.poe41
 	{
 		public POE41VariablePacketHeaderHelper() : base()
 		{
-			base.addWireField(new UnsignedShortWireField(2106, java.lang.Integer.valueOf(BrokerConst.HEADER_KEY_POE41_SERVER_TIMESTAMP)));
-			base.addWireField(new SignedIntWireField(2003, java.lang.Integer.valueOf(BrokerConst.HEADER_KEY_SEQUENCE_NUMBER)));
-			base.addWireField(new UnsignedByteWireField(2102, java.lang.Integer.valueOf(ResponseHeaderConst.HEADER_KEY_RESPONSE_CODE)));
-			base.addWireField(new SignedIntWireField(2103, java.lang.Integer.valueOf(BrokerConst.HEADER_KEY_BROADCAST_ID)));
-			base.addWireField(new SignedIntWireField(2104, java.lang.Integer.valueOf(PacketHeaderConst.HEADER_KEY_POE41_SENDER_USER_ID)));
-			base.addWireField(new SignedIntWireField(2105, java.lang.Integer.valueOf(PacketHeaderConst.HEADER_KEY_POE41_RECEIVER_USER_ID)));
-			base.addWireField(new SignedIntWireField(2006, java.lang.Integer.valueOf(RequestHeaderConst.HEADER_KEY_SESSION_ID)));
-			base.addWireField(new SignedIntWireField(2107, java.lang.Integer.valueOf(PacketHeaderConst.HEADER_KEY_VERSION)));
+			base.addWireField(new UnsignedShortWireField(2106, java.lang.Integer.valueOf(BrokerConst.HDR_SOURCE_ADDR)));
+			base.addWireField(new SignedIntWireField(2003, java.lang.Integer.valueOf(BrokerConst.HDR_REQUEST_ID)));
+			base.addWireField(new UnsignedByteWireField(2102, java.lang.Integer.valueOf(ResponseHeaderConst.RESP_HDR_IS_COMPLETED)));
+			base.addWireField(new SignedIntWireField(2103, java.lang.Integer.valueOf(BrokerConst.HDR_MSG_ID)));
+			base.addWireField(new SignedIntWireField(2104, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_OE_ACCOUNT)));
+			base.addWireField(new SignedIntWireField(2105, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_NUM_BLOCKS)));
+			base.addWireField(new SignedIntWireField(2006, java.lang.Integer.valueOf(RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID)));
+			base.addWireField(new SignedIntWireField(2107, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_COMPANY_ID)));
 			// Compressed size is written as a 4-byte unsigned value taken from a long. On read it
 			// accepts 1, 2 or 4 bytes, whichever size the field declares.
-			base.addWireField(new UnsignedVariableLengthWireField(2108, java.lang.Integer.valueOf(PacketHeaderConst.HEADER_KEY_COMPRESSED_DATA_SIZE), UnsignedVariableLengthWireField.WriteType.UNSIGNED_INT));
-			base.addWireField(new SignedIntWireField(2109, java.lang.Integer.valueOf(PacketHeaderConst.HEADER_KEY_UNCOMPRESSED_SIZE)));
-			base.addWireField(new SignedIntWireField(2110, java.lang.Integer.valueOf(PacketHeaderConst.HEADER_KEY_ENCRYPTION_TYPE)));
-			base.addWireField(new SignedIntWireField(2111, java.lang.Integer.valueOf(BrokerConst.HEADER_KEY_ENCRYPTION_TYPE)));
+			base.addWireField(new UnsignedVariableLengthWireField(2108, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_DEST_TYPE), UnsignedVariableLengthWireField.WriteType.UNSIGNED_INT));
+			base.addWireField(new SignedIntWireField(2109, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_TARGETED_UPDATE_KEY)));
+			base.addWireField(new SignedIntWireField(2110, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_OE_SEQUENCE_NUMBER)));
+			base.addWireField(new SignedIntWireField(2111, java.lang.Integer.valueOf(BrokerConst.HDR_REGION_ID)));
 			// This field always writes 10 bytes, even when other keys are absent, so every header
 			// carries a packet type.
-			base.addWireField(new PacketTypeWireField(2101, java.lang.Integer.valueOf(PacketHeaderConst.HEADER_KEY_POE41_MESSAGE_TYPE)));
+			base.addWireField(new PacketTypeWireField(2101, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_TYPE)));
 			// Strings use their own encoding and are not a fixed number of bytes.
-			base.addWireField(new StringWireField(2112, java.lang.Integer.valueOf(PacketHeaderConst.HEADER_KEY_IP_TO_USE_FOR_CONNECTION)));
-			base.addWireField(new SignedIntWireField(2113, java.lang.Integer.valueOf(PacketHeaderConst.HEADER_KEY_POE41_PORT_TO_USE_FOR_CONNECTION)));
+			base.addWireField(new StringWireField(2112, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_OE_ORDER_ID)));
+			base.addWireField(new SignedIntWireField(2113, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_FIELD_ID)));
 		}
 	}
 }

@@ -29,9 +29,9 @@ namespace com.telnenix.serialization.serializers.history.pmd40
             buffer.order(ByteOrder.LITTLE_ENDIAN);
             short numberOfBytes = 15;
             int messageId = (int)historyRequest.getMessageId();
-            int requestId = fmMsg.getHeader().getInt(BrokerConst.WORD_REQUEST_ID);
-            int masterId = fmMsg.getHeader().getInt(BrokerConst.WORD_MASTER_ID);
-            short reserved = (short)fmMsg.getHeader().getInt(BrokerConst.WORD_RESERVED);
+            int requestId = fmMsg.getHeader().getInt(BrokerConst.HDR_REQUEST_ID);
+            int masterId = fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_ADDR);
+            short reserved = (short)fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_PORT);
             buffer.putShort(numberOfBytes);
             buffer.putShort((short)messageId);
             buffer.putInt(requestId);

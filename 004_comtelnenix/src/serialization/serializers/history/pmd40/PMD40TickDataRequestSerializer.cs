@@ -40,10 +40,10 @@ namespace com.telnenix.serialization.serializers.history.pmd40
             // length.
             short i = 15;
             int j = (int)historyRequest.getMessageId();
-            int k = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.WORD_REQUEST_ID);
-            int l = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.WORD_MASTER_ID);
+            int k = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_REQUEST_ID);
+            int l = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_CLIENT_ADDR);
             // The reserved header word is cut to a short. Only its low 16 bits reach the wire.
-            short m = (short)fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.WORD_RESERVED);
+            short m = (short)fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_CLIENT_PORT);
             buffer.putShort(i);
             buffer.putShort((short)j);
             buffer.putInt(k);

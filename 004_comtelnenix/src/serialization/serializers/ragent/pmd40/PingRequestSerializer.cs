@@ -61,7 +61,7 @@ namespace com.telnenix.serialization.serializers.ragent.pmd40{
 				buffer = com.telnenix.utility.ByteBufferHelper.expandToFit(buffer, size);
 			}
 			buffer.order(java.nio.ByteOrder.LITTLE_ENDIAN);
-			msg.getHeader().setInt(com.telnenix.serialization.constants.BrokerConst.MESSAGE_LENGTH, size);
+			msg.getHeader().setInt(com.telnenix.serialization.constants.BrokerConst.HDR_PAYLOAD_SIZE, size);
 			buffer.putInt(beanObj.getTickCount());
 			buffer.putInt(beanObj.getTickSize());
 			buffer.putLong(beanObj.getSentTime());

@@ -11,6 +11,11 @@ namespace com.jniwrapper.win32
 
 		public PageRange(PageRange that) : this() { initFrom(that); }
 
+		public virtual long getFromPage() { return fromPage.getValue(); }
+		public virtual void setFromPage(long page) { fromPage.setValue(page); }
+		public virtual long getToPage() { return toPage.getValue(); }
+		public virtual void setToPage(long page) { toPage.setValue(page); }
+
 		public override object clone() { return new PageRange(this); }
 	}
 }

@@ -9,6 +9,7 @@ namespace com.jniwrapper.win32
 
 		public Point() { init(new global::com.jniwrapper.Parameter[] { x, y }); }
 		public Point(int x, int y) : this() { setX(x); setY(y); }
+		public Point(long x, long y) : this() { setX(x); setY(y); }
 		public Point(Point that) : this((int)that.getX(), (int)that.getY()) { }
 
 		public virtual long getX() { return x.getValue(); }

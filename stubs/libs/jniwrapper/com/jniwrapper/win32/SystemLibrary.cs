@@ -10,6 +10,17 @@ namespace com.jniwrapper.win32.ui
 		public static User32 getInstance() { return instance ?? (instance = new User32()); }
 		public static User32 get() { return getInstance(); }
 		private User32() : base(NAME) { }
+
+		/// <summary>AttachThreadInput: lets one thread share the input state of another.</summary>
+		public static void attachThreadInput(int attachingThread, int attachedToThread)
+		{
+			getInstance().getFunction("AttachThreadInput").invoke(new global::com.jniwrapper.Bool(), new global::com.jniwrapper.UInt32(attachingThread), new global::com.jniwrapper.UInt32(attachedToThread), new global::com.jniwrapper.Bool(true));
+		}
+
+		public static void detachThreadInput(int attachingThread, int attachedToThread)
+		{
+			getInstance().getFunction("AttachThreadInput").invoke(new global::com.jniwrapper.Bool(), new global::com.jniwrapper.UInt32(attachingThread), new global::com.jniwrapper.UInt32(attachedToThread), new global::com.jniwrapper.Bool(false));
+		}
 	}
 }
 
@@ -26,11 +37,19 @@ namespace com.jniwrapper.win32.system
 		public static Kernel32 get() { return getInstance(); }
 		private Kernel32() : base(NAME) { }
 
-		public static long getCurrentThreadId()
+		public static int getCurrentThreadId()
 		{
 			global::com.jniwrapper.UInt32 r = new global::com.jniwrapper.UInt32();
 			getInstance().getFunction("GetCurrentThreadId").invoke(r);
-			return r.getValue();
+			return (int)r.getValue();
+		}
+
+		/// <summary>MultiByteToWideChar: converts source bytes of a code page into UTF-16 characters at dest.</summary>
+		public static int multiByteToWideChar(int codePage, int flags, global::com.jniwrapper.Parameter source, int sourceLength, global::com.jniwrapper.Parameter dest, int destLength)
+		{
+			global::com.jniwrapper.Int32 r = new global::com.jniwrapper.Int32();
+			getInstance().getFunction("MultiByteToWideChar").invoke(r, new global::com.jniwrapper.UInt32(codePage), new global::com.jniwrapper.UInt32(flags), source, new global::com.jniwrapper.Int32(sourceLength), dest, new global::com.jniwrapper.Int32(destLength));
+			return (int)r.getValue();
 		}
 
 		public static string getCurrentDirectory()
@@ -84,7 +103,10 @@ namespace com.jniwrapper.win32.gdi
 		private static Gdi32 instance;
 		public static Gdi32 getInstance() { return instance ?? (instance = new Gdi32()); }
 		public static Gdi32 get() { return getInstance(); }
-		private Gdi32() : base(NAME) { }
+		/// <summary>The gdi32 function of that name.</summary>
+		public static global::com.jniwrapper.Function get(string name) { return getInstance().getFunction(name); }
+		public static global::com.jniwrapper.Function get(global::com.jniwrapper.win32.FunctionName name) { return getInstance().getFunction(name.toString()); }
+		protected Gdi32() : base(NAME) { }
 
 		public static global::com.jniwrapper.win32.Handle getStockObject(int index)
 		{

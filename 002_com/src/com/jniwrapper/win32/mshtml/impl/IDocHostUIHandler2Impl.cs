@@ -147,7 +147,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 				// Const has to be initialized before it is constructed; every interface argument
 				// in this class follows that order.
 				Const.EnsureInitialized();
-				parameter2 = new Const(ioct);
+				parameter2 = new Const((global::com.jniwrapper.Parameter)(object)ioct);
 			}
 			array3[num2] = parameter2;
 			Parameter[] array4 = array;
@@ -160,7 +160,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 			else
 			{
 				Const.EnsureInitialized();
-				parameter3 = new Const(id);
+				parameter3 = new Const((global::com.jniwrapper.Parameter)(object)id);
 			}
 			array4[num3] = parameter3;
 			// Vtable index 3 comes right after the three IUnknown slots (0 to 2), so
@@ -226,7 +226,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 			else
 			{
 				Const.EnsureInitialized();
-				parameter = new Const(ioipao);
+				parameter = new Const((global::com.jniwrapper.Parameter)(object)ioipao);
 			}
 			array2[num] = parameter;
 			Parameter[] array3 = array;
@@ -239,7 +239,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 			else
 			{
 				Const.EnsureInitialized();
-				parameter2 = new Const(ioct);
+				parameter2 = new Const((global::com.jniwrapper.Parameter)(object)ioct);
 			}
 			array3[num2] = parameter2;
 			Parameter[] array4 = array;
@@ -252,7 +252,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 			else
 			{
 				Const.EnsureInitialized();
-				parameter3 = new Const(ioipf);
+				parameter3 = new Const((global::com.jniwrapper.Parameter)(object)ioipf);
 			}
 			array4[num3] = parameter3;
 			Parameter[] array5 = array;
@@ -265,7 +265,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 			else
 			{
 				Const.EnsureInitialized();
-				parameter4 = new Const(ioipuiw);
+				parameter4 = new Const((global::com.jniwrapper.Parameter)(object)ioipuiw);
 			}
 			array5[num4] = parameter4;
 			// Index 5; the slot numbers in this class run in declaration order from 3 up to 18.
@@ -395,7 +395,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 			else
 			{
 				Const.EnsureInitialized();
-				parameter2 = new Const(ioipuiw);
+				parameter2 = new Const((global::com.jniwrapper.Parameter)(object)ioipuiw);
 			}
 			array3[num2] = parameter2;
 			// The flag is passed by value in the last position, after the two pointers.
@@ -514,7 +514,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 			else
 			{
 				Const.EnsureInitialized();
-				parameter = new Const(idt);
+				parameter = new Const((global::com.jniwrapper.Parameter)(object)idt);
 			}
 			array2[num] = parameter;
 			Parameter[] array3 = array;
@@ -648,7 +648,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 			else
 			{
 				Const.EnsureInitialized();
-				parameter = new Const(ido);
+				parameter = new Const((global::com.jniwrapper.Parameter)(object)ido);
 			}
 			array2[num] = parameter;
 			Parameter[] array3 = array;

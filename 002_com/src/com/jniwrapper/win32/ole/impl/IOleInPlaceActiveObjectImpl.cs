@@ -186,7 +186,7 @@ namespace com.jniwrapper.win32.ole.impl
 			else
 			{
 				Const.EnsureInitialized();
-				arg2 = new Const(ioipuiw);
+				arg2 = new Const((global::com.jniwrapper.Parameter)(object)ioipuiw);
 			}
 			// Arguments keep the native order: rectangle, UI window, flag.
 			invokeStandardVirtualMethod(8, 2, arg, arg2, vb);

@@ -88,5 +88,11 @@ namespace com.jniwrapper.win32.process.monitoring{
 		{
 			return _lastEntry;
 		}
+
+		/// <summary>A snapshot walk can't drop entries (Iterator's default remove).</summary>
+		public virtual void remove()
+		{
+			throw new java.lang.UnsupportedOperationException("remove");
+		}
 	}
 }

@@ -24,7 +24,7 @@ namespace com.jniwrapper.win32.shell.types
 		
 		private void init()
 		{
-			init(new Parameter[]
+			InitMembers(new Parameter[]
 			{
 				this._pOleStr,
 				this._uOffset,

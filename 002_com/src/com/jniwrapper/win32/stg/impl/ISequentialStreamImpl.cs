@@ -74,7 +74,7 @@ namespace com.jniwrapper.win32.stg.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[LineNumberTable(new byte[] { 0, 241, 71 })]
-		public virtual void Read(Pointer.Void pv, ULongInt uli1, ULongInt uli2)
+		public virtual void read(Pointer.Void pv, ULongInt uli1, ULongInt uli2)
 		{
 			// Slot 3 comes right after the three IUnknown methods (0–2), so Read is the first
 			// ISequentialStream entry; the bytes actually read are written back into uli2.

@@ -683,7 +683,7 @@ namespace com.telnenix.fa.data.algoGenetics
 			codes = new int[AGFieldType.values().Length];
 			codes[AGFieldType.AnalyticsValue.ordinal()] = 3;
 			codes[AGFieldType.ConstantValue.ordinal()] = 4;
-			codes[AGFieldType.MarketDataValue.ordinal()] = 2;
+			codes[AGFieldType.MarketValue.ordinal()] = 2;
 			codes[AGFieldType.OrderValue.ordinal()] = 1;
 			codes[AGFieldType.ParamValue.ordinal()] = 5;
 			codes[AGFieldType.VariableValue.ordinal()] = 6;

@@ -940,7 +940,7 @@ namespace com.telnenix.fa.data.algoGenetics
                             {
                                 num2 = 11;
                             }
-                            else if (aGInputParameter.getDataType() == AGInputParameter.DataType.TimeValue)
+                            else if (aGInputParameter.getDataType() == AGInputParameter.DataType.TimeOfDayValue)
                             {
                                 num2 = 5;
                             }

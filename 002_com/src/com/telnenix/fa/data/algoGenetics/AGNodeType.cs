@@ -30,6 +30,12 @@ namespace com.telnenix.fa.data.algoGenetics
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static AGNodeType OperatorInstance;
 
+		/// <summary>
+		/// The kind of a flex algorithm node (FlexNodeData), added after the first five kinds.
+		/// </summary>
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static AGNodeType FlexInstance;
+
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
 		private static AGNodeType[] valuesArray;
 
@@ -81,7 +87,8 @@ namespace com.telnenix.fa.data.algoGenetics
             DEST,
             DNA,
             INPUT,
-            OPERATOR
+            OPERATOR,
+            FLEX
         }
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -134,6 +141,16 @@ namespace com.telnenix.fa.data.algoGenetics
 			}
 		}
 
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static AGNodeType FLEX
+		{
+			[HideFromJava]
+			get
+			{
+				return FlexInstance;
+			}
+		}
+
 		/// <summary>
 		/// Creates each constant once; adding a kind means adding it here, to valuesArray and to
 		/// __Enum in the same position.
@@ -145,13 +162,15 @@ namespace com.telnenix.fa.data.algoGenetics
 			DnaInstance = new AGNodeType("DNA", 2);
 			InputInstance = new AGNodeType("INPUT", 3);
 			OperatorInstance = new AGNodeType("OPERATOR", 4);
+			FlexInstance = new AGNodeType("FLEX", 5);
 			valuesArray = new AGNodeType[]
 			{
 				ConditionInstance,
 				DestInstance,
 				DnaInstance,
 				InputInstance,
-				OperatorInstance
+				OperatorInstance,
+				FlexInstance
 			};
 		}
 	}

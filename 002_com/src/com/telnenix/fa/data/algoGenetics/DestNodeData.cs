@@ -58,12 +58,12 @@ namespace com.telnenix.fa.data.algoGenetics
         [MethodImpl(MethodImplOptions.NoInlining)]
         static DestNodeData()
         {
-            // Must run before the getString calls, because they read AGDataNode.resourceBundle.
+            // Must run before the getString calls, because they read AGDataNode.stringBundle.
             AGDataNode.Initialize();
-            settingUnchanged = AGDataNode.resourceBundle.getString("DND_Unchanged");
-            settingFixedValue = AGDataNode.resourceBundle.getString("DND_Fixed");
-            settingMarketBased = AGDataNode.resourceBundle.getString("DND_Market");
-            settingOrderBased = AGDataNode.resourceBundle.getString("DND_Order");
+            settingUnchanged = AGDataNode.stringBundle.getString("DND_Unchanged");
+            settingFixedValue = AGDataNode.stringBundle.getString("DND_Fixed");
+            settingMarketBased = AGDataNode.stringBundle.getString("DND_Market");
+            settingOrderBased = AGDataNode.stringBundle.getString("DND_Order");
         }
 
         [LineNumberTable(new byte[] { 33, 232, 43, 231, 87 })]
@@ -76,7 +76,7 @@ namespace com.telnenix.fa.data.algoGenetics
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 39, 238, 37, 231, 92, 103 })]
         public DestNodeData(string destName)
-            : base(destName, AGNodeType.Destination)
+            : base(destName, AGNodeType.DestInstance)
         {
             this.convertMarketOrdersToLimit = false;
             this.dest = destName;

@@ -207,19 +207,19 @@ namespace com.telnenix.fa.data.algoGenetics
 		static PriceNodeData()
 		{
 			AGDataNode.Initialize();
-			PriceNodeData.LAST_PRICE_STR = AGDataNode.Messages.getString("PND_LastPrice");
-			PriceNodeData.LAST_SIZE_STR = AGDataNode.Messages.getString("PND_LastSize");
-			PriceNodeData.BID_PRICE_STR = AGDataNode.Messages.getString("PND_BidPrice");
-			PriceNodeData.BID_SIZE_STR = AGDataNode.Messages.getString("PND_BidSize");
-			PriceNodeData.ASK_PRICE_STR = AGDataNode.Messages.getString("PND_AskPrice");
-			PriceNodeData.ASK_SIZE_STR = AGDataNode.Messages.getString("PND_AskSize");
-			PriceNodeData.OPEN_STR = AGDataNode.Messages.getString("PND_Open");
-			PriceNodeData.HIGH_STR = AGDataNode.Messages.getString("PND_High");
-			PriceNodeData.LOW_STR = AGDataNode.Messages.getString("PND_Low");
-			PriceNodeData.VOLUME_STR = AGDataNode.Messages.getString("PND_Volume");
-			PriceNodeData.NET_STR = AGDataNode.Messages.getString("PND_Net");
-			PriceNodeData.PCLOSE_STR = AGDataNode.Messages.getString("PND_PClose");
-			PriceNodeData.VWAP_STR = AGDataNode.Messages.getString("PND_VWAP");
+			PriceNodeData.LAST_PRICE_STR = AGDataNode.stringBundle.getString("PND_LastPrice");
+			PriceNodeData.LAST_SIZE_STR = AGDataNode.stringBundle.getString("PND_LastSize");
+			PriceNodeData.BID_PRICE_STR = AGDataNode.stringBundle.getString("PND_BidPrice");
+			PriceNodeData.BID_SIZE_STR = AGDataNode.stringBundle.getString("PND_BidSize");
+			PriceNodeData.ASK_PRICE_STR = AGDataNode.stringBundle.getString("PND_AskPrice");
+			PriceNodeData.ASK_SIZE_STR = AGDataNode.stringBundle.getString("PND_AskSize");
+			PriceNodeData.OPEN_STR = AGDataNode.stringBundle.getString("PND_Open");
+			PriceNodeData.HIGH_STR = AGDataNode.stringBundle.getString("PND_High");
+			PriceNodeData.LOW_STR = AGDataNode.stringBundle.getString("PND_Low");
+			PriceNodeData.VOLUME_STR = AGDataNode.stringBundle.getString("PND_Volume");
+			PriceNodeData.NET_STR = AGDataNode.stringBundle.getString("PND_Net");
+			PriceNodeData.PCLOSE_STR = AGDataNode.stringBundle.getString("PND_PClose");
+			PriceNodeData.VWAP_STR = AGDataNode.stringBundle.getString("PND_VWAP");
 			// Entry 0 is a blank placeholder, presumably for an empty selection, and is paired
 			// with id -1 below.
 			PriceNodeData.PriceDataNames = new string[]

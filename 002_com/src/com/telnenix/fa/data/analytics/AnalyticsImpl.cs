@@ -1847,6 +1847,19 @@ public partial class AnalyticsImpl : global::java.lang.Object, global::com.telne
 	[Modifiers(Modifiers.Super)]
 	internal sealed partial class AnalyticsTimeoutWatchdogThread : global::java.lang.Thread
 	{
+		/// <summary>
+		/// Starts watching at once (as a daemon thread) for the field definitions reply.
+		/// </summary>
+		internal AnalyticsTimeoutWatchdogThread(global::com.telnenix.fa.data.analytics.AnalyticsImpl owningService, global::org.slf4j.Logger log)
+			: base("AnalyticsTimeoutWatchdog")
+		{
+			this.owningService = owningService;
+			this.log = log;
+			this.isStopped = false;
+			this.setDaemon(true);
+			this.start();
+		}
+
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
 		private global::org.slf4j.Logger log;
 
@@ -2097,6 +2110,24 @@ public partial class AnalyticsImpl : global::java.lang.Object, global::com.telne
 	[SourceFile("AnalyticsImpl.java")]
 	internal abstract class ServerSubscription : global::java.lang.Object
 	{
+		// Accessors for SubscribeRequestWaiter (Java's synthetic access methods): the exchanger a
+		// subscribe request waits on, a status field for a request that got no reply, and handing
+		// such a field to every subscriber.
+		internal static global::java.util.concurrent.Exchanger getExchanger(global::com.telnenix.fa.data.analytics.AnalyticsImpl.ServerSubscription subscription)
+		{
+			return subscription.subscribeExchanger;
+		}
+
+		internal static global::com.telnenix.fa.data.analytics.AnalyticsField createStatusField(global::com.telnenix.fa.data.analytics.AnalyticsImpl.ServerSubscription subscription, global::com.telnenix.fa.data.oe.OEMessage message, string text, global::com.telnenix.fa.data.analytics.AnalyticsField.STATUS status)
+		{
+			return subscription.getErrorField(message, text, status);
+		}
+
+		internal static void deliverField(global::com.telnenix.fa.data.analytics.AnalyticsImpl.ServerSubscription subscription, global::com.telnenix.fa.data.analytics.AnalyticsField field)
+		{
+			subscription._notifyListeners(field);
+		}
+
 		[Signature("Ljava/util/Set<Ljava/lang/Integer;>;")]
 		protected internal global::java.util.Set subscribedFieldIds;
 

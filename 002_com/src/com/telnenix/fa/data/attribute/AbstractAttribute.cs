@@ -134,6 +134,63 @@ namespace com.telnenix.fa.data.attribute
 			}
 		}
 		
+		// Used by AbstractAttributeFactory on an attribute made with the no-argument constructor:
+		// reads back what createProperties wrote under namekey. The value is stored before the
+		// mutable flag and the allowed list are applied, as in the constructors.
+		internal virtual void readProperties(global::System.String namekey, global::java.util.Properties properties)
+		{
+			this.setID(global::java.lang.Integer.parseInt(properties.getProperty(global::com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, "id"))));
+			global::System.String valueString = properties.getProperty(global::com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, "value"));
+			if (valueString != null)
+			{
+				this.setValue(this.parseValue(valueString));
+			}
+			this.setMutable(global::java.lang.Boolean.parseBoolean(properties.getProperty(global::com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, "mutable"), "true")));
+			global::System.String valueSetString = properties.getProperty(global::com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, "valueSet"));
+			if (valueSetString != null)
+			{
+				// The list was written by List.toString, e.g. "[1, 2, 3]"; an empty list is "[]".
+				global::System.String inner = global::java.lang.String.instancehelper_substring(valueSetString, 1, global::java.lang.String.instancehelper_length(valueSetString) - 1);
+				global::java.util.List list = (global::java.util.List)new global::java.util.ArrayList();
+				if (global::java.lang.String.instancehelper_length(inner) > 0)
+				{
+					global::System.String[] parts = global::java.lang.String.instancehelper_split(inner, ", ");
+					for (int index = 0; index < parts.Length; index++)
+					{
+						list.add(this.parseValue(parts[index]));
+					}
+				}
+				this.valueSet = list;
+			}
+		}
+		// Turns a value's text, as toString wrote it, back into the value type of this kind of
+		// attribute. Kinds this base does not know keep the text.
+		protected internal virtual global::System.Object parseValue(global::System.String text)
+		{
+			global::com.telnenix.fa.data.attribute.AbstractAttribute.BasicAttributeType type = this.getBasicAttributeType();
+			if (type == global::com.telnenix.fa.data.attribute.AbstractAttribute.BasicAttributeType.BooleanType)
+			{
+				return global::java.lang.Boolean.valueOf(text);
+			}
+			if (type == global::com.telnenix.fa.data.attribute.AbstractAttribute.BasicAttributeType.DoubleType)
+			{
+				return global::java.lang.Double.valueOf(text);
+			}
+			if (type == global::com.telnenix.fa.data.attribute.AbstractAttribute.BasicAttributeType.IntegerType)
+			{
+				return global::java.lang.Integer.valueOf(text);
+			}
+			if (type == global::com.telnenix.fa.data.attribute.AbstractAttribute.BasicAttributeType.LongType)
+			{
+				return global::java.lang.Long.valueOf(text);
+			}
+			if (type == global::com.telnenix.fa.data.attribute.AbstractAttribute.BasicAttributeType.RawType)
+			{
+				return new global::com.telnenix.fa.data.attribute.RawObject(text);
+			}
+			return text;
+		}
+		
 		private void setMutable(bool mutable)
 		{
 			global::System.Int32 i = mutable ? 1 : 0;

@@ -24,6 +24,10 @@ namespace com.telnenix.fa.data.attribute
 		public BooleanAttribute()
 		{
 		}
+
+		public BooleanAttribute(int id, bool initialValue):base(id, (object) java.lang.Boolean.valueOf(initialValue), true, null)
+		{
+		}
 		/// <summary>
 		/// Goes through setValue, so an immutable attribute throws instead of changing.
 		/// </summary>

@@ -34,6 +34,11 @@ namespace com.telnenix.fa.data.attribute
 			: base(id, (global::System.Object)new global::java.lang.Double(initialValue))
 		{
 		}
+		// As above; the mutable flag applies once the initial value is stored.
+		public DoubleAttribute(int id, double initialValue, bool mutable)
+			: base(id, (global::System.Object)new global::java.lang.Double(initialValue), mutable)
+		{
+		}
 		/// <summary>
 		/// Boxes the number and goes through setValue, so the mutability and allowed-value rules
 		/// apply.

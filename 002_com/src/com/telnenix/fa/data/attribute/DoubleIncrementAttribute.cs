@@ -51,6 +51,11 @@ namespace com.telnenix.fa.data.attribute
 			: base(id, (global::System.Object)new global::java.lang.Double(initialValue), (global::System.Object)new global::java.lang.Double(initialIncrement), true, (global::System.Object[])null)
 		{
 		}
+		// Value and step are Doubles.
+		protected internal override object parseValue(string text)
+		{
+			return java.lang.Double.valueOf(text);
+		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 4, 111 })]
 		public virtual void setIncrement(double increment)
 		{

@@ -48,6 +48,13 @@ public abstract class IncrementAttribute : AbstractAttribute {
         this.setIncrement(initialIncrement);
     }
     
+    // As above, with the mutable flag and the allowed values passed on to the base.
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected internal IncrementAttribute(int id, object initialValue, object initialIncrement, bool mutable, object[] valueSet)
+        : base(id, initialValue, mutable, valueSet) {
+        this.setIncrement(initialIncrement);
+    }
+    
     [MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(
     new byte[] {12, 104, 125})]
@@ -58,6 +65,16 @@ public abstract class IncrementAttribute : AbstractAttribute {
         inProperties.setProperty(
         com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, "increment"), 
         java.lang.Object.instancehelper_toString(this.getIncrement()));
+    }
+    
+    // Reads the "increment" key back as well, in the subclass's value type.
+    internal override void readProperties(string namekey, java.util.Properties properties) {
+        base.readProperties(namekey, properties);
+        string incrementString = properties.getProperty(
+        com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, "increment"));
+        if (incrementString != null) {
+            this.setIncrement(this.parseValue(incrementString));
+        }
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -13,7 +13,17 @@ namespace com.telnenix.fa.data.attribute
 		{
 		}
 
+		// The mutable flag applies once the initial value is stored.
+		public IntegerAttribute(int id, int initialValue, bool mutable):base(id, (object) java.lang.Integer.valueOf(initialValue), mutable)
+		{
+		}
+
 		public IntegerAttribute():base()
+		{
+		}
+
+		/// <summary>Called by users to have the class initialized before they use it; it has nothing to set up.</summary>
+		public static void InitializeStatics()
 		{
 		}
 

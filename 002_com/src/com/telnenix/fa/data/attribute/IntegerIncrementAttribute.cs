@@ -33,6 +33,12 @@ namespace com.telnenix.fa.data.attribute
 		{
 		}
 
+		// Value and step are Integers.
+		protected internal override object parseValue(string text)
+		{
+			return java.lang.Integer.valueOf(text);
+		}
+
 		public virtual void  setIncrement(int increment)
 		{
 			base.setIncrement(java.lang.Integer.valueOf(increment));

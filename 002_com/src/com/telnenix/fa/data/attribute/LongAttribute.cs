@@ -34,6 +34,12 @@ public class LongAttribute : AbstractAttribute {
         : base(id, (object) java.lang.Long.valueOf(initialValue), true, (object[]) null) {
     }
     
+    // The mutable flag applies once the initial value is stored.
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public LongAttribute(int id, long initialValue, bool mutable)
+        : base(id, (object) java.lang.Long.valueOf(initialValue), mutable) {
+    }
+    
     [MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(
     new byte[] {159, 189, 110})]

@@ -3,6 +3,14 @@ namespace com.telnenix.fa.data.attribute
 {
 	public class RawAttribute : AbstractAttribute
 	{
+		// Static-initialization trigger called from other classes' static constructors; calling it
+		// runs this class's static constructor.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void InitializeStatics()
+		{
+		}
+
 		internal static byte[] emptyBytes;
 		
 		public override System.Object getValue()
@@ -22,6 +30,11 @@ namespace com.telnenix.fa.data.attribute
 		}
 
 		public RawAttribute(int id, byte[] initialValue):base(id, (object) new RawObject(initialValue))
+		{
+		}
+
+		// The mutable flag applies once the initial value is stored.
+		public RawAttribute(int id, byte[] initialValue, bool mutable):base(id, (object) new RawObject(initialValue), mutable)
 		{
 		}
 

@@ -24,6 +24,12 @@ public class StringAttribute : AbstractAttribute {
         : base(id, (object) initialValue) {
     }
     
+    // As above; the mutable flag applies once the initial value is stored.
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public StringAttribute(int id, string initialValue, bool mutable)
+        : base(id, (object) initialValue, mutable) {
+    }
+    
     [MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable((ushort) 75)]
     public virtual string getString() {

@@ -31,6 +31,8 @@ namespace com.telnenix.fa.data.cos
 			internal static State StoppedInstance;
 			internal static State ErrorInstance;
 			internal static State CanceledInstance;
+			internal static State CancelRequestedInstance;
+			internal static State CancelledAsChildInstance;
 
 			public abstract string getDescription(COStrategy cos);
 
@@ -38,6 +40,14 @@ namespace com.telnenix.fa.data.cos
 			protected State(string name)
 			{
 				this.name = name;
+			}
+
+			// Touching this runs the static constructor below, so each state subclass calls it to
+			// have the shared instances set before its own statics.
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[System.Runtime.CompilerServices.SpecialName]
+			public static void EnsureInitialized()
+			{
 			}
 
 			static State()
@@ -54,6 +64,8 @@ namespace com.telnenix.fa.data.cos
 				StoppedInstance = new PausedState("STOPPED");
 				ErrorInstance = new ErrorState("ERROR");
 				CanceledInstance = new CanceledState("CANCELED");
+				CancelRequestedInstance = new CancelRequestedState("CANCEL_REQUESTED");
+				CancelledAsChildInstance = new CancelledAsChildState("CANCELLED_AS_CHILD");
 			}
 
 			public override string ToString()
@@ -106,6 +118,14 @@ namespace com.telnenix.fa.data.cos
                 if (name.Equals(CANCELED.ToString()))
 				{
 					return CANCELED;
+				}
+                if (name.Equals(CANCEL_REQUESTED.ToString()))
+				{
+					return CANCEL_REQUESTED;
+				}
+                if (name.Equals(CANCELLED_AS_CHILD.ToString()))
+				{
+					return CANCELLED_AS_CHILD;
 				}
 
 				return null;
@@ -188,6 +208,22 @@ namespace com.telnenix.fa.data.cos
 				get
 				{
 					return CanceledInstance;
+				}
+			}
+
+			public static State CANCEL_REQUESTED
+			{
+				get
+				{
+					return CancelRequestedInstance;
+				}
+			}
+
+			public static State CANCELLED_AS_CHILD
+			{
+				get
+				{
+					return CancelledAsChildInstance;
 				}
 			}
 		}

@@ -12,6 +12,14 @@ namespace com.telnenix.fa.data.filter
 	[Serializable]
 	public class FilterList : SettingsData, Subscriber, java.io.Serializable.__Interface
 	{
+		// Static-initialization trigger called from other classes' static constructors; touching it
+		// runs this class's static constructor.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void EnsureInitialized()
+		{
+		}
+
 		public virtual bool isFilterListInitialized()
 		{
 			return filterListInitialized;

@@ -1261,6 +1261,12 @@ namespace com.telnenix.fa.data.ioi {
 			}
 			return result;
 		}
+		// Accessor for IoiCollectionInitThread: once the IOI connection is up, registers the
+		// collection's listener and asks for the first refresh.
+		internal static bool afhk(IOICollection collection)
+		{
+			return collection.initEventListeners();
+		}
 		private bool initEventListeners()
 		{
 

@@ -14,6 +14,14 @@ namespace com.telnenix.fa.data.ioi {
 /// pass.
 /// </summary>
 public class IOIFilter: Object {
+	// Static-initialization trigger called from other classes' static constructors; touching it
+	// runs this class's static constructor.
+	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	[global::System.Runtime.CompilerServices.SpecialName]
+	public static void NoOp()
+	{
+	}
+
     [LineNumberTable(new byte[] {
         159, 158, 232, 70, 103, 103, 103, 107, 107, 235, 53
     })]

@@ -80,6 +80,14 @@ namespace com.telnenix.fa.data.laf
 			}
 		}
 
+		/// <summary>
+		/// Called before a LAFFont is read back from settings, so that DEFAULT_FONT is set first;
+		/// calling it is what runs the static constructor.
+		/// </summary>
+		public static void InitializeStatics()
+		{
+		}
+
 		public LAFFont(Map attributes) : base(attributes)
 		{
 			this.localFont = LAFFont.DEFAULT_FONT;

@@ -14,6 +14,14 @@ namespace com.telnenix.fa.data.mm
 	/// </summary>
 	public class MMCollectionData : Object, OELogonDoneNotifier
 	{
+		// Static-initialization trigger called from other classes' static constructors; touching it
+		// runs this class's static constructor.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void PrepareStatics()
+		{
+		}
+
 		/// <summary>
 		/// Names the file in the startup directory that lists exchange numbers, one per line, whose
 		/// symbols get no clipping task.

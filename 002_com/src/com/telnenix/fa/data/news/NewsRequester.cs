@@ -286,6 +286,17 @@ namespace com.telnenix.fa.data.news
             }
         }
 
+        /// <summary>
+        /// Subscribes a list of the older news type (1403). Replies are read for the story and
+        /// extended news requests only (1402, 1415-1417), so the list is subscribed through the
+        /// extended request; that marks it 1417, and it is later unsubscribed the same way.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void subscribeNews(NewsListData newsListData, bool doFlush, NServerConnection connection)
+        {
+            subscribeExtNews(newsListData, doFlush, connection);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[]
         {

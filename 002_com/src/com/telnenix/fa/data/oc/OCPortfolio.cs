@@ -20,6 +20,14 @@ namespace com.telnenix.fa.data.oc
 	[Implements(new string[] { "com.telnenix.fa.data.Subscriber" })]
 	public class OCPortfolio : java.lang.Object, Subscriber
 	{
+		// Static-initialization trigger called from other classes' static constructors; touching it
+		// runs this class's static constructor.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void InitializeStatics()
+		{
+		}
+
 		public virtual OptionData requestOrphanOptionData(string subscribeString, bool doFlush, OptionDataRefreshListener listener)
 		{
 			// The flag is passed through as the send flush setting for the find request.

@@ -22,6 +22,14 @@ namespace com.telnenix.fa.data.oc
 	/// </summary>
 	public class OptionData : java.lang.Object, Comparable
 	{
+		// Static-initialization trigger called from other classes' static constructors; touching it
+		// runs this class's static constructor.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void ClearStaticState()
+		{
+		}
+
 		static OptionData()
 		{
 			greekCalculatorThread = GreekCalculatorThread.getInstance();

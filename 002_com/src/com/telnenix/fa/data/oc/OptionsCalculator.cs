@@ -11,8 +11,19 @@ namespace com.telnenix.fa.data.oc
 	[SourceFile("OptionsCalculator.java")]
 	public abstract class OptionsCalculator : java.lang.Object
 	{
+		/// <summary>
+		/// Set when an input changes, so a model recomputes its values before the next getter
+		/// answers; a model clears it once it has recomputed.
+		/// </summary>
+		protected internal bool inputsDirty = true;
+
 		protected OptionsCalculator()
 		{
+		}
+
+		protected internal virtual void setInputsDirty(bool inputsDirty)
+		{
+			this.inputsDirty = inputsDirty;
 		}
 
 		/// <summary>

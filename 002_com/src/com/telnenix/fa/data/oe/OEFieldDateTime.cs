@@ -11,6 +11,11 @@ namespace com.telnenix.fa.data.oe
 {
 	public class OEFieldDateTime:OEField
 	{
+		/// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+		public static void PlaceholderNoOp()
+		{
+		}
+
 		public const System.String OE_SERVER_TIME_ZONE = "America/New_York";
 		private static long YEAR_MASK = 0xFFFFL;
 		private static long MONTH_MASK = 0xFF0000L;

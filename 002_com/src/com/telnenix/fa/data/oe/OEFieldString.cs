@@ -545,6 +545,16 @@ namespace com.telnenix.fa.data.oe
 
 		/// <summary>Alias of nullString, the NUL terminator as text.</summary>
 		[HideFromJava]
+		public static string STRING_TERMINATOR
+		{
+			get
+			{
+				return OEFieldString.nullStringValue;
+			}
+		}
+
+		/// <summary>Alias of nullString, the NUL terminator as text.</summary>
+		[HideFromJava]
 		public static string ANULLCHAR
 		{
 			get

@@ -65,4 +65,37 @@ namespace com.telnenix.fa.data.oe
 			return base.Equals(other);
 		}
 	}
+
+	/// <summary>
+	/// The order-entry reference IDs of the logged-in user. The default one is the global
+	/// "oe.key.refrence.id" of the order-entry settings; it is read once and kept until the
+	/// settings change (another user's settings loaded or the own ones restored), when
+	/// resetRefIDs drops it.
+	/// </summary>
+	public class OERefIDsData : java.lang.Object
+	{
+		/// <summary>Null until read; resetRefIDs sets it back to null.</summary>
+		private static System.String defaultID;
+
+		public static void resetRefIDs()
+		{
+			OERefIDsData.defaultID = null;
+		}
+
+		/// <summary>"" when no default reference ID is set.</summary>
+		public static System.String getDefaultID()
+		{
+			System.String id = OERefIDsData.defaultID;
+			if (id == null)
+			{
+				id = com.telnenix.fa.data.oe.settings.OESettingsData.getRefID((SymbolData)null);
+				OERefIDsData.defaultID = id;
+			}
+			return id;
+		}
+
+		public OERefIDsData()
+		{
+		}
+	}
 }

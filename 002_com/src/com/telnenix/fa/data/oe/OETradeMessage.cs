@@ -17,6 +17,21 @@ namespace com.telnenix.fa.data.oe
 		{
 		}
 
+		/// <summary>The ID source the symbol is given in (szOE_SYMBOL_SOURCE), or null when the message does not say.</summary>
+		public virtual string getSymbolSource()
+		{
+			OEField field = findField(568);
+			if (field is OEFieldString)
+			{
+				string source = ((OEFieldString)field).getString();
+				if (source != null && source.Length > 0)
+				{
+					return source;
+				}
+			}
+			return null;
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getAlternateID(string symbolSourceID)
 		{

@@ -437,6 +437,9 @@ namespace com.telnenix.fa.data.oe
 
 			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			internal static OrderStatus.ORDER_STATUS restatedStatus;
+
+			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+			internal static OrderStatus.ORDER_STATUS newOrderStatus;
 			private string defaultName;
 			private int id;
 			private string keyName;
@@ -563,6 +566,11 @@ namespace com.telnenix.fa.data.oe
 				OrderStatus.ORDER_STATUS.correctedStatus = new OrderStatus.ORDER_STATUS("CORRECTED", 21, 15, OrderEntryFieldStrings.STATUS_CORRECTED, OrderEntryFieldStrings.STATUS_CORRECTED_NAME);
 				OrderStatus.ORDER_STATUS.tradeStatus = new OrderStatus.ORDER_STATUS("TRADE", 22, 12, OrderEntryFieldStrings.STATUS_TRADE, OrderEntryFieldStrings.STATUS_TRADE_NAME);
 				OrderStatus.ORDER_STATUS.restatedStatus = new OrderStatus.ORDER_STATUS("RESTATED", 23, 25, OrderEntryFieldStrings.STATUS_RESTATE, OrderEntryFieldStrings.STATUS_RESTATE_NAME);
+				// A new order not yet sent: only the colour keys use it (OEColorDefaults files the
+				// trade-type colours under "default.<type>", so its key name is "default"). It is no
+				// state the server reports, so it has no status id (0 is used by none) and is kept
+				// out of statusValues, the set and the filters.
+				OrderStatus.ORDER_STATUS.newOrderStatus = new OrderStatus.ORDER_STATUS("NEWORDER", 24, 0, OEColorDefaults.DEFAULT, OEColorDefaults.DEFAULT);
 				// Declaration order here decides the order of values(), and through it the
 				// iteration order of valueSet().
 				OrderStatus.ORDER_STATUS.statusValues = new OrderStatus.ORDER_STATUS[]
@@ -843,6 +851,16 @@ namespace com.telnenix.fa.data.oe
 				}
 			}
 
+			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+			public static OrderStatus.ORDER_STATUS NEWORDER
+			{
+				[HideFromJava]
+				get
+				{
+					return OrderStatus.ORDER_STATUS.newOrderStatus;
+				}
+			}
+
 			// Short names used by callers, in ordinal order (anef = SENT ... anfc = RESTATED).
 			public static OrderStatus.ORDER_STATUS anef { get { return SENT; } }
 			public static OrderStatus.ORDER_STATUS aneg { get { return ACKNOWLEDGED; } }
@@ -896,7 +914,8 @@ namespace com.telnenix.fa.data.oe
 				TRADE_CANCELED,
 				CORRECTED,
 				TRADE,
-				RESTATED
+				RESTATED,
+				NEWORDER
 			}
 		}
 

@@ -68,6 +68,8 @@ namespace com.telnenix.fa.data.plugin
 
 		public virtual void setAbilityCollection(PluginAbilityCollection abilityCollection) { this.abilityCollection = abilityCollection; }
 
+		public virtual PluginAbilityCollection getAbilityCollection() { return abilityCollection; }
+
 		/// <summary>The helper plugins this plugin uses, by key (the map itself, not a copy).</summary>
 		public virtual java.util.HashMap getHelperPluginMap() { return helperPluginMap; }
 
@@ -84,6 +86,12 @@ namespace com.telnenix.fa.data.plugin
 		public virtual string getPluginVarietyDescription()
 		{
 			return pluginVarietyClass == null ? null : pluginVarietyClass.getName();
+		}
+
+		/// <summary>The kind of plugin as diagnostics print it: its variety's description.</summary>
+		public virtual string getType()
+		{
+			return getPluginVarietyDescription();
 		}
 
 		/// <summary>One line describing the plugin for lists; by default its name.</summary>

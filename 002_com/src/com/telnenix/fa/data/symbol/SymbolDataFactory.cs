@@ -61,7 +61,7 @@ namespace com.telnenix.fa.data.symbol
 		public static SymbolData newInstance(string symbolString, bool listenForNewTrades)
 		{
 			int num = listenForNewTrades ? 1 : 0;
-			return new SymbolDataImpl(symbolString, num != 0);
+			return new SymbolDataImpl(symbolString, num != 0, (DataSource)null);
 		}
 	}
 }

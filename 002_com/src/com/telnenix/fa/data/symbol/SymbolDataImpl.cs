@@ -2867,7 +2867,7 @@ namespace com.telnenix.fa.data.symbol
 			int retVal;
 			// A SymbolSubscriber's mask comes from which list it is in, not from the listener
 			// itself. It is 1 in the complete-only list and -1 otherwise.
-			if (listener is SymbolSubscriber)
+			if (listener is com.telnenix.fa.data.tm.symbol.actor.neo.SymbolSubscriber)
 			{
 				//Check to see if this is a fieldless SymbolSubscriber, in which case we want to register it in the symbolCompleteOnlyListeners list;
 				//otherwise, it must be a "full symbol actor" and it should be registered in the symbolChangedListeners list (the

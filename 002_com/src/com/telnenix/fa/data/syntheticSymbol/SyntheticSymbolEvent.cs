@@ -102,6 +102,12 @@ namespace com.telnenix.fa.data.syntheticSymbol
 
             internal static Type SellValue;
 
+            internal static Type AddValue;
+
+            internal static Type RefreshValue;
+
+            internal static Type SymbolChanged;
+
             private static Type[] allValues;
 
             private Type(string name, int ordinal) : base(name, ordinal)
@@ -120,9 +126,12 @@ namespace com.telnenix.fa.data.syntheticSymbol
                 MktUpdateValue = new Type("MKT_UPDATE", 7);
                 BuyValue = new Type("BUY", 8);
                 SellValue = new Type("SELL", 9);
+                AddValue = new Type("ADD", 10);
+                RefreshValue = new Type("REFRESH", 11);
+                SymbolChanged = new Type("SYMBOL_CHANGED", 12);
                 // Order here must match the ordinals given above, because values() returns this
                 // array.
-                allValues = new Type[] { SelectValue, CreateValue, ModifyValue, DeleteValue, ResetValue, SetupValue, UnwindValue, MktUpdateValue, BuyValue, SellValue };
+                allValues = new Type[] { SelectValue, CreateValue, ModifyValue, DeleteValue, ResetValue, SetupValue, UnwindValue, MktUpdateValue, BuyValue, SellValue, AddValue, RefreshValue, SymbolChanged };
             }
 
             public static Type[] values()
@@ -187,6 +196,21 @@ namespace com.telnenix.fa.data.syntheticSymbol
             public static Type SELL
             {
                 get { return SellValue; }
+            }
+
+            public static Type ADD
+            {
+                get { return AddValue; }
+            }
+
+            public static Type REFRESH
+            {
+                get { return RefreshValue; }
+            }
+
+            public static Type SYMBOL_CHANGED
+            {
+                get { return SymbolChanged; }
             }
         }
     }

@@ -153,6 +153,19 @@ namespace com.telnenix.fa.data.tm
 			requestFieldDefinitions();
 		}
 
+		// Synthetic accessor through which the enclosing ListenerFactory reaches the private
+		// constructor; the second argument is unused.
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
+		internal AnalyticsBridge(global::akka.actor.ActorRef dispatcher, AnalyticsBridge x1) : this(dispatcher)
+		{
+		}
+
+		// Empty static hook; calling it only makes sure the static constructor has run.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static void InitializeTypeStatics()
+		{
+		}
+
 		static AnalyticsBridge()
 		{
 			DEBUG_JOINER = global::com.google.common.@base.Joiner.on(",");

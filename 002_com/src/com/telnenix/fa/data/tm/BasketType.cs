@@ -31,6 +31,20 @@ namespace com.telnenix.fa.data.tm
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static BasketType NilType;
 
+		// Names under which callers written against another version of this enum refer to the
+		// constants above; each is the same instance as the constant it names.
+		internal static BasketType Order;
+		internal static BasketType ORDER_BLOTTER;
+		internal static BasketType ORDER_DETAIL;
+		internal static BasketType TMM_PRELIM_ORDERS;
+		internal static BasketType TMM_FINAL_ORDERS;
+		internal static BasketType FillsType;
+		internal static BasketType PositionsType;
+		internal static BasketType AllType;
+		internal static BasketType PendingType;
+		internal static BasketType ORGANIC;
+		internal static BasketType NONE;
+
 		[Modifiers(Modifiers.Static | Modifiers.Final)]
 		internal static com.google.common.@base.Joiner JOINER;
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
@@ -141,6 +155,17 @@ namespace com.telnenix.fa.data.tm
 				BasketType.SupervisorType,
 				BasketType.NilType
 			};
+			BasketType.Order = BasketType.OrdersType;
+			BasketType.ORDER_BLOTTER = BasketType.OrdersType;
+			BasketType.ORDER_DETAIL = BasketType.OrdersType;
+			BasketType.TMM_PRELIM_ORDERS = BasketType.OrdersType;
+			BasketType.TMM_FINAL_ORDERS = BasketType.OrdersType;
+			BasketType.FillsType = BasketType.OrdersType;
+			BasketType.PositionsType = BasketType.PositionType;
+			BasketType.AllType = BasketType.PortfolioType;
+			BasketType.PendingType = BasketType.TargetsType;
+			BasketType.ORGANIC = BasketType.NilType;
+			BasketType.NONE = BasketType.NilType;
 			BasketType.JOINER = com.google.common.@base.Joiner.on(".");
 			BasketType.handler = com.telnenix.fa.resources.Resource.getResource(ikvm.@internal.ClassLiteral<com.telnenix.fa.resources.lang.TradeManagerLangBundle>.Value);
 			BasketType.TM_TITLE_NUM = BasketType.handler.getResourceString("tm.view.title.num");

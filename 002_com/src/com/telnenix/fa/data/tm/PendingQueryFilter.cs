@@ -166,7 +166,7 @@ namespace com.telnenix.fa.data.tm
             [LineNumberTable(114)]
             public virtual PendingQueryFilter build()
             {
-                return new PendingQueryFilter(this, (PendingQueryFilter)null);
+                return new PendingQueryFilter(this);
             }
         }
 

@@ -45,6 +45,15 @@ namespace com.telnenix.fa.data.tm
 		[Signature("Lcom/google/common/base/Function<Lcom/telnenix/fa/data/tm/calculator/provider/AbstractCalculatorProvider;Lcom/telnenix/fa/data/oe/OrderMessage;>;")]
 		public static Function CBENTRY_TO_OEMESSAGE;
 
+		// Names under which callers written against another version of this class refer to the
+		// functions above: path keys of single orders, targets and synthetics, the target id as a
+		// string, and the sequence (field 61769) that identifies a synthetic.
+		internal static Function SingleOrderPathKeyFunction;
+		internal static Function TargetPathKeyFunction;
+		internal static Function SyntheticPathKeyFunction;
+		public static Function TARGET_ID_FROM_ORDER_MESSAGE_FUNCTION;
+		public static Function MSG_SEQUENCE_FROM_ORDER_MESSAGE_FUNCTION;
+
 		/// <summary>
 		/// Each composed function is built after the base function it wraps. Functions.compose
 		/// takes the base function as its second argument, and that argument must already be
@@ -72,6 +81,11 @@ namespace com.telnenix.fa.data.tm
 			CBFieldIdToTitleFunction = new CBFieldIdToTitleFunction();
 			COMPOSITE_TO_OEMESSAGE = new CompositeProvidersFunction();
 			CBENTRY_TO_OEMESSAGE = new ProviderOrderMessageFunction();
+			SingleOrderPathKeyFunction = OrderIdFunction;
+			TargetPathKeyFunction = TargetIdStringFunction;
+			SyntheticPathKeyFunction = SyntheticIdFunction;
+			TARGET_ID_FROM_ORDER_MESSAGE_FUNCTION = TargetIdStringFunction;
+			MSG_SEQUENCE_FROM_ORDER_MESSAGE_FUNCTION = SyntheticIdFunction;
 		}
 
 		/// <summary>

@@ -20,6 +20,13 @@ namespace com.telnenix.fa.data.tm
 		{
 		}
 
+		// The provider for server type 1030, the number its actor is named with.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public object create()
+		{
+			return new com.telnenix.fa.data.tm.portfolio.PortfolioMessageProvider(1030);
+		}
+
 		// Deserialization constructor: it runs the empty constructor first, then restores any
 		// field state from the serialization info.
 		[HideFromJava]
@@ -39,6 +46,13 @@ namespace com.telnenix.fa.data.tm
 		[LineNumberTable(new byte[] { 55, 232, 159, 152 }), MethodImpl(MethodImplOptions.NoInlining)]
 		internal LazyPortfolioInstanceCreator()
 		{
+		}
+
+		// The provider for server type 1022, the number its actor is named with.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public object create()
+		{
+			return new com.telnenix.fa.data.tm.portfolio.PortfolioMessageProvider(1022);
 		}
 
 		[HideFromJava]

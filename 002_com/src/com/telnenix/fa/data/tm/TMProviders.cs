@@ -53,6 +53,10 @@ namespace com.telnenix.fa.data.tm
         [Modifiers(Modifiers.Static | Modifiers.Final)]
         internal static int QUERY_CHECK_TIMEOUT;
         
+        internal static global::scala.concurrent.duration.FiniteDuration INITIAL_TIMER_DURATION;
+        
+        internal static global::scala.concurrent.duration.FiniteDuration UPDATE_TIMER_DURATION;
+        
         public const string QUERY_CHECK_MSG = "query.check";
         
         [Modifiers(Modifiers.Final)]
@@ -339,7 +343,7 @@ namespace com.telnenix.fa.data.tm
             [LineNumberTable(161)]
             static LazyErrorBusInstance()
             {
-                errorBusInstance = new ErrorBus();
+                errorBusInstance = new com.telnenix.fa.data.tm.bus.ErrorBus();
             }
             
             [LineNumberTable(159)]
@@ -384,7 +388,7 @@ namespace com.telnenix.fa.data.tm
             [LineNumberTable(166)]
             static LazyMessageBusInstance()
             {
-                messageBusInstance = new MessageBus();
+                messageBusInstance = new com.telnenix.fa.data.tm.bus.MessageBus();
             }
             
             [LineNumberTable(164)]

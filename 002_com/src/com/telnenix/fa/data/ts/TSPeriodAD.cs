@@ -42,6 +42,11 @@ namespace com.telnenix.fa.data.ts {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(107)]
+        /// <summary>The same text whatever the user context.</summary>
+        public override string toString(com.telnenix.util.UserContext uc) {
+        	return toString();
+        }
+
         public override string toString() {
             return global::java.lang.Object.instancehelper_toString(this.getValue());
         }

@@ -26,6 +26,12 @@ namespace com.telnenix.fa.resources.lang {
 
         public const string LAST_PLUS_STRING = "Last+";
 
+        /// <summary>
+        /// The word that names a money amount in labels built from it, as "Total Leaves Value"
+        /// beside "Total Leaves Quantity" in TMSSummaryLangBundle.
+        /// </summary>
+        public const string VALUE_LABEL = "Value";
+
         internal static string currencySymbol;
 
         internal static char percentChar;
@@ -95,6 +101,15 @@ namespace com.telnenix.fa.resources.lang {
         /// </summary>
         public override void setObjectTable(java.util.Hashtable objectTable) {
             BeldaRelBundle.objectTable = objectTable;
+        }
+
+        /// <summary>
+        /// Fills the shared table with this bundle's texts. The main text table of the default
+        /// locale is not part of this code base, so nothing is loaded here: a key no locale
+        /// variant (such as BeldaRelBundle_en_GB) supplies is missing, as handleGetObject
+        /// reports for any absent key.
+        /// </summary>
+        protected internal override void loadObjects() {
         }
 
         public static void DoNothing() {

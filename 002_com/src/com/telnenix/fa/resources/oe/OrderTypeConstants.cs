@@ -117,7 +117,8 @@ namespace com.telnenix.fa.resources.oe
 		
 		public const global::System.String STOP_LMT_STRING = "STOP LMT";
 		
-		public static readonly global::System.String[] allOrderTypes;
+		/// <summary>Every order type name above, in the order declared.</summary>
+		public static readonly global::System.String[] allOrderTypes = new global::System.String[] { MKT_STRING, LMT_STRING, STOP_STRING, SLMT_STRING, MOC_STRING, NX_STRING, WOW_STRING, LOB_STRING, LWW_STRING, ONB_STRING, ONC_STRING, MOO_STRING, LOC_STRING, FOX_STRING, PVQ_STRING, PVI_STRING, FRL_STRING, FRS_STRING, FPQ_STRING, PEG_STRING, FUNARI_STRING, LSWP_STRING, LIMRX_STRING, LIMEX_STRING, MLM_STRING, STOP_MKT_STRING, STOP_LMT_STRING };
 		
 		// Order type codes carried in field 27. 0 to 4 (MKT, LMT, STOP, SLMT, MOC) are the values the
 		// compiled callers test (OEUtil, OEFieldDestination, OEMontageEntry, OEFieldPrice), and 9 is the

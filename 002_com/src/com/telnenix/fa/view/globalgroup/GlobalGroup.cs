@@ -666,6 +666,13 @@ namespace com.telnenix.fa.view.globalgroup
 			group.haveNewUpdate = num != 0;
 		}
 
+		// Accessor for DataUpdateInvoker: hands the update on to the owner's dataUpdateLater on the
+		// UI thread.
+		internal static void amsv(GlobalGroup group, OEDataUpdateEvent updateEvent)
+		{
+			group.dataUpdateLater(updateEvent);
+		}
+
 		[LineNumberTable(new byte[]
 		{
 			69, 107, 195, 127, 0, 98, 129, 199, 131, 240,

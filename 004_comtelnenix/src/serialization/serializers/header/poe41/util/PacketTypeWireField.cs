@@ -27,11 +27,11 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
 			int value_ = (buffer.getShort() & 65535);
 			if (value_ == 2)
 			{
-				header.setObject(BrokerConst.HEADER_KEY_MESSAGE_TYPE, Cerealizable.MessageType.CONNECT);
+				header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.RESPONSE);
 			}
 			else if (value_ == 1)
 			{
-				header.setObject(BrokerConst.HEADER_KEY_MESSAGE_TYPE, Cerealizable.MessageType.ACCEPT);
+				header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.UPDATE);
 			}
 			else
 			{
@@ -45,19 +45,19 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
 		public override void writeToByteBuffer(java.nio.ByteBuffer buffer, 
 		                                       HashedHeader header)
 		{
-			Cerealizable.MessageType type = (Cerealizable.MessageType)header.getObject(BrokerConst.HEADER_KEY_MESSAGE_TYPE);
+			Cerealizable.MessageType type = (Cerealizable.MessageType)header.getObject(BrokerConst.HDR_MSG_TYPE);
 			int value_;
-			if (type == Cerealizable.MessageType.CONNECT)
+			if (type == Cerealizable.MessageType.RESPONSE)
 			{
 				value_ = 2;
 			}
-			else if (type == Cerealizable.MessageType.ACCEPT)
+			else if (type == Cerealizable.MessageType.UPDATE)
 			{
 				value_ = 1;
 			}
-			else if (header.keyExists(PacketHeaderConst.HEADER_KEY_POE41_MESSAGE_TYPE))
+			else if (header.keyExists(PacketHeaderConst.PACKET_TYPE))
 			{
-				value_ = header.getShort(PacketHeaderConst.HEADER_KEY_POE41_MESSAGE_TYPE);
+				value_ = header.getShort(PacketHeaderConst.PACKET_TYPE);
 			}
 			else
 			{

@@ -20,7 +20,7 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
 		{
 			this.readTag(buffer);
 			this.readSize(buffer, 1);
-			header.setByte(this.getHeaderKey(), buffer.get());
+			header.setByte(this.getHeaderKey().intValue(), buffer.get());
 			// 4-byte tag, 4-byte size and 1-byte value: 4 + 4 + 1 = 9.
 			return 9;
 		}
@@ -28,17 +28,17 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
 		public override void writeToByteBuffer(java.nio.ByteBuffer buffer, 
 		                                       HashedHeader header)
 		{
-			if (header.keyExists(this.getHeaderKey()))
+			if (header.keyExists(this.getHeaderKey().intValue()))
 			{
 				this.writeTag(buffer);
 				this.writeSize(buffer, 1);
-				buffer.put(header.getByte(this.getHeaderKey()));
+				buffer.put(header.getByte(this.getHeaderKey().intValue()));
 			}
 		}
 
 		public override int getWireSizeInBytes(HashedHeader header)
 		{
-			if (header.keyExists(this.getHeaderKey()))
+			if (header.keyExists(this.getHeaderKey().intValue()))
 			{
 				return 9;
 			}

@@ -20,7 +20,7 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
 		{
 			this.readTag(buffer);
 			this.readSize(buffer, 8);
-			header.setLong(this.getHeaderKey(), buffer.getLong());
+			header.setLong(this.getHeaderKey().intValue(), buffer.getLong());
 			// 4-byte tag, 4-byte size and 8-byte value: 4 + 4 + 8 = 16.
 			return 16;
 		}
@@ -28,17 +28,17 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
 		public override void writeToByteBuffer(java.nio.ByteBuffer buffer, 
 		                                       HashedHeader header)
 		{
-			if (header.keyExists(this.getHeaderKey()))
+			if (header.keyExists(this.getHeaderKey().intValue()))
 			{
 				this.writeTag(buffer);
 				this.writeSize(buffer, 8);
-				buffer.putLong(header.getLong(this.getHeaderKey()));
+				buffer.putLong(header.getLong(this.getHeaderKey().intValue()));
 			}
 		}
 
 		public override int getWireSizeInBytes(HashedHeader header)
 		{
-			if (header.keyExists(this.getHeaderKey()))
+			if (header.keyExists(this.getHeaderKey().intValue()))
 			{
 				return 16;
 			}

@@ -28,23 +28,23 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
 			UnsignedVariableLengthWireField.WriteType sizeType = UnsignedVariableLengthWireField.WriteType.getTypeForSize(buffer.getInt());
 			// 8 covers the tag and the size. The returned total depends on the width actually
 			// read, for example 8 + 2 = 10 for a short.
-			return 8 + sizeType.readValueFromByteBuffer(buffer, header, this.getHeaderKey());
+			return 8 + sizeType.readValueFromByteBuffer(buffer, header, this.getHeaderKey().intValue());
 		}
 
 		public override void writeToByteBuffer(java.nio.ByteBuffer buffer, 
 		                                       HashedHeader header)
 		{
-			if (header.keyExists(this.getHeaderKey()))
+			if (header.keyExists(this.getHeaderKey().intValue()))
 			{
 				this.writeTag(buffer);
 				this.writeSize(buffer, this.typeToWrite.getBytes());
-				this.typeToWrite.writeValueToByteBuffer(buffer, header, this.getHeaderKey());
+				this.typeToWrite.writeValueToByteBuffer(buffer, header, this.getHeaderKey().intValue());
 			}
 		}
 
 		public override int getWireSizeInBytes(HashedHeader header)
 		{
-			if (header.keyExists(this.getHeaderKey()))
+			if (header.keyExists(this.getHeaderKey().intValue()))
 			{
 				// The size comes from typeToWrite, not from the value, so UNSIGNED_INT always
 				// gives 12 even for a small number.

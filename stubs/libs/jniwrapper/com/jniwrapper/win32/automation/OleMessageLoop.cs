@@ -18,6 +18,19 @@ namespace com.jniwrapper.win32.automation
 
 		public OleMessageLoop() { }
 
+		/// <summary>The shared loop.</summary>
+		public static OleMessageLoop getInstance() { return shared; }
+
+		/// <summary>
+		/// An interface pointer of obj whose calls run on this loop's thread (the apartment the object
+		/// lives in). Marshalling the pointer into the loop's apartment needs OLE through JNIWrapper's
+		/// native library.
+		/// </summary>
+		public virtual object bindObject(global::com.jniwrapper.win32.com.IUnknown obj)
+		{
+			throw global::com.jniwrapper.NativeAccess.unavailable("bind a COM object to the OLE message loop");
+		}
+
 		/// <summary>Starts the shared loop.</summary>
 		public static void start() { shared.doStart(); }
 

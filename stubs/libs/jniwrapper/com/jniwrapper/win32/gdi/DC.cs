@@ -16,6 +16,12 @@ namespace com.jniwrapper.win32.gdi
 			throw global::com.jniwrapper.NativeAccess.unavailable("read capability " + index + " of device context 0x" + getValue().ToString("X"));
 		}
 
+		/// <summary>Releases the device context (DeleteDC).</summary>
+		public virtual void release()
+		{
+			throw global::com.jniwrapper.NativeAccess.unavailable("release device context 0x" + getValue().ToString("X"));
+		}
+
 		public override object clone() { return new DC(getValue()); }
 	}
 }

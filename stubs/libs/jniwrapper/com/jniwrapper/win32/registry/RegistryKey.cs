@@ -28,6 +28,9 @@ namespace com.jniwrapper.win32.registry
 		/// <summary>The root under which browsers and file types register their open commands.</summary>
 		public static RegistryKey BROWSER { get { return HKEY_CLASSES_ROOT; } }
 
+		/// <summary>The machine-wide root (obfuscated name kept for its callers, who open Software\\Classes under it).</summary>
+		public static RegistryKey bahp { get { return HKEY_LOCAL_MACHINE; } }
+
 		public static RegistryKey getLocalMachine() { return HKEY_LOCAL_MACHINE; }
 
 		private readonly string name;
@@ -77,6 +80,31 @@ namespace com.jniwrapper.win32.registry
 			RegistryKey key = new RegistryKey(this, subKey);
 			checkError(WinRegistry.createKey(this, subKey, REG_OPTION_NON_VOLATILE, writable ? KEY_ALL_ACCESS : KEY_READ, key));
 			return key;
+		}
+
+		public virtual RegistryKey createSubKey(string subKey) { return createSubKey(subKey, true); }
+
+		/// <summary>Copies this key's values (and, when recursive, its sub-keys) to a new key name under target.</summary>
+		public virtual void copy(RegistryKey target, string name, bool recursive)
+		{
+			RegistryKey copyKey = target.createSubKey(name, true);
+			global::java.util.List entries = values().getEntries();
+			for (int i = 0; i < entries.size(); i++)
+			{
+				RegistryKeyValues.RegistryValueEntry entry = (RegistryKeyValues.RegistryValueEntry)entries.get(i);
+				copyKey.values().put((string)entry.getKey(), entry.getValue(), entry.getType());
+			}
+			if (recursive)
+			{
+				global::java.util.List subkeys = getSubkeys();
+				for (int i = 0; i < subkeys.size(); i++)
+				{
+					RegistryKey sub = (RegistryKey)subkeys.get(i);
+					sub.copy(copyKey, sub.getName(), true);
+					sub.close();
+				}
+			}
+			copyKey.close();
 		}
 
 		public virtual bool exists(string subKey)

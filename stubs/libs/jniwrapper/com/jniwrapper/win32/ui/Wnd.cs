@@ -55,16 +55,63 @@ namespace com.jniwrapper.win32.ui
 			return result.getValue();
 		}
 
-		public virtual long getThreadId()
+		public virtual int getThreadId()
 		{
 			global::com.jniwrapper.UInt32 result = new global::com.jniwrapper.UInt32();
 			user32("GetWindowThreadProcessId").invoke(result, this, new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)null));
-			return result.getValue();
+			return (int)result.getValue();
 		}
 
 		public virtual void show(int command)
 		{
 			user32("ShowWindow").invoke(new global::com.jniwrapper.Bool(), this, new global::com.jniwrapper.Int(command));
+		}
+
+		/// <summary>CallWindowProc: hands a message to a window procedure; returns its result.</summary>
+		public static long callWindowProc(global::com.jniwrapper.Parameter proc, global::com.jniwrapper.Parameter wnd, global::com.jniwrapper.Parameter msg, global::com.jniwrapper.Parameter wParam, global::com.jniwrapper.Parameter lParam)
+		{
+			global::com.jniwrapper.PlatformInt result = new global::com.jniwrapper.PlatformInt();
+			User32.getInstance().getFunction(global::com.jniwrapper.PlatformContext.isUnicode() ? "CallWindowProcW" : "CallWindowProcA").invoke(result, proc, wnd, msg, wParam, lParam);
+			return result.getValue();
+		}
+
+		/// <summary>A ShowWindow command (SW_*).</summary>
+		public class ShowWindowCommand : global::java.lang.Object
+		{
+			public static readonly ShowWindowCommand SW_HIDE = new ShowWindowCommand(0);
+			public static readonly ShowWindowCommand SW_SHOWNORMAL = new ShowWindowCommand(1);
+			public static readonly ShowWindowCommand SW_SHOWMINIMIZED = new ShowWindowCommand(2);
+			public static readonly ShowWindowCommand SW_SHOWMAXIMIZED = new ShowWindowCommand(3);
+			public static readonly ShowWindowCommand SW_SHOWNOACTIVATE = new ShowWindowCommand(4);
+			public static readonly ShowWindowCommand SW_SHOW = new ShowWindowCommand(5);
+			public static readonly ShowWindowCommand SW_MINIMIZE = new ShowWindowCommand(6);
+			public static readonly ShowWindowCommand SW_SHOWMINNOACTIVE = new ShowWindowCommand(7);
+			public static readonly ShowWindowCommand SW_NA = new ShowWindowCommand(8);
+			public static readonly ShowWindowCommand SW_RESTORE = new ShowWindowCommand(9);
+
+			private readonly int value;
+			private ShowWindowCommand(int value) { this.value = value; }
+			public virtual int getValue() { return value; }
+		}
+
+		public virtual void show(ShowWindowCommand command) { show(command.getValue()); }
+
+		/// <summary>The native window of an AWT component (found through JAWT).</summary>
+		public Wnd(global::java.awt.Component component) : this()
+		{
+			throw global::com.jniwrapper.NativeAccess.unavailable("find the native window of " + component);
+		}
+
+		/// <summary>Moves the window to the centre of the desktop.</summary>
+		public virtual void centerInDesktop()
+		{
+			throw global::com.jniwrapper.NativeAccess.unavailable("center window 0x" + getValue().ToString("X"));
+		}
+
+		/// <summary>SendMessage with a pointer-sized lParam; returns the message result.</summary>
+		public virtual long sendMessageEx(int msg, long wParam, long lParam)
+		{
+			return sendMessage(msg, wParam, lParam);
 		}
 
 		public override object clone() { return new Wnd(getValue()); }

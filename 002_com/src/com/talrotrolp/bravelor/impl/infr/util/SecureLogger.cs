@@ -220,6 +220,11 @@ namespace com.talrotrolp.bravelor.impl.infr.util
 			new global::com.talrotrolp.bravelor.impl.infr.util.LogWorker(this).start();
 		}
 
+		internal static void a(global::com.talrotrolp.bravelor.impl.infr.util.SecureLogger s)
+		{
+			s.ProcessQueue();
+		}
+
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
 		{

@@ -316,6 +316,17 @@ namespace com.talrotrolp.bravelor.impl.infr.util
 			
 			private object userData;
 			
+			// Accessors for the queue's linking of the handles of one time.
+			internal static TimeQueueHandle GetPrevious(TimeQueueHandle handle)
+			{
+				return handle.before;
+			}
+
+			internal static TimeQueueHandle GetNext(TimeQueueHandle handle)
+			{
+				return handle.after;
+			}
+
 			internal static TimeQueueHandle SetPrevious(TimeQueueHandle handle, TimeQueueHandle newBefore)
 			{
 				return handle.before = newBefore;

@@ -137,12 +137,12 @@ public class AGExpression : java.lang.Object
             return array;
         }
         int[] array2 = new int[AGFieldType.values().Length];
-        array2[AGFieldType.AnalyticsData.ordinal()] = 3;
+        array2[AGFieldType.AnalyticsValue.ordinal()] = 3;
         array2[AGFieldType.ConstantValue.ordinal()] = 4;
-        array2[AGFieldType.MarketData.ordinal()] = 2;
-        array2[AGFieldType.OrderData.ordinal()] = 1;
+        array2[AGFieldType.MarketValue.ordinal()] = 2;
+        array2[AGFieldType.OrderValue.ordinal()] = 1;
         array2[AGFieldType.ParamValue.ordinal()] = 5;
-        array2[AGFieldType.Variable.ordinal()] = 6;
+        array2[AGFieldType.VariableValue.ordinal()] = 6;
         return AGExpression.fieldTypeOrdinalMap = array2;
     }
 

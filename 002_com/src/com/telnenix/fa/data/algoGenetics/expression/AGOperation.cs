@@ -77,7 +77,7 @@ public class AGOperation : java.lang.Object
 				{
 					AGField aGField = (AGField)obj;
 					string text = aGField.getName();
-					if (aGField.getFieldType() == AGFieldType.MarketData)
+					if (aGField.getFieldType() == AGFieldType.MarketValue)
 					{
 						// Market data values are looked up under "symbol name", e.g. "IBM last";
 						// all other fields use the name alone.

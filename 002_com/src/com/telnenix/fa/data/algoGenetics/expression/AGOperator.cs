@@ -113,6 +113,26 @@ namespace com.telnenix.fa.data.algoGenetics.expression
 			}
 		}
 		/// <summary>
+		/// Lets the operator subclasses run the private operand check before they read their
+		/// operands. Both names are used by the subclasses.
+		/// </summary>
+		internal static void CheckOperandCount(int a, int b)
+		{
+			checkArity(a, b);
+		}
+
+		internal static void CheckArity(int a, int b)
+		{
+			checkArity(a, b);
+		}
+
+		/// <summary>
+		/// Applies the operator to its operands, which come in expression order (left before
+		/// right). Each constant's subclass gives the arithmetic.
+		/// </summary>
+		internal abstract global::java.math.BigDecimal apply(params global::java.math.BigDecimal[] a);
+
+		/// <summary>
 		/// Each Initialize call is an empty hook placed just before its constant is built. The
 		/// ordinals passed in (0 to 6) must match the position in AllOperators and in __Enum, or
 		/// ordinal() and valueOf() will disagree with values().

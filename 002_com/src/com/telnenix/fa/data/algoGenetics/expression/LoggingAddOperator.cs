@@ -7,6 +7,14 @@ namespace com.telnenix.fa.data.algoGenetics.expression
 	[Serializable]
 	internal sealed class LoggingAddOperator : AGOperator
 	{
+		/// <summary>
+		/// Empty hook that AGOperator's static constructor calls before it builds this constant.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static void InitializeLoggingAddOperator()
+		{
+		}
+
 		internal LoggingAddOperator(string name, int ordinal, AGOperatorArity arity, int precedence) : base(name, ordinal, arity, precedence, (AGOperator)null)
 		{
 		}

@@ -287,6 +287,12 @@ using Integer = java.lang.Integer;
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Final)]
             internal HistoryCollectionImpl collection;
 
+            /// <summary>Accessor of the listener's collection, used by its nested history listener.</summary>
+            internal static HistoryCollectionImpl afae(HistorySymbolChangedListener listener)
+            {
+                return listener.collection;
+            }
+
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 
 			160, 116, 39, 136, 103, 103

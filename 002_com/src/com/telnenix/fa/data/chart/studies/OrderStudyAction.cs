@@ -13,6 +13,11 @@ namespace com.telnenix.fa.data.chart.studies
     {
         protected internal static readonly java.text.SimpleDateFormat DATE_FORMAT = new java.text.SimpleDateFormat("dd MMM yyyy kk:mm:ss:SSSS zzz");
 
+        /// <summary>Static-initialization trigger called by subclasses' static constructors.</summary>
+        public static void Initialize()
+        {
+        }
+
         internal OEMessage[] reorderedMessages;
 
         /// <summary>

@@ -347,5 +347,33 @@ namespace com.telnenix.fa.data.dob.mls
 				return AbstractScheduledService.Scheduler.newFixedRateSchedule(200L, 200L, TimeUnit.MILLISECONDS);
 			}
 		}
+
+		/// <summary>
+		/// Registered with MultiLegSpreadMgr while subscribed. When this adaptor's spread is
+		/// modified (its legs may have changed), the owner is asked to subscribe again, so the
+		/// combined book is rebuilt from the new legs. Events for other spreads are ignored.
+		/// </summary>
+		internal sealed class SpreadChangeListener : java.lang.Object, javax.swing.@event.ChangeListener
+		{
+			private readonly MLSAdaptor adaptor;
+
+			internal SpreadChangeListener(MLSAdaptor adaptor)
+			{
+				this.adaptor = adaptor;
+			}
+
+			public void stateChanged(javax.swing.@event.ChangeEvent e)
+			{
+				if (!(e.getSource() is com.telnenix.fa.data.syntheticSymbol.SyntheticSymbolEvent))
+				{
+					return;
+				}
+				com.telnenix.fa.data.syntheticSymbol.SyntheticSymbolEvent ssEvt = (com.telnenix.fa.data.syntheticSymbol.SyntheticSymbolEvent)e.getSource();
+				if (ssEvt.typeEquals(com.telnenix.fa.data.syntheticSymbol.SyntheticSymbolEvent.Type.MODIFY) && adaptor.spread.equals(ssEvt.getSyntheticSymbol()))
+				{
+					adaptor.resubscribeListener.requestResubscribe(adaptor.spread.getSyntheticSymbolData());
+				}
+			}
+		}
 	}
 }

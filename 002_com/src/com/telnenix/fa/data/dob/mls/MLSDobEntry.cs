@@ -222,7 +222,7 @@ namespace com.telnenix.fa.data.dob.mls
 		{
 			// The conversion carries no symbol or price; it passes 0 and the constants 22, 22 in
 			// their place.
-			return new MMEntry(this.id, this.subTypeMask, this.aggrNum, this.isSell, 0L, 22, 22, this.getSize(null), this.minExec, this.time, this.pegType, this.numOrders);
+			return new MMEntry(this.id, this.subTypeMask, this.aggrNum, this.isSell ? 1 : 0, 0L, 22, 22, this.getSize(null), this.minExec, this.time, this.pegType ? 1 : 0, this.numOrders);
 		}
 		
 		public override bool equals(object obj)

@@ -47,6 +47,11 @@ namespace com.telnenix.fa.data.oe.account
             setUserObject((object)this);
         }
 
+        /// <summary>A node for an account group (account number -1), named by its group name.</summary>
+        public AccountNode(int depthIndex, string groupName, string fullPath, bool keepSorted) : this(depthIndex, -1, groupName, groupName, fullPath, keepSorted)
+        {
+        }
+
         public virtual void setMessage(OEMessageAccount messageAccount)
         {
             this.messageAccount = messageAccount;

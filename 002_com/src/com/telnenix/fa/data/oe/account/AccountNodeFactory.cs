@@ -81,7 +81,7 @@ namespace com.telnenix.fa.data.oe.account
 					}
 				}
 				AccountNode accountNode = new AccountNode(depthIndex, accountNumber, accountName, displayName, fullPath, keepSorted);
-				accountNode.setMessage((OEMessage)messageAccount);
+				accountNode.setMessage((OEMessageAccount)messageAccount);
 				return accountNode;
 			}
 			catch (global::System.Exception exception)
@@ -133,7 +133,7 @@ namespace com.telnenix.fa.data.oe.account
 				}
 				OEMessageAccountGroup oEMessageAccountGroup = new OEMessageAccountGroup(groupName);
 				AccountNode accountNode = new AccountNode(depthIndex, groupName, fullPath, keepSorted);
-				accountNode.setMessage((OEMessage)oEMessageAccountGroup);
+				accountNode.setMessage((OEMessageAccount)oEMessageAccountGroup);
 				return accountNode;
 			}
 			catch (global::System.Exception exception)
@@ -160,7 +160,7 @@ namespace com.telnenix.fa.data.oe.account
 				OEMessageAccountRoot oEMessageAccountRoot = new OEMessageAccountRoot(OEMessageAccountRoot.ROOT_NAME);
 				AccountNode.InitializeStatics();
 				AccountNode accountNode = new AccountNode(-1, OEMessageAccountRoot.ROOT_NAME, OEMessageAccountRoot.ROOT_NAME, keepSorted);
-				accountNode.setMessage((OEMessage)oEMessageAccountRoot);
+				accountNode.setMessage((OEMessageAccount)oEMessageAccountRoot);
 				return accountNode;
 			}
 			catch (global::System.Exception exception)

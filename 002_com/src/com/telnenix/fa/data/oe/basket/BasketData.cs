@@ -14,6 +14,19 @@ namespace com.telnenix.fa.data.oe.basket
 	{
 		protected internal BasketMutableTreeNode rootNode;
 
+		private static long lastUniqueID;
+
+		/// <summary>
+		/// A number never given out before in this session (1, 2, 3 ...), to keep node IDs built
+		/// from the same wall-clock second apart.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public static long getUniqueID()
+		{
+			lastUniqueID++;
+			return lastUniqueID;
+		}
+
 		/// <summary>
 		/// The root starts with the Blotter and Blotter Summary nodes.
 		/// </summary>

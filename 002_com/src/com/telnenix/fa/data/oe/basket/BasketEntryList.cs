@@ -2115,6 +2115,19 @@ namespace com.telnenix.fa.data.oe.basket
 				return (BasketEntry)entryIterator.next();
 			}
 
+			// java.util.Iterator's next(), for callers that hold the iterator as an Iterator.
+			object Iterator.next()
+			{
+				return next();
+			}
+
+			// The iterator walks a snapshot, so removing through it is not supported; callers use
+			// removeEntry.
+			void Iterator.remove()
+			{
+				throw new UnsupportedOperationException();
+			}
+
 			[LineNumberTable(new byte[]
 			{
 				161, 120, 39, 232, 60, 235, 70, 103,

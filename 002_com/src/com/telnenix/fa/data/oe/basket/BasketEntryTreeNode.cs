@@ -18,6 +18,15 @@ namespace com.telnenix.fa.data.oe.basket
 
 		protected internal BasketEntryList entryList;
 
+		/// <summary>
+		/// Called from subclasses' static constructors so this class is initialised first; it has
+		/// nothing to do itself.
+		/// </summary>
+		[IKVM.Attributes.HideFromJava]
+		public static void InitializeStatics()
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public BasketEntryTreeNode(string iD, string name)
 		{

@@ -16,6 +16,18 @@ namespace com.telnenix.fa.data.oe.basket
 		private  bool createNew;
 		
 		/// <summary>
+		/// A new basket starts with empty properties; an existing one has none until its first
+		/// read loads it from the store.
+		/// </summary>
+		public BasketSettingsData(string name, bool createNew, BasketStoreIdentifier basketStoreIdentifier)
+			: base(BASKET_TYPE, name, createNew)
+		{
+			this.basketStoreIdentifier = basketStoreIdentifier;
+			this.subLayouts = new global::java.util.HashMap();
+			this.createNew = createNew;
+		}
+		
+		/// <summary>
 		/// Sub-layouts are made on demand and cached by name, taking the parent's create-new flag
 		/// as it stands at creation time.
 		/// </summary>

@@ -21,6 +21,18 @@ namespace com.telnenix.fa.data.oe.basket
 			/// </summary>
 			internal BasketSettingsData Owner;
 			
+			/// <summary>
+			/// Like its owner, a new sub-layout starts with empty properties and an existing one
+			/// loads on first read.
+			/// </summary>
+			public BasketSubSettingsData(BasketSettingsData owner, string name, bool createNew)
+				: base(SUBBASKET_TYPE, name, createNew)
+			{
+				this.Owner = owner;
+				this.name = name;
+				this.createNew = createNew;
+			}
+			
 			public override void setName(string name)
 			{
 				this.name = name;

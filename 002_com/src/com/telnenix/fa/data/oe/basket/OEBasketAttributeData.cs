@@ -23,6 +23,12 @@ namespace com.telnenix.fa.data.oe.basket
 		protected internal BasketEntry parentBasketEntry;
 
 		/// <summary>
+		/// The name an attribute goes by when its ID alone does not say (a broker strategy field
+		/// carries its parameter name); null otherwise.
+		/// </summary>
+		protected internal string name;
+
+		/// <summary>
 		/// True while saveLayout runs, so toString can give the form a layout keeps.
 		/// </summary>
 		protected internal bool savingLayout;
@@ -49,6 +55,16 @@ namespace com.telnenix.fa.data.oe.basket
 		public virtual void setID(OEBasketAttributeDataID iD)
 		{
 			this.iD = iD;
+		}
+
+		public virtual string getName()
+		{
+			return name;
+		}
+
+		public virtual void setName(string name)
+		{
+			this.name = name;
 		}
 
 		public virtual BasketEntry getParentBasketEntry()

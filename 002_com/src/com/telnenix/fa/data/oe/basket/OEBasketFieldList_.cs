@@ -292,7 +292,7 @@ namespace com.telnenix.fa.data.oe.basket
 				{
 					// Lookup is by the full attribute ID within its domain list, so the same type
 					// number can exist once in each domain without clashing.
-					result = OEBasketFieldList.fieldLists[attributeDomain].@get(fID);
+					result = OEBasketFieldList.fieldLists[attributeDomain].GetBasketField(fID);
 				}
 			}
 			return result;

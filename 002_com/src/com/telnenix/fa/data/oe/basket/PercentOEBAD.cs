@@ -34,6 +34,15 @@ namespace com.telnenix.fa.data.oe.basket
 			return PercentOEBAD.percentFormat.format(value);
 		}
 
+		/// <summary>
+		/// Called from subclasses' static constructors so this class (its percent format) is
+		/// initialised first.
+		/// </summary>
+		[IKVM.Attributes.HideFromJava]
+		public static void InitializeType()
+		{
+		}
+
 		static PercentOEBAD()
 		{
 			// The default DecimalFormat follows the default locale for separators and grouping.

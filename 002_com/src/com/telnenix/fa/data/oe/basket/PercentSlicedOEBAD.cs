@@ -7,6 +7,15 @@ namespace com.telnenix.fa.data.oe.basket
     public class PercentSlicedOEBAD : PercentOEBAD
     {
         /// <summary>
+        /// Called before the class is used so its static state is set up first; it has nothing to
+        /// do itself.
+        /// </summary>
+        [IKVM.Attributes.HideFromJava]
+        public static void InitializeStatics()
+        {
+        }
+
+        /// <summary>
         /// Fraction of the blotter size that has been sliced into child orders, e.g. slices
         /// totalling 250 against a blotter size of 1000 give 0.25.
         /// </summary>

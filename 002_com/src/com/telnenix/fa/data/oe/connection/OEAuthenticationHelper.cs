@@ -153,6 +153,15 @@ namespace com.telnenix.fa.data.oe.connection
 			notifyServiceUpdate(activeService);
 		}
 
+		/// <summary>
+		/// The user cancelled the log-on: no connection came of it, so the listeners that asked for
+		/// one are told it is closed.
+		/// </summary>
+		internal static void handleLoginCancelled(OEAuthenticationHelper helper)
+		{
+			helper.notifyConnectionClosed();
+		}
+
 		private void notifyConnectionClosed()
 		{
 			Iterator iterator = listenerList.iterator();

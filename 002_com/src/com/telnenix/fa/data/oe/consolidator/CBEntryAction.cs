@@ -1,7 +1,6 @@
 namespace com.telnenix.fa.data.oe.consolidator {
     using System;
 
-    using com.telnenix.fa.data.oe.messages;
     using com.telnenix.fa.data.tm;
     using com.telnenix.fa.resources.oe;
 
@@ -1087,7 +1086,7 @@ namespace com.telnenix.fa.data.oe.consolidator {
                 com.telnenix.fa.data.plugin.NeoPluginDescription pluginDescription = node.getPluginDescription();
                 priceCode = orderTypeName + " " + priceString;
                 priceCode = PriceCodeUtil.getValidPriceCode(priceCode, symbolData);
-                com.telnenix.fa.data.plugin.action.Action action = ((com.telnenix.fa.data.plugin.action.MultiAction) pluginDescription.getPlugin()).getActionAt(0);
+                com.telnenix.fa.data.plugin.action.NeoAction action = ((com.telnenix.fa.data.plugin.action.MultiAction) pluginDescription.getPlugin()).getActionAt(0);
                 com.telnenix.fa.data.plugin.action.defaultactions.SingleOrderAction singleOrderAction = (com.telnenix.fa.data.plugin.action.defaultactions.SingleOrderAction) action;
                 com.telnenix.fa.data.plugin.PluginAttributes pluginAttributes = singleOrderAction.getAttributes();
                 if (pluginAttributes is com.telnenix.fa.data.oe.orderlibrary.OrderAttributes) {

@@ -38,7 +38,7 @@ namespace com.telnenix.fa.data.oe.consolidator
 			}
 			if (isBlockCross)
 			{
-				builder.add(DarkPool.amvi.toString());
+				builder.add(DarkPool.BLKCR.toString());
 			}
 			if (isLQ)
 			{

@@ -174,10 +174,10 @@ namespace com.telnenix.fa.data.oe.consolidator
             if (node != null)
             {
                 // An edit in progress takes precedence over the stored or calculated value.
-                CalculatorValue calculatorValue = node.getEditedValue((FieldID)cBFieldID);
+                CalculatorValue calculatorValue = node.getEditedValue(cBFieldID);
                 if (calculatorValue == null)
                 {
-                    calculatorValue = node.getOrCalculateValue((FieldID)cBFieldID);
+                    calculatorValue = node.getOrCalculateValue(cBFieldID);
                 }
                 if (calculatorValue == null)
                 {
@@ -203,7 +203,7 @@ namespace com.telnenix.fa.data.oe.consolidator
                     }
                     if (oEFieldDestination != null && !ExpireUtil.destinationAllowsExpire(oEFieldDestination, displayString))
                     {
-                        CalculatorValue calculatorValue2 = CalculatorValues.createCalculatorValue((FieldID)cBFieldID, (object)OrderEntryStrings.afrg);
+                        CalculatorValue calculatorValue2 = CalculatorValues.createCalculatorValue(cBFieldID, (object)OrderEntryStrings.afrg);
                         node.setEditedValue(calculatorValue2);
                         return true;
                     }

@@ -4,7 +4,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;
 
-using com.telnenix.fa.data.oe.orderdatasource;
 
 namespace com.telnenix.fa.data.oe.consolidator
 {

@@ -511,7 +511,7 @@ namespace com.telnenix.fa.data.oe.currencies
 			}
 			else
 			{
-				symbolData = UserData.getMasterUser().getPortfolio().subscribeSymbol(symbolStr, currencySymbolMap, true);
+				symbolData = UserData.getMasterUser().getPortfolio().subscribeSymbol(symbolStr, true);
 
 				if (symbolData != null)
 				{
@@ -746,7 +746,7 @@ namespace com.telnenix.fa.data.oe.currencies
 			}
 			else
 			{
-				symbolData = UserData.getMasterUser().getPortfolio().subscribeSymbol(symbolStr, currencySymbolMap, true);
+				symbolData = UserData.getMasterUser().getPortfolio().subscribeSymbol(symbolStr, true);
 
 				if (symbolData != null)
 				{

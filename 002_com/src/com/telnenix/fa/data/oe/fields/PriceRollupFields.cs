@@ -200,12 +200,12 @@ namespace com.telnenix.fa.data.oe.fields
                 if (this.getAggregationGroupID() == 0)
                 {
                     newSAD.setHasValueReturned(true);
-                    newSAD.setError(OESymbolErrorMsgCode.NO_ERROR);
+                    newSAD.setError(SymbolAttributeData.NO_ERROR);
                 }
                 else
                 {
                     newSAD.setHasValueReturned(false);
-                    newSAD.setError(OESymbolErrorMsgCode.NO_ERROR);
+                    newSAD.setError(SymbolAttributeData.NO_ERROR);
                     newSAD.setErrorDescription("UNKNOWN");
                 }
             }

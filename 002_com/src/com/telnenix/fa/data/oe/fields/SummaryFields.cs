@@ -10,6 +10,11 @@ namespace com.telnenix.fa.data.oe.fields
 {
 	public class SummaryFields : java.lang.Object
 	{
+		/// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+		public static void Placeholder()
+		{
+		}
+
 		/// <summary>
 		/// Each label is read once, when the class is first used. A later change of resource locale
 		/// does not update these fields.

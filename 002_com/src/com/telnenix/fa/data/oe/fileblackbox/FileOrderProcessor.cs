@@ -182,7 +182,7 @@ namespace com.telnenix.fa.data.oe.fileblackbox
 			java.util.Properties properties = new java.util.Properties();
 			// The drop folder is created under the app data directory so the default path exists
 			// on first run; a failed mkdir is not checked.
-			string path = com.telnenix.util.HomeDirectoryUtil.findTelnenixAppDataDirectory();
+			java.io.File path = com.telnenix.util.HomeDirectoryUtil.findTelnenixAppDataDirectory();
 			java.io.File file = new java.io.File(path, FileOrderProcessor.DEFAULT_BB_DIR_NAME);
 			if (!file.exists())
 			{
@@ -217,7 +217,7 @@ namespace com.telnenix.fa.data.oe.fileblackbox
 				
 				try
 				{
-					string startupDirectory = com.telnenix.util.HomeDirectoryUtil.findStartupDirectory();
+					java.io.File startupDirectory = com.telnenix.util.HomeDirectoryUtil.findStartupDirectory();
 					string startupFileName = FileOrderProcessor.getStartupFileName();
 					java.io.File file = new java.io.File(startupDirectory, startupFileName);
 					fileOutputStream = new java.io.FileOutputStream(file);
@@ -278,7 +278,7 @@ namespace com.telnenix.fa.data.oe.fileblackbox
 					
 					try
 					{
-						string startupDirectory = com.telnenix.util.HomeDirectoryUtil.findStartupDirectory();
+						java.io.File startupDirectory = com.telnenix.util.HomeDirectoryUtil.findStartupDirectory();
 						string startupFileName = FileOrderProcessor.getStartupFileName();
 						java.io.File file = new java.io.File(startupDirectory, startupFileName);
 						bool flag = file.exists();

@@ -14,6 +14,11 @@ namespace com.telnenix.fa.data.oe.orderlibrary
 		{
 		}
 
+		/// <summary>An entry for a saved order (its OrderAttributes as the user object).</summary>
+		public LibraryEntry(object userObject, bool allowsChildren) : base(userObject, allowsChildren)
+		{
+		}
+
 		[LineNumberTable(new byte[] { 159, 173, 135, 136, 174 })]
 		public virtual string getName()
 		{

@@ -225,5 +225,10 @@ namespace com.telnenix.fa.data.oe.orderlibrary
         public static void InitializeStatics()
         {
         }
+
+        /// <summary>A group of saved orders, named by the first order's attributes.</summary>
+        public PrimaryNode(global::com.telnenix.fa.data.oe.orderlibrary.OrderAttributes attributes, bool allowsChildren) : base(attributes, allowsChildren)
+        {
+        }
     }
 }

@@ -127,7 +127,8 @@ namespace com.telnenix.fa.data.oe.orderlibrary
 		[LineNumberTable(287)]
 		public virtual object remove(object item)
 		{
-			return oeAttributes.remove(item);
+			// Keys are ints, so, as in get(object), only an Integer can name one.
+			return (item is java.lang.Integer) ? oeAttributes.remove(((java.lang.Integer)item).intValue()) : null;
 		}
 
 		[LineNumberTable(new byte[] { 101, 136, 148 })]

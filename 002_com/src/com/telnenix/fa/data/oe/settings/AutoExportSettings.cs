@@ -292,7 +292,7 @@ namespace com.telnenix.fa.data.oe.settings
         /// Builds the copy through the setters, so the new instance starts from constructor
         /// defaults and then takes every field.
         /// </summary>
-        protected internal override object clone()
+        public override object clone()
         {
             AutoExportSettings aes = new AutoExportSettings();
 

@@ -33,7 +33,7 @@ public sealed class OEPassthrough2StrategyServerSocketHandler : java.lang.Thread
         if (!com.telnenix.fa.data.oe.OEServerConnectionImpl.isAuthenticated())
         {
             com.telnenix.@event.ServerMessageEvent @event = new com.telnenix.@event.ServerMessageEvent((object)this, 8, 0, 30, OELOGIN_REQUIRED);
-            com.telnenix.@event.EventRegistry.postEvent("ServerMessage", (com.telnenix.@event.Event)@event);
+            com.telnenix.@event.EventRegistry.postEvent("ServerMessage", (java.util.EventObject)@event);
         }
     }
 

@@ -992,6 +992,42 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 			}
 		}
 
+		/// <summary>
+		/// Rounding of averaged prices (total cost over total size at DEFAULT_SCALE): truncated,
+		/// as the depth-of-book average in DOBSubscriber is.
+		/// </summary>
+		public static RoundingMode AVG_ROUND
+		{
+			get
+			{
+				return RoundingMode.DOWN;
+			}
+		}
+
+		/// <summary>
+		/// Accessor for ResetTimerTask: the market-data dirty flag that subscribers set.
+		/// </summary>
+		internal static AtomicBoolean aiwa(MultiLegEntity entity)
+		{
+			return entity.isMktDataDirty;
+		}
+
+		/// <summary>
+		/// Accessor for ResetTimerTask: recalculates the synthetic symbol's prices.
+		/// </summary>
+		internal static void aiwb(MultiLegEntity entity)
+		{
+			entity.calculateSyntheticSymbolDataAttributes();
+		}
+
+		/// <summary>
+		/// Called from subclasses' static constructors; calling it is what runs this class's
+		/// static constructor first.
+		/// </summary>
+		public static void EnsureTypeInitialized()
+		{
+		}
+
 		public const string NAME = "Name";
 
 		public const string BROKER = "Broker";

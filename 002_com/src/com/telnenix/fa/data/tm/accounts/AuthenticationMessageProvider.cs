@@ -9,6 +9,19 @@ namespace com.telnenix.fa.data.tm.accounts
         internal ConnectionNameCallable()
         {
         }
+
+        /// <summary>
+        /// Reads the name of the order server connection.
+        /// </summary>
+        public AuthenticationMessageProvider.ConnectionName call()
+        {
+            return new AuthenticationMessageProvider.ConnectionName(OEServerConnectionImpl.getNServerConnectionName());
+        }
+
+        object Callable.call()
+        {
+            return call();
+        }
     }
 
     internal sealed partial class UserIdCallable : Callable

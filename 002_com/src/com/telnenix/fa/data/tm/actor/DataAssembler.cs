@@ -215,7 +215,7 @@ namespace com.telnenix.fa.data.tm.actor
                                                             !(msg is com.telnenix.fa.data.tm.actor.message.ActMockOrder) &&
                                                             !(msg is com.telnenix.fa.data.tm.actor.message.domain.ActPortfolioRegistry))
                                                         {
-                                                            if (msg is FindPendingOrderMsg)
+                                                            if (msg is com.telnenix.fa.data.tm.actor.message.FindPendingOrderMsg)
                                                             {
                                                                 pendingDispatcher.forward(msg, getContext());
                                                             }

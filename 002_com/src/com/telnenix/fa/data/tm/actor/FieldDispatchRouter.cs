@@ -74,6 +74,14 @@ namespace com.telnenix.fa.data.tm.actor
 
         internal static scala.concurrent.duration.FiniteDuration CHECK_DELAY_UPDATE = scala.concurrent.duration.Duration.create(CHECK_DELAY_UPDATE_TIME.longValue(), TimeUnit.MILLISECONDS);
 
+        /// <summary>
+        /// Each field with the identity keys of the subscribers that want it, and each subscriber
+        /// with its fields.
+        /// </summary>
+        private SetMultimap fieldRoutes;
+
+        private SetMultimap subscriberFields;
+
         private HashMap refKeyMap;
 
         private Map refreshContexts;

@@ -1,5 +1,6 @@
 using com.google.common.collect;
 using com.telnenix.fa.data.oe;
+using com.telnenix.fa.data.tm.calculator.position;
 using com.telnenix.fa.data.tm.calculator.provider;
 using com.telnenix.fa.data.tm.calculator.value;
 using com.telnenix.fa.data.tm.composite;

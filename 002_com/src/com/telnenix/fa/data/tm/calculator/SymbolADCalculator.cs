@@ -249,7 +249,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			SymbolADCalculator.MARKET_FUNCTIONS = ImmutableMap.builder().put(Integer.valueOf(35), new SymbolADCalculator.legRatioFun(35)).put(Integer.valueOf(34), new SymbolADCalculator.legRatioFun(34)).put(Integer.valueOf(116), new SymbolADCalculator.legRatioFun(116)).put(Integer.valueOf(202), new SymbolADCalculator.legRatioFun(202)).put(Integer.valueOf(108), new SymbolADCalculator.legRatioFun(108)).put(Integer.valueOf(104), new SymbolADCalculator.legRatioFun(104)).put(Integer.valueOf(111), new SymbolADCalculator.legRatioFun(111)).put(Integer.valueOf(121), new SymbolADCalculator.legRatioFun(121)).build();
 			SymbolADCalculator.IS_SYNTHETIC_SYMBOL_CALCULATOR_PROVIDER = new OrderMessageFieldPredicate();
 			SymbolADCalculator.IS_SYNTHETIC_DOMAIN_CALCULATOR_PROVIDER = new DomainMatchPredicate();
-			SymbolADCalculator.IS_MULTILEG_SPREAD_CALCULATOR_PROVIDER = new MultiLegSpreadPredicate();
+			SymbolADCalculator.IS_MULTILEG_SPREAD_CALCULATOR_PROVIDER = new MultilegSpreadPredicate();
 			SymbolADCalculator.IS_PAIRS_CALCULATOR_PROVIDER = new PairsTypePredicate();
 			// The combined predicates below depend on these two, so these must be assigned first.
 			SymbolADCalculator.IS_SYNTHETIC_CALCULATOR_PROVIDER = Predicates.and(SymbolADCalculator.IS_SYNTHETIC_DOMAIN_CALCULATOR_PROVIDER, SymbolADCalculator.IS_SYNTHETIC_SYMBOL_CALCULATOR_PROVIDER);

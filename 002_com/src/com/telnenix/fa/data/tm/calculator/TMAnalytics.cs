@@ -68,7 +68,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			0, 103
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static AnalyticsField getAnalyticsField(int fieldId, CalculatorProvider calcProvider)
+		public static com.telnenix.fa.data.analytics.AnalyticsField getAnalyticsField(int fieldId, CalculatorProvider calcProvider)
 		{
 			string analyticsId = TMAnalytics.getAnalyticsId(calcProvider);
 			return AnalyticsFactory.getInstance().getFieldValue(analyticsId, fieldId);
@@ -81,7 +81,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static object getAnalyticsValue(int fieldId, CalculatorProvider calcProvider)
 		{
-			AnalyticsField analyticsField = TMAnalytics.getAnalyticsField(fieldId, calcProvider);
+			com.telnenix.fa.data.analytics.AnalyticsField analyticsField = TMAnalytics.getAnalyticsField(fieldId, calcProvider);
 			object result;
 			// A missing analytics field gives a null value, which is passed on to build the
 			// calculator value.

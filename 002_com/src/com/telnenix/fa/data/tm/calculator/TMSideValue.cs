@@ -85,7 +85,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			}
 			else
 			{
-				com.google.common.collect.FluentIterable mlsides = spreads.transform(com.telnenix.fa.data.tm.multileg.Multilegs.ToMultilegSideProvider);
+				com.google.common.collect.FluentIterable mlsides = spreads.transform(com.telnenix.fa.data.tm.multileg.Multilegs.SyntheticMlsSideFunc);
 				CalculatorValue value = com.telnenix.fa.data.tm.calculator.value.CalculatorValues.rollupIntegerValues(fieldID, mlsides);
 				return value;
 			}

@@ -194,6 +194,12 @@ namespace com.telnenix.fa.data.tm.composite
 			return global::java.lang.String.instancehelper_compareTo(getID(), o.getID());
 		}
 		
+		// Empty static hook; calling it only makes sure the static constructor has run.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void ReservedNoOp()
+		{
+		}
+		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 167, 138, 106, 106 })]
 		static CalculationComposite()
 		{

@@ -70,9 +70,12 @@ namespace com.telnenix.fa.data.tm.composite
 		internal static readonly Long MESSAGE_ACCUMULATE_INTERVAL = new Long(250L); // interval at which message updates are gathered
 		internal static readonly Long SYMBOL_ACCUMULATE_INTERVAL = new Long(1000L); // interval at which symbol updates are gathered
 		internal static readonly LoggingAdapter log;
+		internal static scala.concurrent.duration.FiniteDuration INITIAL_TIMER_DURATION;
+		internal static scala.concurrent.duration.FiniteDuration UPDATE_TIMER_DURATION;
 
 		private static readonly Iterable SORTED_DOMAINS;
 		internal Map composites;
+		internal com.google.common.collect.SetMultimap symbolComposites;
 		internal Map orderIdComposites;
 		internal ActorRef symbolProvider;
 		internal ActorRef aggregateBuilder;

@@ -191,6 +191,11 @@ namespace com.telnenix.fa.data.tm.composite
 			}
 		}
 		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static void EnsureInitialized()
+		{
+		}
+		
 		public const string NO_MAIN_ID = "NULL|szOE_MAIN_ORDERID|NULL";
 		
 		public const string NO_TARGET_ID = "NULL|lPORTFOLIO_TARGET_ID|NULL";
@@ -695,13 +700,58 @@ namespace com.telnenix.fa.data.tm.composite
 				}
 			}
 			
+			public static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType IMMEDIATE
+			{
+				get
+				{
+					return global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType.ImmediateValue;
+				}
+			}
+			
+			public static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType CALCULATION
+			{
+				get
+				{
+					return global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType.CalculationValue;
+				}
+			}
+			
+			public static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType ROLLUP
+			{
+				get
+				{
+					return global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType.RollupValue;
+				}
+			}
+			
+			public static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType REFRESH
+			{
+				get
+				{
+					return global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType.RefreshValue;
+				}
+			}
+			
+			public static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType UPDATE
+			{
+				get
+				{
+					return global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType.UpdateValue;
+				}
+			}
+			
 			static UpdateType()
 			{
 				SymbolUpdateValue = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType("SYMBOL_UPDATE", 0);
 				MessageUpdateValue = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType("MESSAGE_UPDATE", 1);
 				StructureUpdateValue = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType("STRUCTURE_UPDATE", 2);
 				CheckUpdateValue = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType("CHECK_UPDATE", 3);
-				valuesArray = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType[] { SymbolUpdateValue, MessageUpdateValue, StructureUpdateValue, CheckUpdateValue };
+				ImmediateValue = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType("IMMEDIATE", 4);
+				CalculationValue = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType("CALCULATION", 5);
+				RollupValue = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType("ROLLUP", 6);
+				RefreshValue = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType("REFRESH", 7);
+				UpdateValue = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType("UPDATE", 8);
+				valuesArray = new global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType[] { SymbolUpdateValue, MessageUpdateValue, StructureUpdateValue, CheckUpdateValue, ImmediateValue, CalculationValue, RollupValue, RefreshValue, UpdateValue };
 			}
 			
 			private UpdateType(string name, int ordinal)
@@ -716,6 +766,16 @@ namespace com.telnenix.fa.data.tm.composite
 			internal static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType StructureUpdateValue;
 			
 			internal static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType CheckUpdateValue;
+			
+			internal static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType ImmediateValue;
+			
+			internal static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType CalculationValue;
+			
+			internal static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType RollupValue;
+			
+			internal static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType RefreshValue;
+			
+			internal static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType UpdateValue;
 			
 			private static global::com.telnenix.fa.data.tm.composite.CompositeContext.UpdateType[] valuesArray;
 		}

@@ -14,6 +14,17 @@ namespace com.telnenix.fa.data.tm.context
 {
   public class ContextMessageListener : PortfolioMessageAdapter, TypedActor.Receiver, TypedActor.PreStart, TypedActor.PostStop, TypedActor.PreRestart, TypedActor.PostRestart
   {
+    // Empty static hook; calling it only makes sure the static constructor has run.
+    public static void RunStaticInit()
+    {
+    }
+
+    // Synthetic accessor through which ContextListenerCreator reaches the constructor; the second
+    // argument is unused.
+    internal ContextMessageListener(ActorRef sendToActorRef, ContextMessageListener x1) : this(sendToActorRef)
+    {
+    }
+
     internal ContextMessageListener(ActorRef sendToActorRef)
     {
       contextId = "";

@@ -115,6 +115,11 @@ namespace com.telnenix.fa.data.tm.context
 		}
 
 		[LineNumberTable(25)]
+		// Empty static hook; calling it only makes sure the static constructor has run.
+		public static void RunStaticInit()
+		{
+		}
+
 		static ContextTableMessageListener()
 		{
 			EMPTY_TARGET_REQUEST = PortfolioTargetRequest.builder().build();

@@ -139,7 +139,7 @@ namespace com.telnenix.fa.data.tm.@field
 		private CBFieldIDs()
 		{
 			// The instance stays registered only until the first fieldServerListComplete event.
-			NSubConnection.ConnectionEventBus.register(this);
+			NSubConnection.NSUB_CONNECTION_EVENT_BUS.register(this);
 		}
 
 		public static bool isSectorField(int id)
@@ -443,7 +443,7 @@ namespace com.telnenix.fa.data.tm.@field
 		public virtual void fieldServerListComplete(ServerInfo serverInfo)
 		{
 			SECTOR_FIELDS = installSectorFields();
-			NSubConnection.ConnectionEventBus.unregister(this);
+			NSubConnection.NSUB_CONNECTION_EVENT_BUS.unregister(this);
 		}
 	}
 }

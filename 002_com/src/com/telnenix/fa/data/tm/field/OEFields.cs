@@ -105,6 +105,13 @@ namespace com.telnenix.fa.data.tm.field
 			{
 				fieldId = a;
 			}
+
+			// Synthetic accessor through which OEFields reaches the private constructor; the
+			// second argument is unused.
+			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
+			internal ITOF(int a, object x1) : this(a)
+			{
+			}
 			
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -221,7 +221,7 @@ namespace com.telnenix.fa.data.tm.filter
             [LineNumberTable(161)]
             public virtual FilterData build()
             {
-                return new FilterData(this, null);
+                return new FilterData(this);
             }
         }
 

@@ -432,7 +432,7 @@ namespace com.telnenix.fa.data.tm.mock
             [MethodImpl(MethodImplOptions.NoInlining)]
             public virtual MockPendingData build()
             {
-                return new MockPendingData(this, null);
+                return new MockPendingData(this);
             }
 
             // Short-named static accessors MockPendingData's constructor uses to read the builder's fields (javac access$ methods).

@@ -265,9 +265,9 @@ namespace com.telnenix.fa.data.tm.ordermessage
             [LineNumberTable((ushort)1)]
             [MethodImpl(MethodImplOptions.NoInlining)]
             [Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-            public virtual object apply(object a)
+            public object apply(object a)
             {
-                return this.apply((object)a);
+                return (OEField)a;
             }
 
             [HideFromJava]
@@ -289,7 +289,7 @@ namespace com.telnenix.fa.data.tm.ordermessage
             }
 
             [LineNumberTable((ushort)686)]
-            public virtual java.lang.Integer apply(OEField oeField)
+            public java.lang.Integer apply(OEField oeField)
             {
                 return java.lang.Integer.valueOf(oeField.getID());
             }
@@ -298,7 +298,7 @@ namespace com.telnenix.fa.data.tm.ordermessage
             [LineNumberTable((ushort)1)]
             [MethodImpl(MethodImplOptions.NoInlining)]
             [Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-            public virtual object apply(object a)
+            public object apply(object a)
             {
                 return this.apply((OEField)a);
             }
@@ -313,6 +313,8 @@ namespace com.telnenix.fa.data.tm.ordermessage
         internal const int OE_MESSAGE_TYPE_MULTILEG = 0;
         [Modifiers(Modifiers.Final)]
         internal OEField type;
+        // The message's fields by field id, each id with its fields in the order they were given.
+        internal ImmutableListMultimap oeFields;
         internal static OEFieldTypeFun TypeFieldFunction;
         [Modifiers(Modifiers.Static | Modifiers.Final)]
         internal static OEFieldIdFun TO_OE_FIELD_ID_FUN;
@@ -379,7 +381,7 @@ namespace com.telnenix.fa.data.tm.ordermessage
             // over intact. An absent id yields an equal copy.
             Builder messageBuilder = builder();
             messageBuilder.setType(this.type);
-            java.util.Iterator iterator = oeFields.keySet().__n3e0da5b7966bf8424fd83975();
+            java.util.Iterator iterator = oeFields.keySet().iterator();
             while (iterator.hasNext())
             {
                 java.lang.Integer num = (java.lang.Integer)(java.lang.Object)iterator.next();
@@ -470,7 +472,7 @@ namespace com.telnenix.fa.data.tm.ordermessage
             }
             Builder messageBuilder = builder();
             messageBuilder.setType(getType());
-            java.util.Iterator iterator = oeFields.keySet().__n3e0da5b7966bf8424fd83975();
+            java.util.Iterator iterator = oeFields.keySet().iterator();
             while (iterator.hasNext())
             {
                 java.lang.Integer num = (java.lang.Integer)(java.lang.Object)iterator.next();
@@ -707,7 +709,7 @@ namespace com.telnenix.fa.data.tm.ordermessage
             // Ids present in the incoming message win: for each such id, all of this message's
             // fields under it are dropped and the incoming ones used.
             com.google.common.collect.ImmutableSet immutableSet = com.google.common.collect.FluentIterable.from(message.getAllFields()).transform(TO_OE_FIELD_ID_FUN).toSet();
-            java.util.Iterator iterator = oeFields.keySet().__n3e0da5b7966bf8424fd83975();
+            java.util.Iterator iterator = oeFields.keySet().iterator();
             while (iterator.hasNext())
             {
                 java.lang.Integer num = (java.lang.Integer)(java.lang.Object)iterator.next();

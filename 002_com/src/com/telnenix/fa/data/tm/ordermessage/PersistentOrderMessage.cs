@@ -872,7 +872,7 @@ namespace com.telnenix.fa.data.tm.ordermessage {
                 // Calling this makes sure the outer class's static fields are set before a message
                 // is built.
                 global::com.telnenix.fa.data.tm.ordermessage.PersistentOrderMessage.EnsureInitialized();
-                return (com.telnenix.fa.data.oe.OrderMessage)new PersistentOrderMessage(this.type, (global::org.pcollections.PMap)this.fieldsBuilder, (PersistentOrderMessage)null);
+                return (com.telnenix.fa.data.oe.OrderMessage)new PersistentOrderMessage(this.type, (global::org.pcollections.PMap)this.fieldsBuilder);
             }
         }
 

@@ -218,7 +218,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 			// A null check means no queries are registered, so nothing is sent.
 			if (queryCheck != null)
 			{
-				this.debugInfo(new global::java.lang.StringBuilder(global::com.google.common.@base.Strings.padEnd("SEND--> QUERY_CHECK", 35, ' ')).append(queryCheck.toString()).toString());
+				this.debugInfo(new global::java.lang.StringBuilder(global::com.google.common.@base.Strings.padEnd("SEND--> QUERY_CHECK", 35, ' ')).append(global::java.lang.Object.instancehelper_toString(queryCheck)).toString());
 				global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage((global::com.telnenix.fa.data.oe.OEMessage) queryCheck, this.serviceId);
 			}
 			global::java.lang.Iterable contextQueryChecks = global::com.telnenix.fa.data.tm.portfolio.PortfolioMessageProvider.createContextQueryChecks(this.queryIDs.values());
@@ -232,7 +232,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 				{
 					global::com.telnenix.fa.data.oe.OrderMessage contextCheck = (global::com.telnenix.fa.data.oe.OrderMessage) iterator.next();
 					global::java.lang.StringBuilder text = new global::java.lang.StringBuilder(global::com.google.common.@base.Strings.padEnd("SEND--> CONTEXT_CHECK", 35, ' '));
-					this.debugInfo(text.append(contextCheck.toString()).toString());
+					this.debugInfo(text.append(global::java.lang.Object.instancehelper_toString(contextCheck)).toString());
 					global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage((global::com.telnenix.fa.data.oe.OEMessage) contextCheck, this.serviceId);
 				}
 				
@@ -243,7 +243,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 				{
 					global::com.telnenix.fa.data.oe.OrderMessage contextQueryCheck = (global::com.telnenix.fa.data.oe.OrderMessage) iterator.next();
 					global::java.lang.StringBuilder text = new global::java.lang.StringBuilder(global::com.google.common.@base.Strings.padEnd("SEND--> CONTEXT_QUERY_CHECK", 35, ' '));
-					this.debugInfo(text.append(contextQueryCheck.toString()).toString());
+					this.debugInfo(text.append(global::java.lang.Object.instancehelper_toString(contextQueryCheck)).toString());
 					global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage((global::com.telnenix.fa.data.oe.OEMessage) contextQueryCheck, this.serviceId);
 				}
 				
@@ -525,7 +525,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 		// query ID, and a re-query is requested for each.
 		private void handleQueryCheckResponse2(global::com.telnenix.fa.data.oe.OrderMessage message)
 		{
-			global::java.lang.Iterable badQueryIds = global::com.google.common.collect.Iterables.transform(message.findFieldsIterable(26937), new global::QueryBadFieldTransform(this));
+			global::java.lang.Iterable badQueryIds = global::com.google.common.collect.Iterables.transform(message.findFieldsIterable(26937), new global::com.telnenix.fa.data.tm.portfolio.QueryBadFieldTransform(this));
 			for (global::java.util.Iterator iterator = badQueryIds.iterator(); iterator.hasNext(); )
 			{
 				global::java.lang.Integer badQueryId = (global::java.lang.Integer) iterator.next();
@@ -692,7 +692,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 		// looked up through the reverse map from context ID to client query ID.
 		private void handleOverviewQueryCheckResponse(global::com.telnenix.fa.data.oe.OrderMessage message)
 		{
-			global::com.google.common.collect.FluentIterable badQueryIds = global::com.google.common.collect.FluentIterable.@from(message.findFieldsIterable(26937)).transform(new global::OverviewQueryBadFieldTransform(this)).filter(global::com.google.common.@base.Predicates.notNull()).filter(global::com.telnenix.fa.data.tm.common.Filters.notZero());
+			global::com.google.common.collect.FluentIterable badQueryIds = global::com.google.common.collect.FluentIterable.@from(message.findFieldsIterable(26937)).transform(new global::com.telnenix.fa.data.tm.portfolio.OverviewQueryBadFieldTransform(this)).filter(global::com.google.common.@base.Predicates.notNull()).filter(global::com.telnenix.fa.data.tm.common.Filters.notZero());
 			for (global::java.util.Iterator iterator = ((global::java.lang.Iterable) badQueryIds).iterator(); iterator.hasNext(); )
 			{
 				global::java.lang.Integer badQueryId = (global::java.lang.Integer) iterator.next();
@@ -937,7 +937,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 			{
 				return;
 			}
-			global::com.google.common.collect.FluentIterable clientQueryIds = global::com.google.common.collect.FluentIterable.@from((global::java.lang.Iterable) this.queryIDs.values()).filter((global::com.google.common.@base.Predicate) new global::com.telnenix.fa.data.tm.portfolio.PortfolioQueryIdPredicate(this, serverQueryId)).transform(new global::ClientQueryIdTransform(this));
+			global::com.google.common.collect.FluentIterable clientQueryIds = global::com.google.common.collect.FluentIterable.@from((global::java.lang.Iterable) this.queryIDs.values()).filter((global::com.google.common.@base.Predicate) new global::com.telnenix.fa.data.tm.portfolio.PortfolioQueryIdPredicate(this, serverQueryId)).transform(new global::com.telnenix.fa.data.tm.portfolio.ClientQueryIdTransform(this));
 			for (global::java.util.Iterator iterator = clientQueryIds.iterator(); iterator.hasNext(); )
 			{
 				global::java.lang.Integer clientQueryId = (global::java.lang.Integer) iterator.next();

@@ -26,19 +26,19 @@ namespace com.telnenix.fa.data.tm.portfolio
 		public bool apply(PortfolioQueryId query)
 		{
 			// Queries without a query id never match, whatever their unique id.
-			if ((object)query.queryId == null)
+			if ((object)query.clientQueryId == null)
 			{
 				return false;
 			}
 			// Checked before the call below so a missing unique id yields false instead of a null
 			// dereference.
-			if ((object)query.uniqueQueryId == null)
+			if ((object)query.serverQueryId == null)
 			{
 				return false;
 			}
 			// Uses equals, not reference identity, so a separately boxed Integer with the same
 			// value still matches; a null service id matches nothing.
-			return query.uniqueQueryId.equals(this.inServiceId);
+			return query.serverQueryId.equals(this.inServiceId);
 		}
 		
 		

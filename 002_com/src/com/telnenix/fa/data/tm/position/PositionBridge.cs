@@ -168,7 +168,7 @@ namespace com.telnenix.fa.data.tm.position
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void positionServiceUnavailable()
 		{
-			positionDispatcher.tell(new ActPosition(PositionInstruction.PositionServiceUnavailableValue), null);
+			positionDispatcher.tell(new ActPosition(PositionInstruction.PositionUnavailableValue), null);
 		}
 
 		// Resubscribes with the same request. clearPositionRequest nulls the field, so it is saved
@@ -266,7 +266,7 @@ namespace com.telnenix.fa.data.tm.position
 			// ignored entirely.
 			if ((displayFilter.getDataAsInt() & 32) == 0)
 			{
-				positionDispatcher.tell(new ActPositionMessage(PositionInstruction.PositionRemoveValue, message, text), null);
+				positionDispatcher.tell(new ActPositionMessage(PositionInstruction.PositionDeleteValue, message, text), null);
 			}
 		}
 

@@ -287,6 +287,12 @@ namespace com.telnenix.fa.data.tm.query
 			public static ActQuery.QueryInstruction ales { get { return QUERY_SET_CUSTOM_FILTER; } }
 			public static ActQuery.QueryInstruction alev { get { return QUERY_SUMMARY_STATE; } }
 
+			// Names under which callers written against another version of this enum refer to the
+			// constants above; a position query is a subscription.
+			public static ActQuery.QueryInstruction POSITION_QUERY { get { return QUERY_SUBSCRIBE; } }
+			public static ActQuery.QueryInstruction UN_SUBSCRIBE_QUERY { get { return QUERY_UNSUBSCRIBE; } }
+			public static ActQuery.QueryInstruction CLEAR_CUSTOM_FILTER_QUERY { get { return QUERY_CLEAR_CUSTOM_FILTER; } }
+
 			/// <summary>
 			/// Mirrors the constants for .NET callers; keep its order the same as the static block
 			/// so the numeric values line up with ordinal().

@@ -601,7 +601,7 @@ namespace com.telnenix.fa.data.tm.query
 				this.dataAssembler.forward(msg, this.getContext());
 				return;
 			}
-			if (msg is FindPendingOrderMsg)
+			if (msg is com.telnenix.fa.data.tm.actor.message.FindPendingOrderMsg)
 			{
 				this.dataAssembler.forward(msg, this.getContext());
 				return;

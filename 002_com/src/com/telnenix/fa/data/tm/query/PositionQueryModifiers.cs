@@ -74,7 +74,7 @@ namespace com.telnenix.fa.data.tm.query {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTableAttribute(36)]
             public virtual PositionQueryModifiers build() {
-                return new PositionQueryModifiers(this.modifiers, (PositionQueryModifiers)null);
+                return new PositionQueryModifiers(this.modifiers);
             }
         }
     }

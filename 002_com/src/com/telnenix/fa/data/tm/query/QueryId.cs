@@ -182,6 +182,13 @@ namespace com.telnenix.fa.data.tm.query
 				this.serverQueryId = serverQueryId;
 			}
 
+			// Synthetic accessor through which QueryId reaches the private constructor; the
+			// second argument is unused.
+			[Modifiers(Modifiers.Synthetic)]
+			internal ServerIdPredicate(Integer serverQueryId, QueryId.ServerIdPredicate x1) : this(serverQueryId)
+			{
+			}
+
 			[LineNumberTable((ushort)1)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -27,6 +27,8 @@ namespace com.telnenix.fa.data.tm.symbol
 			internal RequestSymbolKey requestedSymbolKey;
 			internal global::com.telnenix.fa.data.tm.symbol.CompleteSymbolKey primarySymbolKey;
 			internal global::com.telnenix.fa.data.tm.symbol.CompleteSymbolKey hedgeSymbolKey;
+			[Signature("Lcom/google/common/collect/ImmutableList$Builder<Lcom/telnenix/fa/data/tm/symbol/CompleteSymbolKey;>;")]
+			internal global::com.google.common.collect.ImmutableList.Builder legKeys;
 
 			[LineNumberTable(new byte[] {160, 196, 101, 102, 102, 102, 235, 60, 230, 69})]
 			public virtual global::com.telnenix.fa.data.tm.symbol.SymbolGroup build()

@@ -35,6 +35,13 @@ namespace com.jniwrapper.win32.automation.types
 			for (int i = 0; i < total; i++) elements[i] = (global::com.jniwrapper.Parameter)elementClass.newInstance();
 		}
 
+		/// <summary>An empty array of the given element type; its bounds are set when it is filled.</summary>
+		public SafeArray(global::java.lang.Class elementClass) { this.elementClass = elementClass; }
+
+		private bool autoDelete = true;
+		public virtual bool isAutoDelete() { return autoDelete; }
+		public virtual void setAutoDelete(bool autoDelete) { this.autoDelete = autoDelete; }
+
 		public SafeArray(SafeArray that)
 		{
 			bounds = new SafeArrayBound[that.bounds.Length];

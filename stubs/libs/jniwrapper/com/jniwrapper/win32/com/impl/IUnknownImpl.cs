@@ -75,7 +75,7 @@ namespace com.jniwrapper.win32.com.impl
 
 		public virtual void setNull(bool b) { if (b) setNull(); }
 
-		public virtual void setAutoDelete(bool b) { autoDelete = b; }
+		public virtual void setAutoDelete(bool autoDelete) { this.autoDelete = autoDelete; }
 
 		/// <summary>Puts this interface pointer into a void pointer (VariantValueSetter, LongPtr).</summary>
 		public virtual void asVoidPointer(global::com.jniwrapper.Pointer.Void pointer) { pointer.setValue(getValue()); }

@@ -52,7 +52,7 @@ namespace com.jniwrapper.win32.com.server
 				this.returnArgumentIndex = returnArgumentIndex;
 			}
 
-			public VirtualMethodCallback(object owner, string methodName, global::com.jniwrapper.Parameter returnValue, global::com.jniwrapper.Parameter[] arguments)
+			public VirtualMethodCallback(object owner, string methodName, global::com.jniwrapper.Parameter returnValue, params global::com.jniwrapper.Parameter[] arguments)
 				: this(owner, methodName, returnValue, arguments, -1)
 			{
 			}

@@ -14,6 +14,14 @@ namespace com.telnenix.fa.data.ioi.connection.sac
 	/// </summary>
 	public class SacSocketThread : Thread
 	{
+		// Static-initialization trigger called from other classes' static constructors; touching it
+		// runs this class's static constructor.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void StaticInitStub()
+		{
+		}
+
 		private Socket socket;
 
 		private SacIOIMessageHandler msgHandler;

@@ -9,6 +9,11 @@ namespace com.telnenix.fa.data.oe.account.filter
 	/// </summary>
 	public abstract class AccountAction : NeoAction, AccountActionTag
 	{
+		/// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
+		public static void DoNothing()
+		{
+		}
+
 
 		/// <summary>
 		/// The plugin variety class goes straight to NeoAction.

@@ -128,6 +128,24 @@ namespace com.telnenix.fa.data.oe.consolidator.util
 				return text;
 			}
 
+			/// <summary>The outer class's Open label.</summary>
+			private static string getOpenStr()
+			{
+				return TargetOptionEditor.OPEN_STR;
+			}
+
+			/// <summary>The outer class's Close label.</summary>
+			private static string getCloseStr()
+			{
+				return TargetOptionEditor.CLOSE_STR;
+			}
+
+			/// <summary>The option's label, for the outer class.</summary>
+			internal static string textOf(TargetOptionEditor.TargetOption option)
+			{
+				return option.text;
+			}
+
 			/// <summary>
 			/// The labels come from the outer class, so its static fields must be set before these
 			/// constants are built; getOpenStr and getCloseStr supply them.

@@ -1,5 +1,3 @@
-using com.telnenix.fa.data.address;
-using com.telnenix.fa.data.core.action;
 using com.telnenix.fa.resources;
 using com.telnenix.fa.resources.lang;
 using com.telnenix.resources;

@@ -1,5 +1,3 @@
-using com.telnenix.fa.data.address;
-using com.telnenix.fa.data.core.action;
 using com.telnenix.fa.data.oe;
 using com.telnenix.fa.data.oe.orderlibrary;
 using com.telnenix.fa.data.plugin.action.oe;

@@ -28,5 +28,15 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
             // Each construction writes the message to the log.
             Log.put(this, 19L, java.lang.Throwable.instancehelper_getMessage(this));
         }
+
+        /// <summary>
+        /// Same message as above for the requested size; also records which side of the book ran
+        /// out. The unfilled remainder is not kept.
+        /// </summary>
+        public InsufficientLiquidityException(int size, int unfilled, string symbol, bool isBid)
+            : this(size, symbol)
+        {
+            this.isBid = java.lang.Boolean.valueOf(isBid);
+        }
     }
 }

@@ -11,7 +11,6 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
 	using com.telnenix.fa.data;
 	using SettingsCollection = com.telnenix.fa.data.SettingsCollection;
 	using SettingsData = com.telnenix.fa.data.SettingsData;
-	using SyntheticSymbolData = com.telnenix.fa.data.SyntheticSymbolData;
 	using UserData = com.telnenix.fa.data.UserData;
 	using Log = com.telnenix.fa.data.common.Log;
 	using SyntheticSymbol = com.telnenix.fa.data.syntheticSymbol.SyntheticSymbol;

@@ -85,6 +85,34 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 	        fieldRollups = com.telnenix.fa.data.tm.actor.aggregate.AggregateBuilder.createDefaultFieldRollups(getAssemblerType(), basketType);
 	    }
 
+	    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	    public static void InitializeStatics()
+	    {
+	    }
+
+	    /// <summary>
+	    /// The steps each kind of aggregator (details or summary) does its own way.
+	    /// </summary>
+	    internal abstract com.telnenix.fa.data.tm.actor.DataAssembler.AssemblerType getAssemblerType();
+
+	    internal abstract AggregateKeyAddTransaction addUnitComposite(com.telnenix.fa.data.tm.composite.UnitComposite unitComposite);
+
+	    internal abstract RollupFieldsTransaction setRollupFields(java.lang.Iterable rollupFields);
+
+	    internal abstract java.lang.Iterable getCalculationComposites(AggregateKey aggregateKey);
+
+	    internal abstract java.lang.Iterable processRecalculateField(CBFieldID fieldID, com.telnenix.fa.data.tm.composite.UnitComposite unitComposite);
+
+	    internal abstract void setMultilegSymbolType(com.telnenix.fa.data.tm.MultilegSymbolType multilegSymbolType);
+
+	    /// <summary>
+	    /// Every aggregate key with its unit composites, keys in sorted order.
+	    /// </summary>
+	    internal virtual com.google.common.collect.TreeMultimap getAllAggregateKeyUnits()
+	    {
+	        return aggregateKeyToUnits;
+	    }
+
 	    /// <summary>
 	    /// Drops both directions of the key/unit index and the id cache together, so they cannot
 	    /// disagree afterwards. The accumulators are scratch and need no clearing here.

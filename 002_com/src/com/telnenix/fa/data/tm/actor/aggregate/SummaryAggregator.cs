@@ -35,7 +35,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 
 		internal override AggregateKeyAddTransaction addUnitComposite(UnitComposite a)
 		{
-			if (!Aggregator.validComposite.apply(a))
+			if (!this.validComposite.apply(a))
 			{
 				return EmptyTransaction;
 			}
@@ -44,7 +44,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 
 		private AggregateKeyAddTransaction processSummary(UnitComposite a)
 		{
-			FluentIterable fluentIterable = FluentIterable.from(calculateSummaryKeys(a, Aggregator.fieldRollups, multilegSymbolType));
+			FluentIterable fluentIterable = FluentIterable.from(calculateSummaryKeys(a, this.fieldRollups, multilegSymbolType));
 			// Keys the unit held before are collected before the new keys are merged, so the
 			// transaction reports both what was dropped and what was added.
 			Set set = markAggregateKeysForRemoval(a);
@@ -258,7 +258,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 		[Signature("(Lcom/telnenix/fa/data/tm/field/CBFieldID;Lcom/telnenix/fa/data/tm/composite/UnitComposite;)Ljava/lang/Iterable<Lcom/telnenix/fa/data/tm/actor/aggregate/CalculationTuple;>;")]
 		internal override Iterable processRecalculateField(CBFieldID a, UnitComposite b)
 		{
-			if (!Aggregator.validComposite.apply(b))
+			if (!this.validComposite.apply(b))
 			{
 				return Aggregator.EMPTY_CALCULATION_TUPLES;
 			}

@@ -20,7 +20,7 @@ namespace com.telnenix.fa.data.tm.actor.analytics
 			109,
 			103
 		})]
-		public ActAnalyticsData(object data) : base(ActAnalytics.AnalyticsInstruction.ACT_ANALYTICS__START_ANALYTICS)
+		public ActAnalyticsData(object data) : base(ActAnalytics.AnalyticsInstruction.AnalyticsDataValue)
 		{
 			// The payload is stored as given, with no copy or null check.
 			this.data = data;

@@ -13,6 +13,14 @@ namespace com.telnenix.fa.data.tm.actor.analytics
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 		internal bool Use24HourNotation;
 		
+		[global::IKVM.Attributes.Signature("(Ljava/util/Map<Ljava/lang/Integer;Lcom/telnenix/fa/data/analytics/AnalyticsField;>;Z)V")]
+		public ActAnalyticsDefinitions(global::java.util.Map definitions, bool use24HourNotation)
+			: base(com.telnenix.fa.data.tm.actor.analytics.ActAnalytics.AnalyticsInstruction.AnalyticsDefinitionsValue)
+		{
+			this.definitions = definitions;
+			this.Use24HourNotation = use24HourNotation;
+		}
+		
 		[global::IKVM.Attributes.Signature("()Ljava/util/Map<Ljava/lang/Integer;Lcom/telnenix/fa/data/analytics/AnalyticsFiel" +
 			"d;>;")]
 		public virtual global::java.util.Map getDefinitions()

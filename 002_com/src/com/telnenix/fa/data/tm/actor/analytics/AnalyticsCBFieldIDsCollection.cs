@@ -325,7 +325,7 @@ internal static readonly com.telnenix.fa.data.tm.actor.analytics.AnalyticsCBFiel
 			[global::IKVM.Attributes.LineNumberTable(33)]
 			static LazyInstanceHolder()
 			{
-				instance = new global::com.telnenix.fa.data.tm.actor.analytics.AnalyticsCBFieldIDsCollection((com.telnenix.fa.data.tm.actor.analytics.AnalyticsCBFieldIDsCollection)null);
+				instance = new global::com.telnenix.fa.data.tm.actor.analytics.AnalyticsCBFieldIDsCollection();
 			}
 		}
 	}

@@ -25,6 +25,10 @@ namespace com.telnenix.fa.data.tm.actor.analytics
 		/// and a new registration replaces the old one.
 		/// </summary>
 		private readonly java.util.Map fieldRoutes;
+		/// <summary>
+		/// Analytic field id to the actors subscribed to it, from all routes together.
+		/// </summary>
+		private readonly com.google.common.collect.SetMultimap fieldSubscribers;
 
 		/// <summary>
 		/// Only AnalyticsField payloads are handled. Fields with no current subscriber are dropped

@@ -221,7 +221,7 @@ namespace com.telnenix.fa.data.tm.calculator.provider
             CalculatorProviders.NULL_EMPTY_FILTER = new NonEmptyStringPredicate();
             // Functions.compose applies its second argument first: symbol data is taken from the
             // key, then turned into a string.
-            CalculatorProviders.SYMBOL_KEY_TO_STRING = Functions.compose(SubscribeSymbols.SymbolToStringMapping, CompleteSymbolKey.SymbolDataMapping);
+            CalculatorProviders.SYMBOL_KEY_TO_STRING = Functions.compose(SubscribeSymbols.SYMBOL_DATA_TO_DISPLAY_STRING, CompleteSymbolKey.TO_SYMBOL_DATA);
         }
 
         /// <summary>

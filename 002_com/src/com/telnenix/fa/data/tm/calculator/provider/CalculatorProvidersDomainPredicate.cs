@@ -20,6 +20,12 @@ namespace com.telnenix.fa.data.tm.calculator.provider
                 this.domain = domain;
             }
 
+            // Synthetic accessor through which CalculatorProviders reaches the private
+            // constructor; the second argument is unused.
+            internal DomainPredicate(AbstractCalculatorProvider.Domain domain, object x1) : this(domain)
+            {
+            }
+
             /// <summary>
             /// Compares with equals on the entry's domain, so an entry whose domain is null throws
             /// here.

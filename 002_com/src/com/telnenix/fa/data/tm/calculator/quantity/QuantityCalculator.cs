@@ -127,7 +127,7 @@ global::java.util.Iterator iterator = messages.iterator();
 while (iterator.hasNext()) {
 global::com.telnenix.fa.data.oe.OrderMessage message = (global::com.telnenix.fa.data.oe.OrderMessage)
 iterator.next();
-global::com.google.common.@base.Optional ratio = (global::com.google.common.@base.Optional)global::com.telnenix.fa.data.tm.multileg.Multilegs.SpreadLegRatioFunc.apply(message);
+global::com.google.common.@base.Optional ratio = (global::com.google.common.@base.Optional)global::com.telnenix.fa.data.tm.multileg.Multilegs.LegRatioFunc.apply(message);
 // Legs without a ratio are skipped, so the head quantity rests only on the legs that carry one.
 if (!ratio.isPresent()) {
 continue;

@@ -43,6 +43,19 @@ namespace com.telnenix.fa.data.tm.calculator.value
 		}
 
 		/// <summary>
+		/// Formats with the default precision of four fraction digits.
+		/// </summary>
+		public DoubleCalculatorValue(CBFieldID fid, Double value, int serverPriceBase, int displayPriceBase, bool valueTainted)
+			: this(fid, value, serverPriceBase, displayPriceBase, valueTainted, DEFAULT_PRECISION)
+		{
+		}
+
+		public DoubleCalculatorValue(CBFieldID fid, Double value, bool valueTainted)
+			: this(fid, value, 22, 22, valueTainted)
+		{
+		}
+
+		/// <summary>
 		/// Any value that is not a DoubleCalculatorValue, including null, falls back to base 22.
 		/// </summary>
 		public static int getValueServerPriceBase(CalculatorValue value)

@@ -26,6 +26,13 @@ namespace com.telnenix.fa.data.tm.calculator.value
 
         }
         
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		public QuantityCalculatorValue(com.telnenix.fa.data.tm.@field.CBFieldID cbFieldID, int value, bool restrictSizeToQuantity)
+			 : base(cbFieldID, java.lang.Integer.valueOf(value))
+		{
+			this.restrictSizeToQuantity = restrictSizeToQuantity;
+        }
+        
     public virtual bool isRestrictSizeToQuantity()
     {
         return this.restrictSizeToQuantity;

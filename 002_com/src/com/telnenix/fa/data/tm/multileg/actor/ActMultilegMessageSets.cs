@@ -61,6 +61,14 @@ namespace com.telnenix.fa.data.tm.multileg.actor
             this.syntheticMessages = syntheticMessageSet;
         }
         
+        // Synthetic accessor through which Builder reaches the private constructor; the fourth
+        // argument is unused.
+        [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Synthetic)]
+        internal ActMultilegMessageSets(com.telnenix.fa.data.tm.actor.message.domain.ActDomain.Instruction instruction, com.telnenix.fa.data.oe.OrderMessage parentMessage, java.util.List syntheticMessageSet, object x3) : 
+                this(instruction, parentMessage, syntheticMessageSet)
+        {
+        }
+
         [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static)]
         [IKVM.Attributes.SourceFileAttribute("ActMultilegMessageSets.java")]
         public partial class Builder : java.lang.Object
@@ -75,6 +83,10 @@ namespace com.telnenix.fa.data.tm.multileg.actor
             
             [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Final)]
             internal com.telnenix.fa.data.oe.OrderMessage parent;
+
+            [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Final)]
+            [IKVM.Attributes.SignatureAttribute("Lcom/google/common/collect/ImmutableList$Builder<Lcom/telnenix/fa/data/tm/multileg/actor/MultilegMessageSet;>;")]
+            internal com.google.common.collect.ImmutableList.Builder actSyntheticMessages;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTableAttribute(new byte[] {

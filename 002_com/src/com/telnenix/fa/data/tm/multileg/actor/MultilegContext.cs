@@ -203,7 +203,7 @@ namespace com.telnenix.fa.data.tm.multileg.actor
 
 		private string createOptionSpreadSymbol(Iterable messages)
 		{
-			FluentIterable fluentIterable = FluentIterable.from(messages).filter(Multilegs.HAS_UNDERLIER);
+			FluentIterable fluentIterable = FluentIterable.from(messages).filter(Multilegs.IS_OPTION_SPREAD_NON_EQUITY);
 			OrderMessage orderMessage = (OrderMessage)fluentIterable.first().orNull();
 			string result;
 			if (orderMessage == null)
@@ -288,6 +288,12 @@ namespace com.telnenix.fa.data.tm.multileg.actor
 			// Option strategy legs are named by their underlier (388), other legs by their own
 			// symbol (19).
 			return !message.isOptionStrategy() ? message.getString(19) : message.getString(388);
+		}
+
+		// Empty static hook; calling it only makes sure the static constructor has run.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static void EnsureInitialized()
+		{
 		}
 
 		static MultilegContext()

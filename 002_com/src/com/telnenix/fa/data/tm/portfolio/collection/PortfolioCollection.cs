@@ -556,13 +556,19 @@ namespace com.telnenix.fa.data.tm.portfolio.collection
             {
                 // Runs once, when LazyInstance is first touched by getInstance. The
                 // class-initialisation guarantee makes this a single creation.
-                INSTANCE = new PortfolioCollection((PortfolioCollection)null);
+                INSTANCE = new PortfolioCollection();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTableAttribute(38)]
             private LazyInstance()
             {
+            }
+
+            // Synthetic accessor through which PortfolioCollection reads the private INSTANCE.
+            internal static PortfolioCollection getInstance()
+            {
+                return INSTANCE;
             }
         }
     }

@@ -167,8 +167,8 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 						global::java.util.Date expMonthDate = builder.getExpMonthDate(expireMonthText);
 						global::java.util.GregorianCalendar gregorianCalendar = new global::java.util.GregorianCalendar();
 						((global::java.util.Calendar)gregorianCalendar).setTime(expMonthDate);
-						expireDay = com.telnenix.fa.data.oc.OptionData.getExpireDayOEString((global::java.util.Calendar)gregorianCalendar);
-						expireMonth = com.telnenix.fa.data.oc.OptionData.getExpireMonthOEString((global::java.util.Calendar)gregorianCalendar);
+						expireDay = com.telnenix.fa.data.oc.OptionData.getExpireDayOEString(gregorianCalendar);
+						expireMonth = com.telnenix.fa.data.oc.OptionData.getExpireMonthOEString(gregorianCalendar);
 						expireDayOfMonth = global::java.lang.String.instancehelper_substring(expireDay, 6);
 					}
 				}
@@ -308,7 +308,7 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 				com.telnenix.util.OEUtil.appendSymbology(symbolData, message);
 				if (PortfolioTargetCreate.Builder.akxc(targetBuilder) != null)
 				{
-					PortfolioTargetCreate.Builder.akxc(targetBuilder).addOATSMessages(message);
+					PortfolioTargetCreate.Builder.akxc(targetBuilder).modifyOATSFields(message);
 				}
 				int targetSecurityType = 2;
 				int securityType = com.telnenix.util.OEUtil.getSecurityType(symbolData);
@@ -513,7 +513,7 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public virtual PortfolioTargetCreate build()
 			{
-				return new PortfolioTargetCreate(this, null);
+				return new PortfolioTargetCreate(this);
 			}
 
 			[LineNumberTable(new byte[]

@@ -90,7 +90,7 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 			}
 			// Portfolio names are turned into portfolio id fields and those failing the validity
 			// check are left out, so a name can be accepted by the builder and still not be sent.
-			ImmutableList portfolioIdList = FluentIterable.@from(targetRequest.portfolios).transform(PortfolioMessageFactory.PORTFOLIO_FIELD_FUNCTION).filter(PortfolioMessageFactory.ValidPortfolioIdPredicate).toList();
+			ImmutableList portfolioIdList = FluentIterable.@from(targetRequest.portfolios).transform(PortfolioMessageFactory.TO_PORTFOLIO_ID).filter(PortfolioMessageFactory.ValidPortfolioIdPredicate).toList();
 			foreach (OEFieldPortfolioId portfolioId in portfolioIdList)
 			{
 				orderMessageBuilder.addField(portfolioId);

@@ -51,6 +51,28 @@ namespace com.telnenix.fa.data.tm.symbol.util
         internal static global::com.google.common.@base.Function toMlsKey = new MultilegKeyFunction();
 
         internal static global::com.google.common.@base.Function symbolDataToDisplayString = new DisplaySymbolFunction();
+
+        // Names under which callers written against another version of this class refer to the
+        // functions above.
+        internal static global::com.google.common.@base.Predicate isKeyPresent = isMlsKeyPresent;
+
+        internal static global::com.google.common.@base.Predicate MlsKeyPresent = isMlsKeyPresent;
+
+        internal static global::com.google.common.@base.Function MlsKeyTransform = toMlsKey;
+
+        internal static global::com.google.common.@base.Function FUNC_SYMBOL_DATA_TO_SYMBOL = symbolDataToDisplayString;
+
+        // The fields every leg subscription asks for besides the defaults: none.
+        internal static global::java.util.Collection getDefaultItems()
+        {
+            return EMPTY_ADDITIONAL_FIELDS;
+        }
+
+        // Entry point for SymbolCacheLoader: loads the symbol data of a key on a cache miss.
+        internal static SymbolData load(RequestSymbolKey key)
+        {
+            return loadSymbolData(key);
+        }
         [Modifiers(Modifiers.Private | Modifiers.Static)]
         [Signature("Lcom/google/common/cache/LoadingCache<Lcom/telnenix/fa/data/tm/symbol/RequestSymbolKey;Lcom/telnenix/fa/data/SymbolData;>;")]
         private static global::com.google.common.cache.LoadingCache SYMBOL_LOADER = global::com.google.common.cache.CacheBuilder.newBuilder().maximumSize(100L).expireAfterAccess(60L, global::java.util.concurrent.TimeUnit.SECONDS).build((global::com.google.common.cache.CacheLoader)new SymbolCacheLoader());
@@ -153,7 +175,7 @@ namespace com.telnenix.fa.data.tm.symbol.util
         }
 
         [Signature("(Ljava/lang/String;Ljava/util/Collection<Lcom/telnenix/fa/data/FieldID;>;Lcom/telnenix/fa/data/NSymbolChangedListener;)Lcom/telnenix/fa/data/SymbolData;")]
-        private static global::com.telnenix.fa.data.SymbolData subscribeSymbol(string symbol, global::java.util.Collection additionalFields, global::com.telnenix.fa.data.NSymbolChangedListener listener)
+        internal static global::com.telnenix.fa.data.SymbolData subscribeSymbol(string symbol, global::java.util.Collection additionalFields, global::com.telnenix.fa.data.NSymbolChangedListener listener)
         {
             global::com.telnenix.fa.@event.SymbologyInfo symbologyInfo = new global::com.telnenix.fa.@event.SymbologyInfo(symbol);
             global::com.telnenix.fa.data.DataSource dataSource = global::com.telnenix.fa.data.UserData.getMasterUser();
@@ -163,7 +185,7 @@ namespace com.telnenix.fa.data.tm.symbol.util
         }
 
         [Signature("(Lcom/telnenix/fa/data/SymbolData;Lcom/telnenix/fa/data/NSymbolChangedListener;)Ljava/lang/Boolean;")]
-        private static global::java.lang.Boolean unsubscribeSymbol(global::com.telnenix.fa.data.SymbolData symbolData, global::com.telnenix.fa.data.NSymbolChangedListener listener)
+        internal static global::java.lang.Boolean unsubscribeSymbol(global::com.telnenix.fa.data.SymbolData symbolData, global::com.telnenix.fa.data.NSymbolChangedListener listener)
         {
             global::com.telnenix.fa.data.DataSource dataSource = global::com.telnenix.fa.data.UserData.getMasterUser();
             PortfolioData portfolioData = dataSource.getPortfolio();

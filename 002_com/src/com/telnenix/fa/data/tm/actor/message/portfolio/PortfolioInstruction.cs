@@ -147,6 +147,11 @@ namespace com.telnenix.fa.data.tm.actor.message.portfolio
 			com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioUpdateTargetValue = new com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction("PORTFOLIO_UPDATE_TARGET", 4);
 			com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioDeltaTargetValue = new com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction("PORTFOLIO_DELTA_TARGET", 5);
 			com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioRemoveTargetValue = new com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction("PORTFOLIO_REMOVE_TARGET", 6);
+			com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioQueryValue = com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioQueryStartValue;
+			com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioQueryResultValue = com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioQueryCompleteValue;
+			com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioUpdateValue = com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioQueryCompleteValue;
+			com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioAddTargetValue = com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioCreateTargetValue;
+			com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioQueryTargetValue = com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.PortfolioCreateTargetValue;
 			// The table must list the constants in ordinal order, because values() returns it as
 			// is.
 			com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction.AllValues = new com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction[]
@@ -184,6 +189,47 @@ namespace com.telnenix.fa.data.tm.actor.message.portfolio
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
 		private static com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction[] AllValues;
+		
+		// Names under which callers written against another version of this enum refer to the
+		// constants above (matched by their place in the callers' switch tables); each is the same
+		// instance as the constant it names.
+		internal static com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction PortfolioQueryValue;
+		
+		internal static com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction PortfolioQueryResultValue;
+		
+		internal static com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction PortfolioUpdateValue;
+		
+		internal static com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction PortfolioAddTargetValue;
+		
+		internal static com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction PortfolioQueryTargetValue;
+		
+		public static com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction QUERY_STARTED
+		{
+			[HideFromJava]
+			get
+			{
+				return PortfolioQueryStartValue;
+			}
+		}
+		
+		public static com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction QUERY_FINISHED
+		{
+			[HideFromJava]
+			get
+			{
+				return PortfolioQueryCompleteValue;
+			}
+		}
+		
+		public static com.telnenix.fa.data.tm.actor.message.portfolio.PortfolioInstruction ADD_OR_REPLACE_MESSAGE
+		{
+			[HideFromJava]
+			get
+			{
+				return PortfolioCreateTargetValue;
+			}
+		}
+		
 		
 		/// <summary>
 		/// Names here mirror the constants in the same order, so each int value equals the matching

@@ -31,6 +31,14 @@ namespace com.telnenix.fa.data.tm.symbol.actor.message
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static SymbolInstruction UnsubscribeInstance;
 		
+		internal static SymbolInstruction SubscribeMlsInstance;
+		
+		internal static SymbolInstruction SubscribeIfNotSubscribedInstance;
+		
+		internal static SymbolInstruction SubscribeMlsIfNotSubscribedInstance;
+		
+		internal static SymbolInstruction UnsubscribeMlsInstance;
+		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
 		private static SymbolInstruction[] allValues;
 		
@@ -61,7 +69,11 @@ namespace com.telnenix.fa.data.tm.symbol.actor.message
             UnsubscribeInstance = new global::com.telnenix.fa.data.tm.symbol.actor.message.SymbolInstruction("SYMBOL_UNSUBSCRIBE", 5);
             // This array must list the constants in ordinal order, so that values()[i].ordinal()
             // == i holds for every index.
-            allValues = new global::com.telnenix.fa.data.tm.symbol.actor.message.SymbolInstruction[]{SubscribeInstance, FailureInstance, PartialInstance, CompleteInstance, DeltaInstance, UnsubscribeInstance};
+            SubscribeMlsInstance = new global::com.telnenix.fa.data.tm.symbol.actor.message.SymbolInstruction("SUBSCRIBE_MLS", 6);
+            SubscribeIfNotSubscribedInstance = new global::com.telnenix.fa.data.tm.symbol.actor.message.SymbolInstruction("SUBSCRIBE_SYMBOL_IF_NOT_SUBSCRIBED", 7);
+            SubscribeMlsIfNotSubscribedInstance = new global::com.telnenix.fa.data.tm.symbol.actor.message.SymbolInstruction("SUBSCRIBE_MLS_IF_NOT_SUBSCRIBED", 8);
+            UnsubscribeMlsInstance = new global::com.telnenix.fa.data.tm.symbol.actor.message.SymbolInstruction("UNSUBSCRIBE_MLS", 9);
+            allValues = new global::com.telnenix.fa.data.tm.symbol.actor.message.SymbolInstruction[]{SubscribeInstance, FailureInstance, PartialInstance, CompleteInstance, DeltaInstance, UnsubscribeInstance, SubscribeMlsInstance, SubscribeIfNotSubscribedInstance, SubscribeMlsIfNotSubscribedInstance, UnsubscribeMlsInstance};
 		}
 		
 		[LineNumberTable(1)]
@@ -145,6 +157,46 @@ namespace com.telnenix.fa.data.tm.symbol.actor.message
 			}
 		}
 		
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static SymbolInstruction SUBSCRIBE_MLS
+		{
+			[HideFromJava]
+			get
+			{
+				return SubscribeMlsInstance;
+			}
+		}
+		
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static SymbolInstruction SUBSCRIBE_SYMBOL_IF_NOT_SUBSCRIBED
+		{
+			[HideFromJava]
+			get
+			{
+				return SubscribeIfNotSubscribedInstance;
+			}
+		}
+		
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static SymbolInstruction SUBSCRIBE_MLS_IF_NOT_SUBSCRIBED
+		{
+			[HideFromJava]
+			get
+			{
+				return SubscribeMlsIfNotSubscribedInstance;
+			}
+		}
+		
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static SymbolInstruction UNSUBSCRIBE_MLS
+		{
+			[HideFromJava]
+			get
+			{
+				return UnsubscribeMlsInstance;
+			}
+		}
+		
 		/// <summary>
 		/// A .NET-visible copy of the constants. Its member order must match the ordinals assigned
 		/// in the static constructor.
@@ -158,7 +210,11 @@ namespace com.telnenix.fa.data.tm.symbol.actor.message
 			SYMBOL_PARTIAL,
 			SYMBOL_COMPLETE,
 			SYMBOL_DELTA,
-			SYMBOL_UNSUBSCRIBE
+			SYMBOL_UNSUBSCRIBE,
+			SUBSCRIBE_MLS,
+			SUBSCRIBE_SYMBOL_IF_NOT_SUBSCRIBED,
+			SUBSCRIBE_MLS_IF_NOT_SUBSCRIBED,
+			UNSUBSCRIBE_MLS
 		}
 	}
 }

@@ -67,6 +67,21 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static Joiner ID_JOINER;
 
+		[Modifiers(Modifiers.Static | Modifiers.Final)]
+		internal static FiniteDuration TIMEOUT_DURATION;
+
+		// Empty static hook; calling it only makes sure the static constructor has run.
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static void ReservedHook()
+		{
+		}
+
+		// Each kind of subscriber names itself in log lines and decides what a SYMBOL_COMPLETE
+		// event means for it.
+		internal abstract String getDebugId();
+
+		internal abstract void overrideSymbolComplete();
+
 		[HideFromReflection]
 		public abstract void dataRefreshed(OptionData optionData);
 

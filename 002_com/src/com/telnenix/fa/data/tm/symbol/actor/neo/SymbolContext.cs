@@ -48,6 +48,8 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
 
         internal static Set DELTA_EXCLUDE;
 
+        internal static scala.concurrent.duration.FiniteDuration MAX_DELTA_DURATION;
+
         public SymbolContext(RequestSymbolKey requestSymbolKey) {
             symbolSubscribers = Maps.newHashMap();
             deltaAttributes = Maps.newHashMap();

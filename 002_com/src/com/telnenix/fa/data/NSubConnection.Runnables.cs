@@ -47,4 +47,32 @@ namespace com.telnenix.fa.data
 			javax.swing.JOptionPane.showMessageDialog(null, message, "Exchanges", javax.swing.JOptionPane.ERROR_MESSAGE);
 		}
 	}
+
+	/// <summary>
+	/// Hands the reply to a symbol lookup to its listener on the Swing event thread: the reply's
+	/// error code and its raw bytes.
+	/// </summary>
+	internal sealed class SymbolLookupRunnable : java.lang.Object, java.lang.Runnable
+	{
+		private readonly NSubConnection connection;
+
+		private readonly com.telnenix.connection.NRequestListener listener;
+
+		private readonly com.telnenix.connection.PacketInfo packetInfo;
+
+		private readonly byte[] tickPacket;
+
+		internal SymbolLookupRunnable(NSubConnection connection, com.telnenix.connection.NRequestListener listener, com.telnenix.connection.PacketInfo packetInfo, byte[] tickPacket)
+		{
+			this.connection = connection;
+			this.listener = listener;
+			this.packetInfo = packetInfo;
+			this.tickPacket = tickPacket;
+		}
+
+		public void run()
+		{
+			((SymbolLookupListener)listener).lookupResultsReceived(packetInfo.getErrorCode(), tickPacket);
+		}
+	}
 }

@@ -1,0 +1,33 @@
+using com.google.common.@base;
+using com.telnenix.fa.data.tm.calculator.provider;
+
+using java.lang;
+
+
+namespace com.telnenix.fa.data.tm.calculator
+{
+    /// <summary>
+    /// True when the provider's order message is a synthetic (a multileg order without the calendar-spread field 684), so its symbol is a synthetic symbol. Used by SymbolADCalculator to pick the providers of a synthetic composite.
+    /// </summary>
+    internal sealed class OrderMessageFieldPredicate : Object, Predicate
+    {
+        public bool apply(CalculatorProvider calculatorProvider)
+        {
+            return global::com.telnenix.fa.data.tm.calculator.Multileg.isSynthetic(calculatorProvider.getOrderMessage());
+        }
+
+        internal OrderMessageFieldPredicate()
+        {
+        }
+
+        public /*synthetic*/ bool apply(object obj0)
+        {
+            return apply((CalculatorProvider)obj0);
+        }
+
+        bool Predicate.equals(object obj0)
+        {
+            return Object.instancehelper_equals(this, obj0);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace excel.vbide {
+
+
+    #pragma warning disable 1591
+
+    /// <summary>
+    /// Events of a project's references (the older event interface): a reference was added or removed.
+    /// </summary>
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] {
+            "com.jniwrapper.win32.automation.IDispatch"})]
+    public interface _dispReferences_Events : global::com.jniwrapper.win32.automation.IDispatch, global::com.jniwrapper.win32.com.IUnknown, global::com.jniwrapper.AutoDeleteParameter {
+
+        public const string INTERFACE_IDENTIFIER = "{CDDE3804-2064-11CF-867F-00AA005FF34A}";
+
+        [global::IKVM.Attributes.ThrowsAttribute(new string[] {
+                "com.jniwrapper.win32.com.ComException"})]
+        void itemAdded(global::excel.vbide.Reference r);
+
+        [global::IKVM.Attributes.ThrowsAttribute(new string[] {
+                "com.jniwrapper.win32.com.ComException"})]
+        void itemRemoved(global::excel.vbide.Reference r);
+
+        [global::IKVM.Attributes.HideFromJavaAttribute()]
+        public static class __Fields {
+
+            public const string INTERFACE_IDENTIFIER = "{CDDE3804-2064-11CF-867F-00AA005FF34A}";
+        }
+    }
+}
+#pragma warning restore 1591
