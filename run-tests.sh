@@ -1,11 +1,14 @@
 #!/bin/bash
-# Builds everything and runs all tests under Mono; prints "N passed, N failed".
+# Builds everything and runs all tests under Mono (and Xvfb); prints "N passed, N failed".
 set -e
 cd "$(dirname "$0")"
 dotnet build Security.sln -nologo -v q -clp:NoSummary
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 set +e
-mono "$runner" tests/bin/Debug/net48/Security.Tests.dll -noshadow -xml tests/bin/results.xml
+# The add-in's tests show its windows: under xvfb-run where there is no display.
+display=""
+if [ -z "$DISPLAY" ] && command -v xvfb-run >/dev/null; then display="xvfb-run -a"; fi
+$display mono "$runner" tests/bin/Debug/net48/Security.Tests.dll -noshadow -xml tests/bin/results.xml
 rc=$?
 set -e
 python3 - tests/bin/results.xml <<'PY'

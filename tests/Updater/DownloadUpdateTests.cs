@@ -22,7 +22,9 @@ namespace Security.Tests.Updater
     /// Runs the updater's check (DownloadUpdate.SendRequest) against the stand-in update router,
     /// started in-process at the address of the tests' App.config on a free port, serving a
     /// temporary folder. The updater saves to its own data folder; each test puts it back.
+    /// The add-in's start checks for updates too: the two share the updater's statics and folder.
     /// </summary>
+    [Collection("Updater")]
     public sealed class DownloadUpdateTests : IDisposable
     {
         private static readonly TimeSpan Bound = TimeSpan.FromSeconds(60);

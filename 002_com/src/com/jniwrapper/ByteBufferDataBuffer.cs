@@ -357,7 +357,7 @@ namespace com.jniwrapper
 		{
 			// Platform values are cached once per process; every instance uses the same alignment
 			// and pointer size.
-			parameterAlignment = PlatformContext.getParameterAlignment();
+			parameterAlignment = (short)PlatformContext.getParameterAlignment();
 			pointerLength = PlatformContext.getPointerLength();
 		}
 	}

@@ -212,6 +212,8 @@ namespace java.lang
         }
 
         public static void yield() { ST.Thread.Yield(); }
+        // Java's deprecated Thread.destroy(): never implemented there, it always throws; subclasses may override it.
+        public virtual void destroy() { throw new NoSuchMethodError(); }
         public static bool holdsLock(object obj)
         {
             if (obj == null) throw new NullPointerException();

@@ -4,6 +4,14 @@ namespace com.telnenix.jexl
 {
 	public partial class NJexlArithmetic : global::org.apache.commons.jexl2.JexlArithmetic
 	{
+		/// <summary>
+		/// lenient as in JexlArithmetic: when true, null operands count as 0 instead of failing.
+		/// </summary>
+		public NJexlArithmetic(bool lenient)
+			: base(lenient)
+		{
+		}
+
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]

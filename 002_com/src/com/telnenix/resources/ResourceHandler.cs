@@ -94,9 +94,10 @@ namespace com.telnenix.resources
 			return text.Split(delims.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
 		}
 
+		/// <summary>The text under the key, or null if the bundle has none (callers test for null).</summary>
 		public virtual string getResourceString(string key)
 		{
-			return getString(key);
+			return getObject(key) == null ? null : getString(key);
 		}
 	}
 }

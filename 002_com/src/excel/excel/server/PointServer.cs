@@ -308,7 +308,7 @@ namespace excel.excel.server
 		{
 		}
 
-		public virtual ChartFillFormat getFill()
+		public virtual global::excel.excel.ChartFillFormat getFill()
 		{
 			int hresult = -2147467263;
 			throw new ComException(hresult);

@@ -108,6 +108,25 @@ namespace com.mivevan
 			data[offset + 3] = (byte)(value >> 24);
 		}
 
+		public static void setWORDAtOffset(byte[] data, int value, int offset)
+		{
+			data[offset] = (byte)value;
+			data[offset + 1] = (byte)(value >> 8);
+		}
+
+		public static void setBYTEAtOffset(byte[] data, int value, int offset)
+		{
+			data[offset] = (byte)value;
+		}
+
+		public static void setINT64AtOffset(byte[] data, long value, int offset)
+		{
+			for (int i = 0; i < 8; i++)
+			{
+				data[offset + i] = (byte)(value >> (8 * i));
+			}
+		}
+
 		public static string StringFromPtr(int pointer) { throw unavailable("read a string from native memory"); }
 		public static byte[] byteArrayFromPtr(int pointer, int length) { throw unavailable("read native memory"); }
 	}

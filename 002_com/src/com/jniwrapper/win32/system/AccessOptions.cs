@@ -49,6 +49,11 @@ namespace com.jniwrapper.win32.system {
             AccessOptions.GenericExecuteAccess = new AccessOptions(536870912);
             AccessOptions.GenericAllAccess = new AccessOptions(268435456);
         }
+        // Obfuscated alias used by ProcessSecurityOptions for PROCESS_ALL_ACCESS, which Windows
+        // defines as STANDARD_RIGHTS_REQUIRED | SYNCHRONIZE | 0xFFF.
+        public static AccessOptions basp {
+            get { return AccessOptions.StandardRightsRequiredAccess; }
+        }
         public static AccessOptions DELETE {
             get { return AccessOptions.DeleteAccess; }
         }

@@ -127,7 +127,7 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			Element2 element = response.GetElement();
 			Element2 topicPermissions = (Element2)element.getElement(ResponseManager.TopicPermissionsName);
-			PermissionResponse permissionResponse = new PermissionResponse();
+			ResolveResponse permissionResponse = new ResolveResponse();
 			object lockObject;
 			Monitor.Enter(lockObject = this.syncRoot);
 			try
@@ -372,7 +372,7 @@ namespace com.talrotrolp.bravelor.impl
 			104, 136, 103, 108, 140, 106, 136, 99, 168, byte.MaxValue,
 			5, 71, 226, 58, 98, 215, 136
 		})]
-		private void SendResolveResponse(PermissionResponse response, long contextId, PrioritizedItem session, bool isPartial)
+		private void SendResolveResponse(ResolveResponse response, long contextId, PrioritizedItem session, bool isPartial)
 		{
 			ByteBufferOutputStream stream = new ByteBufferOutputStream();
 			try
@@ -407,13 +407,13 @@ namespace com.talrotrolp.bravelor.impl
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Signature("(Lcom/talrotrolp/bravelor/impl/PermissionResponse;Ljava/util/Hashtable<Ljava/lang/String;Ljava/lang/Integer;>;)V")]
+		[Signature("(Lcom/talrotrolp/bravelor/impl/ResolveResponse;Ljava/util/Hashtable<Ljava/lang/String;Ljava/lang/Integer;>;)V")]
 		[LineNumberTable(new byte[]
 		{
 			162, 43, 103, 126, 103, 114, 159, 6, 116, 100,
 			150, 101
 		})]
-		private void RollbackTopicCounts(PermissionResponse response, Hashtable topicCounts)
+		private void RollbackTopicCounts(ResolveResponse response, Hashtable topicCounts)
 		{
 			ArrayList arrayList = response.gH();
 			Iterator iterator = arrayList.iterator();

@@ -593,7 +593,7 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				throw new AssertionError();
 			}
-			return TopicString.TopicParser.ToFullTopic(topic.GetListener());
+			return topic.GetListener().toString();
 		}
 		
 		/// <summary>

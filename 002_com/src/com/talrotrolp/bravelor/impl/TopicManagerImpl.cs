@@ -223,7 +223,7 @@ namespace com.talrotrolp.bravelor.impl
 				this.FinishGroup(new DetailedResult(status.ordinal(), "Topic resolution request failed", "ProviderSession", "UNCLASSIFIED", (string)null), topics, batch);
 				return;
 			}
-			PermissionResponse response = new PermissionResponse();
+			ResolveResponse response = new ResolveResponse();
 			ByteBufferInputStream input = new ByteBufferInputStream(buffer);
 			try
 			{

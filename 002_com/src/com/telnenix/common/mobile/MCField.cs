@@ -315,6 +315,12 @@ namespace com.telnenix.common.mobile
             return num3;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [SpecialName]
+        public static void InitializeStatics()
+        {
+        }
+
         [LineNumberTable(16)]
         static MCField()
         {

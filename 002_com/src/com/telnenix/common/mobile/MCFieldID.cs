@@ -82,7 +82,7 @@ namespace com.telnenix.common.mobile
 			}
 			try
 			{
-				array2[MCFieldDomainType.amze.ordinal()] = 5;
+				array2[MCFieldDomainType.MarketDataUserInfoDomain.ordinal()] = 5;
 			}
 			catch (Exception ex) when (ByteCodeHelper.MapException<java.lang.NoSuchFieldError>(ex, ByteCodeHelper.MapFlags.Unused) != null)
 			{

@@ -7,6 +7,10 @@ namespace com.jniwrapper.win32.ole.server
 {
 	public class IOleWindowVTBL : IUnknownVTBL
 	{
+		public static void EnsureStaticInit()
+		{
+		}
+
 		public IOleWindowVTBL(CoClassMetaInfo ccmi) : base(ccmi)
 		{
 			// Callbacks are added after the IUnknown entries, so array order fixes their vtable

@@ -174,9 +174,9 @@ namespace com.telnenix.fa.data.alert
         {
             // The labels are read once when the type loads, so later changes to FieldIDBundle are
             // not picked up.
-            HighLabel = FieldIDBundle.alvc;
-            LowLabel = FieldIDBundle.alvd;
-            VolumeLabel = FieldIDBundle.alve;
+            HighLabel = FieldIDBundle.highTitle;
+            LowLabel = FieldIDBundle.lowTitle;
+            VolumeLabel = FieldIDBundle.volumeTitle;
             BlockLabel = FieldIDBundle.alvh;
         }
 

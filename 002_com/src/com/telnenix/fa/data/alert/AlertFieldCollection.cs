@@ -129,7 +129,7 @@ namespace com.telnenix.fa.data.alert
 						{
 							name = "_" + name;
 						}
-						AlertField field = new AlertField(name, "CustomField", type, (string)null, false);
+						AlertField field = new AlertField(name, "CustomField", type, (java.util.List)null, false);
 						result.add(field);
 					}
 				}
@@ -159,11 +159,11 @@ namespace com.telnenix.fa.data.alert
 		{
 			fieldHash = new java.util.HashMap();
 			generalLogFields = new java.util.ArrayList();
-			generalLogFields.add(new AlertField("Action", "General", 1, (string)null, false));
-			generalLogFields.add(new AlertField("Time", "General", 1, (string)null, false));
-			generalLogFields.add(new AlertField("Type", "General", 1, (string)null, false));
-			generalLogFields.add(new AlertField("Criteria", "General", 1, (string)null, false));
-			generalLogFields.add(new AlertField("Message", "General", 1, (string)null, false));
+			generalLogFields.add(new AlertField("Action", "General", 1, (java.util.List)null, false));
+			generalLogFields.add(new AlertField("Time", "General", 1, (java.util.List)null, false));
+			generalLogFields.add(new AlertField("Type", "General", 1, (java.util.List)null, false));
+			generalLogFields.add(new AlertField("Criteria", "General", 1, (java.util.List)null, false));
+			generalLogFields.add(new AlertField("Message", "General", 1, (java.util.List)null, false));
 		}
 
 		public virtual void addServiceConnectionListener(AlertFieldsLoadedListener listener)

@@ -26,7 +26,7 @@ namespace com.telnenix.fa.data.alert
 
 			// The sort below reorders this list in place, so the caller's expression object sees
 			// the new order.
-			java.util.ArrayList fieldList = exp.FieldList;
+			java.util.ArrayList fieldList = exp.getFieldList();
 			java.util.HashMap tempMap = new java.util.HashMap();
 
 			//sort by length in descending order
@@ -56,7 +56,7 @@ namespace com.telnenix.fa.data.alert
 				// expression-field form.
 				if (!(fieldName.Contains(".")))
 				{
-					java.util.List result = AlertFieldCollection.Instance.findField(fieldName);
+					java.util.List result = AlertFieldCollection.instance().findField(fieldName);
 					if (result.size() == 1)
 					{
 						AlertField field = (AlertField)result.get(0);
@@ -64,10 +64,10 @@ namespace com.telnenix.fa.data.alert
 						{
 							// Declining or closing this dialog keeps the user's original name
 							// rather than the suggested JEXL id.
-							int i = javax.swing.JOptionPane.showConfirmDialog(parentComponent, "Should " + fieldName + " be replaced with " + field.JEXLId + "?", "Confirm Replace",JOptionPane.YES_NO_OPTION);
+							int i = javax.swing.JOptionPane.showConfirmDialog(parentComponent, "Should " + fieldName + " be replaced with " + field.getJEXLId() + "?", "Confirm Replace",JOptionPane.YES_NO_OPTION);
 							if (i == JOptionPane.YES_OPTION)
 							{
-								expression = Regex.Replace(expression, tempId, CustomFieldID.getExpressionFieldName(field.JEXLId));
+								expression = Regex.Replace(expression, tempId, CustomFieldID.getExpressionFieldName(field.getJEXLId()));
 							}
 							else
 							{
@@ -80,7 +80,7 @@ namespace com.telnenix.fa.data.alert
 						String[] targetStrings = new String [result.size()];
 						for (int i = 0; i < result.size(); i++)
 						{
-							targetStrings[i] = ((AlertField)result.get(i)).JEXLId;
+							targetStrings[i] = ((AlertField)result.get(i)).getJEXLId();
 						}
 						Object temp = javax.swing.JOptionPane.showInputDialog(parentComponent, "<html>Multiple fields match to " + fieldName + ".<br>Choose the field you want to use.</html>", "Select A Field", JOptionPane.QUESTION_MESSAGE, null, targetStrings, targetStrings [0]);
 						// A cancelled choice returns null, and then the original field name is
@@ -121,12 +121,12 @@ namespace com.telnenix.fa.data.alert
 			AlertField field = null;
 			AlertField field2 = null;
 
-			if (model.Field1 != null)
+			if (model.getField1() != null)
 			{
 
 				// Only the first match is used, even if several fields fit.
-				String fieldid = CustomFieldID.getExpressionFieldName(model.Field1);
-				java.util.List fieldList = AlertFieldCollection.Instance.findField(fieldid);
+				String fieldid = CustomFieldID.getExpressionFieldName(model.getField1());
+				java.util.List fieldList = AlertFieldCollection.instance().findField(fieldid);
 				if (fieldList == null || fieldList.size() <= 0)
 				{
 					error = 1;
@@ -144,10 +144,10 @@ namespace com.telnenix.fa.data.alert
 
 
 			// A blank second field is treated as absent, which the first field is not.
-			if (model.Field2 != null && model.Field2.Trim().Length > 0)
+			if (model.getField2() != null && model.getField2().Trim().Length > 0)
 			{
-				String fieldid = CustomFieldID.getExpressionFieldName(model.Field2);
-				java.util.List fieldList = AlertFieldCollection.Instance.findField(fieldid);
+				String fieldid = CustomFieldID.getExpressionFieldName(model.getField2());
+				java.util.List fieldList = AlertFieldCollection.instance().findField(fieldid);
 				if (fieldList == null || fieldList.size() <= 0)
 				{
 					error = 1;
@@ -163,15 +163,15 @@ namespace com.telnenix.fa.data.alert
 				}
 			}
 
-			String comparison = model.Condition;
-			int type = model.ConditionType;
-			double constant = model.DoubleValue;
-			String @operator = model.Math;
+			String comparison = model.getCondition();
+			int type = model.getConditionType();
+			double constant = model.getDoubleValue();
+			String @operator = model.getMath();
 			// With no first field or no condition, the result is an empty string, or null if a
 			// lookup failed.
 			if (field != null && comparison != null && !(comparison.Length == 0))
 			{
-				jexlString = field.JEXLId + " " + comparison + " ";
+				jexlString = field.getJEXLId() + " " + comparison + " ";
 
 				// Type 1 compares against the second field, type 2 against the constant, and any
 				// other type against the second field combined with the constant.
@@ -182,7 +182,7 @@ namespace com.telnenix.fa.data.alert
 						case 1 :
 							if (field2 != null)
 							{
-								jexlString += field2.JEXLId;
+								jexlString += field2.getJEXLId();
 							}
 							else
 							{
@@ -201,13 +201,13 @@ namespace com.telnenix.fa.data.alert
 
 								if (!(@operator.Equals("%")))
 								{
-									jexlString += "(" + field2.JEXLId + " " + @operator + " " + java.lang.Double.toString(constant) + ")";
+									jexlString += "(" + field2.getJEXLId() + " " + @operator + " " + java.lang.Double.toString(constant) + ")";
 								}
 								else
 								{
 									// For '%' the constant is a percentage of the second field, so
 									// a constant of 5 gives "(F2 * (5.0/100))".
-									jexlString += "(" + field2.JEXLId + " * (" + java.lang.Double.toString(constant) + "/100))";
+									jexlString += "(" + field2.getJEXLId() + " * (" + java.lang.Double.toString(constant) + "/100))";
 								}
 							}
 							else
@@ -215,9 +215,9 @@ namespace com.telnenix.fa.data.alert
 								error = 1;
 								if (errors != null)
 								{
-									errors.add("Could not convert the alert " + model.StorageString);
+									errors.add("Could not convert the alert " + model.getStorageString());
 								}
-								StringOut.println("Could not convert the alert " + model.StorageString);
+								StringOut.println("Could not convert the alert " + model.getStorageString());
 							}
 							break;
 					}

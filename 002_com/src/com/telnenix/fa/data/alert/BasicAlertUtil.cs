@@ -105,7 +105,7 @@ namespace com.telnenix.fa.data.alert
 			// Volume alerts always compare with ">=". There is no low-volume form here.
 			string expressionText = new java.lang.StringBuilder().append("Symbol.Volume>=").append(plainValue).toString();
 			alert.replaceString(49198, expressionText);
-			alert.replaceString(49197, new java.lang.StringBuilder().append(FieldIDBundle.alve).append(">=")
+			alert.replaceString(49197, new java.lang.StringBuilder().append(FieldIDBundle.volumeTitle).append(">=")
 				.append(formattedValue)
 				.toString());
 		}

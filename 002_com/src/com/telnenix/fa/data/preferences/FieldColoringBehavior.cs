@@ -79,6 +79,46 @@ namespace com.telnenix.fa.data.preferences
 			}
 		}
 
+		public static FieldColoringBehavior LEAVE
+		{
+			get
+			{
+				return LeaveInstance;
+			}
+		}
+
+		public static FieldColoringBehavior SET
+		{
+			get
+			{
+				return SetInstance;
+			}
+		}
+
+		public static FieldColoringBehavior CHANGE_COLOR_1
+		{
+			get
+			{
+				return ChangeColor1Instance;
+			}
+		}
+
+		public static FieldColoringBehavior BASED_ON_SIGN
+		{
+			get
+			{
+				return BasedOnSignInstance;
+			}
+		}
+
+		public static FieldColoringBehavior BASED_ON_CHANGE
+		{
+			get
+			{
+				return BasedOnChangeInstance;
+			}
+		}
+
 		internal sealed partial class StringBundleHolder : java.lang.Object
 		{
 			public static void EnsureInitialized()
@@ -227,7 +267,7 @@ namespace com.telnenix.fa.data.preferences
 		}
 
 		/// <summary>
-		/// Static initialiser: builds the nine constants, then the values array, then the lowercase
+		/// Static initialiser: builds the constants, then the values array, then the lowercase
 		/// name map. The map loop calls values(), so ValuesArray must be assigned before it, and
 		/// each constant must exist before ValuesArray lists it.
 		/// </summary>
@@ -242,6 +282,14 @@ namespace com.telnenix.fa.data.preferences
 			DirectionalTemporaryInstance = new FieldColoringBehavior("DIRECTIONAL_TEMPORARY", 6, StringBundleHolder.aimv(), StringBundleHolder.aimw());
 			PercentageRangesInstance = new FieldColoringBehavior("PERCENTAGE_RANGES", 7, StringBundleHolder.aimx(), StringBundleHolder.aimy());
 			PercentageValueInstance = new FieldColoringBehavior("PERCENTAGE_VALUE", 8, StringBundleHolder.aimz(), StringBundleHolder.aina());
+			// Constants named by FieldColoringDefaults (another version of this enum). The language
+			// bundle holds no texts for them, so their display name and description are the
+			// constant's own name.
+			LeaveInstance = new FieldColoringBehavior("LEAVE", 9, "LEAVE", "LEAVE");
+			SetInstance = new FieldColoringBehavior("SET", 10, "SET", "SET");
+			ChangeColor1Instance = new FieldColoringBehavior("CHANGE_COLOR_1", 11, "CHANGE_COLOR_1", "CHANGE_COLOR_1");
+			BasedOnSignInstance = new FieldColoringBehavior("BASED_ON_SIGN", 12, "BASED_ON_SIGN", "BASED_ON_SIGN");
+			BasedOnChangeInstance = new FieldColoringBehavior("BASED_ON_CHANGE", 13, "BASED_ON_CHANGE", "BASED_ON_CHANGE");
 			// Order here must match the ordinals passed above and the __Enum members below.
 			// values() and ordinal-based code depend on it.
 			ValuesArray = new FieldColoringBehavior[]
@@ -254,7 +302,12 @@ namespace com.telnenix.fa.data.preferences
 				DirectionalInstance,
 				DirectionalTemporaryInstance,
 				PercentageRangesInstance,
-				PercentageValueInstance
+				PercentageValueInstance,
+				LeaveInstance,
+				SetInstance,
+				ChangeColor1Instance,
+				BasedOnSignInstance,
+				BasedOnChangeInstance
 			};
 			nameMap = new java.util.HashMap();
 			FieldColoringBehavior[] array = values();
@@ -320,6 +373,16 @@ namespace com.telnenix.fa.data.preferences
 
 		internal static FieldColoringBehavior PercentageValueInstance;
 
+		internal static FieldColoringBehavior LeaveInstance;
+
+		internal static FieldColoringBehavior SetInstance;
+
+		internal static FieldColoringBehavior ChangeColor1Instance;
+
+		internal static FieldColoringBehavior BasedOnSignInstance;
+
+		internal static FieldColoringBehavior BasedOnChangeInstance;
+
 		private static java.util.Map nameMap;
 
 		private string name;
@@ -343,7 +406,12 @@ namespace com.telnenix.fa.data.preferences
 			DIRECTIONAL,
 			DIRECTIONAL_TEMPORARY,
 			PERCENTAGE_RANGES,
-			PERCENTAGE_VALUE
+			PERCENTAGE_VALUE,
+			LEAVE,
+			SET,
+			CHANGE_COLOR_1,
+			BASED_ON_SIGN,
+			BASED_ON_CHANGE
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace com.telnenix.fa.data.spinnerkeys
             // such as 0.1 carries its full binary expansion; the final rounding call absorbs that
             // error.
             BigDecimal intValue = new BigDecimal(incrementValue.doubleValue()).multiply(BigDecimal.valueOf((long)incrementCount));
-            if (action == SpinnerKeyAction.DECREMENT)
+            if (action == SpinnerKeyAction.DECREMENTED)
             {
                 // DECREMENT subtracts the whole step; any other action adds it.
                 intValue = intValue.negate();
@@ -45,7 +45,7 @@ namespace com.telnenix.fa.data.spinnerkeys
             // negative price or value.
             BigDecimal bigDecimal2 = BigDecimal.valueOf(incrementValue.doubleValue()).divide(BigDecimal.valueOf(10000L)).multiply(bigDecimal).multiply(BigDecimal.valueOf((long)count))
                 .abs();
-            if (action == SpinnerKeyAction.DECREMENT)
+            if (action == SpinnerKeyAction.DECREMENTED)
             {
                 bigDecimal2 = bigDecimal2.negate();
             }
@@ -79,7 +79,7 @@ namespace com.telnenix.fa.data.spinnerkeys
                         // When moving down, the tick is looked up at a price one tenth of a tick
                         // lower. At a band boundary this picks the smaller tick below it rather
                         // than the larger one at it.
-                        if (num2 > 0.0 && action == SpinnerKeyAction.DECREMENT)
+                        if (num2 > 0.0 && action == SpinnerKeyAction.DECREMENTED)
                         {
                             double num3 = num2 * java.lang.Math.pow(10.0, -1.0);
                             double num4 = bigDecimal.doubleValue() - num3;
@@ -96,7 +96,7 @@ namespace com.telnenix.fa.data.spinnerkeys
                 }
                 BigDecimal bigDecimal3 = BigDecimal.valueOf(incrementValue.doubleValue());
                 BigDecimal bigDecimal4 = bigDecimal2.multiply(bigDecimal3);
-                if (action == SpinnerKeyAction.DECREMENT)
+                if (action == SpinnerKeyAction.DECREMENTED)
                 {
                     bigDecimal4 = bigDecimal4.negate();
                 }
@@ -115,7 +115,7 @@ namespace com.telnenix.fa.data.spinnerkeys
             // The increment is truncated to an int before use, so a fractional fixed size such as
             // 2.5 acts as 2.
             BigInteger bigInteger = BigInteger.valueOf((long)incrementValue.intValue()).multiply(BigInteger.valueOf((long)count));
-            if (action == SpinnerKeyAction.DECREMENT)
+            if (action == SpinnerKeyAction.DECREMENTED)
             {
                 bigInteger = bigInteger.negate();
             }
@@ -137,7 +137,7 @@ namespace com.telnenix.fa.data.spinnerkeys
             // Example: 10% × 2 presses on 500 gives a factor of 1 + 0.20, and 500 × 1.2 = 600. The
             // percentages add rather than compound.
             BigDecimal bigDecimal2 = BigDecimal.valueOf(incrementValue.doubleValue()).divide(BigDecimal.valueOf(100L)).multiply(BigDecimal.valueOf((long)count));
-            if (action == SpinnerKeyAction.DECREMENT)
+            if (action == SpinnerKeyAction.DECREMENTED)
             {
                 bigDecimal2 = bigDecimal2.negate();
             }

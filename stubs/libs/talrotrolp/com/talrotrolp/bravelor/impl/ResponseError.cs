@@ -145,6 +145,11 @@ namespace com.talrotrolp.bravelor.impl
 			return this.subcategory;
 		}
 
+		public void ak(string value)
+		{
+			this.subcategory = value;
+		}
+
 		public java.util.ArrayList gV()
 		{
 			return this.exceptions;

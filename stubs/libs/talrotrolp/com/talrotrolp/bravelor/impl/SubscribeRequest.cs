@@ -5,7 +5,7 @@
 namespace com.talrotrolp.bravelor.impl
 {
 	/// <summary>
-	/// Subscribe request (message type 1208): the topic strings of one batch and two flags; the first flag tells whether the service needs an admin request.
+	/// Subscribe request (message type 1208): the topic strings of one batch, two flags (the first tells whether the service needs an admin request) and, per topic, the sequence entry a provider reads to resume it.
 	/// </summary>
 	[IKVM.Attributes.Implements(new string[] { "com.talrotrolp.bravelor.impl.ICloneTokenRequest" })]
 	public sealed class SubscribeRequest : java.lang.Object, ICloneTokenRequest, IElement
@@ -15,6 +15,7 @@ namespace com.talrotrolp.bravelor.impl
 		private java.util.ArrayList topics;
 		private bool requiresAdmin;
 		private bool nFlag;
+		private java.util.ArrayList sequences;
 
 		public SubscribeRequest()
 		{
@@ -26,6 +27,7 @@ namespace com.talrotrolp.bravelor.impl
 			this.topics = new java.util.ArrayList();
 			this.requiresAdmin = false;
 			this.nFlag = false;
+			this.sequences = new java.util.ArrayList();
 		}
 
 		public void reset()
@@ -49,6 +51,7 @@ namespace com.talrotrolp.bravelor.impl
 			target.b(this.topics, Descriptors[0]);
 			target.c(this.requiresAdmin, Descriptors[1]);
 			target.c(this.nFlag, Descriptors[2]);
+			target.b(this.sequences, Descriptors[3]);
 			return 0;
 		}
 
@@ -65,6 +68,9 @@ namespace com.talrotrolp.bravelor.impl
 				case 2:
 					this.nFlag = source.b(this.nFlag, Descriptors[2]);
 					break;
+				case 3:
+					source.a(this.sequences, Descriptors[3]);
+					break;
 				default:
 					throw new java.lang.IllegalArgumentException(new java.lang.StringBuilder().append("Invalid attributeid: ").append(id).toString());
 			}
@@ -74,6 +80,11 @@ namespace com.talrotrolp.bravelor.impl
 		public java.util.ArrayList gG()
 		{
 			return this.topics;
+		}
+
+		public java.util.ArrayList hN()
+		{
+			return this.sequences;
 		}
 
 		public void m(bool value)
@@ -92,7 +103,8 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				new AttributeInfo(0, 0, "topics", true, "", (Schema.Datatype)null),
 				new AttributeInfo(1, 0, "requiresAdmin"),
-				new AttributeInfo(2, 0, "nFlag")
+				new AttributeInfo(2, 0, "nFlag"),
+				new AttributeInfo(3, 0, "sequences", true, new cR(), (Schema.Datatype)null)
 			};
 		}
 

@@ -46,9 +46,9 @@ using String = java.lang.String;
                 // The warm-up length here is MAVPeriod - 1, one less than EnvelopeStudy uses.
                 long[] l = StudyUtil.copyArray(mav, MAVPeriod - 1);
                 int numDP = getNumberFormat(barList);
-                // For the FieldIDBundle.alve input, the format is forced to 49 and the y-axis type
+                // For the FieldIDBundle.volumeTitle input, the format is forced to 49 and the y-axis type
                 // to 2.
-                if (String.instancehelper_equals(FieldIDBundle.alve, MAVInput))
+                if (String.instancehelper_equals(FieldIDBundle.volumeTitle, MAVInput))
                 {
                     numDP = 49;
                     sid.setYAxisType(2);
@@ -76,7 +76,7 @@ using String = java.lang.String;
             {
                 StudyParameterData paramData = (StudyParameterData)iter.next();
                 string MAVInput = paramData.getInput();
-                if (String.instancehelper_equals(FieldIDBundle.alve, MAVInput))
+                if (String.instancehelper_equals(FieldIDBundle.volumeTitle, MAVInput))
                 {
                     yAxisType = 2;
                 }

@@ -19,10 +19,10 @@ namespace com.telnenix.fa.data.tm.calculator
 		public override CalculatorValue calculateComponentValue(CBFieldID fid, CalculatorProvider calculatorProvider)
 		{
 			//get expected volume  from sad
-			SymbolAttributeData? sad = Calculators.sadValue(3901, calculatorProvider.SymbolData);
+			SymbolAttributeData? sad = Calculators.sadValue(3901, calculatorProvider.getSymbolData());
 			// No symbol attribute data gives 0, not null, so such a symbol still contributes 0 to
 			// a sum.
-			long? expectedVolume = sad == null ? 0L : (long?)sad.Value;
+			long? expectedVolume = sad == null ? 0L : (long?)sad.getValue();
 			// long.MinValue marks an absent value and turns into a null result.
 			if (long.MinValue != expectedVolume)
 			{
@@ -39,10 +39,10 @@ namespace com.telnenix.fa.data.tm.calculator
 			long sumValue = 0;
 			// Targets are summed when there are any; only an empty target set falls back to the
 			// orders.
-			Iterable childProviders = compositeProvider.Targets;
+			Iterable childProviders = compositeProvider.getTargets();
 			if (Iterables.isEmpty(childProviders))
 			{
-				childProviders = compositeProvider.Orders;
+				childProviders = compositeProvider.getOrders();
 			}
 			if (childProviders != null)
 			{
@@ -57,7 +57,7 @@ namespace com.telnenix.fa.data.tm.calculator
 						CalculatorValue? calculatorValue = calculateComponentValue(fid, cp);
 						if (calculatorValue != null)
 						{
-							long value = calculatorValue.Long;
+							long value = calculatorValue.getLong();
 							sumValue += value;
 						}
 					}

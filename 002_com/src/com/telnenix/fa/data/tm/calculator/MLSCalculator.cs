@@ -27,6 +27,12 @@ namespace com.telnenix.fa.data.tm.calculator
 		{
 		}
 
+		/// <summary>
+		/// The value of one leg (subID is the zero-based leg number), or NAN when the leg has none.
+		/// </summary>
+		[Signature("(Lcom/telnenix/fa/data/SymbolData;I)Lcom/google/common/base/Optional<Ljava/lang/Number;>;")]
+		internal abstract Optional getLegValue(SymbolData sd, int subID);
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Signature("(Lcom/telnenix/fa/data/SymbolData;Ljava/lang/Iterable<Lcom/telnenix/fa/data/tm/symbol/CompleteSymbolKey;>;Lcom/telnenix/fa/data/oe/OrderMessage;)Lcom/google/common/base/Optional<Ljava/lang/Number;>;")]
 		[LineNumberTable(new byte[] { 159, 190, 136, 134, 108, 131, 166, 145, 166, 137, 108, 135, 106 })]

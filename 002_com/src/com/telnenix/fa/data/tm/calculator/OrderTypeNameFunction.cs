@@ -6,13 +6,13 @@ using java.lang;
 namespace com.telnenix.fa.data.tm.calculator
 {
     /// <summary>
-    /// Despite its name, this yields the limit-price display text for the provider's order.
+    /// Despite its name, this yields the multileg spread-price text for the provider's order (OrderTypePriceCalculator.TO_MLS_SPREAD_PRICE_FUN).
     /// </summary>
     internal sealed class OrderTypeNameFunction : Object, com.google.common.@base.Function
     {
         public string apply(CalculatorProvider calculatorProvider)
         {
-            string result = OrderTypePriceCalculator.limitPriceDisplay(calculatorProvider);
+            string result = OrderTypePriceCalculator.mlsSpreadPrice(calculatorProvider);
             return result;
         }
 

@@ -293,7 +293,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			return new StringBuilder().append(mlsOrderTypeName).append(" ").append(priceStr).ToString();
 		}
 
-		private static string/*JAVA TYPE java.lang.String*/ mlsSpreadPrice(CalculatorProvider/*JAVA TYPE com.telnenix.fa.data.tm.calculator.provider.CalculatorProvider*/ calculatorProvider)
+		internal static string/*JAVA TYPE java.lang.String*/ mlsSpreadPrice(CalculatorProvider/*JAVA TYPE com.telnenix.fa.data.tm.calculator.provider.CalculatorProvider*/ calculatorProvider)
 		{
 			OrderMessage orderMessage = calculatorProvider.getOrderMessage();
 			// Field 360 holds the spread price. When it is missing, "MKT" is shown whatever the
@@ -309,7 +309,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			return result;
 		}
 
-		private static string/*JAVA TYPE java.lang.String*/ mlsConstraintPrice(CalculatorProvider/*JAVA TYPE com.telnenix.fa.data.tm.calculator.provider.CalculatorProvider*/ calculatorProvider)
+		internal static string/*JAVA TYPE java.lang.String*/ mlsConstraintPrice(CalculatorProvider/*JAVA TYPE com.telnenix.fa.data.tm.calculator.provider.CalculatorProvider*/ calculatorProvider)
 		{
 			OrderMessage orderMessage = calculatorProvider.getOrderMessage();
 			// Field 411 holds the constraint price. When it is missing, "MKT" is shown.

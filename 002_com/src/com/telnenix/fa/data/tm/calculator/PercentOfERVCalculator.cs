@@ -28,15 +28,15 @@ namespace com.telnenix.fa.data.tm.calculator
 		/// <param name="calcProviders"> </param>
 		/// <param name="totalCost">
 		/// @return </param>
-		public static double weightedERV(Iterable<CalculatorProvider> calcProviders, double totalCost)
+		public static double weightedERV(java.lang.Iterable calcProviders, double totalCost)
 		{
 			double result = 0;
 
 			foreach (CalculatorProvider calcProvider in calcProviders)
 			{
-				SymbolData symbolData = calcProvider.SymbolData;
-				OrderMessage orderMessage = calcProvider.OrderMessage;
-				AbstractCalculatorProvider.Domain domain = calcProvider.Domain;
+				SymbolData symbolData = calcProvider.getSymbolData();
+				OrderMessage orderMessage = calcProvider.getOrderMessage();
+				AbstractCalculatorProvider.Domain domain = calcProvider.getDomain();
 
 				int leavesCount = leaves(orderMessage, domain);
 				double ERV_i = percentOfErv(symbolData, domain, orderMessage);
@@ -54,9 +54,9 @@ namespace com.telnenix.fa.data.tm.calculator
 		/// @return </param>
 		public static double percentOfErv(CalculatorProvider calcProvider)
 		{
-			SymbolData sd = calcProvider.SymbolData;
-			AbstractCalculatorProvider.Domain domain = calcProvider.Domain;
-			OrderMessage message = calcProvider.OrderMessage;
+			SymbolData sd = calcProvider.getSymbolData();
+			AbstractCalculatorProvider.Domain domain = calcProvider.getDomain();
+			OrderMessage message = calcProvider.getOrderMessage();
 
 			return percentOfErv(sd, domain, message);
 		}
@@ -72,10 +72,10 @@ namespace com.telnenix.fa.data.tm.calculator
 			// including unlisted ones, uses the order rules.
 			switch (domain)
 			{
-			case com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.TargetValue:
+			case var _ when domain == com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.TargetValue:
 				return targetLeaves(message);
-			case com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderValue:
-			case com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderPendingValue:
+			case var _ when domain == com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderValue:
+			case var _ when domain == com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderPendingValue:
 			default:
 				return orderLeaves(message);
 			}
@@ -118,7 +118,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			SymbolAttributeData sad = Calculators.sadValue(12040, sd);
 			if (sad != null)
 			{
-				return (long ) sad.Value;
+				return (long ) sad.getValue();
 			}
 			return 0L;
 		}
@@ -134,7 +134,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			SymbolAttributeData sad = Calculators.sadValue(3856, sd);
 			if (sad != null)
 			{
-				double result = (double) sad.Value;
+				double result = (double) sad.getValue();
 				// A NaN factor is treated as 0 so the expected volume collapses to 0 rather than
 				// propagating NaN.
 				return double.IsNaN(result) ? 0.0 : result;
@@ -153,7 +153,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			SymbolAttributeData sad = Calculators.sadValue(118, sd);
 			if (sad != null)
 			{
-				return (long ) sad.Value;
+				return (long ) sad.getValue();
 			}
 			return 0L;
 		}
@@ -195,7 +195,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			OEFieldLong field = message.getLong(36872);
 			if (field != null)
 			{
-				return field.Integer;
+				return field.getInteger();
 			}
 			return 0;
 		}
@@ -210,7 +210,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			OEFieldAction field = (OEFieldAction) message.findField(25);
 			if (field != null)
 			{
-				int action = field.Integer;
+				int action = field.getInteger();
 				// Actions 6 and 65113 count as having no leaves regardless of the shares field.
 				if ((action == 6) || (action == 65113))
 				{
@@ -234,7 +234,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			OEFieldLong field = message.getLong(37);
 			if (field != null)
 			{
-				return field.Integer;
+				return field.getInteger();
 			}
 			return 0;
 		}
@@ -245,19 +245,19 @@ namespace com.telnenix.fa.data.tm.calculator
 			{
 				return new DoubleCalculatorValue(fid, 0.0);
 			}
-			Iterable<CalculatorProvider> targets = compositeProvider.Targets;
+			java.lang.Iterable targets = compositeProvider.getTargets();
 			// A single target that is not a summary row is shown as its own component value, with
 			// no weighting.
-			if (Iterables.size(targets) == 1 && !compositeProvider.Summary)
+			if (Iterables.size(targets) == 1 && !compositeProvider.isSummary())
 			{
-				return calculateComponentValue(fid, targets.iterator().next());
+				return calculateComponentValue(fid, (CalculatorProvider)targets.iterator().next());
 			}
-			Iterable<CalculatorProvider> orders = compositeProvider.Orders;
+			java.lang.Iterable orders = compositeProvider.getOrders();
 			// With exactly one order, weighting by total cost would only reproduce its own ratio,
 			// so the component value is used directly.
 			if (Iterables.size(orders) == 1)
 			{
-				return calculateComponentValue(fid, orders.iterator().next());
+				return calculateComponentValue(fid, (CalculatorProvider)orders.iterator().next());
 			}
 			// The weighted sum runs over the orders only, so targets contribute to the denominator
 			// solely through totalCostSum.

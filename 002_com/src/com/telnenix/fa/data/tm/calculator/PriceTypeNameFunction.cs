@@ -6,13 +6,13 @@ using java.lang;
 namespace com.telnenix.fa.data.tm.calculator
 {
     /// <summary>
-    /// Despite its name, this yields the stop-price display text for the provider's order.
+    /// Despite its name, this yields the multileg constraint-price text for the provider's order (OrderTypePriceCalculator.TO_MLS_CONSTRAINT_PRICE_FUN).
     /// </summary>
     internal sealed class PriceTypeNameFunction : Object, com.google.common.@base.Function
     {
         public string apply(CalculatorProvider calculatorProvider)
         {
-            string result = OrderTypePriceCalculator.stopPriceDisplay(calculatorProvider);
+            string result = OrderTypePriceCalculator.mlsConstraintPrice(calculatorProvider);
             return result;
         }
 

@@ -35,10 +35,13 @@ namespace com.telnenix.fa.data.tm.calculator
 			return a;
 		}
 		
+		// The quantity on the side this calculator values: buy side for long, sell side for short.
+		internal abstract long getSideQuantity(CalculatorProvider cp);
+
 		[LineNumberTable(new byte[] { 159, 170, 104, 105 })]
 		public override CalculatorValue calculateComponentValue(CBFieldID fid, CalculatorProvider calculatorProvider)
 		{
-			long sideQuantity = AbstractCalculator.getSideQuantity(calculatorProvider);
+			long sideQuantity = this.getSideQuantity(calculatorProvider);
 			double num = (double)TMAbstractMarketValue.calculateMarketValue(sideQuantity, calculatorProvider);
 			DoubleCalculatorValue.InitializeDoubleStatics();
 			return new DoubleCalculatorValue(fid, java.lang.Double.valueOf(num));

@@ -16,18 +16,18 @@ namespace com.telnenix.fa.data.tm.calculator
 		/// @return </param>
 		public static int calculateNumHeldOrders(CalculatorProvider calcProvider)
 		{
-			OrderMessage message = calcProvider.OrderMessage;
-			AbstractCalculatorProvider.Domain domain = calcProvider.Domain;
+			OrderMessage message = calcProvider.getOrderMessage();
+			AbstractCalculatorProvider.Domain domain = calcProvider.getDomain();
 			switch (domain)
 			{
 			// A target stores a precomputed held count; orders count as 0 or 1.
-			case com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.TargetValue:
+			case var _ when domain == com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.TargetValue:
 				return numTargetHeldOrders(message);
-			case com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderPendingValue:
+			case var _ when domain == com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderPendingValue:
 				// A pending order that is being canceled is not counted as held.
 				return !PendingCalculators.isPendingCanceled(message) && isHeldOrder(message) ? 1 : 0;
-			case com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderValue:
-			case com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderPositionValue:
+			case var _ when domain == com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderValue:
+			case var _ when domain == com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderPositionValue:
 			default:
 				return isHeldOrder(message) ? 1 : 0;
 			}
@@ -48,7 +48,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			OEFieldLong field = message.getLong(36951);
 			if (field != null)
 			{
-				return field.Integer;
+				return field.getInteger();
 			}
 			return 0;
 		}
@@ -70,23 +70,23 @@ namespace com.telnenix.fa.data.tm.calculator
 		{
 			// unless we are dealing with a future spread, we want to add up all the orders held on the composite-level,
 			// not the individual orders, so we examine a target if it's defined
-			Iterable<CalculatorProvider> orders = compositeProvider.hasTargets() ? compositeProvider.Targets : compositeProvider.Orders;
+			java.lang.Iterable orders = compositeProvider.hasTargets() ? compositeProvider.getTargets() : compositeProvider.getOrders();
 			// Only the first provider with a listed domain decides the result; providers in other
 			// domains are skipped.
 			foreach (AbstractCalculatorProvider ocp in orders)
 			{
-				switch (ocp.Domain)
+				switch (ocp.getDomain())
 				{
-				case com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderPositionValue:
-				case com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderPendingValue:
+				case var _ when ocp.getDomain() == com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderPositionValue:
+				case var _ when ocp.getDomain() == com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.OrderPendingValue:
 					// A future spread is counted from its first provider alone instead of summing
 					// over the group.
-					if (ocp.SymbolData.FutureSpread)
+					if (ocp.getSymbolData().isFutureSpread())
 					{
 						return calculateComponentValue(fid, (CalculatorProvider) ocp);
 					}
 					return getSummaryValue(fid, orders);
-				case com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.TargetValue:
+				case var _ when ocp.getDomain() == com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain.TargetValue:
 					return getSummaryValue(fid, orders);
 				}
 			}

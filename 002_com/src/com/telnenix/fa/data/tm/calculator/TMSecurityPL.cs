@@ -22,7 +22,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		public override CalculatorValue calculateComponentValue(CBFieldID fid, CalculatorProvider calculatorProvider)
 		{
 			double dayPlValue = DayPLCalculator.dayPlValue(calculatorProvider);
-			OrderMessage orderMessage = calculatorProvider.OrderMessage;
+			OrderMessage orderMessage = calculatorProvider.getOrderMessage();
 			OEFieldDouble field = orderMessage.getDouble(fid.ID);
 			// Without a stored value for this field the result is the day P&L alone.
 			if (field == null)
@@ -34,7 +34,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			com.telnenix.fa.data.oe.currencies.Currency currency = com.telnenix.fa.data.oe.currencies.Currencies.getCurrencyByID("usd_key");
 			// Falls back to the literal "USD" when the currency lookup returns null.
 			string fromCurrency = null == currency ? "USD" : currency.Name; // USD
-			SymbolData cpSymbolData = calculatorProvider.SymbolData;
+			SymbolData cpSymbolData = calculatorProvider.getSymbolData();
 			string currencyID = CurrencyCalculators.getCurrencyKey(cpSymbolData);
 			string symbol = CurrencyCalculators.getSymbolName(cpSymbolData);
 

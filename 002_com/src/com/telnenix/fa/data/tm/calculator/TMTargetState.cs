@@ -20,7 +20,7 @@ namespace com.telnenix.fa.data.tm.calculator
 	public class TMTargetState : AbstractCalculator
 	{
 
-		internal static ResourceHandler STRINGS = Resource.getResource<TradeManagerLangBundle>();
+		internal static ResourceHandler STRINGS = Resource.getResource(ikvm.@internal.ClassLiteral<TradeManagerLangBundle>.Value);
 
 		internal static string NewStateText = STRINGS.getResourceString("CB_NEW");
 
@@ -76,8 +76,8 @@ namespace com.telnenix.fa.data.tm.calculator
 		// everything else from the held state and the pending quantity
 		internal static string? calculateStateValue(CalculatorProvider cp)
 		{
-			Domain domain = cp.Domain;
-			OrderMessage? orderMessage = cp.OrderMessage;
+			Domain domain = cp.getDomain();
+			OrderMessage? orderMessage = cp.getOrderMessage();
 			// Only the TargetValue domain reads the target fields; every other domain, pending
 			// included, goes through the order path.
 			string? stateValue = !domain.Equals(Domain.TargetValue) ? calculateOrderStateValue(orderMessage) : calculateTargetStateValue(orderMessage);
@@ -99,7 +99,7 @@ namespace com.telnenix.fa.data.tm.calculator
 				return null;
 			}
 
-			int iState = state.Integer;
+			int iState = state.getInteger();
 			string? stateText = null;
 			// Unlisted state codes give null, so the cell stays empty rather than showing a wrong
 			// text.

@@ -32,7 +32,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		/// @param orderCalcProviders
 		/// @return
 		/// </summary>
-		public static double totalValueSum(Iterable<CalculatorProvider> targetCalcProviders, Iterable<CalculatorProvider> orderCalcProviders)
+		public static double totalValueSum(java.lang.Iterable targetCalcProviders, java.lang.Iterable orderCalcProviders)
 		{
 			double result = 0.0;
 			// When targets exist, their leaves replace the orders' leaves, and only the orders'
@@ -66,7 +66,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		/// <summary>
 		/// This is a helper function to take a stream of target providers and aggregate the total leaves value into a single scalar.
 		/// </summary>
-		internal static double totalTargetLeaves(Iterable<CalculatorProvider> provider)
+		internal static double totalTargetLeaves(java.lang.Iterable provider)
 		{
 			double tcLeavesSum = 0;
 			foreach (CalculatorProvider op in provider)
@@ -79,7 +79,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		/// <summary>
 		/// This is a helper function to take a stream of order providers and aggregate the total completed value into a single scalar.
 		/// </summary>
-		internal static double totalCompletedValue(Iterable<CalculatorProvider> provider)
+		internal static double totalCompletedValue(java.lang.Iterable provider)
 		{
 			double covSum = 0;
 			foreach (CalculatorProvider op in provider)
@@ -97,8 +97,8 @@ namespace com.telnenix.fa.data.tm.calculator
 
 		public override CalculatorValue calculateCompositeValue(CBFieldID fid, CompositeProvider compositeProvider)
 		{
-			Iterable<CalculatorProvider> targets = compositeProvider.Targets;
-			Iterable<CalculatorProvider> orders = compositeProvider.Orders;
+			java.lang.Iterable targets = compositeProvider.getTargets();
+			java.lang.Iterable orders = compositeProvider.getOrders();
 
 			double value = totalValueSum(targets, orders);
 			return new DoubleCalculatorValue(fid, value);

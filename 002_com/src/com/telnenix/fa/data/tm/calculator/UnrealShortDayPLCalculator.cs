@@ -31,7 +31,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			int result = 0;
 			if (@field != null)
 			{
-				result = @field.Integer;
+				result = @field.getInteger();
 			}
 			return result;
 		}
@@ -41,7 +41,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			double result = 0;
 			if (@field != null)
 			{
-				result = @field.DataAsDouble;
+				result = @field.getDataAsDouble();
 			}
 			return result;
 		}
@@ -52,7 +52,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		{
 			// Prefer the sum of the child orders' values; only when that sum is null or empty does
 			// the base composite calculation apply.
-			CalculatorValue cv = CalculatorValues.sumValue(fid, compositeProvider.Orders);
+			CalculatorValue cv = CalculatorValues.sumValue(fid, compositeProvider.getOrders());
 			if (CalculatorValues.isNullOrEmpty(cv))
 			{
 				cv = base.calculateCompositeValue(fid, compositeProvider);
@@ -63,7 +63,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		public override CalculatorValue calculateComponentValue(CBFieldID fid, CalculatorProvider calculatorProvider)
 		{
 			double tmpValue = 0;
-			OrderMessage orderMessage = calculatorProvider.OrderMessage;
+			OrderMessage orderMessage = calculatorProvider.getOrderMessage();
 
 			//unrealized executed
 			int executedQuantity = getInt((OEFieldLong)orderMessage.findField(65389));
@@ -80,18 +80,18 @@ namespace com.telnenix.fa.data.tm.calculator
 			// exceeds the executed count.
 			int positionIntraday = executedQuantity - positionOvernight;
 
-			int side = getInt((OEFieldLong)calculatorProvider.OrderMessage.findField(245));
-			double commissions = getDouble((OEFieldDouble)calculatorProvider.OrderMessage.findField(24852));
-			double avgPrice = getDouble((OEFieldDouble)calculatorProvider.OrderMessage.findField(24620));
-			double execMarketPrice = MarketPriceCalculator.marketPrice(calculatorProvider, PositionCalculators.PositionClonedOrderEntryDefaults);
+			int side = getInt((OEFieldLong)calculatorProvider.getOrderMessage().findField(245));
+			double commissions = getDouble((OEFieldDouble)calculatorProvider.getOrderMessage().findField(24852));
+			double avgPrice = getDouble((OEFieldDouble)calculatorProvider.getOrderMessage().findField(24620));
+			double execMarketPrice = MarketPriceCalculator.marketPrice(calculatorProvider, PositionCalculators.getPositionClonedOrderEntryDefaults());
 			double costs = commissions;
 
-			SymbolData symbolData = calculatorProvider.SymbolData;
+			SymbolData symbolData = calculatorProvider.getSymbolData();
 			// Non-futures use 1 for both, so the price difference times quantity is the P/L in
 			// price units.
 			double tickIncrement = 1;
 			double tickValue = 1;
-			if (symbolData != null && symbolData.Future)
+			if (symbolData != null && symbolData.isFuture())
 			{
 				//tick
 				tickIncrement = symbolData.getTickIncrement(execMarketPrice);

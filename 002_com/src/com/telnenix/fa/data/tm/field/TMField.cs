@@ -55,6 +55,36 @@ namespace com.telnenix.fa.data.tm.field
         private bool noMarketField;
         [Modifiers(Modifiers.Private | Modifiers.Final)]
         private bool summaryRollup;
+        /// <summary>
+        /// Only Builder.build() creates fields. A trade manager field is a Field of type
+        /// TradeManagerField; the analytics ids are copied into a set.
+        /// </summary>
+        [Signature("(Ljava/lang/Integer;Ljava/lang/String;Ljava/lang/String;Lcom/telnenix/fa/data/tm/calculator/Calculator;Lcom/telnenix/fa/data/tm/calculator/CalculationHint;Lcom/google/common/base/Optional<Ljava/lang/Number;>;Lcom/google/common/base/Optional<Ljava/text/Format;>;Lcom/telnenix/fa/data/tm/field/AlignmentHint;Lcom/telnenix/fa/data/tm/field/UpdateHint;Lcom/telnenix/fa/data/tm/field/UpdateHint;ZZZLjava/util/List<Ljava/lang/Integer;>;)V")]
+        private TMField(java.lang.Integer id, string title, string tooltip, Calculator calculator, CalculationHint calculationHint, Optional defaultRange, Optional format, AlignmentHint alignmentHint, UpdateHint detailsUpdateHint, UpdateHint summaryUpdateHint, bool summaryRollup, bool noMarketField, bool mutableCurrency, List analyticsFields)
+            : base(FieldType.TradeManagerField, id)
+        {
+            this.title = title;
+            this.tooltip = tooltip;
+            this.calculator = calculator;
+            this.calculationHint = calculationHint;
+            this.defaultRange = defaultRange;
+            this.format = format;
+            this.alignmentHint = alignmentHint;
+            this.detailsUpdateHint = detailsUpdateHint;
+            this.summaryUpdateHint = summaryUpdateHint;
+            this.summaryRollup = summaryRollup;
+            this.noMarketField = noMarketField;
+            this.mutableCurrency = mutableCurrency;
+            this.dependentAnalyticsFields = new HashSet(analyticsFields);
+        }
+
+        // The form Builder calls (the Java compiler's access constructor for a private one).
+        [Modifiers(Modifiers.Synthetic)]
+        internal TMField(java.lang.Integer id, string title, string tooltip, Calculator calculator, CalculationHint calculationHint, Optional defaultRange, Optional format, AlignmentHint alignmentHint, UpdateHint detailsUpdateHint, UpdateHint summaryUpdateHint, bool summaryRollup, bool noMarketField, bool mutableCurrency, List analyticsFields, TMField access)
+            : this(id, title, tooltip, calculator, calculationHint, defaultRange, format, alignmentHint, detailsUpdateHint, summaryUpdateHint, summaryRollup, noMarketField, mutableCurrency, analyticsFields)
+        {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static TMField.Builder builder(java.lang.Integer id)
         {
@@ -258,8 +288,7 @@ namespace com.telnenix.fa.data.tm.field
                     // calculator twice.
                     calculatorValue = CurrencyCalculator.create(calculatorValue);
                 }
-                // The builder's analytics list is passed in directly; later addAnalyticsFieldId
-                // calls on this builder may reach a field that was already built.
+                // The builder's analytics ids are copied when the field is built.
                 TMField field = new TMField(id, titleValue, tooltipValue, calculatorValue, calculationHintValue, defaultRangeValue, formatValue, alignmentHintValue, detailsUpdateHintValue, summaryUpdateHintValue, summaryRollup.booleanValue(), noMarketField.booleanValue(), mutableCurrency.booleanValue(), analyticsFields, (TMField)null);
                 return field;
             }

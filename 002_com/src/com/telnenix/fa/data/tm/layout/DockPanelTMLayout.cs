@@ -200,7 +200,7 @@ namespace com.telnenix.fa.data.tm.layout
             // The key is built the same way layoutId(DOCK_PANEL_LID) builds it when saving, from
             // the layout name and "dock-panel"; both sides must stay in step or saved layouts are
             // not found.
-            string text = settingsData.get(TMLayout.KeyJoiner.join(layoutName, DOCK_PANEL_LID, new object[0]));
+            string text = settingsData.get(TMLayout.LID_JOINER.join(layoutName, DOCK_PANEL_LID, new object[0]));
             // A missing or empty setting means no saved layout, and so does a parse failure below;
             // callers get null in every such case.
             if (text == null || string.IsNullOrEmpty(text))

@@ -45,6 +45,14 @@ namespace com.telnenix.fa.data.tm.query {
             [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
             internal static ActQueryRegistry.RegistryInstruction ActiveStateInstance;
             
+            // QUERY_CLEAR and QUERY_REGISTER are named by QueryRegistry and AssemblerQueryProvider
+            // (another version of this enum); they follow the three above.
+            [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
+            internal static ActQueryRegistry.RegistryInstruction ClearInstance;
+            
+            [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
+            internal static ActQueryRegistry.RegistryInstruction RegisterInstance;
+            
             [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Synthetic)]
             private static ActQueryRegistry.RegistryInstruction[] allValues;
             
@@ -62,18 +70,22 @@ namespace com.telnenix.fa.data.tm.query {
             
             [IKVM.Attributes.LineNumberTableAttribute(5)]
             static RegistryInstruction() {
-                // The ordinals 0, 1 and 2 given here must match the __Enum values below and the
+                // The ordinals given here must match the __Enum values below and the
                 // order of allValues. Ordinal-based code such as EnumMap and compareTo relies on
                 // this order.
                 DeinitInstance = new ActQueryRegistry.RegistryInstruction("QUERY_DEINIT", 0);
                 DisposeInstance = new ActQueryRegistry.RegistryInstruction("QUERY_DISPOSE", 1);
                 ActiveStateInstance = new ActQueryRegistry.RegistryInstruction("QUERY_ACTIVE_STATE", 2);
-                // Must be filled after the three instances are created. Built any earlier, it
+                ClearInstance = new ActQueryRegistry.RegistryInstruction("QUERY_CLEAR", 3);
+                RegisterInstance = new ActQueryRegistry.RegistryInstruction("QUERY_REGISTER", 4);
+                // Must be filled after the instances are created. Built any earlier, it
                 // would hold nulls.
                 allValues = new ActQueryRegistry.RegistryInstruction[] {
                         ActQueryRegistry.RegistryInstruction.DeinitInstance,
                         ActQueryRegistry.RegistryInstruction.DisposeInstance,
-                        ActQueryRegistry.RegistryInstruction.ActiveStateInstance};
+                        ActQueryRegistry.RegistryInstruction.ActiveStateInstance,
+                        ActQueryRegistry.RegistryInstruction.ClearInstance,
+                        ActQueryRegistry.RegistryInstruction.RegisterInstance};
             }
             
             [IKVM.Attributes.LineNumberTableAttribute(1)]
@@ -113,6 +125,22 @@ namespace com.telnenix.fa.data.tm.query {
                 }
             }
             
+            [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
+            public static ActQueryRegistry.RegistryInstruction QUERY_CLEAR {
+                [IKVM.Attributes.HideFromJavaAttribute()]
+                get {
+                    return ActQueryRegistry.RegistryInstruction.ClearInstance;
+                }
+            }
+            
+            [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
+            public static ActQueryRegistry.RegistryInstruction QUERY_REGISTER {
+                [IKVM.Attributes.HideFromJavaAttribute()]
+                get {
+                    return ActQueryRegistry.RegistryInstruction.RegisterInstance;
+                }
+            }
+            
             /// <summary>
             /// Plain .NET view of the same constants. Each numeric value must equal the ordinal of
             /// the matching instance.
@@ -126,6 +154,10 @@ namespace com.telnenix.fa.data.tm.query {
                 QUERY_DISPOSE = 1,
                 
                 QUERY_ACTIVE_STATE = 2,
+                
+                QUERY_CLEAR = 3,
+                
+                QUERY_REGISTER = 4,
             }
         }
     }

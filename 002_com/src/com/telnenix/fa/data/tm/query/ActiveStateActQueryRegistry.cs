@@ -14,6 +14,16 @@ namespace com.telnenix.fa.data.tm.query
 		[Modifiers(Modifiers.Final)]
 		internal DataQueryKey dataQueryKey;
 
+		/// <summary>
+		/// Tells a query provider whether the view of the given query is switched on.
+		/// </summary>
+		public ActiveStateActQueryRegistry(ViewQueryKey viewQueryKey, DataQueryKey dataQueryKey, bool enabled) : base(ActQueryRegistry.RegistryInstruction.ActiveStateInstance)
+		{
+			this.viewQueryKey = viewQueryKey;
+			this.dataQueryKey = dataQueryKey;
+			this.enabled = enabled;
+		}
+
 		public virtual bool isEnabled()
 		{
 			return enabled;

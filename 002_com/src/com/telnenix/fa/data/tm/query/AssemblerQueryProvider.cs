@@ -244,7 +244,7 @@ namespace com.telnenix.fa.data.tm.query
 			}
 			try
 			{
-				array[ActQueryRegistry.RegistryInstruction.DeInitInstance.ordinal()] = 1;
+				array[ActQueryRegistry.RegistryInstruction.DeinitInstance.ordinal()] = 1;
 			}
 			catch (global::System.Exception ex2)
 			{

@@ -487,7 +487,7 @@ namespace com.telnenix.fa.data.tm.query
 				{
 					ActQuery q = (ActQuery)obj;
 					ActQuery.QueryInstruction instruction = q.getInstruction();
-					if (instruction == ActQuery.QueryInstruction.Refresh)
+					if (instruction == ActQuery.QueryInstruction.queryRefresh)
 					{
 						refresh();
 					}

@@ -40,6 +40,11 @@ namespace com.telnenix.fa.data.tm.treetable
 		[Signature("Ljava/util/Map<Lcom/telnenix/fa/data/tm/filter/TableFilter$FilterDomain;Lcom/telnenix/fa/data/tm/filter/TableFilter;>;")]
 		internal Map tableFilters;
 
+		// Rows whose parent row has not been sent yet, keyed by the parent's id.
+		[Modifiers(Modifiers.Final)]
+		[Signature("Lcom/google/common/collect/SetMultimap<Ljava/lang/String;Lcom/telnenix/fa/data/tm/treetable/TreeTableRow;>;")]
+		internal SetMultimap waitingRows;
+
 		[Modifiers(Modifiers.Final)]
 		internal TreeTableDataListener listener;
 

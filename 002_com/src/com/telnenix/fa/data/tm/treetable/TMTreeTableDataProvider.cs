@@ -60,6 +60,11 @@ namespace com.telnenix.fa.data.tm.treetable
 		[Modifiers(Modifiers.Private|Modifiers.Final)]
 		private ActorRef treeTableFilterRef;
 
+		// Calculator results received so far for each row, until all columns have one.
+		[Modifiers(Modifiers.Private|Modifiers.Final)]
+		[Signature("Lcom/google/common/collect/SetMultimap<Lcom/telnenix/fa/data/tm/actor/aggregate/AggregateKey;Lcom/telnenix/fa/data/tm/actor/message/ActCalculatorResult;>;")]
+		private SetMultimap columnResults;
+
 		private static SupervisorStrategy STRATEGY = new akka.actor.OneForOneStrategy(10, Duration.create("1 minute"), new ExceptionSupervisor());
 
 		[Signature("(Ljava/util/List<Lcom/telnenix/fa/data/tm/field/RollupField;>;)Lcom/google/common/collect/ImmutableList<Lcom/telnenix/fa/data/tm/field/CBFieldID;>;")]

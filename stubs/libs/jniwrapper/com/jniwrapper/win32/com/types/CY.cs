@@ -15,6 +15,12 @@ namespace com.jniwrapper.win32.com.types
 		public virtual void setDoubleValue(double amount) { setValue((long)global::System.Math.Round(amount * SCALE)); }
 
 		public override object clone() { return new CY(getValue()); }
+
+		/// <summary>The raw 64-bit value (the amount times SCALE).</summary>
+		public virtual long getInt64() { return getValue(); }
+
+		/// <summary>Sets the raw 64-bit value (the amount times SCALE).</summary>
+		public virtual void setInt64(long scaled) { setValue(scaled); }
 		public override string toString() { return getDoubleValue().ToString(global::System.Globalization.CultureInfo.InvariantCulture); }
 	}
 }

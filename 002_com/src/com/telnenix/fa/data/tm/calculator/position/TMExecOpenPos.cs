@@ -77,7 +77,7 @@ namespace com.telnenix.fa.data.tm.calculator.position
 			// Buys and sells are picked out of the same order list by separate predicates, so an
 			// order matching neither is counted on neither side.
 			FluentIterable fluentIterable = FluentIterable.from(orders).filter(TMCalendarFun.BuyPredicate);
-			FluentIterable fluentIterable2 = FluentIterable.from(orders).filter(TMCalendarFun.SellPredicate);
+			FluentIterable fluentIterable2 = FluentIterable.from(orders).filter(TMCalendarFun.sellSidePredicate);
 			LongCalculatorValue.InitializeLongStatics();
 			return new LongCalculatorValue(fid, Long.valueOf(this.sumTotalSides(fluentIterable, fluentIterable2)));
 		}

@@ -102,7 +102,7 @@ namespace com.telnenix.fa.data.tm.calculator.position
 		{
 			// The group value is the summary of its positions' values.
 			Iterable positions = compositeProvider.getPositions();
-			return AbstractCalculator.getSummaryValue(fid, positions);
+			return this.getSummaryValue(fid, positions);
 		}
 	}
 }

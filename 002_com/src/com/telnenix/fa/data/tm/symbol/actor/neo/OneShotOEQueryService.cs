@@ -56,6 +56,30 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
             service.shutdown();
         }
 
+        /// <summary>
+        /// Runs when the query's time is up: if no answer (or disconnect) has settled the query
+        /// yet, the future fails with a TimeoutException and the query is cleaned up, as
+        /// handleMessage does for a disconnect.
+        /// </summary>
+        private sealed class TimeoutTask : java.lang.Object, java.lang.Runnable
+        {
+            private readonly OneShotOEQueryService owner;
+
+            internal TimeoutTask(OneShotOEQueryService owner)
+            {
+                this.owner = owner;
+            }
+
+            public void run()
+            {
+                if (!owner.isDisposed.getAndSet(true))
+                {
+                    owner.futureMessage.setException(new TimeoutException());
+                    owner.doCleanup();
+                }
+            }
+        }
+
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.Signature("(Lcom/telnenix/fa/data/oe/OEMessage;Lcom/google/common/util/concurrent/FutureCallback<Lcom/telnenix/fa/data/oe/OEMessage;>;)V")]
         [IKVM.Attributes.LineNumberTable(new byte[]

@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using com.telnenix.util;
+using Xunit;
+
+namespace Security.Tests.Sdk
+{
+    /// <summary>
+    /// The rules of com.telnenix.util.Util that replies and values rest on: inflating compressed
+    /// replies, rounding, parsing and day counts.
+    /// </summary>
+    public sealed class UtilRulesTests
+    {
+        [Fact]
+        public void CompressedRepliesInflateOnlyToTheSizeTheyAnnounce()
+        {
+            byte[] original = System.Text.Encoding.ASCII.GetBytes(string.Join(",", Enumerable.Range(0, 500)));
+            var deflater = new java.util.zip.Deflater();
+            deflater.setInput(original);
+            deflater.finish();
+            byte[] packet = new byte[4 + original.Length]; // a reply's length word, then the zlib stream
+            byte[] stream = new byte[deflater.deflate(packet, 4, original.Length)];
+            Array.Copy(packet, 4, stream, 0, stream.Length);
+            Array.Resize(ref packet, 4 + stream.Length);
+
+            Assert.Equal(original, Util.inflate(packet, 4, original.Length));
+            Assert.Null(Util.inflate(packet, 4, original.Length + 1));
+            Assert.Null(Util.inflate(packet, 4, original.Length - 1));
+            Assert.Null(Util.inflate(original, 0, original.Length)); // not zlib
+            Assert.Equal(original, Util.inflate(stream));
+            Assert.Null(Util.inflate(stream.Take(stream.Length - 20).ToArray())); // cut short
+        }
+
+        [Fact]
+        public void StrictRoundingWorksOnThePrintedDecimalsAwayFromZero()
+        {
+            Assert.Equal(1.01, Util.strictRound(1.005, 2));   // 1.005 is 1.00499999... as a double
+            Assert.Equal(-1.01, Util.strictRound(-1.005, 2));
+            Assert.Equal(2.68, Util.strictRound(2.675, 2));
+            Assert.True(double.IsNaN(Util.strictRound(double.NaN, 2)));
+            Assert.Equal(1.23, Util.strictRoundDown(1.239, 2));
+            Assert.Equal(-1.23, Util.strictRoundDown(-1.239, 2));
+        }
+
+        [Fact]
+        public void WholeNumbersParseWithBlanksAndGroupingButNotPastAnInt()
+        {
+            Assert.Equal(42, Util.parseInt(" 42 "));
+            Assert.Equal(-1234, Util.parseInt("-1" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator + "234"));
+            Assert.Throws<java.lang.NumberFormatException>(() => Util.parseInt("3000000000"));
+            Assert.Throws<java.lang.NumberFormatException>(() => Util.parseInt("4.5"));
+            Assert.Throws<java.lang.NumberFormatException>(() => Util.parseInt(null));
+        }
+
+        [Fact]
+        public void DaysDifferenceCountsWholeDaysEitherWay()
+        {
+            java.util.Calendar today = java.util.Calendar.getInstance();
+            Assert.Equal(10, Util.getDaysDifference(Later(today, 10 * 24), today));
+            Assert.Equal(-3, Util.getDaysDifference(Later(today, -3 * 24), today));
+            Assert.Equal(0, Util.getDaysDifference(Later(today, 23), today));
+        }
+
+        private static java.util.Calendar Later(java.util.Calendar c, int hours)
+        {
+            java.util.Calendar later = java.util.Calendar.getInstance();
+            later.setTimeInMillis(c.getTimeInMillis() + hours * 3600000L);
+            return later;
+        }
+    }
+}
