@@ -17,7 +17,7 @@ namespace java.lang
         }
 
         // The platform default of Java on Windows, where the add-in runs: one byte a character, as the serializers count.
-        internal static Encoding __defaultCharset = Encoding.GetEncoding(1252);
+        internal static Encoding __defaultCharset = global::java.nio.charset.Charset.defaultCharset().encoding;
 
         internal static Encoding __encoding(string charsetName)
         {

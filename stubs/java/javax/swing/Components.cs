@@ -61,7 +61,6 @@ namespace javax.swing
         private bool autoscrolls;
 
         public virtual void setAutoscrolls(bool autoscrolls) { this.autoscrolls = autoscrolls; }
-        public virtual bool getAutoscrolls() { return autoscrolls; }
         private System.Collections.Generic.Dictionary<object, object> clientProperties;
 
         protected JComponent()

@@ -13,8 +13,6 @@ namespace javax.swing
 
         public virtual JMenuItem add(JMenuItem item) { base.add(item); return item; }
 
-        public virtual awt.Component getInvoker() { return invoker; }
-
         public virtual void show(awt.Component invoker, int x, int y)
         {
             this.invoker = invoker;

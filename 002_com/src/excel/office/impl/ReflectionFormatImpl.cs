@@ -20,10 +20,6 @@ namespace excel.office.impl
 		
 		static private IID _iid;
 		
-		public static void InitializeReflectionFormat()
-		{
-		}
-		
 		/// <summary>
 		/// Create new instance of the object.
 		/// </summary>

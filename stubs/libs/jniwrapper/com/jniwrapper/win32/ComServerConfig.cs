@@ -13,6 +13,5 @@ namespace com.jniwrapper.win32
 
 		public static global::java.lang.Long GetRevokeDelay() { return revokeDelay; }
 
-		public static void SetRevokeDelay(global::java.lang.Long seconds) { revokeDelay = seconds; }
 	}
 }

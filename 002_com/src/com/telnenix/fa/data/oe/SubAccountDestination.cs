@@ -24,11 +24,6 @@ namespace com.telnenix.fa.data.oe
 			this.layoutDestinationName = name;
 		}
 
-		public virtual string getLayoutDestinationName()
-		{
-			return this.layoutDestinationName;
-		}
-
 		/// <summary>The destination (or custom destination) that the name stands for, or null when none is known.</summary>
 		public virtual com.telnenix.fa.data.oe.algo.AlgoDestination getDestination()
 		{

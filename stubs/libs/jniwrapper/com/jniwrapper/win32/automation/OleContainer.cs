@@ -21,11 +21,7 @@ namespace com.jniwrapper.win32.automation
 
 		public virtual FileOperationsHandler getFileOperationsHandler() { return fileOperationsHandler; }
 
-		public virtual void setFileOperationsHandler(FileOperationsHandler handler) { fileOperationsHandler = handler; }
-
 		public virtual PrintHandler getPrintDocumentHandler() { return printDocumentHandler; }
-
-		public virtual void setPrintDocumentHandler(PrintHandler handler) { printDocumentHandler = handler; }
 
 		public virtual OleMessageLoop getOleMessageLoop() { return oleMessageLoop; }
 

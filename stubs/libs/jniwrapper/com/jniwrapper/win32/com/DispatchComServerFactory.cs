@@ -41,8 +41,6 @@ namespace com.jniwrapper.win32.com
 		/// <summary>Alias of getLogger (obfuscated name used by DispatchServerThread).</summary>
 		public static global::com.jniwrapper.util.Logger d() { return getLogger(); }
 
-		public static void setThreadingModel(string model) { threadingModel = model; }
-
 		public static string getThreadingModel() { return threadingModel; }
 
 		/// <summary>Alias of getThreadingModel (obfuscated name used by ComMessageLoop).</summary>

@@ -34,14 +34,8 @@ namespace com.jniwrapper.win32.gdi
 		public virtual void setPlanes(long v) { planes.setValue(v); }
 		public virtual long getBitCount() { return bitCount.getValue(); }
 		public virtual void setBitCount(long v) { bitCount.setValue(v); }
-		public virtual long getCompression() { return compression.getValue(); }
-		public virtual void setCompression(long v) { compression.setValue(v); }
 		public virtual long getSizeImage() { return sizeImage.getValue(); }
-		public virtual void setSizeImage(long v) { sizeImage.setValue(v); }
-		public virtual long getClrUsed() { return clrUsed.getValue(); }
 		public virtual void setClrUsed(long v) { clrUsed.setValue(v); }
-		public virtual long getClrImportant() { return clrImportant.getValue(); }
-		public virtual void setClrImportant(long v) { clrImportant.setValue(v); }
 
 		public override object clone() { return new BitmapInfoHeader(this); }
 	}

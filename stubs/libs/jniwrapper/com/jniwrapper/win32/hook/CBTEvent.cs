@@ -20,14 +20,6 @@ namespace com.jniwrapper.win32.hook
 		/// <summary>Calls the listener method of this event's kind.</summary>
 		public abstract void dispatch(CBTHookListener listener);
 
-		/// <summary>Whether the operation goes ahead; true for notifications that cannot be refused.</summary>
-		public virtual bool isAllowed() { return allow == null || allow.getValue(); }
-
-		public virtual void setAllowed(bool allowed)
-		{
-			if (allow != null) allow.setValue(allowed);
-		}
-
 		[System.Serializable]
 		public class Activate : CBTEvent
 		{
@@ -42,9 +34,7 @@ namespace com.jniwrapper.win32.hook
 				this.mouse = mouse;
 			}
 
-			public virtual Wnd getActiveWnd() { return activeWnd; }
 			public virtual Wnd getWnd() { return wnd; }
-			public virtual bool isMouse() { return mouse; }
 			public override void dispatch(CBTHookListener listener) { listener.activate(this); }
 		}
 
@@ -64,7 +54,6 @@ namespace com.jniwrapper.win32.hook
 				this.hitTestCode = hitTestCode;
 			}
 
-			public virtual long getMouseMessage() { return mouseMessage; }
 			public virtual global::com.jniwrapper.win32.Point getPoint() { return point; }
 			public virtual Wnd getWnd() { return wnd; }
 			public virtual long getHitTestCode() { return hitTestCode; }
@@ -106,7 +95,6 @@ namespace com.jniwrapper.win32.hook
 			}
 
 			public virtual long getVirtualKeyCode() { return virtualKeyCode; }
-			public virtual long getKeyInfo() { return keyInfo; }
 			public override void dispatch(CBTHookListener listener) { listener.keySkipped(this); }
 		}
 
@@ -123,7 +111,6 @@ namespace com.jniwrapper.win32.hook
 			}
 
 			public virtual Wnd getWnd() { return wnd; }
-			public virtual long getShowCommand() { return showCommand; }
 			public override void dispatch(CBTHookListener listener) { listener.minMax(this); }
 		}
 
@@ -165,7 +152,6 @@ namespace com.jniwrapper.win32.hook
 			}
 
 			public virtual Wnd getWnd() { return wnd; }
-			public virtual Wnd getLostFocusWnd() { return lostFocusWnd; }
 			public override void dispatch(CBTHookListener listener) { listener.setFocus(this); }
 		}
 
@@ -181,7 +167,6 @@ namespace com.jniwrapper.win32.hook
 				this.lParam = lParam;
 			}
 
-			public virtual long getCommand() { return command; }
 			public virtual long getLParam() { return lParam; }
 			public override void dispatch(CBTHookListener listener) { listener.sysCommand(this); }
 		}

@@ -43,7 +43,6 @@ namespace com.jniwrapper.win32.hook
 				this.name = name;
 			}
 
-			public virtual int getHookType() { return hookType; }
 			public virtual string getName() { return name; }
 			public override string toString() { return name; }
 		}
@@ -63,8 +62,6 @@ namespace com.jniwrapper.win32.hook
 		{
 			this.descriptor = descriptor;
 		}
-
-		public virtual Descriptor getDescriptor() { return descriptor; }
 
 		public virtual void addListener(HookEventListener listener)
 		{

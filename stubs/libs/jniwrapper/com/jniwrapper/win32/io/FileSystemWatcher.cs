@@ -16,9 +16,6 @@ namespace com.jniwrapper.win32.io
 			public const int ATTRIBUTES = 0x4;
 			public const int SIZE = 0x8;
 			public const int LAST_WRITE = 0x10;
-			public const int LAST_ACCESS = 0x20;
-			public const int CREATION = 0x40;
-			public const int SECURITY = 0x100;
 
 			private int flags = FILE_NAME | DIR_NAME | ATTRIBUTES | SIZE | LAST_WRITE;
 
@@ -26,20 +23,10 @@ namespace com.jniwrapper.win32.io
 			public virtual void setFlags(int flags) { this.flags = flags; }
 
 			private bool get(int flag) { return (flags & flag) != 0; }
-			private void set(int flag, bool on) { flags = on ? flags | flag : flags & ~flag; }
 
 			public virtual bool isNotifyChangeAttributes() { return get(ATTRIBUTES); }
-			public virtual void setNotifyChangeAttributes(bool on) { set(ATTRIBUTES, on); }
 			public virtual bool isNotifyChangeSize() { return get(SIZE); }
-			public virtual void setNotifyChangeSize(bool on) { set(SIZE, on); }
 			public virtual bool isNotifyLastModified() { return get(LAST_WRITE); }
-			public virtual void setNotifyLastModified(bool on) { set(LAST_WRITE, on); }
-			public virtual bool isNotifyLastAccess() { return get(LAST_ACCESS); }
-			public virtual void setNotifyLastAccess(bool on) { set(LAST_ACCESS, on); }
-			public virtual bool isNotifyChangeFileName() { return get(FILE_NAME); }
-			public virtual void setNotifyChangeFileName(bool on) { set(FILE_NAME, on); }
-			public virtual bool isNotifyChangeDirName() { return get(DIR_NAME); }
-			public virtual void setNotifyChangeDirName(bool on) { set(DIR_NAME, on); }
 		}
 
 		private static global::com.jniwrapper.util.Logger logger;
@@ -74,18 +61,7 @@ namespace com.jniwrapper.win32.io
 		public virtual string getPath() { return path; }
 		public virtual global::java.io.FileFilter getFileFilter() { return fileFilter; }
 		public virtual bool isWatchSubree() { return watchSubtree; }
-		public virtual void setWatchSubtree(bool watchSubtree) { this.watchSubtree = watchSubtree; }
 		public virtual WatcherOptions getOptions() { return options; }
-
-		public virtual void addFileSystemListener(FileSystemEventListener listener)
-		{
-			lock (listeners) { listeners.add(listener); }
-		}
-
-		public virtual void removeFileSystemListener(FileSystemEventListener listener)
-		{
-			lock (listeners) { listeners.remove(listener); }
-		}
 
 		public virtual void fireFileSystemEvent(FileSystemEvent e)
 		{

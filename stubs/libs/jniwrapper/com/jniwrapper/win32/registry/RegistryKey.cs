@@ -11,8 +11,8 @@ namespace com.jniwrapper.win32.registry
 		private const int KEY_ALL_ACCESS = 0xF003F;
 		private const long REG_OPTION_NON_VOLATILE = 0L;
 		private const long ERROR_SUCCESS = 0L;
-		private const long ERROR_FILE_NOT_FOUND = 2L;
-		private const long ERROR_NO_MORE_ITEMS = 259L;
+		internal const long ERROR_FILE_NOT_FOUND = 2L;
+		internal const long ERROR_NO_MORE_ITEMS = 259L;
 
 		public static readonly RegistryKey HKEY_CLASSES_ROOT = new RegistryKey(0x80000000L, "HKEY_CLASSES_ROOT");
 		public static readonly RegistryKey HKEY_CURRENT_USER = new RegistryKey(0x80000001L, "HKEY_CURRENT_USER");
@@ -163,16 +163,6 @@ namespace com.jniwrapper.win32.registry
 				WinRegistry.closeKey(this);
 				setNull();
 			}
-		}
-
-		public virtual void addRegistryListener(RegistryEventListener listener)
-		{
-			lock (listeners) { listeners.add(listener); }
-		}
-
-		public virtual void removeRegistryListener(RegistryEventListener listener)
-		{
-			lock (listeners) { listeners.remove(listener); }
 		}
 
 		public virtual void fireRegistryEvent(global::java.util.EventObject e)

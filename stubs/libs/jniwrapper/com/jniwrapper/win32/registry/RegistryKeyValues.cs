@@ -7,9 +7,6 @@ namespace com.jniwrapper.win32.registry
 {
 	public class RegistryKeyValues : global::java.util.AbstractMap
 	{
-		private const long ERROR_SUCCESS = 0L;
-		private const long ERROR_FILE_NOT_FOUND = 2L;
-		private const long ERROR_NO_MORE_ITEMS = 259L;
 		private const int MAX_NAME = 16384;
 
 		/// <summary>One value of a key: its name, its value and its registry type.</summary>
@@ -85,7 +82,7 @@ namespace com.jniwrapper.win32.registry
 				global::com.jniwrapper.UInt32 type = new global::com.jniwrapper.UInt32();
 				global::com.jniwrapper.UInt32 dataLength = new global::com.jniwrapper.UInt32();
 				long code = WinRegistry.enumValue(key, i, name, nameLength, type, new global::com.jniwrapper.Pointer(null, true), dataLength);
-				if (code == ERROR_NO_MORE_ITEMS) break;
+				if (code == RegistryKey.ERROR_NO_MORE_ITEMS) break;
 				key.checkError(code);
 				int t = (int)type.getValue();
 				result.add(new RegistryValueEntry(name.getValue(), read(name.getValue(), t, (int)dataLength.getValue()), typeOf(t)));
@@ -103,7 +100,7 @@ namespace com.jniwrapper.win32.registry
 			global::com.jniwrapper.Int32 type = new global::com.jniwrapper.Int32();
 			global::com.jniwrapper.Int32 length = new global::com.jniwrapper.Int32();
 			long code = WinRegistry.getValueInfo(key, (string)name, type, length);
-			if (code == ERROR_FILE_NOT_FOUND) return null;
+			if (code == RegistryKey.ERROR_FILE_NOT_FOUND) return null;
 			key.checkError(code);
 			return read((string)name, (int)type.getValue(), (int)length.getValue());
 		}
@@ -111,7 +108,7 @@ namespace com.jniwrapper.win32.registry
 		public override bool containsKey(object name)
 		{
 			long code = WinRegistry.getValueInfo(key, (string)name, new global::com.jniwrapper.Int32(), new global::com.jniwrapper.Int32());
-			if (code == ERROR_FILE_NOT_FOUND) return false;
+			if (code == RegistryKey.ERROR_FILE_NOT_FOUND) return false;
 			key.checkError(code);
 			return true;
 		}

@@ -25,12 +25,6 @@ namespace com.jniwrapper.win32.service
 			public Status(Status that) : this() { initFrom(that); }
 
 			public virtual long getServiceType() { return serviceType.getValue(); }
-			public virtual long getCurrentState() { return currentState.getValue(); }
-			public virtual long getControlsAccepted() { return controlsAccepted.getValue(); }
-			public virtual long getWin32ExitCode() { return win32ExitCode.getValue(); }
-			public virtual long getServiceSpecificExitCode() { return serviceSpecificExitCode.getValue(); }
-			public virtual long getCheckPoint() { return checkPoint.getValue(); }
-			public virtual long getWaitHint() { return waitHint.getValue(); }
 
 			public override object clone() { return new Status(this); }
 		}

@@ -9,12 +9,8 @@ namespace com.jniwrapper.win32.shell
 	public class ShellFolder : global::java.lang.Object
 	{
 		public static readonly ShellFolder DESKTOP = new ShellFolder(0x0000);
-		public static readonly ShellFolder PROGRAMS = new ShellFolder(0x0002);
-		public static readonly ShellFolder PERSONAL = new ShellFolder(0x0005);
-		public static readonly ShellFolder DRIVES = new ShellFolder(0x0011);
 		public static readonly ShellFolder NETWORK = new ShellFolder(0x0012);
 		public static readonly ShellFolder APPDATA = new ShellFolder(0x001A);
-		public static readonly ShellFolder PROGRAM_FILES = new ShellFolder(0x0026);
 
 		private readonly int folderID;
 

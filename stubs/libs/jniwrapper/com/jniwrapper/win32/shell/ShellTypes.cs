@@ -31,19 +31,12 @@ namespace com.jniwrapper.win32.shell
 
 		public virtual long getId() { return id.getValue(); }
 		public virtual int getComponentType() { return (int)componentType.getValue(); }
-		public virtual void setComponentType(int type) { componentType.setValue(type); }
 		public virtual bool isChecked() { return @checked.getValue(); }
 		public virtual void setChecked(bool value) { @checked.setValue(value); }
-		public virtual bool isNoScroll() { return noScroll.getValue(); }
-		public virtual void setNoScroll(bool value) { noScroll.setValue(value); }
 		public virtual global::java.awt.Rectangle getPosition() { return new global::java.awt.Rectangle((int)left.getValue(), (int)top.getValue(), (int)width.getValue(), (int)height.getValue()); }
 		public virtual void setPosition(global::java.awt.Rectangle r) { left.setValue(r.x); top.setValue(r.y); width.setValue(r.width); height.setValue(r.height); }
-		public virtual string getFriendlyName() { return friendlyName.getValue(); }
-		public virtual void setFriendlyName(string value) { friendlyName.setValue(value); }
 		public virtual string getSource() { return source.getValue(); }
 		public virtual void setSource(string value) { source.setValue(value); }
-		public virtual string getSubscribedUrl() { return subscribedUrl.getValue(); }
-		public virtual void setSubscribedUrl(string value) { subscribedUrl.setValue(value); }
 
 		public override object clone() { return new ActiveDesktopItem(this); }
 	}

@@ -9,9 +9,6 @@ namespace com.jniwrapper.win32.shell
 {
 	public class TrayIcon : global::java.lang.Object
 	{
-		/// <summary>The mouse-leave message that the cursor poll reports (WM_MOUSELEAVE).</summary>
-		public const int WM_MOUSELEAVE = 675;
-
 		/// <summary>Receives the tray messages of one icon and keeps the cursor state the poll compares.</summary>
 		public class TrayIconWindowProc : global::java.lang.Object
 		{
@@ -70,8 +67,6 @@ namespace com.jniwrapper.win32.shell
 			for (int i = 0; i < copy.size(); i++) ((TrayIconListener)copy.get(i)).trayActionPerformed(message, x, y);
 		}
 
-		public virtual TrayIconWindowProc getWindowProc() { return windowProc; }
-
 		public virtual void addTrayListener(TrayIconListener listener)
 		{
 			lock (listeners) { listeners.add(listener); }
@@ -83,13 +78,6 @@ namespace com.jniwrapper.win32.shell
 		}
 
 		public virtual global::javax.swing.JPopupMenu getPopupMenu() { return popupMenu; }
-
-		/// <summary>Sets the menu shown on a right click; the first menu set also adds the listener that shows it.</summary>
-		public virtual void setPopupMenu(global::javax.swing.JPopupMenu menu)
-		{
-			if (popupMenu == null && menu != null) addTrayListener(new TrayIconListenerAdapter(this));
-			popupMenu = menu;
-		}
 
 		public virtual string getToolTip() { return toolTip; }
 		public virtual void setToolTip(string toolTip) { this.toolTip = toolTip ?? ""; }

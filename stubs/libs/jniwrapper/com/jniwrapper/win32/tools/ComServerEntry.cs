@@ -61,7 +61,6 @@ namespace com.jniwrapper.win32.tools
 		public virtual bool isCustomJVM() { return customJVM != null; }
 
 		public virtual string getVMParametes() { return vmParameters; }
-		public virtual void setVMParameters(string vmParameters) { this.vmParameters = vmParameters; }
 
 		public override string toString() { return className; }
 	}

@@ -33,10 +33,6 @@ namespace com.jniwrapper.win32.tools
 			}
 
 			public virtual global::java.lang.Class getServerClass() { return serverClass; }
-			public virtual string getServerLocation() { return serverLocation; }
-			public virtual string getJvmPath() { return jvmPath; }
-			public virtual string getClassPath() { return classPath; }
-			public virtual string getJvmParameters() { return jvmParameters; }
 			public virtual bool isCustomJvm() { return customJvm; }
 
 			private object staticMember(string name)

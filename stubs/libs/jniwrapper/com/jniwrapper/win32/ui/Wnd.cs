@@ -78,16 +78,7 @@ namespace com.jniwrapper.win32.ui
 		/// <summary>A ShowWindow command (SW_*).</summary>
 		public class ShowWindowCommand : global::java.lang.Object
 		{
-			public static readonly ShowWindowCommand SW_HIDE = new ShowWindowCommand(0);
-			public static readonly ShowWindowCommand SW_SHOWNORMAL = new ShowWindowCommand(1);
-			public static readonly ShowWindowCommand SW_SHOWMINIMIZED = new ShowWindowCommand(2);
-			public static readonly ShowWindowCommand SW_SHOWMAXIMIZED = new ShowWindowCommand(3);
-			public static readonly ShowWindowCommand SW_SHOWNOACTIVATE = new ShowWindowCommand(4);
-			public static readonly ShowWindowCommand SW_SHOW = new ShowWindowCommand(5);
-			public static readonly ShowWindowCommand SW_MINIMIZE = new ShowWindowCommand(6);
-			public static readonly ShowWindowCommand SW_SHOWMINNOACTIVE = new ShowWindowCommand(7);
 			public static readonly ShowWindowCommand SW_NA = new ShowWindowCommand(8);
-			public static readonly ShowWindowCommand SW_RESTORE = new ShowWindowCommand(9);
 
 			private readonly int value;
 			private ShowWindowCommand(int value) { this.value = value; }

@@ -65,19 +65,9 @@ namespace com.talrotrolp.bravelor.impl
 			return 0;
 		}
 
-		public string GetAuthenticationOptions()
-		{
-			return this.authenticationOptions;
-		}
-
 		public void SetAuthenticationOptions(string value)
 		{
 			this.authenticationOptions = value;
-		}
-
-		public string GetClientAddress()
-		{
-			return this.clientAddress;
 		}
 
 		public void SetClientAddress(string value)

@@ -21,11 +21,6 @@ namespace com.telnenix.fa.data.alert.template
 			this.message = message;
 		}
 
-		public virtual com.telnenix.fa.data.oe.OEMessage getMessage()
-		{
-			return message;
-		}
-
 		/// <summary>The template takes the server's updated message in place of its own.</summary>
 		public virtual void replaceMessage(com.telnenix.fa.data.oe.OEMessage message)
 		{
@@ -57,21 +52,6 @@ namespace com.telnenix.fa.data.alert.template
 			return getString(49187);
 		}
 
-		public virtual string getDescription()
-		{
-			return getString(49188);
-		}
-
-		public virtual string getExpression()
-		{
-			return getString(49198);
-		}
-
-		public virtual string getAlertMessage()
-		{
-			return getString(49197);
-		}
-
 		/// <summary>The id of the template's alert-on type, or -1 when the message has none.</summary>
 		public virtual int getAlertOnTypeId()
 		{
@@ -81,21 +61,6 @@ namespace com.telnenix.fa.data.alert.template
 		public virtual string getCategory()
 		{
 			return getString(49293);
-		}
-
-		public virtual int getMaxFires()
-		{
-			return getInteger(49200, 0);
-		}
-
-		public virtual int getFireInterval()
-		{
-			return getInteger(49201, 0);
-		}
-
-		public virtual string getSoundPath()
-		{
-			return getString(49295);
 		}
 
 		/// <summary>Ordered by name, then by id; a missing name or id sorts first.</summary>

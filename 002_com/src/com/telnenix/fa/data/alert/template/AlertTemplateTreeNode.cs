@@ -9,10 +9,5 @@ namespace com.telnenix.fa.data.alert.template
 		public AlertTemplateTreeNode(AlertTemplate template) : base(template, false)
 		{
 		}
-
-		public virtual AlertTemplate getTemplate()
-		{
-			return (AlertTemplate)getUserObject();
-		}
 	}
 }

@@ -23,16 +23,6 @@ namespace com.telnenix.fa.data.tm.field
 			this.memberInstance = memberInstance;
 		}
 
-		public virtual ChangeCBFieldID.Type getChangeType()
-		{
-			return changeType;
-		}
-
-		public virtual int getMemberInstance()
-		{
-			return memberInstance;
-		}
-
 		public enum Type
 		{
 			PRICE,

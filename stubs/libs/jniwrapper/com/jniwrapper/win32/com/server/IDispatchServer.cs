@@ -19,12 +19,8 @@ namespace com.jniwrapper.win32.com.server
 		private bool caseSensitiveNames = true;
 		private bool dispInterface;
 
-		/// <summary>Whether GetIDsOfNames matches member names with their case.</summary>
-		public virtual bool isUseCaseSensitiveNameComparison() { return caseSensitiveNames; }
 		public virtual void setUseCaseSensitiveNameComparison(bool value) { caseSensitiveNames = value; }
 
-		/// <summary>Whether the server is exposed as a pure dispinterface (calls only through IDispatch.Invoke).</summary>
-		public virtual bool isDispInterface() { return dispInterface; }
 		public virtual void setDispInterface(bool value) { dispInterface = value; }
 
 		/// <summary>Gives each public method of the interface a DISPID (1, 2, ...), one per distinct name.</summary>

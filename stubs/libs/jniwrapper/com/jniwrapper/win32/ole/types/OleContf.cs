@@ -5,11 +5,6 @@ namespace com.jniwrapper.win32.ole.types
 {
 	public class OleContf : global::com.jniwrapper.win32.com.types.ComEnumeration
 	{
-		public const int EMBEDDINGS = 1;
-		public const int LINKS = 2;
-		public const int OTHERS = 4;
-		public const int ONLYUSER = 8;
-		public const int ONLYIFRUNNING = 16;
 
 		public OleContf() : base() { }
 		public OleContf(long l) : base(l) { }

@@ -16,7 +16,6 @@ namespace com.jniwrapper.win32.ui.dialogs
 		public virtual global::java.awt.Window getOwner() { return owner; }
 		public virtual void setOwner(global::java.awt.Window owner) { this.owner = owner; }
 		public virtual global::com.jniwrapper.win32.gdi.PrintParameters getPrintParameters() { return printParameters; }
-		public virtual void setPrintParameters(global::com.jniwrapper.win32.gdi.PrintParameters value) { printParameters = value; }
 
 		/// <summary>Shows the dialog; true when the user chose to print.</summary>
 		public virtual bool execute()

@@ -43,11 +43,6 @@ namespace com.telnenix.fa.data.tm.calculator.currency
 			return new CurrencyCalculator(symbolAttributeID, calculator);
 		}
 
-		public virtual Calculator getCalculator()
-		{
-			return calculator;
-		}
-
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual CalculatorValue calculateCompositeValue(CBFieldID cbfid, CompositeProvider cp)
 		{

@@ -48,16 +48,6 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.layout
 			return label;
 		}
 
-		public virtual string getTooltip()
-		{
-			return tooltip;
-		}
-
-		public virtual string getParameterRef()
-		{
-			return parameterRef;
-		}
-
 		/// <summary>
 		/// Trims the text; null, empty or the null indicator give the default.
 		/// </summary>

@@ -23,11 +23,6 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.layout
 			return enumID;
 		}
 
-		public virtual string getUiRep()
-		{
-			return uiRep;
-		}
-
 		public override object clone()
 		{
 			return base.clone();
