@@ -1,0 +1,62 @@
+// Stand-in for IKVM's Java launcher: `JavaMain CLASS ARGS...` loads the `com` assembly, finds CLASS by its
+// Java name (nested classes as Outer$Inner) and runs its `public static void main(String[])` as `java` would.
+using System;
+using System.Reflection;
+using System.Threading;
+
+namespace JavaMain
+{
+    public static class Program
+    {
+        const string Define = "please define the main method as:" + "\n   public static void main(String[] args)";
+
+        public static int Main(string[] args)
+        {
+            if (args.Length == 0)
+            {
+                Console.Error.WriteLine("Usage: JavaMain CLASS [args...]\n           (to execute a class)");
+                return 1;
+            }
+            string name = args[0];
+            Type type = Assembly.Load("com").GetType(name.Replace('/', '.').Replace('$', '+'), false);
+            if (type == null)
+            {
+                Console.Error.WriteLine("Error: Could not find or load main class " + name);
+                return 1;
+            }
+            MethodInfo main = type.GetMethod("main", BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance,
+                null, new[] { typeof(string[]) }, null);
+            if (main == null)
+            {
+                Console.Error.WriteLine("Error: Main method not found in class " + name + ", " + Define
+                    + "\nor a JavaFX application class must extend javafx.application.Application");
+                return 1;
+            }
+            if (!main.IsStatic)
+            {
+                Console.Error.WriteLine("Error: Main method is not static in class " + name + ", " + Define);
+                return 1;
+            }
+            if (main.ReturnType != typeof(void))
+            {
+                Console.Error.WriteLine("Error: Main method must return a value of type void in class " + name + ", please\ndefine the main method as:\n   public static void main(String[] args)");
+                return 1;
+            }
+            string[] rest = new string[args.Length - 1];
+            Array.Copy(args, 1, rest, 0, rest.Length);
+            Thread.CurrentThread.Name = "main";
+            try
+            {
+                main.Invoke(null, new object[] { rest });
+                return 0;
+            }
+            catch (TargetInvocationException e)
+            {
+                // the main thread dies on it; the process still waits for the threads that are not daemons
+                java.lang.System.err.print("Exception in thread \"main\" ");
+                java.lang.Throwable.instancehelper_printStackTrace(e.InnerException);
+                return 1;
+            }
+        }
+    }
+}
