@@ -85,6 +85,9 @@ namespace com.telnenix.fa.data.rtd
 		//-----------------------------------------------------------------------------------
 		public static CLSID COM_SERVER_CLSID { get; private set; }
 
+		// Hidden name under which NRTDServer reads the CLSID above.
+		internal static CLSID aisf { get { return COM_SERVER_CLSID; } }
+
 		/// <summary>
 		/// IRTDServer methods
 		/// </summary>

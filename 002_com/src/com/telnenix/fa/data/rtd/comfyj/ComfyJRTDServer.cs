@@ -233,6 +233,15 @@ namespace com.telnenix.fa.data.rtd.comfyj
             }
         }
 
+        // Hidden name under which NRTDServer reads the CLSID above.
+        internal static CLSID anku
+        {
+            get
+            {
+                return comServerClsid;
+            }
+        }
+
         [LineNumberTable(new byte[] {
             45, 107, 145, 127, 35, 127, 35, 107, 108, 130,
             104, 142, 227, 59, 232, 73, 102, 4, 167, 232,

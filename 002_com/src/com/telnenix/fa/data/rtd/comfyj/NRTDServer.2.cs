@@ -97,6 +97,37 @@ namespace com.telnenix.fa.data.rtd.comfyj
 			return messageLoopThread;
 		}
 
+		// Accessors of ComServerStarter and ComServerStopper.
+		internal static java.lang.Class getServerClass()
+		{
+			return comServer;
+		}
+
+		internal static com.jniwrapper.win32.com.types.CLSID getClsid()
+		{
+			return clsid;
+		}
+
+		internal static com.jniwrapper.win32.com.server.IClassFactoryServer getClassFactoryServer()
+		{
+			return classFactoryServer;
+		}
+
+		internal static void setClassFactoryServer(com.jniwrapper.win32.com.server.IClassFactoryServer server)
+		{
+			classFactoryServer = server;
+		}
+
+		internal static com.jniwrapper.UInt32 getRegistrationCookie()
+		{
+			return serverIdentifier;
+		}
+
+		internal static void setRegistrationCookie(com.jniwrapper.UInt32 cookie)
+		{
+			serverIdentifier = cookie;
+		}
+
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[] {
 		61, 165, 207, 159, 5, 161, 134})]
