@@ -1,32 +1,28 @@
 using System.Linq;
-using DraroTo;
 using ExcelHost;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Security.Tests.AddIn
 {
-    /// <summary>The add-in as Excel starts it (stubs/ExcelHost): its ribbon's buttons run its jobs.</summary>
-    [Collection("Updater")] // its start checks for updates with the updater's statics
+    /// <summary>The add-in as Excel starts it (stubs/ExcelHost), with its own configuration: its ribbon's buttons run its jobs.</summary>
+    [Collection("Updater")] // its start checks for updates, with the updater's data folder
     public sealed class AddInStartTests
     {
         [Fact]
         public void StartedInItsHostTheAddInOpensTheBetaSheetFromItsRibbon()
         {
-            var loader = new AddInLoader(typeof(Utils).Assembly, new Excel.Application());
-            try
-            {
-                loader.Button("btnBeta").PerformClick();
+            InItsHost.Run(OpensTheBetaSheet);
+        }
 
-                Excel.Worksheet sheet = (Excel.Worksheet)loader.Application.ActiveSheet;
-                Assert.Equal("Beta", sheet.Name);
-                Assert.Equal(new object[] { "Symbol", "Exchange", "Company", "AggGroup", "Beta", "As Of Date/Time", "Until Date/Time" },
-                    Enumerable.Range(1, 7).Select(c => (object)sheet.Cells[3, c].Value2).ToArray());
-            }
-            finally
-            {
-                loader.Shutdown();
-            }
+        private static void OpensTheBetaSheet(AddInLoader loader)
+        {
+            loader.Button("btnBeta").PerformClick();
+
+            Excel.Worksheet sheet = (Excel.Worksheet)loader.Application.ActiveSheet;
+            Assert.Equal("Beta", sheet.Name);
+            Assert.Equal(new object[] { "Symbol", "Exchange", "Company", "AggGroup", "Beta", "As Of Date/Time", "Until Date/Time" },
+                Enumerable.Range(1, 7).Select(c => (object)sheet.Cells[3, c].Value2).ToArray());
         }
     }
 }

@@ -1,7 +1,8 @@
-// Stand-in for Excel's part of loading a VSTO add-in: it finds the add-in's entry class, hands it the
-// Application, starts it, takes its ribbons, and shuts it down.
+// Stand-in for Excel's part of loading a VSTO add-in: it gives the add-in a domain of its own with the add-in's
+// configuration, finds its entry class, hands it the Application, starts it, takes its ribbons, and shuts it down.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Microsoft.Office.Interop.Excel;
@@ -28,6 +29,33 @@ namespace ExcelHost
         }
 
         public Application Application { get; private set; }
+
+        /// <summary>
+        /// Runs job in an application domain of the add-in's own, as Excel runs a VSTO add-in: the add-in's
+        /// folder is its base and configFile (the add-in's PATH.config) its configuration, which
+        /// ConfigurationManager and the add-in's settings read. job, a static method, gets the add-in's path.
+        /// </summary>
+        public static void RunInOwnDomain(string addInPath, string configFile, Action<string> job)
+        {
+            addInPath = Path.GetFullPath(addInPath);
+            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(addInPath), ConfigurationFile = Path.GetFullPath(configFile) };
+            AppDomain domain = AppDomain.CreateDomain(Path.GetFileName(addInPath), null, setup);
+            try
+            {
+                domain.SetData("addIn", addInPath);
+                domain.SetData("job", job);
+                domain.DoCallBack(RunJob);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private static void RunJob()
+        {
+            ((Action<string>)AppDomain.CurrentDomain.GetData("job"))((string)AppDomain.CurrentDomain.GetData("addIn"));
+        }
 
         public IList<RibbonBase> Ribbons { get; private set; }
 

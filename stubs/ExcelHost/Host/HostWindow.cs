@@ -1,5 +1,5 @@
 // Stand-in for Excel's window, the host's part of running the add-in: it loads the add-in given on the
-// command line, shows its ribbon's buttons, the sheet tabs and the active sheet's cells in an editable grid.
+// command line (in a domain of its own, with the add-in's configuration), shows its ribbon's buttons, the sheet tabs and the active sheet's cells in an editable grid.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -23,8 +23,13 @@ namespace ExcelHost
         [STAThread]
         public static void Main(string[] args)
         {
+            AddInLoader.RunInOwnDomain(args[0], args[0] + ".config", Show);
+        }
+
+        private static void Show(string addIn)
+        {
             System.Windows.Forms.Application.EnableVisualStyles();
-            System.Windows.Forms.Application.Run(new HostWindow(Assembly.LoadFrom(args[0])));
+            System.Windows.Forms.Application.Run(new HostWindow(Assembly.LoadFrom(addIn)));
         }
 
         public HostWindow(Assembly addIn)
