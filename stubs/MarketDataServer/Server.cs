@@ -36,10 +36,12 @@ namespace MarketDataServer
             quoteClock = new Timer(_ => MoveQuotes(), null, quoteInterval, quoteInterval);
         }
 
+        /// <summary>Stops listening and ends the connections of the clients.</summary>
         public void Dispose()
         {
             quoteClock?.Dispose();
             listener.Stop();
+            lock (sessions) sessions.ForEach(s => s.Close());
         }
 
         internal void Remove(Session session)

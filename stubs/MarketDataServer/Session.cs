@@ -73,6 +73,8 @@ namespace MarketDataServer
             }
         }
 
+        public void Close() => channel.Close();
+
         // ---- login ----
 
         /// <summary>

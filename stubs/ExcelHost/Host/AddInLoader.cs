@@ -2,6 +2,7 @@
 // configuration, finds its entry class, hands it the Application, starts it, takes its ribbons, and shuts it down.
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -54,7 +55,22 @@ namespace ExcelHost
 
         private static void RunJob()
         {
+            // Mono's settings provider (ApplicationSettingsBase's) reads the entry assembly's .config, not the domain's
+            // configuration file as .NET's does; it takes the file from a map type that a web host sets, set here.
+            Type provider = typeof(LocalFileSettingsProvider).Assembly.GetType("System.Configuration.CustomizableFileSettingsProvider");
+            FieldInfo mapType = provider == null ? null : provider.GetField("webConfigurationFileMapType", BindingFlags.NonPublic | BindingFlags.Static);
+            if (mapType != null)
+                mapType.SetValue(null, typeof(DomainConfigurationFileMap));
             ((Action<string>)AppDomain.CurrentDomain.GetData("job"))((string)AppDomain.CurrentDomain.GetData("addIn"));
+        }
+
+        /// <summary>The domain's configuration file, as the file Mono's settings provider reads.</summary>
+        public sealed class DomainConfigurationFileMap : ConfigurationFileMap
+        {
+            public DomainConfigurationFileMap()
+                : base(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+            {
+            }
         }
 
         public IList<RibbonBase> Ribbons { get; private set; }
