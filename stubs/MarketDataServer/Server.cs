@@ -63,29 +63,35 @@ namespace MarketDataServer
             catch (ObjectDisposedException) { }
         }
 
-        /// <summary>Each symbol's last price moves a step (or stays), bid and ask a step either side; subscribers get the new quote.</summary>
+        /// <summary>
+        /// Each symbol trades: its last price moves a step (or stays), bid and ask a step either side,
+        /// a trade of a few lots at the new price joins the day's trades and volume. Subscribers get
+        /// the new quote, the book that moved with it, for a trade of a block's size a block print, and
+        /// the scans' new results.
+        /// </summary>
         private void MoveQuotes()
         {
             List<Session> current;
             lock (sessions) current = sessions.ToList();
             if (current.Count == 0) return;
-            List<Symbol> moved;
+            var moves = new List<Move>();
+            var scans = new Dictionary<int, byte[]>();
             lock (data.Lock)
             {
+                int now = (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
                 foreach (Symbol s in data.Symbols.Values)
                 {
                     s.Last = Math.Max(s.Step, s.Last + s.Step * random.Next(-1, 2));
                     s.Bid = s.Last - s.Step;
                     s.Ask = s.Last + s.Step;
+                    var trade = new Trade { Time = now, Price = s.Last, Size = s.Lot * random.Next(1, 31) };
+                    s.Trades.Add(trade);
+                    s.Volume += trade.Size;
+                    moves.Add(Session.MoveOf(s, trade));
                 }
-                moved = data.Symbols.Values.Select(s => new Symbol
-                {
-                    Ticker = s.Ticker, Type = s.Type, Exchange = s.Exchange, Center = s.Center, Country = s.Country,
-                    Base = s.Base, Source = s.Source, Last = s.Last, Bid = s.Bid, Ask = s.Ask,
-                }).ToList();
+                foreach (ScanFilter f in data.Filters) scans[f.Id] = Session.FilterTick(f, data.Symbols.Values);
             }
-            foreach (Session session in current)
-                foreach (Symbol s in moved) session.SendQuote(s);
+            foreach (Session session in current) session.Push(moves, scans);
         }
     }
 }

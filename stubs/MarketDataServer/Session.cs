@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace MarketDataServer
 {
-    internal sealed class Session
+    internal sealed partial class Session
     {
         // Login types (the message of the login packet, group 0).
         private const short LoginStrongSecondary = 8, LoginStrongSecure = 10, LoginStrongPrimary = 11, LoginProof = 7;
@@ -243,6 +243,37 @@ namespace MarketDataServer
                     lock (subscriptions) subscriptions.Remove(RequestedTicker(r.Body));
                     channel.Reply(r, 0, null);
                     return;
+                case 11 * 100000 + 1208:
+                    FilterList(r);
+                    return;
+                case 19 * 100000 + 2003:
+                case 19 * 100000 + 2001:
+                    SubscribeFilter(r);
+                    return;
+                case 15 * 100000 + 1614:
+                    TickHistory(r);
+                    return;
+                case 24 * 100000 + 2233:
+                case 24 * 100000 + 2227:
+                    SubscribeDepth(r);
+                    return;
+                case 24 * 100000 + 2234:
+                case 24 * 100000 + 2228:
+                    UnsubscribeDepth(r);
+                    return;
+                case 79 * 100000 + 8000:
+                case 79 * 100000 + 8001:
+                    BlockPrints(r);
+                    return;
+                case 10 * 100000 + 968:
+                    UserRights(r);
+                    return;
+                case 10 * 100000 + 965:
+                    CheckUserRights(r);
+                    return;
+                case 10 * 100000 + 2260:
+                    DropUserRights(r);
+                    return;
                 default:
                     Log(string.Format("request {0}/{1} not served", r.Group, r.Message));
                     channel.Reply(r, ServiceNotFound, null);
@@ -260,7 +291,9 @@ namespace MarketDataServer
             int type = BitConverter.ToInt32(r.Body, 0), offset = 4;
             string settingDomain = Text.CString(r.Body, ref offset), settingName = Text.CString(r.Body, ref offset), userId = Text.CString(r.Body, ref offset);
             string key = MarketData.SettingKey(settingDomain, userId, type, settingName);
-            if (!string.Equals(MarketData.UserKey(userId, settingDomain), MarketData.UserKey(user.Name, user.Domain), StringComparison.OrdinalIgnoreCase))
+            // a user's own settings; a body (806) also of another user of the caller's companies (the security settings)
+            bool own = string.Equals(MarketData.UserKey(userId, settingDomain), MarketData.UserKey(user.Name, user.Domain), StringComparison.OrdinalIgnoreCase);
+            if (!own && !(r.Message == 806 && user.Companies.Contains(settingDomain, StringComparer.OrdinalIgnoreCase)))
             {
                 channel.Reply(r, InvalidRequest, null);
                 return;
@@ -461,26 +494,20 @@ namespace MarketDataServer
             return body.Length > 9 ? Text.CString(body, ref offset) : basic;
         }
 
-        /// <summary>Sends a new quote of the symbol if this subconnection subscribed to it (a key-1 tick in a packet of type 1).</summary>
-        public void SendQuote(Symbol s)
-        {
-            lock (subscriptions)
-            {
-                if (!subscriptions.Contains(s.Ticker)) return;
-            }
-            try
-            {
-                channel.SendTicks(ExcelUpdater.UpdaterImpl.ServerConstants.PT_UPDATE, new[] { QuoteTick(s) });
-            }
-            catch (Exception e) when (e is IOException || e is ObjectDisposedException)
-            {
-            }
-        }
-
-        /// <summary>A quote tick (key 1) whose count byte is its number of fields: the symbol, last (116), bid (98), ask (97).</summary>
+        /// <summary>
+        /// A quote tick (key 1) whose count byte is its number of fields: the symbol, the last trade
+        /// (116: price, size, center), bid (98), ask (97), the day's volume (118) and the previous
+        /// close (121).
+        /// </summary>
         internal static byte[] QuoteTick(Symbol s)
         {
-            var fields = new[] { SymbolField(s), PriceField(116, s.Last, s.Center), PriceField(98, s.Bid, s.Center), PriceField(97, s.Ask, s.Center) };
+            Trade last = s.Trades.Count > 0 ? s.Trades[s.Trades.Count - 1] : new Trade { Price = s.Last };
+            var fields = new[]
+            {
+                SymbolField(s), Field(116, 1, new Writer().Int(last.Price).Int(last.Size).Byte((byte)s.Center).ToArray()),
+                PriceField(98, s.Bid, s.Center), PriceField(97, s.Ask, s.Center),
+                Field(118, 2, new Writer().Int((int)s.Volume).ToArray()), Field(121, 1, new Writer().Int(s.PClose).ToArray()),
+            };
             return Channel.Tick(1, fields.Length, fields.SelectMany(f => f).ToArray());
         }
 
