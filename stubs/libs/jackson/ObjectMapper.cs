@@ -1,5 +1,5 @@
 // Stand-in for Jackson's com.fasterxml.jackson.databind.ObjectMapper, written from this project's callers.
-// Beans are written from their public getters (getX/isX, minus [JsonIgnore]) and read through public setters (setX) or public fields;
+// Beans are written from their public getters (getX/isX, minus [JsonIgnore]) and read through public setters (setX), public fields, or the field of a getter without setter;
 // a type marked [JsonDeserialize(using = D)] is read by D. An unknown property fails the read, as by Jackson's default.
 namespace com.fasterxml.jackson.databind
 {
@@ -109,6 +109,15 @@ namespace com.fasterxml.jackson.databind
                 }
                 var field = t.GetField(f.Key, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
                 if (field != null && !field.IsDefined(typeof(global::com.fasterxml.jackson.annotation.JsonIgnoreAttribute), true))
+                {
+                    field.SetValue(bean, Read(f.Value, field.FieldType));
+                    continue;
+                }
+                // A property with a public getter and no setter is set through its field, as Jackson infers mutators.
+                string cap = setter.Substring(3);
+                for (var c = t; c != null && (t.GetMethod("get" + cap, System.Type.EmptyTypes) != null || t.GetMethod("is" + cap, System.Type.EmptyTypes) != null); c = c.BaseType)
+                    if ((field = c.GetField(f.Key, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly)) != null) break;
+                if (field != null)
                 {
                     field.SetValue(bean, Read(f.Value, field.FieldType));
                     continue;

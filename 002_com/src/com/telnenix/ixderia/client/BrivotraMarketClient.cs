@@ -33,6 +33,7 @@ namespace com.telnenix.ixderia.client
 		private Socket socket;
 		private PrintWriter @out;
 		private BufferedReader @in;
+		private ObjectMapper objectMapper;
 		
 		public static BrivotraMarketClient getInstance()
 		{
