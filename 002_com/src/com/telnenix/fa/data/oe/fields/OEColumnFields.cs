@@ -1109,8 +1109,8 @@ namespace com.telnenix.fa.data.oe.fields
 			miscFee = new OELogViewItem(miscFeeIDs, "Misc Fee", doubleRenderer, AlignmentHint.DECIMAL);
 			awayTransFee = new OELogViewItem(awayTransFeeIDs, "Away Trans Fee", doubleRenderer, AlignmentHint.DECIMAL);
 			username = new OELogViewItem(OEMessageInfo.szOE_USER_NAME, "User", stringRenderer, AlignmentHint.LEFT);
-			orderType = new OELogViewItem(OEMessageInfo.dOE_ORDER_TYPE, OEMessageInfo.iOE_OTYPE, "Type", stringRenderer);
-			destination = new OELogViewItem(OEMessageInfo.szOE_DESTPLUS, new int[] { OEMessageInfo.szOE_DESTPLUS, OEMessageInfo.szOE_DEST }, OrderEntryStrings.afyo, stringRenderer, AlignmentHint.LEFT);
+			orderType = new OELogViewItem(OEMessageInfo.iOE_OTYPE, "Type", stringRenderer, AlignmentHint.LEFT);
+			destination = new OELogViewItem(OEMessageInfo.szOE_DEST, new int[] { OEMessageInfo.szOE_DESTPLUS, OEMessageInfo.szOE_DEST }, OrderEntryStrings.afyo, stringRenderer, AlignmentHint.LEFT);
 			orderId = new OELogViewItem(orderIDs, "Order ID", stringRenderer, AlignmentHint.LEFT);
 			accountType = new OELogViewItem(OEMessageInfo.iOE_ATYPE, OrderEntryStrings.afzx, stringRenderer, AlignmentHint.LEFT);
 			userData = new OELogViewItem(OEMessageInfo.szOE_USER_DATA, "Ref ID", stringRenderer, AlignmentHint.LEFT);
