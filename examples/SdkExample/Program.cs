@@ -66,7 +66,7 @@ namespace SdkExample
             }
         }
 
-        /// <summary>Prints the symbol's first quote and then each trade, bid or ask change.</summary>
+        /// <summary>Prints the symbol's first quote and then each trade, bid, ask or previous-close change.</summary>
         private sealed class QuotePrinter : SymbolRecordListener
         {
             private readonly int wanted;
@@ -79,7 +79,8 @@ namespace SdkExample
                 Done = new CountdownEvent(wanted);
             }
 
-            public long getSupportedEventTypeMask() => SymbolRecordEvent.ALL_CHANGES;
+            public long getSupportedEventTypeMask() =>
+                SymbolRecordEvent.SYMBOL_COMPLETE | SymbolRecordEvent.TRADE_CHANGES | SymbolRecordEvent.BID_CHANGES | SymbolRecordEvent.ASK_CHANGES | SymbolRecordEvent.PCLOSE_CHANGES;
 
             public void handleEvent(SymbologyInfo symbol, SymbolRecordEvent e)
             {
@@ -91,13 +92,13 @@ namespace SdkExample
                     while (Done.CurrentCount > 0) Done.Signal();
                     return;
                 }
-                string what = e.isEventType(SymbolRecordEvent.SYMBOL_COMPLETE) ? "quote" : e is SymbolTradeBidAskChangedEvent t ? ChangeName(t) : "change " + e.getEventType();
+                string what = e.isEventType(SymbolRecordEvent.SYMBOL_COMPLETE) ? "quote" : e is SymbolTradeBidAskChangedEvent t ? ChangeName(t) : "previous close " + r.getPCloseString();
                 Console.WriteLine("{0} {1}: last {2} bid {3} ask {4}", r.getSymbolDisplayString(), what, r.getLastString(), r.getBidString(), r.getAskString());
                 if (Interlocked.Increment(ref Count) <= wanted) Done.Signal();
             }
 
             private static string ChangeName(SymbolTradeBidAskChangedEvent e) =>
-                e.isEventType(SymbolRecordEvent.TRADE_CHANGES) ? "trade " + e.getTradeBidAskInfo().getPriceString()
+                e.isEventType(SymbolRecordEvent.TRADE_CHANGES) ? "trade " + e.getTradeBidAskInfo().getSize() + " at " + e.getTradeBidAskInfo().getPriceString()
                 : e.isEventType(SymbolRecordEvent.BID_CHANGES) ? "bid" : "ask";
         }
     }

@@ -1,8 +1,8 @@
 // Stand-in for the market-data server: the feeds beside the quotes (depth of book, block prints, market scans,
 // tick history) and the user rights, written from the client in 002_com (MMRequester and MMReader for 24/2233 and
 // the key-25 depth ticks; BlockPrintRequester and BlockPrintReader for 79/8000 and the key-48 block ticks;
-// FilterRequester and NFilterReader for 11/1208, 19/2003 and the key-23 scan ticks; HistoryRequest and
-// HistoryReader for 15/1614; UserRightsCheck for 10/968, 10/965 and 10/2260).
+// FilterRequester and NFilterReader for 11/1208, 19/2003 and the key-23 scan ticks; HistoryTickRangeRequest and
+// HistoryReader for 15/1703; UserRightsCheck for 10/968, 10/965 and 10/2260).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -129,14 +129,15 @@ namespace MarketDataServer
         // ---- tick history ----
 
         /// <summary>
-        /// 15/1614: 16 bytes, the start (seconds since 1940), the ticks wanted, days, bar size, the
-        /// most bars, the field id and the symbol's TSymInfo. The reply is the symbol's trades since
-        /// the start (at most the ticks wanted, the latest), newest first, in records of 23 bytes:
-        /// the trade field (105), time (seconds since 1940), size, price, center.
+        /// 15/1703 (a tick range): 16 bytes, the start and the end (seconds since 1970, as
+        /// HistoryCollectionImpl passes them), three ints, the field id and the symbol's TSymInfo. The
+        /// reply is the symbol's trades within the range, newest first, in records of 23 bytes: the
+        /// trade field (105), time (seconds since 1940, as HistoryReader reads them: unsigned, past
+        /// 2^31 since 2008), size, price, center.
         /// </summary>
         private void TickHistory(Request r)
         {
-            int start = BitConverter.ToInt32(r.Body, 16) - Seconds1940To1970, wanted = BitConverter.ToInt32(r.Body, 20);
+            int start = BitConverter.ToInt32(r.Body, 16), end = BitConverter.ToInt32(r.Body, 20);
             string ticker = RequestedTicker(r.Body.Skip(38).ToArray());
             var w = new Writer();
             Symbol s = null;
@@ -144,15 +145,15 @@ namespace MarketDataServer
             {
                 if (ticker != null && data.Symbols.TryGetValue(ticker, out s))
                 {
-                    foreach (Trade t in s.Trades.Where(t => t.Time >= start).Reverse().Take(wanted > 0 ? wanted : int.MaxValue))
-                        w.Short(105).Int(t.Time + Seconds1940To1970).Long(t.Size).Long(t.Price).Byte((byte)s.Center);
+                    foreach (Trade t in s.Trades.Where(t => t.Time >= start && t.Time <= end).Reverse())
+                        w.Short(105).Int((int)(uint)(t.Time + Seconds1940To1970)).Long(t.Size).Long(t.Price).Byte((byte)s.Center);
                 }
             }
             Log(string.Format("history of {0}: {1}", ticker, s == null ? "not found" : w.Length / 23 + " trades"));
             channel.Reply(r, s == null ? SymbolNotFound : 0, w.ToArray());
         }
 
-        private const int Seconds1940To1970 = 946771200;
+        private const long Seconds1940To1970 = 946771200;
 
         // ---- depth of book ----
 

@@ -122,12 +122,11 @@ namespace MarketDataServer
                     Last = Int(e, "last"), Bid = Int(e, "bid"), Ask = Int(e, "ask"), Step = Math.Max(1, Int(e, "step")),
                     PClose = Int(e, "pclose"), Lot = Math.Max(1, Int(e, "lot")), Block = Int(e, "block"),
                 };
-                int now = (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
-                foreach (XElement t in e.Elements("trade").OrderByDescending(t => Int(t, "ago")))
-                {
-                    s.Trades.Add(new Trade { Time = now - Int(t, "ago"), Price = Int(t, "price"), Size = Int(t, "size") });
-                    s.Volume += Int(t, "size");
-                }
+                foreach (XElement t in e.Elements("trade"))
+                    s.Trades.Add(new Trade { Time = TradeTime(t), Price = Int(t, "price"), Size = Int(t, "size") });
+                s.Trades.Sort((a, b) => a.Time.CompareTo(b.Time));
+                int today = (int)new DateTimeOffset(DateTime.Today).ToUnixTimeSeconds();
+                s.Volume = s.Trades.Where(t => t.Time >= today).Sum(t => (long)t.Size);
                 foreach (XElement d in e.Elements("depth"))
                     s.Depth.Add(new DepthLevel { Maker = Str(d, "maker"), Feed = Int(d, "feed"), Sell = Str(d, "side") == "ask", Steps = Int(d, "steps"), Size = Int(d, "size"), Orders = Math.Max(1, Int(d, "orders")) });
                 data.Symbols[s.Ticker] = s;
@@ -174,6 +173,14 @@ namespace MarketDataServer
             foreach (XElement e in root.Elements("setting"))
                 data.Settings[SettingKey(Str(e, "domain"), Str(e, "user"), Int(e, "type"), Str(e, "name"))] = Packed(Text.Bytes(e.Value.Trim()));
             return data;
+        }
+
+        /// <summary>A trade's time: at its time of day (local) a number of days back, or a number of seconds before now.</summary>
+        private static int TradeTime(XElement t)
+        {
+            if (t.Attribute("time") == null) return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds() - Int(t, "ago");
+            DateTime at = DateTime.Today.AddDays(-Int(t, "day")) + TimeSpan.Parse(Str(t, "time"));
+            return (int)new DateTimeOffset(at).ToUnixTimeSeconds();
         }
 
         /// <summary>A setting's body as the client keeps it (SettingsData.unZipData): its length, then its zlib stream.</summary>

@@ -252,7 +252,7 @@ namespace MarketDataServer
                 case 19 * 100000 + 2001:
                     SubscribeFilter(r);
                     return;
-                case 15 * 100000 + 1614:
+                case 15 * 100000 + 1703:
                     TickHistory(r);
                     return;
                 case 24 * 100000 + 2233:
@@ -440,13 +440,15 @@ namespace MarketDataServer
         // ---- symbols ----
 
         /// <summary>
-        /// 37/2242 (the symbol string): 947 begins; 948 records hold one field each (id, size,
-        /// type, data): 19 the symbol, 136 the company name, 258 the currency; 949 ends.
+        /// 37/2242 (the symbol string, plain or in SymbologyInfo's form "idType|symbol|type|exchange|center||"):
+        /// 947 begins; 948 records hold one field each (id, size, type, data): 19 the symbol, 136 the
+        /// company name, 258 the currency; 949 ends.
         /// </summary>
         private void Resolve(Request r)
         {
             int offset = 0;
             string text = Text.CString(r.Body, ref offset).Trim();
+            if (text.Contains("|")) text = text.Split('|')[1].Trim();
             Symbol s;
             byte[] reply = null;
             lock (data.Lock)

@@ -27,7 +27,7 @@ namespace com.telnenix.fa.data
 		public abstract double getDoubleValue();
 
 		/// <summary>The value as shown.</summary>
-		public abstract string toString();
+		public abstract override string toString();
 
 		/// <summary>The same text whatever the user context.</summary>
 		public override string toString(com.telnenix.util.UserContext uc)

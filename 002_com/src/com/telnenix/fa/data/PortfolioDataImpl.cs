@@ -268,6 +268,18 @@ namespace com.telnenix.fa.data
 			{
 				symbolData.notifySymbolChangedListeners(new NSymbolChangedEvent(0, NSymbolChangedEvent.SYMBOL_COMPLETE, symbolData));
 			}
+			else if (symbolData.isRequestComplete())
+			{
+				// Listeners joining a symbol that is already complete (depth, history and the
+				// symbol service's own on a symbol already subscribed) hear at once that it is.
+				for (int i = 0; i < listeners.Length; i++)
+				{
+					if (listeners[i] != null)
+					{
+						listeners[i].symbolChanged(symbologyInfo, new NSymbolChangedEvent(symbolData.getErrorCode(), NSymbolChangedEvent.SYMBOL_COMPLETE, symbolData));
+					}
+				}
+			}
 			return symbolData;
 		}
 

@@ -92,7 +92,7 @@ namespace com.telnenix.fa.data {
             }
             PriceAD barPrice = new PriceAD(barData.getBarCollection().getSymbolData(), priceId);
             double closePrice = barData.getClose();
-            barPrice.setValue(closePrice);
+            barPrice.setValue(java.lang.Double.valueOf(closePrice));
             LongAD barSize = new LongAD(barData.getBarCollection().getSymbolData(), sizeId);
             // Volume passes through int before long, so volumes beyond the int range do not
             // survive intact.

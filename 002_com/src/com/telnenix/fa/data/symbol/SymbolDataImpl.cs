@@ -1686,7 +1686,7 @@ namespace com.telnenix.fa.data.symbol
 					}
 				}
 			}
-			if ((TradeAD) getAttribute(202) != null)
+			if (getAttribute(202) != null)
 			{
 				timeAD = (TimeAD) getAttribute(19223);
 				if (timeAD != null)
