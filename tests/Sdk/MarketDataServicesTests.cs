@@ -131,6 +131,17 @@ namespace Security.Tests.Sdk
         }
 
         [Fact]
+        public void SecuritySettingsOfAUserOfAnotherCompanyAreRefused()
+        {
+            var responses = new BlockingCollection<SDKSecuritySettingsEvent>();
+            Factory.getSettingsService().requestSecuritySettings("carol", "OTHERCO", new SettingsListener(responses));
+
+            SDKSecuritySettingsEvent response = responses.Wait();
+            Assert.Equal(8210, response.getStatus());
+            Assert.Null(response.getRecord());
+        }
+
+        [Fact]
         public void UserRightsListTheExchangesAUserIsEntitledTo()
         {
             var responses = new BlockingCollection<SDKUserRightsEvent>();
