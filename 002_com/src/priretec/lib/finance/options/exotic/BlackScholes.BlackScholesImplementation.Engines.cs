@@ -21,7 +21,7 @@ namespace priretec.lib.finance.options.exotic
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[Throws(new string[] { "priretec.lib.finance.options.exotic.EvaluationException" })]
-			public double vanillaPDE(BlackScholesConstants optionType, double currentTime, double maturity, double spot, double strike, bool isAmerican, double interestRate, double volatility, BlackScholesConstants exoticType, int noOfDays, int noOfPaths, double precision, double pdePrecision)
+			public double vanillaPDE(BlackScholesConstants optionType, double currentTime, double maturity, double spot, double strike, bool isAmerican, double interestRate, double volatility, BlackScholesConstants algorithmType, int timeSteps, int stockPriceSteps, double maxStockPrice, double tolerance)
 			{
 				int callPut = object.ReferenceEquals(optionType, BlackScholesConstants.CallKind) ? 0 : 1;
 				int exerciseType = isAmerican ? 1 : 0;
@@ -29,9 +29,9 @@ namespace priretec.lib.finance.options.exotic
 				try
 				{
 					BlackScholes.BlackScholesImplementation.SimplePayoff simplePayoff = new BlackScholes.BlackScholesImplementation.SimplePayoff(this, callPut, 0, strike);
-					BlackScholes.BlackScholesImplementation.SimpleBoundaries simpleBoundaries = new BlackScholes.BlackScholesImplementation.SimpleBoundaries(this, exerciseType, callPut, 0, strike, precision, interestRate, 0.0);
+					BlackScholes.BlackScholesImplementation.SimpleBoundaries simpleBoundaries = new BlackScholes.BlackScholesImplementation.SimpleBoundaries(this, exerciseType, callPut, 0, strike, maxStockPrice, interestRate, 0.0);
 					BlackScholes.BlackScholesImplementation.FiniteDifference finiteDifference = new BlackScholes.BlackScholesImplementation.FiniteDifference(this, simplePayoff, simpleBoundaries);
-					price = finiteDifference.finiteDifferencing(exoticType.value(), exerciseType, maturity - currentTime, spot, 0.0, interestRate, volatility, precision, noOfDays, noOfPaths, pdePrecision);
+					price = finiteDifference.finiteDifferencing(algorithmType.value(), exerciseType, maturity - currentTime, spot, 0.0, interestRate, volatility, maxStockPrice, timeSteps, stockPriceSteps, tolerance);
 				}
 				catch (global::System.Exception ex)
 				{

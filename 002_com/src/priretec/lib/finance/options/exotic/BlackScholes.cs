@@ -73,28 +73,28 @@ namespace priretec.lib.finance.options.exotic
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.Throws(new string[] { "priretec.lib.finance.options.exotic.EvaluationException" })]
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 157, 96, 67, 104, 132, 130, 99, 132, 130, 105, 132, 130, 105, 133, 131, 138, 149, 142, 104, 108, 255, 50, 69, 98, 180 })]
-            public double asianPDE(BlackScholesConstants optionType, double currentTime, double maturity, double spot, double strike, bool isReversePayoff, BlackScholesConstants optionDirection, BlackScholesConstants optionPayTime, double daysToPayment, double interestRate, double volatility, BlackScholesConstants exoticType, int noOfDays, int noOfPaths, double precision, int assetsPerAverage, double pdePrecision, double spaceStepsScalingFactor)
+            public double asianPDE(BlackScholesConstants optionType, double currentTime, double maturity, double spot, double strike, bool isAmerican, BlackScholesConstants strikeRate, BlackScholesConstants arithmGeom, double updatingInterval, double interestRate, double volatility, BlackScholesConstants algorithmType, int timeSteps, int stockPriceSteps, double maxStockPrice, int averageSteps, double maxAverage, double tolerance)
             {
-                bool flag = isReversePayoff;
+                bool flag = isAmerican;
                 // Integer codes expected by the solver: a call maps to 0 and every other option
                 // type to 1, so anything that is not CallKind is treated as a put.
                 int num1 = object.ReferenceEquals(optionType, BlackScholesConstants.CallKind) ? 0 : 1;
                 int num2 = flag ? 1 : 0;
                 // Flag passed to the boundaries: 1 only when the direction is RateKind, otherwise
                 // 0.
-                int num3 = object.ReferenceEquals(optionDirection, BlackScholesConstants.RateKind) ? 1 : 0;
+                int num3 = object.ReferenceEquals(strikeRate, BlackScholesConstants.RateKind) ? 1 : 0;
                 // The averaging code sent to the solver is 2 for ArithmeticKind and 3 for any
-                // other pay-time constant.
-                int num4 = object.ReferenceEquals(optionPayTime, BlackScholesConstants.ArithmeticKind) ? 2 : 3;
+                // other constant.
+                int num4 = object.ReferenceEquals(arithmGeom, BlackScholesConstants.ArithmeticKind) ? 2 : 3;
                 double num5;
                 try
                 {
-                    // Converts the payment delay into a count of time-grid steps: delay times
-                    // steps per unit time, where steps per unit time is noOfDays over the
+                    // Converts the updating interval into a count of time-grid steps: interval times
+                    // steps per unit time, where steps per unit time is timeSteps over the
                     // remaining life. For example 0.01 × 250 / 1.0 = 2.5, which
                     // java.lang.Math.round takes up to 3. If maturity equals currentTime the
                     // quotient is not finite, and a NaN rounds to 0.
-                    int num6 = (int)global::java.lang.Math.round(daysToPayment * noOfDays / (maturity - currentTime));
+                    int num6 = (int)global::java.lang.Math.round(updatingInterval * timeSteps / (maturity - currentTime));
                     // The boundary objects and the solver are rebuilt on every call, so no grid
                     // state carries over between prices or between the bumps of a greek.
                     OptionPayoff2 pathBoundaries = new OptionPayoff2(this, num1, 0, num3, strike);
@@ -102,8 +102,8 @@ namespace priretec.lib.finance.options.exotic
                     BlackScholes.BlackScholesImplementation.FiniteDifference finiteDifference = new BlackScholes.BlackScholesImplementation.FiniteDifference(this, pathBoundaries, sdBoundaries);
                     // The solver receives the remaining life (maturity − currentTime), not the
                     // absolute dates. Shifting both times equally leaves the price unchanged,
-                    // apart from its effect on the payment-step count above.
-                    num5 = finiteDifference.finiteDifferencingStronglyPathDependent(exoticType.value(), num2, num4, maturity - currentTime, spot, 0.0, interestRate, volatility, precision, pdePrecision, noOfDays, noOfPaths, assetsPerAverage, spaceStepsScalingFactor, num6);
+                    // apart from its effect on the updating-step count above.
+                    num5 = finiteDifference.finiteDifferencingStronglyPathDependent(algorithmType.value(), num2, num4, maturity - currentTime, spot, 0.0, interestRate, volatility, maxStockPrice, maxAverage, timeSteps, stockPriceSteps, averageSteps, tolerance, num6);
                 }
                 catch (global::System.Exception ex)
                 {
@@ -212,25 +212,25 @@ namespace priretec.lib.finance.options.exotic
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.Throws(new string[] { "priretec.lib.finance.options.exotic.EvaluationException" })]
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 157, 27, 131, 104, 132, 130, 99, 132, 130, 105, 132, 130, 105, 133, 131, 138, 149, 142, 104, 108, 255, 50, 69, 98, 148 })]
-            public double lookbackPDE(BlackScholesConstants optionType, double currentTime, double maturity, double spot, double strike, bool isReversePayoff, BlackScholesConstants optionDirection, BlackScholesConstants optionPayTime, double daysToPayment, double interestRate, double volatility, BlackScholesConstants exoticType, int noOfDays, int noOfPaths, double precision, int assetsPerAverage, double pdePrecision, double spaceStepsScalingFactor)
+            public double lookbackPDE(BlackScholesConstants optionType, double currentTime, double maturity, double spot, double strike, bool isAmerican, BlackScholesConstants strikeRate, BlackScholesConstants minMax, double updatingInterval, double interestRate, double volatility, BlackScholesConstants algorithmType, int timeSteps, int stockPriceSteps, double maxStockPrice, int extremumSteps, double maxExtremum, double tolerance)
             {
-                bool flag = isReversePayoff;
+                bool flag = isAmerican;
                 int num1 = object.ReferenceEquals(optionType, BlackScholesConstants.CallKind) ? 0 : 1;
                 int num2 = flag ? 1 : 0;
-                int num3 = object.ReferenceEquals(optionDirection, BlackScholesConstants.RateKind) ? 1 : 0;
+                int num3 = object.ReferenceEquals(strikeRate, BlackScholesConstants.RateKind) ? 1 : 0;
                 // The lookback extremum code is 5 for MinKind and 4 for anything else.
-                int num4 = object.ReferenceEquals(optionPayTime, BlackScholesConstants.MinKind) ? 5 : 4;
+                int num4 = object.ReferenceEquals(minMax, BlackScholesConstants.MinKind) ? 5 : 4;
                 double num5;
                 try
                 {
-                    // Same conversion as in asianPDE: payment delay × noOfDays / remaining life,
-                    // rounded half up to whole grid steps. With 0.02 × 100 / 0.5 = 4 the payment
-                    // falls four steps after expiry.
-                    int num6 = (int)global::java.lang.Math.round(daysToPayment * noOfDays / (maturity - currentTime));
+                    // Same conversion as in asianPDE: updating interval × timeSteps / remaining
+                    // life, rounded half up to whole grid steps. With 0.02 × 100 / 0.5 = 4 the
+                    // extremum is updated every four steps.
+                    int num6 = (int)global::java.lang.Math.round(updatingInterval * timeSteps / (maturity - currentTime));
                     OptionPayoff2 pathBoundaries = new OptionPayoff2(this, num1, 0, num3, strike);
                     BlackScholesBoundaries sdBoundaries = new BlackScholesBoundaries(this);
                     BlackScholes.BlackScholesImplementation.FiniteDifference finiteDifference = new BlackScholes.BlackScholesImplementation.FiniteDifference(this, pathBoundaries, sdBoundaries);
-                    num5 = finiteDifference.finiteDifferencingStronglyPathDependent(exoticType.value(), num2, num4, maturity - currentTime, spot, 0.0, interestRate, volatility, precision, pdePrecision, noOfDays, noOfPaths, assetsPerAverage, spaceStepsScalingFactor, num6);
+                    num5 = finiteDifference.finiteDifferencingStronglyPathDependent(algorithmType.value(), num2, num4, maturity - currentTime, spot, 0.0, interestRate, volatility, maxStockPrice, maxExtremum, timeSteps, stockPriceSteps, extremumSteps, tolerance, num6);
                 }
                 catch (global::System.Exception ex)
                 {
@@ -326,22 +326,22 @@ namespace priretec.lib.finance.options.exotic
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.Throws(new string[] { "priretec.lib.finance.options.exotic.EvaluationException" })]
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 156, 215, 131, 104, 132, 130, 99, 132, 130, 138, 143, 217, 107, 191, 41, 98, 180 })]
-            public double binaryPDE(BlackScholesConstants optionType, double currentTime, double maturity, double spot, double strike, double payoffAmount, bool isReversePayoff, double interestRate, double volatility, BlackScholesConstants exoticType, int noOfDays, int noOfPaths, double precision, double pdePrecision)
+            public double binaryPDE(BlackScholesConstants optionType, double currentTime, double maturity, double spot, double strike, double payoffAmount, bool isAmerican, double interestRate, double volatility, BlackScholesConstants algorithmType, int timeSteps, int stockPriceSteps, double maxStockPrice, double tolerance)
             {
-                bool flag = isReversePayoff;
+                bool flag = isAmerican;
                 int num1 = object.ReferenceEquals(optionType, BlackScholesConstants.CallKind) ? 0 : 1;
                 int num2 = flag ? 1 : 0;
                 double num3;
                 try
                 {
                     // The binary boundaries carry the fixed payoffAmount paid at strike. The
-                    // simple boundaries use the precision and rate for the far-field condition.
+                    // simple boundaries use the maximum stock price and rate for the far-field condition.
                     OptionPayoff binaryBoundaries = new OptionPayoff(this, num1, 0, strike, payoffAmount);
-                    BlackScholes.BlackScholesImplementation.SimpleBoundaries simpleBoundaries = new BlackScholes.BlackScholesImplementation.SimpleBoundaries(this, num2, num1, 0, strike, precision, interestRate, 0.0);
+                    BlackScholes.BlackScholesImplementation.SimpleBoundaries simpleBoundaries = new BlackScholes.BlackScholesImplementation.SimpleBoundaries(this, num2, num1, 0, strike, maxStockPrice, interestRate, 0.0);
                     BlackScholes.BlackScholesImplementation.FiniteDifference finiteDifference = new BlackScholes.BlackScholesImplementation.FiniteDifference(this, binaryBoundaries, simpleBoundaries);
-                    // The non-path-dependent solver is used here, so no averaging code or payment
+                    // The non-path-dependent solver is used here, so no averaging code or updating
                     // step count is passed.
-                    num3 = finiteDifference.finiteDifferencing(exoticType.value(), num2, maturity - currentTime, spot, 0.0, interestRate, volatility, precision, noOfDays, noOfPaths, pdePrecision);
+                    num3 = finiteDifference.finiteDifferencing(algorithmType.value(), num2, maturity - currentTime, spot, 0.0, interestRate, volatility, maxStockPrice, timeSteps, stockPriceSteps, tolerance);
                 }
                 catch (global::System.Exception ex)
                 {

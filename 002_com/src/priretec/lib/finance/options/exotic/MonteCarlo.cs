@@ -126,7 +126,7 @@ namespace priretec.lib.finance.options.exotic {
                 // Central difference around the spot. The two prices come from separate runs with
                 // independent random draws, so the result carries sampling noise that grows as dU
                 // shrinks.
-                return (price1 - price2) / (2 * dU);
+                return (price2 - price1) / (2 * dU);
             }
             
             public double singleMonteCarloVega(int type, int sp_dependent, double timeToExpiration, double underlying, double dividendYield, double interestRate, double volatility, double dv, int randomwalks) {
@@ -134,7 +134,7 @@ namespace priretec.lib.finance.options.exotic {
                 double price2 = this.singleMonteCarlo(type, sp_dependent, timeToExpiration, underlying, dividendYield, interestRate, (volatility + dv), randomwalks);
                 // Central difference in volatility. volatility - dv must stay meaningful, so dv
                 // must be smaller than volatility.
-                return (price1 - price2) / (2 * dv);
+                return (price2 - price1) / (2 * dv);
             }
             
             public double singleMonteCarloWithErrorControl(int type, int sp_dependent, double timeToExpiration, double underlying, double dividendYield, double interestRate, double volatility, int randomwalks, double tolerance, double cutOffLevel) {
@@ -202,7 +202,7 @@ namespace priretec.lib.finance.options.exotic {
                 else {
                     throw new ExoticOptionsException("Invalid strong path dependency type");
                 }
-                return this.monteCarloOriginal(spd, numOfVariables, underlying, volatilities, correlation, interestRate, numRandomwalks, timeToExpiration, type, dividends, error_control, tolerance, cutOffLevel);
+                return this.monteCarloOriginal(spd, numOfVariables, underlying, volatilities, correlation, interestRate, type, timeToExpiration, numRandomwalks, dividends, error_control, cutOffLevel, tolerance);
             }
             
             /// <summary>

@@ -22,7 +22,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			SymbolAttributeData? sad = Calculators.sadValue(3901, calculatorProvider.getSymbolData());
 			// No symbol attribute data gives 0, not null, so such a symbol still contributes 0 to
 			// a sum.
-			long? expectedVolume = sad == null ? 0L : (long?)sad.getValue();
+			long? expectedVolume = sad == null ? 0L : ((java.lang.Number)sad.getValue())?.longValue();
 			// long.MinValue marks an absent value and turns into a null result.
 			if (long.MinValue != expectedVolume)
 			{

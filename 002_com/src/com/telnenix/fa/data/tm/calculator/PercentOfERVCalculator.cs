@@ -118,7 +118,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			SymbolAttributeData sad = Calculators.sadValue(12040, sd);
 			if (sad != null)
 			{
-				return (long ) sad.getValue();
+				return ((java.lang.Number)sad.getValue()).longValue();
 			}
 			return 0L;
 		}
@@ -134,7 +134,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			SymbolAttributeData sad = Calculators.sadValue(3856, sd);
 			if (sad != null)
 			{
-				double result = (double) sad.getValue();
+				double result = ((java.lang.Double)sad.getValue()).doubleValue();
 				// A NaN factor is treated as 0 so the expected volume collapses to 0 rather than
 				// propagating NaN.
 				return double.IsNaN(result) ? 0.0 : result;
@@ -153,7 +153,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			SymbolAttributeData sad = Calculators.sadValue(118, sd);
 			if (sad != null)
 			{
-				return (long ) sad.getValue();
+				return ((java.lang.Number)sad.getValue()).longValue();
 			}
 			return 0L;
 		}

@@ -1,0 +1,57 @@
+using com.telnenix.fa.data;
+using com.telnenix.fa.data.oe;
+using com.telnenix.fa.data.symbol;
+using com.telnenix.fa.data.tm.calculator;
+using com.telnenix.fa.data.tm.calculator.provider;
+using com.telnenix.fa.data.tm.field;
+using Xunit;
+using Domain = com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain;
+
+namespace Security.Tests.Library
+{
+    /// <summary>
+    /// The trade manager's blotter calculators on a target and an order of a symbol whose
+    /// volumes are known: expected volume, percent of expected remaining volume.
+    /// </summary>
+    public sealed class BlotterCalculatorTests
+    {
+        // A blotter row as the trade manager hands it to a calculator.
+        private sealed class Row : CalculatorProvider
+        {
+            private readonly Domain domain; private readonly OrderMessage message; private readonly SymbolData symbol;
+            internal Row(Domain domain, OrderMessage message, SymbolData symbol) { this.domain = domain; this.message = message; this.symbol = symbol; }
+            public OrderMessage getOrderMessage() => message;
+            public SymbolData getSymbolData() => symbol;
+            public Domain getDomain() => domain;
+            public java.lang.Iterable getSymbolKeys(AbstractCalculatorProvider.SymbolDomain d) => new java.util.ArrayList();
+        }
+
+        private static LongAD Long(int id, long value) { var ad = new LongAD(id); ad.setValue(value); return ad; }
+
+        [Fact]
+        public void ExpectedVolumeAndPercentOfErvFollowTheRowsData()
+        {
+            SymbolData symbol = SymbolDataFactory.newInstance();
+            symbol.putAttribute(Long(12040, 5000));   // 60-day average volume
+            symbol.putAttribute(3856, 0.2, 0);        // weighted 20% factor: expected 1000 today
+            symbol.putAttribute(Long(118, 800));      // traded so far
+            symbol.putAttribute(Long(3901, 123456));  // expected volume
+            var fid = new CBFieldID(1, "test");
+
+            var target = new OEMessage();
+            target.setLong(36872, 100);               // target leaves
+            var order = new OEMessage();
+            order.replaceField(new OEFieldAction(1));
+            order.setLong(37, 100);                   // order leaves
+
+            Assert.Equal(123456L, new CBEntryExpectedVolumeCalculator().calculateComponentValue(fid, new Row(Domain.TARGET, target, symbol)).getLong());
+            // 100 leaves of the 1000 - 800 + 100 still to trade.
+            Assert.Equal(1 / 3.0, PercentOfERVCalculator.percentOfErv(new Row(Domain.TARGET, target, symbol)), 9);
+            Assert.Equal(1 / 3.0, PercentOfERVCalculator.percentOfErv(new Row(Domain.ORDER, order, symbol)), 9);
+            order.replaceField(new OEFieldAction(6));  // a cancel has no leaves
+            Assert.Equal(0.0, PercentOfERVCalculator.percentOfErv(new Row(Domain.ORDER, order, symbol)), 9);
+            symbol.putAttribute(Long(118, 1250));     // traded beyond expectation and leaves
+            Assert.Equal(0.0, PercentOfERVCalculator.percentOfErv(new Row(Domain.TARGET, target, symbol)), 9);
+        }
+    }
+}

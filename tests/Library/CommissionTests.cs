@@ -1,0 +1,64 @@
+using com.telnenix.allocationBunching.data.commission;
+using com.telnenix.fa.data.oe;
+using Xunit;
+
+namespace Security.Tests.Library
+{
+    /// <summary>
+    /// Commission schedules: an account's stock, option and futures commissions read from its
+    /// order-entry message, and schedule rules with price and quantity constraints kept in and
+    /// read back from settings; each fee worked out by hand.
+    /// </summary>
+    public sealed class CommissionTests
+    {
+        [Fact]
+        public void AccountCommissionsAndScheduleRulesChargeTheFeesTheyDescribe()
+        {
+            var account = new OEMessage();
+            account.setLong(60, 4711);
+            account.setString(24, "Fund A");
+            account.setBoolean(163, true); account.setDouble(183, 2.0);   // stocks: 2 cents a share
+            account.setBoolean(334, true); account.setDouble(336, 1.5);   // plus 1.50 misc
+            account.setBoolean(547, true); account.setDouble(551, 5); account.setDouble(552, 50); // total between 5 and 50
+            account.setBoolean(558, true); account.setDouble(560, 7.25);  // options: flat 7.25
+            account.setBoolean(1060, true); account.setDouble(1062, 150); // futures: 1.50 a contract
+            var info = new ABCommissionInfo("node", account, true);
+
+            Assert.False(info.useCommissionSchedule());
+            ICommissionEvaluator stocks = info.getCommissionEvaluator("NYSE", "ARCA", SecurityType.STOCK, 500, 20.0);
+            Assert.Same(info.getStockCommissions(), stocks);
+            Assert.Equal(500 * 0.02 + 1.5, stocks.getTotalFee(500, 20.0), 9);
+            Assert.Equal(5.0, stocks.getTotalFee(100, 20.0), 9);   // 3.50 raised to the minimum
+            Assert.Equal(50.0, stocks.getTotalFee(5000, 20.0), 9); // 101.50 cut to the maximum
+            Assert.Equal(7.25, info.getCommissionEvaluator("CBOE", "ARCA", SecurityType.OPTION, 10, 3.0).getTotalFee(10, 3.0), 6);
+            Assert.Equal(15.0, info.getCommissionEvaluator("CME", "ARCA", SecurityType.FUTURE, 10, 4000).getTotalFee(10, 4000), 6);
+
+            // A schedule rule: 5 basis points on NYSE stock orders priced above 10 and up to 50,
+            // of at least 100 shares, with a total of at least 2.
+            var price = new Constraint("price");
+            price.addRelation(Relation.create(java.lang.Double.valueOf(10.0), LogicalOperator.GREATER_THAN));
+            price.addRelation(Relation.create(java.lang.Double.valueOf(50.0), LogicalOperator.LESS_THAN_OR_EQUAL));
+            var quantity = new Constraint("quantity");
+            quantity.addRelation(Relation.create(java.lang.Integer.valueOf(100), LogicalOperator.GREATER_THAN_OR_EQUAL));
+            var data = new CommissionData();
+            data.setUseBasisPointsFee(true); data.setBasisPointsFee(5);
+            data.setLimitTotalFees(true); data.setMinimumTotalFees(2); data.setMaximumTotalFees(1000);
+            var schedule = new CommissionSchedule("Tiered");
+            var rule = new CommissionRule("Default", null, data, quantity, price, SecurityType.STOCK);
+            rule.setExchange("NYSE");
+            schedule.addRule("NYSE", rule);
+
+            CommissionSchedule read = CommissionScheduleIO.getCommissionScheduleFromSettingsData("Tiered", CommissionScheduleIO.getSettingsDataFromCommissionSchedule(schedule));
+            Assert.Equal(1, read.getRulesForExchange("NYSE").size());
+            Assert.Equal(0, read.getRulesForExchange("CME").size());
+            var back = (CommissionRule)read.getRulesForExchange("NYSE").get(0);
+            Assert.True(back.getPriceConstraint().isSatisfied(java.lang.Double.valueOf(20.0)));
+            Assert.False(back.getPriceConstraint().isSatisfied(java.lang.Double.valueOf(10.0)));
+            Assert.False(back.getPriceConstraint().isSatisfied(java.lang.Double.valueOf(60.0)));
+            Assert.True(back.getQuantityConstraint().isSatisfied(java.lang.Integer.valueOf(100)));
+            Assert.False(back.getQuantityConstraint().isSatisfied(java.lang.Integer.valueOf(99)));
+            Assert.Equal(1000 * 0.0005 * 20.0, back.getTotalFee(1000, 20.0), 9); // 10.00
+            Assert.Equal(2.0, back.getTotalFee(100, 20.0), 9);                  // 1.00 raised to the minimum
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using priretec.lib.finance.options.exotic;
+using Xunit;
+using static Security.Tests.Library.OptionMathsTests;
+
+namespace Security.Tests.Library
+{
+    /// <summary>
+    /// The exotic-option engines against closed forms worked out here: the finite-difference
+    /// prices of the BlackScholes facade and the Monte Carlo engine.
+    /// </summary>
+    public sealed class ExoticEnginesTests
+    {
+        private const double S = 100, K = 100, R = 0.05, V = 0.2, T = 1;
+
+        [Fact]
+        public void FiniteDifferencePricesOfTheFacadeMatchTheClosedForms()
+        {
+            var bs = new BlackScholes();
+            var cn = BlackScholesConstants.CRANCK_NICHOLSON;
+            double d2 = (Math.Log(S / K) + (R - V * V / 2) * T) / (V * Math.Sqrt(T));
+            double call = Call(S, K, R, 0, V, T), put = call - S + K * Math.Exp(-R * T);
+            // 200 time steps, 200 price steps up to 200 (the spot on a node), tolerance 1e-8.
+            Assert.Equal(call, bs.vanillaPDE(BlackScholesConstants.CALL, 0, T, S, K, false, R, V, cn, 200, 200, 200, 1e-8), 0.05);
+            Assert.Equal(put, bs.vanillaPDE(BlackScholesConstants.PUT, 0, T, S, K, false, R, V, BlackScholesConstants.FULLY_IMPLICIT, 200, 200, 200, 1e-8), 0.05);
+            double american = bs.vanillaPDE(BlackScholesConstants.PUT, 0, T, S, K, true, R, V, BlackScholesConstants.FULLY_IMPLICIT, 200, 200, 200, 1e-8);
+            Assert.InRange(american, put + 0.2, put + 1.0); // the early-exercise premium
+            // A binary call pays 10 above the strike: 10 e^(-rT) N(d2).
+            Assert.Equal(10 * Math.Exp(-R * T) * N(d2), bs.binaryPDE(BlackScholesConstants.CALL, 0, T, S, K, 10, false, R, V, cn, 200, 200, 200, 1e-8), 0.25);
+            // Average-rate calls averaged every second step (every 0.02 years): below the call
+            // on the spot, the arithmetic one above the geometric one, and the geometric one
+            // above its continuously averaged closed form (volatility sigma/sqrt 3, yield
+            // (r + sigma^2/6)/2), which it nears as the average grid is refined.
+            double geometric = bs.asianPDE(BlackScholesConstants.CALL, 0, T, S, K, false, BlackScholesConstants.RATE, BlackScholesConstants.GEOMETRIC, 0.02, R, V, cn, 100, 100, 200, 100, 200, 1e-8);
+            double arithmetic = bs.asianPDE(BlackScholesConstants.CALL, 0, T, S, K, false, BlackScholesConstants.RATE, BlackScholesConstants.ARITHMETIC, 0.02, R, V, cn, 100, 100, 200, 100, 200, 1e-8);
+            Assert.InRange(geometric, Call(S, K, R, (R + V * V / 6) / 2, V / Math.Sqrt(3), T), call);
+            Assert.InRange(arithmetic, geometric, call);
+            // A floating-strike lookback call (S_T - min, the minimum taken every 0.02 years) lies
+            // between the at-the-money call and the continuously monitored closed form
+            // S N(a1) - S s2r N(-a1) - S e^(-rT) (1 - s2r) N(a2), s2r = sigma^2/2r, a1 = (r + sigma^2/2)T/(sigma sqrt T), a2 = a1 - sigma sqrt T.
+            double s2r = V * V / (2 * R), a1 = (R + V * V / 2) * T / (V * Math.Sqrt(T)), a2 = a1 - V * Math.Sqrt(T);
+            double continuous = S * N(a1) - S * s2r * N(-a1) - S * Math.Exp(-R * T) * (1 - s2r) * N(a2); // 17.22
+            double lookback = bs.lookbackPDE(BlackScholesConstants.CALL, 0, T, S, K, false, BlackScholesConstants.STRIKE, BlackScholesConstants.MIN, 0.02, R, V, cn, 100, 100, 200, 100, 200, 1e-8);
+            Assert.InRange(lookback, call, continuous);
+        }
+
+        [Fact]
+        public void MonteCarloPriceAndDeltaMatchTheClosedForm()
+        {
+            var mc = new MonteCarlo(new SimplePayoff(ExoticOptionsConstants.CALL, ExoticOptionsConstants.LONG, K));
+            double call = Call(S, K, R, 0, V, T);
+            double d1 = (Math.Log(S / K) + (R + V * V / 2) * T) / (V * Math.Sqrt(T));
+            // 20 time steps, no path dependency (-1), 40000 walks: the standard error is about 0.07.
+            Assert.Equal(call, mc.singleMonteCarlo(20, -1, T, S, 0, R, V, 40000), 0.5);
+            Assert.Equal(N(d1), mc.singleMonteCarloDelta(20, -1, T, S, 5, 0, R, V, 40000), 0.15);
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using priretec.lib.calendar.cities;
+using priretec.lib.finance.options;
+using Xunit;
+
+namespace Security.Tests.Library
+{
+    /// <summary>
+    /// priretec's option maths against values worked out here: the Black-Scholes closed form with
+    /// its own normal distribution (erf by its Taylor series), put-call parity and the greeks as
+    /// its derivatives; business calendars against a hand-made 2026 calendar.
+    /// </summary>
+    public sealed class OptionMathsTests
+    {
+        // N(x) = (1 + erf(x/sqrt 2))/2 (priretec approximates it to 7.5e-8, so prices agree to 1e-4), erf(z) = 2/sqrt(pi) * sum (-1)^n z^(2n+1) / (n! (2n+1)).
+        internal static double N(double x)
+        {
+            double z = x / Math.Sqrt(2), term = z, sum = z;
+            for (int n = 1; n < 100; n++) { term *= -z * z / n; sum += term / (2 * n + 1); }
+            return 0.5 * (1 + 2 / Math.Sqrt(Math.PI) * sum);
+        }
+
+        internal static double Density(double x) => Math.Exp(-x * x / 2) / Math.Sqrt(2 * Math.PI);
+
+        // Black-Scholes call with a continuous yield q.
+        internal static double Call(double s, double k, double r, double q, double v, double t)
+        {
+            double d1 = (Math.Log(s / k) + (r - q + v * v / 2) * t) / (v * Math.Sqrt(t)), d2 = d1 - v * Math.Sqrt(t);
+            return s * Math.Exp(-q * t) * N(d1) - k * Math.Exp(-r * t) * N(d2);
+        }
+
+        [Fact]
+        public void EuropeanPricesGreeksAndImpliedVolatilityMatchTheClosedForm()
+        {
+            double s = 100, k = 95, r = 0.05, v = 0.25, t = 0.5, q = 0.03;
+            double d1 = (Math.Log(s / k) + (r + v * v / 2) * t) / (v * Math.Sqrt(t)), d2 = d1 - v * Math.Sqrt(t);
+            double call = Call(s, k, r, 0, v, t), put = call - s + k * Math.Exp(-r * t); // parity
+
+            var eval = new EuropeanEvaluation();
+            Assert.Equal(call, eval.call(s, k, r, v, t), 1e-4);
+            Assert.Equal(put, eval.put(s, k, r, v, t), 1e-4);
+            double[] both = eval.callPut(s, k, r, v, t);
+            Assert.Equal(call, both[0], 1e-4);
+            Assert.Equal(put, both[1], 1e-4);
+            Assert.Equal(Call(s, k, r, q, v, t), eval.callWithYield(q, s, k, r, v, t), 1e-4);
+            double f = 102; // Black: discounted call on the forward
+            Assert.Equal(Math.Exp(-r * t) * Call(f, k, 0, 0, v, t), eval.callOnFutures(f, k, r, v, t), 1e-4);
+
+            Assert.Equal(N(d1), new EuropeanDelta().callDelta(s, k, r, v, t), 1e-6);
+            Assert.Equal(N(d1) - 1, new EuropeanDelta().putDelta(s, k, r, v, t), 1e-6);
+            Assert.Equal(Density(d1) / (s * v * Math.Sqrt(t)), new EuropeanGamma().optionGamma(s, k, r, v, t), 1e-6);
+            Assert.Equal(s * Math.Sqrt(t) * Density(d1), new EuropeanVega().optionVega(s, k, r, v, t), 1e-4);
+            Assert.Equal(-s * Density(d1) * v / (2 * Math.Sqrt(t)) - r * k * Math.Exp(-r * t) * N(d2), new EuropeanTheta().callTheta(s, k, r, v, t), 1e-4);
+            Assert.Equal(k * t * Math.Exp(-r * t) * N(d2), new EuropeanRho().callRho(s, k, r, v, t), 1e-4);
+
+            var implied = new ImpliedVolatility();
+            Assert.Equal(v, implied.callVolatility(s, k, r, t, call), 1e-4);
+            Assert.Equal(v, implied.putVolatility(s, k, r, t, put), 1e-4);
+            Assert.Throws<OptionsException>(() => implied.callVolatility(s, k, r, t, s + 1)); // above any model price
+        }
+
+        private static java.util.Date Day(int year, int month, int day) => new java.util.GregorianCalendar(year, month - 1, day).getTime();
+
+        [Fact]
+        public void BusinessCalendarsSkipWeekendsAndTheirCitysHolidays()
+        {
+            var london = BusinessCalendarUtilities.getInstance("London");
+            var newYork = BusinessCalendarUtilities.getInstance("New York");
+            Assert.Equal("London", london.getName());
+            // Easter Sunday 2026 is 5 April: Good Friday 3 April and Easter Monday 6 April are off in London.
+            Assert.True(london.isHoliday(Day(2026, 4, 3)));
+            Assert.True(london.isHoliday(Day(2026, 4, 6)));
+            Assert.True(london.isWorkingDay(Day(2026, 4, 2)));
+            Assert.Equal(3, london.workingDaysBetween(Day(2026, 4, 1), Day(2026, 4, 8))); // 2, 7, 8 April
+            Assert.True(newYork.isWorkingDay(Day(2026, 4, 3)));
+            // 4 July 2026 is a Saturday, kept on Friday 3 July; Thanksgiving is Thursday 26 November.
+            Assert.True(newYork.isHoliday(Day(2026, 7, 3)));
+            Assert.True(newYork.isHoliday(Day(2026, 11, 26)));
+            Assert.False(newYork.isHoliday(Day(2026, 11, 19)));
+            Assert.Equal(Day(2026, 7, 6).getTime(), newYork.nextWorkingDay(Day(2026, 7, 2)).getTime());
+            Assert.Equal(365, newYork.daysBetween(Day(2026, 1, 1), Day(2027, 1, 1)));
+            // Pricing by dates counts the years on the calendar: 182 days / 365.
+            Assert.Equal(182 / 365.0, BusinessCalendarTimeConversions.yearsBetweenAsDouble(Day(2026, 1, 1), Day(2026, 7, 2), newYork), 1e-12);
+            Assert.Equal(Call(100, 95, 0.05, 0, 0.25, 182 / 365.0), new EuropeanEvaluation().call(100, 95, 0.05, 0.25, Day(2026, 1, 1), Day(2026, 7, 2), newYork), 1e-4);
+        }
+    }
+}
