@@ -7,7 +7,8 @@ namespace Security.Tests.Library
 {
     /// <summary>
     /// The exotic-option engines against closed forms worked out here: the finite-difference
-    /// prices of the BlackScholes facade and the Monte Carlo engine.
+    /// prices of the BlackScholes facade (and the implied volatility searched on them) and the
+    /// Monte Carlo engine.
     /// </summary>
     public sealed class ExoticEnginesTests
     {
@@ -25,6 +26,16 @@ namespace Security.Tests.Library
             Assert.Equal(put, bs.vanillaPDE(BlackScholesConstants.PUT, 0, T, S, K, false, R, V, BlackScholesConstants.FULLY_IMPLICIT, 200, 200, 200, 1e-8), 0.05);
             double american = bs.vanillaPDE(BlackScholesConstants.PUT, 0, T, S, K, true, R, V, BlackScholesConstants.FULLY_IMPLICIT, 200, 200, 200, 1e-8);
             Assert.InRange(american, put + 0.2, put + 1.0); // the early-exercise premium
+            // The engine without the facade, and the implied volatility that searches the facade's prices.
+            var fd = new FiniteDifference(new SimplePayoff(ExoticOptionsConstants.CALL, ExoticOptionsConstants.LONG, K),
+                new SimpleBoundaries(ExoticOptionsConstants.EUROPEAN, ExoticOptionsConstants.CALL, ExoticOptionsConstants.LONG, K, 200, R, 0));
+            Assert.Equal(call, fd.finiteDifferencing(8, 0, T, S, 0, R, V, 200, 200, 200, 1e-8), 0.05);
+            var implied = new ImpliedVolatility();
+            implied.setEuropeanContract(BlackScholesConstants.CALL, 0, T, S, K, false);
+            implied.setBlackScholesModelParameters(R);
+            implied.setPDESolver(BlackScholesConstants.BRENT, cn, 200, 200, 200, 1e-8);
+            implied.setInterval(0.05, 1.0, 100);
+            Assert.Equal(V, implied.americanImpliedVol(call, 1e-5), 1e-3);
             // A binary call pays 10 above the strike: 10 e^(-rT) N(d2).
             Assert.Equal(10 * Math.Exp(-R * T) * N(d2), bs.binaryPDE(BlackScholesConstants.CALL, 0, T, S, K, 10, false, R, V, cn, 200, 200, 200, 1e-8), 0.25);
             // Average-rate calls averaged every second step (every 0.02 years): below the call
