@@ -53,6 +53,13 @@ namespace Security.Tests.Library
             Assert.Equal(-s * Density(d1) * v / (2 * Math.Sqrt(t)) - r * k * Math.Exp(-r * t) * N(d2), new EuropeanTheta().callTheta(s, k, r, v, t), 1e-4);
             Assert.Equal(k * t * Math.Exp(-r * t) * N(d2), new EuropeanRho().callRho(s, k, r, v, t), 1e-4);
 
+            // Options on futures (Black): price, and thetas that keep parity, c - p = e^(-rT)(F - K).
+            var futures = new OptionsOnFutures();
+            double fd1 = (Math.Log(f / k) + v * v / 2 * t) / (v * Math.Sqrt(t)), fd2 = fd1 - v * Math.Sqrt(t), df = Math.Exp(-r * t);
+            Assert.Equal(df * Call(f, k, 0, 0, v, t), futures.callOnFutures(f, k, r, v, t), 1e-4);
+            Assert.Equal(-f * df * Density(fd1) * v / (2 * Math.Sqrt(t)) - r * f * df * N(-fd1) + r * k * df * N(-fd2), futures.putTheta(f, k, r, v, t), 1e-4);
+            Assert.Equal(r * df * (f - k), futures.callTheta(f, k, r, v, t) - futures.putTheta(f, k, r, v, t), 1e-4);
+
             var implied = new ImpliedVolatility();
             Assert.Equal(v, implied.callVolatility(s, k, r, t, call), 1e-4);
             Assert.Equal(v, implied.putVolatility(s, k, r, t, put), 1e-4);

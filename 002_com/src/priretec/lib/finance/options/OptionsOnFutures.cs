@@ -431,7 +431,7 @@ namespace priretec.lib.finance.options
 				double num = -1.0 * spot * Math.exp(-riskFreeCC * timeToExp) * this.standardNormalDistribution(d) * vol / (2.0 * Math.pow(timeToExp, 0.5));
 				double num2 = riskFreeCC * spot * Math.exp(-riskFreeCC * timeToExp) * PrivateMethods.cumulativeNormalDistribution(x2);
 				double num3 = riskFreeCC * strike * Math.exp(-riskFreeCC * timeToExp) * PrivateMethods.cumulativeNormalDistribution(-x);
-				return num + num2 - num3;
+				return num - num2 + num3;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
