@@ -89,6 +89,8 @@ namespace Security.Tests.Library
             // Pricing by dates counts the years on the calendar: 182 days / 365.
             Assert.Equal(182 / 365.0, BusinessCalendarTimeConversions.yearsBetweenAsDouble(Day(2026, 1, 1), Day(2026, 7, 2), newYork), 1e-12);
             Assert.Equal(Call(100, 95, 0.05, 0, 0.25, 182 / 365.0), new EuropeanEvaluation().call(100, 95, 0.05, 0.25, Day(2026, 1, 1), Day(2026, 7, 2), newYork), 1e-4);
+            // Options on futures take the expiry first.
+            Assert.Equal(Math.Exp(-0.05 * 182 / 365.0) * Call(100, 95, 0, 0, 0.25, 182 / 365.0), new OptionsOnFutures().callOnFutures(100, 95, 0.05, 0.25, Day(2026, 7, 2), Day(2026, 1, 1), newYork), 1e-4);
         }
     }
 }

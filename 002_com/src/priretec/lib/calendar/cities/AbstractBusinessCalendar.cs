@@ -86,9 +86,11 @@ namespace priretec.lib.calendar.cities
 		}
 
 		/// <summary>Years between the dates, actual days over 365.</summary>
+		// The years between the two dates in either order: EuropeanRho and OptionsOnFutures pass
+		// the expiry first, the other pricers the start first.
 		public virtual double yearsBetween(java.util.Date d1, java.util.Date d2)
 		{
-			return daysBetween(d1, d2) / 365.0;
+			return java.lang.Math.abs(daysBetween(d1, d2)) / 365.0;
 		}
 
 		/// <summary>The first working day after d.</summary>
