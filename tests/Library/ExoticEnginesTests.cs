@@ -64,6 +64,8 @@ namespace Security.Tests.Library
             // 20 time steps, no path dependency (-1), 40000 walks: the standard error is about 0.07.
             Assert.Equal(call, mc.singleMonteCarlo(20, -1, T, S, 0, R, V, 40000), 0.5);
             Assert.Equal(N(d1), mc.singleMonteCarloDelta(20, -1, T, S, 5, 0, R, V, 40000), 0.15);
+            // Walks until the error is within 2% at 95% confidence (about 20000 walks).
+            Assert.Equal(call, mc.singleMonteCarloWithErrorControl(20, -1, T, S, 0, R, V, 200000, 0.02, 0.95), 0.6);
         }
     }
 }
