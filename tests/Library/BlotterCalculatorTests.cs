@@ -3,7 +3,9 @@ using com.telnenix.fa.data.oe;
 using com.telnenix.fa.data.symbol;
 using com.telnenix.fa.data.tm.calculator;
 using com.telnenix.fa.data.tm.calculator.provider;
+using com.telnenix.fa.data.tm.calculator.value;
 using com.telnenix.fa.data.tm.field;
+using System.Reflection;
 using Xunit;
 using Domain = com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain;
 
@@ -11,7 +13,7 @@ namespace Security.Tests.Library
 {
     /// <summary>
     /// The trade manager's blotter calculators on a target and an order of a symbol whose
-    /// volumes are known: expected volume, percent of expected remaining volume.
+    /// volumes are known: expected volume, percent of expected remaining volume, target state.
     /// </summary>
     public sealed class BlotterCalculatorTests
     {
@@ -52,6 +54,38 @@ namespace Security.Tests.Library
             Assert.Equal(0.0, PercentOfERVCalculator.percentOfErv(new Row(Domain.ORDER, order, symbol)), 9);
             symbol.putAttribute(Long(118, 1250));     // traded beyond expectation and leaves
             Assert.Equal(0.0, PercentOfERVCalculator.percentOfErv(new Row(Domain.TARGET, target, symbol)), 9);
+        }
+
+        [Fact]
+        public void TargetStateShowsTheTargetsStateAndTheOrdersHeldOrPendingState()
+        {
+            // The trade manager's bundle holds no texts here (README), so each state gets its
+            // name as text, to tell the states apart.
+            foreach (var name in new[] { "New", "Cancel", "Completed", "Pending", "Held" })
+                typeof(TMTargetState).GetField(name + "StateText", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, name);
+            var fid = new CBFieldID(2, "test");
+            var calc = new TMTargetState();
+            string State(Domain d, OEMessage m) => (string)calc.calculateComponentValue(fid, new Row(d, m, null)).getRawValue();
+            var target = new OEMessage();
+            target.setLong(36904, 36911);             // ready
+            target.setBoolean(36905, false);          // not accepted
+            var order = new OEMessage();
+            order.setLong(37, 100);                   // leaves
+
+            Assert.Equal("New", State(Domain.TARGET, target));
+            target.setLong(36904, 36914);
+            Assert.Equal("Cancel", State(Domain.TARGET, target));
+            target.setLong(36904, 36915);
+            Assert.Equal("Completed", State(Domain.TARGET, target));
+            target.setLong(36904, 36912);             // no target state
+            Assert.IsType<NullCalculatorValue>(calc.calculateComponentValue(fid, new Row(Domain.TARGET, target, null)));
+
+            Assert.Equal("Pending", State(Domain.ORDER_PENDING, order));
+            order.setLong(892, 1);                    // held, with leaves still pending
+            Assert.Equal("Held", State(Domain.ORDER, order));
+            order.setLong(892, 0);
+            order.setLong(37, 0);
+            Assert.Equal("Completed", State(Domain.ORDER, order));
         }
     }
 }

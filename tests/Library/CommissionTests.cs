@@ -1,4 +1,5 @@
 using com.telnenix.allocationBunching.data.commission;
+using com.telnenix.fa.data;
 using com.telnenix.fa.data.oe;
 using Xunit;
 
@@ -7,8 +8,9 @@ namespace Security.Tests.Library
     /// <summary>
     /// Commission schedules: an account's stock, option and futures commissions read from its
     /// order-entry message, and schedule rules with price and quantity constraints kept in and
-    /// read back from settings; each fee worked out by hand.
+    /// read back from settings and chosen through the account; each fee worked out by hand.
     /// </summary>
+    [Collection("Updater")] // the master user is one per process, as the SDK's login sets it
     public sealed class CommissionTests
     {
         [Fact]
@@ -59,6 +61,29 @@ namespace Security.Tests.Library
             Assert.False(back.getQuantityConstraint().isSatisfied(java.lang.Integer.valueOf(99)));
             Assert.Equal(1000 * 0.0005 * 20.0, back.getTotalFee(1000, 20.0), 9); // 10.00
             Assert.Equal(2.0, back.getTotalFee(100, 20.0), 9);                  // 1.00 raised to the minimum
+
+            // The account names the schedule (field 676); the master user's settings list 17 holds
+            // it named, as the server sends it. Without a login the master user is a dummy.
+            DataSource master = UserData.getMasterUser();
+            UserData.createDummyUserData();
+            SettingsCollection schedules = UserData.getMasterUser().getSettingsList(17);
+            SettingsData setting = CommissionScheduleIO.getSettingsDataFromCommissionSchedule(schedule);
+            setting.put("Name", setting.getName());
+            schedules.add(setting);
+            try
+            {
+                account.setString(676, " Tiered ");
+                var scheduled = new ABCommissionInfo("node", account, true);
+                Assert.True(scheduled.useCommissionSchedule());
+                Assert.Equal(10.0, scheduled.getCommissionEvaluator("NYSE", "ARCA", SecurityType.STOCK, 1000, 20.0).getTotalFee(1000, 20.0), 9);
+                // An order the rule does not take is charged the account's stock rates.
+                Assert.Same(scheduled.getStockCommissions(), scheduled.getCommissionEvaluator("NYSE", "ARCA", SecurityType.STOCK, 50, 20.0));
+            }
+            finally
+            {
+                schedules.remove(setting);
+                UserDataImpl.setMasterUser(master);
+            }
         }
     }
 }
