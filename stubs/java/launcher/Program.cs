@@ -1,5 +1,6 @@
 // Stand-in for IKVM's Java launcher: `JavaMain CLASS ARGS...` loads the `com` assembly, finds CLASS by its
-// Java name (nested classes as Outer$Inner) and runs its `public static void main(String[])` as `java` would.
+// Java name (nested classes as Outer$Inner) and runs its `public static void main(String[])` as `java` would;
+// leading -Dname=value options set system properties.
 using System;
 using System.Reflection;
 using System.Threading;
@@ -12,12 +13,19 @@ namespace JavaMain
 
         public static int Main(string[] args)
         {
-            if (args.Length == 0)
+            int first = 0;
+            for (; first < args.Length && args[first].StartsWith("-D"); first++)
             {
-                Console.Error.WriteLine("Usage: JavaMain CLASS [args...]\n           (to execute a class)");
+                string d = args[first].Substring(2);
+                int eq = d.IndexOf('=');
+                java.lang.System.setProperty(eq < 0 ? d : d.Substring(0, eq), eq < 0 ? "" : d.Substring(eq + 1));
+            }
+            if (args.Length == first)
+            {
+                Console.Error.WriteLine("Usage: JavaMain [-Dname=value...] CLASS [args...]\n           (to execute a class)");
                 return 1;
             }
-            string name = args[0];
+            string name = args[first];
             Type type = Assembly.Load("com").GetType(name.Replace('/', '.').Replace('$', '+'), false);
             if (type == null)
             {
@@ -42,8 +50,8 @@ namespace JavaMain
                 Console.Error.WriteLine("Error: Main method must return a value of type void in class " + name + ", please\ndefine the main method as:\n   public static void main(String[] args)");
                 return 1;
             }
-            string[] rest = new string[args.Length - 1];
-            Array.Copy(args, 1, rest, 0, rest.Length);
+            string[] rest = new string[args.Length - first - 1];
+            Array.Copy(args, first + 1, rest, 0, rest.Length);
             Thread.CurrentThread.Name = "main";
             try
             {
