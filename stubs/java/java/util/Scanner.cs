@@ -21,7 +21,8 @@ namespace java.util
         {
             if (eof) return false;
             var b = new byte[1024];
-            int n = source.read(b, 0, b.Length);
+            int n;
+            try { n = source.read(b, 0, b.Length); } catch (global::java.io.IOException) { n = -1; } // Java's Scanner keeps a source's IOException to itself
             if (n == -1) { eof = true; return false; }
             var chars = new char[decoder.GetCharCount(b, 0, n)];
             decoder.GetChars(b, 0, n, chars, 0);
