@@ -85,6 +85,8 @@ namespace MarketDataServer
         public readonly List<Tuple<int, string, string>> Exchanges = new List<Tuple<int, string, string>>();
         /// <summary>Code, name, active.</summary>
         public readonly List<Tuple<string, string, bool>> Currencies = new List<Tuple<string, string, bool>>();
+        /// <summary>The server's quote fields (20/1298): id, title, transport type.</summary>
+        public readonly List<Tuple<int, string, int>> ServerFields = new List<Tuple<int, string, int>>();
         public readonly Dictionary<string, Symbol> Symbols = new Dictionary<string, Symbol>(StringComparer.OrdinalIgnoreCase);
         public readonly List<ScanFilter> Filters = new List<ScanFilter>();
         /// <summary>Setting bodies by domain|user|type|name (lower case).</summary>
@@ -163,6 +165,8 @@ namespace MarketDataServer
                     if (kind != null) data.CustomerData.Load(kind, name, e);
                 }
             }
+            foreach (XElement e in root.Elements("serverField"))
+                data.ServerFields.Add(Tuple.Create(Int(e, "id"), Str(e, "title"), Int(e, "type")));
             foreach (XElement e in root.Elements("filter"))
             {
                 data.Filters.Add(new ScanFilter

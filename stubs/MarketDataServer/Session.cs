@@ -223,6 +223,10 @@ namespace MarketDataServer
                     lock (data.Lock) reply = Currencies();
                     channel.Reply(r, 0, reply);
                     return;
+                case 20 * 100000 + 1298:
+                    lock (data.Lock) reply = ServerFields();
+                    channel.Reply(r, 0, reply);
+                    return;
                 case 83 * 100000 + 2261:
                     lock (data.Lock) reply = CompanyFields(Text.CString(r.Body, ref offset));
                     channel.Reply(r, reply == null ? InvalidRequest : 0, reply);
@@ -355,6 +359,18 @@ namespace MarketDataServer
         /// 956 as processClientExchangeInfo reads it: records of type, length, data; 16 begins, 17
         /// is an exchange (id, name, description), 18 ends.
         /// </summary>
+        /// <summary>
+        /// 20/1298, the field list FieldServerReader.readFieldList reads: per field the records (tag, length, value)
+        /// 1 (its id), 2 (its title, ended by a zero byte) and 6 (its transport type).
+        /// </summary>
+        private byte[] ServerFields()
+        {
+            var w = new Writer();
+            foreach (Tuple<int, string, int> f in data.ServerFields)
+                w.Int(1).Int(4).Int(f.Item1).Int(2).Int(Text.Bytes(f.Item2).Length + 1).CString(f.Item2).Int(6).Int(4).Int(f.Item3);
+            return w.ToArray();
+        }
+
         private byte[] Exchanges()
         {
             var w = new Writer().Int(16).Int(0);

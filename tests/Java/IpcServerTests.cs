@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Xml.Linq;
+using com.telnenix.api;
+using com.telnenix.api.common;
+using com.telnenix.fa.data.ipc;
+using MarketDataServer;
+using Xunit;
+
+namespace Security.Tests.Java
+{
+    /// <summary>
+    /// The IPC server (IPCServer's start, on the code's own port 5812, which must be free) in a process logged in
+    /// to the market-data stand-in, asked by a client as IPCClient reads it: a 4-byte little-endian length, then XML.
+    /// The logged-in process is a domain of its own, so that unloading it ends the server's threads.
+    /// </summary>
+    public sealed class IpcServerTests
+    {
+        [Fact]
+        public void QuoteServiceAnswersTheFieldsTheServerGaveTheLoginAndHistoryAnswersNothing()
+        {
+            string folder = Path.GetDirectoryName(typeof(IpcServerTests).Assembly.Location);
+            var server = new Server(IPAddress.Loopback, 0, MarketData.Load(Path.Combine(folder, "data.xml")));
+            server.Start(200);
+            AppDomain app = AppDomain.CreateDomain("logged-in", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                app.SetData("port", server.Port);
+                app.DoCallBack(LogInAndStartIpcServer);
+                using (var client = new TcpClient("127.0.0.1", 5812))
+                {
+                    NetworkStream stream = client.GetStream();
+                    stream.ReadTimeout = 30000;
+                    Ask(stream, 1, "HISTORY", "getFields");
+                    Ask(stream, 2, "QUOTE", "getFields");
+                    XElement answer = Read(stream);
+
+                    Assert.Equal("2", answer.Element("requestID").Value);
+                    Assert.Equal(new[] { "Analyst Consensus=9102", "Days To Cover=9103", "Short Interest=9101" },
+                        answer.Elements("field").Select(f => f.Element("name").Value + "=" + f.Element("id").Value).OrderBy(f => f));
+                }
+            }
+            finally
+            {
+                AppDomain.Unload(app);
+                server.Dispose();
+            }
+        }
+
+        private static void LogInAndStartIpcServer()
+        {
+            var market = new ServerIPAndPort("127.0.0.1", (int)AppDomain.CurrentDomain.GetData("port"));
+            SDKServiceFactory.getInstance().loginMarketData(new MDAuthInfo("alice", "alice-pw", "ACME", market));
+            IPCServer.startServer();
+        }
+
+        private static void Ask(Stream stream, long id, string service, string method)
+        {
+            byte[] xml = Encoding.UTF8.GetBytes(new XElement("request", new XElement("requestID", id), new XElement("requestService", service),
+                new XElement("requestMethod", new XElement("requestMethodName", method))).ToString());
+            stream.Write(BitConverter.GetBytes(xml.Length), 0, 4);
+            stream.Write(xml, 0, xml.Length);
+        }
+
+        private static XElement Read(Stream stream)
+        {
+            byte[] data = ReadFully(stream, BitConverter.ToInt32(ReadFully(stream, 4), 0));
+            return XElement.Parse(Encoding.UTF8.GetString(data));
+        }
+
+        private static byte[] ReadFully(Stream stream, int count)
+        {
+            var data = new byte[count];
+            for (int read = 0, n; read < count; read += n)
+                if ((n = stream.Read(data, read, count - read)) <= 0) throw new EndOfStreamException();
+            return data;
+        }
+    }
+}
