@@ -32,7 +32,7 @@ namespace JavaMain
                 Console.Error.WriteLine("Error: Could not find or load main class " + name);
                 return 1;
             }
-            MethodInfo main = type.GetMethod("main", BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance,
+            MethodInfo main = type.GetMethod("main", BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.FlattenHierarchy,
                 null, new[] { typeof(string[]) }, null);
             if (main == null)
             {
