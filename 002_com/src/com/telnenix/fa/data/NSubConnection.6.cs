@@ -452,6 +452,20 @@ namespace com.telnenix.fa.data
 			{
 				"java.io.IOException"
 			})]
+			/// <summary>
+			/// An order-entry connection (type 16) starts reading once its socket is open and sends
+			/// the stored logon through its loginer (doReconnect relies on this for type 16).
+			/// </summary>
+			public override void doConnect()
+			{
+				base.doConnect();
+				if (serverInfo.getType() == 16 && serverConnection.getOELoginer() != null)
+				{
+					startReading(false);
+					serverConnection.getOELoginer().reLogin();
+				}
+			}
+
 			public override void processPOE41Packet(POE41Packet inPacket)
 			{
 				com.telnenix.connection.POE41Tag tag = inPacket.getTag(2106);

@@ -298,17 +298,17 @@ namespace com.telnenix.fa.data.oe
         }
 
         /// <summary>
-        /// The flavor string is split on the characters P, | or B, and the second piece is read as
-        /// a number. For example, a second piece of "52" uses the older per-item requests, while
-        /// "53" or more, or fewer than two pieces, uses requestAllAccountInfo. A second piece that
-        /// is not a number throws NumberFormatException.
+        /// The flavor string is split at each P or B, and the last piece (the protocol version after
+        /// the brand name) is read as a number. For example, "52" uses the older per-item requests,
+        /// while "53" or more, or fewer than two pieces, uses requestAllAccountInfo. A last piece
+        /// that is not a number throws NumberFormatException.
         /// </summary>
         private static void requestAccountAndDestinationInformtion()
         {
             string[] array = java.lang.String.instancehelper_split(OEMessageLogon.OE_SERVER_CONNECTION_FLAVOR, "P|B");
             if (array.Length >= 2)
             {
-                int num = java.lang.Integer.parseInt(array[1]);
+                int num = java.lang.Integer.parseInt(array[array.Length - 1]);
                 if (num < 53)
                 {
                     OEServerConnectionImpl.requestAdditionalInformation();
