@@ -1,10 +1,11 @@
 // Stand-in for the order-entry server: what it keeps (users, their accounts, destinations, symbol prices, positions
-// and orders), loaded from its data file (data.xml) and changed by what the clients send; kept in memory.
+// and orders), loaded from its data file (orders.xml) and changed by what the clients send; kept in memory.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
+using com.telnenix.fa.data.oe;
 
 namespace OrderEntryServer
 {
@@ -47,7 +48,7 @@ namespace OrderEntryServer
         public bool Open => Status == OrderStatus.Open || Status == OrderStatus.PartFilled;
         public OrderStatus Status;
         /// <summary>Every field the client sent with the order, kept to echo back.</summary>
-        public com.telnenix.fa.data.oe.OEMessage Message;
+        public OEMessage Message;
     }
 
     internal enum OrderStatus { Open, PartFilled, Filled, Canceled, Rejected }
@@ -106,14 +107,44 @@ namespace OrderEntryServer
                     Shares = (int)e.Attribute("shares"), AveragePrice = Number(e, "price"),
                 });
             foreach (XElement e in root.Elements("order"))
-                book.Orders.Add(new Order
+            {
+                var order = new Order
                 {
                     Id = book.NewOrderId(), RefId = (string)e.Attribute("ref"), Account = (int)e.Attribute("account"), Symbol = (string)e.Attribute("symbol"),
-                    Exchange = (int?)e.Attribute("exchange") ?? 0, Side = (int)e.Attribute("side"), Type = (int?)e.Attribute("type") ?? 2,
+                    Exchange = (int?)e.Attribute("exchange") ?? 0, Side = (int)e.Attribute("side"), Type = (int?)e.Attribute("type") ?? 1,
                     Shares = (int)e.Attribute("shares"), Price = Number(e, "price"), Destination = (string)e.Attribute("destination"),
                     User = (string)e.Attribute("user"), Status = OrderStatus.Open,
-                });
+                };
+                order.Message = OrderMessage(order, book.Accounts.TryGetValue(order.Account, out Account a) ? a.Name : "");
+                book.Orders.Add(order);
+            }
             return book;
+        }
+
+        /// <summary>
+        /// An order held from the start as the client would have sent it (message 23): account,
+        /// symbol, exchange, side, type, size, price, destination, its reference and, as its
+        /// tracking id (1091), the same reference, so status messages of it reach the SDK's listeners.
+        /// </summary>
+        private static OEMessage OrderMessage(Order order, string accountName)
+        {
+            var m = new OEMessage(23);
+            m.addField(new OEFieldOrderID(17, order.Id));
+            m.addField(new OEFieldLong(60, order.Account));
+            m.addField(new OEFieldString(24, accountName));
+            m.addField(new OEFieldString(19, order.Symbol));
+            m.addField(new OEFieldExchange(order.Exchange));
+            m.addField(new OEFieldTradeType(order.Side));
+            m.addField(new OEFieldOrderType(order.Type));
+            m.addField(new OEFieldLong(22, order.Shares));
+            m.addField(new OEFieldDouble(61, order.Price));
+            m.addField(new OEFieldString(42, order.Destination ?? ""));
+            if (order.RefId != null)
+            {
+                m.addField(new OEFieldString(104, order.RefId));
+                m.addField(new OEFieldString(1091, order.RefId));
+            }
+            return m;
         }
 
         private static double Number(XElement e, string name) =>

@@ -9,7 +9,7 @@ namespace OrderEntryServer
 {
     public static class Program
     {
-        /// <summary>OrderEntryServer PORT [DATAFILE]: serves DATAFILE (default data.xml beside the program) on 127.0.0.1:PORT until stopped.</summary>
+        /// <summary>OrderEntryServer PORT [DATAFILE]: serves DATAFILE (default orders.xml beside the program) on 127.0.0.1:PORT until stopped.</summary>
         public static int Main(string[] args)
         {
             int port;
@@ -18,7 +18,7 @@ namespace OrderEntryServer
                 Console.Error.WriteLine("usage: OrderEntryServer PORT [DATAFILE]");
                 return 2;
             }
-            string path = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml");
+            string path = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "orders.xml");
             var server = new Server(IPAddress.Loopback, port, Book.Load(path));
             server.Log = text => Console.WriteLine(DateTime.Now.ToString("HH:mm:ss ") + text);
             server.Start();

@@ -105,6 +105,7 @@ namespace OrderEntryServer
                 connected.addField(new OEFieldLong(64, 1));
                 connected.addField(new OEFieldLong(495, User.CompanyId));
                 connected.addField(new OEFieldString(9, User.Name));
+                connected.addField(new OEFieldLong(171, 1));   // a simulated execution service: accounts may be cleared
                 wire.Send(connected);
                 wire.Send(new OEMessage(65));
             }

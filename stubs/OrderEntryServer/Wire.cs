@@ -33,10 +33,11 @@ namespace OrderEntryServer
     /// </summary>
     internal sealed class Wire
     {
-        public const short Service = 17;
+        /// <summary>The order-entry service; a reply goes out on the service (group) of its request.</summary>
+        public const short OrderEntry = 17;
 
         private readonly TcpClient client;
-        private readonly Stream stream;
+        private readonly Stream input, output;
         private readonly object writeLock = new object();
         private static readonly SecureRandom Random = new SecureRandom();
         private byte[] key;
@@ -45,7 +46,8 @@ namespace OrderEntryServer
         {
             this.client = client;
             client.NoDelay = true;
-            stream = new BufferedStream(client.GetStream());
+            output = client.GetStream();
+            input = new BufferedStream(output);
         }
 
         public void Close() => client.Close();
@@ -85,15 +87,18 @@ namespace OrderEntryServer
             }
         }
 
-        /// <summary>Writes one message; requestId 0 marks it unsolicited, complete false that more of the reply follows.</summary>
-        public void Send(OEMessage message, int requestId = 0, bool complete = true)
+        /// <summary>
+        /// Writes one message on a service (the client picks its event by it: 1021 pending orders,
+        /// 1003 positions); requestId 0 marks it unsolicited, complete false that more of the reply follows.
+        /// </summary>
+        public void Send(OEMessage message, short service = OrderEntry, int requestId = 0, bool complete = true)
         {
             lock (writeLock)
             {
                 byte[] payload = message.getBytes();
                 if (key != null) payload = Encrypt(key, payload);
                 var tags = new MemoryStream();
-                Tag(tags, 2106, new[] { (byte)(Service >> 8), (byte)Service });
+                Tag(tags, 2106, new[] { (byte)(service >> 8), (byte)service });
                 Tag(tags, 2003, Big(requestId));
                 Tag(tags, 2102, new[] { (byte)(complete ? 1 : 0) });
                 Tag(tags, 2101, new byte[2]);
@@ -106,8 +111,7 @@ namespace OrderEntryServer
                 packet.Write(payload, 0, payload.Length);
                 try
                 {
-                    packet.WriteTo(stream);
-                    stream.Flush();
+                    packet.WriteTo(output);
                 }
                 catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is InvalidOperationException) { }
             }
@@ -148,7 +152,7 @@ namespace OrderEntryServer
             var data = new byte[count];
             for (int done = 0; done < count; )
             {
-                int n = stream.Read(data, done, count - done);
+                int n = input.Read(data, done, count - done);
                 if (n <= 0) throw new IOException("client gone");
                 done += n;
             }

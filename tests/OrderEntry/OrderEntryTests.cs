@@ -1,0 +1,297 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Net;
+using com.telnenix.api;
+using com.telnenix.api.account;
+using com.telnenix.api.common;
+using com.telnenix.api.orders;
+using com.telnenix.api.pending;
+using com.telnenix.api.position;
+using Xunit;
+
+namespace Security.Tests.OrderEntry
+{
+    /// <summary>
+    /// The SDK's order-entry jobs through SDKServiceFactory against stubs/OrderEntryServer (and
+    /// stubs/MarketDataServer for the market-data login the order-entry logon stands on), both
+    /// started here on free ports. Each test works on orders and accounts of its own in the
+    /// server's orders.xml, so their order does not matter.
+    /// </summary>
+    [Collection("Updater")] // the SDK factory is one per process
+    public sealed class OrderEntryTests : IClassFixture<OrderEntryTests.LoggedOn>
+    {
+        private static readonly TimeSpan Wait = TimeSpan.FromSeconds(20);
+        private readonly LoggedOn session;
+
+        public OrderEntryTests(LoggedOn session)
+        {
+            this.session = session;
+        }
+
+        [Fact]
+        public void LogonFetchesTheUsersAccountsAndTheDestinations()
+        {
+            java.util.List accounts = session.Factory.getAccountsService().getAccounts();
+
+            Assert.Equal(new[] { 1001, 1002, 1003 }, accounts.toArray().Cast<AccountRecord>().Select(a => a.getAccountNumber()).OrderBy(n => n));
+            Assert.Equal("ACME-HEDGE", session.Factory.getAccountsService().getAccountRecordFromNumber(1002).getAccountName());
+            Assert.NotNull(com.telnenix.fa.data.oe.OEServerConnectionImpl.getDestinations().findDestination("NSDQ"));
+        }
+
+        [Fact]
+        public void AWrongPasswordGetsTheLogonError()
+        {
+            Assert.NotNull(session.WrongPasswordError);
+            Assert.Equal("OE login failed", session.WrongPasswordError.getMessage());
+        }
+
+        [Fact]
+        public void PendingOrdersAreQueriedAndTheirChangesFollow()
+        {
+            SDKPendingOrderService pending = session.Factory.getPendingOrderService();
+            PendingQueryRecord query = PendingQueryRecord.detailQueryBuilder().accountNumber(1001).build();
+
+            java.util.List orders = pending.getPendingOrders(query);
+            PendingOrderRecord bid = orders.toArray().Cast<PendingOrderRecord>().Single(o => o.getReferenceID() == "AAPL-BID");
+            Assert.Equal(new object[] { "AAPL", 200, 150.0 }, new object[] { bid.getSymbol(), bid.getQuantity(), bid.getPrice() });
+
+            var events = new Events<PendingOrderEvent>();
+            object key = pending.allocateSubscriptionKey();
+            pending.subscribePendingOrders(key, query, events);
+            try
+            {
+                events.Next(e => e.getEventType() == PendingOrderEvent.EVENT_REFRESH_LIST);
+                session.Factory.getOrderEntryService().changeOrderField(Change(bid.getOrderId(), 1001, "ACME-MAIN", 155.0), null);
+
+                PendingOrderEvent changed = events.Next(e => e.getEventType() == PendingOrderEvent.EVENT_UPDATE);
+                Assert.Equal(155.0, changed.getPendingOrder().getPrice());
+            }
+            finally
+            {
+                pending.unsubscribe(key);
+            }
+        }
+
+        [Fact]
+        public void AChangedOrderIsReplacedAndFillsWhereThePriceAllows()
+        {
+            var statuses = session.Statuses("IBM-ASK");
+            string id = session.PendingOrder(1001, "IBM-ASK").getOrderId();
+
+            session.Factory.getOrderEntryService().changeOrderField(Change(id, 1001, "ACME-MAIN", 140.0), null);
+
+            Assert.Equal(OrderStatusEnum.REPLACED, statuses.Next(r => true).getOrderStatusAction());
+            OrderStatusRecord executed = statuses.Next(r => r.getOrderStatusAction() == OrderStatusEnum.EXECUTED);
+            Assert.Equal(new object[] { 100, 0 }, new object[] { executed.getTradedCumulativeQuantity(), executed.getLeavesQuantity() });
+        }
+
+        [Fact]
+        public void PositionsAreQueriedAndAFillUpdatesThem()
+        {
+            var events = new Events<PositionResultsEvent>();
+            var filter = new PositionQueryFilter();
+            filter.addAccount("ACME-HEDGE");
+            SDKPositionService positions = session.Factory.getPositionService();
+            object key = positions.allocateSubscriptionKey();
+            positions.subscribeAveragePricePositions(key, filter, events);
+            try
+            {
+                PositionResultsEvent list = events.Next(e => e.getEventType() == PositionResultsEvent.POSITION_LIST);
+                PositionDataRecord msft = list.getPositionList().toArray().Cast<PositionDataRecord>().Single(p => p.getSymbol() == "MSFT");
+                Assert.Equal(new object[] { -100, 400.0 }, new object[] { msft.getPositionQuantity(), msft.getAveragePrice() });
+
+                string id = session.PendingOrder(1002, "MSFT-BID").getOrderId();
+                session.Factory.getOrderEntryService().changeOrderField(Change(id, 1002, "ACME-HEDGE", 420.0), null);
+
+                PositionResultsEvent update = events.Next(e => e.getEventType() == PositionResultsEvent.POSITION_ADD_OR_UPDATE && e.getPosition().getPositionQuantity() == -80);
+                Assert.Equal("MSFT", update.getPosition().getSymbol());
+            }
+            finally
+            {
+                positions.unsubscribe(key);
+            }
+        }
+
+        [Fact]
+        public void AnOrderIsCanceledFromItsStatus()
+        {
+            var statuses = session.Statuses("AAPL-LOW");
+            string id = session.PendingOrder(1002, "AAPL-LOW").getOrderId();
+            SDKOrderEntryService orders = session.Factory.getOrderEntryService();
+            orders.changeOrderField(Change(id, 1002, "ACME-HEDGE", 121.0), null);
+            OrderStatusRecord replaced = statuses.Next(r => r.getOrderStatusAction() == OrderStatusEnum.REPLACED);
+
+            var cancel = new CancelOrderRecord();
+            cancel.setAccountNumber(1002);
+            cancel.setAccountName("ACME-HEDGE");
+            cancel.setOrderRecord(replaced);
+            orders.cancelOrder(cancel, null);
+
+            Assert.Equal(OrderStatusEnum.CANCELED, statuses.Next(r => r.getOrderStatusAction() == OrderStatusEnum.CANCELED).getOrderStatusAction());
+        }
+
+        [Fact]
+        public void CancelAllCancelsEveryOpenOrderOfTheAccount()
+        {
+            var first = session.Statuses("ARB-1");
+            var second = session.Statuses("ARB-2");
+            var all = new CancelAllOrdersRecord();
+            all.addAccountRecord(session.Factory.getAccountsService().getAccountRecordFromNumber(1003));
+
+            session.Factory.getOrderEntryService().cancelAllOrders(all, null);
+
+            Assert.Equal(OrderStatusEnum.CANCELED, first.Next(r => true).getOrderStatusAction());
+            Assert.Equal(OrderStatusEnum.CANCELED, second.Next(r => true).getOrderStatusAction());
+            Assert.Empty(session.Factory.getPendingOrderService().getPendingOrders(PendingQueryRecord.detailQueryBuilder().accountNumber(1003).build()).toArray());
+        }
+
+        [Fact]
+        public void AChangeOfAnOrderThatIsNoLongerOpenIsRejected()
+        {
+            var statuses = session.Statuses("ARB-2");
+            string id = session.PendingOrder(1003, "ARB-2")?.getOrderId();
+            if (id != null)
+            {
+                var all = new CancelAllOrdersRecord();
+                all.addAccountRecord(session.Factory.getAccountsService().getAccountRecordFromNumber(1003));
+                session.Factory.getOrderEntryService().cancelAllOrders(all, null);
+                statuses.Next(r => r.getOrderStatusAction() == OrderStatusEnum.CANCELED);
+            }
+
+            session.Factory.getOrderEntryService().changeOrderField(Change("S6", 1003, "ACME-ARB", 190.0), null);
+
+            OrderStatusRecord rejected = statuses.Next(r => r.getOrderStatusAction() == OrderStatusEnum.REJECTED_REPLACE);
+            Assert.Equal("Order S6 can't be changed", ((com.telnenix.fa.data.oe.OEMessage)rejected.getOEMessage()).getString(45));
+        }
+
+        private static ChangeOrderFieldRecord Change(string orderId, int account, string accountName, double price)
+        {
+            var change = new ChangeOrderFieldRecord();
+            change.setOrderID(orderId);
+            change.setAccountNumber(account);
+            change.setAccountName(accountName);
+            change.setChangePrice(true, price);
+            return change;
+        }
+
+        /// <summary>Events as a listener gets them, waited for with a timeout.</summary>
+        public sealed class Events<T> : PendingOrderListener, PositionResultsListener where T : class
+        {
+            private readonly BlockingCollection<T> received = new BlockingCollection<T>();
+
+            public void Add(T e) => received.Add(e);
+            public void handleEvent(PendingOrderEvent e) => received.Add(e as T);
+            public void handleEvent(PositionResultsEvent e) => received.Add(e as T);
+
+            /// <summary>The next event that matches, skipping others; fails after the wait.</summary>
+            public T Next(Func<T, bool> match)
+            {
+                DateTime end = DateTime.UtcNow + Wait;
+                while (received.TryTake(out T e, end - DateTime.UtcNow > TimeSpan.Zero ? end - DateTime.UtcNow : TimeSpan.Zero))
+                    if (e != null && match(e)) return e;
+                throw new TimeoutException("no matching " + typeof(T).Name + " within " + Wait);
+            }
+        }
+
+        /// <summary>A global listener of the order-entry service: the status records of one tracking id.</summary>
+        public sealed class StatusListener : OrderEventListener
+        {
+            private readonly string trackingId;
+            private readonly Events<OrderStatusRecord> records;
+
+            public StatusListener(string trackingId, Events<OrderStatusRecord> records)
+            {
+                this.trackingId = trackingId;
+                this.records = records;
+            }
+
+            public void handleEvent(OrderEvent e)
+            {
+                OrderStatusRecord record = e.getOrderUpdateNotificationRecord();
+                if (record != null && record.getTrackingId() == trackingId) records.Add(record);
+            }
+
+            public long getNotifyTypes() => OrderEvent.NOTIFY_ALL;
+        }
+
+        /// <summary>
+        /// Both stand-ins on free ports, the market-data login and the order-entry logon (after one
+        /// with a wrong password); the SDK reads its startup settings from an empty file of its own.
+        /// </summary>
+        public sealed class LoggedOn : IDisposable
+        {
+            private readonly MarketDataServer.Server marketData;
+            private readonly OrderEntryServer.Server orderEntry;
+            private readonly string startup = Path.GetTempFileName();
+
+            public LoggedOn()
+            {
+                com.telnenix.fa.data.UserDataImpl.setStartupFileName(startup);
+                com.telnenix.fa.data.UserDataImpl.setStartupProperties(null);
+                string bin = AppDomain.CurrentDomain.BaseDirectory;
+                marketData = new MarketDataServer.Server(IPAddress.Loopback, 0, MarketDataServer.MarketData.Load(Path.Combine(bin, "data.xml")));
+                marketData.Start(60000);
+                orderEntry = new OrderEntryServer.Server(IPAddress.Loopback, 0, OrderEntryServer.Book.Load(Path.Combine(bin, "orders.xml")));
+                orderEntry.Start();
+                Factory = SDKServiceFactory.getInstance();
+                Factory.loginMarketData(new MDAuthInfo("alice", "alice-pw", "ACME", new ServerIPAndPort("127.0.0.1", marketData.Port)));
+                try
+                {
+                    Factory.loginOE(Info("wrong"));
+                }
+                catch (java.io.IOException e)
+                {
+                    WrongPasswordError = e;
+                }
+                Factory.loginOE(Info("trader-pw"));
+            }
+
+            public SDKServiceFactory Factory { get; }
+
+            public java.io.IOException WrongPasswordError { get; }
+
+            private OEAuthInfo Info(string password)
+            {
+                var info = new OEAuthInfo();
+                info.setUserName("trader");
+                info.setPassword(password.ToCharArray());
+                var servers = new java.util.ArrayList();
+                servers.add(new ServerIPAndPort("127.0.0.1", orderEntry.Port));
+                info.setServers(servers);
+                return info;
+            }
+
+            /// <summary>The status records of the order with this tracking id from now on.</summary>
+            public Events<OrderStatusRecord> Statuses(string trackingId)
+            {
+                var records = new Events<OrderStatusRecord>();
+                Factory.getOrderEntryService().addOrderEventListener(new StatusListener(trackingId, records));
+                return records;
+            }
+
+            /// <summary>The account's open order with this reference, or null.</summary>
+            public PendingOrderRecord PendingOrder(int account, string reference)
+            {
+                java.util.List orders = Factory.getPendingOrderService().getPendingOrders(PendingQueryRecord.detailQueryBuilder().accountNumber(account).build());
+                return orders.toArray().Cast<PendingOrderRecord>().SingleOrDefault(o => o.getReferenceID() == reference);
+            }
+
+            public void Dispose()
+            {
+                try
+                {
+                    Factory.cleanupOE(false);
+                    Factory.cleanupMD(false);
+                }
+                finally
+                {
+                    orderEntry.Dispose();
+                    marketData.Dispose();
+                    File.Delete(startup);
+                }
+            }
+        }
+    }
+}
