@@ -12,6 +12,13 @@ namespace com.telnenix.bandwidth
 	[Modifiers(Modifiers.Super)]
 	sealed partial class IPerfTCPResults : global::java.lang.Object
 	{
+		// Runs the class's static set-up before its first use; empty, as the code's other class-init hooks.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		internal static void InitializeTcpResults()
+		{
+		}
+
 		[InnerClass(null, Modifiers.Static)]
 		[Modifiers(Modifiers.Super)]
 		[Signature("Lcom/fasterxml/jackson/databind/JsonDeserializer<Lcom/telnenix/bandwidth/IPerfTCPResults;>;")]
@@ -99,6 +106,22 @@ namespace com.telnenix.bandwidth
 					103, 104, 107, 107, 107, 107, 107, 107, 139, 235, 
 					55
 				})]
+			private string END_NODE;
+
+			private string PROTOCOL;
+
+			private string TCP;
+
+			private string BYTES;
+
+			private string BITS_PER_SECOND;
+
+			private string SENT;
+
+			private string RECEIVED;
+
+			private StorageSize bitBytes;
+
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IPerfTCPResultsDeserializer()
 			{

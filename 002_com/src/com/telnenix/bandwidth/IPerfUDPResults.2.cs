@@ -91,6 +91,18 @@ namespace com.telnenix.bandwidth
 					20, 104, 107, 107, 107, 107, 107, 235, 
 					58
 				})]
+			private string END_NODE;
+
+			private string PROTOCOL;
+
+			private string UDP;
+
+			private string JITTER;
+
+			private string PACKETS;
+
+			private string PERCENT;
+
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public IPerfUDPResultsDeserializer()
 			{

@@ -558,6 +558,9 @@ namespace com.telnenix.beans.admin.jmx
 
 		// Short name used by callers for ErrorDescriptions.
 		public static string[] jy { get { return ErrorDescriptions; } }
+
+		// Name StatusHelper reads ErrorDescriptions under (texts indexed by completion code).
+		public static string[] ccodeStrings { get { return ErrorDescriptions; } }
 		
 		/// <summary>
 		/// Action carried in a service request. Its ordinal, 0 to 4, follows declaration order.

@@ -170,7 +170,7 @@ namespace com.jniwrapper
 		}
 
 		/// <summary>void*: a bare address value with no typed pointee.</summary>
-		public class Void : Parameter, IPointer
+		public class Void : Parameter, IPointer, IntegerParameter
 		{
 			private long value;
 

@@ -311,6 +311,12 @@ namespace com.telnenix.fa.data
 			this.telnenixString = telnenixString;
 		}
 
+		// Accessor of SymbolStringEntrySubscribeLister: the symbol the server resolved the entry to.
+		internal static void setResolvedSymbol(SymbolStringEntry entry, string symbol)
+		{
+			entry.telnenixString = symbol;
+		}
+
 		[Signature("()Ljava/util/Collection<Ljava/lang/String;>;")]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]

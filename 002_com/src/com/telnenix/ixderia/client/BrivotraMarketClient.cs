@@ -25,6 +25,8 @@ namespace com.telnenix.ixderia.client
 		private int port;
 		private string host;
 
+		private ObjectMapper objectMapper;
+
         private AtomicBoolean started;
         private CopyOnWriteArrayList listeners;
 		

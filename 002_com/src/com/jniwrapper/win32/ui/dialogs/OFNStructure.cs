@@ -224,7 +224,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 		public virtual void setOwner(global::com.jniwrapper.win32.Handle owner)
 		{
 			// A null handle is written as 0 rather than rejected.
-			this._owner.setValue(owner != null ? ((global::com.jniwrapper.NumericParameter)owner).getValue() : 0L);
+			this._owner.setValue(owner != null ? ((global::com.jniwrapper.IntegerParameter)owner).getValue() : 0L);
 		}
 		
 		public virtual global::com.jniwrapper.win32.Handle getInstance()
@@ -237,7 +237,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 		public virtual void setInstance(global::com.jniwrapper.win32.Handle instance)
 		{
 			// A null handle is written as 0 rather than rejected.
-			this._instance.setValue(instance != null ? ((global::com.jniwrapper.NumericParameter)instance).getValue() : 0L);
+			this._instance.setValue(instance != null ? ((global::com.jniwrapper.IntegerParameter)instance).getValue() : 0L);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -303,7 +303,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 			// dialog wrote is collected, not only the first.
 			global::java.lang.StringBuffer stringBuffer = new global::java.lang.StringBuffer();
 			global::com.jniwrapper.Pointer.Void _void = new global::com.jniwrapper.Pointer.Void();
-			this._pFile.castTo((global::com.jniwrapper.ParameterType)_void);
+			this._pFile.castTo((global::com.jniwrapper.Parameter)_void);
 			global::com.jniwrapper.ExternalStringArray externalStringArray = new global::com.jniwrapper.ExternalStringArray(_void);
 			string[] strings = externalStringArray.getStrings();
 			

@@ -237,7 +237,7 @@ namespace com.telnenix.fa.data.risk {
       // The lookup passes false for the option flag; when no matching position exists, this call
       // creates one and adds it to newPositions before it is removed below.
       RiskControlPosition riskControlPosition = this.getRiskControlPosition(account, OEUtil.getFullSymbol(this.clearPosition), false, this.clearPosition.getCurrencySymbol(), (Map) null);
-      account.removeMember((RiskControlData) riskControlPosition);
+      account.removeMember(riskControlPosition);
       this.clearPosition = (OEMessage) null;
       this.updateNeeded = true;
     }

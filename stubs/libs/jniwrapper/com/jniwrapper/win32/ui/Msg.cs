@@ -21,9 +21,9 @@ namespace com.jniwrapper.win32.ui
 		}
 
 		public virtual Wnd getWnd() { return hwnd; }
-		public virtual long getMessage() { return message.getValue(); }
+		public virtual global::com.jniwrapper.UInt32 getMessage() { return message; }
 		public virtual void setMessage(long m) { message.setValue(m); }
-		public virtual long getWParam() { return wParam.getValue(); }
+		public virtual global::com.jniwrapper.win32.IntPtr getWParam() { return wParam; }
 		public virtual long getLParam() { return lParam.getValue(); }
 		public virtual long getTime() { return time.getValue(); }
 		public virtual global::com.jniwrapper.win32.Point getPoint() { return pt; }

@@ -46,7 +46,7 @@ namespace com.telnenix.fa.data.filter.localfilter
         [LineNumberTable(new byte[] { 159, 134, 133, 106, 229, 61, 234, 70 })]
         static FilterAction()
         {
-            QuoteAction.loadClassConstants();
+            QuoteAction.InitQuoteActionStatics();
             theStringBundle = ResourceManager.getResourceHandler(
                 ikvm.@internal.ClassLiteral<BeldaRelBundle>.Value.getName(),
                 BeldaRelResourceLocationIdentifier.getResourceLocationIdentifier());
