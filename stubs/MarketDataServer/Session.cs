@@ -447,11 +447,12 @@ namespace MarketDataServer
         {
             int offset = 0;
             string text = Text.CString(r.Body, ref offset).Trim();
+            string[] symbology = text.Split('|');   // or a symbology string: idType|symbol|type|exchange|center||, by ticker (T)
             Symbol s;
             byte[] reply = null;
             lock (data.Lock)
             {
-                if (data.Symbols.TryGetValue(text, out s))
+                if (data.Symbols.TryGetValue(symbology.Length > 1 && symbology[0] == "T" ? symbology[1] : text, out s))
                 {
                     var w = new Writer().Int(947).Int(0);
                     foreach (byte[] field in new[] { SymbolField(s), StringField(136, s.Name), StringField(258, s.Currency) })
