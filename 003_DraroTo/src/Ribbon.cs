@@ -59,7 +59,8 @@ namespace DraroTo
 
         /// <summary>
         /// Logs in to market data as the user enters (user name, password, domain) at the server of the
-        /// add-in's settings; the user name and domain are remembered.
+        /// add-in's settings; a login to the vendor's own domain works with the first customer company.
+        /// The user name and domain are remembered.
         /// </summary>
         private void btnLogin_Click(object sender, RibbonControlEventArgs e)
         {
@@ -72,6 +73,7 @@ namespace DraroTo
                 {
                     if (utils.LoginMarketData(login.UserName, login.Password, login.Domain, settings.MarketDataServer, settings.MarketDataPort))
                     {
+                        utils.CheckForInvalidCompany();
                         settings.UserName = login.UserName;
                         settings.Domain = login.Domain;
                         settings.Save();

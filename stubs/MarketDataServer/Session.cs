@@ -407,13 +407,15 @@ namespace MarketDataServer
         // ---- symbols ----
 
         /// <summary>
-        /// 37/2242 (the symbol string): 947 begins; 948 records hold one field each (id, size,
+        /// 37/2242 (the symbol string, or a symbology string "idType|symbol|symbolType|exchange|center||"
+        /// as SymbologyInfo writes it): 947 begins; 948 records hold one field each (id, size,
         /// type, data): 19 the symbol, 136 the company name, 258 the currency; 949 ends.
         /// </summary>
         private void Resolve(Request r)
         {
             int offset = 0;
             string text = Text.CString(r.Body, ref offset).Trim();
+            if (text.Contains("|")) text = text.Split('|')[1];
             Symbol s;
             byte[] reply = null;
             lock (data.Lock)

@@ -30,22 +30,26 @@ namespace Security.Tests.AddIn
         /// </summary>
         public static void RunAgainstServer(Action<AddInLoader, TestServer> steps)
         {
-            string config = Path.Combine(Path.GetTempPath(), "DraroTo-" + Guid.NewGuid().ToString("N") + ".dll.config");
             using (TestServer server = new TestServer(Path.Combine(Folder, "data.xml")))
+                RunAlso(server, steps);
+        }
+
+        /// <summary>Also with a server already started, e.g. a second add-in (another user's Excel) from within a test's steps.</summary>
+        public static void RunAlso(TestServer server, Action<AddInLoader, TestServer> steps)
+        {
+            string config = Path.Combine(Path.GetTempPath(), "DraroTo-" + Guid.NewGuid().ToString("N") + ".dll.config");
+            XDocument document = XDocument.Load(AddIn + ".config");
+            foreach (XElement setting in document.Descendants("setting"))
+                if ((string)setting.Attribute("name") == "MarketDataPort")
+                    setting.Element("value").Value = server.Port.ToString();
+            document.Save(config);
+            try
             {
-                XDocument document = XDocument.Load(AddIn + ".config");
-                foreach (XElement setting in document.Descendants("setting"))
-                    if ((string)setting.Attribute("name") == "MarketDataPort")
-                        setting.Element("value").Value = server.Port.ToString();
-                document.Save(config);
-                try
-                {
-                    AddInLoader.RunInOwnDomain(AddIn, config, new Steps(steps, server).Run);
-                }
-                finally
-                {
-                    File.Delete(config);
-                }
+                AddInLoader.RunInOwnDomain(AddIn, config, new Steps(steps, server).Run);
+            }
+            finally
+            {
+                File.Delete(config);
             }
         }
 

@@ -168,6 +168,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             foreach (KeyValuePair<int, int> key in CellKeys())
                 sheet.cells.Remove(key);
+            sheet.Changes++;
             return true;
         }
 

@@ -18,6 +18,8 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Number formats set on whole columns.</summary>
         internal readonly Dictionary<int, string> columnFormats = new Dictionary<int, string>();
         internal readonly Dictionary<int, double> columnWidths = new Dictionary<int, double>();
+        /// <summary>Counts the changes of the sheet's cells, for the host's window to show them.</summary>
+        internal int Changes;
 
         internal Worksheet(Sheets parent, string name)
         {
@@ -135,6 +137,8 @@ namespace Microsoft.Office.Interop.Excel
         {
             Cell cell;
             KeyValuePair<int, int> key = new KeyValuePair<int, int>(row, column);
+            if (create)
+                Changes++;
             if (!cells.TryGetValue(key, out cell) && create)
             {
                 cell = new Cell();
@@ -147,6 +151,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             KeyValuePair<int, int> key = new KeyValuePair<int, int>(row, column);
             Cell cell;
+            Changes++;
             if (cells.TryGetValue(key, out cell) && cell.IsEmpty)
                 cells.Remove(key);
         }

@@ -17,7 +17,9 @@ namespace ExcelHost
         private readonly AddInLoader loader;
         private readonly TabControl sheetTabs = new TabControl { Dock = DockStyle.Top, Height = 24 };
         private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false };
+        private readonly Timer repaint = new Timer { Interval = 250 };
         private bool showing;
+        private string shown;
 
         /// <summary>mono ExcelHost.exe PATH/TO/DraroTo.dll</summary>
         [STAThread]
@@ -82,14 +84,38 @@ namespace ExcelHost
             Controls.Add(grid);
             Controls.Add(sheetTabs);
             Controls.Add(ribbon);
-            FormClosing += (s, e) => loader.Shutdown();
+            FormClosing += (s, e) => { repaint.Stop(); loader.Shutdown(); };
+            // The add-in writes cells also when the server's replies come in: shown as Excel repaints, unless
+            // it has turned screen updating off or the user is editing a cell.
+            repaint.Tick += (s, e) =>
+            {
+                if (application.ScreenUpdating && !grid.IsCurrentCellInEditMode && State() != shown)
+                {
+                    try
+                    {
+                        ShowActiveSheet();
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        showing = false; // cells changed while read: shown at the next tick
+                    }
+                }
+            };
+            repaint.Start();
             ShowActiveSheet();
+        }
+
+        /// <summary>The workbook's sheets, the active one and their changes.</summary>
+        private string State()
+        {
+            return string.Join("|", application.Worksheets.Cast<Worksheet>().Select(w => w.Name + ":" + w.Changes)) + "|" + ((Worksheet)application.ActiveSheet).Name;
         }
 
         /// <summary>Shows the workbook's sheets as tabs and the active sheet's cells.</summary>
         private void ShowActiveSheet()
         {
             showing = true;
+            string state = State();
             Worksheet active = (Worksheet)application.ActiveSheet;
             sheetTabs.TabPages.Clear();
             foreach (Worksheet sheet in application.Worksheets)
@@ -115,6 +141,7 @@ namespace ExcelHost
                 }
             }
             showing = false;
+            shown = state;
         }
 
         private static string ColumnName(int column)
