@@ -15,46 +15,70 @@ namespace Security.Tests.Java
 {
     /// <summary>
     /// The IPC server (IPCServer's start, on the code's own port 5812, which must be free) in a process logged in
-    /// to the market-data stand-in, asked by a client as IPCClient reads it: a 4-byte little-endian length, then XML.
+    /// to the market-data and order-entry stand-ins, asked by a client as IPCClient reads it: a 4-byte little-endian
+    /// length, then XML.
     /// The logged-in process is a domain of its own, so that unloading it ends the server's threads.
     /// </summary>
     public sealed class IpcServerTests
     {
         [Fact]
-        public void QuoteServiceAnswersTheFieldsTheServerGaveTheLoginAndHistoryAnswersNothing()
+        public void ServicesAnswerFromTheLoginsAndHistoryAndPendingNothing()
         {
             string folder = Path.GetDirectoryName(typeof(IpcServerTests).Assembly.Location);
             var server = new Server(IPAddress.Loopback, 0, MarketData.Load(Path.Combine(folder, "data.xml")));
             server.Start(200);
+            var orderEntry = new OrderEntryServer.Server(IPAddress.Loopback, 0, OrderEntryServer.Book.Load(Path.Combine(folder, "orders.xml")));
+            orderEntry.Start();
+            string startup = Path.GetTempFileName();
             AppDomain app = AppDomain.CreateDomain("logged-in", null, AppDomain.CurrentDomain.SetupInformation);
             try
             {
                 app.SetData("port", server.Port);
+                app.SetData("oePort", orderEntry.Port);
+                app.SetData("startup", startup);
                 app.DoCallBack(LogInAndStartIpcServer);
                 using (var client = new TcpClient("127.0.0.1", 5812))
                 {
                     NetworkStream stream = client.GetStream();
                     stream.ReadTimeout = 30000;
                     Ask(stream, 1, "HISTORY", "getFields");
-                    Ask(stream, 2, "QUOTE", "getFields");
+                    Ask(stream, 2, "PENDING", "getFields");
+                    Ask(stream, 3, "QUOTE", "getFields");
                     XElement answer = Read(stream);
 
-                    Assert.Equal("2", answer.Element("requestID").Value);
+                    Assert.Equal("3", answer.Element("requestID").Value);
                     Assert.Equal(new[] { "Analyst Consensus=9102", "Days To Cover=9103", "Short Interest=9101" },
                         answer.Elements("field").Select(f => f.Element("name").Value + "=" + f.Element("id").Value).OrderBy(f => f));
+
+                    Ask(stream, 4, "POSITION", "getAccounts");
+                    answer = Read(stream);
+                    Assert.Equal("4", answer.Element("requestID").Value);
+                    Assert.Equal(new[] { "ACME-ARB=1003", "ACME-HEDGE=1002", "ACME-MAIN=1001" },
+                        answer.Elements("account").Select(a => a.Element("name").Value + "=" + a.Element("id").Value).OrderBy(a => a));
                 }
             }
             finally
             {
                 AppDomain.Unload(app);
+                orderEntry.Dispose();
                 server.Dispose();
+                File.Delete(startup);
             }
         }
 
         private static void LogInAndStartIpcServer()
         {
             var market = new ServerIPAndPort("127.0.0.1", (int)AppDomain.CurrentDomain.GetData("port"));
-            SDKServiceFactory.getInstance().loginMarketData(new MDAuthInfo("alice", "alice-pw", "ACME", market));
+            com.telnenix.fa.data.UserDataImpl.setStartupFileName((string)AppDomain.CurrentDomain.GetData("startup"));
+            SDKServiceFactory factory = SDKServiceFactory.getInstance();
+            factory.loginMarketData(new MDAuthInfo("alice", "alice-pw", "ACME", market));
+            var orderEntry = new OEAuthInfo();
+            orderEntry.setUserName("trader");
+            orderEntry.setPassword("trader-pw".ToCharArray());
+            var servers = new java.util.ArrayList();
+            servers.add(new ServerIPAndPort("127.0.0.1", (int)AppDomain.CurrentDomain.GetData("oePort")));
+            orderEntry.setServers(servers);
+            factory.loginOE(orderEntry);
             IPCServer.startServer();
         }
 

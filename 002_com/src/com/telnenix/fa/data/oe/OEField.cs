@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using IKVM.Attributes;
 using java.lang;
@@ -431,11 +432,11 @@ namespace com.telnenix.fa.data.oe
 			}
 		}
 
-		/// <summary>Field-like names only (with a type prefix), for the field factory.</summary>
+		/// <summary>Field-like names only (with a type prefix) of OEMessageInfo and of the account fields (OEAccountID), for the field factory.</summary>
 		internal static Dictionary<int, string> getTypedFieldNames()
 		{
 			Dictionary<int, string> result = new Dictionary<int, string>();
-			foreach (FieldInfo fi in typeof(OEMessageInfo).GetFields(BindingFlags.Public | BindingFlags.Static))
+			foreach (FieldInfo fi in typeof(OEMessageInfo).GetFields(BindingFlags.Public | BindingFlags.Static).Concat(typeof(OEAccountID).GetFields(BindingFlags.Public | BindingFlags.Static)))
 			{
 				if (!fi.IsLiteral || (fi.FieldType != typeof(int) && fi.FieldType != typeof(long)))
 				{
