@@ -35,7 +35,6 @@ namespace com.telnenix.ixderia.client
 		private Socket socket;
 		private PrintWriter @out;
 		private BufferedReader @in;
-		private ObjectMapper objectMapper;
 		
 		public static BrivotraMarketClient getInstance()
 		{
