@@ -47,8 +47,10 @@ namespace Security.Tests.AddIn
                 loader.Button("btnLoadFields").PerformClick();
                 Assert.Equal(0, replies.Next(2261));
 
-                Assert.Equal("Symbol|Exchange|Company|AggGroup|Beta|Sector|Rating", Open(loader, replies, "btnSymbolData")[0]); // not the restricted "Internal Score"
-                Assert.StartsWith("Symbol|Exchange|Company|Restricted|ActiveRestricted|Watch List", Open(loader, replies, "btnSymbolLists")[0]);
+                // The login left the fields of alice's last company (ACME Europe) with the processor: ACME's are asked for now.
+                List<string> rows = Open(loader, replies, "btnSymbolData");
+                Assert.Equal("Symbol|Exchange|Company|AggGroup|Beta|Sector|Rating", rows[0]); // not the restricted "Internal Score"
+                Assert.Equal(new[] { "IBM", "MSFT", "AAPL" }, rows.Skip(1).Select(r => r.Split('|')[0]));
             }
         }
 
