@@ -90,6 +90,7 @@ namespace OrderEntryServer
             message.addField(new OEFieldLong(60, account.Number));
             message.addField(new OEFieldString(24, account.Name));
             message.addField(new OEFieldAccountType(2));
+            message.addField(new OEFieldLong(14088, 0));     // account info flags: none (not read-only)
             message.addField(new OEFieldLong(164, remainder));
             return message;
         }

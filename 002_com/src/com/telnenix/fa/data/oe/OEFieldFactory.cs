@@ -100,6 +100,7 @@ namespace com.telnenix.fa.data.oe
 			map[1344] = (id, d) => new OEFieldInstrumentType(id, d);
 			map[1397] = (id, d) => new OEFieldOptionExerciseType(id, d);
 			map[24601] = (id, d) => new OEFieldPrice(id, d);   // a position's average price (PositionDataRecord reads it as a price)
+			map[14088] = (id, d) => new OEFieldLong(id, d);    // an account's info flags (OEMessageAccount reads them as a long)
 			map[65402] = (id, d) => new OEFieldTrend(id, d);
 			map[65454] = (id, d) => new OEFieldTrendPlusMinus(id, d);
 			// Lists of values per destination.
