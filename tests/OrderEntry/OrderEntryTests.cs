@@ -166,6 +166,64 @@ namespace Security.Tests.OrderEntry
             Assert.Equal("Order S6 can't be changed", ((com.telnenix.fa.data.oe.OEMessage)rejected.getOEMessage()).getString(45));
         }
 
+        [Fact]
+        public void ANewOrderIsAcknowledgedFilledAtThePriceAndMovesThePosition()
+        {
+            var statuses = session.Statuses("NEW-FILL");
+
+            session.Send(Order("NEW-FILL", 1003, "ACME-ARB", "NSDQ", 25, 190.0));
+
+            Assert.Equal(OrderStatusEnum.ACKNOWLEDGED, statuses.Next(r => true).getOrderStatusAction());
+            OrderStatusRecord executed = statuses.Next(r => r.getOrderStatusAction() == OrderStatusEnum.EXECUTED);
+            Assert.Equal(new object[] { 25, 0 }, new object[] { executed.getTradedCumulativeQuantity(), executed.getLeavesQuantity() });
+            var events = new Events<PositionResultsEvent>();
+            var filter = new PositionQueryFilter();
+            filter.addAccount("ACME-ARB");
+            session.Factory.getPositionService().requestAveragePricePositions(filter, events);
+            PositionDataRecord aapl = events.Next(e => e.getEventType() == PositionResultsEvent.POSITION_LIST)
+                .getPositionList().toArray().Cast<PositionDataRecord>().Single(p => p.getSymbol() == "AAPL");
+            Assert.Equal(new object[] { 25, 189.30 }, new object[] { aapl.getPositionQuantity(), aapl.getAveragePrice() });
+        }
+
+        [Theory]
+        [InlineData("REJ-ACCOUNT", 2001, "ACME-VIEW", "NSDQ", 10, "Unknown account ACME-VIEW")]
+        [InlineData("REJ-DESTINATION", 1003, "ACME-ARB", "NOWHERE", 10, "Unknown destination NOWHERE")]
+        [InlineData("REJ-QUANTITY", 1003, "ACME-ARB", "NSDQ", 0, "No quantity")]
+        public void ABadOrderIsRejectedWithItsReason(string tracking, int account, string accountName, string destination, int quantity, string reason)
+        {
+            var statuses = session.Statuses(tracking);
+
+            session.Send(Order(tracking, account, accountName, destination, quantity, 100.0));
+
+            OrderStatusRecord rejected = statuses.Next(r => true);
+            Assert.Equal(OrderStatusEnum.REJECTED, rejected.getOrderStatusAction());
+            Assert.Equal(reason, ((com.telnenix.fa.data.oe.OEMessage)rejected.getOEMessage()).getString(45));
+        }
+
+        /// <summary>
+        /// A limit order to buy AAPL as OrderEntryServiceImpl's new-order task writes it once it has the
+        /// symbol's data (the SDK's own send subscribes the symbol at the market-data server first).
+        /// </summary>
+        private static com.telnenix.fa.data.oe.OEMessage Order(string tracking, int account, string accountName, string destination, int quantity, double price)
+        {
+            var m = com.telnenix.fa.data.oe.OEMessageFactory.createOEMessage(23);
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldAction(1));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(42, destination));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldOrderType(OrderTypeEnum.LIMIT.getSystemID()));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldDouble(61, price));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldTerm(OrderExpiresEnum.DAY.getSystemID()));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(24, accountName));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldLong(60, account));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldTradeType(OrderSideEnum.BUY.getSystemID()));
+            if (quantity > 0) m.replaceField(new com.telnenix.fa.data.oe.OEFieldLong(22, quantity));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(19, "AAPL"));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldExchange(2));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldLong(51, com.telnenix.fa.data.oe.OEServerConnection.getConnectionID()));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldOrderID(17, com.telnenix.fa.data.oe.OEServerConnection.getConnectionID(), com.telnenix.fa.data.oe.OEServerConnection.getSequenceNumber()));
+            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(1091, tracking));
+            return m;
+        }
+
         private static ChangeOrderFieldRecord Change(string orderId, int account, string accountName, double price)
         {
             var change = new ChangeOrderFieldRecord();
@@ -269,6 +327,12 @@ namespace Security.Tests.OrderEntry
                 var records = new Events<OrderStatusRecord>();
                 Factory.getOrderEntryService().addOrderEventListener(new StatusListener(trackingId, records));
                 return records;
+            }
+
+            /// <summary>Sends an order message on the order-entry connection, as the SDK's new-order task does.</summary>
+            public void Send(com.telnenix.fa.data.oe.OEMessage order)
+            {
+                Assert.True(com.telnenix.fa.data.oe.OEServerConnectionImpl.sendMessage(order, new com.telnenix.fa.data.oe.AlwaysTrueOEMessageVerifier()));
             }
 
             /// <summary>The account's open order with this reference, or null.</summary>

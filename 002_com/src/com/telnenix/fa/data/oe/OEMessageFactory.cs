@@ -360,6 +360,10 @@ namespace com.telnenix.fa.data.oe
 			if (nf != null)
 			{
 				OEField message_type = oefs.readField();
+				// The type's value is a number (the request id, or a code such as the server
+				// error's); an id with no field type of its own is read as one.
+				if (message_type is OEFieldData)
+					message_type = new OEFieldLong(message_type);
 				
 				// Add handling for Messages
 				if (message_type is OEFieldMessage)
