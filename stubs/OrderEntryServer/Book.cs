@@ -51,6 +51,14 @@ namespace OrderEntryServer
         public OEMessage Message;
     }
 
+    /// <summary>A portfolio target: shares of a symbol an account is to trade.</summary>
+    internal sealed class Target
+    {
+        public long Id;
+        public int Account, Exchange, Side, Shares;
+        public string Symbol;
+    }
+
     internal enum OrderStatus { Open, PartFilled, Filled, Canceled, Rejected }
 
     internal sealed class Book
@@ -65,6 +73,7 @@ namespace OrderEntryServer
         public readonly Dictionary<string, double> Prices = new Dictionary<string, double>(StringComparer.OrdinalIgnoreCase);
         public readonly List<Position> Positions = new List<Position>();
         public readonly List<Order> Orders = new List<Order>();
+        public readonly List<Target> Targets = new List<Target>();
         private int nextOrder = 1;
 
         public string NewOrderId() => "S" + nextOrder++;
@@ -73,7 +82,8 @@ namespace OrderEntryServer
         /// Reads the data file: user (name, password, company, companyId), account (number, name,
         /// user), destination (name, id, exchanges), price (symbol, value), position (account,
         /// symbol, exchange, shares, price) and order (account, symbol, exchange, side, type,
-        /// shares, price, destination, user, ref) elements.
+        /// shares, price, destination, user, ref) and target (id, account, symbol, exchange, side,
+        /// shares) elements.
         /// </summary>
         public static Book Load(string path)
         {
@@ -118,6 +128,12 @@ namespace OrderEntryServer
                 order.Message = OrderMessage(order, book.Accounts.TryGetValue(order.Account, out Account a) ? a.Name : "");
                 book.Orders.Add(order);
             }
+            foreach (XElement e in root.Elements("target"))
+                book.Targets.Add(new Target
+                {
+                    Id = (long)e.Attribute("id"), Account = (int)e.Attribute("account"), Symbol = (string)e.Attribute("symbol"),
+                    Exchange = (int?)e.Attribute("exchange") ?? 0, Side = (int)e.Attribute("side"), Shares = (int)e.Attribute("shares"),
+                });
             return book;
         }
 

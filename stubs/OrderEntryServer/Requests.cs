@@ -11,7 +11,7 @@ namespace OrderEntryServer
 {
     internal sealed partial class Session
     {
-        private const short PendingService = 1021, PositionService = 1003;
+        private const short PendingService = 1021, PositionService = 1003, PortfolioService = 1022;
         // Order status codes (field 25 of a status message 16) as OrderStatusEnum reads them.
         private const int Acknowledged = 2, Canceled = 6, Replaced = 11, Trade = 12, Rejected = 14, Executed = 65315, RejectedCancel = 65116, RejectedReplace = 65115;
         private static int nextQueryKey = 500;
@@ -25,6 +25,7 @@ namespace OrderEntryServer
             OEMessage m = request.Body;
             if (request.Group == PendingService) return PendingRequest(m);
             if (request.Group == PositionService) return PositionRequest(m);
+            if (request.Group == PortfolioService) return PortfolioRequest(m);
             switch (m.getID())
             {
                 case 771:   // all accounts: one 75 each (164 counts those still to come), then 785
@@ -309,6 +310,63 @@ namespace OrderEntryServer
             int[] queries;
             lock (pendingQueries) queries = pendingQueries.ToArray();
             foreach (int hash in queries) wire.Send(PendingMessage(order, id, hash), PendingService);
+        }
+
+        // ---- portfolio targets ----
+
+        /// <summary>
+        /// The trade manager's portfolio provider: its user status query (36909) gets the user's
+        /// status (36899: auto-accept, busy, off desk all off); a target query (36918, the client's
+        /// query id as type value, the accounts in 60) gets 36919 with the server's query id (36920),
+        /// one 36896 per target of the accounts, then 36921.
+        /// </summary>
+        private bool PortfolioRequest(OEMessage m)
+        {
+            switch (m.getID())
+            {
+                case 36909:
+                    OEMessage status = new OEMessage(36899);
+                    status.addField(new OEFieldBoolean(36900, false));
+                    status.addField(new OEFieldBoolean(36901, false));
+                    status.addField(new OEFieldBoolean(36902, false));
+                    wire.Send(status, PortfolioService);
+                    return true;
+                case 36918:
+                    break;
+                case 36922:  // a query cleared: nothing to answer
+                    return true;
+                default:
+                    return false;
+            }
+            int client = m.getType().getDataAsInt(), serverQuery = System.Threading.Interlocked.Increment(ref nextQueryKey);
+            var accounts = new HashSet<int>(Fields(m, 60).Select(f => f.getDataAsInt()));
+            if (accounts.Count == 0) accounts.UnionWith(MyAccounts().Select(a => a.Number));
+            accounts.IntersectWith(MyAccounts().Select(a => a.Number));
+            OEMessage start = new OEMessage(36919);
+            start.setType(new OEFieldLong(36919, client));
+            start.addField(new OEFieldLong(36920, serverQuery));
+            wire.Send(start, PortfolioService);
+            List<Target> targets;
+            lock (book.Lock) targets = book.Targets.Where(t => accounts.Contains(t.Account)).ToList();
+            foreach (Target t in targets)
+            {
+                OEMessage target = new OEMessage(36896);
+                target.setType(new OEFieldLong(36896, client));
+                target.addField(new OEFieldLong(36903, t.Id));
+                target.addField(new OEFieldString(19, t.Symbol));
+                target.addField(new OEFieldExchange(t.Exchange));
+                target.addField(new OEFieldLong(60, t.Account));
+                lock (book.Lock) target.addField(new OEFieldString(24, book.Accounts[t.Account].Name));
+                target.addField(new OEFieldTradeType(t.Side));
+                target.addField(new OEFieldLong(22, t.Shares));
+                target.addField(new OEFieldLong(36876, 0));
+                wire.Send(target, PortfolioService);
+            }
+            OEMessage done = new OEMessage(36921);
+            done.setType(new OEFieldLong(36921, client));
+            done.addField(new OEFieldLong(36920, serverQuery));
+            wire.Send(done, PortfolioService);
+            return true;
         }
 
         // ---- positions ----

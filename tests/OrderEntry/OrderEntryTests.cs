@@ -224,6 +224,26 @@ namespace Security.Tests.OrderEntry
             return m;
         }
 
+        [Fact]
+        public void PortfolioTargetsOfAnAccountAreListed()
+        {
+            var events = new Events<com.telnenix.api.portfolio.TargetDataRecordEvent>();
+            com.telnenix.api.portfolio.SDKPortfolioTargetService targets = session.Factory.getPortfolioTargetService();
+            object key = targets.allocateSubscriptionKey();
+            targets.subscribeTargets(key, new com.telnenix.api.portfolio.PortfolioQueryRecord.Builder(com.telnenix.api.portfolio.PortfolioQueryRecord.QueryType.TARGETS).accountNumber(1001).build(), events);
+            try
+            {
+                var list = events.Next(e => e.getEventType() == com.telnenix.api.portfolio.TargetDataRecordEvent.TARGET_REFRESH_LIST).getRecordList()
+                    .toArray().Cast<com.telnenix.api.portfolio.TargetDataRecord>().ToList();
+
+                Assert.Equal(new[] { "IBM 150", "MSFT 500" }, list.Select(t => t.getSymbol() + " " + t.getTargetQty()).OrderBy(t => t));
+            }
+            finally
+            {
+                targets.unsubscribeTargets(key);
+            }
+        }
+
         private static ChangeOrderFieldRecord Change(string orderId, int account, string accountName, double price)
         {
             var change = new ChangeOrderFieldRecord();
@@ -235,13 +255,14 @@ namespace Security.Tests.OrderEntry
         }
 
         /// <summary>Events as a listener gets them, waited for with a timeout.</summary>
-        public sealed class Events<T> : PendingOrderListener, PositionResultsListener where T : class
+        public sealed class Events<T> : PendingOrderListener, PositionResultsListener, com.telnenix.api.portfolio.TargetDataRecordListener where T : class
         {
             private readonly BlockingCollection<T> received = new BlockingCollection<T>();
 
             public void Add(T e) => received.Add(e);
             public void handleEvent(PendingOrderEvent e) => received.Add(e as T);
             public void handleEvent(PositionResultsEvent e) => received.Add(e as T);
+            public void handleEvent(com.telnenix.api.portfolio.TargetDataRecordEvent e) => received.Add(e as T);
 
             /// <summary>The next event that matches, skipping others; fails after the wait.</summary>
             public T Next(Func<T, bool> match)

@@ -78,13 +78,13 @@ namespace com.telnenix.fa.data.tm.portfolio
 			{
 				message = global::com.telnenix.fa.data.tm.ordermessage.ImmutableOrderMessage.builder().setType(37645, queryId.alck.intValue()).setString(37635, queryId.aiza).setInteger(36920, queryId.alcl).build();
 				this.debugInfo(new global::java.lang.StringBuilder("SEND--> OVERVIEW_QUERY_CLEAR ").append(queryId.toString()).toString());
-				global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage((global::com.telnenix.fa.data.oe.OEMessage) message, this.serviceId);
+				global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage(message, this.serviceId);
 			}
 			else
 			{
 				message = global::com.telnenix.fa.data.tm.ordermessage.ImmutableOrderMessage.builder().setType(36922, queryId.alck.intValue()).setInteger(36920, queryId.alcl).build();
 				this.debugInfo(new global::java.lang.StringBuilder("SEND--> PORTFOLIO_QUERY_CLEAR ").append(queryId.toString()).toString());
-				global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage((global::com.telnenix.fa.data.oe.OEMessage) message, this.serviceId);
+				global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage(message, this.serviceId);
 			}
 		}
 		
@@ -118,7 +118,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 				this.debugWarn(new global::java.lang.StringBuilder("Trying to send ContextQueryRequest but there is no registered mapping for contextId=").append(contextId).append(". Number of registered contexts=").append(this.contextIDs.size()).toString());
 			}
 			this.debugInfo(new global::java.lang.StringBuilder("SEND--> PORTFOLIO_QUERY_NEW ").append((object) message).toString());
-			global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage((global::com.telnenix.fa.data.oe.OEMessage) message, this.serviceId);
+			global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage(message, this.serviceId);
 		}
 		
 		// If the listener was not registered, the removed ID is null and null is returned. The
