@@ -111,16 +111,10 @@ namespace com.telnenix.fa.data
 		}
 	}
 
-	/// <summary>Each thread's own date-time format (a DateFormat is not safe to share between threads).</summary>
 	internal sealed class DateFormatThreadLocal : ThreadLocal
 	{
 		internal DateFormatThreadLocal()
 		{
-		}
-
-		protected override object initialValue()
-		{
-			return DateFormat.getDateTimeInstance();
 		}
 	}
 }

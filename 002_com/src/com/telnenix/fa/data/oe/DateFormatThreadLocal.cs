@@ -22,6 +22,11 @@ namespace com.telnenix.fa.data.oe
         {
         }
 
+        protected override object initialValue()
+        {
+            return java.text.DateFormat.getDateTimeInstance();
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
         public static void EnsureTypeLoaded()
