@@ -223,6 +223,10 @@ namespace MarketDataServer
                     lock (data.Lock) reply = Currencies();
                     channel.Reply(r, 0, reply);
                     return;
+                case 20 * 100000 + 1298:
+                    lock (data.Lock) reply = ServerFields();
+                    channel.Reply(r, 0, reply);
+                    return;
                 case 83 * 100000 + 2261:
                     lock (data.Lock) reply = CompanyFields(Text.CString(r.Body, ref offset));
                     channel.Reply(r, reply == null ? InvalidRequest : 0, reply);
@@ -355,6 +359,18 @@ namespace MarketDataServer
         /// 956 as processClientExchangeInfo reads it: records of type, length, data; 16 begins, 17
         /// is an exchange (id, name, description), 18 ends.
         /// </summary>
+        /// <summary>
+        /// 20/1298, the field list FieldServerReader.readFieldList reads: per field the records (tag, length, value)
+        /// 1 (its id), 2 (its title, ended by a zero byte) and 6 (its transport type).
+        /// </summary>
+        private byte[] ServerFields()
+        {
+            var w = new Writer();
+            foreach (Tuple<int, string, int> f in data.ServerFields)
+                w.Int(1).Int(4).Int(f.Item1).Int(2).Int(Text.Bytes(f.Item2).Length + 1).CString(f.Item2).Int(6).Int(4).Int(f.Item3);
+            return w.ToArray();
+        }
+
         private byte[] Exchanges()
         {
             var w = new Writer().Int(16).Int(0);
@@ -440,20 +456,20 @@ namespace MarketDataServer
         // ---- symbols ----
 
         /// <summary>
-        /// 37/2242 (the symbol string, plain or in SymbologyInfo's form "idType|symbol|type|exchange|center||"):
-        /// 947 begins; 948 records hold one field each (id, size, type, data): 19 the symbol, 136 the
-        /// company name, 258 the currency; 949 ends.
+        /// 37/2242 (the symbol string, or a symbology string "idType|symbol|symbolType|exchange|center||"
+        /// as SymbologyInfo writes it): 947 begins; 948 records hold one field each (id, size,
+        /// type, data): 19 the symbol, 136 the company name, 258 the currency; 949 ends.
         /// </summary>
         private void Resolve(Request r)
         {
             int offset = 0;
             string text = Text.CString(r.Body, ref offset).Trim();
-            if (text.Contains("|")) text = text.Split('|')[1].Trim();
+            string[] symbology = text.Split('|');   // or a symbology string: idType|symbol|type|exchange|center||, by ticker (T)
             Symbol s;
             byte[] reply = null;
             lock (data.Lock)
             {
-                if (data.Symbols.TryGetValue(text, out s))
+                if (data.Symbols.TryGetValue(symbology.Length > 1 && symbology[0] == "T" ? symbology[1] : text, out s))
                 {
                     var w = new Writer().Int(947).Int(0);
                     foreach (byte[] field in new[] { SymbolField(s), StringField(136, s.Name), StringField(258, s.Currency) })

@@ -25,6 +25,8 @@ namespace com.telnenix.ixderia.client
 		private int port;
 		private string host;
 
+		private ObjectMapper objectMapper;
+
         private AtomicBoolean started;
         private CopyOnWriteArrayList listeners;
 		
@@ -33,7 +35,6 @@ namespace com.telnenix.ixderia.client
 		private Socket socket;
 		private PrintWriter @out;
 		private BufferedReader @in;
-		private ObjectMapper objectMapper;
 		
 		public static BrivotraMarketClient getInstance()
 		{
