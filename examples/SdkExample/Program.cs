@@ -19,16 +19,7 @@ namespace SdkExample
     {
         public static int Main(string[] args)
         {
-            if (args.Length > 0 && args[0] == "orders")
-            {
-                var run = Type.GetType("SdkExample.OrderEntryExample")?.GetMethod("Run");
-                if (run == null)
-                {
-                    Console.Error.WriteLine("the order-entry example is not part of this build");
-                    return 2;
-                }
-                return Convert.ToInt32(run.Invoke(null, new object[] { args.Skip(1).ToArray() }) ?? 0);
-            }
+            if (args.Length > 0 && args[0] == "orders") return OrderEntryExample.Run(args.Skip(1).ToArray());
             if (args.Length < 1)
             {
                 Console.Error.WriteLine("usage: SdkExample SYMBOL [UPDATES] [SECONDS] | SdkExample orders ARGS");

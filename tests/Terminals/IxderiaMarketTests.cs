@@ -46,8 +46,8 @@ namespace Security.Tests.Terminals
                 Reply quote = market.WaitForReply(r => r.CorrelationId == "7" && r.Last != null, TimeSpan.FromSeconds(20));
                 Assert.NotNull(quote);
                 Assert.Equal(new[] { "SUCCESS", "Symbol Update" }, new[] { quote.Status, quote.StatusMessage });
-                // IBM's quote in data.xml is in its price base 2, 256ths as the client reads them
-                Assert.Equal(new[] { ibm.Last / 256.0, ibm.Bid / 256.0, ibm.Ask / 256.0 }, new[] { quote.Last, quote.Bid, quote.Ask }.Select(v => double.Parse(v, CultureInfo.InvariantCulture)));
+                // IBM's quote in data.xml is in its price base 42, hundredths as the client reads them
+                Assert.Equal(new[] { ibm.Last / 100.0, ibm.Bid / 100.0, ibm.Ask / 100.0 }, new[] { quote.Last, quote.Bid, quote.Ask }.Select(v => double.Parse(v, CultureInfo.InvariantCulture)));
             }
             finally
             {
