@@ -15,7 +15,7 @@ namespace com.telnenix.fa.data.alert
 		{
 			int found = 0;
 			DataSource data = UserData.getMasterUser();
-			SettingsCollection list = data.getSettingsList(UserData.GENERAL_PREF_TYPE);
+			SettingsCollection list = data.getSettingsList(SettingsData.GENERAL_PREF_TYPE);
 			SettingsData sd = list.get("BASIC_ALERT");
 			int num;
 			if (sd != null)
@@ -59,7 +59,7 @@ namespace com.telnenix.fa.data.alert
 			{
 				// The order-alert entry is also looked up in the ALERTS_2_TYPE list, since older
 				// settings may hold it there instead.
-				list = data.getSettingsList(UserData.ALERTS_2_TYPE);
+				list = data.getSettingsList(SettingsData.ALERTS_2_TYPE);
 				sd = list.get("ORDER_ALERT");
 				if (sd != null)
 				{
