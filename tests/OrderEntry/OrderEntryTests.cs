@@ -169,59 +169,49 @@ namespace Security.Tests.OrderEntry
         [Fact]
         public void ANewOrderIsAcknowledgedFilledAtThePriceAndMovesThePosition()
         {
-            var statuses = session.Statuses("NEW-FILL");
+            var events = new Events<OrderEvent>();
 
-            session.Send(Order("NEW-FILL", 1003, "ACME-ARB", "NSDQ", 25, 190.0));
+            session.Factory.getOrderEntryService().newOrder(Order(1003, "NSDQ", 25, 190.0), events);
 
-            Assert.Equal(OrderStatusEnum.ACKNOWLEDGED, statuses.Next(r => true).getOrderStatusAction());
-            OrderStatusRecord executed = statuses.Next(r => r.getOrderStatusAction() == OrderStatusEnum.EXECUTED);
+            Assert.Equal(OrderStatusEnum.ACKNOWLEDGED, events.Next(e => e.getOrderUpdateNotificationRecord() != null).getOrderUpdateNotificationRecord().getOrderStatusAction());
+            OrderStatusRecord executed = events.Next(e => e.getOrderUpdateNotificationRecord()?.getOrderStatusAction() == OrderStatusEnum.EXECUTED).getOrderUpdateNotificationRecord();
             Assert.Equal(new object[] { 25, 0 }, new object[] { executed.getTradedCumulativeQuantity(), executed.getLeavesQuantity() });
-            var events = new Events<PositionResultsEvent>();
+            var positions = new Events<PositionResultsEvent>();
             var filter = new PositionQueryFilter();
             filter.addAccount("ACME-ARB");
-            session.Factory.getPositionService().requestAveragePricePositions(filter, events);
-            PositionDataRecord aapl = events.Next(e => e.getEventType() == PositionResultsEvent.POSITION_LIST)
+            session.Factory.getPositionService().requestAveragePricePositions(filter, positions);
+            PositionDataRecord aapl = positions.Next(e => e.getEventType() == PositionResultsEvent.POSITION_LIST)
                 .getPositionList().toArray().Cast<PositionDataRecord>().Single(p => p.getSymbol() == "AAPL");
             Assert.Equal(new object[] { 25, 189.30 }, new object[] { aapl.getPositionQuantity(), aapl.getAveragePrice() });
         }
 
         [Theory]
-        [InlineData("REJ-ACCOUNT", 2001, "ACME-VIEW", "NSDQ", 10, "Unknown account ACME-VIEW")]
-        [InlineData("REJ-DESTINATION", 1003, "ACME-ARB", "NOWHERE", 10, "Unknown destination NOWHERE")]
-        [InlineData("REJ-QUANTITY", 1003, "ACME-ARB", "NSDQ", 0, "No quantity")]
-        public void ABadOrderIsRejectedWithItsReason(string tracking, int account, string accountName, string destination, int quantity, string reason)
+        [InlineData(2001, "NSDQ", 10, "Missing or invalid order Account")]
+        [InlineData(1003, "NOWHERE", 10, "Missing or invalid order Destination")]
+        [InlineData(1003, "NSDQ", 0, "Invalid order Quantity [0]")]
+        public void ABadOrderIsRejectedWithItsReason(int account, string destination, int quantity, string reason)
         {
-            var statuses = session.Statuses(tracking);
+            var events = new Events<OrderEvent>();
 
-            session.Send(Order(tracking, account, accountName, destination, quantity, 100.0));
+            session.Factory.getOrderEntryService().newOrder(Order(account, destination, quantity, 100.0), events);
 
-            OrderStatusRecord rejected = statuses.Next(r => true);
-            Assert.Equal(OrderStatusEnum.REJECTED, rejected.getOrderStatusAction());
-            Assert.Equal(reason, ((com.telnenix.fa.data.oe.OEMessage)rejected.getOEMessage()).getString(45));
+            OrderEvent rejected = events.Next(e => true);
+            Assert.Equal(new object[] { OrderEvent.NOTIFY_VALIDATION_ERRORS, reason }, new object[] { rejected.getNotifyType(), rejected.getErrorMessage() });
         }
 
-        /// <summary>
-        /// A limit order to buy AAPL as OrderEntryServiceImpl's new-order task writes it once it has the
-        /// symbol's data (the SDK's own send subscribes the symbol at the market-data server first).
-        /// </summary>
-        private static com.telnenix.fa.data.oe.OEMessage Order(string tracking, int account, string accountName, string destination, int quantity, double price)
+        /// <summary>A day limit order to buy AAPL as a caller of the SDK's order-entry service writes it.</summary>
+        private static NewOrderRecord Order(int account, string destination, int quantity, double price)
         {
-            var m = com.telnenix.fa.data.oe.OEMessageFactory.createOEMessage(23);
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldAction(1));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(42, destination));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldOrderType(OrderTypeEnum.LIMIT.getSystemID()));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldDouble(61, price));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldTerm(OrderExpiresEnum.DAY.getSystemID()));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(24, accountName));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldLong(60, account));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldTradeType(OrderSideEnum.BUY.getSystemID()));
-            if (quantity > 0) m.replaceField(new com.telnenix.fa.data.oe.OEFieldLong(22, quantity));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(19, "AAPL"));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldExchange(2));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldLong(51, com.telnenix.fa.data.oe.OEServerConnection.getConnectionID()));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldOrderID(17, com.telnenix.fa.data.oe.OEServerConnection.getConnectionID(), com.telnenix.fa.data.oe.OEServerConnection.getSequenceNumber()));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(1091, tracking));
-            return m;
+            var order = new NewOrderRecord();
+            order.setSymbolInfo(new com.telnenix.fa.@event.SymbologyInfo("AAPL"));
+            order.setAccountNumber(account);
+            order.setDestination(destination);
+            order.setOrderType(OrderTypeEnum.LIMIT);
+            order.setLimitPrice(price);
+            order.setExpires(OrderExpiresEnum.DAY);
+            order.setSide(OrderSideEnum.BUY);
+            order.setQuantity(quantity);
+            return order;
         }
 
         [Fact]
@@ -255,7 +245,7 @@ namespace Security.Tests.OrderEntry
         }
 
         /// <summary>Events as a listener gets them, waited for with a timeout.</summary>
-        public sealed class Events<T> : PendingOrderListener, PositionResultsListener, com.telnenix.api.portfolio.TargetDataRecordListener where T : class
+        public sealed class Events<T> : PendingOrderListener, PositionResultsListener, com.telnenix.api.portfolio.TargetDataRecordListener, OrderEventListener where T : class
         {
             private readonly BlockingCollection<T> received = new BlockingCollection<T>();
 
@@ -263,6 +253,8 @@ namespace Security.Tests.OrderEntry
             public void handleEvent(PendingOrderEvent e) => received.Add(e as T);
             public void handleEvent(PositionResultsEvent e) => received.Add(e as T);
             public void handleEvent(com.telnenix.api.portfolio.TargetDataRecordEvent e) => received.Add(e as T);
+            public void handleEvent(OrderEvent e) => received.Add(e as T);
+            public long getNotifyTypes() => OrderEvent.NOTIFY_ALL;
 
             /// <summary>The next event that matches, skipping others; fails after the wait.</summary>
             public T Next(Func<T, bool> match)
@@ -348,12 +340,6 @@ namespace Security.Tests.OrderEntry
                 var records = new Events<OrderStatusRecord>();
                 Factory.getOrderEntryService().addOrderEventListener(new StatusListener(trackingId, records));
                 return records;
-            }
-
-            /// <summary>Sends an order message on the order-entry connection, as the SDK's new-order task does.</summary>
-            public void Send(com.telnenix.fa.data.oe.OEMessage order)
-            {
-                Assert.True(com.telnenix.fa.data.oe.OEServerConnectionImpl.sendMessage(order, new com.telnenix.fa.data.oe.AlwaysTrueOEMessageVerifier()));
             }
 
             /// <summary>The account's open order with this reference, or null.</summary>

@@ -229,7 +229,7 @@ namespace com.telnenix.fa.data
 				return null;
 			}
 			SymbolData symbolData = getOrCreateSymbolData(symbologyInfo);
-			bool first = symbolData.getSubscriptionCount() == 0;
+			bool first = symbolData.getTotalSubscriptionCount() == 0;
 			for (int i = 0; i < listeners.Length; i++)
 			{
 				if (listeners[i] != null)
@@ -302,7 +302,7 @@ namespace com.telnenix.fa.data
 					symbolData.removeSymbolChangedListener(listeners[i]);
 				}
 			}
-			if (symbolData.getSubscriptionCount() == 0)
+			if (symbolData.getTotalSubscriptionCount() == 0)
 			{
 				symbols.remove(symbolData.getSubscribedSymbolString());
 				ResetTask task = (ResetTask) resetTasks.remove(symbolData);
@@ -653,7 +653,7 @@ namespace com.telnenix.fa.data
 				}
 				symbolData.setTSymInfo(tSymInfo, true);
 				NServerConnection connection = owner.getServerConnection();
-				if (connection != null && symbolData.getSubscriptionCount() > 0)
+				if (connection != null && symbolData.getTotalSubscriptionCount() > 0)
 				{
 					owner.subscribe(connection, symbolData, doFlush);
 				}
