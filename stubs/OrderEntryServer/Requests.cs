@@ -26,6 +26,7 @@ namespace OrderEntryServer
             if (request.Group == PendingService) return PendingRequest(m);
             if (request.Group == PositionService) return PositionRequest(m);
             if (request.Group == PortfolioService) return PortfolioRequest(m);
+            if (request.Group == AnalyticsService) return AnalyticsRequest(m);
             switch (m.getID())
             {
                 case 771:   // all accounts: one 75 each (164 counts those still to come), then 785

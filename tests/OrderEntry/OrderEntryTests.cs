@@ -234,6 +234,32 @@ namespace Security.Tests.OrderEntry
             }
         }
 
+        [Fact]
+        public void AnalyticsOfAnAccountAreItsOrdersValues()
+        {
+            var events = new Events<com.telnenix.api.analytics.AnalyticsDataRecordEvent>();
+            com.telnenix.api.analytics.SDKAnalyticsService analytics = session.Factory.getAnalyticsService();
+            var defined = new Events<com.telnenix.api.analytics.AnalyticsFieldDefRecordEvent>();
+            java.util.Map fields = analytics.requestFieldDefinitions(defined);
+            if (fields.isEmpty()) fields = defined.Next(e => true).getFieldDefinitionRecords();
+            com.telnenix.api.analytics.AnalyticsFieldDefRecord openValue = fields.values().toArray().Cast<com.telnenix.api.analytics.AnalyticsFieldDefRecord>().Single(f => f.getName() == "Open Value");
+            var ids = new java.util.HashSet();
+            ids.add(java.lang.Integer.valueOf(openValue.getPrimaryKey().getId()));
+
+            analytics.subscribeByAccount("ACME-MAIN", events, ids);
+            try
+            {
+                PendingOrderRecord bid = session.PendingOrder(1001, "AAPL-BID");
+                var value = events.Next(e => e.getAnalyticsData().getDisplayName() == "Open Value" && e.getAnalyticsData().getValue() is java.lang.Double d
+                    && d.doubleValue() == bid.getLeavesQuantity() * bid.getPrice()).getAnalyticsData();
+                Assert.Equal(1001, value.getAccountNumber());
+            }
+            finally
+            {
+                analytics.unsubscribeByAccount("ACME-MAIN", events);
+            }
+        }
+
         private static ChangeOrderFieldRecord Change(string orderId, int account, string accountName, double price)
         {
             var change = new ChangeOrderFieldRecord();
@@ -245,7 +271,8 @@ namespace Security.Tests.OrderEntry
         }
 
         /// <summary>Events as a listener gets them, waited for with a timeout.</summary>
-        public sealed class Events<T> : PendingOrderListener, PositionResultsListener, com.telnenix.api.portfolio.TargetDataRecordListener, OrderEventListener where T : class
+        public sealed class Events<T> : PendingOrderListener, PositionResultsListener, com.telnenix.api.portfolio.TargetDataRecordListener, OrderEventListener,
+            com.telnenix.api.analytics.AnalyticsDataRecordListener, com.telnenix.api.analytics.AnalyticsFieldDefRecordListener where T : class
         {
             private readonly BlockingCollection<T> received = new BlockingCollection<T>();
 
@@ -255,6 +282,8 @@ namespace Security.Tests.OrderEntry
             public void handleEvent(com.telnenix.api.portfolio.TargetDataRecordEvent e) => received.Add(e as T);
             public void handleEvent(OrderEvent e) => received.Add(e as T);
             public long getNotifyTypes() => OrderEvent.NOTIFY_ALL;
+            public void analyticsDataReceived(com.telnenix.api.analytics.AnalyticsDataRecordEvent e) => received.Add(e as T);
+            public void analyticFieldDefinitionsReceived(com.telnenix.api.analytics.AnalyticsFieldDefRecordEvent e) => received.Add(e as T);
 
             /// <summary>The next event that matches, skipping others; fails after the wait.</summary>
             public T Next(Func<T, bool> match)
