@@ -59,6 +59,14 @@ namespace OrderEntryServer
         public string Symbol;
     }
 
+    /// <summary>An indication of interest: a broker's interest to trade shares of a symbol.</summary>
+    internal sealed class Ioi
+    {
+        public string Id, Symbol, Broker, Sector;
+        public int Exchange, Side, Shares;
+        public double Price;
+    }
+
     internal enum OrderStatus { Open, PartFilled, Filled, Canceled, Rejected }
 
     internal sealed class Book
@@ -74,6 +82,7 @@ namespace OrderEntryServer
         public readonly List<Position> Positions = new List<Position>();
         public readonly List<Order> Orders = new List<Order>();
         public readonly List<Target> Targets = new List<Target>();
+        public readonly List<Ioi> Iois = new List<Ioi>();
         private int nextOrder = 1;
 
         public string NewOrderId() => "S" + nextOrder++;
@@ -83,7 +92,7 @@ namespace OrderEntryServer
         /// user), destination (name, id, exchanges), price (symbol, value), position (account,
         /// symbol, exchange, shares, price) and order (account, symbol, exchange, side, type,
         /// shares, price, destination, user, ref) and target (id, account, symbol, exchange, side,
-        /// shares) elements.
+        /// shares) and ioi (id, symbol, exchange, side, shares, price, broker, sector) elements.
         /// </summary>
         public static Book Load(string path)
         {
@@ -133,6 +142,13 @@ namespace OrderEntryServer
                 {
                     Id = (long)e.Attribute("id"), Account = (int)e.Attribute("account"), Symbol = (string)e.Attribute("symbol"),
                     Exchange = (int?)e.Attribute("exchange") ?? 0, Side = (int)e.Attribute("side"), Shares = (int)e.Attribute("shares"),
+                });
+            foreach (XElement e in root.Elements("ioi"))
+                book.Iois.Add(new Ioi
+                {
+                    Id = (string)e.Attribute("id"), Symbol = (string)e.Attribute("symbol"), Exchange = (int?)e.Attribute("exchange") ?? 0,
+                    Side = (int)e.Attribute("side"), Shares = (int)e.Attribute("shares"), Price = (double?)e.Attribute("price") ?? 0,
+                    Broker = (string)e.Attribute("broker"), Sector = (string)e.Attribute("sector") ?? "",
                 });
             return book;
         }

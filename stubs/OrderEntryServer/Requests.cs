@@ -27,6 +27,7 @@ namespace OrderEntryServer
             if (request.Group == PositionService) return PositionRequest(m);
             if (request.Group == PortfolioService) return PortfolioRequest(m);
             if (request.Group == AnalyticsService) return AnalyticsRequest(m);
+            if (request.Group == IoiService) return IoiRequest(m);
             switch (m.getID())
             {
                 case 771:   // all accounts: one 75 each (164 counts those still to come), then 785

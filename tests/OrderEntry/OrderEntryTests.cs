@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -260,6 +261,26 @@ namespace Security.Tests.OrderEntry
             }
         }
 
+        [Fact]
+        public void IoisOfTheServerAreListed()
+        {
+            var events = new Events<com.telnenix.api.ioi.IOIResultsEvent>();
+            com.telnenix.api.ioi.SDKIOIService iois = session.Factory.getIOIService();
+            object key = iois.allocateSubscriptionKey();
+            iois.subscribeIOI(key, new com.telnenix.api.ioi.IOIQueryFilter(), events);
+            try
+            {
+                events.Next(e => e.getEventType() == com.telnenix.api.ioi.IOIResultsEvent.IOI_EVENT_REFRESH_ALL);
+                com.telnenix.api.ioi.IOIDataRecord ibm = iois.getIOIDataList(key).toArray().Cast<com.telnenix.api.ioi.IOIDataRecord>().Single(r => r.getSymbol() == "IBM");
+
+                Assert.Equal(new object[] { "GSCO", 1, 50000, 142.0 }, new object[] { ibm.getBroker(), ibm.getSide(), ibm.getQuantity(), ibm.getPrice() });
+            }
+            finally
+            {
+                iois.unsubscribeIOI(key);
+            }
+        }
+
         private static ChangeOrderFieldRecord Change(string orderId, int account, string accountName, double price)
         {
             var change = new ChangeOrderFieldRecord();
@@ -272,7 +293,7 @@ namespace Security.Tests.OrderEntry
 
         /// <summary>Events as a listener gets them, waited for with a timeout.</summary>
         public sealed class Events<T> : PendingOrderListener, PositionResultsListener, com.telnenix.api.portfolio.TargetDataRecordListener, OrderEventListener,
-            com.telnenix.api.analytics.AnalyticsDataRecordListener, com.telnenix.api.analytics.AnalyticsFieldDefRecordListener where T : class
+            com.telnenix.api.analytics.AnalyticsDataRecordListener, com.telnenix.api.analytics.AnalyticsFieldDefRecordListener, com.telnenix.api.ioi.IOIResultsListener where T : class
         {
             private readonly BlockingCollection<T> received = new BlockingCollection<T>();
 
@@ -284,6 +305,7 @@ namespace Security.Tests.OrderEntry
             public long getNotifyTypes() => OrderEvent.NOTIFY_ALL;
             public void analyticsDataReceived(com.telnenix.api.analytics.AnalyticsDataRecordEvent e) => received.Add(e as T);
             public void analyticFieldDefinitionsReceived(com.telnenix.api.analytics.AnalyticsFieldDefRecordEvent e) => received.Add(e as T);
+            public void ioiResultsChanged(com.telnenix.api.ioi.IOIResultsEvent e) => received.Add(e as T);
 
             /// <summary>The next event that matches, skipping others; fails after the wait.</summary>
             public T Next(Func<T, bool> match)
