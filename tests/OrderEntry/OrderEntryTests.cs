@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -169,59 +170,49 @@ namespace Security.Tests.OrderEntry
         [Fact]
         public void ANewOrderIsAcknowledgedFilledAtThePriceAndMovesThePosition()
         {
-            var statuses = session.Statuses("NEW-FILL");
+            var events = new Events<OrderEvent>();
 
-            session.Send(Order("NEW-FILL", 1003, "ACME-ARB", "NSDQ", 25, 190.0));
+            session.Factory.getOrderEntryService().newOrder(Order(1003, "NSDQ", 25, 190.0), events);
 
-            Assert.Equal(OrderStatusEnum.ACKNOWLEDGED, statuses.Next(r => true).getOrderStatusAction());
-            OrderStatusRecord executed = statuses.Next(r => r.getOrderStatusAction() == OrderStatusEnum.EXECUTED);
+            Assert.Equal(OrderStatusEnum.ACKNOWLEDGED, events.Next(e => e.getOrderUpdateNotificationRecord() != null).getOrderUpdateNotificationRecord().getOrderStatusAction());
+            OrderStatusRecord executed = events.Next(e => e.getOrderUpdateNotificationRecord()?.getOrderStatusAction() == OrderStatusEnum.EXECUTED).getOrderUpdateNotificationRecord();
             Assert.Equal(new object[] { 25, 0 }, new object[] { executed.getTradedCumulativeQuantity(), executed.getLeavesQuantity() });
-            var events = new Events<PositionResultsEvent>();
+            var positions = new Events<PositionResultsEvent>();
             var filter = new PositionQueryFilter();
             filter.addAccount("ACME-ARB");
-            session.Factory.getPositionService().requestAveragePricePositions(filter, events);
-            PositionDataRecord aapl = events.Next(e => e.getEventType() == PositionResultsEvent.POSITION_LIST)
+            session.Factory.getPositionService().requestAveragePricePositions(filter, positions);
+            PositionDataRecord aapl = positions.Next(e => e.getEventType() == PositionResultsEvent.POSITION_LIST)
                 .getPositionList().toArray().Cast<PositionDataRecord>().Single(p => p.getSymbol() == "AAPL");
             Assert.Equal(new object[] { 25, 189.30 }, new object[] { aapl.getPositionQuantity(), aapl.getAveragePrice() });
         }
 
         [Theory]
-        [InlineData("REJ-ACCOUNT", 2001, "ACME-VIEW", "NSDQ", 10, "Unknown account ACME-VIEW")]
-        [InlineData("REJ-DESTINATION", 1003, "ACME-ARB", "NOWHERE", 10, "Unknown destination NOWHERE")]
-        [InlineData("REJ-QUANTITY", 1003, "ACME-ARB", "NSDQ", 0, "No quantity")]
-        public void ABadOrderIsRejectedWithItsReason(string tracking, int account, string accountName, string destination, int quantity, string reason)
+        [InlineData(2001, "NSDQ", 10, "Missing or invalid order Account")]
+        [InlineData(1003, "NOWHERE", 10, "Missing or invalid order Destination")]
+        [InlineData(1003, "NSDQ", 0, "Invalid order Quantity [0]")]
+        public void ABadOrderIsRejectedWithItsReason(int account, string destination, int quantity, string reason)
         {
-            var statuses = session.Statuses(tracking);
+            var events = new Events<OrderEvent>();
 
-            session.Send(Order(tracking, account, accountName, destination, quantity, 100.0));
+            session.Factory.getOrderEntryService().newOrder(Order(account, destination, quantity, 100.0), events);
 
-            OrderStatusRecord rejected = statuses.Next(r => true);
-            Assert.Equal(OrderStatusEnum.REJECTED, rejected.getOrderStatusAction());
-            Assert.Equal(reason, ((com.telnenix.fa.data.oe.OEMessage)rejected.getOEMessage()).getString(45));
+            OrderEvent rejected = events.Next(e => true);
+            Assert.Equal(new object[] { OrderEvent.NOTIFY_VALIDATION_ERRORS, reason }, new object[] { rejected.getNotifyType(), rejected.getErrorMessage() });
         }
 
-        /// <summary>
-        /// A limit order to buy AAPL as OrderEntryServiceImpl's new-order task writes it once it has the
-        /// symbol's data (the SDK's own send subscribes the symbol at the market-data server first).
-        /// </summary>
-        private static com.telnenix.fa.data.oe.OEMessage Order(string tracking, int account, string accountName, string destination, int quantity, double price)
+        /// <summary>A day limit order to buy AAPL as a caller of the SDK's order-entry service writes it.</summary>
+        private static NewOrderRecord Order(int account, string destination, int quantity, double price)
         {
-            var m = com.telnenix.fa.data.oe.OEMessageFactory.createOEMessage(23);
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldAction(1));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(42, destination));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldOrderType(OrderTypeEnum.LIMIT.getSystemID()));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldDouble(61, price));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldTerm(OrderExpiresEnum.DAY.getSystemID()));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(24, accountName));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldLong(60, account));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldTradeType(OrderSideEnum.BUY.getSystemID()));
-            if (quantity > 0) m.replaceField(new com.telnenix.fa.data.oe.OEFieldLong(22, quantity));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(19, "AAPL"));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldExchange(2));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldLong(51, com.telnenix.fa.data.oe.OEServerConnection.getConnectionID()));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldOrderID(17, com.telnenix.fa.data.oe.OEServerConnection.getConnectionID(), com.telnenix.fa.data.oe.OEServerConnection.getSequenceNumber()));
-            m.replaceField(new com.telnenix.fa.data.oe.OEFieldString(1091, tracking));
-            return m;
+            var order = new NewOrderRecord();
+            order.setSymbolInfo(new com.telnenix.fa.@event.SymbologyInfo("AAPL"));
+            order.setAccountNumber(account);
+            order.setDestination(destination);
+            order.setOrderType(OrderTypeEnum.LIMIT);
+            order.setLimitPrice(price);
+            order.setExpires(OrderExpiresEnum.DAY);
+            order.setSide(OrderSideEnum.BUY);
+            order.setQuantity(quantity);
+            return order;
         }
 
         [Fact]
@@ -244,6 +235,52 @@ namespace Security.Tests.OrderEntry
             }
         }
 
+        [Fact]
+        public void AnalyticsOfAnAccountAreItsOrdersValues()
+        {
+            var events = new Events<com.telnenix.api.analytics.AnalyticsDataRecordEvent>();
+            com.telnenix.api.analytics.SDKAnalyticsService analytics = session.Factory.getAnalyticsService();
+            var defined = new Events<com.telnenix.api.analytics.AnalyticsFieldDefRecordEvent>();
+            java.util.Map fields = analytics.requestFieldDefinitions(defined);
+            if (fields.isEmpty()) fields = defined.Next(e => true).getFieldDefinitionRecords();
+            com.telnenix.api.analytics.AnalyticsFieldDefRecord openValue = fields.values().toArray().Cast<com.telnenix.api.analytics.AnalyticsFieldDefRecord>().Single(f => f.getName() == "Open Value");
+            var ids = new java.util.HashSet();
+            ids.add(java.lang.Integer.valueOf(openValue.getPrimaryKey().getId()));
+
+            analytics.subscribeByAccount("ACME-MAIN", events, ids);
+            try
+            {
+                PendingOrderRecord bid = session.PendingOrder(1001, "AAPL-BID");
+                var value = events.Next(e => e.getAnalyticsData().getDisplayName() == "Open Value" && e.getAnalyticsData().getValue() is java.lang.Double d
+                    && d.doubleValue() == bid.getLeavesQuantity() * bid.getPrice()).getAnalyticsData();
+                Assert.Equal(1001, value.getAccountNumber());
+            }
+            finally
+            {
+                analytics.unsubscribeByAccount("ACME-MAIN", events);
+            }
+        }
+
+        [Fact]
+        public void IoisOfTheServerAreListed()
+        {
+            var events = new Events<com.telnenix.api.ioi.IOIResultsEvent>();
+            com.telnenix.api.ioi.SDKIOIService iois = session.Factory.getIOIService();
+            object key = iois.allocateSubscriptionKey();
+            iois.subscribeIOI(key, new com.telnenix.api.ioi.IOIQueryFilter(), events);
+            try
+            {
+                events.Next(e => e.getEventType() == com.telnenix.api.ioi.IOIResultsEvent.IOI_EVENT_REFRESH_ALL);
+                com.telnenix.api.ioi.IOIDataRecord ibm = iois.getIOIDataList(key).toArray().Cast<com.telnenix.api.ioi.IOIDataRecord>().Single(r => r.getSymbol() == "IBM");
+
+                Assert.Equal(new object[] { "GSCO", 1, 50000, 142.0 }, new object[] { ibm.getBroker(), ibm.getSide(), ibm.getQuantity(), ibm.getPrice() });
+            }
+            finally
+            {
+                iois.unsubscribeIOI(key);
+            }
+        }
+
         private static ChangeOrderFieldRecord Change(string orderId, int account, string accountName, double price)
         {
             var change = new ChangeOrderFieldRecord();
@@ -255,7 +292,8 @@ namespace Security.Tests.OrderEntry
         }
 
         /// <summary>Events as a listener gets them, waited for with a timeout.</summary>
-        public sealed class Events<T> : PendingOrderListener, PositionResultsListener, com.telnenix.api.portfolio.TargetDataRecordListener where T : class
+        public sealed class Events<T> : PendingOrderListener, PositionResultsListener, com.telnenix.api.portfolio.TargetDataRecordListener, OrderEventListener,
+            com.telnenix.api.analytics.AnalyticsDataRecordListener, com.telnenix.api.analytics.AnalyticsFieldDefRecordListener, com.telnenix.api.ioi.IOIResultsListener where T : class
         {
             private readonly BlockingCollection<T> received = new BlockingCollection<T>();
 
@@ -263,6 +301,11 @@ namespace Security.Tests.OrderEntry
             public void handleEvent(PendingOrderEvent e) => received.Add(e as T);
             public void handleEvent(PositionResultsEvent e) => received.Add(e as T);
             public void handleEvent(com.telnenix.api.portfolio.TargetDataRecordEvent e) => received.Add(e as T);
+            public void handleEvent(OrderEvent e) => received.Add(e as T);
+            public long getNotifyTypes() => OrderEvent.NOTIFY_ALL;
+            public void analyticsDataReceived(com.telnenix.api.analytics.AnalyticsDataRecordEvent e) => received.Add(e as T);
+            public void analyticFieldDefinitionsReceived(com.telnenix.api.analytics.AnalyticsFieldDefRecordEvent e) => received.Add(e as T);
+            public void ioiResultsChanged(com.telnenix.api.ioi.IOIResultsEvent e) => received.Add(e as T);
 
             /// <summary>The next event that matches, skipping others; fails after the wait.</summary>
             public T Next(Func<T, bool> match)
@@ -348,12 +391,6 @@ namespace Security.Tests.OrderEntry
                 var records = new Events<OrderStatusRecord>();
                 Factory.getOrderEntryService().addOrderEventListener(new StatusListener(trackingId, records));
                 return records;
-            }
-
-            /// <summary>Sends an order message on the order-entry connection, as the SDK's new-order task does.</summary>
-            public void Send(com.telnenix.fa.data.oe.OEMessage order)
-            {
-                Assert.True(com.telnenix.fa.data.oe.OEServerConnectionImpl.sendMessage(order, new com.telnenix.fa.data.oe.AlwaysTrueOEMessageVerifier()));
             }
 
             /// <summary>The account's open order with this reference, or null.</summary>
