@@ -2,7 +2,8 @@
 // ships and the first commit lacks: blp.admin_1.0.5.7 (the admin events the client's code names:
 // session, service, subscription, request, resolution, topic and token status, data loss,
 // permission request) and blp.schemadownload_1.0.0.0 (the requests and responses that
-// ServiceDefinitionDownloader builds and reads). Each is a service-definition document encoded by
+// ServiceDefinitionDownloader builds and reads; the admin document names its service, as a
+// document the terminal serves must). Each is a service-definition document encoded by
 // the client's own BER encoder in the form of ServiceDefinitionSchema (stubs/libs/talrotrolp).
 using System;
 using System.IO;
@@ -51,12 +52,15 @@ static class Program
         "DownloadRequest: objectName STRING, targetVersion STRING",
         "SchemaInfo: objectName STRING, version STRING",
         "FileData: chunkNumber INT32, chunkTotalNumber INT32, data BYTEARRAY",
+        "ResolveResponse: resolveInformation SchemaInfo[]",
+        "DownloadResponse: fileData FileData",
+        "ErrorResponse: errorCode INT32, errorMessage STRING",
     };
 
     static readonly string[] DownloadChoices =
     {
         "Request: resolveRequest ResolveRequest, downloadRequest DownloadRequest",
-        "Response: resolveInformation SchemaInfo[], fileData FileData",
+        "Response: resolveResponse ResolveResponse, downloadResponse DownloadResponse, errorResponse ErrorResponse",
     };
 
     static Name N(string s) { return Name.getName(s); }
@@ -88,16 +92,31 @@ static class Program
 
     static void Main(string[] args)
     {
-        Write(Path.Combine(args[0], "blp.admin_1.0.5.7"), Sequences, Choices);
-        Write(Path.Combine(args[0], "blp.schemadownload_1.0.0.0"), DownloadSequences, DownloadChoices);
+        Write(Path.Combine(args[0], "blp.admin_1.0.5.7"), Sequences, Choices, "//blp/admin");
+        Write(Path.Combine(args[0], "blp.schemadownload_1.0.0.0"), DownloadSequences, DownloadChoices, null);
     }
 
-    static void Write(string path, string[] sequences, string[] choices)
+    // service: the name a downloaded document is registered under (the terminal serves the admin one)
+    static void Write(string path, string[] sequences, string[] choices, string service)
     {
         Element2 root = (Element2)ElementFactory.Create(ServiceDefinitionSchema.GetServiceDefinitionRoot(), true);
         Element2 schema = root.g(N("schema"));
         AddTypes(schema.g(N("sequenceType")), sequences);
         AddTypes(schema.g(N("choiceType")), choices);
+        if (service != null)
+        {
+            // the service's events are its choice groups, numbered in order
+            Element2 entry = root.g(N("service")).appendElement();
+            entry.setElement(N("name"), service);
+            for (int i = 0; i < choices.Length; i++)
+            {
+                Element2 ev = entry.g(N("event")).appendElement();
+                string group = choices[i].Split(':')[0];
+                ev.setElement(N("name"), group);
+                ev.setElement(N("eventType"), group);
+                ev.g(N("eventId")).appendValue(i + 1);
+            }
+        }
         ByteBufferOutputStream os = new ByteBufferOutputStream();
         BerEncoderUtil.Encode(os, (IElement)root);
         using (FileStream file = File.Create(path))

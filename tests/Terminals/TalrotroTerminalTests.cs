@@ -57,5 +57,41 @@ namespace Security.Tests.Terminals
                 server.Dispose();
             }
         }
+
+        [Fact]
+        public void TheTerminalStandInStartsTheSession()
+        {
+            // the terminal stand-in on the client's own port 8194: hello, connect grant, admin schema
+            java.lang.System.setProperty("alwaysFailoverToTalrotro", "true");
+            var md = MarketDataServer.MarketData.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"));
+            var server = new MarketDataServer.Server(IPAddress.Loopback, 0, md);
+            server.Start(3600000);
+            var terminal = new TalrotroTerminal.Terminal(8194, null);
+            terminal.Start();
+            var messages = new Messages();
+            UserDataImpl user = null;
+            try
+            {
+                user = (UserDataImpl)SDKServiceFactory.getInstance().loginMarketData(new MDAuthInfo("alice", "alice-pw", "ACME", new[] { new ServerIPAndPort("127.0.0.1", server.Port) }));
+                EventRegistry.addListener("ServerMessage", messages);
+                user.createTalrotroConnection();
+
+                string outcome = null;
+                DateTime end = DateTime.UtcNow.AddSeconds(20);
+                while (outcome == null && messages.Texts.TryTake(out string text, end - DateTime.UtcNow < TimeSpan.Zero ? TimeSpan.Zero : end - DateTime.UtcNow))
+                    if (text.Contains("Talrotro Desktop") && !text.StartsWith("Attempting")) outcome = text;
+                Assert.Equal("Successfully connected to Talrotro Desktop", outcome);
+                Assert.True(user.getCurrentTalrotroConnection().isConnected());
+            }
+            finally
+            {
+                EventRegistry.removeListener("ServerMessage", messages);
+                user?.getCurrentTalrotroConnection()?.cleanup();
+                java.lang.System.setProperty("alwaysFailoverToTalrotro", "false");
+                SDKServiceFactory.getInstance().cleanupMD(false);
+                terminal.Dispose();
+                server.Dispose();
+            }
+        }
     }
 }

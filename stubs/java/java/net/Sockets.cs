@@ -172,7 +172,7 @@ namespace java.net
 
         public virtual int getLocalPort()
         {
-            try { return sock.IsBound ? ((SN.IPEndPoint)sock.LocalEndPoint).Port : -1; }
+            try { return sock.IsBound || connected ? ((SN.IPEndPoint)sock.LocalEndPoint).Port : -1; }
             catch (Exception) { return -1; }
         }
 

@@ -1705,6 +1705,9 @@ namespace com.talrotrolp.bravelor.impl
 			case 9:
 				child.SetString(reader.b("", info), 0);
 				return 0;
+			case 256:
+				child.SetBytes(reader.Decode(null, info), 0);
+				return 0;
 			case 2:
 			case 3:
 			case 10:

@@ -16,5 +16,6 @@ namespace com.talrotrolp.bravelor.impl
 		float b(float value, AttributeInfo info);
 		double b(double value, AttributeInfo info);
 		void b(Datetime value, AttributeInfo info);
+		byte[] Decode(byte[] value, AttributeInfo info);
 	}
 }

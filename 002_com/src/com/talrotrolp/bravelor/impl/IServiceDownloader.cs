@@ -16,9 +16,9 @@ namespace com.talrotrolp.bravelor.impl
 	[global::IKVM.Attributes.SourceFile("DownloadServiceHelper.java")]
 	public interface IServiceDownloader
 	{
-		public static readonly global::com.talrotrolp.bravelor.Name DownloadService;
-		public static readonly global::com.talrotrolp.bravelor.Name DownloadTopic;
-		public static readonly global::com.talrotrolp.bravelor.Name DownloadUser;
+		public static readonly global::com.talrotrolp.bravelor.Name DownloadService = global::com.talrotrolp.bravelor.Name.getName("resolveResponse");
+		public static readonly global::com.talrotrolp.bravelor.Name DownloadTopic = global::com.talrotrolp.bravelor.Name.getName("downloadResponse");
+		public static readonly global::com.talrotrolp.bravelor.Name DownloadUser = global::com.talrotrolp.bravelor.Name.getName("errorResponse");
 
 		public static global::com.talrotrolp.bravelor.Name ds => DownloadService;
 		public static global::com.talrotrolp.bravelor.Name dt => DownloadTopic;
