@@ -36,8 +36,7 @@ namespace Security.Tests.Terminals
             UserDataImpl user = null;
             try
             {
-                SDKServiceFactory.getInstance().loginMarketData(new MDAuthInfo("alice", "alice-pw", "ACME", new[] { new ServerIPAndPort("127.0.0.1", server.Port) }));
-                user = (UserDataImpl)UserData.getMasterUser();
+                user = (UserDataImpl)SDKServiceFactory.getInstance().loginMarketData(new MDAuthInfo("alice", "alice-pw", "ACME", new[] { new ServerIPAndPort("127.0.0.1", server.Port) }));
                 EventRegistry.addListener("ServerMessage", messages);
                 user.createTalrotroConnection();
 
