@@ -16,12 +16,12 @@ namespace MarketDataServer
     /// H(s | H(I ":" P)); it sends B = k*v + g^b, and the client proves the key with
     /// M1 = H(H(N) xor H(g) | H(I) | s | A | B | K), K = SHA_Interleave(S), S = (A * v^u)^b, u = H(A | B).
     /// </summary>
-    internal sealed class SrpServer
+    public sealed class SrpServer
     {
         // The modulus and generator of MDSRPClient (numbers travel as unsigned big-endian bytes).
-        private static readonly BigInteger N = new BigInteger(1, Hex(
+        public static readonly BigInteger N = new BigInteger(1, Hex(
             "97f64261cab505dd2828e13f1d68b6d3dbd0f313047f40e856da58cb13b8a1bf2b783a4c6d59d5f92afc6cff3d693f78b23d4f3160a9502e3efaf7ab5e1ad5a65e554313828da83b9ff2d941dee95689fadaea0936addf1971fe635b20af470364603c2de059f54b650ad8fa0cf70121c74799d7587132be9b999bb9b787e8ab"));
-        private static readonly BigInteger G = BigInteger.Two;
+        public static readonly BigInteger G = BigInteger.Two;
         private static readonly BigInteger K = BigInteger.Three;
         private static readonly SecureRandom Random = new SecureRandom();
 
@@ -64,10 +64,13 @@ namespace MarketDataServer
             return Unsigned(G.ModPow(x, N));
         }
 
-        /// <summary>True when the client's M1 proves it holds the key this verifier gives.</summary>
-        public bool Verify(byte[] clientProof)
+        /// <summary>K, the session key, once the client's proof has matched.</summary>
+        public byte[] SessionKey { get; private set; }
+
+        /// <summary>M2 = H(A | M1 | K) when the client's M1 proves it holds the key this verifier gives; null otherwise.</summary>
+        public byte[] Verify(byte[] clientProof)
         {
-            if (a.Mod(N).SignValue == 0) return false;
+            if (a.Mod(N).SignValue == 0) return null;
             byte[] aBytes = Unsigned(a), bBytes = PublicB;
             BigInteger u = new BigInteger(1, Sha(aBytes, bBytes));
             BigInteger s = a.Multiply(v.ModPow(u, N)).Mod(N).ModPow(b, N);
@@ -75,7 +78,9 @@ namespace MarketDataServer
             byte[] hn = Sha(Unsigned(N)), hg = Sha(Unsigned(G));
             byte[] hxor = hn.Select((x, i) => (byte)(x ^ hg[i])).ToArray();
             byte[] expected = Sha(hxor, Sha(Utf8(user)), salt, aBytes, bBytes, key);
-            return clientProof != null && expected.SequenceEqual(clientProof);
+            if (clientProof == null || !expected.SequenceEqual(clientProof)) return null;
+            SessionKey = key;
+            return Sha(aBytes, clientProof, key);
         }
 
         /// <summary>SHA_Interleave of RFC 2945.</summary>

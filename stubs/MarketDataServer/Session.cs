@@ -118,7 +118,7 @@ namespace MarketDataServer
                 var proof = new byte[input.ReadByte()];
                 input.ReadFully(proof, 0, proof.Length);
                 description = "quote";
-                if (proofType != LoginProof || known == null || !srp.Verify(proof))
+                if (proofType != LoginProof || known == null || srp.Verify(proof) == null)
                     return Refuse(requestId);
                 long token = BitConverter.ToInt64(SrpServer.RandomBytes(8), 0);
                 lock (data.Lock) data.Tokens[token] = key;

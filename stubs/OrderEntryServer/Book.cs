@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 using com.telnenix.fa.data.oe;
+using SrpServer = MarketDataServer.SrpServer; // the same SRP group and exchange as the market-data logon
 
 namespace OrderEntryServer
 {

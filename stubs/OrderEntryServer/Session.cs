@@ -3,6 +3,7 @@
 // the connected and logon-done messages, accounts and destinations, then the requests of the SDK's services.
 using System;
 using com.telnenix.fa.data.oe;
+using SrpServer = MarketDataServer.SrpServer; // the same SRP group and exchange as the market-data logon
 
 namespace OrderEntryServer
 {
