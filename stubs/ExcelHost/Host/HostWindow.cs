@@ -1,5 +1,6 @@
 // Stand-in for Excel's window, the host's part of running the add-in: it loads the add-in given on the
-// command line (in a domain of its own, with the add-in's configuration), shows its ribbon's buttons, the sheet tabs and the active sheet's cells in an editable grid.
+// command line (in a domain of its own, with the add-in's configuration), shows its ribbon's buttons, the sheet
+// tabs and the active sheet's cells in an editable grid.
 using System;
 using System.Linq;
 using System.Reflection;

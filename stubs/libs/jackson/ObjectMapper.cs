@@ -115,8 +115,10 @@ namespace com.fasterxml.jackson.databind
                 }
                 // A property with a public getter and no setter is set through its field, as Jackson infers mutators.
                 string cap = setter.Substring(3);
-                for (var c = t; c != null && (t.GetMethod("get" + cap, System.Type.EmptyTypes) != null || t.GetMethod("is" + cap, System.Type.EmptyTypes) != null); c = c.BaseType)
-                    if ((field = c.GetField(f.Key, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly)) != null) break;
+                field = null;
+                if (t.GetMethod("get" + cap, System.Type.EmptyTypes) != null || t.GetMethod("is" + cap, System.Type.EmptyTypes) != null)
+                    for (var c = t; c != null && field == null; c = c.BaseType)
+                        field = c.GetField(f.Key, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
                 if (field != null)
                 {
                     field.SetValue(bean, Read(f.Value, field.FieldType));
