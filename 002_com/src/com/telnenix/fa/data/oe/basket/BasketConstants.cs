@@ -9,7 +9,7 @@ namespace com.telnenix.fa.data.oe.basket
 		public const int NUMBER_FIELD_TYPES = 4;
 
 		/// <summary>
-		/// Field type 0 marks basket-level columns; these have ids 1 to 51 and 1318 to 1327 in the
+		/// Field type 0 marks basket-level columns; these have ids 1 to 54 and 1318 to 1327 in the
 		/// static constructor.
 		/// </summary>
 		public const int BASKET_FIELD_TYPE = 0;
@@ -199,6 +199,12 @@ namespace com.telnenix.fa.data.oe.basket
 
 		internal static OEBasketAttributeDataID CustomText2Attribute;
 
+		internal static OEBasketAttributeDataID LimitPriceAttribute;
+
+		internal static OEBasketAttributeDataID PriceAttribute;
+
+		internal static OEBasketAttributeDataID LocateIdAttribute;
+
 		/// <summary>
 		/// Accessor alias of FilledQuantityAttribute (QuantityFilledOEBAD sums it over the levels).
 		/// </summary>
@@ -207,6 +213,17 @@ namespace com.telnenix.fa.data.oe.basket
 			get
 			{
 				return FilledQuantityAttribute;
+			}
+		}
+		/// <summary>
+		/// Accessor alias of LimitPriceAttribute (PriceDifferenceOEBAD reads it where
+		/// BPSDifferenceOEBAD reads LimitPriceAttribute).
+		/// </summary>
+		internal static OEBasketAttributeDataID ahry
+		{
+			get
+			{
+				return LimitPriceAttribute;
 			}
 		}
 		/// <summary>
@@ -893,7 +910,7 @@ namespace com.telnenix.fa.data.oe.basket
 		static BasketConstants()
 		{
 			// The first constructor argument is the field type and must be one of the *_FIELD_TYPE
-			// values above; the second is an id within that type. Basket ids (type 0) run 1 to 51
+			// values above; the second is an id within that type. Basket ids (type 0) run 1 to 54
 			// here, then 1318 to 1321 and 1327, so a new basket field needs an id not already
 			// taken in type 0.
 			RowNumAttribute = new OEBasketAttributeDataID(0, 1);
@@ -989,7 +1006,7 @@ namespace com.telnenix.fa.data.oe.basket
 			CallPutAttribute = new OEBasketAttributeDataID(2, 3894);
 			StrikePriceAttribute = new OEBasketAttributeDataID(2, 3886);
 			// MEMO, BRKR_INST, SUB_ACCOUNT, CUSTOMTEXT1 and CUSTOMTEXT2 are type 0 but use ids far
-			// outside the 1 to 51 run; keep them as they are and keep new sequential ids away from
+			// outside the 1 to 54 run; keep them as they are and keep new sequential ids away from
 			// this range.
 			MemoAttribute = new OEBasketAttributeDataID(0, 1320);
 			BrkrInstAttribute = new OEBasketAttributeDataID(0, 1321);
@@ -997,6 +1014,10 @@ namespace com.telnenix.fa.data.oe.basket
 			SubAccountAttribute = new OEBasketAttributeDataID(0, 1327);
 			CustomText1Attribute = new OEBasketAttributeDataID(0, 1318);
 			CustomText2Attribute = new OEBasketAttributeDataID(0, 1319);
+			// The limit price, the file's price and the locate ID carry on the 1 to 51 run.
+			LimitPriceAttribute = new OEBasketAttributeDataID(0, 52);
+			PriceAttribute = new OEBasketAttributeDataID(0, 53);
+			LocateIdAttribute = new OEBasketAttributeDataID(0, 54);
 		}
 
 		/// <summary>

@@ -567,6 +567,19 @@ namespace com.telnenix.fa.data.oe.basket
 			return oeMessageToBeExecuted;
 		}
 
+		/// <summary>
+		/// Keeps an order message built outside the basket (a file's order line) as the one to send;
+		/// it gets its order ID here, as generateOEMessage's messages do.
+		/// </summary>
+		public virtual void setOEMessage(OEMessage message)
+		{
+			OEFieldOrderID orderIDField = new OEFieldOrderID(ORDER_ID_FIELD, OEServerConnection.getConnectionID(), OEServerConnection.getSequenceNumber());
+			message.replaceField(orderIDField);
+			orderID = orderIDField.getDisplayString();
+			oeMessage = message;
+			oeMessageToBeExecuted = message;
+		}
+
 		private void missingBasketField(OEBasketAttributeDataID attributeID, int oeFieldID)
 		{
 			if (!oeMissingFields.contains(oeFieldID))

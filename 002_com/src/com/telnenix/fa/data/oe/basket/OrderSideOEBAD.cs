@@ -420,6 +420,17 @@ namespace com.telnenix.fa.data.oe.basket
 			return result;
 		}
 
+		/// <summary>
+		/// The side a new instance takes, buy (both constructors set 1).
+		/// </summary>
+		internal static string DefaultSide
+		{
+			get
+			{
+				return BuyLabel;
+			}
+		}
+
 		[IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
 		public static string BUY_STRING
 		{

@@ -457,8 +457,10 @@ namespace com.telnenix.fa.data.oe.fileblackbox
                     // A line with too few tokens, or a quantity or price that fails to parse,
                     // throws a java.lang.Exception. The catch below swallows it and moves on to
                     // the next line, so one bad line never stops the rest of the file. Non-Java
-                    // exceptions are rethrown.
-                    this.generateOrder(symbol, side, quantity, price, referenceID, destination, accountNumber);
+                    // exceptions are rethrown. Each line's order goes to the basket's blotter.
+                    BasketEntry entry = new BasketEntry(null);
+                    entry.setOEMessage(this.generateOrder(symbol, side, quantity, price, referenceID, destination, accountNumber));
+                    basket.getRootNode().getBlotter().getEntryList().addEntry(entry);
                 }
                 catch (System.Exception exception2)
                 {

@@ -120,7 +120,11 @@ namespace com.telnenix.fa.data.oe.fileblackbox
 			{
 				BasketEntry entry = (BasketEntry)iterator.next();
 				position++;
-				entry.generateOEMessage(waveID, entry.calculateSharesLeftToExecute(), fileName, null, position + "/" + entries.size());
+				// An entry that came with its order (GroupWatchFileOrderParser's) sends that one.
+				if (entry.getOeMessageToBeExecuted() == null)
+				{
+					entry.generateOEMessage(waveID, entry.calculateSharesLeftToExecute(), fileName, null, position + "/" + entries.size());
+				}
 				entry.executeBasketEntry();
 			}
 		}
