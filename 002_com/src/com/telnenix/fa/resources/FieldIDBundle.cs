@@ -298,6 +298,12 @@ namespace com.telnenix.fa.resources
 
         internal static string volumeTitle;
 
+        internal static string alvh;
+
+        internal static string aluy;
+
+        internal static string alux;
+
         internal static string issuerTitle;
 
         internal static string shortLocateTitle;
