@@ -26,6 +26,12 @@ namespace com.telnenix.fa.data
 		/// <summary>The value as a double (price fields in their real, not price-base, units where the subclass says so).</summary>
 		public abstract double getDoubleValue();
 
+		/// <summary>Numeric fields are read through getDoubleValue by callers that check this first.</summary>
+		public override bool isNumberAttribute()
+		{
+			return true;
+		}
+
 		/// <summary>The value as shown.</summary>
 		public abstract override string toString();
 
