@@ -5,8 +5,9 @@ namespace com.telnenix.fa.data.alert.groups
 {
 	/// <summary>
 	/// The alert context groups by id (matched without regard to case, as alerts match their
-	/// group id), and the listeners told of group changes. It always holds the include-all
-	/// group, which restricts nothing and takes the alerts of a deleted group.
+	/// group id), and the alerts listening for group changes. It always holds the include-all
+	/// group, which restricts nothing and takes the alerts of a deleted group. Nothing in the code
+	/// adds, changes or deletes a group, so the listeners hear nothing yet.
 	/// </summary>
 	public class AlertGroupCollection : java.lang.Object
 	{
