@@ -67,7 +67,7 @@ namespace OrderEntryServer
         /// <summary>
         /// Fills an open order in full where its symbol has a price and the order takes it (a
         /// market order always, a buy limit at or above it, a sell limit at or below it): the order
-        /// trades (12) and is executed (65315), leaves the pending orders, and its account's
+        /// trades (12; the client reads a full trade as executed, 65315), leaves the pending orders, and its account's
         /// position in the symbol changes (average price kept for the side that grows).
         /// </summary>
         internal void TryFill(Order order)
@@ -97,7 +97,6 @@ namespace OrderEntryServer
             }
             Log(string.Format("order {0} filled: {1} {2} @ {3}", order.Id, order.Filled, order.Symbol, order.FillPrice));
             Broadcast(order, Session.Status(order, 12));
-            Broadcast(order, Session.Status(order, 65315));
             Pending(order, 26927);
             foreach (Session s in Sessions()) s.SendPosition(position);
         }

@@ -66,6 +66,16 @@ namespace Security.Tests.Java
         }
 
         [Fact]
+        public void ActorIdsReplacesEachCharacterAnAkkaIdCantHoldAndKeepsValidIds()
+        {
+            Process p = Launch("com.telnenix.fa.data.tm.actor.ActorIDs");
+            string[] lines = p.StandardOutput.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.TrimEnd('\r')).ToArray();
+            Assert.True(p.WaitForExit(30000));
+            Assert.Equal(0, p.ExitCode);
+            Assert.Equal(new[] { ":::A1B2 --> :::A1B2", "NVDA!33$blah --> NVDA!33$blah", "$NVDA!33:$blah --> _NVDA!33:$blah", "T|NVDA|||| --> T_NVDA____" }, lines.Take(4));
+        }
+
+        [Fact]
         public void SortFieldsFileWritesTheRowsOrderedByIdAndDropsMalformedOnes()
         {
             string file = Path.Combine(dir, "fields.txt");

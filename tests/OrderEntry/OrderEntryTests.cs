@@ -42,6 +42,14 @@ namespace Security.Tests.OrderEntry
         }
 
         [Fact]
+        public void TheServersTimeAtLogonReadsAsThisMachinesClock()
+        {
+            // the server sends its time (110) as New York wall-clock fields; read back, it is this machine's time
+            long delta = com.telnenix.fa.data.oe.OEServerConnectionImpl.getOEServerDateTimeBestGuess() - java.lang.System.currentTimeMillis();
+            Assert.InRange(delta, -60000L, 60000L);
+        }
+
+        [Fact]
         public void AWrongPasswordGetsTheLogonError()
         {
             Assert.NotNull(session.WrongPasswordError);
@@ -102,6 +110,7 @@ namespace Security.Tests.OrderEntry
                 PositionResultsEvent list = events.Next(e => e.getEventType() == PositionResultsEvent.POSITION_LIST);
                 PositionDataRecord msft = list.getPositionList().toArray().Cast<PositionDataRecord>().Single(p => p.getSymbol() == "MSFT");
                 Assert.Equal(new object[] { -100, 400.0 }, new object[] { msft.getPositionQuantity(), msft.getAveragePrice() });
+                Assert.Equal("1002|MSFT|2", msft.getUniqueKey()); // the server's position key (24585)
 
                 string id = session.PendingOrder(1002, "MSFT-BID").getOrderId();
                 session.Factory.getOrderEntryService().changeOrderField(Change(id, 1002, "ACME-HEDGE", 420.0), null);

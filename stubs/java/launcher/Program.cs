@@ -62,7 +62,14 @@ namespace JavaMain
             {
                 // the main thread dies on it; the process still waits for the threads that are not daemons
                 java.lang.System.err.print("Exception in thread \"main\" ");
-                java.lang.Throwable.instancehelper_printStackTrace(e.InnerException);
+                Exception thrown = e.InnerException;
+                if (thrown is TypeInitializationException && thrown.InnerException != null)
+                {
+                    // a static initialiser that threw: Java reports its exception as the cause of an ExceptionInInitializerError
+                    java.lang.System.err.print("java.lang.ExceptionInInitializerError" + Environment.NewLine + "Caused by: ");
+                    thrown = thrown.InnerException;
+                }
+                java.lang.Throwable.instancehelper_printStackTrace(thrown);
                 return 1;
             }
         }

@@ -108,9 +108,9 @@ namespace java.util
             if (!fieldsValid) { computeFields(); fieldsValid = true; }
         }
 
+        /// <summary>As Java's: fields set since the time was last computed are read in the new zone; a computed time stays.</summary>
         public virtual void setTimeZone(TimeZone value)
         {
-            getTimeInMillis();
             zone = value;
             fieldsValid = false;
         }

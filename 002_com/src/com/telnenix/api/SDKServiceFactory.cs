@@ -426,6 +426,11 @@ namespace com.telnenix.api
 		{
 			NServerConnection nServerConnection = (NServerConnection) connectionEvent.getSource();
 			DataSource dataSource = nServerConnection.getUserData();
+			// That login was logged out (cleanupMD cleared its connections): nothing is left to reconnect.
+			if (mdAuthInfo == null || dataSource != (object) userData)
+			{
+				return 0;
+			}
 
 			int status = dataSource.login();
 

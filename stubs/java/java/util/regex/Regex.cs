@@ -12,6 +12,7 @@ namespace java.util.regex
         private readonly string src;
         private readonly int flagBits;
         internal readonly Regex regex, whole;
+        private Regex prefixes;
 
         private Pattern(string p, int f)
         {
@@ -33,6 +34,23 @@ namespace java.util.regex
             {
                 throw new PatternSyntaxException(e.Message, p, -1);
             }
+        }
+
+        /// <summary>
+        /// Whether the text is a prefix of some input the pattern matches: after a failed matches() that is when Java's
+        /// engine read up to the end of the text. Patterns this can't rewrite (COMMENTS) answer true.
+        /// </summary>
+        internal bool IsPrefix(string text)
+        {
+            if ((flagBits & COMMENTS) != 0) return true;
+            if (prefixes == null)
+            {
+                string p = (flagBits & LITERAL) != 0 ? "\\Q" + src.Replace("\\E", "\\E\\\\E\\Q") + "\\E" : src;
+                int i = 0;
+                var r = __Prefixes.Alt(p, ref i);
+                prefixes = new Regex("\\A(?:" + global::java.lang.__JavaRegex.translate(r.Item2) + ")\\z", regex.Options);
+            }
+            return prefixes.IsMatch(text);
         }
 
         public static Pattern compile(string regex) { return new Pattern(regex, 0); }
@@ -108,7 +126,12 @@ namespace java.util.regex
             return true;
         }
 
-        public bool matches() { return Took(pat.whole.Match(text)); }
+        public bool matches()
+        {
+            bool matched = Took(pat.whole.Match(text));
+            if (!matched) hitEndFlag = pat.IsPrefix(text);
+            return matched;
+        }
 
         public bool find()
         {
@@ -162,6 +185,129 @@ namespace java.util.regex
         public override string toString()
         {
             return "java.util.regex.Matcher[pattern=" + pat.pattern() + " region=0," + text.Length + " lastmatch=" + (last != null ? last.Value : "") + "]";
+        }
+    }
+
+    /// <summary>
+    /// Rewrites a Java pattern into one that matches exactly the prefixes of what it matches: a sequence's prefixes are
+    /// its items' full forms up to one item's prefix; X* and X+ give X*(prefix of X); X{n,m} gives X{0,m-1}(prefix of X);
+    /// a character, class or escape gives itself or nothing; anchors and lookarounds take no text.
+    /// </summary>
+    internal static class __Prefixes
+    {
+        /// <summary>(full form, prefix form) of the alternatives from p[i] to the next unmatched ')' or the end.</summary>
+        internal static System.Tuple<string, string> Alt(string p, ref int i)
+        {
+            var full = new System.Collections.Generic.List<string>();
+            var pre = new System.Collections.Generic.List<string>();
+            while (true)
+            {
+                var items = new System.Collections.Generic.List<System.Tuple<string, string>>();
+                while (i < p.Length && p[i] != '|' && p[i] != ')') items.Add(Quantified(p, ref i));
+                var head = new System.Text.StringBuilder();
+                var alts = new System.Collections.Generic.List<string>();
+                foreach (var item in items)
+                {
+                    alts.Add(head + "(?:" + item.Item2 + ")");
+                    head.Append(item.Item1);
+                }
+                full.Add(head.ToString());
+                pre.Add(alts.Count == 0 ? "" : string.Join("|", alts));
+                if (i < p.Length && p[i] == '|') { i++; continue; }
+                return System.Tuple.Create(string.Join("|", full), "(?:" + string.Join(")|(?:", pre) + ")");
+            }
+        }
+
+        private static System.Tuple<string, string> Quantified(string p, ref int i)
+        {
+            int start = i;
+            bool zeroWidth;
+            string atomPre = Atom(p, ref i, out zeroWidth);
+            string atom = p.Substring(start, i - start);
+            if (i >= p.Length || "*+?{".IndexOf(p[i]) < 0) return System.Tuple.Create(atom, atomPre);
+            int q = i;
+            int max = -1; // unbounded
+            if (p[i] == '?') max = 1;
+            else if (p[i] == '{')
+            {
+                int close = p.IndexOf('}', i);
+                string[] nm = p.Substring(i + 1, close - i - 1).Split(',');
+                max = nm.Length == 1 ? int.Parse(nm[0]) : nm[1].Length == 0 ? -1 : int.Parse(nm[1]);
+                i = close;
+            }
+            i++;
+            if (i < p.Length && (p[i] == '?' || p[i] == '+')) i++;
+            string whole = atom + p.Substring(q, i - q);
+            if (zeroWidth || max == 0) return System.Tuple.Create(whole, "");
+            string repeat = max < 0 ? "(?:" + atom + ")*" : max == 1 ? "" : "(?:" + atom + "){0," + (max - 1) + "}";
+            return System.Tuple.Create(whole, repeat + "(?:" + atomPre + ")");
+        }
+
+        /// <summary>Reads one atom; returns its prefix form.</summary>
+        private static string Atom(string p, ref int i, out bool zeroWidth)
+        {
+            zeroWidth = false;
+            int start = i;
+            char c = p[i];
+            if (c == '(')
+            {
+                int body = i + 1;
+                bool look = false, flagsOnly = false;
+                if (body < p.Length && p[body] == '?')
+                {
+                    if (p[body + 1] == '=' || p[body + 1] == '!') { look = true; body += 2; }
+                    else if (p[body + 1] == '<' && (p[body + 2] == '=' || p[body + 2] == '!')) { look = true; body += 3; }
+                    else if (p[body + 1] == '<') body = p.IndexOf('>', body) + 1;
+                    else
+                    {
+                        int j = body + 1;
+                        while (j < p.Length && p[j] != ':' && p[j] != ')') j++;
+                        flagsOnly = p[j] == ')';
+                        body = j + 1;
+                    }
+                }
+                if (flagsOnly) { i = body; zeroWidth = true; return p.Substring(start, i - start); }
+                i = body;
+                var inner = Alt(p, ref i);
+                i++; // ')'
+                if (look) { zeroWidth = true; return ""; }
+                return "(?:" + inner.Item2 + ")";
+            }
+            if (c == '[')
+            {
+                int depth = 0;
+                do
+                {
+                    if (p[i] == '\\') i++;
+                    else if (p[i] == '[') depth++;
+                    else if (p[i] == ']' && !(i == start + 1 || (i == start + 2 && p[start + 1] == '^'))) depth--;
+                    i++;
+                } while (depth > 0);
+                return "(?:" + p.Substring(start, i - start) + ")?";
+            }
+            if (c == '^' || c == '$') { i++; zeroWidth = true; return ""; }
+            if (c != '\\') { i++; return "(?:" + p.Substring(start, i - start) + ")?"; }
+            char e = p[i + 1];
+            i += 2;
+            if (e == 'Q')
+            {
+                int end = p.IndexOf("\\E", i);
+                if (end < 0) end = p.Length;
+                string lit = p.Substring(i, end - i);
+                i = System.Math.Min(end + 2, p.Length);
+                var alts = new System.Collections.Generic.List<string>();
+                for (int k = 0; k <= lit.Length; k++) alts.Add(Pattern.quote(lit.Substring(0, k)));
+                return string.Join("|", alts);
+            }
+            if ("bBAzZG".IndexOf(e) >= 0) { zeroWidth = true; return ""; }
+            if ((e == 'p' || e == 'P') && p[i] == '{') i = p.IndexOf('}', i) + 1;
+            else if (e == 'p' || e == 'P' || e == 'c') i++;
+            else if (e == 'x') i = p[i] == '{' ? p.IndexOf('}', i) + 1 : i + 2;
+            else if (e == 'u') i += 4;
+            else if (e == 'k') i = p.IndexOf('>', i) + 1;
+            else if (e == '0') while (i < p.Length && i < start + 5 && p[i] >= '0' && p[i] <= '7') i++;
+            else if (e >= '1' && e <= '9') while (i < p.Length && char.IsDigit(p[i])) i++;
+            return "(?:" + p.Substring(start, i - start) + ")?";
         }
     }
 

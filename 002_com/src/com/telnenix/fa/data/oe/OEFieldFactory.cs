@@ -8,8 +8,8 @@ namespace com.telnenix.fa.data.oe
 	/// (action, trade type, exchange, destination, dates, prices...) get that class; every other
 	/// id gets the class its OEMessageInfo name announces by its type prefix: sz text, i and l
 	/// integers, d doubles (prices get their own class), b booleans, mpi big
-	/// integers, s/o/os raw data (dates and times among them by name). Unknown ids keep their
-	/// bytes as OEFieldData.
+	/// integers, s/o/os raw data (dates and times among them by name). Ids without a prefix that the
+	/// code reads get the class their readers take; other unknown ids keep their bytes as OEFieldData.
 	/// </summary>
 	public class OEFieldFactory : java.lang.Object
 	{
@@ -99,7 +99,24 @@ namespace com.telnenix.fa.data.oe
 			map[1096] = (id, d) => new OEFieldDataZipped(id, d);
 			map[1344] = (id, d) => new OEFieldInstrumentType(id, d);
 			map[1397] = (id, d) => new OEFieldOptionExerciseType(id, d);
-			map[24601] = (id, d) => new OEFieldPrice(id, d);   // a position's average price (PositionDataRecord reads it as a price)
+			// Ids whose names carry no type prefix (POS_*, OE_*): the class their readers and columns take
+			// (getPrice/getDouble/getLong/getString and casts of the message's field; OEColumnFields' renderers).
+			foreach (int priceID in new int[] { 24593, 24595, 24601, 24603, 24615, 24620, 24836, 24843, 24844, 24845, 65531 })
+			{
+				map[priceID] = (id, d) => new OEFieldPrice(id, d);
+			}
+			foreach (int doubleID in new int[] { 24597, 24598 })   // closed P/L and percent return
+			{
+				map[doubleID] = (id, d) => new OEFieldDouble(id, d);
+			}
+			foreach (int longID in new int[] { 24580, 24581, 24582, 24607, 24616, 24638, 24639, 24640, 24832, 24833, 24834, 24835, 24842, 24846, 65483 })
+			{
+				map[longID] = (id, d) => new OEFieldLong(id, d);
+			}
+			map[24585] = (id, d) => new OEFieldString(id, d);   // a position's key
+			map[24633] = (id, d) => new OEFieldString(id, d);   // a query check's key
+			map[24599] = (id, d) => new OEFieldDateTime(id, d); // a position's entry time
+			map[24600] = (id, d) => new OEFieldDateTime(id, d); // a position's exit time
 			map[14088] = (id, d) => new OEFieldLong(id, d);    // an account's info flags (OEMessageAccount reads them as a long)
 			map[65402] = (id, d) => new OEFieldTrend(id, d);
 			map[65454] = (id, d) => new OEFieldTrendPlusMinus(id, d);
