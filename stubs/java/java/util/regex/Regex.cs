@@ -1,4 +1,4 @@
-// Stand-in for java.util.regex Pattern, Matcher, MatchResult and PatternSyntaxException (Java class library), written from this project's callers: Java patterns translated for System.Text.RegularExpressions (by java.lang's __JavaRegex), Java's find/matches/lookingAt/split/replace semantics.
+// Stand-in for java.util.regex Pattern, Matcher, MatchResult and PatternSyntaxException (Java class library), written from this project's callers: Java patterns translated for System.Text.RegularExpressions (by java.lang's __JavaRegex), Java's find/matches/lookingAt/split/replace semantics; hitEnd after a failed matches() from a rewrite of the pattern that matches its prefixes.
 using Regex = System.Text.RegularExpressions.Regex;
 using RegexOptions = System.Text.RegularExpressions.RegexOptions;
 
@@ -271,7 +271,7 @@ namespace java.util.regex
                 var inner = Alt(p, ref i);
                 i++; // ')'
                 if (look) { zeroWidth = true; return ""; }
-                return "(?:" + inner.Item2 + ")";
+                return p.Substring(start, body - start) + inner.Item2 + ")"; // the group's own opening keeps its flags
             }
             if (c == '[')
             {
