@@ -99,13 +99,13 @@ namespace com.telnenix.fa.data.oe
 			map[1096] = (id, d) => new OEFieldDataZipped(id, d);
 			map[1344] = (id, d) => new OEFieldInstrumentType(id, d);
 			map[1397] = (id, d) => new OEFieldOptionExerciseType(id, d);
-			// Ids whose names carry no type prefix (POS_*, OE_*): the class their readers and columns take
-			// (getPrice/getDouble/getLong/getString and casts of the message's field; OEColumnFields' renderers).
+			// Ids whose names carry no type prefix (POS_*, OE_*): the class the code reads or writes them as
+			// (getPrice/getDouble/getLong/getString, casts of the message's field, OEDataUtil; OEColumnFields' renderers).
 			foreach (int priceID in new int[] { 24593, 24595, 24601, 24603, 24615, 24620, 24836, 24843, 24844, 24845, 65531 })
 			{
 				map[priceID] = (id, d) => new OEFieldPrice(id, d);
 			}
-			foreach (int doubleID in new int[] { 24597, 24598 })   // closed P/L and percent return
+			foreach (int doubleID in new int[] { 24597, 24598, 65039, 65493 })   // closed P/L, percent return, percent of volume
 			{
 				map[doubleID] = (id, d) => new OEFieldDouble(id, d);
 			}
