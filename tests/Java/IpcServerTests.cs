@@ -47,7 +47,7 @@ namespace Security.Tests.Java
                     XElement answer = Read(stream);
 
                     Assert.Equal("3", answer.Element("requestID").Value);
-                    Assert.Equal(new[] { "Analyst Consensus=9102", "Days To Cover=9103", "Short Interest=9101" },
+                    Assert.Equal(new[] { "Analyst Consensus=9102", "Ask=34", "Bid=35", "Days To Cover=9103", "Last=116", "PClose=121", "Short Interest=9101", "Volume=118" },
                         answer.Elements("field").Select(f => f.Element("name").Value + "=" + f.Element("id").Value).OrderBy(f => f));
 
                     Ask(stream, 4, "POSITION", "getAccounts");

@@ -19,8 +19,6 @@ namespace Security.Tests.Sdk
     [Collection("Updater")]
     public sealed class AlertTests : IClassFixture<SdkLogin>
     {
-        public AlertTests(SdkLogin login) => AlertFields.Register();
-
         [Fact]
         public void AlertOnTheLastPriceFiresOnceThenStops()
         {
@@ -116,8 +114,6 @@ namespace Security.Tests.Sdk
     [Collection("Updater")]
     public sealed class AlertRuleTests
     {
-        public AlertRuleTests() => AlertFields.Register();
-
         private static java.lang.Boolean Test(AlertDataModel rule, double last, double bid)
         {
             SymbolData data = com.telnenix.fa.data.symbol.SymbolDataFactory.newInstance();
@@ -156,20 +152,6 @@ namespace Security.Tests.Sdk
 
     internal static class AlertFields
     {
-        /// <summary>
-        /// The field table (titles of the quote fields) is not part of the code base: the tests
-        /// define the two they name, Last (116, a trade) and Bid (35, a price).
-        /// </summary>
-        public static void Register()
-        {
-            lock (typeof(AlertFields))
-            {
-                if (FieldIDList.get("Last") != null) return;
-                FieldIDList.put(new FieldID("Last", 116, "Last", ikvm.@internal.ClassLiteral<TradeAD>.Value));
-                FieldIDList.put(new FieldID("Bid", 35, "Bid", ikvm.@internal.ClassLiteral<PriceAD>.Value));
-            }
-        }
-
         public static AlertDataModel Rule(string field, string condition, int conditionType, string value)
         {
             var rule = new AlertDataModel();

@@ -1541,12 +1541,26 @@ namespace com.telnenix.fa.resources
         }
 
         /// <summary>
-        /// Fills the shared table with the field definitions. Their table is not part of this code
-        /// base, so nothing is loaded: a lookup of a field key finds nothing, as handleGetObject
-        /// reports for any absent key.
+        /// Fills the shared table with the field definitions FieldIDList loads as its default
+        /// fields: the standard quote fields (ALL_FIELDS), each with its id (SymbolConstants), title
+        /// and a sample of the value holder SymbolDataReader puts on a symbol for it. The rest of
+        /// the original table is not part of this code base; its keys find nothing.
         /// </summary>
         protected internal override void loadObjects()
         {
+            loadObject(ALL_FIELDS, "Last~Bid~Ask~Volume~PClose");
+            loadField("Last", com.telnenix.connection.SymbolConstants.TRADE, lang.BeldaRelBundle.LAST_STRING, new com.telnenix.fa.data.TradeAD());
+            loadField("Bid", com.telnenix.connection.SymbolConstants.BID, lang.BeldaRelBundle.BID_STRING, new com.telnenix.fa.data.PriceAD());
+            loadField("Ask", com.telnenix.connection.SymbolConstants.ASK, lang.BeldaRelBundle.ASK_STRING, new com.telnenix.fa.data.PriceAD());
+            loadField("Volume", com.telnenix.connection.SymbolConstants.CUMVOL, "Volume", new com.telnenix.fa.data.LongAD());
+            loadField("PClose", com.telnenix.connection.SymbolConstants.PCLOSE, "PClose", new com.telnenix.fa.data.PriceAD());
+        }
+
+        private void loadField(string stringID, int id, string title, object valueSample)
+        {
+            loadObject(stringID + FID_STRING, java.lang.Integer.valueOf(id));
+            loadObject(stringID + TITLE_STRING, title);
+            loadObject(stringID + ADATA_STRING, valueSample);
         }
     }
 }
