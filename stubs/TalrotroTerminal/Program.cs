@@ -2,10 +2,20 @@
 // connects to on this machine: it speaks first (a long v0 header of type 984 whose sequence word
 // carries the v1 marker), reads the client's v1 connect request (951) and grants it (952 with a
 // feature string), sends an ALIVE every second, and answers the schema download service (resolve and
-// download of the schemas it has). Frames and BER bodies are built with the client's own classes.
-// Usage: TalrotroTerminal.exe PORT (the client connects to 127.0.0.1:8194).
+// download of the schemas it has: the admin one bundled with the client, and the documents of
+// //blp/refdata, //blp/mktdata and //blp/apiflds in schemas/ beside it). From the securities of its data
+// file it answers reference-data requests (the fields asked for that the security has, BAD_SEC for
+// one it doesn't know), subscriptions (the subscription's result, then a SUMMARY tick of the fields
+// subscribed) and unsubscriptions; "trade SECURITY PRICE SIZE" on its console sends a trade to
+// the security's subscribers. Frames and BER bodies are built with the client's own classes.
+// Usage: TalrotroTerminal.exe PORT [DATAFILE] (the client connects to 127.0.0.1:8194; the data
+// file defaults to securities.xml beside it).
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -18,11 +28,27 @@ namespace TalrotroTerminal
         readonly TcpListener listener;
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
         public readonly TextWriter Log;
+        // security name -> field name -> value text
+        readonly Dictionary<string, Dictionary<string, string>> securities;
+        readonly List<Subscribed> subscriptions = new List<Subscribed>();
+        long nextHandle;
 
-        public Terminal(int port, TextWriter log)
+        sealed class Subscribed
+        {
+            internal Stream Stream;
+            internal long Handle;
+            internal string Security;
+            internal string[] Fields;
+        }
+
+        public Terminal(int port, string dataFile, TextWriter log)
         {
             Log = log ?? TextWriter.Null;
             listener = new TcpListener(IPAddress.Loopback, port);
+            // the port is fixed (8194): a restart must not wait for the last connections' TIME_WAIT
+            listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            securities = XDocument.Load(dataFile).Root.Elements("security").ToDictionary(
+                e => (string)e.Attribute("name"), e => e.Elements("field").ToDictionary(f => (string)f.Attribute("name"), f => f.Value));
         }
 
         public void Start()
@@ -111,14 +137,22 @@ namespace TalrotroTerminal
                             var input = new ByteBufferInputStream(java.nio.ByteBuffer.wrap(message));
                             p.Read(input);
                             Log.WriteLine("message " + p.GetMessageType() + " service " + p.GetCorrelationId() + " request " + p.GetPrologLength());
-                            // requests (1214) to the schema download service (code 90)
+                            // requests (1214) to the schema download service (code 90) and to
+                            // //blp/refdata's ReferenceDataRequest (91); subscribe (1208) and unsubscribe (1210)
                             if (p.GetMessageType() == 1214 && p.GetCorrelationId() == 90)
                                 lock (s) Send(s, SchemaDownload(p, input));
+                            else if (p.GetMessageType() == 1214 && p.GetCorrelationId() == 91)
+                                lock (s) Send(s, ReferenceData(p, input));
+                            else if (p.GetMessageType() == 1208)
+                                Subscribe(s, p, input);
+                            else if (p.GetMessageType() == 1210)
+                                Unsubscribe(input);
                         }
                     }
                     finally { alive.Dispose(); }
                 }
                 catch (Exception e) { Log.WriteLine("closed: " + e.Message); }
+                finally { lock (subscriptions) subscriptions.RemoveAll(x => x.Stream == s); }
             }
         }
 
@@ -132,19 +166,213 @@ namespace TalrotroTerminal
             switch (service)
             {
                 case "//blp/admin": return "blp.admin_1.0.5.7";
+                case "//blp/refdata": return "blp.refdata_1.0.0.0";
+                case "//blp/mktdata": return "blp.mktdata_1.0.0.0";
+                case "//blp/apiflds": return "blp.apiflds_1.0.0.0";
                 default: return null;
             }
         }
 
+        static readonly string SchemaFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schemas");
+
+        // the client's bundled resources, else the documents in schemas/ beside the terminal
         static byte[] Resource(string name)
         {
             using (Stream r = typeof(MessageProlog).Assembly.GetManifestResourceStream("com.talrotrolp.bravelor.impl." + name))
             {
-                if (r == null) return null;
+                if (r == null)
+                    return File.Exists(Path.Combine(SchemaFolder, name)) ? File.ReadAllBytes(Path.Combine(SchemaFolder, name)) : null;
                 var m = new MemoryStream();
                 r.CopyTo(m);
                 return m.ToArray();
             }
+        }
+
+        static SchemaImpl Served(string resource) =>
+            ServiceDefinitionParser.ParseSchema(new ByteBufferInputStream(java.nio.ByteBuffer.wrap(Resource(resource)))).GetOwner();
+
+        static readonly SchemaImpl RefData = Served("blp.refdata_1.0.0.0");
+        static readonly SchemaImpl MktData = Served("blp.mktdata_1.0.0.0");
+
+        static Element2 Create(SchemaImpl schema, string type) =>
+            (Element2)ElementFactory.Create(new ElementDefinition(schema.GetTypeDefinition(N(type))), true);
+
+        // Sets each field (of those named) that the security has, typed as the schema declares it.
+        static void SetFields(Element2 target, Dictionary<string, string> values, IEnumerable<string> names)
+        {
+            foreach (string name in names)
+            {
+                if (!values.TryGetValue(name, out string text))
+                    continue;
+                Element2 field;
+                try { field = target.g(N(name)); } catch (com.talrotrolp.bravelor.NotFoundException) { continue; }
+                string type = field.datatype().toString();
+                if (type == "FLOAT64") target.setElement(N(name), double.Parse(text, CultureInfo.InvariantCulture));
+                else if (type == "INT64") target.setElement(N(name), long.Parse(text, CultureInfo.InvariantCulture));
+                else if (type == "INT32") target.setElement(N(name), int.Parse(text, CultureInfo.InvariantCulture));
+                else target.setElement(N(name), text);
+            }
+        }
+
+        // A ReferenceDataRequest answered for each of its securities: the requested fields it has,
+        // or a securityError of category BAD_SEC for a security not in the data file.
+        ByteBufferOutputStream ReferenceData(MessageProlog request, ByteBufferInputStream input)
+        {
+            Element2 asked = Create(RefData, "ReferenceDataRequest");
+            BerDecoderUtil.Decode(input, (IElement)asked);
+            Element2 fieldList = asked.g(N("fields"));
+            var fields = Enumerable.Range(0, fieldList.numValues()).Select(i => fieldList.getValueAsString(i)).ToList();
+            Element2 response = Create(RefData, "ReferenceDataResponse");
+            Element2 securityList = asked.g(N("securities"));
+            for (int i = 0; i < securityList.numValues(); i++)
+            {
+                string name = securityList.getValueAsString(i);
+                Element2 data = response.g(N("securityData")).appendElement();
+                data.setElement(N("security"), name);
+                if (securities.TryGetValue(name, out var values))
+                    SetFields(data.g(N("fieldData")), values, fields);
+                else
+                {
+                    Element2 error = data.g(N("securityError"));
+                    error.setElement(N("source"), "TalrotroTerminal");
+                    error.setElement(N("code"), 15);
+                    error.setElement(N("category"), "BAD_SEC");
+                    error.setElement(N("message"), "Unknown/Invalid security [" + name + "]");
+                }
+                Log.WriteLine("reference data " + name + (values == null ? ": unknown" : ": " + fields.Count(values.ContainsKey) + " of " + fields.Count + " fields"));
+            }
+            return Reply(request, 1215, (IElement)response);
+        }
+
+        // A reply of the given type to a request: its service, request id and encoding.
+        static ByteBufferOutputStream Reply(MessageProlog request, int type, IElement element)
+        {
+            var body = new ByteBufferOutputStream();
+            BerEncoderUtil.Encode(body, element);
+            var reply = new MessageProlog(type, request.GetCorrelationId());
+            reply.SetPrologLength(request.GetPrologLength());
+            reply.SetEncoding(request.GetEncoding());
+            reply.SetPayloadLength(body.size());
+            var output = new ByteBufferOutputStream();
+            reply.Write(output);
+            output.WriteStream(body);
+            int pad = reply.GetPaddingSize();
+            for (int i = 0; i < pad; i++) output.writeByte(0);
+            return output;
+        }
+
+        // Topic: //blp/mktdata/ticker/SECURITY?fields=A,B (the service prefix and ticker/ optional).
+        static void ParseTopic(string topic, out string security, out string[] fields)
+        {
+            int q = topic.IndexOf('?');
+            string path = q < 0 ? topic : topic.Substring(0, q);
+            if (path.StartsWith("//")) path = path.Substring(path.IndexOf('/', path.IndexOf('/', 2) + 1) + 1);
+            if (path.StartsWith("ticker/")) path = path.Substring(7);
+            security = path;
+            string query = q < 0 ? "" : topic.Substring(q + 1);
+            string list = query.Split('&').FirstOrDefault(x => x.StartsWith("fields="));
+            fields = list == null ? new string[0] : list.Substring(7).Split(',');
+        }
+
+        // Each topic of the request gets its result (success with a new handle, or
+        // InvalidSecurityKey for a security not in the data file), then each started subscription
+        // a SUMMARY tick of its fields.
+        void Subscribe(Stream s, MessageProlog request, ByteBufferInputStream input)
+        {
+            var asked = new SubscribeRequest();
+            BerDecoderUtil.Decode(input, asked);
+            var response = new SubscriptionResponse();
+            var started = new List<Subscribed>();
+            foreach (string topic in asked.gG().toArray())
+            {
+                ParseTopic(topic, out string security, out string[] fields);
+                var result = new SubscriptionResult();
+                result.ad(topic);
+                result.gF().ai("TalrotroTerminal");
+                if (securities.ContainsKey(security))
+                {
+                    long handle = Interlocked.Increment(ref nextHandle);
+                    result.gF().a(ResultCode.Success);
+                    result.gF().ah("");
+                    result.y(handle);
+                    result.z(handle);
+                    started.Add(new Subscribed { Stream = s, Handle = handle, Security = security, Fields = fields });
+                }
+                else
+                {
+                    result.gF().a(ResultCode.InvalidSecurityKey);
+                    result.gF().aj("BAD_SEC");
+                    result.gF().ah("Unknown/Invalid security [" + security + "]");
+                }
+                response.hO().add(result);
+                Log.WriteLine("subscribe " + security + (securities.ContainsKey(security) ? ": " + fields.Length + " fields" : ": unknown"));
+            }
+            lock (s)
+            {
+                Send(s, Reply(request, 1209, response));
+                lock (subscriptions) subscriptions.AddRange(started);
+                foreach (Subscribed x in started)
+                    Send(s, Tick(x, "SUMMARY", securities[x.Security]));
+            }
+        }
+
+        void Unsubscribe(ByteBufferInputStream input)
+        {
+            var asked = new UnsubscribeRequest();
+            BerDecoderUtil.Decode(input, asked);
+            var handles = new HashSet<long>(asked.hP().toArray().Select(h => ((java.lang.Long)h).longValue()));
+            lock (subscriptions) subscriptions.RemoveAll(x => handles.Contains(x.Handle));
+            Log.WriteLine("unsubscribe " + string.Join(",", handles));
+        }
+
+        // A trade: the security's last price, trade size and volume change, and its subscribers
+        // get a TRADE tick of those fields they subscribed.
+        public void Trade(string security, double price, long size)
+        {
+            Dictionary<string, string> values = securities[security];
+            values["LAST_PRICE"] = price.ToString(CultureInfo.InvariantCulture);
+            values["SIZE_LAST_TRADE"] = size.ToString(CultureInfo.InvariantCulture);
+            values["VOLUME"] = ((values.TryGetValue("VOLUME", out string v) ? long.Parse(v) : 0) + size).ToString(CultureInfo.InvariantCulture);
+            var trade = new Dictionary<string, string> { ["LAST_PRICE"] = values["LAST_PRICE"], ["SIZE_LAST_TRADE"] = values["SIZE_LAST_TRADE"], ["VOLUME"] = values["VOLUME"] };
+            List<Subscribed> targets;
+            lock (subscriptions) targets = subscriptions.Where(x => x.Security == security).ToList();
+            foreach (Subscribed x in targets)
+                try { lock (x.Stream) Send(x.Stream, Tick(x, "TRADE", trade)); } catch (Exception) { }
+            Log.WriteLine("trade " + security + " " + size + " at " + price + " to " + targets.Count + " subscription(s)");
+        }
+
+        // Subscription data (1213): a count of ticks, then one tick of format 3 (a BER payload) under
+        // the extended 20-byte header: the subscription's handle, the event id of MarketDataEvents
+        // (1) and the tick's length in words.
+        static ByteBufferOutputStream Tick(Subscribed x, string eventType, Dictionary<string, string> values)
+        {
+            Element2 data = Create(MktData, "MarketDataEvents");
+            data.setElement(N("MKTDATA_EVENT_TYPE"), eventType);
+            SetFields(data, values, x.Fields);
+            var ber = new ByteBufferOutputStream();
+            BerEncoderUtil.Encode(ber, (IElement)data);
+            int length = 20 + 1 + ber.size();
+            length += (4 - length % 4) % 4;
+            int words = length / 4;
+            var body = new ByteBufferOutputStream();
+            body.writeInt(0);
+            body.writeInt(1);
+            body.writeLong(x.Handle);
+            body.writeInt(0);
+            body.writeByte(0x31);
+            body.writeByte(words & 0xFF);
+            body.writeShort(1);
+            body.writeShort(words >> 8);
+            body.writeShort(0);
+            body.writeByte(2);
+            body.WriteStream(ber);
+            while (body.size() < 8 + length) body.writeByte(0);
+            var prolog = new MessageProlog(1213, 92);
+            prolog.SetPayloadLength(body.size());
+            var output = new ByteBufferOutputStream();
+            prolog.Write(output);
+            output.WriteStream(body);
+            return output;
         }
 
         // Answers a resolve request with the schema's name and version, a download request with
@@ -181,25 +409,28 @@ namespace TalrotroTerminal
                 data.setElement(N("chunkTotalNumber"), 1);
                 data.setElement(N("data"), document);
             }
-            var body = new ByteBufferOutputStream();
-            BerEncoderUtil.Encode(body, response);
-            var reply = new MessageProlog(1215, request.GetCorrelationId());
-            reply.SetPrologLength(request.GetPrologLength());
-            reply.SetEncoding(request.GetEncoding());
-            reply.SetPayloadLength(body.size());
-            var output = new ByteBufferOutputStream();
-            reply.Write(output);
-            output.WriteStream(body);
-            int pad = reply.GetPaddingSize();
-            for (int i = 0; i < pad; i++) output.writeByte(0);
-            return output;
+            return Reply(request, 1215, response);
         }
 
         static void Main(string[] args)
         {
-            var terminal = new Terminal(int.Parse(args[0]), Console.Out);
+            string data = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "securities.xml");
+            var terminal = new Terminal(int.Parse(args[0]), data, Console.Out);
             terminal.Start();
-            Console.WriteLine("TalrotroTerminal listening on 127.0.0.1:" + terminal.Port);
+            Console.WriteLine("TalrotroTerminal listening on 127.0.0.1:" + terminal.Port + " with the securities of " + data);
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                string[] w = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                try
+                {
+                    if (w.Length >= 4 && w[0] == "trade")
+                        terminal.Trade(string.Join(" ", w.Skip(1).Take(w.Length - 3)), double.Parse(w[w.Length - 2], CultureInfo.InvariantCulture), long.Parse(w[w.Length - 1]));
+                    else if (w.Length > 0)
+                        Console.WriteLine("trade SECURITY PRICE SIZE");
+                }
+                catch (Exception e) { Console.WriteLine(e.Message); }
+            }
             Thread.Sleep(Timeout.Infinite);
         }
     }

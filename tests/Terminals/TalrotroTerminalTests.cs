@@ -4,7 +4,9 @@ using System.IO;
 using System.Net;
 using com.telnenix.api;
 using com.telnenix.api.common;
+using com.telnenix.api.symbol;
 using com.telnenix.@event;
+using com.telnenix.fa.@event;
 using com.telnenix.fa.data;
 using Xunit;
 
@@ -21,7 +23,27 @@ namespace Security.Tests.Terminals
         {
             internal readonly BlockingCollection<string> Texts = new BlockingCollection<string>();
             internal Messages() : base(null) { }
-            public override void doEvent(java.util.EventObject eo) { Texts.Add(((ServerMessageEvent)eo).getMessage()); }
+            public override void doEvent(java.util.EventObject eo) { Texts.Add(eo is ServerMessageEvent m ? m.getMessage() : eo.GetType().Name); }
+        }
+
+        // The symbol's last, bid and ask as the SDK's symbol record shows them after each event.
+        sealed class Quotes : SymbolRecordListener
+        {
+            internal readonly BlockingCollection<string> Texts = new BlockingCollection<string>();
+            public long getSupportedEventTypeMask() => SymbolRecordEvent.SYMBOL_COMPLETE | SymbolRecordEvent.TRADE_CHANGES | SymbolRecordEvent.BID_CHANGES | SymbolRecordEvent.ASK_CHANGES;
+            public void handleEvent(SymbologyInfo symbol, SymbolRecordEvent e)
+            {
+                SymbolRecord r = e.getSymbolRecord();
+                Texts.Add(r.getLastString() + " " + r.getBidString() + " " + r.getAskString());
+            }
+        }
+
+        static bool WaitFor(BlockingCollection<string> texts, Func<string, bool> wanted)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(20);
+            while (texts.TryTake(out string text, end - DateTime.UtcNow < TimeSpan.Zero ? TimeSpan.Zero : end - DateTime.UtcNow))
+                if (wanted(text)) return true;
+            return false;
         }
 
         [Fact]
@@ -65,7 +87,7 @@ namespace Security.Tests.Terminals
             var md = MarketDataServer.MarketData.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"));
             var server = new MarketDataServer.Server(IPAddress.Loopback, 0, md);
             server.Start(3600000);
-            var terminal = new TalrotroTerminal.Terminal(8194, null);
+            var terminal = new TalrotroTerminal.Terminal(8194, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "securities.xml"), null);
             terminal.Start();
             var messages = new Messages();
             UserDataImpl user = null;
@@ -86,6 +108,50 @@ namespace Security.Tests.Terminals
             {
                 EventRegistry.removeListener("ServerMessage", messages);
                 user?.getCurrentTalrotroConnection()?.cleanup();
+                java.lang.System.setProperty("alwaysFailoverToTalrotro", "false");
+                SDKServiceFactory.getInstance().cleanupMD(false);
+                terminal.Dispose();
+                server.Dispose();
+            }
+        }
+    
+        [Fact]
+        public void ASymbolTheServerDoesNotKnowIsResolvedAndSubscribedThroughTheTerminal()
+        {
+            // the property enables the failover (cached for the process when the connection is made);
+            // it is cleared before the subscription, so only the server's own "not found" hands the symbol over
+            java.lang.System.setProperty("alwaysFailoverToTalrotro", "true");
+            var md = MarketDataServer.MarketData.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"));
+            var server = new MarketDataServer.Server(IPAddress.Loopback, 0, md);
+            server.Start(3600000);
+            var terminal = new TalrotroTerminal.Terminal(8194, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "securities.xml"), null);
+            terminal.Start();
+            var messages = new Messages();
+            var quotes = new Quotes();
+            var symbol = new SymbologyInfo("7203 JT");
+            DataSource master = UserData.getMasterUser();
+            UserDataImpl user = null;
+            try
+            {
+                user = (UserDataImpl)SDKServiceFactory.getInstance().loginMarketData(new MDAuthInfo("alice", "alice-pw", "ACME", new[] { new ServerIPAndPort("127.0.0.1", server.Port) }));
+                UserDataImpl.setMasterUser(user); // as the first login of a process is (the failover works on the master user)
+                EventRegistry.addListener("TalrotroConnectedEvent", messages);
+                user.createTalrotroConnection();
+                Assert.True(WaitFor(messages.Texts, t => t == "TalrotroConnectedEvent")); // posted once its services are open
+                java.lang.System.setProperty("alwaysFailoverToTalrotro", "false");
+
+                SDKServiceFactory.getInstance().getSymbolService().subscribeSymbol(symbol, quotes);
+                // the terminal's reference data give the price base (1 decimal), its SUMMARY tick the quote
+                Assert.True(WaitFor(quotes.Texts, t => t == "2,865.5 2,865.0 2,866.0"));
+                terminal.Trade("7203 JT Equity", 2870, 300);
+                Assert.True(WaitFor(quotes.Texts, t => t == "2,870.0 2,865.0 2,866.0"));
+            }
+            finally
+            {
+                EventRegistry.removeListener("TalrotroConnectedEvent", messages);
+                SDKServiceFactory.getInstance().getSymbolService().unsubscribeSymbol(symbol, quotes);
+                user?.getCurrentTalrotroConnection()?.cleanup();
+                UserDataImpl.setMasterUser(master);
                 java.lang.System.setProperty("alwaysFailoverToTalrotro", "false");
                 SDKServiceFactory.getInstance().cleanupMD(false);
                 terminal.Dispose();

@@ -680,13 +680,14 @@ namespace com.talrotrolp.bravelor.impl
 		}
 		public virtual void reset()
 		{
-			// A nullable record is reset by turning it null. Otherwise all children are dropped
-			// and only the attributes are recreated.
+			// A nullable record is reset by turning it null. Otherwise it leaves the null state it
+			// was created in, all children are dropped and only the attributes are recreated.
 			if (this.isNullable())
 			{
 				this.SetNullState(true);
 				return;
 			}
+			this.SetNullState(false);
 			if (this.elementList.size() > 0)
 			{
 				this.elementList.clear();
