@@ -5,8 +5,8 @@
 // download of the schemas it has: the admin one bundled with the client, and the documents of
 // //blp/refdata, //blp/mktdata and //blp/apiflds in schemas/ beside it). From the securities of its data
 // file it answers reference-data requests (the fields asked for that the security has, BAD_SEC for
-// one it doesn't know), subscriptions (the subscription's result, then a SUMMARY tick of the fields
-// subscribed) and unsubscriptions; "trade SECURITY PRICE SIZE" on its console sends a trade to
+// one it doesn't know), subscriptions and resubscriptions (the subscription's result, then a SUMMARY
+// tick of the fields subscribed) and unsubscriptions; "trade SECURITY PRICE SIZE" on its console sends a trade to
 // the security's subscribers. Frames and BER bodies are built with the client's own classes.
 // Usage: TalrotroTerminal.exe PORT [DATAFILE] (the client connects to 127.0.0.1:8194; the data
 // file defaults to securities.xml beside it).
@@ -51,9 +51,12 @@ namespace TalrotroTerminal
                 e => (string)e.Attribute("name"), e => e.Elements("field").ToDictionary(f => (string)f.Attribute("name"), f => f.Value));
         }
 
+        // The client's port is fixed: while another terminal holds it, this one waits up to 30 s for it.
         public void Start()
         {
-            listener.Start();
+            for (DateTime end = DateTime.UtcNow.AddSeconds(30); ; Thread.Sleep(200))
+                try { listener.Start(); break; }
+                catch (SocketException e) when (e.SocketErrorCode == SocketError.AddressAlreadyInUse && DateTime.UtcNow < end) { }
             new Thread(() =>
             {
                 try { while (true) { var c = listener.AcceptTcpClient(); new Thread(() => Serve(c)) { IsBackground = true }.Start(); } }
@@ -147,6 +150,8 @@ namespace TalrotroTerminal
                                 Subscribe(s, p, input);
                             else if (p.GetMessageType() == 1210)
                                 Unsubscribe(input);
+                            else if (p.GetMessageType() == 1216)
+                                Resubscribe(s, p, input);
                         }
                     }
                     finally { alive.Dispose(); }
@@ -312,6 +317,42 @@ namespace TalrotroTerminal
                 Send(s, Reply(request, 1209, response));
                 lock (subscriptions) subscriptions.AddRange(started);
                 foreach (Subscribed x in started)
+                    Send(s, Tick(x, "SUMMARY", securities[x.Security]));
+            }
+        }
+
+        // A resubscription (new field lists, e.g. level 2) keeps each subscription's handle; its
+        // result comes back under the request's id, then a SUMMARY tick of the fields now subscribed.
+        void Resubscribe(Stream s, MessageProlog request, ByteBufferInputStream input)
+        {
+            var asked = new ResubscribeBatch();
+            BerDecoderUtil.Decode(input, asked);
+            var response = new ResubscriptionResponse();
+            var changed = new List<Subscribed>();
+            foreach (ResubscribeItem item in asked.gO().toArray())
+            {
+                Subscribed x;
+                lock (subscriptions) x = subscriptions.FirstOrDefault(y => y.Handle == item.gN() && y.Stream == s);
+                ParseTopic(item.gI(), out string security, out string[] fields);
+                var result = new ResubscribeResult();
+                result.ad(item.gI());
+                result.y(item.gN());
+                result.z(item.gN());
+                result.gF().ai("TalrotroTerminal");
+                result.gF().ah(x == null ? "Unknown subscription" : "");
+                result.gF().a(x == null ? ResultCode.InvalidSubscription : ResultCode.Success);
+                if (x != null)
+                {
+                    x.Fields = fields;
+                    changed.Add(x);
+                }
+                response.gP().add(result);
+                Log.WriteLine("resubscribe " + security + (x == null ? ": unknown" : ": " + fields.Length + " fields"));
+            }
+            lock (s)
+            {
+                Send(s, Reply(request, 1217, response));
+                foreach (Subscribed x in changed)
                     Send(s, Tick(x, "SUMMARY", securities[x.Security]));
             }
         }

@@ -95,6 +95,7 @@ namespace Security.Tests.Terminals
             {
                 user = (UserDataImpl)SDKServiceFactory.getInstance().loginMarketData(new MDAuthInfo("alice", "alice-pw", "ACME", new[] { new ServerIPAndPort("127.0.0.1", server.Port) }));
                 EventRegistry.addListener("ServerMessage", messages);
+                EventRegistry.addListener("TalrotroConnectedEvent", messages);
                 user.createTalrotroConnection();
 
                 string outcome = null;
@@ -102,11 +103,14 @@ namespace Security.Tests.Terminals
                 while (outcome == null && messages.Texts.TryTake(out string text, end - DateTime.UtcNow < TimeSpan.Zero ? TimeSpan.Zero : end - DateTime.UtcNow))
                     if (text.Contains("Talrotro Desktop") && !text.StartsWith("Attempting")) outcome = text;
                 Assert.Equal("Successfully connected to Talrotro Desktop", outcome);
+                // the message comes before the connection marks itself connected; the event after
+                Assert.True(WaitFor(messages.Texts, t => t == "TalrotroConnectedEvent"));
                 Assert.True(user.getCurrentTalrotroConnection().isConnected());
             }
             finally
             {
                 EventRegistry.removeListener("ServerMessage", messages);
+                EventRegistry.removeListener("TalrotroConnectedEvent", messages);
                 user?.getCurrentTalrotroConnection()?.cleanup();
                 java.lang.System.setProperty("alwaysFailoverToTalrotro", "false");
                 SDKServiceFactory.getInstance().cleanupMD(false);
@@ -118,17 +122,44 @@ namespace Security.Tests.Terminals
         [Fact]
         public void ASymbolTheServerDoesNotKnowIsResolvedAndSubscribedThroughTheTerminal()
         {
+            WithTheFailover("7203 JT", (terminal, log, quotes) =>
+            {
+                // the terminal's reference data give the price base (1 decimal), its SUMMARY tick the quote
+                Assert.True(WaitFor(quotes.Texts, t => t == "2,865.5 2,865.0 2,866.0"));
+                terminal.Trade("7203 JT Equity", 2870, 300);
+                Assert.True(WaitFor(quotes.Texts, t => t == "2,870.0 2,865.0 2,866.0"));
+            });
+        }
+
+        [Fact]
+        public void ASecurityTheTerminalDoesNotKnowIsReportedFailedAndNotSubscribed()
+        {
+            WithTheFailover("ZZZ JT", (terminal, log, quotes) =>
+            {
+                // the symbol's first (empty) record, then the one completed by the failure the BAD_SEC reply gives
+                Assert.True(WaitFor(quotes.Texts, t => t == "  "));
+                Assert.True(WaitFor(quotes.Texts, t => t == "  "));
+                Assert.Contains("reference data ZZZ JT Equity: unknown", log.ToString());
+                Assert.DoesNotContain("subscribe", log.ToString());
+            });
+        }
+
+        // After an SDK login the failover is created as UserDataImpl.createTalrotroConnection does, with the
+        // terminal stand-in on the client's port 8194; then the symbol is subscribed through the SDK.
+        void WithTheFailover(string ticker, Action<TalrotroTerminal.Terminal, StringWriter, Quotes> job)
+        {
             // the property enables the failover (cached for the process when the connection is made);
             // it is cleared before the subscription, so only the server's own "not found" hands the symbol over
             java.lang.System.setProperty("alwaysFailoverToTalrotro", "true");
             var md = MarketDataServer.MarketData.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"));
             var server = new MarketDataServer.Server(IPAddress.Loopback, 0, md);
             server.Start(3600000);
-            var terminal = new TalrotroTerminal.Terminal(8194, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "securities.xml"), null);
+            var log = new StringWriter();
+            var terminal = new TalrotroTerminal.Terminal(8194, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "securities.xml"), TextWriter.Synchronized(log));
             terminal.Start();
             var messages = new Messages();
             var quotes = new Quotes();
-            var symbol = new SymbologyInfo("7203 JT");
+            var symbol = new SymbologyInfo(ticker);
             DataSource master = UserData.getMasterUser();
             UserDataImpl user = null;
             try
@@ -139,12 +170,8 @@ namespace Security.Tests.Terminals
                 user.createTalrotroConnection();
                 Assert.True(WaitFor(messages.Texts, t => t == "TalrotroConnectedEvent")); // posted once its services are open
                 java.lang.System.setProperty("alwaysFailoverToTalrotro", "false");
-
                 SDKServiceFactory.getInstance().getSymbolService().subscribeSymbol(symbol, quotes);
-                // the terminal's reference data give the price base (1 decimal), its SUMMARY tick the quote
-                Assert.True(WaitFor(quotes.Texts, t => t == "2,865.5 2,865.0 2,866.0"));
-                terminal.Trade("7203 JT Equity", 2870, 300);
-                Assert.True(WaitFor(quotes.Texts, t => t == "2,870.0 2,865.0 2,866.0"));
+                job(terminal, log, quotes);
             }
             finally
             {
