@@ -5,7 +5,7 @@ using System.Reflection;
 namespace java.lang
 {
     [global::System.Serializable]
-    public abstract class Enum : Object, Comparable, global::java.io.Serializable.__Interface
+    public abstract class Enum : Object, Comparable, global::System.IComparable, global::java.io.Serializable.__Interface
     {
         private readonly string _name;
         private readonly int _ordinal;
@@ -32,6 +32,9 @@ namespace java.lang
             if (other.getDeclaringClass() != getDeclaringClass()) throw new ClassCastException();
             return _ordinal - other._ordinal;
         }
+
+        // IKVM maps java.lang.Comparable to System.IComparable.
+        int global::System.IComparable.CompareTo(object o) { return compareTo(o); }
 
         static readonly ConcurrentDictionary<global::System.Type, Enum[]> constants = new ConcurrentDictionary<global::System.Type, Enum[]>();
 

@@ -30,6 +30,14 @@ namespace com.telnenix.fa.data.tm
 		internal static BasketType SupervisorType;
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static BasketType NilType;
+		// Activity and profit/loss baskets: no TMView of this version maps to them, so they carry
+		// no views, like NIL.
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static BasketType TodaysActivityType;
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static BasketType RollingActivityType;
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static BasketType ProfitLossType;
 
 		// Names under which callers written against another version of this enum refer to the
 		// constants above; each is the same instance as the constant it names.
@@ -145,6 +153,9 @@ namespace com.telnenix.fa.data.tm
 			BasketType.OverviewType = new BasketType("OVERVIEW", 4, TMView.OverviewView, TMView.OverviewView);
 			BasketType.SupervisorType = new BasketType("SUPERVISOR", 5, TMView.SupervisorView, TMView.SupervisorView);
 			BasketType.NilType = new BasketType("NIL", 6, null, null);
+			BasketType.TodaysActivityType = new BasketType("TODAYS_ACTIVITY", 7, null, null);
+			BasketType.RollingActivityType = new BasketType("ROLLING_ACTIVITY", 8, null, null);
+			BasketType.ProfitLossType = new BasketType("PROFIT_LOSS", 9, null, null);
 			BasketType.valuesArray = new BasketType[]
 			{
 				BasketType.PortfolioType,
@@ -153,7 +164,10 @@ namespace com.telnenix.fa.data.tm
 				BasketType.PositionType,
 				BasketType.OverviewType,
 				BasketType.SupervisorType,
-				BasketType.NilType
+				BasketType.NilType,
+				BasketType.TodaysActivityType,
+				BasketType.RollingActivityType,
+				BasketType.ProfitLossType
 			};
 			BasketType.Order = BasketType.OrdersType;
 			BasketType.ORDER_BLOTTER = BasketType.OrdersType;
@@ -461,6 +475,13 @@ namespace com.telnenix.fa.data.tm
 				return BasketType.NilType;
 			}
 		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static BasketType TODAYS_ACTIVITY { [HideFromJava] get { return BasketType.TodaysActivityType; } }
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static BasketType ROLLING_ACTIVITY { [HideFromJava] get { return BasketType.RollingActivityType; } }
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static BasketType PROFIT_LOSS { [HideFromJava] get { return BasketType.ProfitLossType; } }
 
 		// Short names used by callers, in ordinal order (aizi = PORTFOLIO ... aizo = NIL).
 		public static BasketType aizi { get { return PORTFOLIO; } }

@@ -34,6 +34,12 @@ namespace com.telnenix.fa.data.tm.collections
             return Sets.newSetFromMap(CacheBuilder.newBuilder().expireAfterAccess((long)numSeconds, TimeUnit.SECONDS).concurrencyLevel(1).weakKeys().weakValues().build().asMap());
         }
 
+        [Signature("<K:Ljava/lang/Object;V:Ljava/lang/Object;>()Lcom/google/common/collect/SetMultimap<TK;TV;>;")]
+        public static SetMultimap createSynchronizedSetMultimap()
+        {
+            return Multimaps.synchronizedSetMultimap(HashMultimap.create());
+        }
+
         [LineNumberTable((ushort)21)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public CollectionFactory()

@@ -56,7 +56,7 @@ namespace com.telnenix.fa.data.tm.layout
                 return;
             }
             TemplateLayout template = null;
-            Iterable templates = TemplateManager.getInstance().getTemplatesFor(TemplateType.POSITIONS);
+            Iterable templates = TemplateManager.getInstance().getTemplatesFor(TemplateType.POSITION);
             Iterator templateIterator = templates.iterator();
             while (templateIterator.hasNext()) {
                 TemplateLayout t = (TemplateLayout) templateIterator.next();
@@ -77,14 +77,14 @@ namespace com.telnenix.fa.data.tm.layout
                 string pref = (string) prefIterator.next();
                 // Keys are scoped by template name, not template id.
                 string detailKey = dot.join(templateName, (Object) "POSITION_DETAILS", (Object) pref);
-                int detailSetting = template.getInt(BasketType.GLOBAL, detailKey, -1);
+                int detailSetting = template.getInt(BasketType.NIL, detailKey, -1);
                 // -1 marks an unset value, so a detail colour must exist before anything is
                 // copied.
                 if (detailSetting == -1) {
                     continue;
                 }
                 string summaryKey = dot.join(templateName, (Object) "POSITION_SUMMARY", (Object) pref);
-                int summarySetting = template.getInt(BasketType.GLOBAL, summaryKey, -1);
+                int summarySetting = template.getInt(BasketType.NIL, summaryKey, -1);
                 // An existing summary colour is never overwritten; only unset entries are filled.
                 if (summarySetting != -1) {
                     continue;

@@ -194,7 +194,7 @@ namespace com.telnenix.fa.data.tm.query
 			{
 				ContextTarget contextTarget = qf.getContextTarget();
 				Iterable accountNumbers = qf.getAccountNumbers();
-				builder.queryType(34).queryFields(contextTarget.getContextFields(ContextFields.ContextDomain.PortfolioInstance)).accountNumbers(accountNumbers);
+				builder.queryType(34).queryFields(contextTarget.getContextFields(ContextFields.ContextDomain.TargetsInstance)).accountNumbers(accountNumbers);
 				builder2.queryFields(contextTarget.getContextFields(ContextFields.ContextDomain.OrdersInstance)).accountNumbers(accountNumbers);
 			}
 			PortfolioTargetRequest portfolioTargetRequest = builder.build();
@@ -447,7 +447,7 @@ namespace com.telnenix.fa.data.tm.query
 			this.queryEnabled = new AtomicBoolean(true);
 			this.querySent = new AtomicBoolean(false);
 			this.requirePortfolios = true;
-			this.multilegSymbolType = MultilegSymbolType.TARGET;
+			this.multilegSymbolType = MultilegSymbolType.SHORT_SYMBOL;
 			this.debugId = this.getSelf().toString();
 			// Assembler type and basket type derive from the view and are fixed for this actor's
 			// lifetime.

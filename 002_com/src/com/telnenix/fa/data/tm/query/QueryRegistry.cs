@@ -369,7 +369,7 @@ namespace com.telnenix.fa.data.tm.query
 			globalQueryFilter = global::com.google.common.@base.Optional.absent();
 			customQueryFilters = Maps.newHashMap();
 			summaryEnabled = false;
-			multilegSymbolType = MultilegSymbolType.Default;
+			multilegSymbolType = MultilegSymbolType.SHORT_SYMBOL;
 			allowTargetOrders = false;
 			debugId = getSelf().toString();
 			disabledViews = Maps.newHashMap();
@@ -491,14 +491,14 @@ namespace com.telnenix.fa.data.tm.query
 					{
 						refresh();
 					}
-					else if (instruction == ActQuery.QueryInstruction.Clear)
+					else if (instruction == ActQuery.QueryInstruction.QUERY_CLEAR_GLOBAL_FILTER)
 					{
 						// Clear empties every provider and drops the global filter, so later sends
 						// stay silent until a new FilterActQuery arrives.
 						clearQueries();
 						clearGlobalQueryFilter();
 					}
-					else if (instruction == ActQuery.QueryInstruction.Dispose)
+					else if (instruction == ActQuery.QueryInstruction.QUERY_EOL)
 					{
 						// Every provider is told to dispose before this registry stops itself.
 						java.util.Iterator iterator = queryProviders.values().iterator();
@@ -539,7 +539,7 @@ namespace com.telnenix.fa.data.tm.query
 							ViewQueryKey viewQueryKey2 = queryKey2.getViewQueryKey();
 							// Profit and loss events re-filter only profit/loss basket views,
 							// without clearing them first.
-							if ((object)TMView.getBasketType(viewQueryKey2.getTmView()) == (object)BasketType.ProfitLoss)
+							if ((object)TMView.getBasketType(viewQueryKey2.getTmView()) == (object)BasketType.PROFIT_LOSS)
 							{
 								sendQueryFilter(queryKey2);
 							}

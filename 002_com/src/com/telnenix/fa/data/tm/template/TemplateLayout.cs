@@ -168,7 +168,7 @@ public class TemplateLayout : Comparable, Predicate
 		}
 		TemplateType templateType = TemplateType.getTemplateTypeFromBasketType(loadingBasket);
 		// if we're not dealing with templates return the key/value w/o translating
-		if (templateType != TemplateType.Basket)
+		if (templateType != TemplateType.TARGETS)
 		{
 			return keyOrValue;
 		}
@@ -536,5 +536,10 @@ public class TemplateLayout : Comparable, Predicate
 	{
 		return compareTo((TemplateLayout)obj);
     }
+
+	bool Predicate.equals(object obj)
+	{
+		return Equals(obj);
+	}
 }
 }

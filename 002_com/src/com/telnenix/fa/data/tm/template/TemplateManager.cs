@@ -46,14 +46,14 @@ namespace com.telnenix.fa.data.tm.template {
             // Any Instruction not assigned below keeps the value 0, which matches no case in
             // handleTemplateAction and is therefore ignored.
             ordinals = new int[TemplateAction.Instruction.values().Length];
-            ordinals[TemplateAction.Instruction.ClearDefault.ordinal()] = 6;
-            ordinals[TemplateAction.Instruction.SetDefault.ordinal()] = 5;
+            ordinals[TemplateAction.Instruction.DEFAULT_CLEAR.ordinal()] = 6;
+            ordinals[TemplateAction.Instruction.DEFAULT_SET.ordinal()] = 5;
             ordinals[TemplateAction.Instruction.Delete.ordinal()] = 3;
             ordinals[TemplateAction.Instruction.Load.ordinal()] = 1;
             ordinals[TemplateAction.Instruction.Rename.ordinal()] = 4;
             ordinals[TemplateAction.Instruction.Save.ordinal()] = 2;
-            ordinals[TemplateAction.Instruction.Lock.ordinal()] = 7;
-            ordinals[TemplateAction.Instruction.Unlock.ordinal()] = 8;
+            ordinals[TemplateAction.Instruction.WRITE_LOCK.ordinal()] = 7;
+            ordinals[TemplateAction.Instruction.WRITE_UNLOCK.ordinal()] = 8;
             return com.telnenix.fa.data.tm.template.TemplateManager.instructionOrdinals = ordinals;
         }
 
@@ -100,7 +100,7 @@ namespace com.telnenix.fa.data.tm.template {
             while (num < length)
             {
                 var basketType = basketTypeArray[(int)num];
-                var str = (string) TMLayout.IdJoiner.join((object) "trade_manager.template_manager.default_template",
+                var str = (string) TMLayout.LID_JOINER.join((object) "trade_manager.template_manager.default_template",
                     (object) basketType.getLayoutId());
                 // Keys with a null or empty value are skipped, as are ids from which no layout can
                 // be built, so a missing default leaves that type without one.
@@ -216,7 +216,7 @@ namespace com.telnenix.fa.data.tm.template {
             // The current default is removed before it is compared. If it differs from the given
             // template it stays removed in memory, but the settings are not rewritten.
             var templateLayout = (TemplateLayout) this.defaultTemplates.remove((object) templateType);
-            if (templateLayout == null || !templateLayout.equals((object) template))
+            if (templateLayout == null || !templateLayout.Equals((object) template))
                 return;
             this.saveDefaultTemplates();
         }
@@ -266,7 +266,7 @@ namespace com.telnenix.fa.data.tm.template {
         private Iterable findNameCollisions()
         {
             var hashMultimap = HashMultimap.create();
-            var iterator1 = TemplateType.Shared.getBasketTypes().iterator();
+            var iterator1 = TemplateType.TARGETS.getBasketTypes().iterator();
             while (iterator1.hasNext())
             {
                 var basketType = (BasketType) (object) iterator1.next();
@@ -307,12 +307,12 @@ namespace com.telnenix.fa.data.tm.template {
             while (iterator.hasNext())
             {
                 var templateLayout = (TemplateLayout) (object) iterator.next();
-                if (templateLayout.getBasketType() == BasketType.Secondary)
+                if (templateLayout.getBasketType() == BasketType.PORTFOLIO)
                 {
                     // The new name is the old name plus "-" plus the Secondary layout id. For
                     // example, "Spread" becomes "Spread-" followed by that id.
                     var str = (string) Joiner.on('-').join((object) templateLayout.getTemplateName(),
-                        (object) BasketType.Secondary.getLayoutId());
+                        (object) BasketType.PORTFOLIO.getLayoutId());
                     var template = TemplateLayout.renameTemplateLayout(str, templateLayout);
                     builder.add((object) new TemplateManager.TemplateCollision(templateLayout, template, (TemplateManager.TemplateCollision) null));
                 }
@@ -336,7 +336,7 @@ namespace com.telnenix.fa.data.tm.template {
                 var templateId = templateLayout.getTemplateId();
                 // The key is the default-template prefix joined with the basket's layout id, the
                 // same form loadDefaultTemplates reads.
-                var str = (string) TMLayout.IdJoiner.join((object) "trade_manager.template_manager.default_template",
+                var str = (string) TMLayout.LID_JOINER.join((object) "trade_manager.template_manager.default_template",
                     (object) templateLayout.getBasketType().getLayoutId());
                 layoutSettingsData.put(str, templateId);
             }
@@ -345,6 +345,8 @@ namespace com.telnenix.fa.data.tm.template {
         }
         [LineNumberTable(new byte[] { 44, 232, 59, 107, 107, 117, 208, 108, 104 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
+        internal TemplateManager(TemplateManager synthetic) : this() { }
+
         private TemplateManager()
         {
             this.templateEventBus = new EventBus();
@@ -520,6 +522,12 @@ namespace com.telnenix.fa.data.tm.template {
 
             [Modifiers(Modifiers.Static | Modifiers.Private | Modifiers.Final)]
             private static TemplateManager INSTANCE;
+
+            // Synthetic accessor through which TemplateManager reads the private INSTANCE.
+            internal static TemplateManager GetInstance()
+            {
+                return INSTANCE;
+            }
         }
 
         [SourceFile("TemplateManager.java")]
@@ -539,6 +547,11 @@ namespace com.telnenix.fa.data.tm.template {
             private TemplateLayout oldTemplate;
             [Modifiers(Modifiers.Private | Modifiers.Final)]
             private TemplateLayout newTemplate;
+
+            // Synthetic accessors through which TemplateManager reaches the private members.
+            internal TemplateCollision(TemplateLayout oldTemplate, TemplateLayout newTemplate, TemplateCollision synthetic) : this(oldTemplate, newTemplate) { }
+            internal static TemplateLayout GetOldTemplate(TemplateCollision tc) { return tc.oldTemplate; }
+            internal static TemplateLayout GetNewTemplate(TemplateCollision tc) { return tc.newTemplate; }
         }
     }
 }
