@@ -182,6 +182,14 @@ namespace com.google.common.collect
         public static ImmutableSet of() { return EMPTY; }
         public static ImmutableSet of(object e1) { return new ImmutableSet(new[] { e1 }); }
         public static ImmutableSet of(params object[] elements) { return new ImmutableSet(elements); }
+        // Guava's of(e1, ..., e6, E... others): the seventh argument holds the rest.
+        public static ImmutableSet of(object e1, object e2, object e3, object e4, object e5, object e6, object[] others)
+        {
+            var all = new object[6 + others.Length];
+            all[0] = e1; all[1] = e2; all[2] = e3; all[3] = e4; all[4] = e5; all[5] = e6;
+            global::System.Array.Copy(others, 0, all, 6, others.Length);
+            return new ImmutableSet(all);
+        }
 
         public static ImmutableSet copyOf(global::java.lang.Iterable elements)
         {

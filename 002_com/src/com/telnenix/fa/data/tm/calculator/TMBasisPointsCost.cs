@@ -8,8 +8,6 @@ using com.telnenix.fa.data.tm.calculator.quantity;
 using com.telnenix.fa.data.tm.calculator.value;
 using com.telnenix.fa.data.tm.composite;
 using com.telnenix.fa.data.tm.@field;
-using com.telnenix.fa.data.tm.json;
-using com.telnenix.fa.data.tm.order;
 
 namespace com.telnenix.fa.data.tm.calculator
 {
@@ -26,7 +24,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		public static double basisPointsCost(int costFieldId, CalculatorProvider provider)
 		{
 			OrderMessage orderMessage = provider.getOrderMessage();
-			QuoteDomain domain = provider.getDomain();
+			AbstractCalculatorProvider.Domain domain = provider.getDomain();
 			double num = AveragePriceCalculator.averagePrice(orderMessage, domain);
 			double num2 = cost(costFieldId, provider);
 			int num3 = TMSideValue.calculateSideValue(provider);
