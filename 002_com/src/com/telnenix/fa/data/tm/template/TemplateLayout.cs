@@ -161,7 +161,7 @@ public class TemplateLayout : Comparable, Predicate
 	private static string translateKeyOrValue(BasketType loadingBasket, BasketType templateBasket, string keyOrValue)
 	{
 		// Translation applies only when the two basket types differ and the loading type maps to
-		// TemplateType.Basket; anything else passes through unchanged.
+		// TemplateType.TARGETS; anything else passes through unchanged.
 		if (loadingBasket == templateBasket)
 		{
 			return keyOrValue;

@@ -242,8 +242,9 @@ namespace com.telnenix.fa.data.tm.template {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void fixCollisions()
         {
-            // Name clashes are looked for only among the Shared template type's basket types. Only
-            // the Secondary copies are renamed, so the other copy keeps its name.
+            // Name clashes are looked for only among the TARGETS template type's basket types (the
+            // one type shared by two). Only the PORTFOLIO copies are renamed, so the other copy keeps
+            // its name.
             var nameCollisions = this.findNameCollisions();
             var collisions = this.fixNameCollisions(nameCollisions);
             var iterator = collisions.iterator();
@@ -309,7 +310,7 @@ namespace com.telnenix.fa.data.tm.template {
                 var templateLayout = (TemplateLayout) (object) iterator.next();
                 if (templateLayout.getBasketType() == BasketType.PORTFOLIO)
                 {
-                    // The new name is the old name plus "-" plus the Secondary layout id. For
+                    // The new name is the old name plus "-" plus the PORTFOLIO layout id. For
                     // example, "Spread" becomes "Spread-" followed by that id.
                     var str = (string) Joiner.on('-').join((object) templateLayout.getTemplateName(),
                         (object) BasketType.PORTFOLIO.getLayoutId());
