@@ -161,14 +161,14 @@ public class TemplateLayout : Comparable, Predicate
 	private static string translateKeyOrValue(BasketType loadingBasket, BasketType templateBasket, string keyOrValue)
 	{
 		// Translation applies only when the two basket types differ and the loading type maps to
-		// TemplateType.Basket; anything else passes through unchanged.
+		// TemplateType.TARGETS; anything else passes through unchanged.
 		if (loadingBasket == templateBasket)
 		{
 			return keyOrValue;
 		}
 		TemplateType templateType = TemplateType.getTemplateTypeFromBasketType(loadingBasket);
 		// if we're not dealing with templates return the key/value w/o translating
-		if (templateType != TemplateType.Basket)
+		if (templateType != TemplateType.TARGETS)
 		{
 			return keyOrValue;
 		}
@@ -536,5 +536,10 @@ public class TemplateLayout : Comparable, Predicate
 	{
 		return compareTo((TemplateLayout)obj);
     }
+
+	bool Predicate.equals(object obj)
+	{
+		return Equals(obj);
+	}
 }
 }
