@@ -88,9 +88,11 @@ namespace Security.Tests.Sdk
             DateTime yesterday = DateTime.Today.AddDays(-1);
             vwap.calculateVWAP(new SymbologyInfo("IBM"), vwap.getRequestID(), new VwapListener(results),
                 new TimeRecord(TimeRecord.TimeType.UTCmilliseconds, new DateTimeOffset(yesterday.AddHours(9.5)).ToUnixTimeMilliseconds()),
-                new TimeRecord(TimeRecord.TimeType.UTCmilliseconds, new DateTimeOffset(yesterday.AddHours(16)).ToUnixTimeMilliseconds()));
+                new TimeRecord(TimeRecord.TimeType.UTCmilliseconds, new DateTimeOffset(yesterday.AddHours(16)).ToUnixTimeMilliseconds()),
+                3, SDKVWAPService.CalculationType.VWAP);
 
-            // yesterday's IBM trades of data.xml
+            // yesterday's IBM trades of data.xml (a window that ends in the past also takes a live trade that
+            // arrives before its end timer fires, so the test asks for the window's three ticks)
             VWAPResultsRecord result = results.Wait();
             Assert.Equal(new object[] { 0, 3, 3700L }, new object[] { result.getError(), result.getNumberOfTicks(), result.getActualVolume() });
             Assert.Equal((142.20 * 500 + 142.40 * 3000 + 142.50 * 200) / 3700, result.getValue(), 4);
