@@ -344,10 +344,10 @@ namespace com.telnenix.fa.data.tm.template {
 
             UserData.getMasterUser().saveSetting(layoutSettingsData);
         }
-        [LineNumberTable(new byte[] { 44, 232, 59, 107, 107, 117, 208, 108, 104 })]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal TemplateManager(TemplateManager synthetic) : this() { }
 
+        [LineNumberTable(new byte[] { 44, 232, 59, 107, 107, 117, 208, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private TemplateManager()
         {
             this.templateEventBus = new EventBus();
