@@ -10,7 +10,8 @@ namespace com.telnenix.fa.data.tm
 
     /// <summary>
     /// Java-style enum of basket kinds. Each constant pairs a details view with a summary view; NIL
-    /// carries null for both, so view-based members must not be called on NIL.
+    /// and the activity and profit/loss baskets carry null for both, so view-based members must not
+    /// be called on them.
     /// </summary>
     [System.Serializable]
     [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/telnenix/fa/data/tm/BasketType;>;")]
