@@ -118,7 +118,7 @@ namespace Security.Tests.Terminals
                 server.Dispose();
             }
         }
-    
+
         [Fact]
         public void ASymbolTheServerDoesNotKnowIsResolvedAndSubscribedThroughTheTerminal()
         {
