@@ -42,23 +42,23 @@ namespace com.telnenix.serialization.serializers.filter.pmd40
 			while (iter.hasNext())
 			{
                 ReverseFilterUpdateData data = (ReverseFilterUpdateData)iter.next();
-                int filterType = data.filterType;
+                int filterType = data.type;
                 buffer.putShort((short)filterType);
-				// Type 0xCF carries only the user symbol id, so its length byte is 4; every other
-				// type adds depth and frequency for a length of 0x0C (12).
+				// Type 0xCF carries only the filter id, so its length byte is 4; every other
+				// type adds position and symbol count for a length of 0x0C (12).
 				if (filterType == 0xCF)
 				{
 					buffer.put((byte) 4);
                     buffer.put((byte)0x27);
-                    buffer.putInt(data.userSymbolId);
+                    buffer.putInt(data.filterId);
 				}
 				else
 				{
 					buffer.put((byte) 0x0C);
                     buffer.put((byte)0x27);
-                    buffer.putInt(data.userSymbolId);
-                    buffer.putInt(data.desiredDepth);
-                    buffer.putInt(data.updateFrequency);
+                    buffer.putInt(data.filterId);
+                    buffer.putInt(data.position);
+                    buffer.putInt(data.numSymbols);
 				}
 			}
 		}
@@ -79,7 +79,7 @@ namespace com.telnenix.serialization.serializers.filter.pmd40
 			while (iter.hasNext())
 			{
                 ReverseFilterUpdateData data = (ReverseFilterUpdateData)iter.next();
-                int filterType = data.filterType;
+                int filterType = data.type;
 				totalSize += 2;
 				if (filterType == 0xCF)
 				{
