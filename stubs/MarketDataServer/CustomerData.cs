@@ -131,6 +131,10 @@ namespace MarketDataServer
             return Serialize(kind, Of(kind).Values.Where(r => wanted.Contains(r.String(Company).ToLowerInvariant() + "|" + r.Int(FieldNumber))));
         }
 
+        /// <summary>The stored records of a company's field.</summary>
+        public IEnumerable<CfdRecord> Records(CfdKind kind, string company, int field) =>
+            Of(kind).Values.Where(r => r.Int(FieldNumber) == field && string.Equals(r.String(Company), company, StringComparison.OrdinalIgnoreCase));
+
         /// <summary>
         /// A write request (8400, 8402, 8403, 8401): each entry adds or replaces its record, or
         /// deletes it (555, 528), or clears records (530, 527; no revision is checked for those).

@@ -49,6 +49,14 @@ namespace MarketDataServer
             lock (sessions) sessions.Remove(session);
         }
 
+        /// <summary>Runs the action for each connected subconnection.</summary>
+        internal void Each(Action<Session> action)
+        {
+            List<Session> current;
+            lock (sessions) current = sessions.ToList();
+            current.ForEach(action);
+        }
+
         private void Accept()
         {
             try

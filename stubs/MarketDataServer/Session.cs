@@ -239,6 +239,9 @@ namespace MarketDataServer
                 case 83 * 100000 + 8402: Write(r, CfdKind.Aggregate); return;
                 case 83 * 100000 + 8403: Write(r, CfdKind.Broker); return;
                 case 83 * 100000 + 8401: Write(r, CfdKind.UserList); return;
+                case 11 * 100000 + 2214:
+                    SubscribeFieldList(r);
+                    return;
                 case 37 * 100000 + 2242:
                     Resolve(r);
                     return;
@@ -451,6 +454,7 @@ namespace MarketDataServer
             lock (data.Lock) code = data.CustomerData.Write(kind, r.Body, user.Companies, user.Name, user.Domain);
             Log(string.Format("{0} write: {1}", kind.Element, code == 0 ? "done" : "error " + code));
             channel.Reply(r, code, null);
+            if (code == 0 && kind == CfdKind.SymbolList) server.Each(s => s.SendFieldLists());
         }
 
         // ---- symbols ----

@@ -12,7 +12,9 @@ using com.telnenix.api.server;
 using com.telnenix.api.settings;
 using com.telnenix.api.symbol;
 using com.telnenix.api.vwap;
+using com.telnenix.beans.customFieldsData;
 using com.telnenix.fa.@event;
+using com.telnenix.serialization.serializers.customFieldsData.pmd40;
 using MarketDataServer;
 using Xunit;
 
@@ -214,6 +216,36 @@ namespace Security.Tests.Sdk
             finally
             {
                 QuoteServer.shutDownServer();
+            }
+        }
+
+        [Fact]
+        public void SavedSymbolListReachesTheSubscribedSymbolWithoutAReload()
+        {
+            SymbolRecord msft = Subscribed("MSFT", out var events);
+            try
+            {
+                Assert.Equal("MSFT", msft.getSymbolDisplayString());
+
+                // MSFT put on ACME's ActiveRestricted (51), the field the client takes as its restricted list
+                var entry = new CustomFieldsDataSymbolListInformation();
+                entry.setCompanyName("ACME");
+                entry.setFieldNumber(51);
+                entry.getSymbol().setTicker("MSFT");
+                entry.getSymbol().setExchange(2);
+                entry.setOperation(CustomFieldsDataSymbolListInformation.OperationType.addSymbolData);
+                var serializer = new PMD40CFDSymbolSerializer();
+                java.util.ArrayList list = CustomerDataTests.List(entry);
+                int size = serializer.getSymbolMessageSize(list);
+                java.nio.ByteBuffer buffer = com.telnenix.utility.ByteBufferHelper.allocate(size);
+                Factory.sendCustomFieldsDataRequest(8400, serializer.serializeBuffer(size, buffer, list)); // as the add-in saves
+
+                // the list the server pushes to the field's subscribers marks the symbol restricted ("r")
+                events.Next(e => msft.getSymbolDisplayString() == "MSFTr");
+            }
+            finally
+            {
+                Factory.getSymbolService().unsubscribeSymbol(msft.getSubscriptionKey());
             }
         }
 
