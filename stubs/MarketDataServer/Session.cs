@@ -219,6 +219,15 @@ namespace MarketDataServer
                     lock (data.Lock) reply = Exchanges();
                     channel.Reply(r, 0, reply);
                     return;
+                case 10 * 100000 + 904:
+                    channel.Reply(r, 0, ExchangeCodeMap());
+                    return;
+                case 10 * 100000 + 951:
+                    channel.Reply(r, 0, UnsupportedExchangeMap());
+                    return;
+                case 29 * 100000 + 3000: // economic indicators: the client reads nothing from the reply (their data comes as key-31 ticks)
+                    channel.Reply(r, 0, null);
+                    return;
                 case 10 * 100000 + 527:
                     lock (data.Lock) reply = Currencies();
                     channel.Reply(r, 0, reply);
