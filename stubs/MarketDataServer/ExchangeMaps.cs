@@ -17,10 +17,16 @@ namespace MarketDataServer
         /// <summary>
         /// 10/951 as processUnsupportedExchangeMap reads it: three ints it steps over, 1200 begins,
         /// 1201 (a MIC code and its exchange) and 1203 (a country code and its exchange) records,
-        /// 1202 ends (one int after its length). data.xml names no MIC or country codes of its
-        /// exchanges, so there are no records.
+        /// 1202 ends (one int after its length): the MIC and country codes data.xml gives its
+        /// exchanges (the Talrotro failover sets a symbol's exchange from them).
         /// </summary>
-        private static byte[] UnsupportedExchangeMap() =>
-            new Writer().Int(0).Int(0).Int(0).Int(1200).Int(0).Int(1202).Int(4).Int(0).ToArray();
+        private byte[] UnsupportedExchangeMap()
+        {
+            var w = new Writer().Int(0).Int(0).Int(0).Int(1200).Int(0);
+            lock (data.Lock)
+                foreach (var c in data.ExchangeCodes)
+                    w.Int(c.Item1).Int(Text.Bytes(c.Item2).Length + 5).CString(c.Item2).Int(c.Item3);
+            return w.Int(1202).Int(4).Int(0).ToArray();
+        }
     }
 }

@@ -83,6 +83,8 @@ namespace MarketDataServer
         /// <summary>The custom fields of each company, by company name.</summary>
         public readonly Dictionary<string, List<Field>> Fields = new Dictionary<string, List<Field>>(StringComparer.OrdinalIgnoreCase);
         public readonly List<Tuple<int, string, string>> Exchanges = new List<Tuple<int, string, string>>();
+        /// <summary>The exchanges' MIC and country codes (10/951): record tag (1201 MIC, 1203 country), code, exchange.</summary>
+        public readonly List<Tuple<int, string, int>> ExchangeCodes = new List<Tuple<int, string, int>>();
         /// <summary>Code, name, active.</summary>
         public readonly List<Tuple<string, string, bool>> Currencies = new List<Tuple<string, string, bool>>();
         /// <summary>The server's quote fields (20/1298): id, title, transport type.</summary>
@@ -111,7 +113,11 @@ namespace MarketDataServer
             var data = new MarketData();
             XElement root = XDocument.Load(path).Root;
             foreach (XElement e in root.Elements("exchange"))
+            {
                 data.Exchanges.Add(Tuple.Create(Int(e, "id"), Str(e, "name"), Str(e, "description")));
+                if (Str(e, "mic") != "") data.ExchangeCodes.Add(Tuple.Create(1201, Str(e, "mic"), Int(e, "id")));
+                if (Str(e, "country") != "") data.ExchangeCodes.Add(Tuple.Create(1203, Str(e, "country"), Int(e, "id")));
+            }
             foreach (XElement e in root.Elements("currency"))
                 data.Currencies.Add(Tuple.Create(Str(e, "code"), Str(e, "name"), Str(e, "active") != "false"));
             foreach (XElement e in root.Elements("symbol"))

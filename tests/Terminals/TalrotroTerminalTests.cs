@@ -30,10 +30,11 @@ namespace Security.Tests.Terminals
         sealed class Quotes : SymbolRecordListener
         {
             internal readonly BlockingCollection<string> Texts = new BlockingCollection<string>();
+            internal volatile SymbolRecord Record;
             public long getSupportedEventTypeMask() => SymbolRecordEvent.SYMBOL_COMPLETE | SymbolRecordEvent.TRADE_CHANGES | SymbolRecordEvent.BID_CHANGES | SymbolRecordEvent.ASK_CHANGES;
             public void handleEvent(SymbologyInfo symbol, SymbolRecordEvent e)
             {
-                SymbolRecord r = e.getSymbolRecord();
+                SymbolRecord r = Record = e.getSymbolRecord();
                 Texts.Add(r.getLastString() + " " + r.getBidString() + " " + r.getAskString());
             }
         }
@@ -126,6 +127,8 @@ namespace Security.Tests.Terminals
             {
                 // the terminal's reference data give the price base (1 decimal), its SUMMARY tick the quote
                 Assert.True(WaitFor(quotes.Texts, t => t == "2,865.5 2,865.0 2,866.0"));
+                // its exchange is the one whose MIC code (the server's 10/951 map) the terminal gives
+                Assert.Equal("TSE", quotes.Record.getExchangeCode().getExchangeName());
                 terminal.Trade("7203 JT Equity", 2870, 300);
                 Assert.True(WaitFor(quotes.Texts, t => t == "2,870.0 2,865.0 2,866.0"));
             });
