@@ -23,9 +23,8 @@ namespace MarketDataServer
         private byte[] UnsupportedExchangeMap()
         {
             var w = new Writer().Int(0).Int(0).Int(0).Int(1200).Int(0);
-            lock (data.Lock)
-                foreach (var c in data.ExchangeCodes)
-                    w.Int(c.Item1).Int(Text.Bytes(c.Item2).Length + 5).CString(c.Item2).Int(c.Item3);
+            foreach (var c in data.ExchangeCodes)
+                w.Int(c.Item1).Int(Text.Bytes(c.Item2).Length + 5).CString(c.Item2).Int(c.Item3);
             return w.Int(1202).Int(4).Int(0).ToArray();
         }
     }

@@ -73,8 +73,7 @@ namespace MarketDataServer
         private byte[] ListedSymbol(CfdRecord r)
         {
             if (data.Symbols.TryGetValue(r.String(510), out Symbol s)) return SymbolField(s);
-            return Field(19, 5, new Writer().Byte((byte)r.Int(522)).Byte((byte)r.Int(511)).Byte(0).Byte((byte)r.Int(523))
-                .Byte((byte)r.Int(524)).Byte((byte)r.Int(525)).CString(r.String(510)).ToArray());
+            return SymbolField(new Symbol { Type = r.Int(522), Exchange = r.Int(511), Country = r.Int(523), Base = r.Int(524), Source = r.Int(525), Ticker = r.String(510) });
         }
 
         /// <summary>

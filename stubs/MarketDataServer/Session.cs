@@ -223,7 +223,8 @@ namespace MarketDataServer
                     channel.Reply(r, 0, ExchangeCodeMap());
                     return;
                 case 10 * 100000 + 951:
-                    channel.Reply(r, 0, UnsupportedExchangeMap());
+                    lock (data.Lock) reply = UnsupportedExchangeMap();
+                    channel.Reply(r, 0, reply);
                     return;
                 case 29 * 100000 + 3000: // economic indicators: the client reads nothing from the reply (their data comes as key-31 ticks)
                     channel.Reply(r, 0, null);

@@ -4,8 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Threading;
-using com.telnenix.api;
-using com.telnenix.api.common;
 using com.telnenix.fa.data.oe.fileblackbox;
 using MarketDataServer;
 using Xunit;
@@ -69,16 +67,7 @@ namespace Security.Tests.Java
 
         private static void LogInAndStartFileOrderProcessor()
         {
-            com.telnenix.fa.data.UserDataImpl.setStartupFileName((string)AppDomain.CurrentDomain.GetData("startup"));
-            SDKServiceFactory factory = SDKServiceFactory.getInstance();
-            factory.loginMarketData(new MDAuthInfo("alice", "alice-pw", "ACME", new ServerIPAndPort("127.0.0.1", (int)AppDomain.CurrentDomain.GetData("port"))));
-            var orderEntry = new OEAuthInfo();
-            orderEntry.setUserName("trader");
-            orderEntry.setPassword("trader-pw".ToCharArray());
-            var servers = new java.util.ArrayList();
-            servers.add(new ServerIPAndPort("127.0.0.1", (int)AppDomain.CurrentDomain.GetData("oePort")));
-            orderEntry.setServers(servers);
-            factory.loginOE(orderEntry);
+            IpcServerTests.LogInToBothStandIns();
             FileOrderProcessor.setStartupFileName((string)AppDomain.CurrentDomain.GetData("settings"));
             FileOrderProcessor.main(new string[0]);
         }

@@ -68,6 +68,13 @@ namespace Security.Tests.Java
 
         private static void LogInAndStartIpcServer()
         {
+            LogInToBothStandIns();
+            IPCServer.startServer();
+        }
+
+        /// <summary>In the logged-in domain: the SDK's logins to the stand-ins on the domain's "port" and "oePort", with its "startup" file.</summary>
+        internal static void LogInToBothStandIns()
+        {
             var market = new ServerIPAndPort("127.0.0.1", (int)AppDomain.CurrentDomain.GetData("port"));
             com.telnenix.fa.data.UserDataImpl.setStartupFileName((string)AppDomain.CurrentDomain.GetData("startup"));
             SDKServiceFactory factory = SDKServiceFactory.getInstance();
@@ -79,7 +86,6 @@ namespace Security.Tests.Java
             servers.add(new ServerIPAndPort("127.0.0.1", (int)AppDomain.CurrentDomain.GetData("oePort")));
             orderEntry.setServers(servers);
             factory.loginOE(orderEntry);
-            IPCServer.startServer();
         }
 
         private static void Ask(Stream stream, long id, string service, string method)
