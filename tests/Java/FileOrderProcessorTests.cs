@@ -16,6 +16,7 @@ namespace Security.Tests.Java
     /// there in GroupWatchFileOrderParser's line format is taken and its orders reach the order-entry server.
     /// The logged-in process is a domain of its own, so that unloading it ends the worker.
     /// </summary>
+    [Collection("LoggedInDomain")] // one logged-in domain at a time: Mono once aborted unloading two at once
     public sealed class FileOrderProcessorTests
     {
         [Fact]

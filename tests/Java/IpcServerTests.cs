@@ -19,6 +19,7 @@ namespace Security.Tests.Java
     /// length, then XML.
     /// The logged-in process is a domain of its own, so that unloading it ends the server's threads.
     /// </summary>
+    [Collection("LoggedInDomain")] // one logged-in domain at a time: Mono once aborted unloading two at once
     public sealed class IpcServerTests
     {
         [Fact]
