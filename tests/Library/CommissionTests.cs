@@ -61,6 +61,9 @@ namespace Security.Tests.Library
             Assert.False(back.getQuantityConstraint().isSatisfied(java.lang.Integer.valueOf(99)));
             Assert.Equal(1000 * 0.0005 * 20.0, back.getTotalFee(1000, 20.0), 9); // 10.00
             Assert.Equal(2.0, back.getTotalFee(100, 20.0), 9);                  // 1.00 raised to the minimum
+            var minimumOnly = new CommissionData(); // 1.2 cents a share, at least 5, no maximum
+            minimumOnly.setUsePerUnitFee(true); minimumOnly.setPerUnitFee(1.2); minimumOnly.setLimitTotalFees(true); minimumOnly.setMinimumTotalFees(5);
+            Assert.Equal(12.0, new CommissionRule("Minimum", null, minimumOnly, quantity, price, SecurityType.STOCK).getTotalFee(1000, 20.0), 9);
 
             // The account names the schedule (field 676); the master user's settings list 17 holds
             // it named, as the server sends it. Without a login the master user is a dummy.

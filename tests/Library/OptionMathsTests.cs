@@ -42,6 +42,7 @@ namespace Security.Tests.Library
             double[] both = eval.callPut(s, k, r, v, t);
             Assert.Equal(call, both[0], 1e-4);
             Assert.Equal(put, both[1], 1e-4);
+            Assert.Equal(100 - 100 * Math.Exp(-0.05), eval.call(100, 100, 0.05, 0, 1), 9); // zero volatility: S - K e^(-rT)
             Assert.Equal(Call(s, k, r, q, v, t), eval.callWithYield(q, s, k, r, v, t), 1e-4);
             double f = 102; // Black: discounted call on the forward
             Assert.Equal(Math.Exp(-r * t) * Call(f, k, 0, 0, v, t), eval.callOnFutures(f, k, r, v, t), 1e-4);
@@ -52,6 +53,8 @@ namespace Security.Tests.Library
             Assert.Equal(s * Math.Sqrt(t) * Density(d1), new EuropeanVega().optionVega(s, k, r, v, t), 1e-4);
             Assert.Equal(-s * Density(d1) * v / (2 * Math.Sqrt(t)) - r * k * Math.Exp(-r * t) * N(d2), new EuropeanTheta().callTheta(s, k, r, v, t), 1e-4);
             Assert.Equal(k * t * Math.Exp(-r * t) * N(d2), new EuropeanRho().callRho(s, k, r, v, t), 1e-4);
+            // Theta on a currency (rf 4%, S 1.25, K 1.20, rd 6%, vol 12%, T 0.5): the Garman-Kohlhagen closed form.
+            Assert.Equal(-0.047214, new EuropeanTheta().callThetaOnCurrency(0.04, 1.25, 1.20, 0.06, 0.12, 0.5), 1e-6);
 
             // Options on futures (Black): price, and thetas that keep parity, c - p = e^(-rT)(F - K).
             var futures = new OptionsOnFutures();
@@ -59,11 +62,16 @@ namespace Security.Tests.Library
             Assert.Equal(df * Call(f, k, 0, 0, v, t), futures.callOnFutures(f, k, r, v, t), 1e-4);
             Assert.Equal(-f * df * Density(fd1) * v / (2 * Math.Sqrt(t)) - r * f * df * N(-fd1) + r * k * df * N(-fd2), futures.putTheta(f, k, r, v, t), 1e-4);
             Assert.Equal(r * df * (f - k), futures.callTheta(f, k, r, v, t) - futures.putTheta(f, k, r, v, t), 1e-4);
+            // Black-76 rho, the price's derivative in r: -T times the price.
+            Assert.Equal(-0.75 * Math.Exp(-0.05 * 0.75) * Call(105, 100, 0, 0, 0.25, 0.75), futures.callRho(105, 100, 0.05, 0.25, 0.75), 1e-4);
 
             var implied = new ImpliedVolatility();
             Assert.Equal(v, implied.callVolatility(s, k, r, t, call), 1e-4);
             Assert.Equal(v, implied.putVolatility(s, k, r, t, put), 1e-4);
             Assert.Throws<OptionsException>(() => implied.callVolatility(s, k, r, t, s + 1)); // above any model price
+
+            // The expected return of a price series: its least-squares slope (5 a year) over its first price.
+            Assert.Equal(0.05, new PriceRange().expectedReturnEstimate(new double[] { 0, 1, 2 }, new double[] { 100, 105, 110 }), 12);
         }
 
         private static java.util.Date Day(int year, int month, int day) => new java.util.GregorianCalendar(year, month - 1, day).getTime();

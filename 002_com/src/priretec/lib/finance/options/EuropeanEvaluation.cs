@@ -292,12 +292,12 @@ namespace priretec.lib.finance.options
                 // which divides by sqrt(time_to).
                 if (time_to == 0.0F)
                     return payOffCall(stock_price, strike_price);
-                // With zero volatility the outcome is certain: the intrinsic value is discounted
+                // With zero volatility the outcome is certain: the stock less the strike discounted
                 // at interest over time_to. Example: stock 110, strike 100, interest 0.05, time 1
-                // gives 10 * exp(-0.05) ≈ 9.512. This branch must stay ahead of the formula, since
-                // d1 divides by volatility.
+                // gives 110 - 100 * exp(-0.05) ≈ 14.877. This branch must stay ahead of the formula,
+                // since d1 divides by volatility.
                 if (volatility == 0.0F)
-                    return payOffCall(stock_price, strike_price) * global::System.Math.Exp(-interest * time_to);
+                    return payOffCall(stock_price, strike_price * global::System.Math.Exp(-interest * time_to));
                 // This is the Black-Scholes call formula. d1 and d2 come from the helpers, and the
                 // strike is discounted at interest over time_to.
                 return stock_price * PrivateMethods.cumulativeNormalDistribution(PrivateMethods.BlackScholesD1(stock_price, strike_price, interest, volatility, time_to)) - strike_price * global::System.Math.Exp(-interest * time_to) * PrivateMethods.cumulativeNormalDistribution(PrivateMethods.BlackScholesD2(stock_price, strike_price, interest, volatility, time_to));
@@ -313,7 +313,7 @@ namespace priretec.lib.finance.options
                 if (time_to == 0.0F)
                     return payOffPut(stock_price, strike_price);
                 if (volatility == 0.0F)
-                    return payOffPut(stock_price, strike_price) * global::System.Math.Exp(-interest * time_to);
+                    return payOffPut(stock_price, strike_price * global::System.Math.Exp(-interest * time_to));
                 // The put uses N(-d1) and N(-d2), so that put and call satisfy parity for the same
                 // inputs.
                 return -stock_price * PrivateMethods.cumulativeNormalDistribution(-PrivateMethods.BlackScholesD1(stock_price, strike_price, interest, volatility, time_to)) + strike_price * global::System.Math.Exp(-interest * time_to) * PrivateMethods.cumulativeNormalDistribution(-PrivateMethods.BlackScholesD2(stock_price, strike_price, interest, volatility, time_to));

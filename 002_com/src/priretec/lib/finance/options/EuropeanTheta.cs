@@ -167,18 +167,17 @@ namespace priretec.lib.finance.options
       }
 
       /// <summary>
-      /// Reuses the yield formula with the last two arguments swapped. Here d5 is the time and d6
-      /// the volatility, the reverse of callThetaWithYield. Keep this order in step with the public
-      /// overloads.
+      /// Reuses the yield formula, the foreign rate taking the yield's place: d5 is the volatility
+      /// and d6 the time, as in callThetaWithYield and the public overloads.
       /// </summary>
       public double callThetaOnCurrency(double d1, double d2, double d3, double d4, double d5, double d6)
       {
-        return callThetaWithYield(d1, d2, d3, d4, d6, d5);
+        return callThetaWithYield(d1, d2, d3, d4, d5, d6);
       }
 
       public double putThetaOnCurrency(double d1, double d2, double d3, double d4, double d5, double d6)
       {
-        return putThetaWithYield(d1, d2, d3, d4, d6, d5);
+        return putThetaWithYield(d1, d2, d3, d4, d5, d6);
       }
 
       /// <summary>

@@ -446,11 +446,9 @@ namespace priretec.lib.finance.options
 			public double callRho(double spot, double strike, double riskFreeCC, double vol, double timeToExp)
 			{
 				this.validateParameters(spot, strike, riskFreeCC, vol, timeToExp);
-				double x = (Math.log(spot / strike) + Math.pow(vol, 2.0) * timeToExp * 0.5) / (vol * Math.pow(timeToExp, 0.5));
-				double x2 = x - vol * Math.pow(timeToExp, 0.5);
-				// Rho is per unit of rate and grows linearly with timeToExp. For example, T = 1, K
-				// = 100 and r = 0 give 100 * N(-0.1), about 46.0.
-				return timeToExp * strike * Math.exp(-riskFreeCC * timeToExp) * PrivateMethods.cumulativeNormalDistribution(x2);
+				// Black-76 rho is -T times the price, per unit of rate. For example, F = K = 100,
+				// vol = 0.2, T = 1 and r = 0 give -100*(N(0.1) - N(-0.1)), about -7.97.
+				return -timeToExp * this.callOnFutures(spot, strike, riskFreeCC, vol, timeToExp);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
@@ -465,12 +463,7 @@ namespace priretec.lib.finance.options
 			public double putRho(double spot, double strike, double riskFreeCC, double vol, double timeToExp)
 			{
 				this.validateParameters(spot, strike, riskFreeCC, vol, timeToExp);
-				double x = (Math.log(spot / strike) + Math.pow(vol, 2.0) * timeToExp * 0.5) / (vol * Math.pow(timeToExp, 0.5));
-				double x2 = x - vol * Math.pow(timeToExp, 0.5);
-				// Negating d2 gives N(-d2) for the put leg. The leading -1 makes put rho negative
-				// when the strike and time are positive.
-				double x3 = -x2;
-				return -1.0 * timeToExp * strike * Math.exp(-riskFreeCC * timeToExp) * PrivateMethods.cumulativeNormalDistribution(x3);
+				return -timeToExp * this.putOnFutures(spot, strike, riskFreeCC, vol, timeToExp);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(485)]

@@ -235,9 +235,9 @@ namespace priretec.lib.finance.options
                 // values are equal, or there is one sample, the denominator is 0 and the double
                 // division yields NaN or infinity.
                 double num = (properties.SampleCount * properties.SumXY - properties.SumX * properties.SumY) / (properties.SampleCount * properties.SumX2 - properties.SumX * properties.SumX);
-                // The slope is negated and scaled by the first price. For example, a slope of -2
-                // with S[0] = 100 gives 0.02.
-                return -num / S[0];
+                // The slope is scaled by the first price. For example, a slope of 2 with S[0] = 100
+                // gives 0.02.
+                return num / S[0];
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

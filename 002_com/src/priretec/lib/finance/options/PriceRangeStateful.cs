@@ -210,7 +210,7 @@ namespace priretec.lib.finance.options{
 		}
 
         /// <summary>
-        /// Least-squares slope of price against time, divided by -price[0]. The times need at least
+        /// Least-squares slope of price against time, divided by price[0]. The times need at least
         /// two distinct values; if all are equal the denominator is 0. Only min(length of times,
         /// length of prices) pairs are used.
         /// </summary>
@@ -222,7 +222,7 @@ namespace priretec.lib.finance.options{
             }
             Properties properties = extractProperties(timePrice, price);
             double slope = (properties.SampleCount * properties.SumXY - properties.SumX * properties.SumY) / (properties.SampleCount * properties.SumXSquared - properties.SumX * properties.SumX);
-            return slope / -price[0];
+            return slope / price[0];
         }
 
 		/// <summary>

@@ -273,7 +273,7 @@ else if(this.usesBasisPointsFee())
 		}
 		if(this.commissionData.limitTotalFees())
 			{
-			if(num>this.commissionData.getMaximumTotalFees())
+			if(this.commissionData.getMaximumTotalFees()>0f && num>this.commissionData.getMaximumTotalFees())
 				{
 				num=this.commissionData.getMaximumTotalFees();
 			}
