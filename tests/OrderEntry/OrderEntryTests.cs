@@ -143,6 +143,16 @@ namespace Security.Tests.OrderEntry
         }
 
         [Fact]
+        public void APendingOrderIsCanceled()
+        {
+            var statuses = session.Statuses("MSFT-LOW");
+
+            session.Factory.getOrderEntryService().cancelOrder(session.PendingOrder(1002, "MSFT-LOW"), null);
+
+            Assert.Equal(OrderStatusEnum.CANCELED, statuses.Next(r => true).getOrderStatusAction());
+        }
+
+        [Fact]
         public void CancelAllCancelsEveryOpenOrderOfTheAccount()
         {
             var first = session.Statuses("ARB-1");

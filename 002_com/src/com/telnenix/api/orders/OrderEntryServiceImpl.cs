@@ -132,12 +132,11 @@ namespace com.telnenix.api.orders
 				global::System.String s = OrderEntryServiceImpl.NULL_RECORD;
 				throw new global::java.lang.IllegalArgumentException(s);
 			}
-			// Only account and order ID are copied, without an order status record. A single-order
-			// cancel built this way therefore fails in CancelOrderTask.createOEMessage with -1004.
 			CancelOrderRecord cancelOrderRecord = new CancelOrderRecord();
 			cancelOrderRecord.setAccountNumber(pendingOrderRecord.getAccountNumber());
 			cancelOrderRecord.setAccountName(pendingOrderRecord.getAccountName());
 			cancelOrderRecord.setOrderID(pendingOrderRecord.getOrderId());
+			cancelOrderRecord.setOrderRecord(new OrderStatusRecord(pendingOrderRecord.getOEMessage(), 2L));
 			this.cancelOrder(cancelOrderRecord, listener);
 		}
 		
