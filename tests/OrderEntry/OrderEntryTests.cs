@@ -290,6 +290,27 @@ namespace Security.Tests.OrderEntry
             }
         }
 
+        [Fact]
+        public void IoisArriveForASubscriptionMadeAfterTheLastOneWasDropped()
+        {
+            com.telnenix.api.ioi.SDKIOIService iois = session.Factory.getIOIService();
+            for (int i = 0; i < 2; i++) // the second subscription comes after the first, the only one, is dropped
+            {
+                var events = new Events<com.telnenix.api.ioi.IOIResultsEvent>();
+                object key = iois.allocateSubscriptionKey();
+                iois.subscribeIOI(key, new com.telnenix.api.ioi.IOIQueryFilter(), events);
+                try
+                {
+                    events.Next(e => e.getEventType() == com.telnenix.api.ioi.IOIResultsEvent.IOI_EVENT_REFRESH_ALL);
+                    Assert.NotEmpty(iois.getIOIDataList(key).toArray());
+                }
+                finally
+                {
+                    iois.unsubscribeIOI(key);
+                }
+            }
+        }
+
         private static ChangeOrderFieldRecord Change(string orderId, int account, string accountName, double price)
         {
             var change = new ChangeOrderFieldRecord();

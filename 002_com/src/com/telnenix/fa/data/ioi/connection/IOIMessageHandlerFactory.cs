@@ -79,12 +79,14 @@ namespace com.telnenix.fa.data.ioi.connection
 		}
 
 		/// <summary>
-		/// False when a connected handler exists already. Otherwise the object is kept to be
-		/// notified (under its own lock) when a handler connects, and true tells the caller to
-		/// wait on it.
+		/// Makes the handler when there is none (as getHandler(useIOIServer) does, by the master
+		/// user's feature 51), so one closed when its last subscriber left is made again. False
+		/// when a connected handler exists. Otherwise the object is kept to be notified (under its
+		/// own lock) when a handler connects, and true tells the caller to wait on it.
 		/// </summary>
 		public static bool addNotifyOnConnectionObject(object notifyObject)
 		{
+			getHandler(UserData.getMasterUser().isFeatureEnabled(java.lang.Integer.valueOf(51)));
 			lock (handlerLock)
 			{
 				if (handler != null && handler.isConnected())
