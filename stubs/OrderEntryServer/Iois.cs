@@ -26,7 +26,7 @@ namespace OrderEntryServer
                 case 651:
                     OEMessage info = new OEMessage(651);
                     info.addField(new OEFieldString(643, "OrderEntryServer"));
-                    info.addField(new OEFieldDateTime(646, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()));
+                    info.addField(GmtNow(646));
                     wire.Send(info, IoiService);
                     return true;
                 case 652:
@@ -61,8 +61,15 @@ namespace OrderEntryServer
             m.addField(new OEFieldDouble(624, ioi.Price));
             m.addField(new OEFieldString(625, ioi.Broker));
             m.addField(new OEFieldString(628, ioi.Sector));
-            m.addField(new OEFieldDateTime(629, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()));
+            m.addField(GmtNow(629));
             return m;
+        }
+
+        /// <summary>The time now in the wall-clock fields of GMT, as NeoIOIFieldFactory reads the IOI times.</summary>
+        private static OEFieldDateTime GmtNow(int id)
+        {
+            DateTime t = DateTime.UtcNow;
+            return new OEFieldDateTime(id, t.Year, t.Month, t.Day, t.Hour, t.Minute, t.Second, t.Millisecond);
         }
     }
 }

@@ -311,6 +311,26 @@ namespace Security.Tests.OrderEntry
             }
         }
 
+        [Fact]
+        public void AnIoisTransactionTimeIsTheServersClock()
+        {
+            var events = new Events<com.telnenix.api.ioi.IOIResultsEvent>();
+            com.telnenix.api.ioi.SDKIOIService iois = session.Factory.getIOIService();
+            object key = iois.allocateSubscriptionKey();
+            iois.subscribeIOI(key, new com.telnenix.api.ioi.IOIQueryFilter(), events);
+            try
+            {
+                events.Next(e => e.getEventType() == com.telnenix.api.ioi.IOIResultsEvent.IOI_EVENT_REFRESH_ALL);
+                long time = iois.getIOIDataList(key).toArray().Cast<com.telnenix.api.ioi.IOIDataRecord>().First().getTransactionTime();
+
+                Assert.InRange(time - java.lang.System.currentTimeMillis(), -60000L, 0L);
+            }
+            finally
+            {
+                iois.unsubscribeIOI(key);
+            }
+        }
+
         private static ChangeOrderFieldRecord Change(string orderId, int account, string accountName, double price)
         {
             var change = new ChangeOrderFieldRecord();

@@ -9,7 +9,7 @@ namespace com.telnenix.fa.data.oe
 	/// id gets the class its OEMessageInfo name announces by its type prefix: sz text, i and l
 	/// integers, d doubles (prices get their own class), b booleans, mpi big
 	/// integers, s/o/os raw data (dates and times among them by name). Ids without a prefix that the
-	/// code reads get the class their readers take; other unknown ids keep their bytes as OEFieldData.
+	/// code reads, and the IOI times, get the class their readers take; other unknown ids keep their bytes as OEFieldData.
 	/// </summary>
 	public class OEFieldFactory : java.lang.Object
 	{
@@ -117,6 +117,9 @@ namespace com.telnenix.fa.data.oe
 			map[24633] = (id, d) => new OEFieldString(id, d);   // a query check's key
 			map[24599] = (id, d) => new OEFieldDateTime(id, d); // a position's entry time
 			map[24600] = (id, d) => new OEFieldDateTime(id, d); // a position's exit time
+			map[629] = (id, d) => new OEFieldDateTime(id, d);   // an IOI's transaction time (t-prefixed; NeoIOIFieldFactory reads it as a date-time)
+			map[630] = (id, d) => new OEFieldDateTime(id, d);   // an IOI's valid-to time (likewise)
+			map[646] = (id, d) => new OEFieldDateTime(id, d);   // the IOI server's time (likewise)
 			map[14088] = (id, d) => new OEFieldLong(id, d);    // an account's info flags (OEMessageAccount reads them as a long)
 			map[65402] = (id, d) => new OEFieldTrend(id, d);
 			map[65454] = (id, d) => new OEFieldTrendPlusMinus(id, d);
