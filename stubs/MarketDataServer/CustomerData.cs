@@ -94,7 +94,7 @@ namespace MarketDataServer
             return map;
         }
 
-        /// <summary>A record of the data file, e.g. &lt;aggregate field="1" ticker="IBM" exchange="1" double="2.5" revision="3"/&gt;.</summary>
+        /// <summary>A record of the data file, e.g. &lt;aggregate field="1" ticker="IBM" exchange="13" double="2.5" revision="3"/&gt;.</summary>
         public void Load(CfdKind kind, string company, XElement e)
         {
             var record = new CfdRecord();

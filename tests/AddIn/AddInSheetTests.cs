@@ -106,7 +106,7 @@ namespace Security.Tests.AddIn
                 Assert.Equal(0, replies.Next(8402));
                 Assert.Equal(0, replies.Next(8407)); // the add-in refreshes the sheet
 
-                Assert.Contains("Symbol: IBM, Exchange: 1-New York Stock Exchange, Currency: USD", asked);
+                Assert.Contains("Symbol: IBM, Exchange: 13-New York Stock Exchange, Currency: USD", asked);
                 Assert.Equal("IBM|NYSE|ACME||0.95|Technology", Rows(sheet, 4)[0]);
 
                 Open(loader, replies, "btnSymbolLists");

@@ -106,18 +106,18 @@ namespace Security.Tests.Sdk
             var prints = new BlockingCollection<BlockPrintRecord>();
             var listener = new BlockListener(prints);
             SDKBlockPrintService service = Factory.getBlockPrintService();
-            service.addBlockPrintListener(1, listener);
+            service.addBlockPrintListener(13, listener);
             try
             {
                 BlockPrintRecord print = prints.Wait();
-                Assert.Equal(new object[] { "IBM", 1 }, new object[] { print.getSymbol(), print.getExchange() });
+                Assert.Equal(new object[] { "IBM", 13 }, new object[] { print.getSymbol(), print.getExchange() });
                 Assert.True(print.getSize() >= 2000);
                 lock (login.Data.Lock)
                     Assert.Contains(login.Data.Symbols["IBM"].Trades, t => t.Size == print.getSize() && t.Price == (int)Math.Round(print.getPrice() * 100));
             }
             finally
             {
-                service.removeBlockPrintListener(1, listener);
+                service.removeBlockPrintListener(13, listener);
             }
         }
 
@@ -154,7 +154,7 @@ namespace Security.Tests.Sdk
             SDKUserRightsEvent response = responses.Wait();
             Assert.Equal(0, response.getStatus());
             Assert.Equal(new object[] { "bob", "ACME", 1 }, new object[] { response.getRecord().getUserId(), response.getRecord().getDomain(), response.getRecord().getExchanges().size() });
-            Assert.Equal(2, ((java.lang.Integer)response.getRecord().getExchanges().get(0)).intValue());
+            Assert.Equal(15, ((java.lang.Integer)response.getRecord().getExchanges().get(0)).intValue());
         }
 
         [Fact]
@@ -232,7 +232,7 @@ namespace Security.Tests.Sdk
                 entry.setCompanyName("ACME");
                 entry.setFieldNumber(51);
                 entry.getSymbol().setTicker("MSFT");
-                entry.getSymbol().setExchange(2);
+                entry.getSymbol().setExchange(15);
                 entry.setOperation(CustomFieldsDataSymbolListInformation.OperationType.addSymbolData);
                 var serializer = new PMD40CFDSymbolSerializer();
                 java.util.ArrayList list = CustomerDataTests.List(entry);

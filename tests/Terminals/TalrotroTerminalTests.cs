@@ -125,12 +125,18 @@ namespace Security.Tests.Terminals
         {
             WithTheFailover("7203 JT", (terminal, log, quotes) =>
             {
+                var ibm = new Quotes();
+                var serverSymbol = new SymbologyInfo("IBM");
+                SDKServiceFactory.getInstance().getSymbolService().subscribeSymbol(serverSymbol, ibm);
                 // the terminal's reference data give the price base (1 decimal), its SUMMARY tick the quote
                 Assert.True(WaitFor(quotes.Texts, t => t == "2,865.5 2,865.0 2,866.0"));
                 // its exchange is the one whose MIC code (the server's 10/951 map) the terminal gives
                 Assert.Equal("TSE", quotes.Record.getExchangeCode().getExchangeName());
                 terminal.Trade("7203 JT Equity", 2870, 300);
                 Assert.True(WaitFor(quotes.Texts, t => t == "2,870.0 2,865.0 2,866.0"));
+                // meanwhile a symbol of the server's (IBM, NYSE 13) keeps trading from the server: its quote, then its moves
+                Assert.True(ibm.Texts.TryTake(out string quote, 20000) && WaitFor(ibm.Texts, t => t != quote));
+                SDKServiceFactory.getInstance().getSymbolService().unsubscribeSymbol(serverSymbol, ibm);
             });
         }
 
@@ -156,7 +162,7 @@ namespace Security.Tests.Terminals
             java.lang.System.setProperty("alwaysFailoverToTalrotro", "true");
             var md = MarketDataServer.MarketData.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"));
             var server = new MarketDataServer.Server(IPAddress.Loopback, 0, md);
-            server.Start(3600000);
+            server.Start(200); // its symbols move (and trade) every 200 ms
             var log = new StringWriter();
             var terminal = new TalrotroTerminal.Terminal(8194, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "securities.xml"), TextWriter.Synchronized(log));
             terminal.Start();
