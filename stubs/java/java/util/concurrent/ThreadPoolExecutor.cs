@@ -35,6 +35,7 @@ namespace java.util.concurrent
     public class ThreadPoolExecutor : AbstractExecutorService
     {
         private readonly object mainLock = new object();
+        private readonly System.Threading.Semaphore taking = new System.Threading.Semaphore(1, 1);
         private readonly BlockingQueue workQueue;
         private readonly System.Collections.Generic.List<Worker> workers = new System.Collections.Generic.List<Worker>();
         private volatile int corePoolSize, maximumPoolSize;
@@ -138,7 +139,11 @@ namespace java.util.concurrent
                 try
                 {
                     // Idle core workers poll in slices so that they see shutdown() without an interrupt.
-                    object r = workQueue.poll(timed ? keepAliveMillis : 500, TimeUnit.MILLISECONDS);
+                    long wait = timed ? keepAliveMillis : 500;
+                    object r = null;
+                    // One idle worker at a time waits in the queue, the others at a semaphore: under Mono, Environment.Exit spins for ever on two threads waiting on one monitor.
+                    if (taking.WaitOne((int)System.Math.Min(wait, int.MaxValue)))
+                        try { r = workQueue.poll(wait, TimeUnit.MILLISECONDS); } finally { taking.Release(); }
                     if (r != null) return (global::java.lang.Runnable)r;
                     if (timed)
                     {
