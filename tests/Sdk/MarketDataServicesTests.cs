@@ -59,6 +59,22 @@ namespace Security.Tests.Sdk
         }
 
         [Fact]
+        public void UnknownSymbolCompletesWithTheServersError()
+        {
+            var events = new Events<SymbolRecordEvent>();
+            var unknown = new SymbologyInfo("ZZZQ"); // not in data.xml: the server's resolve answers 4352 (not found)
+            Factory.getSymbolService().subscribeSymbol(unknown, events);
+            try
+            {
+                Assert.Equal(4352, events.Next(e => e.isEventType(SymbolRecordEvent.SYMBOL_COMPLETE)).getStatus());
+            }
+            finally
+            {
+                Factory.getSymbolService().unsubscribeSymbol(unknown, events);
+            }
+        }
+
+        [Fact]
         public void DepthHoldsTheBookOfTheFeedsAskedFor()
         {
             SymbolRecord ibm = Subscribed("IBM", out var events);

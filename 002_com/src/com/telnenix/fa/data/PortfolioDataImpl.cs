@@ -326,7 +326,11 @@ namespace com.telnenix.fa.data
 			if (symbolData != null)
 			{
 				symbolData.setRequestComplete(true);
-				symbolData.notifySymbolChangedListeners(new NSymbolChangedEvent(symbolData.getErrorCode(), NSymbolChangedEvent.SYMBOL_COMPLETE, symbolData));
+				// setRequestComplete tells the listeners itself once the symbol has a TSymInfo.
+				if (symbolData.getTSymInfo() == null)
+				{
+					symbolData.notifySymbolChangedListeners(new NSymbolChangedEvent(symbolData.getErrorCode(), NSymbolChangedEvent.SYMBOL_COMPLETE, symbolData));
+				}
 			}
 		}
 
@@ -648,6 +652,10 @@ namespace com.telnenix.fa.data
 			{
 				if (errorCode != 0 || tSymInfo == null)
 				{
+					// The symbol keeps the failure's code, which every failure report of it gives its listeners.
+					TSymInfo failed = new TSymInfo(symbolData.getSecurityID());
+					failed.setErrorCode(errorCode);
+					symbolData.setTSymInfo(failed, false);
 					owner.notifySubscriptionFailedListeners(symbolData.getSubscribedSymbolString());
 					return;
 				}
