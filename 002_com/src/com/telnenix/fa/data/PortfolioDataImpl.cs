@@ -555,7 +555,7 @@ namespace com.telnenix.fa.data
 			while (it.hasNext())
 			{
 				SymbolData symbolData = (SymbolData) it.next();
-				if (symbolData.isSubscribedThroughTalrotro() || (firstConnect && symbolData.getTSymInfo() == null))
+				if (symbolData.isSubscribedThroughTalrotro() || (firstConnect && (symbolData.getTSymInfo() == null || symbolData.getTSymInfo().getErrorCode() != 0)))
 				{
 					SymbologyInfo symbologyInfo = symbolData.getSymbologyInfo();
 					if (symbologyInfo != null)
