@@ -42,7 +42,6 @@ namespace Security.Tests.Library
             double[] both = eval.callPut(s, k, r, v, t);
             Assert.Equal(call, both[0], 1e-4);
             Assert.Equal(put, both[1], 1e-4);
-            Assert.Equal(100 - 100 * Math.Exp(-0.05), eval.call(100, 100, 0.05, 0, 1), 9); // zero volatility: S - K e^(-rT)
             Assert.Equal(Call(s, k, r, q, v, t), eval.callWithYield(q, s, k, r, v, t), 1e-4);
             double f = 102; // Black: discounted call on the forward
             Assert.Equal(Math.Exp(-r * t) * Call(f, k, 0, 0, v, t), eval.callOnFutures(f, k, r, v, t), 1e-4);
@@ -72,6 +71,21 @@ namespace Security.Tests.Library
 
             // The expected return of a price series: its least-squares slope (5 a year) over its first price.
             Assert.Equal(0.05, new PriceRange().expectedReturnEstimate(new double[] { 0, 1, 2 }, new double[] { 100, 105, 110 }), 12);
+        }
+
+        [Fact]
+        public void ZeroVolatilityIsTheLimitOfEachFormula()
+        {
+            var eval = new EuropeanEvaluation();
+            Assert.Equal(100 - 100 * Math.Exp(-0.05), eval.call(100, 100, 0.05, 0, 1), 9); // zero volatility: S - K e^(-rT)
+            // r 5%, T 1 (a dividend of 2 at month 6; a yield of 3%): each method at volatility 0 equals itself at 1e-6.
+            double[] d = { 2 }, dt = { 6 };
+            var prices = new Func<double, double>[] {
+                v => eval.callPut(110, 100, .05, v, 1)[0], v => eval.callPut(90, 100, .05, v, 1)[1],
+                v => eval.callWithDividends(110, 100, .05, v, 1, d, dt), v => eval.putWithDividends(90, 100, .05, v, 1, d, dt),
+                v => eval.callWithYield(.03, 110, 100, .05, v, 1), v => eval.putWithYield(.03, 90, 100, .05, v, 1) };
+            foreach (var price in prices)
+                Assert.Equal(price(1e-6), price(0), 1e-6);
         }
 
         private static java.util.Date Day(int year, int month, int day) => new java.util.GregorianCalendar(year, month - 1, day).getTime();

@@ -335,8 +335,8 @@ namespace priretec.lib.finance.options
                 }
                 if (volatility == 0.0F)
                 {
-                    ret[0] = payOffCall(stock_price, strike_price) * global::System.Math.Exp(-interest * time_to);
-                    ret[1] = payOffPut(stock_price, strike_price) * global::System.Math.Exp(-interest * time_to);
+                    ret[0] = payOffCall(stock_price, strike_price * global::System.Math.Exp(-interest * time_to));
+                    ret[1] = payOffPut(stock_price, strike_price * global::System.Math.Exp(-interest * time_to));
                     return ret;
                 }
                 // d1 and d2 are computed once and shared by both legs. Both legs must therefore
@@ -373,10 +373,10 @@ namespace priretec.lib.finance.options
                         return payOffCall(stock_price - d[0], strike_price);
                     else
                         return payOffCall(stock_price, strike_price);
-                // With zero volatility, the spot price net of discounted dividends is valued as a
-                // certain payoff, discounted over time_to.
+                // With zero volatility, the spot price net of discounted dividends is valued
+                // against the strike discounted over time_to.
                 if (volatility == 0.0F)
-                    return payOffCall(s, strike_price) * global::System.Math.Exp(-interest * time_to);
+                    return payOffCall(s, strike_price * global::System.Math.Exp(-interest * time_to));
                 // Once dividends are taken out of the spot, the plain Black-Scholes call is
                 // applied to the reduced price s. The zero checks inside call then see the same
                 // time_to and volatility values, so they are not met again.
@@ -406,7 +406,7 @@ namespace priretec.lib.finance.options
                     else
                         return payOffPut(stock_price, strike_price);
                 if (volatility == 0.0F)
-                    return payOffPut(s, strike_price) * global::System.Math.Exp(-interest * time_to);
+                    return payOffPut(s, strike_price * global::System.Math.Exp(-interest * time_to));
                 return put(s, strike_price, interest, volatility, time_to);
             }
 
@@ -421,11 +421,10 @@ namespace priretec.lib.finance.options
                 double k = st * global::System.Math.Exp(-rt * t);
                 if (t == 0.0F)
                     return global::System.Math.Max((double)(st - kt), (double)0.0F);
-                // In the zero-volatility branch the intrinsic value is grown by exp((rt - st_div)
-                // * t) instead of discounted. For example, with rt = 0.05, st_div = 0.02 and t =
-                // 1, the factor is exp(0.03) ≈ 1.0305.
+                // With zero volatility the value is k less kt discounted by st_div, as in the
+                // formula below.
                 if (st_vol == 0.0F)
-                    return global::System.Math.Max((double)(st - kt), (double)0.0F) * global::System.Math.Exp((rt - st_div) * t);
+                    return global::System.Math.Max((double)(k - kt * global::System.Math.Exp(-st_div * t)), (double)0.0F);
                 // The value is built from CurrencyD1 and CurrencyD2 with the same six arguments in
                 // the same order. kt is discounted by st_div, not by rt.
                 return k * PrivateMethods.cumulativeNormalDistribution(PrivateMethods.CurrencyD1(rt, st, kt, st_div, st_vol, t)) - kt * global::System.Math.Exp(-st_div * t) * PrivateMethods.cumulativeNormalDistribution(PrivateMethods.CurrencyD2(rt, st, kt, st_div, st_vol, t));
@@ -441,10 +440,9 @@ namespace priretec.lib.finance.options
                 double k = st * global::System.Math.Exp(-rt * t);
                 if (t == 0.0F)
                     return global::System.Math.Max((double)(-st + kt), (double)0.0F);
-                // The zero-volatility growth factor matches callWithYield, so put and call scale
-                // intrinsic value the same way.
+                // The zero-volatility value mirrors callWithYield.
                 if (st_vol == 0.0F)
-                    return global::System.Math.Max((double)(kt - st), (double)0.0F) * global::System.Math.Exp((rt - st_div) * t);
+                    return global::System.Math.Max((double)(kt * global::System.Math.Exp(-st_div * t) - k), (double)0.0F);
                 // This uses the negated d1 and d2 from the same Currency helpers as the call.
                 return -k * PrivateMethods.cumulativeNormalDistribution(-PrivateMethods.CurrencyD1(rt, st, kt, st_div, st_vol, t)) + kt * global::System.Math.Exp(-st_div * t) * PrivateMethods.cumulativeNormalDistribution(-PrivateMethods.CurrencyD2(rt, st, kt, st_div, st_vol, t));
             }
