@@ -67,6 +67,8 @@ namespace Security.Tests.Sdk
             try
             {
                 Assert.Equal(4352, events.Next(e => e.isEventType(SymbolRecordEvent.SYMBOL_COMPLETE)).getStatus());
+                // the failed resolve is reported once: no second complete follows
+                Assert.Throws<TimeoutException>(() => events.Next(e => e.isEventType(SymbolRecordEvent.SYMBOL_COMPLETE)));
             }
             finally
             {

@@ -488,7 +488,7 @@ namespace com.telnenix.fa.data
 				SymbolData known = (SymbolData) symbols.get(symbologyInfo.getSubscribedString());
 				if (known != null && known.getTSymInfo() != null)
 				{
-					listener.symbolResolved(0, symbologyInfo, known.getTSymInfo());
+					listener.symbolResolved(known.getTSymInfo().getErrorCode(), symbologyInfo, known.getTSymInfo());
 					return;
 				}
 			}
@@ -652,11 +652,15 @@ namespace com.telnenix.fa.data
 			{
 				if (errorCode != 0 || tSymInfo == null)
 				{
-					// The symbol keeps the failure's code, which every failure report of it gives its listeners.
+					// The symbol keeps the failure's code, which the failure's report gives its listeners. NSubConnection
+					// reports a server's failure code itself after this; a failure of the failover, or no answer, is reported here.
 					TSymInfo failed = new TSymInfo(symbolData.getSecurityID());
 					failed.setErrorCode(errorCode);
 					symbolData.setTSymInfo(failed, false);
-					owner.notifySubscriptionFailedListeners(symbolData.getSubscribedSymbolString());
+					if (errorCode == 0 || symbolData.isRequestedThroughTalrotro())
+					{
+						owner.notifySubscriptionFailedListeners(symbolData.getSubscribedSymbolString());
+					}
 					return;
 				}
 				symbolData.setTSymInfo(tSymInfo, true);
