@@ -308,9 +308,8 @@ namespace ExcelUpdater.UpdaterImpl
                    while ((cnt = ms.Read(buffer, 0, buffer.Length)) > 0) // zero means end of data
                    {
                        DownloadUpdate.Log.Debug("NServerConnection.SendRequestVersion() - Sending segment " + segment);
-                       // The last flag is 1 only for a short final read. If the data length is an
-                       // exact multiple of the segment size, no segment is flagged last.
-                       int blast = ((cnt == buffer.Length) ? 0 : 1);
+                       // The last flag is 1 for the read that reaches the end of the data.
+                       int blast = ((ms.Position < ms.Length) ? 0 : 1);
                        SendReqVersionSegment(System.Text.Encoding.Default.GetString(buffer, 0, cnt), segment, blast);
                        segment++;
                    }
