@@ -16,7 +16,7 @@ namespace ExcelUpdater.UpdaterImpl
 
             s = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.IP)
                 {
-                    NoDelay = !tcpNoDelay,
+                    NoDelay = tcpNoDelay,
                     SendBufferSize = tcpBufferSize,
                     ReceiveBufferSize = tcpBufferSize
                 };
