@@ -87,7 +87,7 @@ namespace ExcelUpdater.UpdaterImpl
 
                     File.WriteAllText(path, batchFile);
 
-                    string args = " /c start " + path;
+                    string args = " /c start \"\" \"" + path + "\"";
 
                     DownloadUpdate.Log.DebugFormat("Updater.Finish() - About to execute this command: cmd.exe {0}", args);
 
