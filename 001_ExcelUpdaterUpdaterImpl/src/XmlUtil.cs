@@ -142,8 +142,11 @@ namespace ExcelUpdater.UpdaterImpl
                 if (companyNode.Count == 0)
                 {
                     string companyName = ConfigurationManager.AppSettings["companyName"];
-                    XmlElement company = GetCompanyElement(doc, companyName);
-                    doc.DocumentElement.AppendChild(company);
+                    if (!string.IsNullOrWhiteSpace(companyName))
+                    {
+                        XmlElement company = GetCompanyElement(doc, companyName);
+                        doc.DocumentElement.AppendChild(company);
+                    }
                 }
 
                 XmlElement dotNetVersionProductElement = GetDotNetVersionProductElement(doc);
@@ -231,7 +234,8 @@ namespace ExcelUpdater.UpdaterImpl
                                     bool foundMatch = false;
                                     for (int i = 0; i < nodeList.Count; i++)
                                     {
-                                        if (nodeList.Item(i).SelectSingleNode(XmlFileConstants.FILENAME).InnerText.EndsWith(serverPostfix, StringComparison.InvariantCultureIgnoreCase))
+                                        XmlNode fileNameNode = nodeList.Item(i).SelectSingleNode(XmlFileConstants.FILENAME);
+                                        if (fileNameNode != null && fileNameNode.InnerText.EndsWith(serverPostfix, StringComparison.InvariantCultureIgnoreCase))
                                         {
                                             foundMatch = true;
                                             nodeList.Item(i).SelectSingleNode(XmlFileConstants.FILENAME).InnerText = fc.FileName.ToLower();
