@@ -52,6 +52,8 @@ namespace com.jniwrapper {
             if (packedBytes > 0) {
               currentIndex++;
               packedBytes = 0;
+              if (currentIndex + absa > capacity)
+                return false;
             }
             return true;
     }
@@ -100,6 +102,8 @@ namespace com.jniwrapper {
                       currentIndex++;
                       packedBytes = byteCount + packedBytes - 8;
                     }
+                    else
+                      packedBytes += byteCount;
                     break;
                 case 4:
                     // Types 4, -1, 0 and 2 need a fresh slot, so they fail if a slot is already
