@@ -76,6 +76,10 @@ namespace com.jniwrapper
 					this.count++;
 					this.pendingBytes = num2 + this.pendingBytes - 8;
 				}
+				else
+				{
+					this.pendingBytes += num2;
+				}
 				break;
 			}
 			case 4:
@@ -261,6 +265,10 @@ namespace com.jniwrapper
 			{
 				this.count++;
 				this.pendingBytes = 0;
+				if (this.count + base.position > this.offset)
+				{
+					return false;
+				}
 			}
 			return true;
 		}
