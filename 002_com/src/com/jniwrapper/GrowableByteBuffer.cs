@@ -25,7 +25,7 @@ public partial class GrowableByteBuffer : java.lang.Object {
 	}
 
 	/// <summary>
-	/// Doubles once; Append relies on that single doubling being enough. Example: capacity 1024
+	/// Doubles once; Append calls it repeatedly until the data fits. Example: capacity 1024
 	/// grows to 2048. A zero capacity stays zero.
 	/// </summary>
 	[LineNumberTable(new byte[] {79, 110, 116, 103}), MethodImpl(MethodImplOptions.NoInlining)]
@@ -54,10 +54,13 @@ public partial class GrowableByteBuffer : java.lang.Object {
 		if (i > barr.Length) {
 			throw new java.lang.IllegalArgumentException(new java.lang.StringBuffer().append("Invalid count of bytes: ").append(i).append(", number of bytes = ").append(barr.Length).toString());
 		}
-		// Grows only once, so appending more than the current capacity in one call can still
-		// overflow the buffer and throw from the array copy.
-		if (GetCapacity() < GetCount() + i) {
-			Grow();
+		// Grows until the appended bytes fit; a zero capacity is replaced by an exact-size array.
+		while (GetCapacity() < GetCount() + i) {
+			if (GetCapacity() == 0) {
+				buffer = new byte[GetCount() + i];
+			} else {
+				Grow();
+			}
 		}
 		ByteCodeHelper.arraycopy_primitive_1((Array) barr, 0, (Array) buffer, GetCount(), i);
 		AddCount(i);
