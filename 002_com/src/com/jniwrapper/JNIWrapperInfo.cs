@@ -27,11 +27,11 @@ public class JNIWrapperInfo : java.lang.Object {
 		StringTokenizer stringtokenizer = new StringTokenizer(classPath, separator);
 		string entry;
 		while (stringtokenizer.hasMoreTokens()) {
-			// Lower-casing the entry makes the name match case-insensitive, but the lower-cased
-			// path is also the one opened.
-			entry = java.lang.String.instancehelper_toLowerCase(stringtokenizer.nextToken());
+			// Only the file name is lower-cased for a case-insensitive match; the path is opened
+			// as given.
+			entry = stringtokenizer.nextToken();
 			File file = new File(entry);
-			if (IsJniWrapperJar(file.getName())) {
+			if (IsJniWrapperJar(java.lang.String.instancehelper_toLowerCase(file.getName()))) {
 				return ReadJarProperties(entry);
 			}
 		}
@@ -39,7 +39,7 @@ public class JNIWrapperInfo : java.lang.Object {
 		if (entry != null) {
 			StringTokenizer dirTokenizer = new StringTokenizer(entry, separator);
 			while (dirTokenizer.hasMoreTokens()) {
-				string dirName = java.lang.String.instancehelper_toLowerCase(dirTokenizer.nextToken());
+				string dirName = dirTokenizer.nextToken();
 				File file = new File(dirName);
 				string[] strArray = file.list();
 				// list() returns null for a missing or unreadable directory, so it is skipped.
@@ -50,7 +50,7 @@ public class JNIWrapperInfo : java.lang.Object {
 				for (int count = strArray.Length; i < count; i++) {
 					string fileName = strArray[i];
 					if (IsJniWrapperJar(java.lang.String.instancehelper_toLowerCase(fileName))) {
-						// Joins the original-case file name to the lower-cased directory name.
+						// Joins the original-case file name to the original-case directory name.
 						string jarPath = new java.lang.StringBuffer().append(dirName).append(java.lang.System.getProperty("file.separator")).append(fileName).toString();
 						return ReadJarProperties(jarPath);
 					}
