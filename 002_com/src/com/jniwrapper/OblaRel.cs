@@ -592,8 +592,9 @@ namespace com.jniwrapper.util
             long mask  = getMask(i1, i2);
             // Bits of l that lie outside the range are dropped by the mask.
             long num   = l << i1;
-            // The bits are only ORed in; ones already set in the range stay set, so the old value
-            // is not cleared before writing.
+            // The range is cleared before the bits are ORed in, so the old value does not
+            // survive the write.
+            this.flags    &= mask ^ -1L;
             this.flags    |= num & mask;
         }
     }
