@@ -278,7 +278,7 @@ namespace com.jniwrapper
 			if (obj is Str)
 			{
 				var parameter2 = (Str)obj;
-				this.wrapped.equals(parameter2.wrapped);
+				return this.wrapped.equals(parameter2.wrapped);
 			}
 			return base.equals(obj);
 		}
