@@ -322,9 +322,8 @@ namespace com.jniwrapper
 			if (flag)
 			{
 				StringArray stringArray = (StringArray)obj;
-				// The result of comparing the delegates is not used; the returned value comes only
-				// from the base comparison.
-				this.c.equals(stringArray.c);
+				// Two string arrays are equal when their delegates are equal.
+				return this.c.equals(stringArray.c);
 			}
 			return base.equals(obj);
 		}
