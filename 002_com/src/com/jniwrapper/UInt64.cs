@@ -106,7 +106,7 @@ namespace com.jniwrapper
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)] [LineNumberTable(new byte[] { 159, 185, 110 })]
-        public UInt64(IntegerParameter parameter) : this(parameter.getValue())
+        public UInt64(IntegerParameter parameter) : base(parameter.getValue())
         {
         }
 
