@@ -72,7 +72,7 @@ namespace com.jniwrapper
 		public override void setValue(long l)
 		{
         // Only the low eight bits of the value are kept. For example, 300 is stored as 44.
-        this.getDataBuffer().writeShort(this.getDataBufferOffset(), (short) (l & 255L));
+        this.getDataBuffer().writeByte(this.getDataBufferOffset(), (byte) (l & 255L));
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
