@@ -22,47 +22,46 @@ namespace com.jniwrapper.util
         }
 
         /// <summary>
-        /// The message is cast to string, so passing a non-string object throws
-        /// InvalidCastException instead of logging.
+        /// The message is converted to its string form before logging.
         /// </summary>
         public virtual void info(object obj)
         {
-            logger.info((string)obj);
+            logger.info(obj?.ToString());
         }
 
         public virtual void info(object obj, Exception t)
         {
-            logger.info((string)obj, t);
+            logger.info(obj?.ToString(), t);
         }
 
         public virtual void debug(object obj)
         {
-            logger.debug((string)obj);
+            logger.debug(obj?.ToString());
         }
 
         public virtual void debug(object obj, Exception t)
         {
-            logger.debug((string)obj, t);
+            logger.debug(obj?.ToString(), t);
         }
 
         public virtual void warn(object obj)
         {
-            logger.warn((string)obj);
+            logger.warn(obj?.ToString());
         }
 
         public virtual void warn(object obj, Exception t)
         {
-            logger.warn((string)obj, t);
+            logger.warn(obj?.ToString(), t);
         }
 
         public virtual void error(object obj)
         {
-            logger.error((string)obj);
+            logger.error(obj?.ToString());
         }
 
         public virtual void error(object obj, Exception t)
         {
-            logger.error((string)obj, t);
+            logger.error(obj?.ToString(), t);
         }
 
         public virtual bool isDebugEnabled()
