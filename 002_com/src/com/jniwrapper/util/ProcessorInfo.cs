@@ -219,7 +219,7 @@ namespace com.jniwrapper.util
 			// into this one.
 			CallCpuid(oeaxParameter, oebxParameter, oecxParameter, oedxParameter, oefParameter);
 			long long1 = oeaxParameter.getValue();
-			instance.maxExtendedFunction = (int) long1;
+			instance.maxExtendedFunction = (int) (long1 - 2147483648L);
 			oeaxParameter.setValue(1L);
 			oebxParameter.setValue(0L);
 			oecxParameter.setValue(0L);
@@ -251,7 +251,7 @@ namespace com.jniwrapper.util
 			CallCpuid(oeaxParameter, oebxParameter, oecxParameter, oedxParameter, oefParameter);
 			long1 = oedxParameter.getValue();
 			instance.mmxPlus = (long1 & 4194304L) != 0L;
-			instance.amd64 = (long1 & 8388608L) != 0L;
+			instance.amd64 = (long1 & 536870912L) != 0L;
 			// The negative mask selects bit 31 of the 32-bit EDX value.
 			instance.threeDNow = (long1 & - 2147483648L) != 0L;
 			instance.threeDNowPlus = (long1 & 1073741824L) != 0L;
