@@ -44,8 +44,11 @@ namespace com.jniwrapper.util
 		{
 			var result = 0;
 			var bytes = new byte[4];
-			// A short read leaves the unread bytes at zero, and the result is not checked.
-			@is.read(bytes);
+			// Reads until all four bytes arrive; a stream that ends sooner is an error.
+			if (readToBuffer(@is, bytes) != 4)
+			{
+				throw new java.io.EOFException();
+			}
 			for (var index = 3; index >= 0; index += - 1)
 			{
 				int value = bytes[index];
