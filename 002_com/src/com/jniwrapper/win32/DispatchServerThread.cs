@@ -54,6 +54,8 @@ namespace com.jniwrapper.win32
 					{
 						return;
 					}
+					try
+					{
 					ObjectInputStream localObjectInputStream = new ServerListInputStream(this.socket.getInputStream());
 					try
 					{
@@ -76,6 +78,17 @@ namespace com.jniwrapper.win32
 					catch (ClassNotFoundException localClassNotFoundException)
 					{
 						global::com.jniwrapper.win32.com.DispatchComServerFactory.d().error("", localClassNotFoundException);
+					}
+					}
+					finally
+					{
+						try
+						{
+							localSocket.close();
+						}
+						catch (IOException)
+						{
+						}
 					}
 				}
 			}
