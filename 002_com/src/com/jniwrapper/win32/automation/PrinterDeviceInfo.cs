@@ -114,7 +114,8 @@ public class PrinterDeviceInfo : java.lang.Object
         _dd.getDriverOffset(), _dd.getDeviceOffset(), _dd.getOutputOffset() };
         // Every name is sized in wide characters, including its terminator, because copyString
         // always writes wide strings even from an ANSI source.
-        for (int i = 0; i < adr.Length; ++i) strLength += WIDE_CHAR_LENGTH * getLength(sourceDevNamesHandle, adr[i]);
+        int charSize = global::com.jniwrapper.win32.system.Kernel32.getInstance().isUnicode() ? WIDE_CHAR_LENGTH : CHAR_LENGTH;
+        for (int i = 0; i < adr.Length; ++i) strLength += WIDE_CHAR_LENGTH * getLength(sourceDevNamesHandle, adr[i] * charSize);
         return strLength;
     }
 
