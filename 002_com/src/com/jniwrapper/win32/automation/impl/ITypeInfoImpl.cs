@@ -47,7 +47,7 @@ namespace com.jniwrapper.win32.automation.impl
         {
             // Slot 16 is CreateInstance. The new object is written into the wrapper given as
             // instance, and iid selects which interface is returned.
-            invokeStandardVirtualMethod(16, (sbyte) 2, (global::com.jniwrapper.Parameter) (object) outer, iid, new global::com.jniwrapper.Pointer.OutOnly((global::com.jniwrapper.Parameter) (object) instance));
+            invokeStandardVirtualMethod(16, (sbyte) 2, (global::com.jniwrapper.Parameter) (object) outer, new global::com.jniwrapper.Pointer.Const(iid), new global::com.jniwrapper.Pointer.OutOnly((global::com.jniwrapper.Parameter) (object) instance));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
