@@ -101,7 +101,7 @@ namespace com.jniwrapper.win32.automation.impl
 		public VariantBool isName(BStr bs, ULongInt uli)
 		{
 			VariantBool result = new VariantBool();
-			invokeStandardVirtualMethod(10, 2, new Parameter[] { bs, uli, result });
+			invokeStandardVirtualMethod(10, 2, new Parameter[] { bs, uli, new Pointer.OutOnly(result) });
 			return result;
 		}
 
