@@ -47,7 +47,6 @@ namespace com.jniwrapper.win32.automation.server
 			array3[num2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "invokeEx", new HResult(), new Parameter[]
 			{
 				new DispID(),
-				new Pointer.Const(new IID()),
 				new LocaleID(),
 				new UInt16(),
 				new Pointer(new DispParams()),
