@@ -250,10 +250,12 @@ namespace com.jniwrapper.win32.automation.types
                 // A negative byte length means the handle is not treated as a string. The buffer
                 // is then dropped, but the raw handle is still written to the slot below.
                 if (BStr.GetStringByteLength(handle) >= 0) {
-                    // A handle read from a data buffer was not allocated by this instance, so
-                    // autoDelete is turned off. The flag stays off for later setValue calls until
-                    // setAutoDelete changes it.
-                    autoDelete = false;
+                    // A handle read from a data buffer that differs from the one this instance
+                    // holds was not allocated by it, so autoDelete is turned off. The flag stays
+                    // off for later setValue calls until setAutoDelete changes it.
+                    if (buffer == null || buffer.getHandle() != handle) {
+                        autoDelete = false;
+                    }
                     if (buffer == null) {
                         buffer = new BStrBuffer(this, handle, autoDelete, (BufferAllocator) null);
                     } else {
