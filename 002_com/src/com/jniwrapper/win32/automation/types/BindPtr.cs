@@ -55,15 +55,12 @@ public class BindPtr : Union {
     
     
     public BindPtr(BindPtr bp) : 
-            base()
+            base(bp)
     {
-        Pointer.InitPointerStatics();
-        funcDesc = new Pointer(new FuncDesc());
-        Pointer.InitPointerStatics();
-        varDesc = new Pointer(new VarDesc());
-        Pointer.InitPointerStatics();
-        typeComp = new Pointer(new ITypeCompImpl());
-        SetupMembers();
+        Parameter[] members = getMembers();
+        funcDesc = (Pointer)members[0];
+        varDesc = (Pointer)members[1];
+        typeComp = (Pointer)members[2];
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
