@@ -144,11 +144,11 @@ namespace com.jniwrapper.win32.automation.types
 		public virtual long getLo64()
 		{
 			// Low part comes first in memory, so reading the pair as one 64 bit value gives Lo in
-			// the lower half and Hi in the upper.
+			// the lower half and Mid in the upper.
 			Structure structure = new Structure(new Parameter[]
 			{
 				bit32_Lo,
-				bit32_Hi
+				bit32_Mid
 			});
 			byte[] array = Parameter.toByteArray(structure);
 			UInt64 value = new UInt64();
@@ -164,7 +164,7 @@ namespace com.jniwrapper.win32.automation.types
 			new Structure(new Parameter[]
 			{
 				bit32_Lo,
-				bit32_Hi
+				bit32_Mid
 			}).read(array, 0);
 		}
 		
