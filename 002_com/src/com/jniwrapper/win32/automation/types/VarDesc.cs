@@ -19,18 +19,11 @@ namespace com.jniwrapper.win32.automation.types
 		}
 		
         /// <summary>
-        /// The argument is ignored; the copy gets fresh default fields, not the source's values.
+        /// The copy takes over the source's values, the offset/value union included.
         /// </summary>
-        public VarDesc(VarDesc vd)
+        public VarDesc(VarDesc vd) : this()
         {
-            this.memid = new MemberID();
-            this.lpstrSchema = new BStr();
-            this.uintOInst = new UInt32();
-            this.lpVarValuePtr = new Pointer.Void();
-            this.elemdescVar = new ElemDesc();
-            this.wVarFlags = new UInt16();
-            this.varKind = new VarKind();
-            this.init();
+            this.initFrom(vd);
         }
 		
 		public VarDesc()
