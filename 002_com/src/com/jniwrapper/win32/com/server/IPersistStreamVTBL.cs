@@ -40,7 +40,7 @@ namespace com.jniwrapper.win32.com.server
 				new CoInterfaceVTBL.VirtualMethodCallback(this, "getSizeMax", new HResult(), new Parameter[]
 				{
 					new Pointer.OutOnly(new Currency2())
-				}, false)
+				}, 0)
 			});
 		}
 	}
