@@ -170,10 +170,16 @@ namespace com.jniwrapper.win32.dde {
         {
             if (this._connected)
             {
-                // If DdeDisconnect throws, uninitialize is skipped and _connected stays true.
-                this.ddeDisconnect(this._idInst, this._conv);
-                DdeFunctions.ddeUninitialize(this._idInst);
-                this._connected = false;
+                // Uninitialize runs and _connected is cleared even if DdeDisconnect throws.
+                try
+                {
+                    this.ddeDisconnect(this._idInst, this._conv);
+                }
+                finally
+                {
+                    DdeFunctions.ddeUninitialize(this._idInst);
+                    this._connected = false;
+                }
             }
         }
 
