@@ -201,20 +201,19 @@ namespace com.jniwrapper.win32.gdi
             int num = width * height;
             int[] array = new int[num];
             int num2 = 0;
-            int bitmapLineLength = Bitmap.getBitmapLineLength(width, pixelSize);
             int num3 = 0;
             int num4 = 0;
             if (pixelSize == 4)
             {
                 // For 4-bit data, num2 counts bits, not bytes. This value is the number of bits
                 // skipped after each row so that the next row starts at its padded position.
-                num4 = (8 - width % 8) * 4;
+                num4 = ((8 - width % 8) % 8) * 4;
             }
             else if (pixelSize > 4)
             {
                 // Byte padding added after each row of 8 bits or more, so that every row starts on
-                // the stride computed by getBitmapLineLength.
-                num3 = (bitmapLineLength - width) * pixelSize / 8;
+                // a 4-byte aligned stride.
+                num3 = (width * pixelSize + 31) / 32 * 4 - width * pixelSize / 8;
             }
             // DIB rows are stored bottom-up, so the first source row fills the last output row.
             // num5 is the start index of the output row being filled and steps back by width after
@@ -375,12 +374,11 @@ namespace com.jniwrapper.win32.gdi
 
         /// <summary>
         /// Size of the pixel data in bytes, including row padding. For example, height 2, width 10
-        /// at 8 bits gives 12 * 2 * 8 / 8 = 24 bytes.
+        /// at 8 bits gives 12 * 2 = 24 bytes.
         /// </summary>
         protected internal static int getBytesCount(int height, int width, int bitPerPixel)
         {
-            int bitmapLineLength = Bitmap.getBitmapLineLength(width, bitPerPixel);
-            return bitmapLineLength * height * bitPerPixel / 8;
+            return (width * bitPerPixel + 31) / 32 * 4 * height;
         }
 
         public virtual int getBitmapLineLength()
