@@ -55,7 +55,7 @@ namespace com.jniwrapper.win32.gdi
             // Field order in this array fixes the native layout, so it must match
             // BITMAPFILEHEADER: type, size, reserved1, reserved2, offBits. Reordering or omitting
             // one shifts every later offset.
-            init(new Parameter[]{_type, _size, _reserved1, _reserved2, _offBits});
+            init(new Parameter[]{_type, _size, _reserved1, _reserved2, _offBits}, (short)2);
 		}
 
 		/// <summary>
