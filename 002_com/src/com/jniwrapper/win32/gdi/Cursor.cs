@@ -546,7 +546,8 @@ namespace com.jniwrapper.win32.gdi
 			_cursors.put(new java.lang.Integer(5), CursorKind.IDC_SIZENWSE);
 			_cursors.put(new java.lang.Integer(4), CursorKind.IDC_SIZENESW);
 			_cursors.put(new java.lang.Integer(10), CursorKind.IDC_SIZEWE);
-			// Key 9 has no entry here, so setCursor leaves that type unapplied.
+			// Key 9 and key 8 both map to IDC_SIZENS.
+			_cursors.put(new java.lang.Integer(9), CursorKind.IDC_SIZENS);
 			_cursors.put(new java.lang.Integer(1), CursorKind.IDC_CROSS);
 		}
 		
@@ -555,6 +556,7 @@ namespace com.jniwrapper.win32.gdi
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public Cursor(long value) : base(value)
 		{
+			_cursors.put(new java.lang.Integer(9), CursorKind.IDC_SIZENS);
 			_cursors.put(new java.lang.Integer(0), CursorKind.IDC_ARROW);
 			_cursors.put(new java.lang.Integer(2), CursorKind.IDC_IBEAM);
 			_cursors.put(new java.lang.Integer(12), CursorKind.IDC_HAND);
@@ -577,6 +579,7 @@ namespace com.jniwrapper.win32.gdi
 		public Cursor(java.awt.Cursor cursor)
 		{
 			Cursor cursor2 = this;
+			_cursors.put(new java.lang.Integer(9), CursorKind.IDC_SIZENS);
 			_cursors.put(new java.lang.Integer(0), CursorKind.IDC_ARROW);
 			_cursors.put(new java.lang.Integer(2), CursorKind.IDC_IBEAM);
 			_cursors.put(new java.lang.Integer(12), CursorKind.IDC_HAND);
