@@ -19,13 +19,14 @@ namespace com.jniwrapper.win32.gdi
 		private Wnd _wnd;
 
 		/// <summary>
-		/// The instance constructor already calls GetDC; GetWindowDC then writes a second handle
-		/// into the same object.
+		/// The instance constructor already calls GetDC; that handle is released before
+		/// GetWindowDC writes its own into the same object.
 		/// </summary>
 		public static WindowDC getWindowDC(Wnd wnd)
 		{
 			Function function = User32.getInstance().getFunction(FUNCTION_GET_WINDOW_DC);
 			WindowDC windowDC = new WindowDC(wnd);
+			windowDC.release();
 			function.invoke(windowDC, wnd);
 			return windowDC;
 		}
