@@ -1532,9 +1532,8 @@ namespace com.jniwrapper.win32.ole
 		}
 		
 		/// <summary>
-		/// The HResult from this call is never passed to ComException.checkResult, so a failed read
-		/// still returns the IDataObjectImpl and never throws. Callers cannot tell an empty result
-		/// from a failure by the exception alone.
+		/// The IDataObjectImpl is returned only after checkResult passes, so a failed read throws
+		/// instead of returning an empty wrapper.
 		/// </summary>
 		public static IDataObject oleGetClipboard()
 		{
@@ -1542,6 +1541,7 @@ namespace com.jniwrapper.win32.ole
 			Function function = OleFunctions.getInstance().getFunction("OleGetClipboard");
 			HResult hResult = new HResult();
 			function.invoke((Parameter) hResult, new Pointer.OutOnly(iDataObjectImpl));
+			ComException.checkResult(hResult);
 			return iDataObjectImpl;
 		}
 		
