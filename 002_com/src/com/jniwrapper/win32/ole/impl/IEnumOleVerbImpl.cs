@@ -155,10 +155,10 @@ namespace com.jniwrapper.win32.ole.impl
 				{
 					return linkedList;
 				}
-				// Every fetched element is added to the list as is, so each entry comes from the
-				// same ComplexArray buffer.
+				// Every fetched element is copied before it is added, as the ComplexArray buffer
+				// is refilled by the next call.
 				oleVerb = (OleVerb) complexArray.getElement(0);
-				linkedList.add(oleVerb);
+				linkedList.add((OleVerb) oleVerb.clone());
 				next(requested, complexArray, fetched);
 				num = fetched.getValue();
 			}
