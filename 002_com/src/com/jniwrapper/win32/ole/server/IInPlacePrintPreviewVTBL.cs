@@ -28,7 +28,7 @@ namespace com.jniwrapper.win32.ole.server
 			global::com.jniwrapper.Pointer.Const.abvp();
 			// The parameter prototypes describe the native argument types in order, so the
 			// callback can unpack the incoming arguments.
-			vmc3[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "startPrintPreview", null, new global::com.jniwrapper.Parameter[]
+			vmc3[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "startPrintPreview", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
 				{
 					new global::com.jniwrapper.Int32(),
 					new global::com.jniwrapper.Pointer.Const(new global::com.jniwrapper.win32.ole.types.DvTargetDevice()),
@@ -36,15 +36,15 @@ namespace com.jniwrapper.win32.ole.server
 					new global::com.jniwrapper.Int32()
 				});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
-			// Bound to the name "startPrintPreview" like the first slot, but with one VariantBool
+			// Bound to the name "endPrintPreview", with one VariantBool
 			// argument; the name decides which managed method receives the call.
-			vmc3[1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "startPrintPreview", null, new global::com.jniwrapper.Parameter[]
+			vmc3[1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "endPrintPreview", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
 				{
 					new global::com.jniwrapper.win32.automation.types.VariantBool()
 				});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			// No parameters; the slot takes only the implicit interface pointer.
-			vmc3[2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "queryStatus", null, new global::com.jniwrapper.Parameter[0]);
+			vmc3[2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "queryStatus", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
 			addMembers(vmc3);
 		}
 		
