@@ -1,5 +1,6 @@
 using System;
 using com.jniwrapper;
+using com.jniwrapper.win32;
 using com.jniwrapper.win32.com.server;
 using com.jniwrapper.win32.ole.impl;
 using com.jniwrapper.win32.ole.types;
@@ -16,13 +17,13 @@ namespace com.jniwrapper.win32.ole.server
 			: base(ccmi)
 		{
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[3];
-			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setInitialPageNum", null, new Parameter[]
+			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setInitialPageNum", new HResult(), new Parameter[]
 				{
 					new Int32()
 				}
 			);
 			// Both arguments are out pointers the handler writes back through.
-			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPageInfo", null, new Parameter[]
+			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPageInfo", new HResult(), new Parameter[]
 				{
 					new Pointer(new Int32()),
 					new Pointer(new Int32())
@@ -30,7 +31,7 @@ namespace com.jniwrapper.win32.ole.server
 			);
 			// Eight parameter templates; their order must match the native call's argument order
 			// exactly.
-			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "print", null, new Parameter[]
+			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "print", new HResult(), new Parameter[]
 				{
 					new Int32(),
 					new DvTargetDevice(),
