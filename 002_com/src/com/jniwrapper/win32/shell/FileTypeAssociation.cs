@@ -94,7 +94,7 @@ namespace com.jniwrapper.win32.shell {
 			// Resolves the ProgID from the extension first, so this throws if the extension is not
 			// registered.
 			RegistryKey regKeyProgID = global::com.jniwrapper.win32.registry.RegistryKey.HKEY_CLASSES_ROOT.openSubKey(getProgID());
-			RegistryKey regKeyCommand = regKeyProgID.openSubKey("\\shell\\open\\command");
+			RegistryKey regKeyCommand = regKeyProgID.openSubKey("shell\\open\\command");
 			RegistryKeyValues values = regKeyCommand.values();
 			return values.get("").ToString();
 		}
