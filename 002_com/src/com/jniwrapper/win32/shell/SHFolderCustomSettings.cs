@@ -119,13 +119,12 @@ namespace com.jniwrapper.win32.shell
             return new SHFolderCustomSettings.FolderSettingsInfo(this._dwMask.getValue());
         }
         /// <summary>
-        /// Replacing the field does not change the memory init registered, because the Pointer
-        /// built in the constructor still refers to the GUID created there; the same holds for
-        /// setCLSID.
+        /// The value is copied into the GUID created in the constructor, because the Pointer
+        /// built there still refers to that GUID; the same holds for setCLSID.
         /// </summary>
         public virtual void setFolderID(GUID value)
         {
-            this._pvid = value;
+            this._pvid.initFrom(value);
         }
         public virtual GUID getFolderID()
         {
@@ -152,7 +151,7 @@ namespace com.jniwrapper.win32.shell
         }
         public virtual void setCLSID(GUID value)
         {
-            this._pclsid = value;
+            this._pclsid.initFrom(value);
         }
         public virtual GUID getCLSID()
         {
