@@ -98,15 +98,16 @@ namespace com.jniwrapper.win32.shell
 			switch ((int)message)
 			{
 				case 673:
+					eventType = MOUSE_ENTERED;
+					break;
 				case 675:
-					// Only these two codes build a MouseEvent, with a null source and the current
-					// time; the remaining cases hand listeners a null event.
-					mouseEvent = new MouseEvent(null, 0, new Date().getTime(), modifiers, x, y, 0, false);
-					eventType = MOUSE_RELEASED;
+					eventType = MOUSE_EXITED;
 					break;
 				case 513:
-				case 514:
 				case 516:
+					eventType = MOUSE_PRESSED;
+					break;
+				case 514:
 				case 517:
 					eventType = MOUSE_RELEASED;
 					break;
@@ -114,6 +115,12 @@ namespace com.jniwrapper.win32.shell
 				case 518:
 					eventType = MOUSE_CLICKED;
 					break;
+			}
+			// Each mapped code gets a MouseEvent with a placeholder source component and the
+			// current time.
+			if (eventType != -1)
+			{
+				mouseEvent = new MouseEvent(new java.awt.Panel(), 0, new Date().getTime(), modifiers, x, y, 0, false);
 			}
 			// Listeners are called in the order they were added; the list is not synchronized, so
 			// adding or removing during dispatch can break iteration.
