@@ -236,8 +236,7 @@ namespace com.jniwrapper.win32.shell.impl
 		
 		
 		
-        // The options argument is never passed on; only the item pointer and a zero word reach
-        // slot 14.
+        // The item pointer and the flags of the options argument reach slot 14.
         public virtual void modifyDesktopItem(ActiveDesktopItem value, ModifyDesktopItemOptions options)
         {
 			this.invokeStandardVirtualMethod
@@ -245,7 +244,7 @@ namespace com.jniwrapper.win32.shell.impl
 				14,
 				2,
 				new Pointer.Const(value),
-				new UInt32()
+				new UInt32(options.getFlags())
 			);
 		}
 		
