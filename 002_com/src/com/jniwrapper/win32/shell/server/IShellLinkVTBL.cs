@@ -24,8 +24,8 @@ namespace com.jniwrapper.win32.shell.server
 			// the number of filled slots.
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] methodInfos = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[18];
 			// getPath takes a caller-owned string buffer and its capacity as a PlatformInt. It
-			// then takes a find-data structure and an out flags value.
-			methodInfos[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPath", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]{new global::com.jniwrapper.Pointer.OutOnly(new global::com.jniwrapper.Str()), new global::com.jniwrapper.PlatformInt(), new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.io.Win32FindData()), new global::com.jniwrapper.Pointer.OutOnly(new global::com.jniwrapper.UInt32())});
+			// then takes a find-data structure and a by-value flags value.
+			methodInfos[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPath", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]{new global::com.jniwrapper.Pointer.OutOnly(new global::com.jniwrapper.Str()), new global::com.jniwrapper.PlatformInt(), new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.io.Win32FindData()), new global::com.jniwrapper.UInt32()});
 			// Entries with a trailing 0 pass that value explicitly. Entries without it rely on the
 			// constructor overload's default, which is not shown here.
 			methodInfos[1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getIDList", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]{new global::com.jniwrapper.Pointer.OutOnly(new global::com.jniwrapper.win32.shell.types.ItemIDList())}, 0);
