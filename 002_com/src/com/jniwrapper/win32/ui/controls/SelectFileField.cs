@@ -114,7 +114,7 @@ namespace com.jniwrapper.win32.ui.controls
 		        // differ from the previous event, so listeners still get an event even when the
 		        // same file is chosen again.
 		        firePropertyChange(PROPERTY_FILE, oldValue, "");
-		        firePropertyChange(PROPERTY_FILE, oldValue, newValue);
+		        firePropertyChange(PROPERTY_FILE, "", newValue);
 		    }
 		}
 	}
