@@ -411,9 +411,8 @@ namespace com.jniwrapper.win32.ui.dialogs
 		protected internal virtual void reset()
 		{
 			// Constructors call this after creating the options. A new dialog therefore starts
-			// with no flags set, and the option defaults from SelectFolderDialogOptions.reset do
-			// not apply.
-			_flags.clear();
+			// with the option defaults from SelectFolderDialogOptions.reset.
+			_flags.reset();
 		}
 
 		public virtual void setTitle(string title)
@@ -599,7 +598,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 			}
 			_rootFolder = rootFolder.getAbsolutePath();
 			_title = title;
-			// reset runs last, after the title and root are set, so the flags end up empty.
+			// reset runs last, after the title and root are set, so the flags end up at their defaults.
 			reset();
 		}
 
