@@ -66,6 +66,12 @@ namespace com.jniwrapper.win32.winhttp
 
 				_proxyBypass = info.getProxyBypass();
 				string proxyInfo = info.getProxy();
+				// Only the first entry of a semicolon-separated proxy list is used.
+				int listEnd = proxyInfo.IndexOf(';');
+				if (listEnd >= 0)
+				{
+					proxyInfo = proxyInfo.Substring(0, listEnd).Trim();
+				}
 				// Splits on the last colon, so "proxy.local:8080" gives host "proxy.local" and
 				// port 8080. With no colon, index is -1 and the whole string becomes portStr.
 				int index = proxyInfo.LastIndexOf(':');
