@@ -274,11 +274,11 @@ namespace com.mivevan
 			if (type == 16464)
 			{
 				// For execute the command string itself is the data and no item handle is made, so
-				// length is the string's character count.
+				// length is the string's character count plus its terminating null.
 				coroutine.addArg(name);
 				itemHandle = 0;
 				transactionFormat = 0;
-				dataLength = java.lang.String.instancehelper_length(name);
+				dataLength = java.lang.String.instancehelper_length(name) + 1;
 			}
 			else if (type == 16528)
 			{
