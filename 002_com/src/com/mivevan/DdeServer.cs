@@ -31,14 +31,14 @@ namespace com.mivevan
 		}
 
 		/// <summary>
-		/// Waits while holding this server's monitor, so the caller must already own it; the pump's
+		/// Waits while holding this server's monitor, which this method takes itself; the pump's
 		/// notify ends the wait.
 		/// </summary>
 		[Throws(new string[]
 		{
 			"com.mivevan.DdeException"
 		})]
-		[MethodImpl(MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 		[LineNumberTable(new byte[]
 		{
 			62, 104, 112, 104, 112, 104, 112, 103,
