@@ -47,7 +47,7 @@ namespace com.talrotrolp.bravelor
 			// the string never equals the Name.
 			if (obj is string)
 			{
-				return nameString.Equals(obj);
+				return nameString != null && nameString.Equals(obj);
 			}
 			bool result = false;
 			if (obj is Name)
