@@ -86,6 +86,7 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				object obj = entries.remove(entries.size() - 1);
 				result = (AddressEntry)obj;
+				SetLength(GetLength() - result.GetLength());
 			}
 			return result;
 		}
@@ -136,6 +137,7 @@ namespace com.talrotrolp.bravelor.impl
 				entryType = f.infr.util.ByteUtil.bt(type);
 				data = ByteBuffer.allocate(8);
 				data.putLong(value);
+				data.flip();
 			}
 
 			public virtual int GetLength()
