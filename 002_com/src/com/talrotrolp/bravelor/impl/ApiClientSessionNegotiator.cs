@@ -483,12 +483,12 @@ namespace com.talrotrolp.bravelor.impl
                 if (hdrSize >= 1)
                 {
                     // A v1 header that arrives while still waiting for the first message reports
-                    // NegotiationError, yet processing continues in v1 mode. The callback can
-                    // therefore be called more than once for one negotiation.
+                    // NegotiationError and ends the negotiation without further processing.
                     if (state == NegotiationState.AliveWaitState)
                     {
                         state = NegotiationState.CompleteState;
                         callback.OnResult(NegotiationResult.NegotiationErrorResult, this, sessionInfo);
+                        return;
                     }
 
                     isV0Mode = false;
