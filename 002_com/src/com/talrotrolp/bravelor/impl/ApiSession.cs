@@ -250,6 +250,8 @@ namespace com.talrotrolp.bravelor.impl
             catch (java.io.IOException ex)
             {
                 logger.log(Level.SEVERE, "Cannot stream in data", ex);
+                this.OnInboundData(IChannel.ReadResult.DeadPeerValue, null, null);
+                return;
             }
             if (logger.isLoggable(Level.FINEST))
             {
@@ -440,6 +442,10 @@ namespace com.talrotrolp.bravelor.impl
         {
             lock (this.keepAliveLock)
             {
+                if (this.inactivityTimer == null)
+                {
+                    return;
+                }
                 // Each inactivity period has three cases: reads happened, so any pending probe
                 // wait is cancelled and the flag is cleared; nothing is pending, so a new probe is
                 // sent with the retry count reset; or a probe is still awaiting its reply, so
