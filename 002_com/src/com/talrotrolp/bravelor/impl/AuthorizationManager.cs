@@ -918,7 +918,7 @@ namespace com.talrotrolp.bravelor.impl
 				CorrelationID cloneCid = clone.GetCloneCorrelationId();
 				this.log.log(java.util.logging.Level.FINE, "Canceling pending clone token request (CID %1$s)", (object)cloneCid);
 				java.util.LinkedList cids = new java.util.LinkedList();
-				cids.add((object)cid);
+				cids.add((object)cloneCid);
 				this.tokenGenerator.CancelPending((java.util.List)cids, null);
 				if (!AssertionsDisabled && !(null == this.requestQueue.FindRequest(cid) && null == this.requestQueue.FindRequest(new CorrelationID((object)new AuthorizationManager.ScopedCorrelationId(this, cid, 0)))))
 				{
@@ -2093,6 +2093,10 @@ namespace com.talrotrolp.bravelor.impl
 					if (!this.ParseResponse(prolog, buffer, tokenData, privileges, userData))
 					{
 						AuthorizationManager.AccessLogger(this.Owner).fine("Failed to parse V2 authorization response");
+						if (AuthorizationManager.AccessRequestQueue(this.Owner).FindRequest(this.context.CorrelationId) == null)
+						{
+							return true;
+						}
 						AuthorizationManager.PendingRequest2 next = AuthorizationManager.AccessStateTable(this.Owner).TakeRequest(AuthorizationManager.UnwrapCorrelationId(this.context.CorrelationId));
 						AuthorizationManager.AccessCompleteRequest(this.Owner, (AuthorizationManager.IAuthRequest)this);
 						AuthorizationManager.AccessLock(this.Owner).unlock();
