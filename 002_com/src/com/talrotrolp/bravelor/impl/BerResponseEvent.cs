@@ -386,8 +386,11 @@ namespace com.talrotrolp.bravelor.impl {
                     if (null == existing) {
                         existing = this.CreateProbe(connections, code.intValue());
                         existing.candidateConnections.@remove(first);
-                        if (this.TryNextConnection(batch, existing, code.intValue()))
+                        if (this.TryNextConnection(batch, existing, code.intValue())) {
+                            batch.Events.@add(new ProbeStrategy.ServiceStatusChange(ProbeStrategy.ProbeBatch.ServiceState.ServiceUp, code.intValue(), this.routes.GetByIndex(code.intValue())));
+                            this.downServices.@remove(code);
                             this.probes.@remove(code);
+                        }
                     }
                 }
                 else {
