@@ -276,10 +276,15 @@ namespace com.talrotrolp.bravelor.impl {
         [LineNumberTable(new byte[] { 102, 142, 191, 6, 97 })]
         public static bool TryReadBool(ByteBufferInputStream input, ByteCounter counter)
         {
-            counter.Consumed += 2;
+            counter.Consumed += 1;
             try
             {
-                bool result = (int)(sbyte)input.readByte() == 0 && (int)(sbyte)input.readByte() == 0;
+                bool result = (int)(sbyte)input.readByte() == 0;
+                if (result)
+                {
+                    counter.Consumed++;
+                    result = (int)(sbyte)input.readByte() == 0;
+                }
                 return result;
             }
             catch (IOException)
