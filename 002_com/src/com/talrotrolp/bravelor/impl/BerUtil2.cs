@@ -241,9 +241,9 @@ namespace com.talrotrolp.bravelor.impl
             if ((header & 128) == 0)
                 throw new global::java.io.UnsupportedEncodingException("Decimal encoding not supported for doubles");
             int negative = (header & 64) == 0 ? 0 : 1;
-            // This mask keeps only bit 6 and shifts it to value 2, so baseBits is only ever 0 or
-            // 2, and the check against 3 below never fires.
-            int baseBits = (header & 32) >> 4;
+            // Bits 6 and 5 select the base: 0 for base 2, 1 for base 8, 2 for base 16, and 3 is
+            // reserved.
+            int baseBits = (header & 48) >> 4;
             if (3 == baseBits)
                 throw new global::java.io.UnsupportedEncodingException("BER reserved base for real number");
             baseBits *= 8;
@@ -261,7 +261,7 @@ namespace com.talrotrolp.bravelor.impl
             u.Consumed += exponentLength;
             if (baseBits != 0)
                 exponent *= baseBits != 8 ? 4 : 3;
-            exponent -= scale;
+            exponent += scale;
             // A length too small for the header and exponent gives zero or a negative mantissa
             // length, so no mantissa bytes are read.
             int mantissaLength = length - exponentLength - 1;
