@@ -191,7 +191,11 @@ public class ByteBufferInputStream : global::java.io.InputStream
     {
         try
         {
-            return (sbyte)this.buffer.get();
+            if (!this.buffer.hasRemaining())
+            {
+                return -1;
+            }
+            return this.buffer.get() & 0xFF;
         }
         catch (global::java.nio.BufferUnderflowException ex)
         {
