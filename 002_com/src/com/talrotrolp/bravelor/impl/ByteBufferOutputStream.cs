@@ -626,7 +626,7 @@ namespace com.talrotrolp.bravelor.impl
 			this.bytesWritten += this.buffer.position();
 			int num = (length <= this.minBufferSize) ? this.minBufferSize : length;
 			this.buffer = ByteBuffer.allocate(num);
-			this.buffers.add(this.buffer);
+			this.buffers.add(this.bufIdx + 1, this.buffer);
 			this.bufIdx++;
 		}
 		[IKVM.Attributes.LineNumberTable(new byte[]
