@@ -225,7 +225,7 @@ namespace com.talrotrolp.bravelor.impl
 		}
 
 		/// <summary>
-		/// Maps a value to a slot index using absolute value modulo size. The size == -1 check
+		/// Maps a value to a slot index using non-negative modulo size. The size == -1 check
 		/// cannot match a list size.
 		/// </summary>
 		private static int Wrap(int value, int size)
@@ -238,7 +238,7 @@ namespace com.talrotrolp.bravelor.impl
 			}
 			else
 			{
-				result = magnitude % size;
+				result = ((value % size) + size) % size;
 			}
 			return result;
 		}
@@ -254,7 +254,7 @@ namespace com.talrotrolp.bravelor.impl
 			}
 			else
 			{
-				result = magnitude % count;
+				result = ((sequenceNumber % count) + count) % count;
 			}
 			return result;
 		}
