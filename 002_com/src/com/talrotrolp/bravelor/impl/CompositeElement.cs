@@ -295,7 +295,7 @@ namespace com.talrotrolp.bravelor.impl
 			if (fb.isEnumerationType())
 			{
 				ConstantImpl fc = (ConstantImpl)fa;
-				if (this.al().cj().a(fc))
+				if (fb.al().cj().a(fc))
 				{
 					this.GetElementOrThrow(fb.aj()).a(fc, 0);
 					return;
@@ -481,10 +481,18 @@ namespace com.talrotrolp.bravelor.impl
 		}
 		public override void SetToNull()
 		{
-			// The list and the map are kept here. A later SetNullState(false) reuses them as they
-			// stand and adds the attributes again.
+			// The list and the map are emptied here. A later SetNullState(false) reuses them and
+			// adds the attributes again.
 			this.isNullValue = true;
 			this.elementArray = null;
+			if (this.elementList != null)
+			{
+				this.elementList.clear();
+			}
+			if (this.elementMap != null)
+			{
+				this.elementMap.clear();
+			}
 		}
 		public override bool isEqualTo(Constant c, int i)
 		{
@@ -588,13 +596,17 @@ namespace com.talrotrolp.bravelor.impl
 			}
 			if (this.useIdMap)
 			{
+				if (this.elementMap.size() != ab.elementMap.size())
+				{
+					return false;
+				}
 				java.util.Set fa = this.elementMap.entrySet();
 				java.util.Iterator fb = fa.iterator();
 				while (fb.hasNext())
 				{
 					java.util.Map.Entry fc = (java.util.Map.Entry)fb.next();
-					// Only this record's entries are checked against the other's. Extra children
-					// that exist only in the other record do not make the two unequal.
+					// The maps have the same size, so checking this record's entries against the
+					// other's also rules out children that exist only in the other record.
 					if (!((Element2)fc.getValue()).equals(ab.elementMap.get(fc.getKey())))
 					{
 						return false;
