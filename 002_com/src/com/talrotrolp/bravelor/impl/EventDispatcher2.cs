@@ -83,40 +83,46 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			// Workers exit only through a stop job or a rethrown error; take() blocks on an empty
 			// queue, so a state change alone does not wake them.
-			while (state != EventDispatcher2.DispatcherState.Stopped)
+			try
 			{
-				try
+				while (state != EventDispatcher2.DispatcherState.Stopped)
 				{
-					((Callable)queue.take()).call();
-				}
-				catch (EventDispatcher2.DispatchJobException)
-				{
-					break;
-				}
-				catch (global::System.Exception ex)
-				{
-					// Only exceptions that map to a Java exception are logged and the loop goes
-					// on; anything else is rethrown and ends the thread.
-					Exception mapped = ByteCodeHelper.MapException<Exception>(ex, ByteCodeHelper.MapFlags.None);
-					if (mapped == null)
+					try
 					{
-						throw;
+						((Callable)queue.take()).call();
 					}
-					logger.log(Level.WARNING, "Uncaught exception in dispatch thread", mapped);
+					catch (EventDispatcher2.DispatchJobException)
+					{
+						break;
+					}
+					catch (global::System.Exception ex)
+					{
+						// Only exceptions that map to a Java exception are logged and the loop goes
+						// on; anything else is rethrown and ends the thread.
+						Exception mapped = ByteCodeHelper.MapException<Exception>(ex, ByteCodeHelper.MapFlags.None);
+						if (mapped == null)
+						{
+							throw;
+						}
+						logger.log(Level.WARNING, "Uncaught exception in dispatch thread", mapped);
+					}
 				}
 			}
-			// The last worker to leave while stopping finishes the shutdown, so Stopped is reached
-			// only after every loop has exited.
-			int remaining = activeThreads.decrementAndGet();
-			lock (this)
+			finally
 			{
-				// A loop that exits while the state is still Running leaves the state and thread
-				// list unchanged.
-				if (state == EventDispatcher2.DispatcherState.Stopping && remaining == 0)
+				// The last worker to leave while stopping finishes the shutdown, so Stopped is reached
+				// only after every loop has exited.
+				int remaining = activeThreads.decrementAndGet();
+				lock (this)
 				{
-					threads.clear();
-					state = EventDispatcher2.DispatcherState.Stopped;
-					global::System.Threading.Thread.MemoryBarrier();
+					// A loop that exits while the state is still Running leaves the state and thread
+					// list unchanged.
+					if (state == EventDispatcher2.DispatcherState.Stopping && remaining == 0)
+					{
+						threads.clear();
+						state = EventDispatcher2.DispatcherState.Stopped;
+						global::System.Threading.Thread.MemoryBarrier();
+					}
 				}
 			}
 		}
