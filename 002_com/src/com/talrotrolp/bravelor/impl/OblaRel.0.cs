@@ -88,7 +88,7 @@ namespace com.talrotrolp.bravelor.impl
 					// captured above lets the task find this attempt's map entry later.
 					if (channel.isConnectionPending())
 					{
-						timeoutHandle = reactor.a(java.lang.System.currentTimeMillis() + timeout, (java.util.concurrent.Callable)new ConnectTimeoutTask(this, connectId, address, reactor, selectionKey, channel, callback));
+						completion.armedTimeout = reactor.a(java.lang.System.currentTimeMillis() + timeout, (java.util.concurrent.Callable)new ConnectTimeoutTask(this, connectId, address, reactor, selectionKey, channel, callback));
 					}
 				}
 			}
@@ -206,6 +206,7 @@ namespace com.talrotrolp.bravelor.impl
 			private java.lang.Long connectId;
 			private IChannelConnector.IConnectCallback callback;
 			internal SocketChannelConnector owner;
+			internal object armedTimeout;
 
 			public ConnectCompletion(SocketChannelConnector connector, IConnectableChannel connectableChannel, IReactor eventReactor, int options, IChannelConnector.IConnectCallback connectCallback)
 			{
@@ -223,13 +224,13 @@ namespace com.talrotrolp.bravelor.impl
 				IChannel handler = null;
 				lock (owner)
 				{
-					// Cancel and clear the armed timeout under the owner lock before deciding the
-					// outcome. The timeout task checks the same field under the same lock and
-					// gives up once it finds it null.
-					if (SocketChannelConnector.GetTimeoutHandle(owner) != null)
+					// Cancel and clear this attempt's armed timeout under the owner lock before
+					// deciding the outcome. The timeout task removes the same map entry under the
+					// same lock and gives up once it finds it gone.
+					if (armedTimeout != null)
 					{
-						reactor.i(SocketChannelConnector.GetTimeoutHandle(owner));
-						SocketChannelConnector.SetTimeoutHandle(owner, null);
+						reactor.i(armedTimeout);
+						armedTimeout = null;
 					}
 					// A readiness event while no connect is pending is treated as spurious. It is
 					// dropped with no callback, and the pending entry is kept.
@@ -385,19 +386,12 @@ namespace com.talrotrolp.bravelor.impl
 		{
 			lock (owner)
 			{
-				// A null handle means completion already cancelled the timeout, so this run does
-				// nothing.
-				if (SocketChannelConnector.GetTimeoutHandle(owner) == null)
+				// A missing map entry means completion already reported this attempt, so this run
+				// does nothing.
+				SocketChannelConnector.ConnectCompletion completion = (SocketChannelConnector.ConnectCompletion)SocketChannelConnector.GetPendingConnections(owner).remove(java.lang.Long.valueOf(connectId));
+				if (completion == null)
 				{
 					return null;
-				}
-				SocketChannelConnector.SetTimeoutHandle(owner, null);
-				// The map entry must still exist here, because completion clears the handle in the
-				// same locked block where it removes the entry.
-				SocketChannelConnector.ConnectCompletion completion = (SocketChannelConnector.ConnectCompletion)SocketChannelConnector.GetPendingConnections(owner).remove(java.lang.Long.valueOf(connectId));
-				if (!assertionsDisabled && completion == null)
-				{
-					throw new java.lang.AssertionError();
 				}
 			}
 			// Timeout is reported with a null handler. Close failures are only logged, so the
