@@ -618,7 +618,9 @@ namespace com.talrotrolp.bravelor.impl {
                     if (splits.isEmpty()) {
                         continue;
                     }
-                    sinks.add(RequestProviderImpl.RequestState.e(state));
+                    if ((RequestProviderImpl.RequestState.e(state) != null)) {
+                        sinks.add(RequestProviderImpl.RequestState.e(state));
+                    }
                     state.CancelTimeout(this.timerManager);
                     java.util.Iterator splitIt = splits.iterator();
                     for (; splitIt.hasNext(); ) {
