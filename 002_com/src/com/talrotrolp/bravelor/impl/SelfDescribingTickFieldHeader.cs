@@ -150,7 +150,7 @@ namespace com.talrotrolp.bravelor.impl
 			this.dataLength = length;
 			this.extended = false;
 			int headerLength;
-			if ((this.dataLength & -512) == 0)
+			if (((this.dataLength + 4) & -512) == 0)
 			{
 				headerLength = 4;
 			}
