@@ -1018,7 +1018,7 @@ namespace com.talrotrolp.bravelor.impl
 		private int RegisterPublisherResolveService(ServiceImpl service, UserHandleImpl userHandle, int parts, IServiceManagerComm.IStatusHandler statusHandler, PrioritizedItem item)
 		{
 			StepListenerC listener = new StepListenerC(this, service, userHandle, parts, statusHandler, item);
-			return this.RegisterResolveService(service.GetSequenceNumber().intValue(), userHandle, listener, item);
+			return this.RegisterResolveService(service.GetMajorVersion().intValue(), userHandle, listener, item);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
