@@ -237,25 +237,22 @@ namespace com.talrotrolp.bravelor.impl
 					this.QueueWrite(copies, total, listener);
 					return IChannel.WriteResult.SuccessValue;
 				}
-			}
-			long written;
-			try
-			{
-				// This direct write runs outside the lock, and only when nothing was queued at the
-				// moment of the check.
-				written = this.socketChannel.write(copies);
-			}
-			catch (java.io.IOException)
-			{
-				return IChannel.WriteResult.ClosedValue;
-			}
-			catch (global::System.Exception)
-			{
-				return IChannel.WriteResult.ClosedValue;
-			}
-			if (written < total)
-			{
-				lock (this)
+				long written;
+				try
+				{
+					// This direct write runs under the lock, and only when nothing was queued at
+					// the moment of the check.
+					written = this.socketChannel.write(copies);
+				}
+				catch (java.io.IOException)
+				{
+					return IChannel.WriteResult.ClosedValue;
+				}
+				catch (global::System.Exception)
+				{
+					return IChannel.WriteResult.ClosedValue;
+				}
+				if (written < total)
 				{
 					// Only the part that was not written is counted in queuedBytes. The copies
 					// have already advanced past the bytes that were sent.
@@ -455,6 +452,7 @@ namespace com.talrotrolp.bravelor.impl
 					// reported as Cancelled.
 					if (request.IsDone)
 					{
+						this.queuedBytes -= this.CountRemaining(request.Buffers);
 						this.pendingWrites.removeFirst();
 						result = IChannel.WriteResult.CancelledValue;
 					}
@@ -480,6 +478,8 @@ namespace com.talrotrolp.bravelor.impl
 					}
 					catch (java.io.IOException)
 					{
+						this.close();
+						this.FailPendingOperations();
 						return ;
 					}
 					catch (global::System.Exception)
@@ -513,6 +513,7 @@ namespace com.talrotrolp.bravelor.impl
 			// Callbacks are collected under the lock and called after it is released, so no
 			// callback runs while the lock is held.
 			java.util.ArrayList callbacks = new java.util.ArrayList();
+			java.util.ArrayList writeListeners = new java.util.ArrayList();
 			lock (this)
 			{
 				java.util.ListIterator reads = this.pendingReads.listIterator();
@@ -530,9 +531,19 @@ namespace com.talrotrolp.bravelor.impl
 				java.util.ListIterator writes = this.pendingWrites.listIterator();
 				while (writes.hasNext())
 				{
-					writes.next();
+					WriteRequest request = (WriteRequest)writes.next();
+					if (request.Completion != null)
+					{
+						writeListeners.add(request.Completion);
+					}
 					writes.remove();
 				}
+			}
+			java.util.Iterator listenerIterator = writeListeners.iterator();
+			while (listenerIterator.hasNext())
+			{
+				IChannel.IWriteListener writeListener = (IChannel.IWriteListener)listenerIterator.next();
+				writeListener.OnWriteComplete(IChannel.WriteResult.ClosedValue);
 			}
 			java.util.Iterator iterator = callbacks.iterator();
 			while (iterator.hasNext())
@@ -623,10 +634,11 @@ namespace com.talrotrolp.bravelor.impl
 			
 			public global::java.lang.Void Call() 
 			{
-				// This locks the callback object and not the owner.
-				lock (this)
+				// This locks the owner, which guards the pending-read list; the callback runs after
+				// the lock is released.
+				IChannel.IReadCallback.ReadInfo info = new IChannel.IReadCallback.ReadInfo();
+				lock (this.Owner)
 				{
-					IChannel.IReadCallback.ReadInfo info = new IChannel.IReadCallback.ReadInfo();
 					java.util.ListIterator iterator = this.Owner.pendingReads.listIterator();
 					while (iterator.hasNext())
 					{
@@ -636,9 +648,9 @@ namespace com.talrotrolp.bravelor.impl
 							break;
 						}
 					}
-					// The timeout is reported even when the operation had already left the queue.
-					this.operation.Kind.OnComplete(IChannel.ReadResult.TimeoutValue, info, (java.nio.ByteBuffer)null);
 				}
+				// The timeout is reported even when the operation had already left the queue.
+				this.operation.Kind.OnComplete(IChannel.ReadResult.TimeoutValue, info, (java.nio.ByteBuffer)null);
 				return null;
 			}
 			
