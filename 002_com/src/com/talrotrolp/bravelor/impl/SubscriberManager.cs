@@ -429,13 +429,16 @@ namespace com.talrotrolp.bravelor.impl
 				// Recap requests for removed topics can no longer be answered, so they are
 				// removed. A later recap tick with one of those ids then fails in
 				// CollectRecapRequests.
-				iterator = pendingRecaps.entrySet().iterator();
-				while (iterator.hasNext())
+				lock (recapLock)
 				{
-					Map.Entry entry = (Map.Entry)iterator.next();
-					if (removedTopicIds.contains(RecapRequest.c((RecapRequest)entry.getValue()).GetCreationTime()))
+					iterator = pendingRecaps.entrySet().iterator();
+					while (iterator.hasNext())
 					{
-						iterator.remove();
+						Map.Entry entry = (Map.Entry)iterator.next();
+						if (removedTopicIds.contains(RecapRequest.c((RecapRequest)entry.getValue()).GetCreationTime()))
+						{
+							iterator.remove();
+						}
 					}
 				}
 			}
@@ -731,7 +734,10 @@ namespace com.talrotrolp.bravelor.impl
 			writeLock.@lock();
 			try
 			{
-				pendingRecaps.put(correlationId, recap);
+				lock (recapLock)
+				{
+					pendingRecaps.put(correlationId, recap);
+				}
 			}
 			finally
 			{
@@ -1312,6 +1318,7 @@ namespace com.talrotrolp.bravelor.impl
 			Lock writeLock = readWriteLock.writeLock();
 			writeLock.@lock();
 			ControlTopicState state;
+			HashSet connections;
 			try
 			{
 				if (topicSubscribers.containsKey(topic.GetCreationTime()))
@@ -1320,6 +1327,7 @@ namespace com.talrotrolp.bravelor.impl
 				}
 				state = GetOrCreateControlTopic(service);
 				ControlTopicState.a(state).add(topic);
+				connections = new HashSet(ControlTopicState.b(state));
 				topic.setActive(active);
 				MessageImpl message = AdminEventsUtil.CreateTopicStatusDetailMessage(GetSubscriptionService(), !active ? topicDeactivatedName : topicActivatedName, new CorrelationID(), topic.GetCreationTime(), topic.GetSource());
 				EventBase adminEvent = EventFactory.CreateSingleMessageEvent(Event.EventType.rgp, message);
@@ -1339,9 +1347,8 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				writeLock.unlock();
 			}
-			// The state is read after the write lock is released, so the connection set can change
-			// while it is being iterated here.
-			HashSet connections = ControlTopicState.b(state);
+			// The connection set was copied under the write lock, so later changes to the state do
+			// not affect the iteration here.
 			TopicImpl controlTopic = ControlTopicState.rbu(state);
 			if (controlTopic == null || connections.isEmpty())
 			{
@@ -1499,13 +1506,16 @@ namespace com.talrotrolp.bravelor.impl
 				{
 					eventDispatcher.a(events);
 				}
-				iterator = pendingRecaps.entrySet().iterator();
-				while (iterator.hasNext())
+				lock (recapLock)
 				{
-					Map.Entry entry = (Map.Entry)iterator.next();
-					if (removedTopicIds.contains(RecapRequest.c((RecapRequest)entry.getValue()).GetCreationTime()))
+					iterator = pendingRecaps.entrySet().iterator();
+					while (iterator.hasNext())
 					{
-						iterator.remove();
+						Map.Entry entry = (Map.Entry)iterator.next();
+						if (removedTopicIds.contains(RecapRequest.c((RecapRequest)entry.getValue()).GetCreationTime()))
+						{
+							iterator.remove();
+						}
 					}
 				}
 			}
