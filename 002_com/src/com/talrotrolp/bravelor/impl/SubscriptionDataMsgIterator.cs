@@ -39,9 +39,9 @@ namespace com.talrotrolp.bravelor.impl
 			    return;
 	        }
 		    count = 0;
-		    // A negative subHdrEndPos means there are no ticks. Otherwise the first tick is read
+		    // A subHdrEndPos of zero or less means there are no ticks. Otherwise the first tick is read
 		    // at once.
-		    valid = count <= subHdrEndPos;
+		    valid = count < subHdrEndPos;
 	        if (valid)
 	        {
 			    metraInfo = new TickHeader();
