@@ -1428,7 +1428,7 @@ namespace com.talrotrolp.bravelor.impl
 				{
 					ResubscribeResult result = (ResubscribeResult)iterator.next();
 					SubscriptionHandle handle = (SubscriptionHandle)byHandle.remove(java.lang.Long.valueOf(result.gN()));
-					if (handle.GetContext() != connection)
+					if (handle == null || handle.GetContext() != connection)
 					{
 						continue;
 					}
