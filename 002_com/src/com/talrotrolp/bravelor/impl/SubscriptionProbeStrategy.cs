@@ -259,6 +259,10 @@ namespace com.talrotrolp.bravelor.impl
 					break;
 				case 3:
 				{
+					if (!ActiveProbes.contains(probe))
+					{
+						break;
+					}
 					logger.info(new StringBuilder().append("No subscription handle yet for probe, cancelling: Service: ").append(probe.Service.name()).toString());
 					probe.ConnectionContext = null;
 					probe.State = ProbeState.ProbeStatus.Idle;
