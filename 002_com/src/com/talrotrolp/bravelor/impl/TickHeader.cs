@@ -85,7 +85,7 @@ namespace com.talrotrolp.bravelor.impl
 			int num = (sbyte)t.readByte();
 			// The type code is the high nibble of the flags byte; the unsigned shift keeps it
 			// within 0 to 15.
-			this.typeCode = (byte)((uint)(num & -16) >> 4);
+			this.typeCode = (byte)((uint)(num & 240) >> 4);
 			if ((num & 1) != 0)
 			{
 				this.hasExtendedLength = true;
