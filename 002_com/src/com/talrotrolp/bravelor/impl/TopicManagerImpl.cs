@@ -274,7 +274,7 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				this.FinishGroup(DetailedResult.SuccessValue, topics, batch);
 			}
-			else
+			else if (status != IPlatformProxy.ResponseStatus.PartialResponseValue)
 			{
 				this.getLogger().severe("Unhandled ResolveResponse");
 				this.FinishGroup(new DetailedResult(1, "Unhandled ResolveResponse", "ProviderSession", "UNCLASSIFIED", (string)null), topics, batch);
@@ -381,7 +381,10 @@ namespace com.talrotrolp.bravelor.impl
 			{
 				throw new AssertionError();
 			}
-			batch.resolvedTopics.add(topic);
+			lock (this.syncRoot)
+			{
+				batch.resolvedTopics.add(topic);
+			}
 			int resolvedCount = batch.pendingCounter.addAndGet(1);
 			// Each topic must be counted exactly once; counting one twice would finish the batch
 			// early, and missing one would leave it unfinished.
@@ -1088,6 +1091,7 @@ namespace com.talrotrolp.bravelor.impl
             try
 			{
 				this.logger.finer(new StringBuilder().append("Remove all topics on service ").append(service.name()).toString());
+				ArrayList canceled = new ArrayList();
 				Iterator entries = this.pendingBatches.entrySet().iterator();
 				while (true)
 				{
@@ -1114,11 +1118,18 @@ namespace com.talrotrolp.bravelor.impl
 					if (matches != 0)
 					{
 						// Removing through the iterator lets the map shrink during the loop;
-						// FailGroup does not touch pendingBatches.
+						// the groups are failed after the loop, since FailGroup may end a batch
+						// and clear its other groups from pendingBatches.
 						entries.remove();
-						DetailedResult.InitStatics();
-						this.FailGroup(new DetailedResult(-ResolutionList.Status.BadServiceInstance.ordinal(), "Canceled due to service deregistration", "ProviderSession", "CANCELED", (string)null), group, batch);
+						canceled.add(pair);
 					}
+				}
+				Iterator canceledIterator = canceled.iterator();
+				while (canceledIterator.hasNext())
+				{
+					Map.Entry canceledPair = (Map.Entry)canceledIterator.next();
+					DetailedResult.InitStatics();
+					this.FailGroup(new DetailedResult(-ResolutionList.Status.BadServiceInstance.ordinal(), "Canceled due to service deregistration", "ProviderSession", "CANCELED", (string)null), (ArrayList)canceledPair.getKey(), (ResolveBatch)canceledPair.getValue());
 				}
 				MessageListEvent deleted = new MessageListEvent(Event.EventType.rgp, new ArrayList());
 				List serviceTopics = this.topicRegistry.TopicsForService(service);
