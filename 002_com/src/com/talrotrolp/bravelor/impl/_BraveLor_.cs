@@ -284,11 +284,10 @@ namespace com.talrotrolp.bravelor.impl
         [LineNumberTable(104)]
         public virtual bool IsContiguous(SubServiceCodeEntry g)
         {
-            // The Codes are compared by reference, not by value. Two distinct Integer objects that
-            // hold the same number count as contiguous only if they are the same instance. Two
-            // null codes do match. The range of g must start exactly one past this End: [3,7]
+            // The Codes are compared by value, so two distinct Integer objects that hold the same
+            // number match. Two null codes do match. The range of g must start exactly one past this End: [3,7]
             // followed by [8,10] qualifies, but [3,7] followed by [9,10] does not.
-            return (object)g.Code == (object)this.Code && this.Range.End + 1 == g.Range.Begin;
+            return (g.Code == null ? this.Code == null : g.Code.equals(this.Code)) && this.Range.End + 1 == g.Range.Begin;
         }
 
         [LineNumberTable(new byte[]
