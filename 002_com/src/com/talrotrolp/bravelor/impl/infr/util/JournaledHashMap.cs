@@ -50,15 +50,15 @@ namespace com.talrotrolp.bravelor.impl.infr.util
                 if (snapshotRef.getAndSet(null) != null)
                 {
                     map = new java.util.HashMap(entries);
+                    entries = map;
                     // A fresh copy shares value objects with the snapshot, so the journal restarts
                     // empty: no key has yet been given its own transformed value in this copy.
                     modifiedKeys.clear();
                 }
 
                 object result = operation.Execute(map);
-                // Publishing the map only after Execute returns means an operation that throws
-                // leaves entries on the previous map, though it may already have been partly
-                // changed.
+                // The copy is published as soon as it is made, so an operation that throws leaves
+                // entries on the private copy, though it may already have been partly changed.
                 entries = map;
                 return result;
             }
@@ -338,8 +338,9 @@ namespace com.talrotrolp.bravelor.impl.infr.util
         [IKVM.Attributes.LineNumberTableAttribute(165)]
         public object Execute(java.util.Map map)
         {
-            // Returns the removed value, or null if the key was absent. The key stays in
-            // modifiedKeys, so a later put of the same key is journaled again anyway.
+            // Returns the removed value, or null if the key was absent. The key leaves
+            // modifiedKeys, so a later put or refresh of the same key is journaled again.
+            Owner.modifiedKeys.@remove(Key);
             return map.@remove(Key);
         }
     }
