@@ -97,7 +97,7 @@ namespace com.talrotrolp.bravelor.impl.infr.util
 				{
 					java.lang.Long bucketKey = new java.lang.Long(handle.GetScheduledTime());
 					TimeQueueBucket bucket = (TimeQueueBucket) buckets.get(bucketKey);
-					if (bucket != null)
+					if (bucket != null && (bucket.Head == handle || bucket.Tail == handle))
 					{
 						bucket.RemoveHandle(handle);
 						if (bucket.isEmpty())
