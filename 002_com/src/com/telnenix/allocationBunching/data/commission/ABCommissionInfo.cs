@@ -479,7 +479,7 @@ namespace com.telnenix.allocationBunching.data.commission
 			// The account number must match exactly, while the long and short names are compared
 			// without regard to case. The short name used here is the one with the long-name
 			// fallback applied.
-			if ((getAccountNumber() == accountNum) && java.lang.String.instancehelper_equalsIgnoreCase(getLongName(), longName) && java.lang.String.instancehelper_equalsIgnoreCase(getShortName(), shortName))
+			if ((getAccountNumber() == accountNum) && (getLongName() == null ? longName == null : java.lang.String.instancehelper_equalsIgnoreCase(getLongName(), longName)) && java.lang.String.instancehelper_equalsIgnoreCase(getShortName(), shortName))
 			{
 				return true;
 			}
