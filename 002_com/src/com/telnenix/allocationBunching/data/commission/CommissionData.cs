@@ -241,18 +241,18 @@ namespace com.telnenix.allocationBunching.data.commission
 			// and low 32 bits of its raw bit pattern.
 			int result = 17;
 			result = 31 * result + (flatFeeEnabled?1:0);
-			long temp = java.lang.Double.doubleToLongBits(flatFee);
+			long temp = flatFeeEnabled ? java.lang.Double.doubleToLongBits(flatFee) : 0L;
 			result = 31 * result + (int) (temp ^ (temp >> 32));
 			result = 31 * result + (perUnitFeeEnabled?1:0);
-			temp = java.lang.Double.doubleToLongBits(perUnitFee);
+			temp = perUnitFeeEnabled ? java.lang.Double.doubleToLongBits(perUnitFee) : 0L;
 			result = 31 * result + (int) (temp ^ (temp >> 32));
 			result = 31 * result + (miscellaneousFeeEnabled?1:0);
-			temp = java.lang.Double.doubleToLongBits(miscellaneousFee);
+			temp = miscellaneousFeeEnabled ? java.lang.Double.doubleToLongBits(miscellaneousFee) : 0L;
 			result = 31 * result + (int) (temp ^ (temp >> 32));
 			result = 31 * result + (totalFeesLimited?1:0);
-			temp = java.lang.Double.doubleToLongBits(minimumTotalFees);
+			temp = totalFeesLimited ? java.lang.Double.doubleToLongBits(minimumTotalFees) : 0L;
 			result = 31 * result + (int) (temp ^ (temp >> 32));
-			temp = java.lang.Double.doubleToLongBits(maximumTotalFees);
+			temp = totalFeesLimited ? java.lang.Double.doubleToLongBits(maximumTotalFees) : 0L;
 			result = 31 * result + (int) (temp ^ (temp >> 32));
 			return result;
 		}
