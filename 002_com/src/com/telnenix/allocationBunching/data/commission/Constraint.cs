@@ -149,7 +149,7 @@ namespace com.telnenix.allocationBunching.data.commission
 		public override int GetHashCode()
 		{
 			int result = 17;
-			result = 31 * result + (attributeName != null?java.lang.String.instancehelper_hashCode(attributeName):0);
+			result = 31 * result + (attributeName != null?System.StringComparer.OrdinalIgnoreCase.GetHashCode(attributeName):0);
 			result = 31 * result + relations.GetHashCode();
 			return result;
 		}
