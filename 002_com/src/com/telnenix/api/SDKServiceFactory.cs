@@ -554,6 +554,7 @@ namespace com.telnenix.api
 			lock (connectionsLock)
 			{
 				oeAuthInfo = authInfo;
+				oeLogonComplete.set(false);
 
 				//Set the custom authorization methods to the authentication
 				var oeRequestor = new SDKAuthenticationInfoRequestor(authInfo);
