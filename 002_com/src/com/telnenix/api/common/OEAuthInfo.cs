@@ -133,12 +133,12 @@ namespace com.telnenix.api.common
             {
                 num++;
             }
-            // Unlike getServers, a null backup address here is passed to the length call, not
-            // skipped.
+            // As in getServers, a null backup address here is skipped, not passed to the length
+            // call.
             for (int num2 = 0; num2 < 3; num2++)
             {
                 string backupServerIPText = base.getBackupServerIPText(num2);
-                if (java.lang.String.instancehelper_length(backupServerIPText) != 0)
+                if (backupServerIPText != null && java.lang.String.instancehelper_length(backupServerIPText) != 0)
                 {
                     num++;
                 }
