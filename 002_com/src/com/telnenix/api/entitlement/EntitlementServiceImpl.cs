@@ -229,10 +229,14 @@ namespace com.telnenix.api.entitlement
 			[global::IKVM.Attributes.LineNumberTable(129)]
 			public override int hashCode()
 			{
-				// Hashing only the user id fits the case-insensitive equality only when equal ids
-				// share one case, since differently cased ids hash apart; a null user id throws
-				// here.
-				return java.lang.String.instancehelper_hashCode(this.userId);
+				// Hashing only the user id, folded per character the way equalsIgnoreCase compares,
+				// fits the case-insensitive equality; a null user id throws here.
+				int h = 0;
+				for (int i = 0; i < java.lang.String.instancehelper_length(this.userId); i++)
+				{
+					h = 31 * h + java.lang.Character.toLowerCase(java.lang.Character.toUpperCase(java.lang.String.instancehelper_charAt(this.userId, i)));
+				}
+				return h;
 			}
 		}
 
