@@ -56,7 +56,7 @@ namespace com.telnenix.api.ioi
             // The key is broker and ID joined by '-', for example broker "AB" and ID "123" give
             // "AB-123". If either value is absent, the builder appends the text "null" in its
             // place.
-            java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder(getBroker());
+            java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder().append(getBroker());
             stringBuilder.append('-');
             stringBuilder.append(getID());
             return stringBuilder.toString();
@@ -141,7 +141,7 @@ namespace com.telnenix.api.ioi
         {
             // Same "broker-refID" form as getKey, so the result can be matched against the key of
             // the record it refers to.
-            java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder(getBroker());
+            java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder().append(getBroker());
             stringBuilder.append('-');
             stringBuilder.append(getRefID());
             return stringBuilder.toString();
