@@ -90,7 +90,7 @@ namespace com.telnenix.api.mdepth
 		}
 
 		// Returns doing nothing when the record has no symbol data. A second subscribe for the
-		// same key replaces the map entry without unsubscribing the old book.
+		// same key replaces the map entry and unsubscribes the old book.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
 		{
@@ -153,7 +153,11 @@ namespace com.telnenix.api.mdepth
 					depthSubscription.setListener(listener);
 					global::com.google.common.@base.Optional context = global::com.google.common.@base.Optional.of(subID);
 					depthOfBook.subscribe(symbolData, nDepthSubscription, depthSubscription, context);
-					this.subscriptionMap.put(symbolRecord.getSubscriptionKey(), depthOfBook);
+					global::com.telnenix.fa.data.dob.DepthOfBook previous = (global::com.telnenix.fa.data.dob.DepthOfBook)this.subscriptionMap.put(symbolRecord.getSubscriptionKey(), depthOfBook);
+					if (previous != null)
+					{
+						previous.unsubscribe();
+					}
 					System.Threading.Monitor.Exit(obj);
 					exited = true;
 				}
@@ -271,12 +275,16 @@ namespace com.telnenix.api.mdepth
 					long lastPrice = long.MinValue;
 					int pricePoints = 0;
 					int index = 0;
-					for (; index < entries.Length && pricePoints < this.Owner.numPricePoints; index++)
+					for (; index < entries.Length; index++)
 					{
 						global::com.telnenix.fa.data.MontageEntry entry = entries[index];
 						long price = entry.getPrice();
 						if (price != lastPrice)
 						{
+							if (pricePoints >= this.Owner.numPricePoints)
+							{
+								break;
+							}
 							pricePoints++;
 							lastPrice = price;
 						}
