@@ -497,6 +497,7 @@ namespace com.telnenix.api.orders
 			target.setQuantity(getQuantity());
 			target.setDisplaySize(getDisplaySize());
 			target.setReferenceID(getReferenceID());
+			target.setMemo(getMemo());
 			target.setShortLocate(getShortLocate());
 			target.setSide(getSide());
 			target.setSymbolInfo(getSymbolInfo());
