@@ -1336,7 +1336,9 @@ namespace com.telnenix.api.orders
 			{
 				// The leg list is copied so later additions from SpreadSymbolChangeListener, which
 				// can subscribe nested legs, do not disturb the iteration below.
-				global::java.util.ArrayList spreadSymbols = new global::java.util.ArrayList(this.spreadLegSymbols);
+				global::java.util.ArrayList spreadSymbols;
+				lock (this.spreadSymbolDataMap)
+					spreadSymbols = new global::java.util.ArrayList(this.spreadLegSymbols);
 				global::java.util.HashMap legToSymbolMap = new global::java.util.HashMap();
 				long startTime = global::java.lang.System.currentTimeMillis();
 				long elapsedTime = 0L;
@@ -1353,12 +1355,15 @@ namespace com.telnenix.api.orders
 				while (elapsedTime < maxTime)
 				{
 					int anyNull = 0;
-					global::java.util.Iterator iter = this.spreadSymbolDataMap.values().iterator();
-					while (iter.hasNext())
+					lock (this.spreadSymbolDataMap)
 					{
-						com.telnenix.fa.data.SymbolData symbolData = (com.telnenix.fa.data.SymbolData) iter.next();
-						if ((System.Object) symbolData == null)
-							anyNull = 1;
+						global::java.util.Iterator iter = this.spreadSymbolDataMap.values().iterator();
+						while (iter.hasNext())
+						{
+							com.telnenix.fa.data.SymbolData symbolData = (com.telnenix.fa.data.SymbolData) iter.next();
+							if ((System.Object) symbolData == null)
+								anyNull = 1;
+						}
 					}
 					if (anyNull == 0)
 						break;
@@ -1379,10 +1384,16 @@ namespace com.telnenix.api.orders
 					global::System.String leg = (global::System.String) iter_0_.next();
 					// Legs are keyed by their original symbol, but data is keyed by the subscribed
 					// string, so both maps are needed to go from leg to data.
-					global::System.String legSubscribeSymbol = (global::System.String) this.legSymbolToSubscribeSymbolMap.get(leg);
+					global::System.String legSubscribeSymbol;
+					com.telnenix.fa.data.SymbolData legSymbolData = null;
+					lock (this.spreadSymbolDataMap)
+					{
+						legSubscribeSymbol = (global::System.String) this.legSymbolToSubscribeSymbolMap.get(leg);
+						if (legSubscribeSymbol != null)
+							legSymbolData = (com.telnenix.fa.data.SymbolData) this.spreadSymbolDataMap.get(legSubscribeSymbol);
+					}
 					if (legSubscribeSymbol != null)
 					{
-						com.telnenix.fa.data.SymbolData legSymbolData = (com.telnenix.fa.data.SymbolData) this.spreadSymbolDataMap.get(legSubscribeSymbol);
 						if (legSymbolData != null)
 						{
 							legToSymbolMap.put(leg, legSymbolData);
@@ -1396,7 +1407,10 @@ namespace com.telnenix.api.orders
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 92, 159, 0, 131, 232, 60, 232, 71, 107, 107, 109 })]
 			private void  unsubscribeAllFuturesSpreadSymbols()
 			{
-				global::java.util.Iterator iter = this.spreadSymbolDataMap.values().iterator();
+				global::java.util.ArrayList legDataList;
+				lock (this.spreadSymbolDataMap)
+					legDataList = new global::java.util.ArrayList(this.spreadSymbolDataMap.values());
+				global::java.util.Iterator iter = legDataList.iterator();
 				while (iter.hasNext())
 				{
 					com.telnenix.fa.data.SymbolData symbolData = (com.telnenix.fa.data.SymbolData) iter.next();
@@ -1405,9 +1419,12 @@ namespace com.telnenix.api.orders
 						this.unsubscribeSpreadSymbol(symbolData, true);
 					}
 				}
-				this.spreadLegSymbols.clear();
-				this.legSymbolToSubscribeSymbolMap.clear();
-				this.spreadSymbolDataMap.clear();
+				lock (this.spreadSymbolDataMap)
+				{
+					this.spreadLegSymbols.clear();
+					this.legSymbolToSubscribeSymbolMap.clear();
+					this.spreadSymbolDataMap.clear();
+				}
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1533,18 +1550,24 @@ namespace com.telnenix.api.orders
 				symbolToSubscribe = symbologyInfo.getSubscribedString();
 				// A repeated leg symbol is ignored. Two legs that resolve to the same subscribed
 				// string share one listener registration and one data slot.
-				if (!this.spreadLegSymbols.contains(symbol))
+				int addListener = 0;
+				lock (this.spreadSymbolDataMap)
 				{
-					this.spreadLegSymbols.add(symbol);
-					this.legSymbolToSubscribeSymbolMap.put(symbol, symbolToSubscribe);
-					if (!this.spreadSymbolDataMap.containsKey(symbolToSubscribe))
+					if (!this.spreadLegSymbols.contains(symbol))
 					{
-						// A null value marks a subscription as pending. addLegMessages waits on
-						// these nulls, and symbolChanged only accepts keys already present here.
-						this.spreadSymbolDataMap.put(symbolToSubscribe, null);
-						com.telnenix.fa.data.UserData.getMasterUser().getPortfolio().addSymbolChangedListener(symbologyInfo, this.spreadSymbolChangeListener);
+						this.spreadLegSymbols.add(symbol);
+						this.legSymbolToSubscribeSymbolMap.put(symbol, symbolToSubscribe);
+						if (!this.spreadSymbolDataMap.containsKey(symbolToSubscribe))
+						{
+							// A null value marks a subscription as pending. addLegMessages waits on
+							// these nulls, and symbolChanged only accepts keys already present here.
+							this.spreadSymbolDataMap.put(symbolToSubscribe, null);
+							addListener = 1;
+						}
 					}
 				}
+				if (addListener != 0)
+					com.telnenix.fa.data.UserData.getMasterUser().getPortfolio().addSymbolChangedListener(symbologyInfo, this.spreadSymbolChangeListener);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1660,9 +1683,17 @@ namespace com.telnenix.api.orders
 					// Updates for subscribed strings not registered by
 					// subscribeFuturesSpreadSymbol are only logged. This keeps unrelated symbols
 					// out of the wait set.
-					if (this.Owner.spreadSymbolDataMap.containsKey(legSubscribeSymbol))
+					int known = 0;
+					lock (this.Owner.spreadSymbolDataMap)
 					{
-						this.Owner.spreadSymbolDataMap.put(legSubscribeSymbol, legSymbolData);
+						if (this.Owner.spreadSymbolDataMap.containsKey(legSubscribeSymbol))
+						{
+							this.Owner.spreadSymbolDataMap.put(legSubscribeSymbol, legSymbolData);
+							known = 1;
+						}
+					}
+					if (known != 0)
+					{
 						// A leg that is itself a futures option spread has its own legs subscribed
 						// too. They are added to the same maps, so they become part of
 						// addLegMessages' wait, but not of its already copied leg list.
