@@ -266,8 +266,8 @@ namespace com.telnenix.api.portfolio
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getAccountName()
 		{
-			// Unlike the other getters, this one has no null check on oeMessage.
-			return oeMessage.getString(24);
+			// Like the other getters, this one returns a default (null) when there is no message.
+			return (oeMessage != null) ? oeMessage.getString(24) : null;
 		}
 
 		[LineNumberTable(new byte[] { 160, 183, 102, 136, 110, 131, 167 })]
