@@ -304,8 +304,7 @@ public class SymbolRecord : com.telnenix.api.BaseRecord
 	{
 		long value_Renamed = defaultValueIfNotFound;
 		com.telnenix.fa.data.SymbolAttributeData data = symbolData.getAttribute(attrID);
-		// Only IntegerAD is accepted, so a LongAD attribute returns the default rather than its
-		// value.
+		// LongAD derives from IntegerAD, so both are accepted; other types return the default.
 		if (data is com.telnenix.fa.data.IntegerAD)
 		{
 			com.telnenix.fa.data.IntegerAD number = (com.telnenix.fa.data.IntegerAD) data;
