@@ -207,13 +207,13 @@ namespace com.telnenix.api.symbol
 				lock (this.subscriptionLock)
 				{
 					// The map entry is removed first. Its one or many subscriptions are then
-					// removed from subscriptionList by equals, which matches on the
-					// listener/symbol pair.
+					// removed from subscriptionList by reference, so other subscriptions with the
+					// same listener/symbol pair stay in place.
 					object obj = this.subscriptionMap.remove(subscriptionKey);
 					if (obj is SymbolServiceImpl.Subscription)
 					{
 						subscription = (SymbolServiceImpl.Subscription)obj;
-						this.subscriptionList.remove(subscription);
+						this.removeSubscriptionInstance(subscription);
 					}
 					else if (obj is List)
 					{
@@ -222,7 +222,7 @@ namespace com.telnenix.api.symbol
 						while (iterator.hasNext())
 						{
 							SymbolServiceImpl.Subscription listed = (SymbolServiceImpl.Subscription)iterator.next();
-							this.subscriptionList.remove(listed);
+							this.removeSubscriptionInstance(listed);
 						}
 					}
 				}
@@ -242,6 +242,19 @@ namespace com.telnenix.api.symbol
 				else
 				{
 					new java.lang.Exception("Could not find the specified subscription key: " + subscriptionKey).printStackTrace();
+				}
+			}
+		}
+		
+		private void removeSubscriptionInstance(SymbolServiceImpl.Subscription subscription)
+		{
+			Iterator iterator = this.subscriptionList.iterator();
+			while (iterator.hasNext())
+			{
+				if (object.ReferenceEquals(iterator.next(), subscription))
+				{
+					iterator.remove();
+					return;
 				}
 			}
 		}
