@@ -103,11 +103,11 @@ public partial class PingResults : Object
                 // The whole line must match, and the percentage must be set off by ", " and
                 // followed by ",", as in "4 packets transmitted, 4 received, 0% packet loss, time
                 // 3003ms".
-                if (Pattern.matches(".*?, \\d{1,3}% packet loss,.*?", CharSequence.Cast(@string)))
+                if (Pattern.matches(".*?, \\d{1,3}(\\.\\d+)?% packet loss,.*?", CharSequence.Cast(@string)))
                 {
-                    // The first one-to-three-digit run before "%" is taken; the check above
-                    // guarantees one exists.
-                    Matcher matcher = Pattern.compile("\\d{1,3}%").matcher(CharSequence.Cast(@string));
+                    // The first one-to-three-digit run, with any fraction, before "%" is taken;
+                    // the check above guarantees one exists.
+                    Matcher matcher = Pattern.compile("\\d{1,3}(\\.\\d+)?%").matcher(CharSequence.Cast(@string));
                     if (matcher.find())
                     {
                         string text = matcher.group();
