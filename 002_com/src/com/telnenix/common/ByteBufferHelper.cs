@@ -48,10 +48,18 @@ namespace com.telnenix.common
 
 			int current = (sbyte)byteBuffer.get();
 			int length = 0;
+			if (current == 0)
+			{
+				terminated = 1;
+			}
 			// Stops either at the terminator or when the scratch array is full.
 			for (; terminated == 0 && length < bytes.Length; length++)
 			{
 				bytes[length] = (byte)current;
+				if (((java.nio.Buffer)byteBuffer).remaining() == 0)
+				{
+					break;
+				}
 				current = (sbyte)byteBuffer.get();
 				if (current == 0)
 				{
