@@ -32,6 +32,11 @@ namespace com.telnenix.common.mobile
 				int extendedLength;
 				if (length == 32767)
 				{
+					if (((java.nio.Buffer)this.buffer).remaining() < 4)
+					{
+						((java.nio.Buffer)this.buffer).reset();
+						return null;
+					}
 					extendedLength = this.buffer.getInt();
 				}
 				else
@@ -68,6 +73,10 @@ namespace com.telnenix.common.mobile
 				}
 			}
 			else
+			{
+				((java.nio.Buffer)this.buffer).reset();
+			}
+			if (field == null)
 			{
 				((java.nio.Buffer)this.buffer).reset();
 			}
