@@ -845,7 +845,7 @@ namespace com.telnenix.connection
 
             public override void run()
             {
-                if (owner.readThread != null)
+                if (owner.isFailOnNoRead() && owner.readThread != null)
                 {
                     long inst = java.lang.System.currentTimeMillis();
                     long last = owner.getLastReadTime();
