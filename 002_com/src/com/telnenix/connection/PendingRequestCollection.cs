@@ -58,11 +58,14 @@ namespace com.telnenix.connection
         {
             var serverGroupID = pendingRequest.getGroup();
             ServerStatus serverStatus;
-            serverStatusTable.TryGetValue(serverGroupID, out serverStatus);
-            if (serverStatus == null)
+            lock (serverStatusTable)
             {
-                serverStatus = new ServerStatus(serverGroupID);
-                serverStatusTable[serverGroupID] = serverStatus;
+                serverStatusTable.TryGetValue(serverGroupID, out serverStatus);
+                if (serverStatus == null)
+                {
+                    serverStatus = new ServerStatus(serverGroupID);
+                    serverStatusTable[serverGroupID] = serverStatus;
+                }
             }
             return serverStatus;
         }
