@@ -30,7 +30,7 @@ namespace com.telnenix.connection.oeakka
             // A single assembler takes every worker's result so that messages can be put back in
             // order.
             ActorRef ref2 = OEMessageActorSystem.system().actorOf(Props.create(ikvm.@internal.ClassLiteral<ParsedOEMessagesAssembler>.Value, new object[] { subConnection }));
-            int num = Runtime.getRuntime().availableProcessors();
+            int num = java.lang.Math.max(2, Runtime.getRuntime().availableProcessors());
             Props props = Props.create(ikvm.@internal.ClassLiteral<OEMessageWorker>.Value, new object[] { ref2 });
             // The pool grows from 2 workers up to the processor count and each packet goes to the
             // worker with the fewest queued messages, so results can finish out of order.
@@ -73,9 +73,13 @@ namespace com.telnenix.connection.oeakka
         {
             POE41Packet packet = ordinal.getPacket();
             POE41Tag tag = packet.getTag(0x83a);
-            // A packet without tag 0x83a is dropped without a result, so its ordinal never reaches
-            // the assembler.
-            if (tag != null)
+            // A packet without tag 0x83a is not parsed; only its ordinal is passed to the
+            // assembler.
+            if (tag == null)
+            {
+                this.assembler.tell(new OEMessageOrdinal(null, ordinal.getOrdinal(), null), this.getSelf());
+            }
+            else
             {
                 int indexOffset = tag.getDataAsShort();
                 int prevIndexOffset = 0;
@@ -228,6 +232,10 @@ namespace com.telnenix.connection.oeakka
             // Advanced before delivery, so the next ordinal is awaited even if dealWithMessage
             // throws.
             waitingForOrdinal++;
+            if (ordinal.getPacketInfo() == null)
+            {
+                return;
+            }
             object reader = subConnection.getServerConnection().getOEReader();
             OEReaderImpl reader2 = (OEReaderImpl)reader;
             OEMessage message = ordinal.getMessage();
