@@ -529,8 +529,8 @@ namespace com.telnenix.fa.data
 			static LazyInitializationHolder()
 			{
 				// Creating the instance runs the Analytics constructor, which reads the
-				// AnalyticsDisabled property. The disabled flag can therefore be set only after
-				// the first send has already been made.
+				// AnalyticsDisabled property. The static constructor of Analytics reads it too,
+				// so the disabled flag is already set before the first send.
 				instance = new Analytics();
 				eventListener = new AnalyticsEventListener(instance, Analytics.log);
 				com.telnenix.@event.EventRegistry.addListener("AnalyticsMessageReceivedEvent", eventListener);
@@ -694,6 +694,11 @@ namespace com.telnenix.fa.data
             // Message dumps at debug level are written only when the isSlf4j system property is
             // "true", which is how Boolean.getBoolean reads it.
             Analytics.useSlf4j = java.lang.Boolean.getBoolean("isSlf4j");
+            string p = java.lang.System.getProperty("AnalyticsDisabled");
+            if (p != null && !java.lang.String.instancehelper_equals(java.lang.String.instancehelper_toUpperCase(p), "FALSE"))
+            {
+                Analytics.isDisabled = true;
+            }
         }
 
 
