@@ -20,10 +20,10 @@ namespace com.telnenix.fa.data
 		override public int CompareTo(Object o)
 		{
 			int retVal = 0;
-			if (o is BidAskSizeAD)
+			if (o is BSxASTotalAD)
 			{
 				SymbolData data1 = getParent();
-				SymbolData data2 = ((BidAskSizeAD) o).getParent();
+				SymbolData data2 = ((BSxASTotalAD) o).getParent();
 				if (data1 != null && data2 != null)
 				{
 					// Attribute 3891 is read as the ask size and 3890 as the bid size, matching
@@ -38,16 +38,15 @@ namespace com.telnenix.fa.data
 						Long bSize1 = (Long) bidSizeAD1.getValue();
                         Long aSize2 = (Long) askSizeAD2.getValue();
                         Long bSize2 = (Long) bidSizeAD2.getValue();
-						// These are object references, so two boxed Longs holding equal values but
-						// as separate instances still compare as different here. The subtraction
-						// then yields 0.
-						if (bSize1 != bSize2)
+						// Boxed Longs are compared by value, so equal bid sizes fall through to the
+						// ask sizes.
+						if (!object.Equals(bSize1, bSize2))
 						{
 							// The long difference is cast to int, so differences beyond the int
 							// range wrap and can flip the sign.
 							retVal = (int) (bSize1.longValue() - bSize2.longValue());
 						}
-                        else if (aSize1 != aSize2)
+                        else if (!object.Equals(aSize1, aSize2))
 						{
 							retVal = (int) (aSize1.longValue() - aSize2.longValue());
 						}
