@@ -77,11 +77,11 @@ namespace com.telnenix.fa.data
 						java.lang.Long value2 = (java.lang.Long)longAD2.getValue();
 						java.lang.Long value3 = (java.lang.Long)longAD3.getValue();
 						java.lang.Long value4 = (java.lang.Long)longAD4.getValue();
-						if (value2 != value4)
+						if (!object.Equals(value2, value4))
 						{
 							result = (int)(value2.longValue() - value4.longValue());
 						}
-						else if (value != value3)
+						else if (!object.Equals(value, value3))
 						{
 							result = (int)(value.longValue() - value3.longValue());
 						}
