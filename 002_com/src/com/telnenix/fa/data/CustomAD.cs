@@ -505,7 +505,7 @@ namespace com.telnenix.fa.data
 					SymbolAttributeData attribute2 = parent.getAttribute(fieldID.getID());
 					if (fieldID.getID() == 3862)
 					{
-						java.util.GregorianCalendar gregorianCalendar = (java.util.GregorianCalendar)attribute2.getValue();
+						java.util.GregorianCalendar gregorianCalendar = (attribute2 == null) ? null : (java.util.GregorianCalendar)attribute2.getValue();
 						context.set(expressionFieldName, gregorianCalendar);
 					}
 					else if (fieldID.getID() == 3920)
