@@ -58,11 +58,11 @@ namespace com.telnenix.fa.data
 					JexlNode jexlNode2 = jexlNode.jjtGetChild(num);
 					if (jexlNode2.image != null && !(jexlNode2 is ASTStringLiteral))
 					{
-						stringBuilder.append(jexlNode2.image);
-						if (num < jexlNode.jjtGetNumChildren() - 1)
+						if (stringBuilder.length() > 0)
 						{
 							stringBuilder.append('.');
 						}
+						stringBuilder.append(jexlNode2.image);
 					}
 				}
 				if (stringBuilder.length() > 0)
