@@ -109,9 +109,9 @@ namespace com.telnenix.fa.data
                 Monitor.Enter(obj = this.listLock);
                 try
                 {
-                    // Two threads can both build lists; compareAndSet lets only the first publish
-                    // them, and the second's work is discarded.
-                    if (this.isLoaded.compareAndSet(false, true))
+                    // Two threads can both build lists; the loaded check under the lock lets only
+                    // the first publish them, and the second's work is discarded.
+                    if (!this.isLoaded.get())
                     {
                         this.fieldList.clear();
                         this.groupLists.clear();
@@ -119,6 +119,7 @@ namespace com.telnenix.fa.data
                         this.fieldList.addAll(arrayList2);
                         this.groupLists.addAll(arrayList3);
                         this.fieldToGroupMap.putAll(hashMap);
+                        this.isLoaded.set(true);
                     }
                     Monitor.Exit(obj);
                 }
