@@ -104,13 +104,14 @@ namespace com.telnenix.fa.data {
         public virtual void subscribeAutoByField(CustomerFieldID fieldID, NServerConnection serverConnection,
             bool subscribeAlways) {
             var currentServerConnection = this.userData.getCurrentServerConnection();
+            var wasSubscribed = fieldID.isSubscribed();
             var companyNames = currentServerConnection.getCompanyNames();
             var iterator = companyNames.iterator();
             while (iterator.hasNext()) {
                 var companyName = (string)iterator.next();
-                // The check is inside the loop, so once the first company sets the subscribed
-                // flag, later companies are skipped unless subscribeAlways is true.
-                if (fieldID.isSubscribed() && !subscribeAlways) {
+                // The subscribed flag is read once before the loop, so every company is sent
+                // unless the field was already subscribed and subscribeAlways is false.
+                if (wasSubscribed && !subscribeAlways) {
                     continue;
                 }
 
@@ -307,15 +308,14 @@ namespace com.telnenix.fa.data {
         public virtual void unSubscribe(CustomerFieldID fieldID, NServerConnection serverConnection, SymbolData inSymbolData,
             bool doFlush) {
             var flag = removePerSymbolField(fieldID, inSymbolData);
-            if (flag) {
+            if (flag && inSymbolData != null && inSymbolData.getTSymInfo() != null) {
                 var currentServerConnection = this.userData.getCurrentServerConnection();
                 var companyNames = currentServerConnection.getCompanyNames();
                 var iterator = companyNames.iterator();
                 while (iterator.hasNext()) {
                     var company = (string)iterator.next();
                     company = String.instancehelper_toUpperCase(company);
-                    // Assumes the symbol still has TSymInfo; unlike subscribeCustomerFID there is
-                    // no null check here.
+                    // The symbol's TSymInfo was checked for null before this loop.
                     var outputBuffer = inSymbolData.getTSymInfo().getOutputBuffer();
                     var num = fieldID.getID() - 30000;
                     var array = convertToByteArray(company, outputBuffer, num);
