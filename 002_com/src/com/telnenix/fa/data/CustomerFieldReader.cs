@@ -1373,6 +1373,7 @@ namespace com.telnenix.fa.data
 			public void doEvent(SymbolRefreshComplete paramSymbolRefreshComplete)
 			{
 				SymbolData symbolData = paramSymbolRefreshComplete.getSymbolData();
+				findRestrictedField();
 				if (restrictedFieldID != null && restrictedFieldID.isInSymbolList(symbolData))
 				{
 					symbolData.notifySymbolChangedListeners(new NSymbolChangedEvent(0, 512, symbolData));
