@@ -9,7 +9,7 @@ namespace com.telnenix.fa.data
 		{
 		}
 
-		protected internal new global::java.text.DecimalFormat initialValue()
+		protected override object initialValue()
 		{
 			global::java.text.DecimalFormat val = new global::java.text.DecimalFormat();
 			// Zero fraction digits round to a whole number: 12.6 formats as "13".
