@@ -40,7 +40,7 @@ namespace com.telnenix.fa.data
 			}
 			if (file.isDirectory()) {
 				level++;
-				File[] fileList = file.listFiles();
+				File[] fileList = file.listFiles() ?? new File[0];
 				for (int i = 0; i < fileList.Length; i++) {
 					// A blank spacer follows an entry unless it and its neighbour are both files.
 					// For all but the last entry the following neighbour decides, overriding the
