@@ -80,7 +80,7 @@ namespace com.telnenix.fa.data
             
             // The default format is the time pattern, a space, then the date pattern, giving
             // "hh:mm:ss a MM/dd/yy", so a value renders like "03:07:09 PM 04/05/24".
-            this.dateTimeFormat = new java.lang.StringBuilder().append(FieldFormattingHints.TIME_FORMAT.Time12HourValue).append(" ").append(FieldFormattingHints.DATE_FORMAT.DateMmddyyValue).toString();
+            this.dateTimeFormat = new java.lang.StringBuilder().append("hh:mm:ss a").append(" ").append(FieldFormattingHints.DATE_FORMAT.DateMmddyyValue.getFormatString()).toString();
         }
         
         // ---------------------------------------------------------------
