@@ -420,6 +420,8 @@ public class FieldServerReader : java.lang.Object, PacketReader
       txnData.setTSymInfo(symbol);
       id = bb.getShort();
       length = (int) ((int) bb.@get() & 0xFF);
+      if (length == 255)
+        length = bb.getInt();
       type = (sbyte) bb.@get();
       value = new byte[length];
       bb.@get(value);
