@@ -64,6 +64,7 @@ namespace com.telnenix.fa.data
 			double answer = 0;
 			int positiveMultiplier = 0;
 			int index;
+			int startIndex = parsePosition.getIndex();
 			if (source.Length > 0)
 			{
 				try
@@ -150,12 +151,13 @@ namespace com.telnenix.fa.data
 				answer = answer * - 1;
 			}
 			// The check covers the whole source string, not just the part from the start index, so
-			// any character outside digits, '-', '/' and space sets the error index to its place.
+			// any character outside digits, '-', '/' and space sets the error index to its place
+			// and puts the index back at the start.
 			index = firstInvalidIndex(source);
 			if (index != - 1)
 			{
 				parsePosition.setErrorIndex(index);
-				parsePosition.setIndex(index);
+				parsePosition.setIndex(startIndex);
 			}
 			return new java.lang.Double(answer);
 		}
