@@ -202,6 +202,10 @@ namespace com.telnenix.fa.data
 			if (attribute == 34 || attribute == 35)
 			{
 				PriceAD priceAD = (PriceAD)parent.getAttribute(attribute);
+				if (priceAD == null)
+				{
+					return text;
+				}
 				double num = priceAD.getDoubleValue();
 				int serverPriceBase = this.parent.getServerPriceBase();
 				int displayPriceBase = this.parent.getDisplayPriceBase();
@@ -298,6 +302,10 @@ namespace com.telnenix.fa.data
 				if (leg != null && leg.isSubscribed() && adjacentLeg != null && adjacentLeg.isSubscribed())
 				{
 					PriceAD priceAD = (PriceAD)parent.getAttribute(attribute);
+					if (priceAD == null)
+					{
+						return text;
+					}
 					double num2 = priceAD.getDoubleValue();
 					int num3 = 0;
 					IntegerAD integerAD = (IntegerAD)parent.getAttribute(num);
