@@ -366,9 +366,9 @@ namespace com.telnenix.fa.data
 			string listName = this.get(SettingsData.NAME_STRING, this.getName());
 			int symbolCount = this.getInt(new StringBuilder().append(listName).append("NS").ToString(), 0);
 			int paneCount = this.getInt(new StringBuilder().append(listName).append("QWPaneCount").ToString(), 1);
-			// Reads the same key as paneCount with default 0, so columnMode is set whenever a pane
-			// count is stored.
-			int columnMode = this.getInt(new StringBuilder().append(listName).append("QWPaneCount").ToString(), 0);
+			// Reads the list's own column key with default 0, so columnMode is set only when the
+			// symbols were stored per column.
+			int columnMode = this.getInt(new StringBuilder().append(listName).append("Column").ToString(), 0);
 			string columnSuffix = "";
 			for (int pane = 0; pane < paneCount; pane++)
 			{
