@@ -183,6 +183,7 @@ namespace com.telnenix.fa.data
 		[Signature("()Ljava/util/Iterator<TE;>;")]
 		public virtual Iterator iterator()
 		{
+			mapDirty = true;
 			return arrayList.iterator();
 		}
 
@@ -206,6 +207,7 @@ namespace com.telnenix.fa.data
 		[Signature("()Ljava/util/ListIterator<TE;>;")]
 		public virtual ListIterator listIterator()
 		{
+			mapDirty = true;
 			return arrayList.listIterator();
 		}
 
@@ -213,6 +215,7 @@ namespace com.telnenix.fa.data
 		[Signature("(I)Ljava/util/ListIterator<TE;>;")]
 		public virtual ListIterator listIterator(int index)
 		{
+			mapDirty = true;
 			return arrayList.listIterator(index);
 		}
 
@@ -270,6 +273,7 @@ namespace com.telnenix.fa.data
 		[Signature("(II)Ljava/util/List<TE;>;")]
 		public virtual List subList(int fromIndex, int toIndex)
 		{
+			mapDirty = true;
 			return arrayList.subList(fromIndex, toIndex);
 		}
 
