@@ -92,13 +92,17 @@ namespace com.telnenix.fa.data
 		                   i += fieldSize;
 		               }
 	       	
-		         // An empty list starts no thread, so testComplete stays false after RunTest in
-		         // that case.
+		         // An empty list starts no thread, so testComplete is set back directly in that
+		         // case.
 		         if (addressesList.size() > 0)
 		         {
 		     		ipAddressesThread = new IPAddressesThread();
 		     		ipAddressesThread.setAddressesList(addressesList);
 		     		ipAddressesThread.start();
+		     	}
+		     	else
+		     	{
+		     		SetTestComplete(true);
 		     	}	
 			    return;
 		     }
@@ -128,7 +132,8 @@ namespace com.telnenix.fa.data
 
 				SettingsData ipSetting = loadLayout();
 				
-				saveLayout (ipSetting);
+				if (ipSetting != null)
+					saveLayout (ipSetting);
 				
 				SetTestComplete(true);
 				
@@ -314,11 +319,11 @@ namespace com.telnenix.fa.data
 		   		NServerConnection connection = UserData.getMasterUser().getCurrentServerConnection();
 				int requestID = NServerConnection.getNewRequestID ();
 			    ushort dataFid = 480;
-			    // Set before the connection check, so with no connection nothing is sent but the
-			    // flag remains false.
-			    testComplete = false;
+			    // Cleared only when the request is sent, so with no connection the flag stays
+			    // true.
 			    if (connection != null) 
 			    {
+			    	testComplete = false;
 			    	byte[] data = java.lang.String.instancehelper_getBytes(IP_REQUEST);
 		            connection.send((short)10, (short)dataFid, requestID, data, true);
 			    }
