@@ -9,7 +9,7 @@ namespace com.telnenix.fa.data
 	{
 		public virtual int compareTo(object o)
 		{
-			int result = 0;
+			int result = 1;
 			bool flag = o is MaxSentinalAD;
 			if (flag)
 			{
