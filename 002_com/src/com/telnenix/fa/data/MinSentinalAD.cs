@@ -21,8 +21,8 @@ namespace com.telnenix.fa.data
 		})]
 		public virtual int compareTo(object o)
 		{
-			// compareTo returns 0 for every argument, including non-markers.
-			int returnValue = 0;
+			// compareTo returns 0 for another marker and -1 for every other argument.
+			int returnValue = -1;
 			if (o is MinSentinalAD)
 			{
 				return 0;
