@@ -134,8 +134,8 @@ namespace com.telnenix.fa.data {
 			inCal.set(12, startCal.get(12));
 			inCal.set(13, 0);
 			inCal.set(14, 0);
-			// Returns the open time itself, not the adjusted inCal.
-			return startCal.getTimeInMillis();
+			// Returns the adjusted inCal, the open time on the caller's day.
+			return inCal.getTimeInMillis();
 		}
 
 		[LineNumberTable(new byte[] {
