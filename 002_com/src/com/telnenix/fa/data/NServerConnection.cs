@@ -177,12 +177,14 @@ namespace com.telnenix.fa.data
 					// The key is also passed to the subconnection, so it becomes that
 					// subconnection's description. disconnectAllMarketDataConnections later
 					// removes the entry from the map by that description.
+					HashMap newMap = new HashMap(subConnectionMap);
 					for (System.Int32 i = 0; i < subConnectionKeys.Length; i++)
 					{
 						System.String key = subConnectionKeys[i];
 						NSubConnection subConnection = new NSubConnection(this, serverInfo, bConnect, tcpNoDelay, key);
-						subConnectionMap.put(key, subConnection);
+						newMap.put(key, subConnection);
 					}
+					subConnectionMap = newMap;
 				}
 			}
 			/// <summary> the user data can only be set after the login has been completed.  Until then
@@ -533,7 +535,9 @@ namespace com.telnenix.fa.data
 						subConnection.disconnect();
 						// Removing the entry leaves the map empty for this key until the reconnect
 						// thread recreates it. Calls routed here in the meantime get null.
-						subConnectionMap.remove(subConnection.getDescription());
+						HashMap newMap = new HashMap(subConnectionMap);
+						newMap.remove(subConnection.getDescription());
+						subConnectionMap = newMap;
 					}
 				}
 			}
@@ -611,7 +615,7 @@ namespace com.telnenix.fa.data
 		private static System.String[] subConnectionKeys = SUB_CONNECTION_KEYS_SECURE;
 		
 		private DataSource userData;
-		private HashMap subConnectionMap;
+		private volatile HashMap subConnectionMap;
 		
 		//Objects.
 		private ServerInfo serverInfo;
