@@ -40,7 +40,7 @@ namespace com.telnenix.fa.data
 					case 1 : 
 						fieldServerValue.setID(id);
 						fieldServerValue.setType(type);
-						int valueByte = (sbyte) msgdata[offset++];
+						int valueByte = (sbyte) msgdata[offset];
 						fieldServerValue.setValue(global::java.lang.Integer.valueOf(valueByte));
 						break;
 					
@@ -49,7 +49,7 @@ namespace com.telnenix.fa.data
 						fieldServerValue.setType(type);
 						for (int k = 0; k < len - 1; k++)
 						{
-							int valueChar = (sbyte) msgdata[offset++];
+							int valueChar = (sbyte) msgdata[offset + k];
 							valueString.append((char) valueChar);
 						}
 						fieldServerValue.setValue(valueString.toString());
@@ -64,7 +64,7 @@ namespace com.telnenix.fa.data
 					
 					case 82 : fieldServerValue.setID(id);
 						fieldServerValue.setType(type);
-						int valueBoolInt = (sbyte) msgdata[offset++];
+						int valueBoolInt = (sbyte) msgdata[offset];
 						global::java.lang.Boolean valueBool = (valueBoolInt == 0)?global::java.lang.Boolean.FALSE:global::java.lang.Boolean.TRUE;
 						fieldServerValue.setValue(valueBool);
 						break;
@@ -90,8 +90,8 @@ namespace com.telnenix.fa.data
 						break;
 					
 					case 27 : SymbolData symbolData = (SymbolData) getFieldRequest(reqid);
-						int symbolAttributeID = com.telnenix.util.ByteSwap.BA2SHORT(msgdata, offset); offset += 2;
-						double symbolAttributeValue = (double) com.telnenix.util.ByteSwap.BA2DOUBLE(msgdata, offset);
+						int symbolAttributeID = com.telnenix.util.ByteSwap.BA2SHORT(msgdata, offset);
+						double symbolAttributeValue = (double) com.telnenix.util.ByteSwap.BA2DOUBLE(msgdata, offset + 2);
 						SymbolAttributeData symbolAttributeData;
 						switch (symbolAttributeID)
 						{
