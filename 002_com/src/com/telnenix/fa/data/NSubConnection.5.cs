@@ -32,7 +32,7 @@ namespace com.telnenix.fa.data
 			{
 				byte[] tickPacket = pi.getTickPacket();
 				int length = tickPacket.Length;
-				if (tickPacket[length - 1] == 0)
+				if (length > 0 && tickPacket[length - 1] == 0)
 				{
 					length--;
 				}
@@ -47,9 +47,9 @@ namespace com.telnenix.fa.data
 			FuturesSymbolRequestListener listener = null;
 			PendingRequest pendingRequest = getPendingRequest(RequestID);
 			removePendingRequest(RequestID);
-			// pendingRequest is not null-checked, so a reply whose request was already removed
-			// throws here.
-			NRequestListener listener1 = pendingRequest.getListener();
+			// pendingRequest is null when a reply's request was already removed; the listener
+			// then stays null.
+			NRequestListener listener1 = pendingRequest != null ? pendingRequest.getListener() : null;
 			if (listener1 is FuturesSymbolRequestListener)
 			{
 				listener = (FuturesSymbolRequestListener) listener1;
@@ -63,10 +63,11 @@ namespace com.telnenix.fa.data
 				tickPacket = pi.getTickPacket();
 				if (tickPacket.Length == 0)
 				{
-					// An empty packet is reported as error 0; unlike the later branches this does
-					// not check listener for null, so a request with another listener type throws
-					// here.
-					listener.errorReceived(0);
+					// An empty packet is reported as error 0.
+					if (listener != null)
+					{
+						listener.errorReceived(0);
+					}
 					return ;
 				}
 				System.String baseSymbol = "";
@@ -180,7 +181,7 @@ namespace com.telnenix.fa.data
 			FuturesExchangeRequestListener listener = null;
 			PendingRequest pendingRequest = getPendingRequest(RequestID);
 			removePendingRequest(RequestID);
-			NRequestListener listener1 = pendingRequest.getListener();
+			NRequestListener listener1 = pendingRequest != null ? pendingRequest.getListener() : null;
 			if (listener1 is FuturesExchangeRequestListener)
 			{
 				listener = (FuturesExchangeRequestListener) listener1;
@@ -193,7 +194,10 @@ namespace com.telnenix.fa.data
 				tickPacket = pi.getTickPacket();
 				if (tickPacket.Length == 0)
 				{
-					listener.errorReceived(0);
+					if (listener != null)
+					{
+						listener.errorReceived(0);
+					}
 					return ;
 				}
 				byte[] b = tickPacket;
@@ -254,7 +258,7 @@ namespace com.telnenix.fa.data
 			FuturesExchangeRequestListener listener = null;
 			PendingRequest pendingRequest = getPendingRequest(RequestID);
 			removePendingRequest(RequestID);
-			NRequestListener listener1 = pendingRequest.getListener();
+			NRequestListener listener1 = pendingRequest != null ? pendingRequest.getListener() : null;
 			if (listener1 is FuturesExchangeRequestListener)
 			{
 				listener = (FuturesExchangeRequestListener) listener1;
@@ -268,7 +272,10 @@ namespace com.telnenix.fa.data
 				tickPacket = pi.getTickPacket();
 				if (tickPacket.Length == 0)
 				{
-					listener.errorReceived(0);
+					if (listener != null)
+					{
+						listener.errorReceived(0);
+					}
 					return ;
 				}
 				byte[] b = tickPacket;
