@@ -266,7 +266,17 @@ public partial class NTalrotroConnection : java.lang.Object
       {
         StringOut.println(new StringBuilder().append("TALROTRO - Attempting to get reference data for ").append(symbol).append(" - outstanding requests:").append(this.outstandingRequests.get()).toString());
         this.outstandingRequests.incrementAndGet();
-        this.session.sendRequest(request, new CorrelationID((long) requestID));
+        try
+        {
+          this.session.sendRequest(request, new CorrelationID((long) requestID));
+        }
+        catch (Exception)
+        {
+          this.outstandingRequests.decrementAndGet();
+          NTalrotroConnection.pendingRequestCollection.removeRequest(requestID);
+          symbolData.setRequestedThroughTalrotro(false);
+          throw;
+        }
       }
       else
       {
@@ -550,6 +560,7 @@ public partial class NTalrotroConnection : java.lang.Object
       catch (Exception ex)
       {
         StringOut.printException(ex);
+        break;
       }
     }
   }
