@@ -193,7 +193,11 @@ namespace com.telnenix.fa.data
 			// Different pairs can still sum to the same number.
 			int result = 0;
 			global::com.telnenix.fa.data.SymbolData parent = base.getParent();
-			// The parent is not checked for null here, unlike in getValue.
+			// A missing parent gives 0, as in getValue.
+			if (parent == null)
+			{
+				return result;
+			}
 			global::com.telnenix.fa.data.LongAD longAD = (global::com.telnenix.fa.data.LongAD)parent.getAttribute(this.getPreviousValueID());
 			global::com.telnenix.fa.data.LongAD longAD2 = (global::com.telnenix.fa.data.LongAD)parent.getAttribute(116);
 			if (longAD != null && longAD2 != null)
