@@ -182,8 +182,9 @@ namespace com.telnenix.fa.data
 				decimalFormat.setMaximumFractionDigits(maxFractionDigits);
 				decimalFormat.setMinimumFractionDigits(global::java.lang.Math.max(0, global::java.lang.Math.min(2, maxFractionDigits)));
 			}
-			// The symbols for this locale stay on the per-thread formatter after this call and
-			// apply to its later users on the same thread.
+			// The locale symbols are set on a copy, so the shared per-thread formatter keeps its
+			// own symbols.
+			decimalFormat = (global::java.text.DecimalFormat)decimalFormat.clone();
 			decimalFormat.setDecimalFormatSymbols(new global::java.text.DecimalFormatSymbols(uctx.getLocale()));
 			decimalFormat.setNegativePrefix("-");
 			decimalFormat.setNegativeSuffix("");
@@ -193,9 +194,9 @@ namespace com.telnenix.fa.data
 
 		public static string roundDoubleToDollarDisplay(double doubleValue, com.telnenix.util.UserContext uc)
 		{
-			global::java.text.DecimalFormat decimalFormat = (global::java.text.DecimalFormat)NumberFormatUtil.formatter2Min4MaxPerThread.get();
-			// The locale symbols stay on the shared per-thread formatter, as they do in the other
-			// locale methods.
+			global::java.text.DecimalFormat decimalFormat = (global::java.text.DecimalFormat)((global::java.text.DecimalFormat)NumberFormatUtil.formatter2Min4MaxPerThread.get()).clone();
+			// The locale symbols are set on a copy, so the shared per-thread formatter keeps its
+			// own symbols.
 			decimalFormat.setDecimalFormatSymbols(new global::java.text.DecimalFormatSymbols(uc.getLocale()));
 			string result = decimalFormat.format(doubleValue);
 			return result;
@@ -1129,6 +1130,7 @@ namespace com.telnenix.fa.data
 				decimalFormat.setMaximumFractionDigits(maxFractionDigits);
 				decimalFormat.setMinimumFractionDigits(global::java.lang.Math.max(0, global::java.lang.Math.min(2, maxFractionDigits)));
 			}
+			decimalFormat = (global::java.text.DecimalFormat)decimalFormat.clone();
 			decimalFormat.setDecimalFormatSymbols(new global::java.text.DecimalFormatSymbols(uctx.getLocale()));
 			if (NumberFormatUtil.useParenthesesForNegative)
 			{
