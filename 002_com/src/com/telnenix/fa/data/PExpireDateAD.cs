@@ -87,20 +87,20 @@ namespace com.telnenix.fa.data
 				int num2 = this.julianDateValue % 1000;
 				gregorianCalendar2.set(1, 1940 + num);
 				gregorianCalendar2.set(6, num2);
-				// The expiry day takes the end-of-market time of day, read in the exchange zone
-				// when one is known.
+				// The end-of-market time of day set here is replaced by 23:59:59 below.
 				gregorianCalendar2.set(11, gregorianCalendar.get(11));
 				gregorianCalendar2.set(12, gregorianCalendar.get(12));
 				gregorianCalendar2.set(13, gregorianCalendar.get(13));
 				gregorianCalendar2.set(14, 0);
-				// The snapshot is taken before the fields are set to 23:59:59. The new calendar
-				// uses the default zone, so the label fields are read in that zone.
-				global::java.util.GregorianCalendar gregorianCalendar3 = new global::java.util.GregorianCalendar();
-				gregorianCalendar3.setTimeInMillis(gregorianCalendar2.getTimeInMillis());
 				gregorianCalendar2.set(11, 23);
 				gregorianCalendar2.set(12, 59);
 				gregorianCalendar2.set(13, 59);
 				gregorianCalendar2.set(14, 0);
+				// The snapshot is taken after the fields are set to 23:59:59. The new calendar
+				// uses the same zone as the expiry calendar, so the label fields are read in that zone.
+				global::java.util.GregorianCalendar gregorianCalendar3 = new global::java.util.GregorianCalendar();
+				gregorianCalendar3.setTimeZone(gregorianCalendar2.getTimeZone());
+				gregorianCalendar3.setTimeInMillis(gregorianCalendar2.getTimeInMillis());
 				string o = "";
 				// Day without padding, then month abbreviation, then a two-digit year. For
 				// example, day 5 gives "5MAR24", and year 2005 gives "5" rather than "05".
