@@ -63,12 +63,13 @@ namespace com.telnenix.fa.data {
         }
 
         public virtual long getMaxVolume() {
-            // Computed once and cached; later changes to the list are not reflected. Reads
-            // averageVolumes directly, so getAverageVolumeList must have produced a list first. An
+            // Computed once and cached; later changes to the list are not reflected. Reads the
+            // list through getAverageVolumeList. A missing or
             // empty list gives 0.
             if (this.maxVolume == null) {
                 maxVolume = Long.valueOf(0L);
-                Iterator iterator = averageVolumes.iterator();
+                List list = getAverageVolumeList();
+                Iterator iterator = (list != null) ? list.iterator() : new ArrayList().iterator();
                 while (iterator.hasNext()) {
                     Long right = (Long)iterator.next();
                     maxVolume = Long.valueOf(Math.max(maxVolume.longValue(), right.longValue()));
