@@ -188,8 +188,12 @@ namespace com.telnenix.fa.data
 			this.processQuote(tickType, tickPacket, index, numberFields, tickTime, requestID, newInfo != 0);
 			bool flag = false;
 			// The symbol is decoded a second time because the quote pass does not return it. If no
-			// symbol field is present, tSymInfo is null and the getSymbol calls below fail.
+			// symbol field is present, tSymInfo is null and no imbalance event is posted.
 			TSymInfo tSymInfo = this.findSymbols(tickPacket, index, numberFields, requestID);
+			if (tSymInfo == null)
+			{
+				return;
+			}
 			PortfolioData serverPortfolioData = this.getServerPortfolioData();
 			Iterator symbolDatas = serverPortfolioData.getSymbolDatas(tSymInfo);
 			while (symbolDatas.hasNext())
