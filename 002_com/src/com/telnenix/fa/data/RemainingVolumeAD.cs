@@ -27,10 +27,11 @@ namespace com.telnenix.fa.data
             {
                 LongAD longAD = (LongAD)parent.getAttribute(3901);
                 LongAD longAD2 = (LongAD)parent.getAttribute(118);
-                // The sentinel is checked only on the first field. With 1000 in it and 300 in the
-                // second, the result is 700; a sentinel in the second field is subtracted as it
-                // stands.
-                if (longAD != null && long.MinValue != longAD.getLongValue() && longAD2 != null)
+                // The sentinel is checked on both fields. With 1000 in the first and 300 in the
+                // second, the result is 700; a sentinel in either field leaves the result as the
+                // sentinel.
+                if (longAD != null && long.MinValue != longAD.getLongValue() && longAD2 != null
+                    && long.MinValue != longAD2.getLongValue())
                 {
                     num = longAD.getLongValue() - longAD2.getLongValue();
                 }
