@@ -213,6 +213,14 @@ namespace com.telnenix.fa.data
             // instead of always returning the first entry. With three servers and the last used at
             // index 1, the order tried is 2, 0, then 1.
             int currentServerIndex = this.findServerIndex(this.lastServerConnection);
+            if (this.connections.size() == 0)
+            {
+                return null;
+            }
+            if (currentServerIndex == -1)
+            {
+                currentServerIndex = this.connections.size() - 1;
+            }
             bool first = true;
             NServerConnection workingServerConnection = null;
             int index = currentServerIndex + 1;
