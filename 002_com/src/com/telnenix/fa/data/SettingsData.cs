@@ -106,6 +106,7 @@ namespace com.telnenix.fa.data
 
         // these values are used for synchronization
         private AtomicBoolean requestedData, dataReturned;
+        private bool waitedForData;
 
         // this is the user data that will return the requested property values
         [NonSerialized]
@@ -386,11 +387,14 @@ namespace com.telnenix.fa.data
                         else if (userData != null && getErrorCode() == 0)
                         {
                             // The request is sent at most once per instance, because requestData
-                            // only sends when requestedData flips from false to true.
+                            // only sends when requestedData flips from false to true. A sent
+                            // request is waited for once; later reads do not wait again.
                             requestData();
-                            if (bWait && !dataReturned.get())
+                            bool waited = bWait && requestedData.get() && !dataReturned.get() && !waitedForData;
+                            if (waited)
                             {
                                 waitForResponse(WAIT_TIMEOUT);
+                                waitedForData = true;
                             }
                             if (unZippedData != null)
                             {
@@ -399,7 +403,7 @@ namespace com.telnenix.fa.data
                             // This is reached when the wait ran out or no reply arrived. Because
                             // the lock is held, every other caller blocks until this wait and
                             // message are done.
-                            if (properties == null && bWait)
+                            if (properties == null && waited)
                             {
                                 string message = new java.lang.StringBuilder().append(errorMessage).append(getName()).append(" : ").append(getErrorCode()).toString();
                                 StringOut.println(message);
