@@ -241,7 +241,7 @@ namespace com.telnenix.fa.data
 							{
 								Object.instancehelper_wait(this);
 							}
-							while (SoundManager.getClipQueue(this.Owner).size() > 0)
+							if (SoundManager.getClipQueue(this.Owner).size() > 0)
 							{
 								clip = (Clip)SoundManager.getClipQueue(this.Owner).remove(0);
 							}
