@@ -164,11 +164,13 @@ namespace com.telnenix.fa.data
 			// The digit count is restored afterwards; an exception in format would leave the
 			// changed count on this thread's formatter.
 			int defaultDecimals = formatter.getMaximumFractionDigits();
+			int defaultMinimumDecimals = formatter.getMinimumFractionDigits();
 			formatter.setMaximumFractionDigits(decimalPlaces);
 			// The cast to object makes this call the inherited Format(Object) instead of recursing
 			// into this static overload.
 			System.String result = formatter.format((object) value);
 			formatter.setMaximumFractionDigits(defaultDecimals);
+			formatter.setMinimumFractionDigits(defaultMinimumDecimals);
 			return result;
 		}
 	}
