@@ -350,8 +350,8 @@ namespace com.telnenix.fa.data
         /// </summary>
         protected internal virtual void doTotalDFlowSize(SymbolData symbolData, byte[] packet, int index, int sizeID, int timeStamp, int fID, bool bNewInfo, TSymInfo tSymInfo, bool readCenter, bool exactCenterMatch)
         {
-            long flowValue = ByteSwap.BA2Long(packet, index);
-            index += 8;
+            long flowValue = ByteSwap.BA2INT(packet, index);
+            index += 4;
             long multiplier = NumberFormatUtil.getPriceBaseMultiplier(symbolData.getServerPriceBase());
             double size = ((double)flowValue) / ((double)multiplier);
             int center = tSymInfo.getCenter() & 0xff;
@@ -1271,7 +1271,7 @@ namespace com.telnenix.fa.data
                     {
                         this.printMessage(tSymInfo, timeStamp, "P_TRADE_64");
                     }
-                    if (fieldSize > 5)
+                    if (fieldSize > 9)
                     {
                         this.doPriceAndSize64(symbolData, packet, index, 116, 3842, timeStamp, fID, bNewInfo, tSymInfo, false);
                     }
