@@ -142,7 +142,10 @@ namespace com.telnenix.fa.data
 			System.String timeString = "";
 			if (value != null)
 			{
-				timeString = timeFormat.format(value.getTime());
+				lock (timeFormat)
+				{
+					timeString = timeFormat.format(value.getTime());
+				}
 			}
 			return timeString;
 		}
@@ -285,7 +288,7 @@ namespace com.telnenix.fa.data
 		[MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool isEqualTo(System.IComparable inSortable)
 		{
-			/* for this class added to sorting - return true if inSortable is <= this */
+			/* for this class added to sorting - return true if inSortable is == this */
 			
 			System.Int32 _returnValue = (System.Int32) (System.Int32) (0);
 			try
@@ -293,9 +296,9 @@ namespace com.telnenix.fa.data
 				GregorianCalendar inValue = ((TimeAD) inSortable).value;
 				GregorianCalendar thisValue = this.value;
 				
-				// This uses the same test as isLessThanOrEqualTo, so it also returns true when the
-				// other value is earlier.
-				if (((System.Boolean) (inValue.before(thisValue) || inValue.equals(thisValue) == true)))
+				// True only when the other value equals this one, using calendar equals as
+				// isLessThanOrEqualTo does.
+				if (((System.Boolean) (inValue.equals(thisValue) == true)))
 				{
 					_returnValue = (System.Int32) (System.Int32) (1);
 				}
