@@ -29,7 +29,7 @@ namespace com.telnenix.fa.data
 			103,
 			103
 		})]
-		public UnlimitedPrecisionRoundDecimalFormat initialValue()
+		protected override object initialValue()
 		{
 			UnlimitedPrecisionRoundDecimalFormat unlimitedPrecisionRoundDecimalFormat = new UnlimitedPrecisionRoundDecimalFormat();
 			((NumberFormat)unlimitedPrecisionRoundDecimalFormat).setMaximumFractionDigits(4);
