@@ -159,7 +159,7 @@ namespace Security.Tests.Sdk
             Factory.getSettingsService().requestSecuritySettings("carol", "OTHERCO", new SettingsListener(responses));
 
             SDKSecuritySettingsEvent response = responses.Wait();
-            Assert.Equal(8210, response.getStatus());
+            Assert.Equal(4110, response.getStatus()); // refused by the client's rights check, before the server is asked
             Assert.Null(response.getRecord());
         }
 

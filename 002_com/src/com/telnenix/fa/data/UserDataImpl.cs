@@ -933,12 +933,19 @@ public class UserDataImpl : java.lang.Object, DataSource
 
       int originalLength = data.Length;
       java.util.zip.Deflater myDeflater = new java.util.zip.Deflater(9);
-      // The output buffer is as long as the input, so data that does not shrink is cut to that
-      // length by deflate.
-      byte[] endBuf = new byte[data.Length];
+      // Output is collected in chunks until the deflater finishes, so data that does not shrink
+      // is kept whole.
+      byte[] chunkBuf = new byte[Math.Max(data.Length, 1)];
+      java.io.ByteArrayOutputStream deflatedOut = new java.io.ByteArrayOutputStream();
       myDeflater.setInput(data);
       myDeflater.finish();
-      int length = myDeflater.deflate(endBuf);
+      while (!myDeflater.finished())
+      {
+        int chunkLength = myDeflater.deflate(chunkBuf);
+        deflatedOut.write(chunkBuf, 0, chunkLength);
+      }
+      byte[] endBuf = deflatedOut.toByteArray();
+      int length = endBuf.Length;
       byte[] output = new byte[length + 4];
       ByteSwap.INT2BA(originalLength, output, 0);
       java.lang.System.arraycopy(endBuf, 0, output, 4, length);
@@ -1817,8 +1824,8 @@ public class UserDataImpl : java.lang.Object, DataSource
     }
   }
 
-  // Returns 0 when this user's own domain matches the requested one, or matches any company on the
-  // current connection. Otherwise it returns 4110.
+  // Returns 0 when the requested domain matches this user's own domain, or matches any company on
+  // the current connection. Otherwise it returns 4110.
   private int checkRights(String userId, String domain)
   {
     int errorCode = 4110;
@@ -1834,7 +1841,7 @@ public class UserDataImpl : java.lang.Object, DataSource
       while(iter.hasNext())
       {
         String companyName = (String)iter.next();
-        if (getDomain().Equals(companyName, StringComparison.OrdinalIgnoreCase))
+        if (domain.Equals(companyName, StringComparison.OrdinalIgnoreCase))
         {
           errorCode = 0;
           break;
