@@ -185,8 +185,8 @@ namespace com.telnenix.fa.data
                     if (debug) StringOut.println("secondsIntoMarket for subscribeToFields = "+ secondsIntoMarket);
                 }
 
-                // Only yesterday's volume and the profile are subscribed here. The current volume
-                // is only read, never subscribed, by this field.
+                // Yesterday's volume is subscribed at or before the open and the current volume
+                // after it. The profile is always subscribed.
                 if (secondsIntoMarket <= 0)
                 {
                     volumeAD = (NumberAD) symbolData.getAttribute(DENOMINATED_VOLUME_V_YDAY_FIELD_ID);
@@ -198,6 +198,14 @@ namespace com.telnenix.fa.data
                         {
                             symbolData.subscribeFID(volumeFID);
                         }
+                    }
+                }
+                else if (volumeAD == null)
+                {
+                    FieldID currentVolumeFID = FieldIDList.get(DENOMINATED_VOLUME_V_FIELD_ID);
+                    if (currentVolumeFID != null)
+                    {
+                        symbolData.subscribeFID(currentVolumeFID);
                     }
                 }
 
@@ -344,9 +352,9 @@ namespace com.telnenix.fa.data
                             continue;
 
                         long vol = java.lang.Long.valueOf(volume).longValue();
-                        // Each entry is scaled by 100 to put back the zero the profile lacks, as
-                        // the summary notes. Example: "1234" is stored as 123400.
-                        vol = vol * 100;
+                        // Each entry is scaled by 10 to put back the zero the profile lacks, as
+                        // the summary notes. Example: "1234" is stored as 12340.
+                        vol = vol * 10;
                         averageVolumes.add(java.lang.Long.valueOf(vol));
                         totalAverageVolume += vol;
                     }
