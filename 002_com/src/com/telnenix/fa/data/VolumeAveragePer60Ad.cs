@@ -34,6 +34,10 @@ namespace com.telnenix.fa.data
 				NumberAD volAve = (NumberAD) parent.getAttribute(12040);
 				NumberAD vol = (NumberAD) parent.getAttribute(118);
 				MinSinceOpenAD minSince = (MinSinceOpenAD) parent.getAttribute(3855);
+				if (minSince == null)
+				{
+					return aveNum;
+				}
 				// get number of seconds in a venue market day from the parent
 				numSecondsInMarketDay = ((int) (minSince.getEndOfMarketGMT() - minSince.getStartOfMarketGMT()))/1000;
 				numMinutesInMarketDay = ((int) numSecondsInMarketDay)/60;
