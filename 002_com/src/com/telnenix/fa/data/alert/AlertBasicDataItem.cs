@@ -97,8 +97,7 @@ namespace com.telnenix.fa.data.alert
 			})]
         public virtual string getSubscribeSymbol()
         {
-            // Unlike getSymbol, this does not skip missing alerts, so an id left without an alert
-            // in AlertCollection throws here.
+            // Like getSymbol, this skips ids left without an alert in AlertCollection.
             string text = "";
             Collection collection = alerts.values();
             Iterator iterator = collection.iterator();
@@ -106,7 +105,10 @@ namespace com.telnenix.fa.data.alert
             {
                 string text2 = (string)iterator.next();
                 Alert alert = AlertCollection.instance().getAlertById(text2);
-                text = alert.getSubscribeString();
+                if (alert != null)
+                {
+                    text = alert.getSubscribeString();
+                }
             }
             return text;
         }
@@ -389,9 +391,11 @@ namespace com.telnenix.fa.data.alert
             while (iterator.hasNext())
             {
                 Alert alert = (Alert)iterator.next();
-                // The list from getAlerts can hold nulls for removed alerts, and this loop does
-                // not check for them.
-                alert.setActive(flag != 0);
+                // The list from getAlerts can hold nulls for removed alerts; those are skipped.
+                if (alert != null)
+                {
+                    alert.setActive(flag != 0);
+                }
             }
         }
 
@@ -404,9 +408,12 @@ namespace com.telnenix.fa.data.alert
         {
             int flag = (!isActive ? 0 : 1);
             Alert alert = getAlert(alertType);
-            // An empty slot makes getAlert return null and this call throws; isActive, by
-            // contrast, treats that case as false.
-            alert.setActive(flag != 0);
+            // An empty slot makes getAlert return null and nothing is changed; isActive treats
+            // that case as false.
+            if (alert != null)
+            {
+                alert.setActive(flag != 0);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
