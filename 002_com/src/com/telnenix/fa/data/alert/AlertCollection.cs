@@ -312,9 +312,9 @@ namespace com.telnenix.fa.data.alert
 						}
 					}
 				}
-				// Reported even when the message was applied, unlike add and delete, which treat
-				// an error id of 0 as success.
-				if (error != null)
+				// Reported even when the message was applied; as in add and delete, an error id
+				// of 0 counts as success.
+				if (error != null && error.getId() != 0)
 				{
 					this.fireServerError(error.getMessage());
 				}
