@@ -28,8 +28,8 @@ namespace com.jniwrapper.win32.ole.server
 			CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[]
 			{
-				new CoInterfaceVTBL.VirtualMethodCallback(this, "fContinue", null, new Parameter[0]),
-				new CoInterfaceVTBL.VirtualMethodCallback(this, "fContinuePrinting", null, new Parameter[]
+				new CoInterfaceVTBL.VirtualMethodCallback(this, "fContinue", new HResult(), new Parameter[0]),
+				new CoInterfaceVTBL.VirtualMethodCallback(this, "fContinuePrinting", new HResult(), new Parameter[]
 				{
 					new Int32(),
 					new Int32(),
