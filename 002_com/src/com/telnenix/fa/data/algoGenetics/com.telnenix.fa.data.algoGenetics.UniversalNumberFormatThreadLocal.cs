@@ -27,7 +27,7 @@ namespace com.telnenix.fa.data.algoGenetics
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable((ushort)64)]
-		protected internal new global::com.telnenix.fa.data.UniversalNumberFormat initialValue()
+		protected override object initialValue()
 		{
 			// Sets up UniversalNumberFormat's statics before the first instance is built, because
 			// this call may be the first use of that class on any thread.
