@@ -33,7 +33,7 @@ namespace com.telnenix.fa.data.oe
             107
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public new DecimalFormat initialValue()
+        protected override object initialValue()
         {
             var decimalFormat = new StrictRoundDecimalFormat();
             // No fraction digits are set first; the pattern applied next may replace these digit

@@ -19,7 +19,7 @@ namespace com.telnenix.fa.data.tm.field.format
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 158, 98, 141, 118, 162, 134, 141, 145 })]
-        public virtual global::java.text.SimpleDateFormat initialValue()
+        protected override object initialValue()
         {
             global::java.text.SimpleDateFormat simpleDateFormat;
             // With no pattern, the default-locale SimpleDateFormat pattern is used.

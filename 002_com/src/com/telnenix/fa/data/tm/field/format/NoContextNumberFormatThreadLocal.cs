@@ -31,7 +31,7 @@ namespace com.telnenix.fa.data.tm.@field.format
     /// </summary>
     [LineNumberTable(new byte[] { 159, 159, 98, 159, 1, 119, 162, 140, 149, 150, 149, 150, 141, 150, 141, 150 })]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual java.text.NumberFormat initialValue()
+    protected override object initialValue()
     {
       java.text.NumberFormat numberFormat;
       // A null or empty pattern falls back to the no-argument constructor.

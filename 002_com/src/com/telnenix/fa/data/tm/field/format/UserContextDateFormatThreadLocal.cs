@@ -29,7 +29,7 @@ namespace com.telnenix.fa.data.tm.@field.format
 		/// </summary>
 		[LineNumberTable(new byte[] { 159, 162, 98, 141, 118, 162, 134, 113 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual java.text.SimpleDateFormat initialValue()
+		protected override object initialValue()
 		{
 			// A null pattern gives the platform default pattern. The user's locale is not applied
 			// here; only the time zone is set.

@@ -38,7 +38,7 @@ namespace com.telnenix.fa.data.tm.@field.format
 		/// </summary>
 		[LineNumberTable(new byte[] { 159, 164, 118, 152, 149, 150, 149, 150, 141, 150, 141, 150 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual java.text.NumberFormat initialValue()
+		protected override object initialValue()
 		{
 			java.text.DecimalFormatSymbols decimalFormatSymbols = new java.text.DecimalFormatSymbols(userContext.getLocale());
 			// Unlike the no-context path, the pattern is always passed here, even when it is
