@@ -95,6 +95,44 @@ namespace Security.Tests.Updater
             }
         }
 
+        [Fact]
+        public void VersionRequestOfWholeSegmentsIsAnswered()
+        {
+            string file = Serve("addin.bin", Content(1500, 3), "2.0.0.3");
+            // The request XML comes to exactly two segments of 16349 bytes.
+            const int Size = 2 * 16349;
+            WriteVersionXml(new string('x', 20000));
+            int padding = 20000 + Size - Encoding.Default.GetByteCount(XmlUtil.GetXmlVersionFile().OuterXml);
+            WriteVersionXml(new string('x', padding));
+            Assert.Equal(Size, Encoding.Default.GetByteCount(XmlUtil.GetXmlVersionFile().OuterXml));
+
+            Assert.True(RunCheck(), "the version request of two whole segments was not answered");
+            Assert.True(File.Exists(Path.Combine(UpdatesDir, file)), "addin.bin not saved");
+        }
+
+        [Fact]
+        public void NumberedFileIsRecordedBesideTheRuntimeEntry()
+        {
+            // version.xml as the updater writes it anew: its .NET runtime product has no filename
+            Directory.CreateDirectory(DataDir);
+            new XDocument(new XElement("update", new XElement("product", new XAttribute("id", "jvm"),
+                new XElement("description", ".NET Runtime"), new XElement("version", "4.0.30319.42000")))).Save(VersionXml);
+            string file = Serve("addin_2_0_0_4.bin", Content(1500, 4), "2.0.0.4");
+
+            Assert.True(RunCheck(), "the check did not complete\n" + Diagnostics());
+
+            XElement product = XDocument.Load(VersionXml).Root.Elements("product").SingleOrDefault(p => (string)p.Element("filename") == file.ToLowerInvariant());
+            Assert.True(product != null, "the download was not recorded in version.xml\n" + Diagnostics());
+            Assert.Equal("2.0.0.4", (string)product.Element("version"));
+        }
+
+        private static void WriteVersionXml(string padding)
+        {
+            Directory.CreateDirectory(DataDir);
+            new XDocument(new XElement("update", new XElement("package", "1.0"),
+                new XElement("product", new XElement("description", padding)))).Save(VersionXml);
+        }
+
         public void Dispose()
         {
             foreach (string file in downloads) File.Delete(Path.Combine(UpdatesDir, file));
