@@ -37,7 +37,7 @@ namespace com.jniwrapper.win32.com.server
 				new CoInterfaceVTBL.VirtualMethodCallback(this, "invokeClone", new HResult(), new Parameter[]
 				{
 					new Pointer.OutOnly(new IEnumVariantImpl())
-				}, false)
+				}, 0)
 			});
 		}
 	}
