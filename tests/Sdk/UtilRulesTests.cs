@@ -32,6 +32,22 @@ namespace Security.Tests.Sdk
         }
 
         [Fact]
+        public void AUsersLocaleFormatsThatUsersValuesOnly()
+        {
+            var german = new UserContext("LANGUAGE=de,COUNTRY=DE");
+            var price = new com.telnenix.fa.data.DoubleAD(116);
+            price.setValue(1234.5);
+            string plain = price.toString();
+            string plainRounded = com.telnenix.fa.data.NumberFormatUtil.roundDoubleTo(1234.5, 2);
+
+            Assert.StartsWith("1.234,5", price.toString(german));
+            Assert.Equal(plain, price.toString());
+            Assert.StartsWith("1.234,5", com.telnenix.fa.data.NumberFormatUtil.roundDoubleTo(1234.5, 2, german));
+            Assert.Equal(plainRounded, com.telnenix.fa.data.NumberFormatUtil.roundDoubleTo(1234.5, 2));
+            Assert.Equal(new[] { "1,234.50", "1,234.50" }, new[] { plain, plainRounded });
+        }
+
+        [Fact]
         public void StrictRoundingWorksOnThePrintedDecimalsAwayFromZero()
         {
             Assert.Equal(1.01, Util.strictRound(1.005, 2));   // 1.005 is 1.00499999... as a double
