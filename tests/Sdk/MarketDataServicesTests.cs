@@ -101,6 +101,32 @@ namespace Security.Tests.Sdk
         }
 
         [Fact]
+        public void DepthCutAtItsPricePointsKeepsEveryEntryOfTheLastOne()
+        {
+            // MSFT's NSDQ bid, joined by an ARCA bid at the same price and a BATS bid a step lower
+            Symbol served = login.Data.Symbols["MSFT"];
+            var added = new[] { new DepthLevel { Maker = "ARCA", Feed = 2, Steps = 0, Size = 500, Orders = 1 }, new DepthLevel { Maker = "BATS", Feed = 32, Steps = 1, Size = 700, Orders = 1 } };
+            lock (login.Data.Lock) served.Depth.AddRange(added);
+            SymbolRecord msft = Subscribed("MSFT", out var events);
+            var depth = new DepthEvents();
+            try
+            {
+                Factory.getMarketDepthService().subscribeDepth(msft, depth, MarketDepthConstants.DB_NSDQ_MASK | MarketDepthConstants.DB_ARCA_MASK | MarketDepthConstants.DB_BATS_MASK, 1, 100, true, false, true);
+                Tuple<MarketDepthRecord[], MarketDepthRecord[]> book;
+                while ((book = depth.Sorted.Wait()).Item1.Length == 0) { }
+
+                // one price point: both bids at the best price, not the BATS one below it
+                Assert.Equal(new[] { "ARCA", "NSDQ" }, book.Item1.Select(m => m.getID()).OrderBy(id => id).ToArray());
+            }
+            finally
+            {
+                Factory.getMarketDepthService().unsubscribeDepth(msft);
+                Factory.getSymbolService().unsubscribeSymbol(msft.getSubscriptionKey());
+                lock (login.Data.Lock) foreach (DepthLevel level in added) served.Depth.Remove(level);
+            }
+        }
+
+        [Fact]
         public void VwapWeighsTheSessionsTradesBySize()
         {
             var results = new BlockingCollection<VWAPResultsRecord>();
