@@ -153,6 +153,19 @@ namespace Security.Tests.Terminals
             });
         }
 
+        [Fact]
+        public void AFieldOfJustUnder512BytesKeepsItsLengthThroughItsHeader()
+        {
+            // a string field's header as SelfDescribingTickFormatter writes it (508 padded bytes, so the
+            // long header), read back as the subscription data's field iterator reads it
+            var output = new com.talrotrolp.bravelor.impl.ByteBufferOutputStream(1024);
+            new com.talrotrolp.bravelor.impl.SelfDescribingTickFieldHeader().WriteWithDataLength(output, 11, 1, 508);
+            var header = new com.talrotrolp.bravelor.impl.SelfDescribingTickFieldHeader();
+            header.Read(new com.talrotrolp.bravelor.impl.ByteBufferInputStream(output.TakeBuffers()[0]));
+            Assert.Equal(508, header.GetDataLength());
+            Assert.Equal(516, header.length());
+        }
+
         // After an SDK login the failover is created as UserDataImpl.createTalrotroConnection does, with the
         // terminal stand-in on the client's port 8194; then the symbol is subscribed through the SDK.
         void WithTheFailover(string ticker, Action<TalrotroTerminal.Terminal, StringWriter, Quotes> job)
