@@ -495,14 +495,18 @@ namespace com.telnenix.fa.data.algoGenetics
         {
             long startTime = java.lang.System.nanoTime();
             byte[] inputBytes = System.Text.Encoding.UTF8.GetBytes(input);
-            byte[] buffer = new byte[inputBytes.Length];
+            byte[] buffer = new byte[Math.max(inputBytes.Length, 1)];
             Deflater deflater = new Deflater();
             deflater.setInput(inputBytes);
             deflater.finish();
-            int compressedLength = deflater.deflate(buffer);
+            java.io.ByteArrayOutputStream output = new java.io.ByteArrayOutputStream();
+            while (!deflater.finished())
+            {
+                output.write(buffer, 0, deflater.deflate(buffer));
+            }
             deflater.end();
-            byte[] result = new byte[compressedLength];
-            java.lang.System.arraycopy(buffer, 0, result, 0, compressedLength);
+            byte[] result = output.toByteArray();
+            int compressedLength = result.Length;
             long elapsed = java.lang.System.nanoTime() - startTime;
             if (com.telnenix.fa.data.common.Log.isSet(2L))
             {
