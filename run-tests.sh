@@ -9,11 +9,16 @@ set +e
 # The add-in's tests show its windows: under xvfb-run where there is no display.
 display=""
 if [ -z "$DISPLAY" ] && command -v xvfb-run >/dev/null; then display="xvfb-run -a"; fi
-$display mono "$runner" tests/bin/Debug/net48/Security.Tests.dll -noshadow -xml tests/bin/results.xml
-rc=$?
+# The verdict is the results file's: Mono may abort while tearing down threads, mostly after the results
+# are written; where it aborted before, the run is made again (at most three runs).
+for run in 1 2 3; do
+  $display mono "$runner" tests/bin/Debug/net48/Security.Tests.dll -noshadow -xml tests/bin/results.xml
+  rc=$?
+  [ $rc -eq 0 ] || [ ! -s tests/bin/results.xml ] || echo "(the test runner exited with $rc after writing its results)"
+  [ -s tests/bin/results.xml ] && break
+  echo "(the test runner exited with $rc before writing its results: run $run of 3)"
+done
 set -e
-# The verdict is the results file's: Mono may abort while tearing down threads after the results are written.
-[ $rc -eq 0 ] || echo "(the test runner exited with $rc after writing its results)"
 python3 - tests/bin/results.xml <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")
