@@ -464,10 +464,9 @@ namespace com.telnenix.fa.data.alert
 							num = global::java.lang.String.instancehelper_equalsIgnoreCase(condition, inModel.getCondition()) ? 1 : 0;
 							if (num != 0)
 							{
-								// The raw stored value text is compared with the other model's
-								// getValue. For percentage rules that is the scaled display form,
-								// so two identical percentage rules can compare unequal.
-								num = global::java.lang.String.instancehelper_equalsIgnoreCase(global::java.lang.Object.instancehelper_toString(value), inModel.getValue()) ? 1 : 0;
+								// Both values are compared through getValue, so percentage rules
+								// are compared in the same scaled display form on each side.
+								num = global::java.lang.String.instancehelper_equalsIgnoreCase(getValue(), inModel.getValue()) ? 1 : 0;
 								if (num != 0)
 								{
 									num = global::java.lang.String.instancehelper_equalsIgnoreCase(math, inModel.getMath()) ? 1 : 0;
