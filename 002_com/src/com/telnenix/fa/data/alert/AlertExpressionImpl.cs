@@ -155,11 +155,12 @@ namespace com.telnenix.fa.data.alert
 					JexlNode child = left.jjtGetChild(1);
 					JexlNode type;
 
-					// For "{Field34} * 5" the number is the second child of the arithmetic node;
+					// For "{Field34} * 5" the number is the second child of the arithmetic node
+					// (the third for an additive node, whose second child is the sign);
 					// the first child is the field that getCustomFieldRight reports.
 					if (child is ASTMulNode || child is ASTDivNode || child is ASTAdditiveNode)
 					{
-						type = child.jjtGetChild(1);
+						type = child.jjtGetChild(child is ASTAdditiveNode ? 2 : 1);
 						if (type is ASTNumberLiteral)
 						{
 							customValue = getImage(type);
@@ -400,9 +401,9 @@ namespace com.telnenix.fa.data.alert
 					else if (child is ASTAdditiveNode)
 					{
 						// An additive node does not say whether it adds or subtracts, so the sign
-						// is read from its second child through getImage.
+						// is read from the image of its second child.
 						JexlNode type = child.jjtGetChild(1);
-						customOperator = getImage(type);
+						customOperator = type.image;
 					}
 					else if (child is ASTModNode)
 					{
