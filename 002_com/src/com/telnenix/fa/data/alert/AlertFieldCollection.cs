@@ -101,7 +101,7 @@ namespace com.telnenix.fa.data.alert
 					if (customField.isAlertable())
 					{
 						// Number, percent, price and any format not listed below all become type
-						// 3. Only boolean (2) and string (1) differ.
+						// 3. Only boolean (4) and string (1) differ.
 						int type = 3;
 						CustomFieldID.FormatType format = customField.getExpressionFormat();
 						if (format == CustomFieldID.FormatType.NUMBER)
@@ -110,7 +110,7 @@ namespace com.telnenix.fa.data.alert
 						}
 						else if (format == CustomFieldID.FormatType.BOOLEAN)
 						{
-							type = 2;
+							type = 4;
 						}
 						else if (format == CustomFieldID.FormatType.PERCENT)
 						{
