@@ -183,11 +183,11 @@ namespace com.telnenix.fa.data.alert
 			public override object visit(ASTConstructorNode node, object data)
 			{
 				object obj = node.jjtGetChild(0).jjtAccept(this, data);
-				// Only class names given as strings are checked against the allowlist; any other
-				// value goes straight to the base constructor handling.
-				if (obj != null && obj is string)
+				// Class objects are checked by name and any other value by its string form
+				// against the allowlist before the base constructor handling.
+				if (obj != null)
 				{
-					string text = (string)obj;
+					string text = (obj is Class) ? ((Class)obj).getName() : obj.ToString();
 					if (!JexlEngineConstants.allowedClassNameList.contains(text))
 					{
 						string text2 = "access denied to " + text;
