@@ -316,7 +316,7 @@ namespace com.telnenix.fa.data.alert
 						temp_buffer = new java.lang.StringBuilder();
 						temp_buffer.append(parmstr);
 						temp_buffer.append("/*");
-						temp_buffer.append(param.getName());
+						temp_buffer.append(param != null ? param.getName() : this.orderedParams[count]);
 						temp_buffer.append("*/");
 						parmstr = temp_buffer.toString();
 						
