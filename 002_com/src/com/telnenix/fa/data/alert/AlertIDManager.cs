@@ -89,22 +89,25 @@ namespace com.telnenix.fa.data.alert
 
         /// <summary>
         /// Returns true when the id was already known and false when it has just been recorded; it
-        /// locks this instance, not the class object used by getUniqueIdForAlert.
+        /// locks the same class object used by getUniqueIdForAlert.
         /// </summary>
         [LineNumberTable(new byte[] { 25, 130, 141, 108, 162, 162 })]
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool putId(string id)
         {
-            int result = 0;
-            if (!AlertIDManager.usedIds.contains(id))
+            lock (ikvm.@internal.ClassLiteral<AlertIDManager>.Value)
             {
-                AlertIDManager.usedIds.add(id);
+                int result = 0;
+                if (!AlertIDManager.usedIds.contains(id))
+                {
+                    AlertIDManager.usedIds.add(id);
+                }
+                else
+                {
+                    result = 1;
+                }
+                return result != 0;
             }
-            else
-            {
-                result = 1;
-            }
-            return result != 0;
         }
 
         [Modifiers(Modifiers.Super)]
