@@ -45,7 +45,7 @@ namespace com.telnenix.fa.data.alert
 				// Each field name is swapped for a random UUID first, so text written by a later
 				// replacement can never be matched again by a shorter field name that follows it
 				// in the list.
-				expression = Regex.Replace(expression, fieldName, uuid.ToString());
+				expression = Regex.Replace(expression, Regex.Escape(fieldName), uuid.ToString());
 			}
 			it = fieldList.iterator();
 			while (it.hasNext())
