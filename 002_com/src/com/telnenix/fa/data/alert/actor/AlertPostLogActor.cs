@@ -98,10 +98,10 @@ namespace com.telnenix.fa.data.alert.actor
 					d.put("General.Type", getAlertTypeDisplayString(alert));
 				}
 
-				// This cast runs before the type check below, so a fired message of any other type
-				// throws here.
-				AlertFireMessage afm = (AlertFireMessage)me.getAlert();
-				d.put("General.Message", afm.getDisplayMessage());
+				// A fired message of any other type has no display message, so an empty one is
+				// posted.
+				AlertFireMessage afm = me.getAlert() as AlertFireMessage;
+				d.put("General.Message", afm != null ? afm.getDisplayMessage() : "");
 				string ticker = "";
 
 				if (me != null && me.getAlert() is AlertFireMessage)
