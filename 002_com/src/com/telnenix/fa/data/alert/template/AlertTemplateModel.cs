@@ -30,7 +30,7 @@ namespace com.telnenix.fa.data.alert.template
                 // Types are matched by Equals against the object looked up from the id. If a
                 // template's type id is unknown, aot may be null, and a new null-typed branch is
                 // made.
-                if (nodeType.Equals(aot))
+                if (object.Equals(nodeType, aot))
                 {
                     // add to existing alert on type
                     java.util.List childNodes = getChildNodes(firstChildNode);
