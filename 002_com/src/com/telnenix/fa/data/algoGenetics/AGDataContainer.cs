@@ -241,11 +241,10 @@ namespace com.telnenix.fa.data.algoGenetics
                     {
                         priceNode = (PriceNodeData)content;
                         priceNode.setUserMacroMap(userMacroMap);
-                        // Price nodes look up symbols with their raw names here, while
-                        // putSymbolData stores keys in upper case. A lower-case symbol name will
-                        // therefore find no data.
-                        symbol1Data = (SymbolData)getRootSymbolMap().get(priceNode.getSymbol1());
-                        symbol2Data = (SymbolData)getRootSymbolMap().get(priceNode.getSymbol2());
+                        // Price nodes look up symbols through getSymbolData, which upper-cases the
+                        // name to match the keys stored by putSymbolData.
+                        symbol1Data = getSymbolData(priceNode.getSymbol1());
+                        symbol2Data = getSymbolData(priceNode.getSymbol2());
                         currentResult = priceNode.isMet(symbol1Data, symbol2Data) ? 1 : 0;
                         conditionalResults.add(Boolean.toString(currentResult != 0));
                     }
