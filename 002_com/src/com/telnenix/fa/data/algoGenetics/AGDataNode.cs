@@ -382,6 +382,10 @@ namespace com.telnenix.fa.data.algoGenetics
 						{
 							text = Double.toString(num / (double)longValue);
 						}
+						else
+						{
+							throw new AGEvaluationException("Unable to evaluate market data, divisor is zero");
+						}
 					}
 					else
 					{
