@@ -158,17 +158,23 @@ namespace com.telnenix.fa.data.algoGenetics
             }
 
             initializerThread = Thread.currentThread();
-            dataModels = new ConcurrentHashMap();
-            flexAlgoNames = new Vector();
-            DataSource masterUser = UserData.getMasterUser();
-            log.debug("loading strategies: ");
-            loadSequencesFromSettings(initializerThread, masterUser);
-            log.debug("loading flex algorithms: ");
-            loadFlexAlgorithmsFromSettings(masterUser);
-            log.debug("loading trading group: ");
-            loadTradingGroupsFromSettings(masterUser);
-            initializerThread = null;
-            initializerLatch.countDown();
+            try
+            {
+                dataModels = new ConcurrentHashMap();
+                flexAlgoNames = new Vector();
+                DataSource masterUser = UserData.getMasterUser();
+                log.debug("loading strategies: ");
+                loadSequencesFromSettings(initializerThread, masterUser);
+                log.debug("loading flex algorithms: ");
+                loadFlexAlgorithmsFromSettings(masterUser);
+                log.debug("loading trading group: ");
+                loadTradingGroupsFromSettings(masterUser);
+            }
+            finally
+            {
+                initializerThread = null;
+                initializerLatch.countDown();
+            }
         }
 
         public static ConcurrentMap getDataModels()
@@ -306,8 +312,8 @@ namespace com.telnenix.fa.data.algoGenetics
         {
             int num = 0;
             SettingsCollection settingsList = masterUser.getSettingsList(19);
-            string[] array;
-            int length = (array = settingsList.getSettingNames()).Length;
+            string[] array = settingsList != null ? settingsList.getSettingNames() : null;
+            int length = array != null ? array.Length : 0;
             for (int i = 0; i < length; i++)
             {
                 string text = array[i];
@@ -464,10 +470,20 @@ namespace com.telnenix.fa.data.algoGenetics
             Inflater inflater = new Inflater();
             inflater.setInput(compressedBytes, 0, length);
             byte[] buffer = new byte[length * XML_EXPANSION_RATIO_WORST_CASE];
+            ByteArrayOutputStream output = new ByteArrayOutputStream(buffer.Length);
             int decompressedLength;
             try
             {
-                decompressedLength = inflater.inflate(buffer);
+                while (!inflater.finished())
+                {
+                    int count = inflater.inflate(buffer);
+                    if (count == 0 && (inflater.needsInput() || inflater.needsDictionary()))
+                    {
+                        break;
+                    }
+
+                    output.write(buffer, 0, count);
+                }
             }
             catch (DataFormatException ex)
             {
@@ -476,6 +492,8 @@ namespace com.telnenix.fa.data.algoGenetics
             }
 
             inflater.end();
+            buffer = output.toByteArray();
+            decompressedLength = buffer.Length;
             string result = System.Text.Encoding.UTF8.GetString(buffer, 0, decompressedLength);
             if (result != null)
             {
