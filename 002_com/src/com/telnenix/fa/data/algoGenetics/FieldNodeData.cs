@@ -84,7 +84,7 @@ namespace com.telnenix.fa.data.algoGenetics
 			}
 			if (offset != null)
 			{
-				if (logic == null || ((string)logic).Trim().Length == 0)
+				if (math == null || ((string)math).Trim().Length == 0)
 				{
 					string error = "Insufficient data, math cannot be null or blank if an offset exists.";
 					throw new AGEvaluationException(error);
