@@ -336,9 +336,8 @@ namespace com.telnenix.fa.data.algoGenetics
                 
                 try
                 {
-                    // In fixed-value mode, math and offset replace the earlier result: math is
-                    // applied as a logic operator between field1 and the offset, not as
-                    // arithmetic.
+                    // In fixed-value mode, math and offset adjust the value before comparing,
+                    // replacing the earlier result.
                     if((this.math != null) && (java.lang.String.instancehelper_length(
                                                                                      java.lang.String.instancehelper_trim(
                                                                                          this.math)) >
@@ -350,7 +349,7 @@ namespace com.telnenix.fa.data.algoGenetics
                         
                         double value5 = java.lang.Double.parseDouble(
                                                                      translateMacro(this.offset));
-                        result = AGDataNode.doLogic(this.math, value2, value5)?1:0;
+                        result = AGDataNode.doLogic(this.logic, value2, AGDataNode.doArithmetic(this.math, value3, value5))?1:0;
                     }
                 }
                 catch(Exception exception3)
