@@ -43,20 +43,26 @@ namespace com.telnenix.fa.data.algoGenetics
 			AGModel.aequ().debug(new StringBuilder().append("dataModel: ").append(str2).toString());
 			// A missing dataModel is the only condition that sends an entry to deletion. The name
 			// is never checked, so it may be null when passed to AddStrategy.
-			if (str2 != null)
+			try
 			{
-				AGModel.AddStrategy(ownerThread, str1, str2);
-				loadedCount.incrementAndGet();
+				if (str2 != null)
+				{
+					AGModel.AddStrategy(ownerThread, str1, str2);
+					loadedCount.incrementAndGet();
+				}
+				else
+				{
+					AGModel.aequ().debug("throwing away layout without dataModel tag");
+					dataSource.deleteSetting(localSettingsData);
+				}
 			}
-			else
+			finally
 			{
-				AGModel.aequ().debug("throwing away layout without dataModel tag");
-				dataSource.deleteSetting(localSettingsData);
+				// Counted down on both branches, so a waiting caller sees one count per entry, whether
+				// it was loaded or deleted. If AddStrategy or deleteSetting throws, this line still
+				// runs.
+				doneLatch.countDown();
 			}
-			// Counted down on both branches, so a waiting caller sees one count per entry, whether
-			// it was loaded or deleted. If AddStrategy or deleteSetting throws, this line is never
-			// reached.
-			doneLatch.countDown();
 		}
 	}
 }
