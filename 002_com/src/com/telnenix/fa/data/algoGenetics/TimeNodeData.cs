@@ -106,8 +106,11 @@ namespace com.telnenix.fa.data.algoGenetics
 				if (java.lang.String.instancehelper_equals(str, TimeNodeData.TimeOfDayKeyword) || java.lang.String.instancehelper_equals(str, TimeNodeData.WithinKeyword))
 				{
 					string timeValue = java.lang.String.instancehelper_toLowerCase(java.lang.String.instancehelper_trim(text));
-					// An empty or all-blank offset makes charAt(-1) throw
-					// StringIndexOutOfBoundsException, which neither catch below handles.
+					// An empty or all-blank offset is rejected before charAt is reached.
+					if (java.lang.String.instancehelper_length(timeValue) == 0)
+					{
+						return false;
+					}
 					char lastChar = java.lang.String.instancehelper_charAt(timeValue, java.lang.String.instancehelper_length(timeValue) - 1);
 					// A trailing "a" or "p" gets an "m" appended so that short forms like "9:30p"
 					// read as am/pm. The value is lower-cased above, so the upper-case checks
@@ -170,9 +173,15 @@ namespace com.telnenix.fa.data.algoGenetics
 				instance.set(Calendar.SECOND, 0);
 				instance.set(Calendar.MINUTE, 0);
 				instance.set(Calendar.HOUR_OF_DAY, 0);
-				SimpleDateFormat simpleDateFormat = new SimpleDateFormat(TIME_FORMAT_PATTERN);
+				string timeValue = java.lang.String.instancehelper_toLowerCase(java.lang.String.instancehelper_trim(timeOfDay));
+				if (java.lang.String.instancehelper_endsWith(timeValue, "a") || java.lang.String.instancehelper_endsWith(timeValue, "p"))
+				{
+					timeValue = new java.lang.StringBuilder().append(timeValue).append("m").toString();
+				}
+				bool hasAmPm = java.lang.String.instancehelper_endsWith(timeValue, "am") || java.lang.String.instancehelper_endsWith(timeValue, "pm");
+				SimpleDateFormat simpleDateFormat = hasAmPm ? new SimpleDateFormat("h:mm a", Locale.ENGLISH) : new SimpleDateFormat(TIME_FORMAT_PATTERN);
 				simpleDateFormat.setTimeZone(timeZone);
-				Date date = simpleDateFormat.parse(timeOfDay);
+				Date date = simpleDateFormat.parse(hasAmPm ? timeValue : timeOfDay);
 				// The parsed "HH:mm" date lands on the epoch day in the given zone, so adding it
 				// to today's midnight gives today's instant for that wall-clock time.
 				num = instance.getTimeInMillis() + date.getTime();
