@@ -92,7 +92,7 @@ namespace com.telnenix.fa.data.algoGenetics.documents
 					char ch = java.lang.String.instancehelper_charAt(@string, i);
 					if (java.lang.Character.isDigit(ch))
 					{
-						if (!hasDot || decimalsEntered <= this.decimalPlaces)
+						if (!hasDot || (dotIndex >= 0 && offset <= dotIndex) || decimalsEntered <= this.decimalPlaces)
 						{
 							builder.append(ch);
 						}
