@@ -37,7 +37,7 @@ namespace com.telnenix.fa.data.algoGenetics.documents
         public override void insertString(int offset, string @string, AttributeSet attributeSet)
         {
             // Handles one character per call. The rest of the string is handled by the recursive
-            // call at the end, at the next offset.
+            // call at the end, at the caret this character set, or the same offset if it set none.
             int ch = String.instancehelper_charAt(@string, 0);
             int caretPosition = -1;
             if (ch == 0x24)
@@ -154,7 +154,7 @@ namespace com.telnenix.fa.data.algoGenetics.documents
             }
             if (String.instancehelper_length(@string) > 1)
             {
-                this.insertString(offset + 1, String.instancehelper_substring(@string, 1), attributeSet);
+                this.insertString((caretPosition != -1) ? caretPosition : offset, String.instancehelper_substring(@string, 1), attributeSet);
             }
         }
 
