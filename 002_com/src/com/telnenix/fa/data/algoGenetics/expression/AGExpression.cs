@@ -52,14 +52,15 @@ public class AGExpression : java.lang.Object
                     break;
                 case 6:
                     string name = aGField.getName();
-                    // A variable bound to another AGExpression passes on its symbols and analytics
-                    // IDs but not its order-data flag.
+                    // A variable bound to another AGExpression passes on its symbols, analytics
+                    // IDs and order-data flag.
                     object variable = evaluator.getVariable(name);
                     if (variable is AGExpression)
                     {
                         AGExpression aGExpression = (AGExpression)variable;
                         this.symbolCache.addAll(aGExpression.getMarketDataSymbols());
                         this.analyticsFieldIdCache.addAll(aGExpression.getAnalyticsFieldIds());
+                        this.orderDataUsed |= aGExpression.usesOrderData();
                     }
                     break;
             }
