@@ -20,6 +20,10 @@ public class AGExpressionCompiler : java.lang.Object
 			if (@operator == AGOperator.EndOperator)
 			{
 				obj = AGOperation.binaryOperationfactory(aGOperator, obj, obj2);
+				if (initialOperator != null)
+				{
+					this.tokeniser.pushBack(@operator);
+				}
 				aGOperator = AGOperator.EndOperator;
 			}
 			else
