@@ -442,6 +442,9 @@ public partial class AnalyticsImpl : global::java.lang.Object, global::com.telne
 		if (list != null) {
 			for (global::java.util.Iterator iterator = list.iterator(); iterator.hasNext(); ) {
 				global::com.telnenix.fa.data.oe.OEField oefield2 = (global::com.telnenix.fa.data.oe.OEField)iterator.next();
+				if (oefield2 == null) {
+					continue;
+				}
 				// A field matches on either its own id or the id minus 41472. For example, asking
 				// for 82484 also finds 41012.
 				if (oefield2.getID() == fieldId || oefield2.getID() == fieldId - 41472) {
@@ -459,7 +462,7 @@ public partial class AnalyticsImpl : global::java.lang.Object, global::com.telne
 	[LineNumberTable(600)]
 	private static string getInitialDataKey(int a, string b, int c, int d)
 	{
-		return "acct:" + a + ", symbol: " + b + ", tradeType: " + d;
+		return "acct:" + a + ", symbol: " + b + ", exchange: " + c + ", tradeType: " + d;
 	}
 	[LineNumberTable(new byte[]
 	{
@@ -490,8 +493,17 @@ public partial class AnalyticsImpl : global::java.lang.Object, global::com.telne
 	{
 		getLogger().debug("Requesting initial data for account: " + accountNumber + ", symbol: " + symbol + ", tradeType: " + tradeType);
 		string initialDataKey = global::com.telnenix.fa.data.analytics.AnalyticsImpl.getInitialDataKey(accountNumber, symbol, exchange, tradeType);
+		// The listener is registered before sending, so a fast reply always finds it.
+		if (listener != null) {
+			global::java.util.List list = (global::java.util.List)global::com.telnenix.fa.data.analytics.AnalyticsImpl.accountSymbolTTypeListeners.get(initialDataKey);
+			if (list == null) {
+				list = new global::java.util.ArrayList();
+				global::com.telnenix.fa.data.analytics.AnalyticsImpl.accountSymbolTTypeListeners.put(initialDataKey, list);
+			}
+			list.add(listener);
+		}
 		// A key with a request already in flight is not sent again. A listener passed while the
-		// key is pending is not recorded either.
+		// key is pending is still recorded and is notified by the reply in flight.
 		if (global::com.telnenix.fa.data.analytics.AnalyticsImpl.accountSymbolTTypePendingRequests.contains(initialDataKey)) {
 			return;
 		}
@@ -503,15 +515,6 @@ public partial class AnalyticsImpl : global::java.lang.Object, global::com.telne
 		oemessage.addField(new global::com.telnenix.fa.data.oe.OEFieldLong(41005, exchange));
 		oemessage.addField(new global::com.telnenix.fa.data.oe.OEFieldLong(41006, tradeType));
 		global::com.telnenix.util.StringOut.println("Sending analytics subscription request:\r\n" + oemessage.toString(2));
-		// The listener is registered before sending, so a fast reply always finds it.
-		if (listener != null) {
-			global::java.util.List list = (global::java.util.List)global::com.telnenix.fa.data.analytics.AnalyticsImpl.accountSymbolTTypeListeners.get(initialDataKey);
-			if (list == null) {
-				list = new global::java.util.ArrayList();
-				global::com.telnenix.fa.data.analytics.AnalyticsImpl.accountSymbolTTypeListeners.put(initialDataKey, list);
-			}
-			list.add(listener);
-		}
 		global::com.telnenix.fa.data.oe.OEServerConnectionImpl.sendMessage(oemessage, 1013);
 	}
 
@@ -926,6 +929,9 @@ public partial class AnalyticsImpl : global::java.lang.Object, global::com.telne
 			global::java.util.List list = (global::java.util.List)global::com.telnenix.fa.data.analytics.AnalyticsImpl.accountSymbolTTypeCache.get(text);
 			for (global::java.util.Iterator iterator2 = list.iterator(); iterator2.hasNext(); ) {
 				global::com.telnenix.fa.data.oe.OEField oefield = (global::com.telnenix.fa.data.oe.OEField)iterator2.next();
+				if (oefield == null) {
+					continue;
+				}
 				stringBuffer.append("    " + oefield.getID() + " - " + global::com.telnenix.fa.data.oe.OEField.getFieldNameText(oefield.getID()) + "= " + oefield.getDisplayString() + " \r\n");
 			}
 		}
