@@ -230,15 +230,18 @@ namespace com.telnenix.fa.data.attribute
 				this.setValue(value);
 			}
 		}
-		// Writes id, class, value and mutable under keys built by makeKey, plus valueSet when a
-		// list exists. The repeated flag is not written. For example, with namekey "order" the id
+		// Writes id, class and mutable under keys built by makeKey, plus value when one is set and
+		// valueSet when a list exists. The repeated flag is not written. For example, with namekey "order" the id
 		// goes under "order.attribute.id".
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 151, 125, 125, 125, 157, 136, 189 })]
 		public virtual void createProperties(global::System.String namekey, global::java.util.Properties inProperties)
 		{
 			inProperties.setProperty((global::System.String) global::com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, (global::System.String)"id"), (global::System.String) global::java.lang.String.valueOf(this.id));
 			inProperties.setProperty((global::System.String) global::com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, (global::System.String)"class"), global::java.lang.Object.instancehelper_getClass((global::System.Object)this).getName());
-			inProperties.setProperty((global::System.String) global::com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, (global::System.String)"value"), (global::System.String) global::java.lang.Object.instancehelper_toString((global::System.Object)this.@value));
+			if (this.@value != null)
+			{
+				inProperties.setProperty((global::System.String) global::com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, (global::System.String)"value"), (global::System.String) global::java.lang.Object.instancehelper_toString((global::System.Object)this.@value));
+			}
 			inProperties.setProperty((global::System.String) global::com.telnenix.fa.data.attribute.AbstractAttribute.makeKey(namekey, (global::System.String)"mutable"), (global::System.String) global::java.lang.String.valueOf(this.mutable));
 			if (this.valueSet != null)
 			{
