@@ -55,13 +55,16 @@ namespace com.telnenix.fa.data.auth
         public virtual void sendPushUserString(string userId, string domain, string message)
         {
             int requestId = NServerConnection.getNewRequestID();
-            int num = global::java.lang.String.instancehelper_length(userId) + global::java.lang.String.instancehelper_length(domain) + global::java.lang.String.instancehelper_length(message) + 3;
+            byte[] userIdBytes = global::java.lang.String.instancehelper_getBytes(userId);
+            byte[] domainBytes = global::java.lang.String.instancehelper_getBytes(domain);
+            byte[] messageBytes = global::java.lang.String.instancehelper_getBytes(message);
+            int num = userIdBytes.Length + domainBytes.Length + messageBytes.Length + 3;
             ByteBuffer byteBuffer = ByteBuffer.allocate(num);
-            byteBuffer.put(global::java.lang.String.instancehelper_getBytes(userId));
+            byteBuffer.put(userIdBytes);
             byteBuffer.put(0);
-            byteBuffer.put(global::java.lang.String.instancehelper_getBytes(domain));
+            byteBuffer.put(domainBytes);
             byteBuffer.put(0);
-            byteBuffer.put(global::java.lang.String.instancehelper_getBytes(message));
+            byteBuffer.put(messageBytes);
             byteBuffer.put(0);
             ((java.nio.Buffer)byteBuffer).rewind();
             byte[] array = new byte[num];
