@@ -1007,7 +1007,7 @@ namespace com.telnenix.fa.data.chart
 						selected = third;
 						break;
 				}
-				percent = (double)(selected / total * 100d);
+				percent = total == 0d ? 0d : (double)(selected / total * 100d);
 				percent = (double)Util.round(percent, 2);
 			}
 			return java.lang.Double.valueOf(percent);
@@ -1056,7 +1056,7 @@ namespace com.telnenix.fa.data.chart
 						selected = third;
 						break;
 				}
-				percent = (double)(selected / total * 100d);
+				percent = total == 0d ? 0d : (double)(selected / total * 100d);
 				percent = (double)Util.round(percent, 2);
 			}
 			return percent;
