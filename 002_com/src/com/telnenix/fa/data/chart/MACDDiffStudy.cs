@@ -44,9 +44,9 @@ namespace com.telnenix.fa.data.chart
                 var num2 = global::java.lang.Math.max(valueAt, valueAt2) - 1;
                 var array = StudyUtil.copyArray(result, num2);
                 var numberFormat = getNumberFormat(barList);
-                // Each of the three outputs repeats this conversion; once numberFormat becomes 22
-                // the later checks are false and those arrays keep their base, so the order of
-                // these blocks matters.
+                var priceFormat = numberFormat;
+                // Each of the three outputs repeats this conversion; the later checks test the
+                // original format held in priceFormat, since numberFormat becomes 22 after the first.
                 if (numberFormat == 33 || numberFormat == 34)
                 {
                     var array2 = convertFromPriceBaseToReal(array, numberFormat);
@@ -65,9 +65,9 @@ namespace com.telnenix.fa.data.chart
                 // and 9 this is 26 + 9 - 2 = 33.
                 num2 = global::java.lang.Math.max(valueAt, valueAt2) + valueAt3 - 2;
                 array = StudyUtil.copyArray(smoothValues, num2);
-                if (numberFormat == 33 || numberFormat == 34)
+                if (priceFormat == 33 || priceFormat == 34)
                 {
-                    var array3 = convertFromPriceBaseToReal(array, numberFormat);
+                    var array3 = convertFromPriceBaseToReal(array, priceFormat);
                     array = convertRealValuesToLongByPriceBase(array3, 22);
                     numberFormat = 22;
                 }
@@ -83,9 +83,9 @@ namespace com.telnenix.fa.data.chart
                 // longer one.
                 num2 = global::java.lang.Math.max(valueAt, valueAt2) - 1;
                 array = StudyUtil.copyArray(result2, num2);
-                if (numberFormat == 33 || numberFormat == 34)
+                if (priceFormat == 33 || priceFormat == 34)
                 {
-                    var array4 = convertFromPriceBaseToReal(array, numberFormat);
+                    var array4 = convertFromPriceBaseToReal(array, priceFormat);
                     array = convertRealValuesToLongByPriceBase(array4, 22);
                     numberFormat = 22;
                 }
