@@ -718,9 +718,9 @@ namespace com.telnenix.fa.data.chart
 			// Lot size is 67 percent of the average bar volume over the range, as in
 			// calc_VolMav_double.
 			double lotSizeUnit = (double)(aveBarVol * 0.67);
-			double[] volumeArray = new double[numBars];
+			double[] volumeArray = new double[end];
 
-			for (i = 0; i < numBars; ++i)
+			for (i = beg; i < end; ++i)
 			{
 				com.telnenix.fa.data.chart.BarData bar = barList.getBarAt(i);
 				long vol = bar.getVolume();
@@ -2549,7 +2549,7 @@ namespace com.telnenix.fa.data.chart
 			{
 				// Fresh array for each bar, since the sort reorders it.
 				double[] PnF = new double[numSortedDays];
-				int endIndex = i;
+				int endIndex = i + 1;
 				int beg = i - numSortedDays + 1;
 
 				calculatePercentDifference(inputValues2Smoothed, inputValues2, PnF, beg, endIndex);
@@ -2559,12 +2559,12 @@ namespace com.telnenix.fa.data.chart
 				double lowerVal = PnF[pct2NumSortedDays];
 
 				// Keeps lowerVal at or below zero and upperVal at or above zero before scaling.
-				if (lowerVal < 0.0)
+				if (lowerVal > 0.0)
 				{
 					lowerVal = 0.0;
 				}
 
-				if (upperVal > 0.0)
+				if (upperVal < 0.0)
 				{
 					upperVal = 0.0;
 				}
