@@ -518,8 +518,8 @@ namespace com.telnenix.fa.data.chart.barcollection
       return this.binaryDateSearch(cal, 0, this.list.size());
     }
 
-    // Unregisters both listeners but leaves bListening set, so a later listenForTrades will not
-    // register them again.
+    // Unregisters both listeners and clears bListening, so a later listenForTrades registers them
+    // again.
     public void stopListening()
     {
       if (!this.bListening)
@@ -527,6 +527,7 @@ namespace com.telnenix.fa.data.chart.barcollection
       if (this.tradeListener != null && this.masterSymbolData != null)
         global::com.telnenix.fa.data.UserData.getMasterUser().getPortfolio().removeSymbolChangedListener(this.masterSymbolData, this.tradeListener);
       global::com.telnenix.@event.EventRegistry.removeListener("OpenHighLow" + this.symbol, this.ohlListener);
+      this.bListening = false;
     }
 
     public string getSymbol()
@@ -907,11 +908,12 @@ namespace com.telnenix.fa.data.chart.barcollection
     }
 
     // The start date is read from the last index and the end date from index 0, the opposite of
-    // the list order used elsewhere. An empty list returns a projected bar with a null time.
+    // the list order used elsewhere. An empty list returns a null time.
     public global::java.util.GregorianCalendar getStartDate()
     {
       int index = this.list.size() - 1;
-      return this.getBarAt(index).getTime();
+      global::com.telnenix.fa.data.chart.BarData barData = this.getBarAt(index);
+      return barData != null ? barData.getTime() : (global::java.util.GregorianCalendar) null;
     }
 
     public global::java.util.GregorianCalendar getEndDate()
@@ -1077,7 +1079,7 @@ namespace com.telnenix.fa.data.chart.barcollection
     {
       int lastFilledBarIndex = this.getLastFilledBarIndex();
       int num = this.size();
-      if (num <= lastFilledBarIndex)
+      if (num - 1 <= lastFilledBarIndex)
         return;
       this.removeBarAt(num - 1);
     }
