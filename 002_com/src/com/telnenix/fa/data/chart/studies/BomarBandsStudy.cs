@@ -45,9 +45,9 @@ using StringBuilder = java.lang.StringBuilder;
             int secondMAVPeriod = getValueAt(sid, 1);
             int sortPeriod = getValueAt(sid, 2);
             float observationPercent = getFloatValueAt(sid, 3);
-            // Values outside 0..1 fall back to 7.5. After the divide by 100 this gives 0.075,
-            // while an in-range 0.5 becomes 0.005.
-            if (observationPercent < 0f || observationPercent > 1f)
+            // Values outside 0..100, and 100 itself (whose index would pass the sorted window),
+            // fall back to 7.5. After the divide by 100 this gives 0.075, just as 5 becomes 0.05.
+            if (observationPercent < 0f || observationPercent >= 100f)
             {
                 observationPercent = 7.5f;
             }
