@@ -39,7 +39,7 @@ namespace com.telnenix.fa.data.chart.studies
 			sid.addResult(srd);
 			long[] MAVSLong = getSmoothValues(sid, cciLong, 1, barList);
 			int smoothing = getValueAt(sid, 1);
-			_CCILongs = StudyUtil.copyArray(MAVSLong, smoothing);
+			_CCILongs = StudyUtil.copyArray(MAVSLong, smoothing + ciPeriod);
 			srd = new StudyResultData("SMCCI", _CCILongs, 0, 40, barList.size()
 										   , 40);
 			sid.addResult(srd);
