@@ -240,6 +240,7 @@ namespace com.telnenix.fa.data.cos
 			}
 			catch (Exception ex) {
 				ex.printStackTrace();
+				throw;
 			}
 		}
 
