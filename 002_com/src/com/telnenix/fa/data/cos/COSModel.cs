@@ -703,9 +703,9 @@ namespace com.telnenix.fa.data.cos
 			try
 			{
 				DeflaterOutputStream dos = new DeflaterOutputStream(bos);
-				// Writes the first length() bytes of getBytes(). This equals the whole XML only
-				// when each character encodes to one byte.
-				dos.write(String.instancehelper_getBytes(xml), 0, String.instancehelper_length(xml));
+				// Writes every byte of getBytes(), however many bytes each character encodes to.
+				byte[] xmlBytes = String.instancehelper_getBytes(xml);
+				dos.write(xmlBytes, 0, xmlBytes.Length);
 				dos.finish();
 				dos.close();
 				// The ratio is compressed size over character count. For example, 4000 characters
