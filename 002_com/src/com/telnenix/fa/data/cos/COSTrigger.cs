@@ -605,6 +605,8 @@ namespace com.telnenix.fa.data.cos
 				return "&lt;";
 			if (string.Equals(math, "<="))
 				return "&lt;=";
+			if (string.Equals(math, "<>"))
+				return "&lt;&gt;";
 			return math;
 		}
 		
@@ -684,6 +686,8 @@ namespace com.telnenix.fa.data.cos
 				return "<";
 			if (string.Equals(math, "&lt;="))
 				return "<=";
+			if (string.Equals(math, "&lt;&gt;"))
+				return "<>";
 			return math;
 		}
 		
