@@ -164,14 +164,14 @@ namespace com.telnenix.fa.data.dob.mls
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public override void subscribe(DepthOfBookAdaptor oldAdaptor)
 		{
-			// Returns without subscribing unless every service is RUNNING. Services only start at
-			// the end of this method, so this only passes on an adaptor whose services already
-			// run.
+			// Returns without subscribing unless every service is still NEW. Services only start at
+			// the end of this method, so this only passes on an adaptor whose services have not
+			// been started.
 			Iterator states = manager.servicesByState().keys().iterator();
 			while (states.hasNext())
 			{
 				Service.State state = (Service.State)states.next();
-				if (!Service.State.RUNNING.Equals(state))
+				if (!Service.State.NEW.Equals(state))
 				{
 					return;
 				}
