@@ -75,9 +75,12 @@ namespace com.telnenix.fa.data.dob.mls
 				global::java.util.ArrayList asksList = global::com.google.common.collect.Lists.newArrayList();
 				global::java.util.ArrayList bidsList = global::com.google.common.collect.Lists.newArrayList();
 				populateBlocks(asksList, bidsList, legData, isBuy);
+				if (asksList.isEmpty() && bidsList.isEmpty())
+				{
+					return new global::com.telnenix.fa.data.MontageEntry[0];
+				}
 				// Starts at long.MaxValue so the loop keeps the smallest leg order ratio. With no
-				// legs it stays long.MaxValue, and any size divided by it is 0 before the floor of
-				// 1 applies.
+				// blocks getEntries has already returned an empty book before this point.
 				long orderRatio = long.MaxValue;
 				global::java.util.Iterator iterator = legData.iterator();
 				while (iterator.hasNext())
@@ -176,6 +179,8 @@ namespace com.telnenix.fa.data.dob.mls
 					}
 					catch (global::java.lang.IllegalStateException ex)
 					{
+						asksList.clear();
+						bidsList.clear();
 						global::com.telnenix.fa.data.common.Log.calc(this, "%s", new object[] { ex });
 					}
 				}
@@ -186,6 +191,8 @@ namespace com.telnenix.fa.data.dob.mls
 					{
 						throw;
 					}
+					asksList.clear();
+					bidsList.clear();
 					global::com.telnenix.fa.data.common.Log.err(this, new global::java.lang.StringBuilder("Error aggregating depth-of-book data for MLS spread: ").append(spread.getName()).toString(), mapped);
 				}
 			}
