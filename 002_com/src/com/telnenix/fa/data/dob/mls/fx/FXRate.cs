@@ -348,12 +348,25 @@ namespace com.telnenix.fa.data.dob.mls.fx
 					}
 					else
 					{
-						// Marks the rate COMPLETED before the listener is removed and the value is
-						// set, so any further event returns early instead of being processed
-						// again.
-						subscriptionState = FXRate.SubscriptionState.CompletedState;
-						cleanup(changedEvent.getSymbolData());
-						subscriptionCompleted(MultiLegEntity.getBigDecimal(changedEvent.getSymbolData(), 121));
+						// Marks the rate COMPLETED under the write lock before the listener is
+						// removed and the value is set, so any further event returns early instead
+						// of being processed again, and readers wait for the value.
+						try
+						{
+							stateLock.writeLock().@lock();
+							subscriptionState = FXRate.SubscriptionState.CompletedState;
+							cleanup(changedEvent.getSymbolData());
+							subscriptionCompleted(MultiLegEntity.getBigDecimal(changedEvent.getSymbolData(), 121));
+						}
+						catch (java.lang.ArithmeticException e)
+						{
+							subscriptionState = FXRate.SubscriptionState.FailedState;
+							Log.err(this, "FX rate subscription for " + subscriptionString + " has failed", e);
+						}
+						finally
+						{
+							stateLock.writeLock().unlock();
+						}
 					}
 				}
 
