@@ -170,9 +170,9 @@ namespace com.telnenix.fa.data.eci
 				economicIndicatorFieldDouble.setDescription(text);
 				economicIndicatorFieldDouble.setDoubleValue(doubleValue);
 				economicIndicatorFieldDouble.setLastUpdateTime(time * 1000L);
-				// The indicator is keyed by the full "field@indicator" text, while the field
+				// The indicator is keyed by the part after '@', while the field
 				// itself only gets the part before '@'.
-				addEconomicIndicator(fullName, economicIndicatorFieldDouble, liveUpdate != 0);
+				addEconomicIndicator(nameAndStringValue.value, economicIndicatorFieldDouble, liveUpdate != 0);
 			}
 		}
 
@@ -190,9 +190,12 @@ namespace com.telnenix.fa.data.eci
 
 		protected internal virtual void addSymbolDescription(EconomicIndicatorReader.NameAndStringValue stringData)
 		{
-			// Unlike the other handlers this one does not check for a missing collection, so it
-			// fails if none is registered.
+			// Like the other handlers this one does nothing when no collection is registered.
 			EconomicIndicatorCollection economicIndicatorCollection = (EconomicIndicatorCollection)this.serverConnection.getUserData().getSubscriber(EconomicIndicatorCollection.userDataKey);
+			if (economicIndicatorCollection == null)
+			{
+				return;
+			}
 			EconomicIndicator economicIndicator = economicIndicatorCollection.getEconomicIndicator(stringData.name);
 			if (economicIndicator == null)
 			{
