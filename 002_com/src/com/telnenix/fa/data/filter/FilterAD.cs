@@ -55,7 +55,7 @@ namespace com.telnenix.fa.data.filter
             int retVal = int.MaxValue;
             try
             {
-                String symbol = parent.getExportDisplaySymbolString();
+                String symbol = parent.getTelnenixSymbol();
                 FilterList filterList = (FilterList)getUserData().getSubscriber("FilterList");
                 Filter filter = filterList.getFilter(getName());
 
