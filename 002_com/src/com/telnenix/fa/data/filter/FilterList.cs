@@ -253,14 +253,14 @@ namespace com.telnenix.fa.data.filter
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void  removeFilter(System.String filterName)
 		{
-            // Only the long-name and id entries are removed; the shortNames entry stays, so
-            // contains() still reports the filter afterwards.
+            // The long-name, short-name and id entries are all removed.
             Filter filter = (Filter)filtersNames.get(filterName);
 			if (filter != null)
 			{
 				int id = filter.getID();
 				filters.remove(id);
 				filtersNames.remove(filterName);
+				shortNames.remove(filter.getName());
 			}
 		}
                 
