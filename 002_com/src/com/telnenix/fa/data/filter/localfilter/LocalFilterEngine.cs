@@ -225,8 +225,12 @@ namespace com.telnenix.fa.data.filter.localfilter
 					object oObj = node2.getUserObject();
 					if (oObj is BooleanOperator)
 					{
-						// A nested operator that yields null would fail when unboxed below.
+						// A nested operator that yields null passes the null up to the caller.
 						boolean = traverseTree(data, node2, level + 1);
+						if (boolean == null)
+						{
+							return null;
+						}
 					}
 					else if (oObj is com.telnenix.fa.data.alert.AlertDataModel)
 					{
