@@ -226,9 +226,17 @@ namespace com.telnenix.fa.data.flags
 					fileOutputStream.close();
 				}
 			}
-			// The result of renameTo is not checked, so the returned file may not exist if the
-			// rename fails, for example when the target is already present.
-			tmpFile.renameTo(logoFile);
+			// If the rename fails, for example when the target is already present, the old file
+			// is removed and the rename is tried once more before giving up.
+			if (!tmpFile.renameTo(logoFile))
+			{
+				logoFile.delete();
+				if (!tmpFile.renameTo(logoFile))
+				{
+					tmpFile.delete();
+					throw new IOException(new StringBuilder("Could not replace logo file ").append(logoFile.getPath()).toString());
+				}
+			}
 			return logoFile;
 		}
 
