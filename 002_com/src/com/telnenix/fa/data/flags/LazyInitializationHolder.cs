@@ -31,9 +31,9 @@ namespace com.telnenix.fa.data.flags
         [LineNumberTable(new byte[] { 159, 181, 114, 142, 104, 131, 206 })]
         public virtual BufferedImage getImage(string code)
         {
-            // A null code must be checked by the map itself here; ConcurrentHashMap rejects null
-            // keys, so a null code throws before the later check.
-            var image = (BufferedImage)this.cache.get(code);
+            // A null code is checked before the lookup, since ConcurrentHashMap rejects null
+            // keys.
+            var image = code != null ? (BufferedImage)this.cache.get(code) : null;
             if (code != null && code.Length != 0 && image == null)
             {
                 image = loadImage(code);
