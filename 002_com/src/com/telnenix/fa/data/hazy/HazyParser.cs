@@ -68,7 +68,7 @@ namespace com.telnenix.fa.data.hazy
 				string hourStr = t.nextToken();
 				string minuteStr = t.nextToken();
 				string secondStr = t.nextToken();
-				GregorianCalendar cal = new GregorianCalendar();
+				GregorianCalendar cal = new GregorianCalendar(easternTZ);
                 // The zone must be set before the fields, so "17:45:56" means 17:45:56 Eastern
                 // whatever the machine zone is.
                 cal.setTimeZone(easternTZ);
