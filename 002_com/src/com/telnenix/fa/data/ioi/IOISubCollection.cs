@@ -145,7 +145,7 @@ public class IOISubCollection: Object {
         39, 137, 114, 148
     })]
     public virtual void messageRemoved(IOIFilterableMessage message) {
-        if (isMatch(message)) {
+        if (isMatch(message) || messages.contains(message.getIOIMessage())) {
             // Removal uses the list's equals-based remove, so at most one copy of the message is
             // taken out.
             messages.remove(message.getIOIMessage());
