@@ -119,8 +119,7 @@ namespace com.telnenix.fa.data.ioi
         private void setSymbol(string symbol)
         {
             filterSymbol = symbol;
-            // A null or empty symbol skips resolving, and the previous filterTSymInfo is left as
-            // it was.
+            // A null or empty symbol skips resolving and clears filterTSymInfo.
             if (filterSymbol != null && String.instancehelper_length(filterSymbol) > 0)
             {
                 // Cleared first so the string comparison in symbolMatches is used until the
@@ -130,6 +129,10 @@ namespace com.telnenix.fa.data.ioi
                 SymbologyInfo.TouchStaticInitializer();
 				portfolio.resolveSymbol(new SymbologyInfo(filterSymbol), (NSymbolResolveListener)resolveListener, false);
 			}
+            else
+            {
+                filterTSymInfo = null;
+            }
         }
 		
 		[LineNumberTable(new byte[]
@@ -145,7 +148,7 @@ namespace com.telnenix.fa.data.ioi
 			var tSymInfo = message.getTSymInfo();
 			// While a symbol is set but not yet resolved, messages are compared by subscribed
 			// string without case; if filterSubscribedString is still null nothing matches.
-			if (String.instancehelper_length(filterSymbol) > 0 && filterTSymInfo == null)
+			if (filterSymbol != null && String.instancehelper_length(filterSymbol) > 0 && filterTSymInfo == null)
 			{
 				SymbologyInfo.TouchStaticInitializer();
                 SymbologyInfo symbologyInfo = new SymbologyInfo(message.getSymbol());
