@@ -135,12 +135,12 @@ namespace com.telnenix.fa.data.ioi.connection
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public virtual bool init()
 		{
-			// A connected server gets a fresh thread on every call here, because a disposed thread
-			// has terminated and a Java thread cannot be started twice.
+			// A connected server gets a fresh thread when not already subscribed, because a disposed
+			// thread has terminated and a Java thread cannot be started twice.
 			if (!CompanyBrand.isSAC())
 			{
 				bool flag = OEServerConnectionImpl.isConnected();
-				if (flag)
+				if (flag && !this.routerConnected.@get())
 				{
 					this.deliveryThread = new DeliveryThread(this, null);
 				}
@@ -372,8 +372,8 @@ namespace com.telnenix.fa.data.ioi.connection.sac
 		{
 			this.setName("IOI Delivery Thread");
 			IOIMessageHandler handler = IOIMessageHandlerFactory.getHandler();
-			// Ends at once if no handler exists yet; later deliveries will not restart it, because
-			// isRunning stays true.
+			// Ends at once if no handler exists yet; isRunning is then cleared so a later delivery
+			// starts a new thread.
 			while (handler != null && DeliveryThread.isRunning.@get())
 			{
 				try
@@ -406,6 +406,13 @@ namespace com.telnenix.fa.data.ioi.connection.sac
 						throw;
 					}
 					this.logger.warn("Error on delivery thread", ex2);
+				}
+			}
+			if (handler == null)
+			{
+				lock (DeliveryThread.messageList)
+				{
+					DeliveryThread.isRunning.@set(false);
 				}
 			}
 		}
