@@ -35,11 +35,12 @@ namespace com.telnenix.fa.data.ioi.connection
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void fireIOIMessageRecieved(com.telnenix.fa.data.ioi.message.IOIMessage msg)
 		{
-			// Index loop over a copy-on-write list; listeners added or removed during dispatch do
-			// not disturb this pass.
-			int size = this.listeners.size();
+			// Index loop over a snapshot of the copy-on-write list; listeners added or removed
+			// during dispatch do not disturb this pass.
+			object[] snapshot = this.listeners.toArray();
+			int size = snapshot.Length;
 			for (int index = 0; index < size; index++)
-				((com.telnenix.fa.@event.ioi.IOIActionListener)this.listeners.@get(index)).handleIOIMessage(msg);
+				((com.telnenix.fa.@event.ioi.IOIActionListener)snapshot[index]).handleIOIMessage(msg);
 		}
 
 		// Returns false when either setting is missing or the connection fails, and in that case
@@ -146,9 +147,9 @@ namespace com.telnenix.fa.data.ioi.connection
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void fireConnectionReset()
 		{
-			int size = this.listeners.size();
-			for (int index = 0; index < size; index++)
-				((com.telnenix.fa.@event.ioi.IOIActionListener)this.listeners.@get(index)).handleConnectionReset();
+			object[] snapshot = this.listeners.toArray();
+			for (int index = 0; index < snapshot.Length; index++)
+				((com.telnenix.fa.@event.ioi.IOIActionListener)snapshot[index]).handleConnectionReset();
 		}
 
 		[LineNumberTable(new byte[] { 159, 183, 232, 56, 176, 171, 204 })]
@@ -198,9 +199,9 @@ namespace com.telnenix.fa.data.ioi.connection
 		[LineNumberTable(new byte[] { 96, 108, 132, 22, 200 })]
 		public virtual void fireConnectionLost()
 		{
-			int size = this.listeners.size();
-			for (int index = 0; index < size; index++)
-				((com.telnenix.fa.@event.ioi.IOIActionListener)this.listeners.@get(index)).handleConnectionLost();
+			object[] snapshot = this.listeners.toArray();
+			for (int index = 0; index < snapshot.Length; index++)
+				((com.telnenix.fa.@event.ioi.IOIActionListener)snapshot[index]).handleConnectionLost();
 		}
 
 		[LineNumberTable(new byte[] { 106, 136, 142 })]
