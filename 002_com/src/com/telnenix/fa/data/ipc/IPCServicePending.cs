@@ -209,8 +209,17 @@ namespace com.telnenix.fa.data.ipc
 					int readState = 0;
 					while (readState == 0)
 					{
-						int bytesRead = this.inputStream.read(this.sizeOfXMLBuffer, 0, this.sizeOfXMLBuffer.Length);
-						if (bytesRead > 0)
+						int bytesRead = 0;
+						while (bytesRead < this.sizeOfXMLBuffer.Length)
+						{
+							int headerCount = this.inputStream.read(this.sizeOfXMLBuffer, bytesRead, this.sizeOfXMLBuffer.Length - bytesRead);
+							if (headerCount < 0)
+							{
+								break;
+							}
+							bytesRead += headerCount;
+						}
+						if (bytesRead == this.sizeOfXMLBuffer.Length)
 						{
 							int xmlSize = ByteSwap.BA2INT(this.sizeOfXMLBuffer, 0);
 							if (xmlSize < 0)
