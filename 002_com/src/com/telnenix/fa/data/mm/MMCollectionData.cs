@@ -769,6 +769,7 @@ namespace com.telnenix.fa.data.mm
 						if (restoreFromClipped != 0)
 						{
 							MMDebugUtil.println("Moved from clipped cache: " + symbolData.getSubscribedSymbolString() + "\t" + mmEntry.ToString());
+							clippedEntries.remove(aggrNum);
 							put(mmEntry);
 						}
 						else
