@@ -36,6 +36,8 @@ namespace com.telnenix.fa.data.mm
 		private bool cqAskColumnExists = false;
 		private bool ipAskColumnExists = false;
 		private bool iqAskColumnExists = false;
+		private long nyseSize = 0;
+		private long nyqlSize = 0;
 
 		protected internal const int defaultMultiplier = 10000;
 
@@ -222,8 +224,6 @@ namespace com.telnenix.fa.data.mm
 			viewEntry.setStyle(inMontageEntry.getStyle());
 			var size = inMontageEntry.getSize(entryOptions);
 			var totalSize = inMontageEntry.getSizeToAddToTotal();
-			long nyseSize = 0;
-			long nyqlSize = 0;
 
 			// if NYSE is included in the larger NYQL size, separate it out
 			if (showingNYLQ())
@@ -636,6 +636,8 @@ namespace com.telnenix.fa.data.mm
 		///          a temporal group for filling out the bid side of the montage </returns>
 		public virtual MMViewEntry[] calcBidEntries(MontageEntry[] bidEntries, MontageEntry[] askEntries, MontageEntry[] dataEntries, int askTierLength)
 		{
+			nyseSize = 0;
+			nyqlSize = 0;
 			var serverPriceBase = getEntryServerPriceBase(bidEntries);
 			var displayPriceBase = getEntryDisplayPriceBase(bidEntries);
 
@@ -880,6 +882,8 @@ namespace com.telnenix.fa.data.mm
 		///          a temporal group for filling out the ask side of the montage </returns>
 		public virtual MMViewEntry[] calcAskEntries(MontageEntry[] entries, MontageEntry[] dataEntries, MontageEntry bestBid, MontageEntry bestAsk, MontageEntry firstBid)
 		{
+			nyseSize = 0;
+			nyqlSize = 0;
 			var serverPriceBase = getEntryServerPriceBase(entries);
 			var displayPriceBase = getEntryDisplayPriceBase(entries);
 
@@ -1656,7 +1660,7 @@ namespace com.telnenix.fa.data.mm
 				var returnIndex = - 1;
 				if (isAsianMontage)
 				{
-					if (currentIndex >= 0)
+					if (currentIndex >= 0 && currentIndex < entries.Length)
 					{
 					returnIndex = currentIndex;
 					}
