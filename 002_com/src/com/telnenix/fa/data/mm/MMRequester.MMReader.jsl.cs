@@ -138,10 +138,9 @@ namespace com.telnenix.fa.data.mm
 				{
 					PortfolioData portfolioData = serverConnection.getUserData().getPortfolio();
 					Iterator symbolDataIterator = portfolioData.getSymbolDatas(symInfo);
-					if ((symbolDataIterator != null))
+					if ((symbolDataIterator != null) && symbolDataIterator.hasNext())
 					{
-						// next() is called without hasNext(), so an empty but non-null iterator
-						// fails here.
+						// next() is only called once hasNext() confirms an entry exists.
 						SymbolData symbolData = (SymbolData) symbolDataIterator.next();
 						if ((symbolData != null))
 						{
