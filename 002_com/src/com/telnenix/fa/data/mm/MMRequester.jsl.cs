@@ -108,8 +108,8 @@ namespace com.telnenix.fa.data.mm
 				ByteSwap.INT2BA(subTypeMask, subscribeRequestData, index);
 				index += 4;
 				ByteCodeHelper.arraycopy_primitive_1(data, 0, subscribeRequestData, index, data.Length);
-				// A fresh ID is taken for each delete. No pending request is kept for it, so its
-				// caller data is not set.
+				// A fresh ID is taken for each delete. The connection keeps a pending request with the
+				// payload, which MMReader resends on a retry, but sets no caller data.
 				int requestID = NServerConnection.getNewRequestID();
 				StringOut.println(new System.Text.StringBuilder("RM_DEL_DBOOK_WC DOB on:").Append(symInfo.toString()).ToString());
 				// Message 2234 is the delete form. If the server rejects it with error 8207 or
