@@ -249,7 +249,7 @@ namespace com.telnenix.fa.data.mm
 			}
 			
 			// notify any listeners of the sort event
-			MMSortInfo mmEvent = new MMSortInfo(bidEntryArray, askEntryArray, dataEntryArray, mainCollection.getSymbolData().getSubscribedSymbolString());
+			MMSortInfo mmEvent = new MMSortInfo(bidEntryArray, askEntryArray, dataEntryArray, symbolData != null ? symbolData.getSubscribedSymbolString() : null);
 			notifyListenersSort(mmEvent);
 		}
 		
