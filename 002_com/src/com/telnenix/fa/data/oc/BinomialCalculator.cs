@@ -149,7 +149,7 @@ namespace com.telnenix.fa.data.oc
 							// The Black branch uses a fixed 365-day year, not dayCountDom, for
 							// volatility and discounting, so changing dayCountDom only affects the
 							// forward in onetwo.
-							xossigtolfct = Math.log(underlierPrice / strike) / (volatility / 100.0D * Math.sqrt(time / 365));
+							xossigtolfct = Math.log(onetwo / strike) / (volatility / 100.0D * Math.sqrt(time / 365));
 							xossigtolfct += volatility / 100.0D * Math.sqrt(time / 365) / 2.0D;
 							switch (nOptType)
 							{
@@ -390,7 +390,7 @@ namespace com.telnenix.fa.data.oc
 						{
 							time = 0;
 						}
-						localTime = - (time - oldTime);
+						localTime = time - oldTime;
 						theta -= getPremium(underlierPrice);
 						theta /= localTime;
 						time = oldTime;
