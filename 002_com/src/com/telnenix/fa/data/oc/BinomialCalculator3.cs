@@ -595,8 +595,8 @@ namespace com.telnenix.fa.data.oc
 
 		public override void setUnderlierPrice(double underlierPrice)
 		{
-			// This setter does not mark the inputs dirty, unlike setInputs.
 			this.underlierPrice = underlierPrice;
+			setInputsDirty(true);
 		}
 
 		public override double getInterestRate()
@@ -607,6 +607,7 @@ namespace com.telnenix.fa.data.oc
 		public override void setInterestRate(double interestRate)
 		{
 			this.interestRate = interestRate;
+			setInputsDirty(true);
 		}
 
 		[LineNumberTable(new byte[]
@@ -651,6 +652,7 @@ namespace com.telnenix.fa.data.oc
 
 		public override double getGamma()
 		{
+			calculateGreeks();
 			return gamma;
 		}
 
