@@ -257,10 +257,10 @@ namespace com.telnenix.fa.data.oc
 				this.rho = (double) ((this.lValue - this.price) / 0.1);
 				this.interestRate = (double) this.InterestRateInput;
 				// Lambda bumps spot by 1%, for example from 42 to 42.42, and then divides the
-				// value change by the bumped value.
+				// value change by the bumped value and by the 1% spot change.
 				this.underlierPrice += this.underlierPrice / 100;
 				binom();
-				this.lambda = (double) ((this.lValue - this.price) / this.lValue);
+				this.lambda = (double) ((this.lValue - this.price) / this.lValue / 0.01);
 			}
 		}
 		
@@ -329,6 +329,7 @@ namespace com.telnenix.fa.data.oc
 			binomialCalculatorOld.binomial();
 			java.lang.System.@out.print(new java.lang.StringBuilder().append("The bi am result is ").append(java.lang.String.valueOf(binomialCalculatorOld.lValue)).append(" for Call.").toString());
 			binomialCalculatorOld.lOptionCode = AmericanPut;
+			binomialCalculatorOld.setInputsDirty(true);
 			binomialCalculatorOld.binomial();
 			java.lang.System.@out.println(new java.lang.StringBuilder().append(", ").append(java.lang.String.valueOf(binomialCalculatorOld.lValue)).append(" for Put.").toString());
 		}
@@ -392,6 +393,8 @@ namespace com.telnenix.fa.data.oc
 		public override void  setUnderlierPrice(double underlierPrice)
 		{
 			this.UnderlierPriceInput = (double) underlierPrice;
+			this.SpotPrice = (double) underlierPrice;
+			setInputsDirty(true);
 		}
 		
 		public override double getInterestRate()
@@ -402,6 +405,7 @@ namespace com.telnenix.fa.data.oc
 		public override void  setInterestRate(double interestRate)
 		{
 			this.InterestRateInput = (double) interestRate;
+			setInputsDirty(true);
 		}
 		
 		public override double getRho()
