@@ -138,16 +138,15 @@ namespace com.telnenix.fa.data.oc
 		public static double GGamma(double S, double X, double T, double r, double b, double v)
 		{
 			double num = v * v;
-			// Uses r, not b, in d1 and leaves out the exp((b-r)T) factor. It matches GGammaOld
-			// only when b = r.
-			double x = (global::java.lang.Math.log(S / X) + (r + num / 2.0) * T) / global::java.lang.Math.sqrt(num * T);
-			return GOptionsCalculator.snd(x) / (S * v * global::java.lang.Math.sqrt(T));
+			// Uses b in d1 and includes the exp((b-r)T) factor, so it matches GGammaOld.
+			double x = (global::java.lang.Math.log(S / X) + (b + num / 2.0) * T) / global::java.lang.Math.sqrt(num * T);
+			return GOptionsCalculator.snd(x) * global::java.lang.Math.exp((b - r) * T) / (S * v * global::java.lang.Math.sqrt(T));
 		}
 
 		public static double GVega(double S, double X, double T, double r, double b, double v)
 		{
 			double x = (global::java.lang.Math.log(S / X) + (b + v * v / 2.0) * T) / (v * global::java.lang.Math.sqrt(T));
-			return S * global::java.lang.Math.sqrt(T) * GOptionsCalculator.snd(x);
+			return S * global::java.lang.Math.exp((b - r) * T) * global::java.lang.Math.sqrt(T) * GOptionsCalculator.snd(x);
 		}
 
 		private static double snd(double a)
@@ -164,12 +163,11 @@ namespace com.telnenix.fa.data.oc
 				num2 = -1;
 			}
 			double num3 = v * v;
-			// Also uses r in d1 and drops the carry terms, so it matches GThetaOld only when b =
-			// r.
-			double num4 = (global::java.lang.Math.log(S / X) + (r + num3 / 2.0) * T) / global::java.lang.Math.sqrt(num3 * T);
+			// Also uses b in d1 and includes the carry terms, so it matches GThetaOld.
+			double num4 = (global::java.lang.Math.log(S / X) + (b + num3 / 2.0) * T) / global::java.lang.Math.sqrt(num3 * T);
 			double x = num4 - global::java.lang.Math.sqrt(num3 * T);
 			// num2 flips the sign for puts, so one expression covers both calls and puts.
-			return -S * GOptionsCalculator.snd(num4) * v / (2.0 * global::java.lang.Math.sqrt(T)) - num2 * r * X * global::java.lang.Math.exp(-r * T) * GOptionsCalculator.csnd(num2 * x);
+			return -S * global::java.lang.Math.exp((b - r) * T) * GOptionsCalculator.snd(num4) * v / (2.0 * global::java.lang.Math.sqrt(T)) - num2 * (b - r) * S * global::java.lang.Math.exp((b - r) * T) * GOptionsCalculator.csnd(num2 * num4) - num2 * r * X * global::java.lang.Math.exp(-r * T) * GOptionsCalculator.csnd(num2 * x);
 		}
 
 		public static double GGammaOld(double S, double X, double T, double r, double b, double v)
