@@ -200,7 +200,7 @@ namespace com.telnenix.fa.data.oc
         protected internal virtual void deleteGreekOption(OCGreekOptions greekOptions)
         {
             string text = greekOptions.getName();
-            if (text != null)
+            if (text != null && greekSettingsCollection != null)
             {
                 // The stored setting is found by name in the collection loaded at start-up.
                 SettingsData settingsData = greekSettingsCollection.get(text);
