@@ -414,6 +414,7 @@ namespace com.telnenix.fa.data.oc
 					released = true;
 					return;
 				}
+				optionChain.subscriptionCount++;
 				Monitor.Exit(symbolLock);
 				released = true;
 			}
@@ -424,10 +425,9 @@ namespace com.telnenix.fa.data.oc
 					Monitor.Exit(symbolLock);
 				}
 			}
-			// Later subscribers to a chain that already exists are counted and attached outside
-			// the lock. If the chain already holds option info, listeners are notified at once
-			// with code 0, because no new server reply will arrive for them.
-			optionChain.subscriptionCount++;
+			// Later subscribers to a chain that already exists are counted inside the lock and
+			// attached outside it. If the chain already holds option info, listeners are notified
+			// at once with code 0, because no new server reply will arrive for them.
 			optionChain.setSymbolData(symbolData);
 			optionChain.addDataReceivedListener(callback);
 			bool haveOptionInfo = optionChain.getHaveOptionInfo();
@@ -472,10 +472,9 @@ namespace com.telnenix.fa.data.oc
 					bool flag3 = optionChain.subscriptionCount <= 0;
 					if (flag3)
 					{
-						// The remove key is the raw symbol upper-cased, while the lock and the
-						// lookup use the subscribed string from SymbologyInfo. The entry is only
-						// removed when both forms give the same upper-case key.
-						string symbol2 = java.lang.String.instancehelper_toUpperCase(symbol);
+						// The remove key is the subscribed string from SymbologyInfo upper-cased,
+						// the same key used by the lock and the lookup.
+						string symbol2 = java.lang.String.instancehelper_toUpperCase(symbologyInfo.getSubscribedString());
 						this.currentOCTable.remove(symbol2);
 						optionChain.cleanup();
 					}
