@@ -56,9 +56,10 @@ namespace com.telnenix.fa.data.oc
 		public virtual void  add(OptionData[] options)
 		{
 			// This overload replaces the current set, and the set always starts with the default
-			// node. The counters are not reset, so calling it again on a filled instance keeps
-			// adding to the earlier counts.
+			// node. The counters are reset along with the nodes, so they match only the new set.
 			nodes.clear();
+			exchangeCount = 0;
+			rootCount = 0;
 			nodes.add(new OptionConflictNode());
 			{
 				OptionData[] a;
