@@ -322,14 +322,21 @@ namespace com.telnenix.fa.data.oc
 		public override int hashCode()
 		{
 			int result = nodeType.hashCode();
-			// The hash uses the exact root text, but equals ignores case. Two equal nodes whose
-			// roots differ only in case can therefore hash differently.
+			// The hash folds the case of the root text, as equals ignores case.
 			result = 31 * result + exchange;
 			if (root != null)
-				result = 31 * result + global::java.lang.String.instancehelper_hashCode(root);
+				result = 31 * result + rootHashCode(root);
 			else
 				result = 31 * result + global::java.lang.String.instancehelper_hashCode("null");
 			return result;
+		}
+
+		private static int rootHashCode(string s)
+		{
+			int h = 0;
+			for (int i = 0; i < s.Length; i++)
+				h = 31 * h + global::java.lang.Character.toLowerCase(global::java.lang.Character.toUpperCase(s[i]));
+			return h;
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
