@@ -659,8 +659,11 @@ namespace com.telnenix.fa.data.oc
 				{
 					num = text.IndexOf(";", num + 1);
 					// If the symbol holds only one semicolon, IndexOf returns -1 here and
-					// Substring throws.
-					text = text.Substring(0, num);
+					// the whole symbol is kept.
+					if (num != -1)
+					{
+						text = text.Substring(0, num);
+					}
 				}
 				else if (text.Length > 12)
 				{
