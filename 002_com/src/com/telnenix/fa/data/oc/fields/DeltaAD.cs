@@ -26,7 +26,7 @@ using OptionDataRefreshListener = com.telnenix.fa.data.oc.OptionDataRefreshListe
 		public override double getDoubleValue()
 		{
 			// Stays 0 when the parent is missing, is not an option, or has no option data
-			// attribute.
+			// attribute or value.
 			double doubleValue = 0;
 			SymbolData symbolData = getParent();
 			if (symbolData!=null && symbolData.isOption())
@@ -35,7 +35,10 @@ using OptionDataRefreshListener = com.telnenix.fa.data.oc.OptionDataRefreshListe
 				if (volAD!=null)
 				{
 					OptionData optionData = (OptionData) volAD.getValue();
-					doubleValue = optionData.getCurrentDelta();
+					if (optionData!=null)
+					{
+						doubleValue = optionData.getCurrentDelta();
+					}
 				}
 			}
 			return(doubleValue);
