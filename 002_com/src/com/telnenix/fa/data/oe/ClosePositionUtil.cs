@@ -467,7 +467,7 @@ namespace com.telnenix.fa.data.oe
 									oEMessage.setTradeType(1);
 									// For symbols whose type is 1 a closing short replaces the
 									// account type with 4; all others get account type 2.
-									if (symbol2.getTSymInfo().getType() == 1)
+									if (symbol2.getTSymInfo() != null && symbol2.getTSymInfo().getType() == 1)
 									{
 										oEMessage.replaceField(new OEFieldAccountType(4));
 									}
