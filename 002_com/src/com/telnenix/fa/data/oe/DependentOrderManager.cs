@@ -443,7 +443,7 @@ namespace com.telnenix.fa.data.oe
 					// so a later confirmation for the same id is not matched to the rejected
 					// request.
 					stopTrackingReplacedOrder(message.getString(17));
-					stopTrackingCanceledOrder(message.getString(253));
+					stopTrackingCanceledOrder(message.getString(17));
 					rollBackActionAttributes(message);
 					break;
 				case 4:
