@@ -130,6 +130,7 @@ namespace com.telnenix.fa.data.oe
 							// The count is rolled back while not connected, so the next
 							// subscribeSymbol for this symbol is again treated as the first one.
 							subscriptionLock.decrementSubscription(listener);
+							EventRegistry.removeListener("OEMessageReceivedEvent", subscriptionLock);
 						}
 					}
 					else
@@ -275,9 +276,14 @@ namespace com.telnenix.fa.data.oe
 				HazyAccountSubscriptionManager._log.debug("Hazy Account notification for symbol: " + paramString1 + " # listeners:" + this.listeners.size());
 				// Listeners are called in the order they subscribed, on the thread that delivered
 				// the OE message.
-				for (int i = 0; i < this.listeners.size(); i++)
+				java.util.List listenersCopy;
+				lock (this)
 				{
-					HazyAccountMessageReceivedHandler hazyAccountMessageReceivedHandler = (HazyAccountMessageReceivedHandler)this.listeners.get(i);
+					listenersCopy = new java.util.ArrayList(this.listeners);
+				}
+				for (int i = 0; i < listenersCopy.size(); i++)
+				{
+					HazyAccountMessageReceivedHandler hazyAccountMessageReceivedHandler = (HazyAccountMessageReceivedHandler)listenersCopy.get(i);
 					HazyAccountSubscriptionManager._log.debug(string.Concat(new string[]
 					{
 						"Hazy Account notifying symbol:",
@@ -428,8 +434,11 @@ namespace com.telnenix.fa.data.oe
 										String text2 = oefieldString.getString();
 										// The raw field text is stored, not the parsed parts;
 										// playbackEvents splits it again on "~".
-										this.recordedEvents.add(text2);
-										HazyAccountSubscriptionManager._log.debug("Hazy Account recorded addition: " + text2 + "\nrecorded events: " + this.recordedEvents);
+										lock (this)
+										{
+											this.recordedEvents.add(text2);
+											HazyAccountSubscriptionManager._log.debug("Hazy Account recorded addition: " + text2 + "\nrecorded events: " + this.recordedEvents);
+										}
 									}
 									this.notifyListeners(hazyParsedData.getSymbol(), hazyParsedData.getSide(), hazyParsedData.getAccount(), action);
 								}
