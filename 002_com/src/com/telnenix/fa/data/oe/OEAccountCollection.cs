@@ -241,7 +241,7 @@ namespace com.telnenix.fa.data.oe
             int accountNumber = getAccountNumber(account);
             hashtable.put(java.lang.Long.valueOf((long) accountNumber), account);
 
-            accountList.add(account);
+            lock (accountList) accountList.add(account);
             string company = account.getCompany();
 
             // companiesList keeps each company once; an account with a new company also creates
@@ -269,7 +269,7 @@ namespace com.telnenix.fa.data.oe
                 // collections.
                 if (!account.isReadOnly() && !account.isTypeDisabled())
                 {
-                    accountListMinusReadOnly.add(account);
+                    lock (accountListMinusReadOnly) accountListMinusReadOnly.add(account);
                 }
             }
             catch (System.Exception e)
@@ -291,15 +291,21 @@ namespace com.telnenix.fa.data.oe
         {
             // The sorted order replaces the list contents in two steps, clear then addAll. A
             // reader between the two can see an empty list.
-            OEMessageAccount[] accountArray = (OEMessageAccount[]) accountList.toArray(new OEMessageAccount[accountList.size()]);
-            Arrays.sort(accountArray, COMPARATOR);
-            accountList.clear();
-            accountList.addAll(Arrays.asList(accountArray));
+            lock (accountList)
+            {
+                OEMessageAccount[] accountArray = (OEMessageAccount[]) accountList.toArray(new OEMessageAccount[accountList.size()]);
+                Arrays.sort(accountArray, COMPARATOR);
+                accountList.clear();
+                accountList.addAll(Arrays.asList(accountArray));
+            }
 
-            OEMessageAccount[] accountArrayMinusReadOnly = (OEMessageAccount[]) accountListMinusReadOnly.toArray(new OEMessageAccount[accountListMinusReadOnly.size()]);
-            Arrays.sort(accountArrayMinusReadOnly, COMPARATOR);
-            accountListMinusReadOnly.clear();
-            accountListMinusReadOnly.addAll(Arrays.asList(accountArrayMinusReadOnly));
+            lock (accountListMinusReadOnly)
+            {
+                OEMessageAccount[] accountArrayMinusReadOnly = (OEMessageAccount[]) accountListMinusReadOnly.toArray(new OEMessageAccount[accountListMinusReadOnly.size()]);
+                Arrays.sort(accountArrayMinusReadOnly, COMPARATOR);
+                accountListMinusReadOnly.clear();
+                accountListMinusReadOnly.addAll(Arrays.asList(accountArrayMinusReadOnly));
+            }
         }
 
         /**
@@ -313,7 +319,7 @@ namespace com.telnenix.fa.data.oe
             bool companyExists = false;
             // Runs after the account was taken out of accountList, so a match means another
             // account still uses this company. Only when none is left are the company and its
-            // account list dropped. The account is not removed from that company's own list.
+            // account list dropped. Otherwise the account is removed from that company's own list.
             Iterator it = accountList.iterator();
 
             while (it.hasNext())
@@ -331,6 +337,11 @@ namespace com.telnenix.fa.data.oe
             {
                 companiesList.remove(company);
                 companyAccountsMap.remove(company);
+            }
+            else
+            {
+                List companyAccounts = (List) companyAccountsMap.get(company);
+                if (companyAccounts != null) companyAccounts.remove(account);
             }
         }
 
