@@ -46,10 +46,10 @@ namespace com.telnenix.fa.data.oe
 			103, 107, 154})]
 		public OEAutoBorrowProvider(System.String serviceInfo)
 		{
-			// With no pipe, IndexOf returns -1 and Substring(0, -1) throws before the try block,
-			// so only a non-numeric ID is caught.
+			// With no pipe, IndexOf returns -1 and the ID is left empty, so parsing fails
+			// and the bad-data path below is taken.
 			int pipePos = serviceInfo.IndexOf(PIPE, StringComparison.Ordinal);
-			System.String idStr = serviceInfo.Substring(0, pipePos);
+			System.String idStr = pipePos >= 0 ? serviceInfo.Substring(0, pipePos) : "";
 			System.String name = serviceInfo.Substring(pipePos + 1);
 			try
 			{
