@@ -93,9 +93,7 @@ namespace com.telnenix.fa.data.oe
          }
          else
          {
-            java.security.spec.X509EncodedKeySpec x509KeySpec = new java.security.spec.X509EncodedKeySpec(rawKey);
-            SecretKeyFactory kf = SecretKeyFactory.getInstance(alg);
-            aKey = kf.generateSecret(x509KeySpec);
+            aKey = new SecretKeySpec(rawKey, alg);
          }
          
          string transforms = alg + "/" + md + "/" + pdding;
@@ -123,12 +121,20 @@ namespace com.telnenix.fa.data.oe
       {
          try
          {
+            byte[] prefix = null;
             if (blockIV != null)
             {
                random.nextBytes(blockIV);
-               cryptor.update(blockIV);
+               prefix = cryptor.update(blockIV);
             }
             byte[] cipherText = cryptor.doFinal(data, beginOffset, dataLength);
+            if (prefix != null)
+            {
+               byte[] joined = new byte[prefix.Length + cipherText.Length];
+               System.Array.Copy(prefix, 0, joined, 0, prefix.Length);
+               System.Array.Copy(cipherText, 0, joined, prefix.Length, cipherText.Length);
+               cipherText = joined;
+            }
             
             byte[] arrayBuf = new byte[cipherText.Length + 4];
             byte[] temp = bigint4byte(arrayBuf.Length);
