@@ -23,7 +23,7 @@ namespace com.telnenix.fa.data.oe
         public OEDestLimit()
         {
             this.sizeFormat = new java.text.DecimalFormat("###,###,###");
-            // The currency sign prefix is why the dollar setters strip the first character before
+            // The currency sign prefix is why the dollar setters drop a leading currency sign before
             // parsing.
             this.priceFormat = new java.text.DecimalFormat("¤###,##0.####");
             this.destName = "";
@@ -156,14 +156,14 @@ namespace com.telnenix.fa.data.oe
         }
 
         /// <summary>
-        /// Drops the first character, assumed to be the currency sign from getEquityDollars, so
-        /// "$1,500" leaves "1,500", which the Double constructor rejects. Empty text means zero.
+        /// Drops a leading currency sign such as the one from getEquityDollars and removes grouping
+        /// separators, so "$1,500" and "1500" both give 1500. Empty text means zero.
         /// </summary>
         public virtual void setEquityDollars(string value)
         {
             if (value.Length > 0)
             {
-                this.equityDollars = new java.lang.Double(value.Substring(1));
+                this.equityDollars = new java.lang.Double(this.plainAmount(value));
             }
             else
             {
@@ -187,18 +187,29 @@ namespace com.telnenix.fa.data.oe
         }
 
         /// <summary>
-        /// Same rules as setEquityDollars: first character dropped, empty means zero.
+        /// Same rules as setEquityDollars: leading currency sign and grouping dropped, empty means zero.
         /// </summary>
         public virtual void setOptionsDollars(string value)
         {
             if (value.Length > 0)
             {
-                this.optionsDollars = new java.lang.Double(value.Substring(1));
+                this.optionsDollars = new java.lang.Double(this.plainAmount(value));
             }
             else
             {
                 this.optionsDollars = new java.lang.Double(0.0);
             }
+        }
+
+        private string plainAmount(string value)
+        {
+            string text = value;
+            char first = text[0];
+            if (!char.IsDigit(first) && first != '-' && first != '+' && first != '.')
+            {
+                text = text.Substring(1);
+            }
+            return text.Replace(this.priceFormat.getDecimalFormatSymbols().getGroupingSeparator().ToString(), "");
         }
 
         /// <summary>
