@@ -329,7 +329,7 @@ namespace com.telnenix.fa.data.oe
                         // firstElement throws when the entry tokenized to nothing. The catch below
                         // then leaves result as that empty vector and moves to the next field.
                         string dest = (string)(object)result.firstElement();
-                        if (java.lang.String.instancehelper_equals(dest, destF.getDestination()))
+                        if (destF != null && java.lang.String.instancehelper_equals(dest, destF.getDestination()))
                             break;
                         result = new java.util.Vector();
                     }
@@ -407,12 +407,12 @@ namespace com.telnenix.fa.data.oe
                     existingInstruction.addExchangeCode(exchange);
                     // Exchange code 13 always brings code 14 with it, for both new and merged
                     // instructions.
-                    if (exchange.getExchangeCodeInt() == 13)
+                    if (exchange != null && exchange.getExchangeCodeInt() == 13)
                         existingInstruction.addExchangeCode(com.telnenix.util.ExchangeCode.findExchangeCode(14));
                     continue;
                 }
                 instruction.addExchangeCode(exchange);
-                if (exchange.getExchangeCodeInt() == 13)
+                if (exchange != null && exchange.getExchangeCodeInt() == 13)
                     instruction.addExchangeCode(com.telnenix.util.ExchangeCode.findExchangeCode(14));
                 ((java.util.List)result).add(instruction);
             }
