@@ -38,10 +38,10 @@ namespace com.telnenix.fa.data.oe
             {
                 return true;
             }
-            if (requestID == 0)
+            if (requestID == 0 && !OEMessageAccountGroup.isGroupAccountNumber(refID))
             {
-                // A message with no request ID is matched through the hash of its own account
-                // number.
+                // For a plain account, a message with no request ID is matched through the hash
+                // of its own account number.
                 requestID = OEMessageAccount.hashRefID(getAccountNumber(message));
             }
             return isForAccount(refID, requestID, message);
