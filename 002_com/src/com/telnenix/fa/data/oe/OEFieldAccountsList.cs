@@ -65,10 +65,10 @@ namespace com.telnenix.fa.data.oe {
 			int listLen = getCount();
 			// One extra leading byte holds the entry count, truncated to a byte, so counts above
 			// 255 wrap.
-			data = new byte[java.lang.String.instancehelper_length(tmpStrList) + 1];
+			byte[] tmpBytes = java.lang.String.instancehelper_getBytes(tmpStrList);
+			data = new byte[tmpBytes.Length + 1];
 			data[0] = (byte) listLen;
-			global::System.Array.Copy((global::System.Array) java.lang.String.instancehelper_getBytes(tmpStrList), 0, (global::System.Array) data, 1, java.lang.String.instancehelper_length
-										   (tmpStrList));
+			global::System.Array.Copy((global::System.Array) tmpBytes, 0, (global::System.Array) data, 1, tmpBytes.Length);
 		}
 		
 		public override string getString() {
