@@ -128,13 +128,13 @@ namespace com.telnenix.fa.data.oe
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]{160, 235, 138, 136, 127, 6, 44, 198, 108, 162, 112, 170, 145})]
 		public virtual java.util.Date getDate()
 		{
-			// Unlike getTime, no zone is set on this calendar, so the cached value can differ from
-			// what getTime would compute for the same bytes.
+			// As in getTime, the packed fields are read as wall-clock time in the server zone.
 			if (timeGMT == 0L)
 			{
 				if (this.data != null)
 				{
 					com.telnenix.util.NCalendar calendar = new com.telnenix.util.NCalendar(getYear(), getMonth() - 1, getDay(), getHour(), getMinute(), getSecond(), getMilliSeconds());
+					calendar.setTimeZone(TimeZone.getTimeZone(OE_SERVER_TIME_ZONE));
 					timeGMT = calendar.getTimeInMillis();
 				}
 				else
@@ -153,9 +153,9 @@ namespace com.telnenix.fa.data.oe
 		public OEFieldDateTime(OEField field):base(field)
 		{
 			timeGMT = 0L;
-			// The copied bytes are converted with the calendar's own zone, not the server zone
-			// that getTime uses.
+			// The copied bytes are converted with the server zone, as getTime does.
 			com.telnenix.util.NCalendar calendar = new com.telnenix.util.NCalendar(getYear(), getMonth() - 1, getDay(), getHour(), getMinute(), getSecond(), getMilliSeconds());
+			calendar.setTimeZone(TimeZone.getTimeZone(OE_SERVER_TIME_ZONE));
 			timeGMT = calendar.getTimeInMillis();
 		}
 
@@ -448,6 +448,7 @@ namespace com.telnenix.fa.data.oe
 			// The time is recomputed from the stored bytes rather than from the arguments, so
 			// masked or truncated inputs are reflected in timeGMT.
 			com.telnenix.util.NCalendar cal = new com.telnenix.util.NCalendar(getYear(), getMonth() - 1, getDay(), getHour(), getMinute(), getSecond(), getMilliSeconds());
+			cal.setTimeZone(TimeZone.getTimeZone(OE_SERVER_TIME_ZONE));
 			timeGMT = cal.getTimeInMillis();
 		}
 
@@ -657,8 +658,7 @@ namespace com.telnenix.fa.data.oe
 				// the bytes are decoded.
 				if (byteA.Length > 0)
 				{
-					// This goes through getDate, so the bytes are read with the calendar's default
-					// zone, not the server zone.
+					// This goes through getDate, so the bytes are read in the server zone.
 					OEFieldDateTime rerd = new OEFieldDateTime(- 1, byteA);
 					date = rerd.getDate();
 				}
