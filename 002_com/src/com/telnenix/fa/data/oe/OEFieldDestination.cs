@@ -308,10 +308,8 @@ namespace com.telnenix.fa.data.oe
 			
 			byte[] d = System.Text.Encoding.Default.GetBytes(Destination);
 			
-			// The copy uses the string's character count, not the encoded byte count. A name
-			// longer than 24 characters, or one that encodes to more bytes than it has characters,
-			// makes arraycopy throw.
-			java.lang.System.arraycopy(d, 0, data, B_START_DEST, Destination.Length);
+			// The copy uses the encoded byte count, truncated to 24 bytes.
+			java.lang.System.arraycopy(d, 0, data, B_START_DEST, System.Math.Min(d.Length, B_SIZE_DEST));
 			
 			setFlags(flags);
 		}
