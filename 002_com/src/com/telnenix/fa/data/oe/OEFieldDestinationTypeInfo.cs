@@ -69,8 +69,9 @@ namespace com.telnenix.fa.data.oe {
 		public OEFieldDestinationTypeInfo(int serviceId, String Destination)
 			: base(216) {
 			flags = 0;
-			data = new byte[Destination.Length + 4];
+			data = new byte[B_START_DEST + B_SIZE_DEST];
 			setType(serviceId);
+			setDestination(Destination);
 		}
 		public OEFieldDestinationTypeInfo(int fieldID, byte[] data)
 			: base(fieldID, data) {
@@ -110,7 +111,7 @@ namespace com.telnenix.fa.data.oe {
 				
 				// A failed cast or a null gives false instead of an exception. The comparison
 				// below is ordinal and case-sensitive.
-				System.String isField = ((OEFieldLong) ((OEFieldEnumeration) inSortable)).getDisplayString();
+				System.String isField = ((OEField) inSortable).getDisplayString();
 
 				tempBool = isField != null && String.CompareOrdinal(getDisplayString(), isField) < 0;
 			} catch (System.NullReferenceException ) {
@@ -123,7 +124,7 @@ namespace com.telnenix.fa.data.oe {
 			bool tempBool = false;
 			try {
 				
-				System.String isField = ((OEFieldLong) ((OEFieldEnumeration) inSortable)).getDisplayString();
+				System.String isField = ((OEField) inSortable).getDisplayString();
 
 				tempBool = isField != null && String.CompareOrdinal(getDisplayString(), isField) > 0;
 			} catch (System.NullReferenceException ) {
@@ -136,7 +137,7 @@ namespace com.telnenix.fa.data.oe {
 			bool tempBool = false;
 			try {
 				
-				System.String isField = ((OEFieldLong) ((OEFieldEnumeration) inSortable)).getDisplayString();
+				System.String isField = ((OEField) inSortable).getDisplayString();
 
 				tempBool = isField != null && String.CompareOrdinal(getDisplayString(), isField) <= 0;
 			} catch (System.NullReferenceException ) {
@@ -149,7 +150,7 @@ namespace com.telnenix.fa.data.oe {
 			bool tempBool = false;
 			try {
 				
-				System.String isField = ((OEFieldLong) ((OEFieldEnumeration) inSortable)).getDisplayString();
+				System.String isField = ((OEField) inSortable).getDisplayString();
 
 				tempBool = isField != null && String.CompareOrdinal(getDisplayString(), isField) >= 0;
 			} catch (System.NullReferenceException ) {
@@ -162,7 +163,7 @@ namespace com.telnenix.fa.data.oe {
 			bool tempBool = false;
 			try {
 				
-				System.String isField = ((OEFieldLong) ((OEFieldEnumeration) inSortable)).getDisplayString();
+				System.String isField = ((OEField) inSortable).getDisplayString();
 
 				tempBool = isField != null && String.CompareOrdinal(getDisplayString(), isField) == 0;
 			} catch (System.NullReferenceException ) {
