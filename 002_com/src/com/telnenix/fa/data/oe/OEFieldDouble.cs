@@ -157,8 +157,8 @@ namespace com.telnenix.fa.data.oe
         }
         
         public static string exactFormatDouble(double num) {
-            // Formats with the shared display format, not exactFormat.
-            return formatDouble(num);
+            // Formats with the shared exactFormat.
+            return formatDouble(num, exactFormat);
         }
         
         public static double getDouble(byte[] data, int offset) {
