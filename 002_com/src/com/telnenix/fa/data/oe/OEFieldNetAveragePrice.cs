@@ -112,8 +112,8 @@ namespace com.telnenix.fa.data.oe
 		internal int side;
 
 		/// <summary>
-		/// SIDE_BUY and SIDE_MULTI share the value 4. A side compared against either constant
-		/// matches both.
+		/// Each SIDE_ constant has its own value; SIDE_MULTI is the one isMultiPart reports as
+		/// multi-part.
 		/// </summary>
 		public const int SIDE_UNDEFINED = 0;
 
@@ -123,7 +123,7 @@ namespace com.telnenix.fa.data.oe
 
 		public const int SIDE_BUY = 4;
 
-		public const int SIDE_MULTI = 4;
+		public const int SIDE_MULTI = 3;
 
 	}
 
