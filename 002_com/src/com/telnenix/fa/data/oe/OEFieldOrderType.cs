@@ -315,7 +315,7 @@ namespace com.telnenix.fa.data.oe
 		
 		
 		// Unlike setOrderType, this method does not trim the input and matches case exactly. It
-		// has no branch for "MOO", so "MOO" throws, and input that matches nothing throws
+		// accepts every name mapOrderTypeName returns, and input that matches nothing throws
 		// IllegalArgumentException rather than falling back to 35.
 		public static int getOrderType(System.String oType)
 		{
@@ -365,6 +365,8 @@ namespace com.telnenix.fa.data.oe
                 return OrderTypeConstants_Fields.ORDER_TYPE_LIMIT_SWEEP;
             else if (oType.Equals("LimEX"))
                 return OrderTypeConstants_Fields.ORDER_TYPE_LIMIT_EX;
+            else if (oType.Equals("MOO"))
+                return OrderTypeConstants_Fields.ORDER_TYPE_MOO;
             else if (oType.Contains("MLM"))
                 return OrderTypeConstants_Fields.ORDER_TYPE_MARK_LIMIT_MARK; 
 			
