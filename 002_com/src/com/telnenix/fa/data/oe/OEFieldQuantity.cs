@@ -265,7 +265,7 @@ namespace com.telnenix.fa.data.oe
 
     public override int getIntegerForSorting()
     {
-      int num = this.getInteger();
+      int num = this.data != null ? this.getInteger() : 0;
       if (this.data != null && this.data.Length > 0)
       {
         if (this.isOption())
