@@ -75,9 +75,9 @@ namespace com.telnenix.fa.data.oe
         case '1':
           return 2;
         case '2':
-          // FIX "2" maps to 65316 rather than 3, and getFixStringForOeType maps both 3 and 65316
+          // FIX "2" maps to 3, and getFixStringForOeType maps both 3 and 65316
           // back to "2".
-          return 65316;
+          return 3;
         case '4':
           return 5;
         case '5':
