@@ -166,14 +166,9 @@ namespace com.telnenix.fa.data.oe
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override internal int getDataSize()
 		{
-			// With no text yet, the size is found by encoding, which also decodes and caches the
-			// text through getString.
-			if (this.valueStr == null)
-			{
-				return this.getData().Length;
-			}
-			// Text plus one terminator byte, worked out without encoding: "AB" gives 2 + 1 = 3.
-			return String.instancehelper_length(this.valueStr) + nullByte.Length;
+			// The size is found by encoding, so it matches the length getData returns. With no text
+			// yet, this also decodes and caches the text through getString.
+			return this.getData().Length;
 		}
 
 		[LineNumberTable(new byte[]
@@ -577,7 +572,7 @@ namespace com.telnenix.fa.data.oe
 		{
 			// Returns a new field under the given id built from the current bytes; this field is
 			// left unchanged.
-			return new OEFieldString(fieldID, this.data);
+			return new OEFieldString(fieldID, this.getData());
 		}
 
 		internal static byte[] nullByteArray;
