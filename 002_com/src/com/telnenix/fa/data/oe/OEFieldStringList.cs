@@ -114,9 +114,10 @@ namespace com.telnenix.fa.data.oe
       // The count is read before data is replaced, so setting the text keeps the existing count.
       int count = this.getCount();
       // One extra byte at the front for the count.
-      this.data = new byte[global::java.lang.String.instancehelper_length(text) + 1];
+      byte[] bytes = global::java.lang.String.instancehelper_getBytes(text);
+      this.data = new byte[bytes.Length + 1];
       this.data[0] = (byte)count;
-      global::IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_1(global::java.lang.String.instancehelper_getBytes(text), 0, this.data, 1, global::java.lang.String.instancehelper_length(text));
+      global::IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_1(bytes, 0, this.data, 1, bytes.Length);
     }
 
     public override string toString()
@@ -129,7 +130,8 @@ namespace com.telnenix.fa.data.oe
       while (enumeration.hasMoreElements())
       {
         string text = (string)enumeration.nextElement();
-        stringBuffer.append(global::java.lang.String.valueOf(text) + " : " + global::com.telnenix.util.Debug.calcByteString(global::java.lang.String.instancehelper_getBytes(text), 0, this.getData().Length, 16) + "\n");
+        byte[] entryBytes = global::java.lang.String.instancehelper_getBytes(text);
+        stringBuffer.append(global::java.lang.String.valueOf(text) + " : " + global::com.telnenix.util.Debug.calcByteString(entryBytes, 0, entryBytes.Length, 16) + "\n");
       }
       return stringBuffer.toString();
     }
