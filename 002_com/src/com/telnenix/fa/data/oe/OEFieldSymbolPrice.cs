@@ -197,9 +197,8 @@ namespace com.telnenix.fa.data.oe
 		{
 			StringBuffer stringBuffer = new StringBuffer(getSymbol());
 			stringBuffer.append(",");
-			// Uses the cached price directly, so this throws if the price has not been decoded or
-			// set yet.
-			stringBuffer.append(price.toString());
+			// Decodes the price from the bytes if it has not been decoded or set yet.
+			stringBuffer.append(getPrice());
 			return stringBuffer.toString();
 		}
 
@@ -210,8 +209,8 @@ namespace com.telnenix.fa.data.oe
 		                 	})]
 		public virtual void setSymbol(string symbol)
 		{
-			// Rewrites the whole record; needs a price already present, or the unboxing throws.
-			setData(symbol, price.doubleValue());
+			// Rewrites the whole record, decoding the price first if needed.
+			setData(symbol, getPrice());
 		}
 
 		[LineNumberTable(new byte[]
@@ -221,8 +220,8 @@ namespace com.telnenix.fa.data.oe
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setPrice(double price)
 		{
-			// Passes the cached symbol, which becomes empty if it was never decoded.
-			setData(symbol, price);
+			// Passes the symbol, decoding it from the bytes if it was never decoded.
+			setData(getSymbol(), price);
 		}
 
 		[LineNumberTable(new byte[]
