@@ -411,8 +411,8 @@ namespace com.telnenix.fa.data.oe
         }
 
         /// <summary>
-        /// Sell-side IDs are 2, 3 and 6. Sell-plus (5) is not included here, although getContraSide
-        /// answers it with a buy.
+        /// Sell-side IDs are 2, 3, 5 and 6. Sell-plus (5) is included, matching getContraSide,
+        /// which answers it with a buy.
         /// </summary>
         public static bool isSellType(int ttype)
         {
@@ -420,6 +420,7 @@ namespace com.telnenix.fa.data.oe
             {
                 case 2: break;
                 case 3: break;
+                case 5: break;
                 case 6: break;
                 default: return false;
             }
