@@ -55,8 +55,8 @@ namespace com.telnenix.fa.data.oe
 		
 		/// <summary>
 		/// Reads whole 9-byte items from the start of the buffer, and leftover bytes are ignored.
-		/// Because each item is pushed to the front, stored order is reversed on load. A null array
-		/// is swallowed, leaving the list as it was.
+		/// Items are pushed to the front from the last stored one back, so stored order is kept. A
+		/// null array is swallowed, leaving the list as it was.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTable(new byte[]{160, 83, 102, 104, 132, 101, 107, 105, 232, 59, 253, 71, 98, 161})]
@@ -67,7 +67,7 @@ namespace com.telnenix.fa.data.oe
 				int size = datum.Length / TREND_ITEM_SIZE;
 				var itemBytes = new byte[TREND_ITEM_SIZE];
 				
-				for (var index=0; index < size; index++)
+				for (var index=size-1; index >= 0; index--)
 				{
 					int start = index * TREND_ITEM_SIZE;
 					// itemBytes is reused for each item. This is fine only because TrendItem
