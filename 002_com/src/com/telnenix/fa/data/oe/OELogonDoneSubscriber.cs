@@ -34,9 +34,9 @@ namespace com.telnenix.fa.data.oe
 		{
 			if (message != null)
 			{
-				// Logoff (7) is not allowed here, so its branch in notify runs only if notify is
-				// called directly.
-				if (message.getID() != NSERVER_LOGON_DONE_MSG && message.getID() != NSERVER_LOGON_FAILED_MSG)
+				// Logon done, logon failed and logoff (7) are allowed here, so each branch in
+				// notify can run.
+				if (message.getID() != NSERVER_LOGON_DONE_MSG && message.getID() != NSERVER_LOGON_FAILED_MSG && message.getID() != OE_LOGOFF_MSG)
 				{
 					return false;
 				}
