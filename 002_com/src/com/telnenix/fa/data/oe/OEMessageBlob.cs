@@ -45,7 +45,10 @@ namespace com.telnenix.fa.data.oe
 					for (int num2 = 0; num2 < array.Length; num2 = oemessagePart.getOffset())
 					{
 						oemessagePart = OEMessageFactory.createOEMessage(array, num2);
-						vector.add(oemessagePart.getMessage());
+						if (oemessagePart.getMessage() != null)
+						{
+							vector.add(oemessagePart.getMessage());
+						}
 					}
 				}
 			}

@@ -411,11 +411,12 @@ namespace com.telnenix.fa.data.oe
 			OEByteArrayFieldStream oefs = new OEByteArrayFieldStream(message, offset, size);
 			OEFieldNumFields nf = OEMessageFactory.readNumFields(oefs);
 			OEField type = oefs.readField();
-			// A missing type field is only logged here, and building the message below still goes
-			// ahead.
-			if (type == null)
+			// A missing count or type field is logged, and the part is returned without a message.
+			if (nf == null || type == null)
 			{
 				log.error("Unexpected error parsing oe message, no type field found");
+				messagepart.setOffset(oefs.getReadPosition());
+				return messagepart;
 			}
 			OEMessage msg = createOEMessage(type, nf.get());
 			OEFieldNumFields testFields = msg.getNumFields();
