@@ -278,11 +278,12 @@ namespace com.telnenix.fa.data.oe
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		private byte[] serializePhaseZero()
 		{
-			clearLogonData();
 			
 			if (null == serializedSinglePhase)
 			{
 				java.io.ByteArrayOutputStream out_Renamed = new java.io.ByteArrayOutputStream();
+				
+				clearLogonData();
 				
 				int fieldSize = 6;
 				
@@ -488,6 +489,7 @@ namespace com.telnenix.fa.data.oe
 				else
 				{
 					org.slf4j.LoggerFactory.getLogger(ikvm.runtime.Util.getClassFromTypeHandle(typeof(OEMessageLogon).TypeHandle)).error("SrpClient.verify of phase 3 data failed", new java.lang.Throwable());
+					return OEField.EMPTY_BYTE_ARRAY;
 				}
 			}
 			return serializedSinglePhase;
