@@ -47,7 +47,7 @@ namespace com.telnenix.fa.data.oe{
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
         private static string NO_STR;
 
-        private long action;
+        private long action = -1L;
 
         [Modifiers(Modifiers.Private | Modifiers.Final)]
         private OEMessage oeMessage;
@@ -190,8 +190,8 @@ namespace com.telnenix.fa.data.oe{
             message = new MessageFormat(CONFIRM_MESSAGE);
             this.parent = parent;
             this.oeMessage = oeMessage;
-            // The action field keeps its default of 0 here, so isValid does not read field 25 and
-            // formats 0 through the choice format.
+            // The action field keeps its initial value of -1 here, so isValid reads field 25 and
+            // formats that value through the choice format.
             init();
         }
 
