@@ -34,7 +34,7 @@ namespace com.telnenix.fa.data.oe
 			OEPositionMessage oEPositionMessage = (OEPositionMessage)@object;
 			int num = (java.lang.String.instancehelper_equals(getSymbol(), oEPositionMessage.getSymbol())) ? 1 : 0;
 			int num2 = (oEPositionMessage.getTradeType() == getTradeType()) ? 1 : 0;
-			OEFieldLong uEFieldLong = oEPositionMessage.getLong(29);
+			OEFieldLong uEFieldLong = getLong(29);
 			OEFieldLong uEFieldLong2 = oEPositionMessage.getLong(29);
 			int num3 = 0;
 			if (uEFieldLong != null && uEFieldLong2 != null)
