@@ -489,12 +489,15 @@ namespace com.telnenix.fa.data.oe
 						{
 							int iD = ((com.telnenix.fa.data.oe.OEField)obj).getID();
 							// Field 571 on a trade message also goes through the symbol-data
-							// comparison. The continue skips the early break below, so a failed
-							// symbol match here still leaves the result at 0 and the loop keeps
-							// checking the remaining filters.
+							// comparison. A failed symbol match here ends the loop at once,
+							// as the early break below does for other filters.
 							if (iD == 571 && orderMessage is com.telnenix.fa.data.oe.OETradeMessage)
 							{
 								num = (this.doesSymbolMatch(rowAdaptor) ? 1 : 0);
+								if (num == 0)
+								{
+									break;
+								}
 								continue;
 							}
 						}
