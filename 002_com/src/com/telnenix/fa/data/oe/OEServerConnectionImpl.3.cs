@@ -157,11 +157,10 @@ namespace com.telnenix.fa.data.oe {
                             OEFieldString.InitializeStatics();
                             OEFieldString serviceName = new OEFieldString(service.findField(50));
                             activeService = service;
-                            // The break fires when the fallback service's name differs from the
-                            // requested one or the requested name is "none"; only when the first
-                            // service matches the requested name (which the first loop should
-                            // already have found) is the not-found notice posted.
-                            if (!String.instancehelper_equals(currentServiceName, serviceName.getString()) || String.instancehelper_equals(currentServiceName, "none")) {
+                            // The break fires when no name was requested, the fallback service's
+                            // name equals the requested one, or the requested name is "none";
+                            // otherwise the not-found notice is posted.
+                            if (currentServiceName == null || String.instancehelper_equals(currentServiceName, serviceName.getString()) || String.instancehelper_equals(currentServiceName, "none")) {
                                 break;
                             }
                             string text = currentServiceName;
