@@ -17,7 +17,7 @@ namespace com.telnenix.fa.data.oe
         {
             // Ports listed as restricted for this user are refused before any login state changes,
             // so authenticatingCount and the authentication status stay untouched.
-            if (OEServerConnectionImpl.getUserData().isRestrictedOEPort(connection.getServerInfo().getPort()))
+            if (OEServerConnectionImpl.getUserData() != null && OEServerConnectionImpl.getUserData().isRestrictedOEPort(connection.getServerInfo().getPort()))
             {
                 OEServerConnectionImpl.sendRestrictedPortError();
                 return false;
