@@ -164,12 +164,11 @@ namespace com.telnenix.fa.data.oe
             {
                 return java.lang.String.instancehelper_concat(this.symbol, OPTION_SUFFIX);
             }
-            if (flag && hasOptionSuffix())
+            if (flag == hasOptionSuffix())
             {
                 return this.symbol;
             }
-            // Strips the last two characters on the assumption they are ",O"; for "XYZ240119.150"
-            // without the suffix it would cut "50" off the strike instead.
+            // Strips the last two characters, which are ",O" at this point.
             return java.lang.String.instancehelper_substring(this.symbol, 0, java.lang.String.instancehelper_length(this.symbol) - 2);
         }
 
