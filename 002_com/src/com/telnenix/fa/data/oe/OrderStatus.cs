@@ -1007,7 +1007,7 @@ namespace com.telnenix.fa.data.oe
 				while (iterator.hasNext())
 				{
 					OrderStatus orderStatus = (OrderStatus)iterator.next();
-					OrderStatus.StatusKeyMapLazyInitializer.orderStatusKeyMap.put(orderStatus.getDefaultName(), orderStatus);
+					OrderStatus.StatusKeyMapLazyInitializer.orderStatusKeyMap.put(orderStatus.getKeyName(), orderStatus);
 				}
 			}
 
