@@ -332,7 +332,11 @@ namespace com.telnenix.fa.data.oe
 			if (coveredQty > 0)
 			{
 				int overNightQty = PLUtil.getInt((OEFieldLong)message.findField(65420));
-				// The overnight quantity here is not scaled by 100, unlike the covered-buy case.
+				// The overnight quantity is scaled by 100 for options, as in the covered-buy case.
+				if (message.isOption())
+				{
+					overNightQty *= 100;
+				}
 				int dayQty = coveredQty - overNightQty;
 				double shortPrice = PLUtil.getDouble((OEFieldDouble)message.findField(65418));
 				double coverPrice = PLUtil.getDouble((OEFieldDouble)message.findField(65421));
