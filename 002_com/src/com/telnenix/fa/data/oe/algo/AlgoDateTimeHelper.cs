@@ -340,20 +340,23 @@ namespace com.telnenix.fa.data.oe.algo
 			int minute = calendar.get(12);
 			int second = calendar.get(13);
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
-			if (includeDate)
+			lock (AlgoDateTimeHelper.numberFormat2)
 			{
-				stringBuilder.append(java.lang.Integer.toString(year)).append(AlgoDateTimeHelper.numberFormat2.format(month)).append(AlgoDateTimeHelper.numberFormat2.format(day));
+				if (includeDate)
+				{
+					stringBuilder.append(java.lang.Integer.toString(year)).append(AlgoDateTimeHelper.numberFormat2.format(month)).append(AlgoDateTimeHelper.numberFormat2.format(day));
+					if (includeTime)
+					{
+						stringBuilder.append("-");
+					}
+				}
 				if (includeTime)
 				{
-					stringBuilder.append("-");
-				}
-			}
-			if (includeTime)
-			{
-				stringBuilder.append(AlgoDateTimeHelper.numberFormat2.format(hour)).append(":").append(AlgoDateTimeHelper.numberFormat2.format(minute));
-				if (includeSeconds)
-				{
-					stringBuilder.append(":").append(AlgoDateTimeHelper.numberFormat2.format(second));
+					stringBuilder.append(AlgoDateTimeHelper.numberFormat2.format(hour)).append(":").append(AlgoDateTimeHelper.numberFormat2.format(minute));
+					if (includeSeconds)
+					{
+						stringBuilder.append(":").append(AlgoDateTimeHelper.numberFormat2.format(second));
+					}
 				}
 			}
 			return stringBuilder.toString();
