@@ -324,7 +324,7 @@ namespace com.telnenix.fa.data.oe.algo{
 			Vector vector2 = new Vector();
 			((Collection)vector2).add((object)"AMI");
 			((List)vector).retainAll((Collection)vector2);
-			int num = destinations.isShowNoneInstruction(destination)?1:0;
+			int num = (destinations != null && destinations.isShowNoneInstruction(destination))?1:0;
 			ArrayList arrayList = new ArrayList();
 			Iterator iterator = ((List)vector).iterator();
 			while (iterator.hasNext())
