@@ -396,9 +396,9 @@ namespace com.telnenix.fa.data.oe.algo.extrainfo
 					num++;
 					OEDestinationExtraInfoEntry entry = parameterValueExtraInfo.getEntry();
 					settings.put(new StringBuilder().append("p").append(num2).append(".").append("name").toString(), entry.getTitle());
-					// The stored value is the entry's value, not the parameter's entry value, and
-					// null is written as an empty string.
-					settings.put(new StringBuilder().append("p").append(num2).append(".").append("value").toString(), (entry.getValue() != null) ? entry.getValue() : "");
+					// The stored value is the parameter's entry value, and null is written as an
+					// empty string.
+					settings.put(new StringBuilder().append("p").append(num2).append(".").append("value").toString(), (parameterValueExtraInfo.getEntryValue() != null) ? parameterValueExtraInfo.getEntryValue() : "");
 					settings.putInt(new StringBuilder().append("p").append(num2).append(".").append("exDestTagID").toString(), entry.getExDestTagID());
 					settings.putInt(new StringBuilder().append("p").append(num2).append(".").append("fixTagID").toString(), entry.getFixTagID());
 					settings.putInt(new StringBuilder().append("p").append(num2).append(".").append("customFixMessageID").toString(), entry.getCustomFixMessageID());
