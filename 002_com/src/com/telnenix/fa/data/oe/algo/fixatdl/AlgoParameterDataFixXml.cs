@@ -556,7 +556,8 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl
             {
                 ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
                 deflaterOutputStream = new DeflaterOutputStream(byteArrayOutputStream);
-                deflaterOutputStream.write(System.Text.Encoding.Default.GetBytes(s), 0, s.Length);
+                byte[] bytes = System.Text.Encoding.Default.GetBytes(s);
+                deflaterOutputStream.write(bytes, 0, bytes.Length);
                 deflaterOutputStream.finish();
                 array = byteArrayOutputStream.toByteArray();
                 deflaterOutputStream.close();
