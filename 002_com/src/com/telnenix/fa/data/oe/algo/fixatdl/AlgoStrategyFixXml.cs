@@ -354,8 +354,8 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl
                 string isHedgeParameterRef = optionsHedge.getIsHedgeParameterRef();
                 if (isHedgeParameterRef != null && java.lang.String.instancehelper_length(isHedgeParameterRef) > 0)
                 {
-                    // This assumes the parameter data already exists. Calling it before
-                    // setAlgoDestination would fail here on a null reference.
+                    // Callers check first that the parameter data, set by setAlgoDestination,
+                    // exists.
                     ParameterValueFixXml parameterValue = this.parameterData.getParameterValue(isHedgeParameterRef);
                     if (parameterValue != null && parameterValue.getParameter() is com.telnenix.fa.data.oe.algo.fixatdl.xml.core.ParameterBooleanT)
                     {
@@ -803,7 +803,7 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl
         public override java.util.HashMap getOptionsHedgeSettings()
         {
             // The map is built only for hedge strategies. Every other strategy gets null.
-            if (!this.isOptionsHedge())
+            if (this.parameterData == null || !this.isOptionsHedge())
             {
                 return null;
             }
