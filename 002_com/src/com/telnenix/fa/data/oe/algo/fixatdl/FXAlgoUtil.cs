@@ -774,7 +774,8 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl
 			}
 			if (ClassLiteral<global::java.math.BigDecimal>.Value == valueTypeClazz)
 			{
-				return new global::java.math.BigDecimal(global::java.lang.Object.instancehelper_toString(value));
+				string text = FXAlgoUtil.toStringValue(value);
+				return (text == null) ? null : new global::java.math.BigDecimal(text);
 			}
 			if (ClassLiteral<global::java.lang.Double>.Value == valueTypeClazz)
 			{
