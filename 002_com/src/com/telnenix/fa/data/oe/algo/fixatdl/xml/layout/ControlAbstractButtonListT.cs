@@ -110,6 +110,8 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.layout
 		[IKVM.Attributes.Signature("(Ljava/util/List<Lcom/telnenix/fa/data/oe/algo/fixatdl/xml/layout/ListItemT;>;)V")]
 		public virtual void setListItems(java.util.List list)
 		{
+			if (list == this.listItems)
+				return;
 			this.listItems.clear();
 			if (list != null)
 				this.listItems.addAll((java.util.Collection) list);
