@@ -1871,6 +1871,10 @@ namespace com.telnenix.fa.data.oe.basket
 				((List)arrayList).add(value);
 				num2++;
 			}
+			if (executor.isShutdown())
+			{
+				executor = java.util.concurrent.Executors.newFixedThreadPool(Runtime.getRuntime().availableProcessors());
+			}
 			try
 			{
 				List list = executor.invokeAll(arrayList);
@@ -1879,7 +1883,7 @@ namespace com.telnenix.fa.data.oe.basket
 				{
 					Future future = (Future)iterator2.next();
 					// Throws the first error in submission order. Interrupts and task failures are
-					// only printed, so in those cases the method returns as if validation passed.
+					// printed and then reported as a BasketExecutionException.
 					BasketExecutionException ex = (BasketExecutionException)future.get();
 					if (ex != null)
 					{
@@ -1890,10 +1894,17 @@ namespace com.telnenix.fa.data.oe.basket
 			catch (InterruptedException ex2)
 			{
 				ex2.printStackTrace();
+				Thread.currentThread().interrupt();
+				throw new BasketExecutionException("Basket validation was interrupted");
 			}
 			catch (ExecutionException ex3)
 			{
 				ex3.printStackTrace();
+				throw new BasketExecutionException("Basket validation failed");
+			}
+			finally
+			{
+				executor.shutdown();
 			}
 		}
 
