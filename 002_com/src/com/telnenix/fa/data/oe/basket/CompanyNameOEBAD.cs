@@ -56,7 +56,7 @@ namespace com.telnenix.fa.data.oe.basket
 
 		/// <summary>
 		/// Instances of any other type, and missing accounts or display names, compare as equal
-		/// (0). The other object's name comes first, so ascending names sort in reverse.
+		/// (0). Display names are compared ignoring case, so names sort in ascending order.
 		/// </summary>
 		public override int compareTo(object other)
 		{
@@ -73,7 +73,7 @@ namespace com.telnenix.fa.data.oe.basket
 					string displayName = accountValue.getDisplayName();
 					if (otherDisplayName != null && displayName != null)
 					{
-						comparisonFlag = String.instancehelper_compareToIgnoreCase(otherDisplayName, displayName);
+						comparisonFlag = String.instancehelper_compareToIgnoreCase(displayName, otherDisplayName);
 					}
 				}
 			}
