@@ -85,6 +85,10 @@ namespace com.telnenix.fa.data.oe.basket
 								}
 							}
 						}
+						if(destField == null)
+						{
+							destinationDisplayString = value;
+						}
 					}
 					else
 					{
