@@ -73,9 +73,8 @@ namespace com.telnenix.fa.data.oe.basket
           }
           StringBuilder stringBuilder = new StringBuilder("Listener notified of Success for symbol: ");
           SymbolData symbolData1 = @event.getSymbolData();
-          // This dereferences the event's symbol data without a null check, even though the branch
-          // above allows it to be null.
-          stringBuilder.append(symbolData1.getSubscribedSymbolString());
+          // The event's symbol data may be null here, as the branch above allows.
+          stringBuilder.append(symbolData1 == null ? null : symbolData1.getSubscribedSymbolString());
           com.telnenix.util.StringOut.println(stringBuilder.toString());
         }
       }
