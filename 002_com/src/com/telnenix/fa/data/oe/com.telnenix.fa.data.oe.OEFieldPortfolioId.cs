@@ -67,10 +67,10 @@ namespace com.telnenix.fa.data.oe
         {
             // Placeholder names from createPortfolioId count as invalid, so an empty id fails this
             // check.
-            if (java.lang.String.instancehelper_isEmpty(userName) || java.lang.String.instancehelper_equals(userName, NO_USER)) {
+            if (userName == null || java.lang.String.instancehelper_isEmpty(java.lang.String.instancehelper_trim(userName)) || java.lang.String.instancehelper_equals(userName, NO_USER)) {
                 return false;
             }
-            if (java.lang.String.instancehelper_isEmpty(portfolioName) || java.lang.String.instancehelper_equals(portfolioName, NO_PORTOFLIO_NAME)) {
+            if (portfolioName == null || java.lang.String.instancehelper_isEmpty(java.lang.String.instancehelper_trim(portfolioName)) || java.lang.String.instancehelper_equals(portfolioName, NO_PORTOFLIO_NAME)) {
                 return false;
             }
             return true;
