@@ -186,7 +186,7 @@ namespace com.telnenix.fa.data.oe
         public override string getDisplayString()
         {
             // Null values from unlisted ids display as "null".
-            return java.lang.Object.instancehelper_toString(getParamValue());
+            return java.lang.String.valueOf(getParamValue());
         }
     }
 }
