@@ -111,7 +111,7 @@ namespace com.telnenix.fa.data.oe.consolidator {
             if (field63 != null) {
                 double stopOffset = field63.getDouble();
                 OEFieldLong stopOperatorField = entry.getFieldLong(65283);
-                if (stopOperatorField != null) {
+                if (stopOperatorField != null && stopPrice != null) {
                     stopPrice = java.lang.Double.valueOf(getPriceValueFromMathAttribute(stopOperatorField, stopPrice.doubleValue(), stopOffset, symbolData));
                 }
             }
@@ -229,11 +229,13 @@ namespace com.telnenix.fa.data.oe.consolidator {
             addAttribute(order, accountNameField);
             // The prime broker default needs an account object. When none was resolved above, the
             // account is looked up by the name field.
-            if (account == null) {
+            if (account == null && accountNameField != null) {
                 OEAccountCollection accounts = OEServerConnectionImpl.getAccountCollection();
                 account = accounts.getAccountByName(accountNameField.getDisplayString());
             }
-            addAttribute(order, new OEFieldString(826, account.getDefaultLocatePrimeBroker(this.entry.getSymbolData().getExchangeInt())));
+            if (account != null) {
+                addAttribute(order, new OEFieldString(826, account.getDefaultLocatePrimeBroker(this.entry.getSymbolData().getExchangeInt())));
+            }
             com.telnenix.fa.data.tm.calculator.Calculators.calculateCBEntryValue(com.telnenix.fa.data.tm.field.CBFieldIDs.getCBFieldID("CONSOLIDATED_FIELD-36904"), this.entry);
             OEField legField = this.entry.findOEField(518);
             if (legField != null) {
