@@ -115,11 +115,10 @@ namespace com.telnenix.fa.data.oe.consolidator
 			this.setOrderTypeFields(provider);
 			this.setOrderExpireField(provider);
 			this.setDisplaySizeField(provider);
-			// The returned destination field is dereferenced at line 115, so this step is expected
-			// to produce field 42.
+			// The returned destination field may be null when no field 42 is available.
 			OEFieldString andSetDestinationFields = this.getAndSetDestinationFields(provider);
 			this.setSecurityFields(andSetDestinationFields);
-			this.initBrokerStrategyFields(andSetDestinationFields.getString());
+			this.initBrokerStrategyFields((andSetDestinationFields != null) ? andSetDestinationFields.getString() : null);
 			this.addField(CBEntryAction.findOrderPrice(provider, this.editedValues));
 			this.addField(CBEntryAction.findPegType(provider));
 			this.addField(provider.findOEField(173));
@@ -311,15 +310,18 @@ namespace com.telnenix.fa.data.oe.consolidator
 			this.addField(oEField);
 			this.addField(oEField2);
 			// When the branches above did not resolve an account, it is looked up by name for the
-			// default locate prime broker. That lookup dereferences oEField2 and the result.
-			if (value == null)
+			// default locate prime broker. Field 826 is added only when an account is found.
+			if (value == null && oEField2 != null)
 			{
 				OEAccountCollection accountCollection = OEServerConnectionImpl.getAccountCollection();
 				value = accountCollection.getAccountByName(oEField2.getDisplayString());
 			}
-			ForwardingMessage this_ = this;
-			OEFieldString.InitializeStatics();
-			this_.addField(new OEFieldString(826, value.getDefaultLocatePrimeBroker(0)));
+			if (value != null)
+			{
+				ForwardingMessage this_ = this;
+				OEFieldString.InitializeStatics();
+				this_.addField(new OEFieldString(826, value.getDefaultLocatePrimeBroker(0)));
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
