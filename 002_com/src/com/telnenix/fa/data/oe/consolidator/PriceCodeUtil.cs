@@ -443,7 +443,7 @@ namespace com.telnenix.fa.data.oe.consolidator
 			{
 				string value = findValue(array[0], VALID_STATIC_CODES);
 				int num = 1;
-				if (value != null)
+				if (value != null && array.Length > num)
 				{
 					string text2;
 					if (array.Length > 2)
@@ -546,7 +546,7 @@ namespace com.telnenix.fa.data.oe.consolidator
 						num = ((text != null) ? 1 : 0);
 						num2 = num;
 						text2 = "";
-						if (text.Equals(ORDERTYPE_L, StringComparison.OrdinalIgnoreCase))
+						if (text.Equals(ORDERTYPE_LMT))
 						{
 							text2 = PRICETYPE_LAST;
 						}
