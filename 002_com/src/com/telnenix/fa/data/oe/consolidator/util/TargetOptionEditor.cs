@@ -79,7 +79,7 @@ namespace com.telnenix.fa.data.oe.consolidator.util
 		{
 			// The match ignores case and is made against the localized Close label, not the enum
 			// name. Any other text, null included, selects Open.
-			if (java.lang.String.instancehelper_equalsIgnoreCase(targetOptionText, TargetOptionEditor.TargetOption.textOf(TargetOptionEditor.TargetOption.closeOption)))
+			if (targetOptionText != null && java.lang.String.instancehelper_equalsIgnoreCase(targetOptionText, TargetOptionEditor.TargetOption.textOf(TargetOptionEditor.TargetOption.closeOption)))
 			{
 				fEditor.setSelectedItem(TargetOptionEditor.TargetOption.closeOption);
 			}
