@@ -395,10 +395,12 @@ namespace com.telnenix.fa.data.oe.currencies
 					{
 						forexA = currencyB.getForex(currencyA.getName());
 
-						// On the reverse-pair path the symbol is subscribed but no rate is read,
-						// so rate stays 1.0 on this branch.
+						// On the reverse-pair path the rate is read from the reverse pair symbol.
 						if (forexA != null)
-							subscribeSymbolCurrency(forexA.getForexSymbol(), symbol);
+						{
+							var sd_A = subscribeSymbolCurrency(forexA.getForexSymbol(), symbol);
+							rate = getTheRateNew(sd_A, fieldID, forexA.isInvert(), currencyA_Value*currencyB_Value);
+						}
 						else
 						{
 							// Get the Pegged Currencies and try those.
@@ -451,6 +453,11 @@ namespace com.telnenix.fa.data.oe.currencies
 									// is needed. The cross leg carries no ratio because the
 									// dependency ratios are already applied to the outer legs.
 									var forexIntermediate = intermediateCurrencyA.getForex(intermediateCurrencyB.getName());
+
+									if (forexIntermediate == null)
+										throw new CurrencySubscriptionException(null, new StringBuffer(100)
+											.append("Currency conversion NOT supported from ").append(intermediateCurrencyA.getName())
+											.append(" to ").append(intermediateCurrencyB.getName()).append(" on symbol ").append(symbol).toString());
 
 									var sdA = subscribeSymbolCurrency(intermediateForexA.getForexSymbol(), symbol);
 									var sdCrossRate = subscribeSymbolCurrency(forexIntermediate.getForexSymbol(), symbol);
@@ -561,6 +568,9 @@ namespace com.telnenix.fa.data.oe.currencies
 
 			// curr and currency may be null when a name is unknown. updateTalrotro checks for
 			// this only when Talrotro is connected.
+			if (curr == null || currency == null)
+				throw new CurrencySubscriptionException("Currency is NULL.");
+
 			var dependentCurrencyName = curr.getDependentCurrency();
 
 			if (dependentCurrencyName != null)
@@ -999,9 +1009,9 @@ namespace com.telnenix.fa.data.oe.currencies
 						if (forex != null)
 						{
 							var groupedCurrencyListener2 = new GroupedCurrencyListener(listener);
-							// The reverse pair is given fromRatio only, not fromRatio*toRatio as
-							// on the direct branch above.
-							groupedCurrencyListener2.addSymbol(forex, field, fromRatio);
+							// The reverse pair is given fromRatio*toRatio, as on the direct
+							// branch above.
+							groupedCurrencyListener2.addSymbol(forex, field, fromRatio*toRatio);
 							groupedCurrencyListener2.start();
 						}
 						else
