@@ -84,9 +84,13 @@ namespace com.telnenix.fa.data.oe.currencies
 			{
 				try
 				{
-					// The await result is ignored, so after five seconds the product covers only
-					// the rates received so far.
-					this.owner.latch.await(5L, TimeUnit.SECONDS);
+					// If not every rate arrives within five seconds, 1.0 is reported, as on
+					// interruption, instead of a partial product.
+					if (!this.owner.latch.await(5L, TimeUnit.SECONDS))
+					{
+						this.owner.listener.conversionRateSubscribed(1.0);
+						return;
+					}
 					Iterator iterator = this.owner.rates.iterator();
 					while (iterator.hasNext())
 					{
