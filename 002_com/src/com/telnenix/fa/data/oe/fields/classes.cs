@@ -439,6 +439,8 @@ namespace com.telnenix.fa.data.oe.fileblackbox
             BasketData basket = new BasketData();
             FileReader fileReader = new FileReader(inFile);
             BufferedReader bufferedReader = new BufferedReader(fileReader);
+            try
+            {
             string line;
             while ((line = bufferedReader.readLine()) != null)
             {
@@ -469,6 +471,11 @@ namespace com.telnenix.fa.data.oe.fileblackbox
                         throw;
                     }
                 }
+            }
+            }
+            finally
+            {
+                bufferedReader.close();
             }
             return basket;
         }
