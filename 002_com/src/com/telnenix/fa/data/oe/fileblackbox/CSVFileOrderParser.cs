@@ -503,13 +503,14 @@ namespace com.telnenix.fa.data.oe.fileblackbox {
                         e.printStackTrace();
                     }
                 }
+                long waitDeadline = java.lang.System.currentTimeMillis() + java.util.concurrent.TimeUnit.MINUTES.toMillis(2);
                 try {
                     // Combines all row futures into one that completes with every entry, or fails
                     // as soon as any row's parse fails.
                     scala.concurrent.Future beParsed = akka.dispatch.Futures.sequence(futureParsers, exc);
                     // Blocks this thread for up to 2 minutes. If the time runs out or any row
-                    // fails, none of the parallel results are added, and the blotter gets only the
-                    // first-line entry, if there was one.
+                    // fails, the rows that parsed within that time are still added one by one
+                    // below, in file order.
                     java.lang.Iterable result = ((java.lang.Iterable)(scala.concurrent.Await.result(beParsed, scala.concurrent.duration.Duration.create(2, ((java.util.concurrent.TimeUnit)(java.util.concurrent.TimeUnit.MINUTES))))));
                     java.util.Iterator iter = result.iterator();
                     while (iter.hasNext()) {
@@ -521,6 +522,17 @@ namespace com.telnenix.fa.data.oe.fileblackbox {
                     // This catches timeouts and row failures, so execution always reaches
                     // unsubscribeSymbols after the wait.
                     e.printStackTrace();
+                    java.util.Iterator futIter = futureParsers.iterator();
+                    while (futIter.hasNext()) {
+                        scala.concurrent.Future curFuture = ((scala.concurrent.Future)(futIter.next()));
+                        try {
+                            long remaining = java.lang.Math.max(0L, waitDeadline - java.lang.System.currentTimeMillis());
+                            entryList.addEntry(((com.telnenix.fa.data.oe.basket.BasketEntry)(scala.concurrent.Await.result(curFuture, scala.concurrent.duration.Duration.create(remaining, ((java.util.concurrent.TimeUnit)(java.util.concurrent.TimeUnit.MILLISECONDS)))))));
+                        }
+                        catch (System.Exception rowEx) {
+                            rowEx.printStackTrace();
+                        }
+                    }
                 }
                 // Subscriptions are removed only after parsing has finished or been abandoned.
                 unsubscribeSymbols();
