@@ -445,6 +445,7 @@ namespace com.telnenix.fa.data.oe.fileblackbox
 					// Clearing the field after a failed start keeps isProcessing() false so a
 					// later start can retry.
 					this.fileOrderProcessorThread = null;
+					return;
 				}
 			}
 			bool processingOn = true;
