@@ -107,6 +107,8 @@ namespace com.telnenix.fa.data.oe.helpers
 					return false;
 				}
 				setInProcessOfReconnecting(true);
+				try
+				{
 				long now = java.lang.System.currentTimeMillis();
 				// Within 2000 ms of a cancel the attempt is refused, and the cancel time moves to
 				// now, so repeated attempts keep extending the hold-off until 2000 ms pass with no
@@ -184,10 +186,14 @@ namespace com.telnenix.fa.data.oe.helpers
 				{
 					authentificationInfoRequestor.setParent(null);
 				}
-				// Only the normal exit paths reach here; an exception from the nested login or the
-				// rebuild leaves the reconnect flag set.
-				setInProcessOfReconnecting(false);
+				// Only the normal exit paths reach here; the finally below clears the reconnect
+				// flag on every exit, including exceptions.
 				return loggedIn;
+				}
+				finally
+				{
+					setInProcessOfReconnecting(false);
+				}
 			}
 		}
 
