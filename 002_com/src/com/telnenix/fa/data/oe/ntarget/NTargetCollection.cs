@@ -214,7 +214,7 @@ namespace com.telnenix.fa.data.oe.ntarget
 		}
 
 		// Returns true after removing the target when field 518 equals 5 on a target message and
-		// field 36871 is at most zero. The caller then skips all other handling for that message.
+		// field 36871 is missing or at most zero. The caller then skips all other handling for that message.
 		[LineNumberTable(new byte[]
 		{
 			160, 134, 108, 139, 137, 108, 138, 103,
@@ -226,7 +226,7 @@ namespace com.telnenix.fa.data.oe.ntarget
 			if (oEFieldLong != null && oeMessage.isTarget() && oEFieldLong.getDataAsInt() == 5)
 			{
 				OEFieldLong oEFieldLong2 = oeMessage.getLong(36871);
-				if (oEFieldLong2.getLongInteger() <= 0L)
+				if (oEFieldLong2 == null || oEFieldLong2.getLongInteger() <= 0L)
 				{
 					this.removeTarget(oeMessage);
 					return true;
@@ -474,7 +474,7 @@ namespace com.telnenix.fa.data.oe.ntarget
 			}
 		}
 
-		// Stores each message keyed by getRefID() rather than by getTargetRefID(). Listeners get a
+		// Stores each message keyed by getTargetRefID(), as create, change and remove do. Listeners get a
 		// null change map, so changedTarget must accept null.
 		[LineNumberTable(new byte[]
 		{
@@ -491,7 +491,7 @@ namespace com.telnenix.fa.data.oe.ntarget
 				{
 					OEMessage oeMessage = (OEMessage)list.get(i);
 					NTarget nTarget = new NTarget((OrderMessage)oeMessage);
-					this.targetList.put(nTarget.getRefID(), nTarget);
+					this.targetList.put(NTargetCollection.getTargetRefID(oeMessage), nTarget);
 					Iterator iterator = this.listeners.iterator();
 					while (iterator.hasNext())
 					{
