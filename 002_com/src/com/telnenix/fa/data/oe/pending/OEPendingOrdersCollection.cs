@@ -751,6 +751,7 @@ namespace com.telnenix.fa.data.oe.pending
 						entries.remove(getID(m));
 						mainIDEntries.removeOrder(m);
 					}
+					cancelReplaceInProgressIds.remove(getMainID(m));
 				}
 				else
 				{
