@@ -182,13 +182,9 @@ public class OEPendingSymbolFilter : Object, OEPendingOrdersListener
     /// {@inheritDoc} </summary>
     public virtual void setFilters(List symbolFilterList)
     {
-        if (filterMap != null)
-        {
-            filterMap.clear();
-        }
-        // A null or empty list leaves filterMap as it was, either null or just cleared. Only a
-        // null filterMap means "no symbol filter". If a filter was set earlier and an empty list
-        // is passed, the map ends up empty and every symbol is rejected.
+        filterMap = null;
+        // A null or empty list leaves filterMap null. Only a null filterMap means
+        // "no symbol filter".
         if (symbolFilterList != null && symbolFilterList.size() > 0)
         {
             filterMap = new HashMap();
@@ -240,9 +236,8 @@ public class OEPendingSymbolFilter : Object, OEPendingOrdersListener
         if (oeMsg != null)
         {
             string symbol = oeMsg.getSymbol();
-            string fullSym = OEUtil.getFullSymbol(oeMsg);
-            // The symbol filter is checked by the plain symbol. Listeners, however, are told the
-            // full symbol from OEUtil.getFullSymbol.
+            // The symbol filter is checked by the plain symbol, and listeners are told the plain
+            // symbol as well.
             if (filterMap != null && filterMap.get(symbol) == null)
             {
                 log.info(symbol + " did not pass through the OEPendingSymbolFilter");
@@ -257,9 +252,8 @@ public class OEPendingSymbolFilter : Object, OEPendingOrdersListener
                     HashSet mainIDs = (HashSet) symbolToMainId.get(symbol);
                     if (mainIDs == null)
                     {
-                        // The account is checked only for the first order of a symbol. Later
-                        // orders on that symbol are added to its set whether or not their account
-                        // passes.
+                        // The account is checked for every order of a symbol. Only orders whose
+                        // account passes are added to its set.
                         int matters = accountMatters(oeMsg) ? 1 : 0;
                         if (matters != 0)
                         {
@@ -271,11 +265,11 @@ public class OEPendingSymbolFilter : Object, OEPendingOrdersListener
                             while (iter.hasNext())
                             {
                                 OEPendingSymbolListener listener = (OEPendingSymbolListener) iter.next();
-                                listener.pendingSymbolAdded(fullSym);
+                                listener.pendingSymbolAdded(symbol);
                             }
                         }
                     }
-                    else
+                    else if (accountMatters(oeMsg))
                     {
                         // IDs are kept in a set, so re-adding the same main order ID, for example
                         // on an update, changes nothing.
@@ -345,20 +339,15 @@ public class OEPendingSymbolFilter : Object, OEPendingOrdersListener
                         mainIDs.remove(mainOrderID);
                         log.debug("Removed: " + symbol + ", mainOrderId: " + mainOrderID);
                         // The symbol is dropped only when its last main order ID is gone.
-                        // Listeners are told only if the account of this last message passes the
-                        // account filter.
+                        // Listeners are told whenever the symbol leaves the map.
                         if (mainIDs.size() == 0)
                         {
                             symbolToMainId.remove(symbol);
-                            int matters = accountMatters(oeMsg) ? 1 : 0;
-                            if (matters != 0)
+                            Iterator iter = listenerList.iterator();
+                            while (iter.hasNext())
                             {
-                                Iterator iter = listenerList.iterator();
-                                while (iter.hasNext())
-                                {
-                                    OEPendingSymbolListener listener = (OEPendingSymbolListener) iter.next();
-                                    listener.pendingSymbolRemoved(symbol);
-                                }
+                                OEPendingSymbolListener listener = (OEPendingSymbolListener) iter.next();
+                                listener.pendingSymbolRemoved(symbol);
                             }
                         }
                     }
