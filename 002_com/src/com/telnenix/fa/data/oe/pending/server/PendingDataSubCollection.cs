@@ -506,7 +506,7 @@ namespace com.telnenix.fa.data.oe.pending.server
 				// follows it.
 				this.refreshing.set(false);
 				this.notifyListeners(this.listeners, true);
-				this.notifyListeners(this.listeners, new MessageTableRowAdaptor(message), 1);
+				this.notifyListeners(this.listeners, new MessageTableRowAdaptor(message), 3);
 				StringOut.println(1, "pending query DONE refreshing");
 				return;
 			}
