@@ -52,7 +52,7 @@ namespace com.telnenix.fa.data.oe.pending.server
            hashcode = getFieldStringPartialHash(sourceMessage, 19, hashcode);
            hashcode = getFieldStringPartialHash(sourceMessage, 9, hashcode);
            hashcode = getFieldStringPartialHash(sourceMessage, 882, hashcode);
-           hashcode = getFieldStringPartialHash(sourceMessage, 110, hashcode);
+           hashcode = getFieldStringPartialHash(sourceMessage, 24, hashcode);
            // queryType is folded in last, so a query and a request with the same fields still hash
            // differently when their types differ.
            hashcode = 31 * hashcode + queryType;
