@@ -645,7 +645,7 @@ namespace com.telnenix.fa.data.oe.positions
 			int iD = message.getID();
 			// Only these message IDs are accepted for this query type; every other message is
 			// rejected.
-			if (iD == 7 || iD == 12 || iD == 24586 || iD == 24605 || iD == 24606 || iD == 24613 || iD == 24621 || iD == 24631)
+			if (iD == 7 || iD == 12 || iD == 24576 || iD == 24586 || iD == 24605 || iD == 24606 || iD == 24613 || iD == 24621 || iD == 24631)
 			{
 				num = 1;
 			}
