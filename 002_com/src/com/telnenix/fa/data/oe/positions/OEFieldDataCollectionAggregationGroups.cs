@@ -338,6 +338,7 @@ namespace com.telnenix.fa.data.oe.positions
 				    if (!EventQueue.isDispatchThread())
 				    {
 				        EventQueue.invokeAndWait(new AuthenticateRunnable(null));
+				        authenticated = OEServerConnectionImpl.isAuthenticated();
 				    }
 				    else
 				    {
@@ -352,8 +353,8 @@ namespace com.telnenix.fa.data.oe.positions
 				throw;
 			}
 
-			// After the dispatch-thread path, authenticated still holds the value read before the
-			// login, so this throws even when that login succeeded.
+			// On either path, authenticated holds the state after the login, so this throws only
+			// when the session is still not connected.
 			if (authenticated == false)
 			{
 			    throw new OEConnectionException("Not Connected");
