@@ -115,36 +115,40 @@ namespace com.telnenix.fa.data.oe.positions
 		[Signature("(Ljava/util/List<Lcom/telnenix/fa/data/oe/positions/PositionDataListener;>;)V")]
 		public virtual void removeListeners(global::java.util.List positionListeners)
 		{
-			// Emptied queries are gathered first and removed in a second pass. This avoids
-			// changing positionData while its key set is being iterated.
-			global::java.util.Hashtable hashtable = new global::java.util.Hashtable();
-			global::java.util.Iterator iterator = ((global::java.util.Map)positionData).keySet().iterator();
-			while (iterator.hasNext())
+			global::java.util.concurrent.ConcurrentMap obj;
+			lock ((obj = (global::java.util.concurrent.ConcurrentMap)positionData))
 			{
-				global::com.telnenix.fa.data.oe.positions.PositionQuery positionQuery = (global::com.telnenix.fa.data.oe.positions.PositionQuery)iterator.next();
-				global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection positionDataSubCollection = (global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection)((global::java.util.Map)positionData).get(positionQuery);
-				if ((object)positionDataSubCollection == null)
+				// Emptied queries are gathered first and removed in a second pass. This avoids
+				// changing positionData while its key set is being iterated.
+				global::java.util.Hashtable hashtable = new global::java.util.Hashtable();
+				global::java.util.Iterator iterator = ((global::java.util.Map)positionData).keySet().iterator();
+				while (iterator.hasNext())
 				{
-					continue;
+					global::com.telnenix.fa.data.oe.positions.PositionQuery positionQuery = (global::com.telnenix.fa.data.oe.positions.PositionQuery)iterator.next();
+					global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection positionDataSubCollection = (global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection)((global::java.util.Map)positionData).get(positionQuery);
+					if ((object)positionDataSubCollection == null)
+					{
+						continue;
+					}
+					positionDataSubCollection.listeners.removeAll((global::java.util.Collection)positionListeners);
+					// A subcollection is dropped only when no listeners remain. The server query is
+					// cleared before the cache and queryMap entries are removed.
+					if (positionDataSubCollection.listeners.size() > 0)
+					{
+						continue;
+					}
+					((global::java.util.Map)hashtable).put(positionQuery, positionDataSubCollection);
 				}
-				positionDataSubCollection.listeners.removeAll((global::java.util.Collection)positionListeners);
-				// A subcollection is dropped only when no listeners remain. The server query is
-				// cleared before the cache and queryMap entries are removed.
-				if (positionDataSubCollection.listeners.size() > 0)
+				iterator = ((global::java.util.Map)hashtable).entrySet().iterator();
+				while (iterator.hasNext())
 				{
-					continue;
+					global::java.util.Map.Entry entry = (global::java.util.Map.Entry)iterator.next();
+					global::com.telnenix.fa.data.oe.positions.PositionQuery positionQuery2 = (global::com.telnenix.fa.data.oe.positions.PositionQuery)entry.getKey();
+					global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection positionDataSubCollection = (global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection)entry.getValue();
+					global::com.telnenix.fa.data.oe.positions.PositionDataCollection.clearQuery(positionQuery2.hashCode(), positionDataSubCollection.getQueryKey());
+					((global::java.util.Map)positionData).remove(positionQuery2);
+					((global::java.util.Map)queryMap).remove(global::java.lang.Integer.valueOf(positionQuery2.hashCode()));
 				}
-				((global::java.util.Map)hashtable).put(positionQuery, positionDataSubCollection);
-			}
-			iterator = ((global::java.util.Map)hashtable).entrySet().iterator();
-			while (iterator.hasNext())
-			{
-				global::java.util.Map.Entry entry = (global::java.util.Map.Entry)iterator.next();
-				global::com.telnenix.fa.data.oe.positions.PositionQuery positionQuery2 = (global::com.telnenix.fa.data.oe.positions.PositionQuery)entry.getKey();
-				global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection positionDataSubCollection = (global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection)entry.getValue();
-				global::com.telnenix.fa.data.oe.positions.PositionDataCollection.clearQuery(positionQuery2.hashCode(), positionDataSubCollection.getQueryKey());
-				((global::java.util.Map)positionData).remove(positionQuery2);
-				((global::java.util.Map)queryMap).remove(global::java.lang.Integer.valueOf(positionQuery2.hashCode()));
 			}
 		}
 
@@ -1121,6 +1125,10 @@ namespace com.telnenix.fa.data.oe.positions
 					int num = ((global::java.lang.Integer)iterator.next()).intValue();
 					global::com.telnenix.fa.data.oe.positions.PositionQuery positionQuery = (global::com.telnenix.fa.data.oe.positions.PositionQuery)((global::java.util.Map)global::com.telnenix.fa.data.oe.positions.PositionDataCollection.queryMap).get(global::java.lang.Integer.valueOf(num));
 					global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection positionDataSubCollection = (global::com.telnenix.fa.data.oe.positions.PositionDataSubCollection)((global::java.util.Map)global::com.telnenix.fa.data.oe.positions.PositionDataCollection.positionData).get(positionQuery);
+					if ((object)positionDataSubCollection == null)
+					{
+						continue;
+					}
 					int queryKey = positionDataSubCollection.getQueryKey();
 					// Queries whose key is not positive are left out of the ping. This covers a
 					// query just reset to -122 by reissueQuery that has not yet received a new
