@@ -42,6 +42,7 @@ namespace com.telnenix.fa.data.oe.positions
             // Each call with the flag set draws a new counter value, so calling it twice gives two
             // different identities.
             computeHashCode(queryMessage);
+            queryMessage.setLong(24581,hashCode());
         }
 
 		public virtual void setModifier(long modifier)
@@ -111,7 +112,7 @@ namespace com.telnenix.fa.data.oe.positions
 				int second = cal.get(13);
 
 				// Calendar months start at zero, so March is stored as 3, not 2.
-				queryMessage.addField(new OEFieldDateTime(year, month + 1, dayOfMonth, hour, minute, second));
+				queryMessage.replaceField(new OEFieldDateTime(year, month + 1, dayOfMonth, hour, minute, second));
 
 				// and to be compatible with the prove we set the 1399 (HistoricDays field as well)
 				int numDaysBeforeToday = NCalendar.numDaysBeforeToday(cal.getTime());
@@ -122,6 +123,8 @@ namespace com.telnenix.fa.data.oe.positions
 				queryMessage.setType(24577);
 				queryMessage.deleteField(110);
 			}
+			computeHashCode(queryMessage);
+			queryMessage.setLong(24581,hashCode());
 		}
 
 		public PositionQuery(OEMessage sourceMessage, int queryType, bool useFiltering)
