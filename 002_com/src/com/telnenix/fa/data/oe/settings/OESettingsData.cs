@@ -76,11 +76,11 @@ namespace com.telnenix.fa.data.oe.settings
                         OrderEntryDefaults.setTimeHourFormat(flag);
                         string s9 = properties.getProperty("oe.key.order.entry.log");
                         string s10 = properties.getProperty("oe.key.order.entry.log.saved.after.held.enhancement", "False");
-                        bool flag2 = java.lang.Boolean.getBoolean(s10);
+                        bool flag2 = java.lang.Boolean.parseBoolean(s10);
                         // When the "saved after held enhancement" flag is not true, the number is
                         // appended to the comma list "oe.key.order.entry.log" unless the list
                         // already contains its text. For example, "1,2" becomes "1,2,65114".
-                        if(!flag2 && !s9.Contains(Convert.ToString(65114)))
+                        if(!flag2 && s9 != null && !s9.Contains(Convert.ToString(65114)))
                         {
                             string s11 = s9 + "," + Convert.ToString(65114);
                             properties.setProperty("oe.key.order.entry.log", s11);
