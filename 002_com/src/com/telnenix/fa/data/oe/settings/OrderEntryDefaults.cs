@@ -682,7 +682,7 @@ namespace com.telnenix.fa.data.oe.settings
 			{
 				delimeters = ",";
 			}
-			string property = getProperty(defaults_Key, key);
+			string property = getProperty(defaults_Key, key, "");
 			ArrayList arrayList = new ArrayList();
 			// Each character in delimeters separates tokens on its own. A delimiter set of "|,"
 			// splits on both '|' and ','.
