@@ -119,6 +119,16 @@ public sealed class OEPassthrough2StrategyServerSocketHandler : java.lang.Thread
         {
             java.nio.channels.SocketChannel socketChannel = (java.nio.channels.SocketChannel)selectionKey.channel();
             int port = socketChannel.socket().getPort();
+            java.nio.ByteBuffer pending = (java.nio.ByteBuffer)selectionKey.attachment();
+            if (pending != null)
+            {
+                socketChannel.write(pending);
+                if (pending.hasRemaining())
+                {
+                    return;
+                }
+                selectionKey.attach(null);
+            }
             java.util.Vector vector = (java.util.Vector)outgoingMessageQueuesHash.get(port);
             if (vector != null && !vector.isEmpty())
             {
@@ -146,6 +156,11 @@ public sealed class OEPassthrough2StrategyServerSocketHandler : java.lang.Thread
                 byteBuffer.put(passthroughData);
                 byteBuffer.flip();
                 socketChannel.write(byteBuffer);
+                if (byteBuffer.hasRemaining())
+                {
+                    selectionKey.attach(byteBuffer);
+                    return;
+                }
                 if (vector.isEmpty())
                 {
                     selectionKey.interestOps((selectionKey.interestOps() & -5));
@@ -261,8 +276,8 @@ public sealed class OEPassthrough2StrategyServerSocketHandler : java.lang.Thread
                             {
                                 outgoingMessageQueuesHash.remove(port);
                             }
+                            clientChannel.close();
                         }
-                        key.channel().close();
                     }
                     catch (java.io.IOException)
                     {
@@ -278,8 +293,11 @@ public sealed class OEPassthrough2StrategyServerSocketHandler : java.lang.Thread
         {
             int port = com.telnenix.util.Util.parseInt(@event.getClientConnectionID());
             java.util.Vector vector = (java.util.Vector)outgoingMessageQueuesHash.get(port);
-            vector.add(@event);
-            selector.wakeup();
+            if (vector != null)
+            {
+                vector.add(@event);
+                selector.wakeup();
+            }
         }
     }
 
