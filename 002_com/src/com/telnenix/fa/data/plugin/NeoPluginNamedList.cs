@@ -225,7 +225,7 @@ namespace com.telnenix.fa.data.plugin
             while (iterator.hasNext())
             {
                 var description = (NeoPluginDescription) iterator.next();
-                if (String.instancehelper_equals(description.getName(), name))
+                if (String.instancehelper_equalsIgnoreCase(name, description.getName()))
                 {
                     found = 1;
                     break;
@@ -455,7 +455,7 @@ namespace com.telnenix.fa.data.plugin
 
         private string generateUniqueName(NeoPlugin plugin, string nameExtension)
         {
-            // Suffixes start at 1 and rise until no entry is named "<name><n><nameExtension>". For
+            // Suffixes start at 1 and rise until no entry is named "<name><n>" or "<name><n><nameExtension>". For
             // "Alpha" with extension "" and "Alpha1" taken, this returns "Alpha2". The returned
             // name leaves the extension off, so the caller gets the bare numbered name.
             var counter = 1;
@@ -466,7 +466,7 @@ namespace com.telnenix.fa.data.plugin
                 var number = counter;
                 counter++;
                 name = builder.append(number).toString();
-            } while (listHasItemWithName(new StringBuilder(String.valueOf((object) name)).append(nameExtension)
+            } while (listHasItemWithName(name) || listHasItemWithName(new StringBuilder(String.valueOf((object) name)).append(nameExtension)
                          .toString()));
 
             return name;
@@ -502,6 +502,11 @@ namespace com.telnenix.fa.data.plugin
             }
 
             plugin.setName(newName);
+            if ((object) stored == null)
+            {
+                return null;
+            }
+
             NeoPlugin storedPlugin = stored.getPlugin(varietyClass);
             if ((object) storedPlugin != null)
             {
