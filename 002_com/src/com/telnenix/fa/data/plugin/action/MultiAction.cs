@@ -502,16 +502,16 @@ namespace com.telnenix.fa.data.plugin.action
 			})]
 		public override void createProperties(string keyname, java.util.Properties inProperties)
 		{
-			// Writes numberOfActions, then each child's properties under its name plus its index,
-			// plus its ID under actionIDKey plus the index; initialize reads back the same keys in
-			// the same order.
+			// Writes numberOfActions, then each child's properties under its index twice over (the
+			// name initialize gives it, plus the index), plus its ID under actionIDKey plus the
+			// index; initialize reads back the same keys in the same order.
 			base.createProperties(keyname, inProperties);
 			int count = this.actions.size();
 			inProperties.setProperty(base.makeKey(keyname, "numberOfActions"), java.lang.Integer.toString(count));
 			for (int i = 0; i < this.actions.size(); i++)
 			{
 				NeoAction neoAction = (NeoAction)this.actions.get(i);
-				neoAction.createProperties(java.lang.String.valueOf(neoAction.getName()) + i, inProperties);
+				neoAction.createProperties(java.lang.Integer.toString(i) + i, inProperties);
 				inProperties.setProperty(base.makeKey(keyname, "actionIDKey" + i), neoAction.getID());
 			}
 		}
