@@ -712,13 +712,13 @@ namespace com.telnenix.fa.data.plugin.action.defaultactions
 				bFoundMultiOrder = 1;
 				NeoAction nextAction = (NeoAction) iter.next();
 				// A sub-action with no OE message never counts, whatever its completion state.
-				if (nextAction is OrderAction && ((OrderAction) nextAction).getOEMessage() != null && ((OrderAction) nextAction).isOrderCompleted())
+				if (!(nextAction is OrderAction && ((OrderAction) nextAction).getOEMessage() != null && ((OrderAction) nextAction).isOrderCompleted()))
 				{
 					foundCancel = 1;
 					break;
 				}
 			}
-			if (foundCancel == 0 && bFoundMultiOrder != 0)
+			if (foundCancel != 0 && bFoundMultiOrder != 0)
 			{
 				return false;
 			}
