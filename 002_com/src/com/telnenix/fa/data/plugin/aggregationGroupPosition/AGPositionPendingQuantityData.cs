@@ -225,7 +225,7 @@ namespace com.telnenix.fa.data.plugin.aggregationGroupPosition
 
 					messages[1].setTradeType(3);
 
-					messages[1].replaceField(new OEFieldLong(87, 4L));
+					messages[1].replaceField(new OEFieldLong(87, 2L));
 				}
 				else if (side == 99 || side == 1)
 				{
