@@ -143,7 +143,8 @@ namespace com.telnenix.fa.data.plugin.strategy.slicing
         }
 
         /// <summary>
-        /// Builds the scheduled strategy under a localized name and gives it a unique ID.
+        /// Builds the scheduled strategy under a localized name, gives it a unique ID and adds it to
+        /// aiid with a localized summary.
         /// </summary>
         private void SetDefaultScheduledSlicingStrategy()
         {
@@ -154,6 +155,8 @@ namespace com.telnenix.fa.data.plugin.strategy.slicing
                 IncompletePluginList.aiif.getString(DEFAULT_SCHEDULED_STRATEGY_SUMMARY);
             OrderSlicingStrategy v_defaultStrategy = new ScheduledOrderSlicingStrategy(v_DefaultStrategyName);
             v_defaultStrategy.generateUniqueID();
+            NeoPluginDescription v_scheduledDescription = aiid.add(v_defaultStrategy);
+            v_scheduledDescription.setSummary(v_defaultScheduledStrategySummary);
         }
     }
 }
