@@ -348,11 +348,10 @@ namespace com.telnenix.fa.data.properties
 			public ActionProperties remove(string name)
 			{
 				string key = name.ToLower();
-				// Removing a name that is not in the map gives null, and the getKeySequence call
-				// that follows then throws.
+				// Removing a name that is not in the map gives null, and no event is posted.
 				ActionProperties actionProperties = (ActionProperties)base.remove(key);
 				ActionProperties properties = actionProperties;
-				KeySequence keySequence = actionProperties.getKeySequence();
+				KeySequence keySequence = actionProperties == null ? null : actionProperties.getKeySequence();
 				if (keySequence != null)
 				{
 					// The extra argument 1 separates a removal event from an add.
@@ -368,6 +367,10 @@ namespace com.telnenix.fa.data.properties
 			public override object put(object key, object value)
 			{
 				return this.put((string)key, (ActionProperties)value);
+			}
+			public override object remove(object key)
+			{
+				return this.remove((string)key);
 			}
 		}
 	}
