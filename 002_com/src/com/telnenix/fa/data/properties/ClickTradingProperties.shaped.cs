@@ -121,7 +121,7 @@ namespace com.telnenix.fa.data.properties
 			if (extendedProperties != null)
 			{
 				DataSource masterUser = UserData.getMasterUser();
-				SettingsCollection settingsList = masterUser.getSettingsList(12);
+				SettingsCollection settingsList = masterUser.getSettingsList(34);
 				string propertyKey = extendedProperties.getPropertyKey();
 				if (propertyKey != null)
 				{
