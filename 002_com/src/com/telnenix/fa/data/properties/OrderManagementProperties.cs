@@ -337,7 +337,7 @@ namespace com.telnenix.fa.data.properties
 				{
 					settingsData = new OrderManagementSettingData(propertyKey, true);
 				}
-				((HashMap)getOrderManagementPropertyMap()).put(propertyKey.ToLower(), this); // update the local orderManagement screen property map
+				getOrderManagementPropertyMap().put(propertyKey.ToLower(), this); // update the local orderManagement screen property map
 				settingsData.updateProperties(this);
 				source.saveSetting(settingsData);
 			}
