@@ -241,7 +241,7 @@ namespace com.telnenix.fa.data.properties
         public static void deleteProperties(ExtendedProperties extendedProperties) {
             if (extendedProperties != null) {
                 DataSource masterUser = UserData.getMasterUser();
-                SettingsCollection settingsList = masterUser.getSettingsList(12);
+                SettingsCollection settingsList = masterUser.getSettingsList(21);
                 string text = (string) extendedProperties.getPropertyKey();
                 // Without a key nothing is removed. The map entry goes first, then the stored
                 // setting if one exists under the same name.
