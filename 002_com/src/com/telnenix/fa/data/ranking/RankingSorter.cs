@@ -29,14 +29,16 @@ namespace com.telnenix.fa.data.ranking {
                         attributeData = data.getAttribute(fieldID);
                         if (attributeData == null) {
                             // When the symbol has no value for the field, the method subscribes to
-                            // it and reads again. The value may still be null, and the comparator
-                            // then sorts it first when ascending.
+                            // it and reads again. The value may still be null, and the symbol is
+                            // then left out of the sorted list.
                             FieldID rankedFieldID = FieldIDList
                                 .@get(fieldID);
                             data.subscribeFID(rankedFieldID);
                             attributeData = data.getAttribute(fieldID);
                         }
-                        sortableList.add(attributeData);
+                        if (attributeData != null) {
+                            sortableList.add(attributeData);
+                        }
                     }
                 }
             }
@@ -115,7 +117,8 @@ namespace com.telnenix.fa.data.ranking {
                 while (rankingIter.hasNext()) {
                     com.telnenix.fa.data.ranking.RankingSorter.RankingDataList rankingData = (com.telnenix.fa.data.ranking.RankingSorter.RankingDataList
                         )rankingIter.next();
-                    // A symbol that doSort dropped because it was null or not valid gets -1 here.
+                    // A symbol that doSort dropped because it was null, not valid or without a
+                    // value gets -1 here.
                     // That lowers its sum by the criterion's weight.
                     int index = rankingData.indexOf(data);
                     // Example: index 2 with weight 3, plus index 0 with weight 5, gives a ranking
