@@ -432,11 +432,11 @@ namespace com.telnenix.fa.data
 			public override object visit(ASTConstructorNode node, object data)
 			{
 				object obj = node.jjtGetChild(0).jjtAccept(this, data);
-				// Only a string class name is checked against the allow list; any other value goes
-				// straight to the base constructor handling.
-				if (obj != null && obj is string)
+				// Class objects are checked by name and any other value by its string form
+				// against the allow list before the base constructor handling.
+				if (obj != null)
 				{
-					string text = (string)obj;
+					string text = (obj is Class) ? ((Class)obj).getName() : obj.ToString();
 					if (!JexlEngineConstants.allowedClassNameList.contains(text))
 					{
 						string message = new StringBuilder().append("access denied to ").append(text).toString();
