@@ -148,6 +148,14 @@ namespace Security.Tests.Sdk
         {
             Assert.Null(Test(AlertFields.Rule("No such field", ">", 2, "1"), 5, 5));
         }
+
+        [Fact]
+        public void RightSideFieldPlusANumberGivesThatNumberAndSign()
+        {
+            var expr = (AlertExpressionImpl)AlertFormulaJexlEngine.getInstance().createExpression("Last > Bid + 5");
+            Assert.Equal("5", expr.getCustomValueRight());
+            Assert.Equal("+", expr.getCustomOperatorRight());
+        }
     }
 
     internal static class AlertFields

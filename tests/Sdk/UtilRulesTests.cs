@@ -32,6 +32,20 @@ namespace Security.Tests.Sdk
         }
 
         [Fact]
+        public void StoredXmlInflatesWholeHoweverFarItShrank()
+        {
+            string xml = "<legs>" + string.Concat(Enumerable.Repeat("<leg ratio=\"1\"/>", 2000)) + "</legs>";
+            Assert.Equal(xml, com.telnenix.fa.data.algoGenetics.AGModel.decompress(com.telnenix.fa.data.algoGenetics.AGModel.compress(xml)));
+        }
+
+        [Fact]
+        public void TimeOfDayWithAnAfternoonSuffixIsThatAfternoon()
+        {
+            Assert.Equal(com.telnenix.fa.data.algoGenetics.TimeNodeData.getTimeOfDay("21:30", "UTC"),
+                com.telnenix.fa.data.algoGenetics.TimeNodeData.getTimeOfDay("9:30 pm", "UTC"));
+        }
+
+        [Fact]
         public void AUsersLocaleFormatsThatUsersValuesOnly()
         {
             var german = new UserContext("LANGUAGE=de,COUNTRY=DE");
