@@ -25,9 +25,8 @@ namespace com.telnenix.fa.data.oc.fields
 				if (od != null)
 				{
 					global::com.telnenix.fa.data.oc.OptionData optionData = (global::com.telnenix.fa.data.oc.OptionData) od.getValue();
-					// A null value in the attribute throws here. IntrinsicValueAD checks for this
-					// case, but this class does not.
-					result = optionData.getCurrentGamma();
+					if (optionData != null)
+						result = optionData.getCurrentGamma();
 				}
 			}
 			return result;

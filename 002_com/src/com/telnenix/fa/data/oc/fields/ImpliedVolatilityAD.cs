@@ -22,9 +22,9 @@ namespace com.telnenix.fa.data.oc.fields
 				global::com.telnenix.fa.data.oc.OptionDataAD od = (global::com.telnenix.fa.data.oc.OptionDataAD) sd.getAttribute(3868);
 				if (od != null)
 				{
-					// A null OptionData in the attribute throws rather than giving 0.
 					global::com.telnenix.fa.data.oc.OptionData optionData = (global::com.telnenix.fa.data.oc.OptionData) od.getValue();
-					result = optionData.getCurrentImpliedVolatility();
+					if (optionData != null)
+						result = optionData.getCurrentImpliedVolatility();
 				}
 			}
 			return result;

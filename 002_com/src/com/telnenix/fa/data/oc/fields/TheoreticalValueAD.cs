@@ -31,7 +31,10 @@ namespace com.telnenix.fa.data.oc.fields{
 				if (volAD!=null)
 				{
 					OptionData optionData = (OptionData) volAD.getValue();
-					doubleValue = optionData.getCurrentTheoreticalValue();
+					if (optionData!=null)
+					{
+						doubleValue = optionData.getCurrentTheoreticalValue();
+					}
 				}
 			}
 			return(doubleValue);

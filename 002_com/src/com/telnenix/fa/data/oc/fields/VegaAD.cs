@@ -35,7 +35,10 @@ using OptionDataRefreshListener = com.telnenix.fa.data.oc.OptionDataRefreshListe
 				if (volAD!=null)
 				{
 					OptionData optionData = (OptionData) volAD.getValue();
-					doubleValue = optionData.getCurrentVega();
+					if (optionData!=null)
+					{
+						doubleValue = optionData.getCurrentVega();
+					}
 				}
 			}
 			return(doubleValue);
