@@ -235,6 +235,34 @@ namespace Security.Tests.OrderEntry
         }
 
         [Fact]
+        public void AMarketOnOpenOrderTypeIsFoundByItsShownName()
+        {
+            int moo = com.telnenix.fa.resources.oe.OrderTypeConstants.ORDER_TYPE_MOO;
+
+            Assert.Equal(moo, com.telnenix.fa.data.oe.OEFieldOrderType.getOrderType(com.telnenix.fa.data.oe.OEFieldOrderType.mapOrderTypeName(moo)));
+        }
+
+        [Fact]
+        public void ATrendReadFromItsBytesKeepsTheNewestValueFirst()
+        {
+            var trend = new com.telnenix.fa.data.oe.OEFieldTrend(65402, 10.0);
+            trend.addToTrend(11.0);
+            trend.addToTrend(9.0);
+
+            var read = new com.telnenix.fa.data.oe.OEFieldTrend(65402, trend.getData());
+
+            Assert.Equal(new object[] { "-+=", com.telnenix.fa.data.oe.OEFieldTrend.TREND_DOWN }, new object[] { read.getDisplayString(), read.getTrend() });
+        }
+
+        [Fact]
+        public void ACopiedSymbolPriceShowsItsSymbolAndPrice()
+        {
+            var copy = new com.telnenix.fa.data.oe.OEFieldSymbolPrice(new com.telnenix.fa.data.oe.OEFieldSymbolPrice("IBM", 143.5));
+
+            Assert.Equal("IBM,143.5", copy.getDisplayString());
+        }
+
+        [Fact]
         public void PortfolioTargetsOfAnAccountAreListed()
         {
             var events = new Events<com.telnenix.api.portfolio.TargetDataRecordEvent>();
