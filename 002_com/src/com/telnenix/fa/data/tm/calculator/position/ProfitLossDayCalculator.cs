@@ -262,7 +262,7 @@ namespace com.telnenix.fa.data.tm.calculator.position
 			{
 				return 0;
 			}
-			int closedOvernight = getInt(message.getLong(65417));
+			int closedOvernight = getInt(message.getLong(65417)) * (isOption ? contractSize : 1);
 			int closedDay = closedQuantity - closedOvernight;
 			double fillAverage = getDouble(message.getDouble(65416));
 			double averagePrice = getDouble(message.getDouble(65415));
@@ -304,7 +304,7 @@ namespace com.telnenix.fa.data.tm.calculator.position
 			{
 				return 0;
 			}
-			int closedOvernight = getInt(message.getLong(65420));
+			int closedOvernight = getInt(message.getLong(65420)) * (isOption ? contractSize : 1);
 			int closedDay = closedQuantity - closedOvernight;
 			double fillAverage = getDouble(message.getDouble(65418));
 			double averagePrice = getDouble(message.getDouble(65421));
