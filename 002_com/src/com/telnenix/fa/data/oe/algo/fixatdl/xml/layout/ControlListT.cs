@@ -164,6 +164,10 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.layout
 		       })]
 		public virtual void  setListItems(java.util.List list)
 		{
+			if (list == listItems)
+			{
+				return;
+			}
 			if (listItems == null)
 			{
 				listItems = new java.util.ArrayList();

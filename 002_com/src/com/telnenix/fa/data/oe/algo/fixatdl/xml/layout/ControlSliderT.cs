@@ -108,6 +108,10 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl.xml.layout
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setListItems(java.util.List list)
 		{
+			if (list == listItems)
+			{
+				return;
+			}
 			// Replaces contents in place and keeps the same list object; items are added by
 			// reference, not copied.
 			if (listItems == null)
