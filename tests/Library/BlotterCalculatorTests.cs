@@ -2,6 +2,7 @@ using com.telnenix.fa.data;
 using com.telnenix.fa.data.oe;
 using com.telnenix.fa.data.symbol;
 using com.telnenix.fa.data.tm.calculator;
+using com.telnenix.fa.data.tm.calculator.position;
 using com.telnenix.fa.data.tm.calculator.provider;
 using com.telnenix.fa.data.tm.calculator.value;
 using com.telnenix.fa.data.tm.field;
@@ -86,6 +87,30 @@ namespace Security.Tests.Library
             order.setLong(892, 0);
             order.setLong(37, 0);
             Assert.Equal("Completed", State(Domain.ORDER, order));
+        }
+
+        [Fact]
+        public void AnOptionsCoveredShortDayTradeCountsItsOvernightContractsInUnits()
+        {
+            SymbolData symbol = SymbolDataFactory.newInstance();
+            var settle = new PriceAD(3887);
+            settle.setValue(450L);
+            symbol.putAttribute(settle);
+            var position = new OEPositionMessage(24585);
+            position.setLong(245, 2);                 // an option: 100 units a contract
+            position.setLong(65419, 2);               // 2 contracts shorted and covered
+            position.setLong(65420, 1);               // 1 of them short since yesterday
+            position.setDouble(65418, settle.getDoubleValue() + 1);
+            position.setDouble(65421, settle.getDoubleValue()); // covered at the settle price
+
+            // 100 day units gain 1 each; the 100 overnight units gain nothing past the settle.
+            Assert.Equal(100.0, PLUtil.getPAndL(position, symbol, java.lang.Double.valueOf(0.0)), 9);
+
+            // The blotter's day P&L takes the option and its contract size from the symbol.
+            position.deleteField(245);
+            symbol.setIsOption(true);
+            symbol.putAttribute(Long(1796, 100));
+            Assert.Equal(100.0, ProfitLossDayCalculator.getRealizedDayPandL(position, symbol, null), 9);
         }
     }
 }
