@@ -417,9 +417,14 @@ namespace com.telnenix.api
 
 			//Indicate in process of reconnect
 			OEAuthenticator.setInProcessOfReconnecting(true);
-			int status = OEServerConnectionImpl.connectToNextAvailableServer();
-			OEAuthenticator.setInProcessOfReconnecting(false);
-			return status;
+			try
+			{
+				return OEServerConnectionImpl.connectToNextAvailableServer();
+			}
+			finally
+			{
+				OEAuthenticator.setInProcessOfReconnecting(false);
+			}
 		}
 
 		private int doMDReconnect(ConnectionEvent connectionEvent)
