@@ -972,6 +972,10 @@ namespace com.telnenix.fa.data.oe.pending.server
                         (PendingQuery) queryMap.get(Integer.valueOf(intValue));
                     var pendingDataSubCollection =
                         (PendingDataSubCollection) pendingData.get(pendingQuery);
+                    if (pendingDataSubCollection == null)
+                    {
+                        continue;
+                    }
                     var queryKey = pendingDataSubCollection.getQueryKey();
                     // Only positive keys are pinged, so queries waiting on a reissue (-122) are
                     // left out.
