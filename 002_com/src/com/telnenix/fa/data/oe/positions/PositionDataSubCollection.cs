@@ -151,13 +151,13 @@ namespace com.telnenix.fa.data.oe.positions
 				break;
 			default:
 				// Query complete: sends all stored rows as a refresh, then the completion message
-				// itself with event type 1, then lets later puts notify again.
+				// itself with event type 3, as on a replay, then lets later puts notify again.
 				if (messageID == 24613)
 				{
 					StringOut.println(new StringBuilder("PDSC:  POS_QUERY_COMPLETE (").append(this.getQueryKey()).append(")").toString());
 					this.notifyListeners((Collection)this.listeners, PositionDataSubCollection.REFRESH);
 					MessageTableRowAdaptor.InitializeStatics();
-					this.notifyListeners((Collection)this.listeners, (MessageTableRowAdaptor)new MessageTableRowAdaptor(this.addComputables(oEMessage)), 1);
+					this.notifyListeners((Collection)this.listeners, (MessageTableRowAdaptor)new MessageTableRowAdaptor(this.addComputables(oEMessage)), 3);
 					this.Refreshing = false;
 					StringOut.println(1, "position query DONE refreshing");
 				}
