@@ -84,6 +84,24 @@ namespace Security.Tests.OrderEntry
         }
 
         [Fact]
+        public void ASymbolFilterSetBackToEmptyLetsEverySymbolThrough()
+        {
+            var symbols = new java.util.ArrayList();
+            symbols.add("IBM");
+            var filter = new com.telnenix.fa.data.oe.pending.OEPendingSymbolFilter(symbols);
+            filter.setFilters(new java.util.ArrayList());
+            var added = new Events<string>();
+            filter.addPendingSymbolListener(added);
+
+            com.telnenix.fa.data.oe.OEMessage order = com.telnenix.fa.data.oe.OEMessageFactory.createOEMessage(16);
+            order.setSymbol("AAPL");
+            order.addField(new com.telnenix.fa.data.oe.OEFieldString(253, "FILTER-1"));
+            filter.addedPendingOrder(order);
+
+            Assert.Equal("AAPL", added.Next(s => s == "AAPL"));
+        }
+
+        [Fact]
         public void AChangedOrderIsReplacedAndFillsWhereThePriceAllows()
         {
             var statuses = session.Statuses("IBM-ASK");
@@ -122,6 +140,22 @@ namespace Security.Tests.OrderEntry
             {
                 positions.unsubscribe(key);
             }
+        }
+
+        [Fact]
+        public void PositionQueriesForTwoHistoryDatesAreTwoQueries()
+        {
+            var accounts = new java.util.ArrayList();
+            accounts.add("ACME-HEDGE");
+            var first = new com.telnenix.fa.data.oe.positions.PositionQuery(accounts, null, null, null, null, 1);
+            var second = new com.telnenix.fa.data.oe.positions.PositionQuery(accounts, null, null, null, null, 1);
+            long day = 24L * 60 * 60 * 1000;
+            first.setHistoryDate(new java.util.Date(java.lang.System.currentTimeMillis() - 3 * day));
+            second.setHistoryDate(new java.util.Date(java.lang.System.currentTimeMillis() - 3 * day));
+            second.setHistoryDate(new java.util.Date(java.lang.System.currentTimeMillis() - 10 * day));
+
+            Assert.Equal(1, second.getQueryMessage().findFieldsVector(110).size());
+            Assert.False(first.equals(second));
         }
 
         [Fact]
@@ -381,7 +415,8 @@ namespace Security.Tests.OrderEntry
 
         /// <summary>Events as a listener gets them, waited for with a timeout.</summary>
         public sealed class Events<T> : PendingOrderListener, PositionResultsListener, com.telnenix.api.portfolio.TargetDataRecordListener, OrderEventListener,
-            com.telnenix.api.analytics.AnalyticsDataRecordListener, com.telnenix.api.analytics.AnalyticsFieldDefRecordListener, com.telnenix.api.ioi.IOIResultsListener where T : class
+            com.telnenix.api.analytics.AnalyticsDataRecordListener, com.telnenix.api.analytics.AnalyticsFieldDefRecordListener, com.telnenix.api.ioi.IOIResultsListener,
+            com.telnenix.fa.data.oe.pending.OEPendingSymbolListener where T : class
         {
             private readonly BlockingCollection<T> received = new BlockingCollection<T>();
 
@@ -394,6 +429,9 @@ namespace Security.Tests.OrderEntry
             public void analyticsDataReceived(com.telnenix.api.analytics.AnalyticsDataRecordEvent e) => received.Add(e as T);
             public void analyticFieldDefinitionsReceived(com.telnenix.api.analytics.AnalyticsFieldDefRecordEvent e) => received.Add(e as T);
             public void ioiResultsChanged(com.telnenix.api.ioi.IOIResultsEvent e) => received.Add(e as T);
+            public void pendingSymbolAdded(string symbol) => received.Add(symbol as T);
+            public void pendingSymbolRemoved(string symbol) { }
+            public void clearAllPendingData() { }
 
             /// <summary>The next event that matches, skipping others; fails after the wait.</summary>
             public T Next(Func<T, bool> match)
