@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Xml.Linq;
 using com.telnenix.api;
 using com.telnenix.api.common;
@@ -56,6 +57,12 @@ namespace Security.Tests.Java
                     Assert.Equal("4", answer.Element("requestID").Value);
                     Assert.Equal(new[] { "ACME-ARB=1003", "ACME-HEDGE=1002", "ACME-MAIN=1001" },
                         answer.Elements("account").Select(a => a.Element("name").Value + "=" + a.Element("id").Value).OrderBy(a => a));
+
+                    // a request of over 255 bytes whose length arrives in two reads
+                    Ask(stream, 5, "QUOTE", "getFields", new string('x', 300));
+                    var reply = System.Threading.Tasks.Task.Run(() => Read(stream));
+                    Assert.True(reply.Wait(10000), "no reply");
+                    Assert.Equal("5", reply.Result.Element("requestID").Value);
                 }
             }
             finally
@@ -89,11 +96,18 @@ namespace Security.Tests.Java
             factory.loginOE(orderEntry);
         }
 
-        private static void Ask(Stream stream, long id, string service, string method)
+        private static void Ask(Stream stream, long id, string service, string method, string note = null)
         {
             byte[] xml = Encoding.UTF8.GetBytes(new XElement("request", new XElement("requestID", id), new XElement("requestService", service),
-                new XElement("requestMethod", new XElement("requestMethodName", method))).ToString());
-            stream.Write(BitConverter.GetBytes(xml.Length), 0, 4);
+                new XElement("requestMethod", new XElement("requestMethodName", method)), note == null ? null : new XComment(note)).ToString());
+            if (note != null) // with a note, the length's first byte goes alone
+            {
+                stream.Write(BitConverter.GetBytes(xml.Length), 0, 1);
+                Thread.Sleep(200);
+                stream.Write(BitConverter.GetBytes(xml.Length), 1, 3);
+            }
+            else
+                stream.Write(BitConverter.GetBytes(xml.Length), 0, 4);
             stream.Write(xml, 0, xml.Length);
         }
 

@@ -88,6 +88,17 @@ namespace Security.Tests.Library
                 Assert.Equal(price(1e-6), price(0), 1e-6);
         }
 
+        [Fact]
+        public void GeneralisedGreeksOnAFutureAreTheDerivativesOfItsPrice()
+        {
+            // Cost of carry b = 0 (r = q): gamma, vega and theta against central differences of the price.
+            double s = 100, k = 95, r = 0.05, v = 0.25, t = 1, h = 1e-3;
+            Func<double, double, double, double> c = (s1, v1, t1) => Call(s1, k, r, r, v1, t1);
+            Assert.Equal((c(s + h, v, t) - 2 * c(s, v, t) + c(s - h, v, t)) / (h * h), com.telnenix.fa.data.oc.GOptionsCalculator.GGamma(s, k, t, r, 0, v), 1e-5);
+            Assert.Equal((c(s, v + h, t) - c(s, v - h, t)) / (2 * h), com.telnenix.fa.data.oc.GOptionsCalculator.GVega(s, k, t, r, 0, v), 1e-4);
+            Assert.Equal(-(c(s, v, t + h) - c(s, v, t - h)) / (2 * h), com.telnenix.fa.data.oc.GOptionsCalculator.GTheta(true, s, k, t, r, 0, v), 1e-4);
+        }
+
         private static java.util.Date Day(int year, int month, int day) => new java.util.GregorianCalendar(year, month - 1, day).getTime();
 
         [Fact]
