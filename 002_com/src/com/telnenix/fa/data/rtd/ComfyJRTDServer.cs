@@ -283,6 +283,8 @@ namespace com.telnenix.fa.data.rtd
 			{
 				StringOut.println("ComfyJRTDServer.getUpdatesToReturn");
 			}
+			lock (updates)
+			{
 			int numberOfUpdates = updates.size();
 			if (numberOfUpdates > maxUpdatesPerRequest) 
 			{
@@ -370,6 +372,7 @@ namespace com.telnenix.fa.data.rtd
 				updates.remove(topicArraysToRemove[i]);
 			}
 			return ret;
+			}
 		}
 
 		public virtual SafeArray copyVariantsIntoSafeArray(object[][] ret) 
@@ -379,7 +382,7 @@ namespace com.telnenix.fa.data.rtd
 			SafeArrayBound[] rgsabound = new SafeArrayBound[ret.Length];
 			for (int z = 0; z < ret.Length; z++)
 			{
-				int zz = ret[z].Length;
+				int zz = z == 0 ? ret.Length : ret[0].Length;
 				if (zz < 2) 
 				{
 					zz = 2;
@@ -680,7 +683,10 @@ namespace com.telnenix.fa.data.rtd
 				{
 					// Later values for the same topic overwrite earlier ones, so only the latest
 					// unsent value per topic is kept.
-					updates.put(new Integer(request.getTopicID()), value);
+					lock (updates)
+					{
+						updates.put(new Integer(request.getTopicID()), value);
+					}
 				}
 			}
 		}
