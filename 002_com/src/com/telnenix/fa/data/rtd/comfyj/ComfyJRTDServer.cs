@@ -422,11 +422,12 @@ namespace com.telnenix.fa.data.rtd.comfyj
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual SafeArray copyVariantsIntoSafeArray(object[][] ret)
         {
-            // One bound per row, so the two-row update becomes a 2 by N array of Variants.
+            // The first bound counts the rows and the next the columns, so the two-row update
+            // becomes a 2 by N array of Variants.
             SafeArrayBound[] array = new SafeArrayBound[ret.Length];
             for (int i = 0; i < ret.Length; i++)
             {
-                array[i] = new SafeArrayBound(ret[i].Length);
+                array[i] = new SafeArrayBound(i == 0 ? ret.Length : ret[i].Length);
             }
 
             SafeArray safeArray = new SafeArray(array, ClassLiteral<Variant>.Value);
