@@ -194,7 +194,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 				global::com.telnenix.fa.data.common.Log.mkt(this, "Rate: 1 %s = %s %s", dstDependentCcy, rate, srcDependentCcy);
 				// The listener hears at most once. Removal comes after posting, so ticks already
 				// queued are stopped by the isSent check rather than by the unsubscribe.
-				postToListener(global::com.google.common.@base.Optional.of(rate));
+				postToListener(global::com.google.common.@base.Optional.fromNullable(rate));
 				global::com.telnenix.fa.data.common.Log.mkt(this, "Dropping subscription to: %s", symbol);
 				UserData.getMasterUser().getPortfolio().removeSymbolChangedListener(@event.getSymbolData(), (global::com.telnenix.fa.data.NSymbolChangedListener)this);
 			}
