@@ -713,6 +713,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 			}
 			if (this.getName() != null && !this.getName().Equals(p.getName()))
 			{
+				this.getSyntheticSymbolData();
 				this.syntheticSymbologyInfo = new SymbologyInfo(p.getName());
 				this.syntheticSymbolData.setSymbologyInfo(this.syntheticSymbologyInfo);
 				TSymInfo tSymInfo = new TSymInfo(p.getName());
@@ -721,6 +722,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 			}
 			if (this.getExDest() != null && !this.getExDest().Equals(p.getExDest()))
 			{
+				this.getSyntheticSymbolData();
 				PriceAD priceAD = (PriceAD)this.syntheticSymbolData.getAttribute(35);
 				if (priceAD != null)
 				{
