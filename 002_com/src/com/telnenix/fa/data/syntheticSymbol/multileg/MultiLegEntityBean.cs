@@ -229,6 +229,10 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
         /// </summary>
         public virtual void insertLeg(int legIndex)
         {
+            if (legAttributes == null)
+            {
+                return;
+            }
             int legCount = legAttributes.size();
             for (int i = legCount - 1; i >= legIndex; i--)
             {
