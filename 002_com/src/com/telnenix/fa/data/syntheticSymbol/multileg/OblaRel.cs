@@ -360,8 +360,8 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
                 a = (global::com.telnenix.fa.data.syntheticSymbol.multileg.DOBSubscriber.MontageEntryComparable)this.bidMap.get(
                         entry.getAggrNum());
             }
-            // An aggrNum not yet seen is treated as a new entry. An existing one is updated in
-            // place rather than removed and re-added.
+            // An aggrNum not yet seen is treated as a new entry. An existing one is removed from
+            // its set, updated and re-added so the set stays ordered.
             if (((object)a) == null) {
                 this.entryPut(
                     symbologyInfo, 
@@ -369,8 +369,14 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
             }
             else 
             {
-                a.updateEntry(
-                    entry);
+                lock (this.subCollectionSync)
+                {
+                    global::java.util.SortedSet b = entry.getIsSell() ? this.asks : this.bids;
+                    b.remove(a);
+                    a.updateEntry(
+                        entry);
+                    b.add(a);
+                }
             }
             this.timeStats.stop();
             this.isDirty.compareAndSet(
@@ -467,12 +473,15 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public int compareTo(global::com.telnenix.fa.data.syntheticSymbol.multileg.DOBSubscriber.MontageEntryComparable o)
             {
-                // Orders by price alone: asks ascend so the lowest ask comes first, and bids are
+                // Orders by price, then by aggrNum text for equal prices: asks ascend so the lowest ask comes first, and bids are
                 // negated so the highest bid comes first. Either way, iterating a set yields the
                 // best price first, which the average-price walk relies on.
                 int a = this.price.compareTo((object)o.price);
                 if (!this.isSell) {
                     a *= -1;
+                }
+                if (a == 0 && !this.equals(o)) {
+                    a = global::System.String.CompareOrdinal(global::java.lang.String.valueOf(this.aggrNum), global::java.lang.String.valueOf(o.aggrNum));
                 }
                 return a;
             }
