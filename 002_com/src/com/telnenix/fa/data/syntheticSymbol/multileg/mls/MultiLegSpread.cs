@@ -151,6 +151,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
 		public static MultiLegSpread fromXML(string xmlString, java.util.List errors)
 		{
 			object obj = null;
+			int errorCount = errors.size();
 			try
 			{
 				XMLDecoder decoder = new XMLDecoder(new ByteArrayInputStream(java.lang.String.instancehelper_getBytes(xmlString)));
@@ -162,7 +163,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
 			{
 				errors.add("Exception: " + e.toString());
 			}
-			if (errors.size() > 0)
+			if (errors.size() > errorCount)
 			{
 
 				for (Iterator i = errors.iterator(); i.hasNext();)
@@ -286,7 +287,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
 							fields[0] = fields[0].Substring(fields[0].IndexOf(':') + 1).Trim();
 						}
 						string key = fields[0].Trim();
-						string value = fields[1].Trim();
+						string value = fields.Length > 1 ? fields[1].Trim() : "";
 						obj.putAttribute(leg, key, getAttrValue(key, value));
 					}
 					leg++;
@@ -659,7 +660,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
 			int sizeField = isBid ? BID_SIZE_FIELD : ASK_SIZE_FIELD;
 
 			// A missing input skips the factor but falls through to the code below, which reads
-			// fxRate and the factor; a null fxRate throws there.
+			// fxRate and the factor; a null fxRate leaves the result absent.
 			if (priceRatio == null || coeff == null || fxRate == null)
 			{
 				legTerms.desc1 = "( " + symbol + " * ? )";
@@ -695,7 +696,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
 
 			// The leg is priced only with a present FX rate and live symbol data. Otherwise the
 			// result stays absent and the caller marks the terms as in error.
-			if (fxRate.isPresent() && sd != null)
+			if (fxRate != null && fxRate.isPresent() && sd != null)
 			{
 
 				// set the sizes and prices and descriptions for the leg.
