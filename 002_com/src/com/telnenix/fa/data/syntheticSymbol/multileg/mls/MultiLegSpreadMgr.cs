@@ -205,12 +205,13 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
 								
 								try
 								{
+									int errorCountBefore = lastErrors.size();
 									MultiLegSpread spread = MultiLegSpread.fromXML(xmlStr, lastErrors);
 									
 									// A spread that parsed but has no uuid is treated as broken.
 									// getActiveUuid and getRow compare uuids and would fail on a
 									// null one.
-									if (lastErrors.size() > 0 || ((MultiLegEntity) spread).getUuid() == null)
+									if (lastErrors.size() > errorCountBefore || ((MultiLegEntity) spread).getUuid() == null)
 									{
 										Log.err(null, new java.lang.StringBuilder().append("MultiLegSpreadMgr - Error loading multi-leg spread, ").append(lastErrors.ToString()).toString());
 										// The two lists are filled in the same order. ErrorWorker
@@ -301,10 +302,10 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg.mls
 				}
 			}
 			
-			if (throwPPE && e.typeEquals(SyntheticSymbolEvent.Type.DELETE))
+			if (throwPPE && e.typeEquals(SyntheticSymbolEvent.Type.DELETE) && spreadActive != null)
 			{
 				// Runs after all listeners have been told. If the deleted spread was not in the
-				// list, spreadActive is null here.
+				// list, spreadActive is null and there is nothing to clean up.
 				spreadActive.cleanup();
 			}
 			
