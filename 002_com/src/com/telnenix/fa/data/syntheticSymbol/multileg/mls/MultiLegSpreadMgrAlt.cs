@@ -49,8 +49,9 @@ public class MultiLegSpreadMgrAlt : Object, com.telnenix.fa.data.NSymbolChangedL
                 {
                     try
                     {
+                        int errorCount = this.lastErrors.size();
                         MultiLegSpread multiLegSpread = MultiLegSpread.fromXML(attr, this.lastErrors);
-                        if (this.lastErrors.size() > 0 || ((MultiLegEntity) multiLegSpread).getUuid() == null)
+                        if (this.lastErrors.size() > errorCount || ((MultiLegEntity) multiLegSpread).getUuid() == null)
                         {
                             Log.err((object)(string) null, "MultiLegSpreadMgr - Error loading multi-leg spread, " + Object.instancehelper_toString((object) this.lastErrors));
                             arrayList1.add((object) current);
@@ -110,7 +111,7 @@ public class MultiLegSpreadMgrAlt : Object, com.telnenix.fa.data.NSymbolChangedL
                 Log.err((object) (string) null, "Error notifying listener of change event: " + Throwable.instancehelper_getMessage(ex), ex);
             }
         }
-        if (num != 0 && @event.typeEquals(SyntheticSymbolEvent.Type.DeleteValue))
+        if (num != 0 && @event.typeEquals(SyntheticSymbolEvent.Type.DeleteValue) && activeUuid != null)
             activeUuid.cleanup();
         return this.changeListeners.size();
     }
