@@ -45,9 +45,9 @@ namespace com.telnenix.fa.data.tm
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 159, 169, 106, 102, 103, 115, 115, 19 })]
 		public override bool equals(object obj)
 		{
-			// Any QueryId passes this check, but the cast below expects a PortfolioQueryId. Equal
+			// Only a PortfolioQueryId passes this check, as the cast below expects. Equal
 			// objects must also match contextIdValue, which keeps this consistent with hashCode.
-			if (!(obj is QueryId))
+			if (!(obj is PortfolioQueryId))
 			{
 				return false;
 			}
