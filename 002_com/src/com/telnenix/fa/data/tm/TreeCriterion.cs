@@ -140,11 +140,11 @@ namespace com.telnenix.fa.data.tm
 			// division truncates toward zero. For example, 37 with range 10 gives bucket 3.
 			int num4 = (int)(d2l + ByteCodeHelper.d2i((@long >= 0L) ? 0.5 : (-0.5)));
 			long num5 = num * num4;
-			long num6 = num * num4 + num;
+			long num6 = (@long < 0L && num > 0L) ? (num * num4 - num) : (num * num4 + num);
 			long num7 = num5;
 			long num8 = num6;
 			// For negative values the bounds are swapped, so the first number printed is the
-			// product with the bucket's end. For example, -37 with range 10 gives "-30...-40".
+			// product with the bucket's end. For example, -37 with range 10 gives "-40...-30".
 			if (@long < 0L)
 			{
 				num7 = num6;
@@ -276,10 +276,10 @@ namespace com.telnenix.fa.data.tm
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public static TreeCriterion createCriterion(CalculatorValue value, Number rangeVal)
 		{
-			CBFieldID fID = value.getFid();
+			CBFieldID fID = (null == value) ? TITLE_FIELD : value.getFid();
 			TreeCriterion result;
-			// The field id is read before the null test, so a null value throws here rather than
-			// reaching the no-value branch.
+			// A null value has no field id, so it takes the shared title field and reaches the
+			// no-value branch.
 			if (null == value || java.lang.String.instancehelper_isEmpty(value.getDisplayString()) || value.getBasicValueType() == CalculatorValue.BasicValueType.NullType)
 			{
 				result = createNoValueCriterion(fID);
