@@ -294,6 +294,10 @@ namespace com.telnenix.fa.data.tm.accounts
 		public static List getAccountNumbersList(OEMessageAccount oeMessageAccount)
 		{
 			ImmutableList.Builder builder = ImmutableList.builder();
+			if (oeMessageAccount == null)
+			{
+				return builder.build();
+			}
 			Iterator enumerator = oeMessageAccount.findFieldsIterator(60);
 			while (enumerator.hasNext())
 			{
