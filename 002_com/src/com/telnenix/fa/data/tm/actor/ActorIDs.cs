@@ -88,13 +88,19 @@ namespace com.telnenix.fa.data.tm.actor
 		{
 			// The loop grows the prefix one character at a time and stops at the first prefix that
 			// neither matches nor could match if more text followed (hitEnd is false). The
-			// character just added, at i - 1, is the one at fault.
+			// character just added, at i - 1, is the one at fault, unless it breaks an
+			// unfinished '%' escape, in which case that '%' is.
 			for (int i = 0; i <= java.lang.String.instancehelper_length(str); i++)
 			{
 				string str2 = java.lang.String.instancehelper_substring(str, 0, i);
 				Matcher matcher = pattern.matcher(CharSequence.Cast(str2));
 				if (!matcher.matches() && !matcher.hitEnd())
 				{
+					int num = java.lang.String.instancehelper_lastIndexOf(str2, '%', i - 2);
+					if (num >= 0 && num >= i - 3)
+					{
+						return num;
+					}
 					// When i is 0 this returns -1, which callers read as "valid". In practice the
 					// empty prefix can still be extended, so the loop does not stop there.
 					return i - 1;
