@@ -358,10 +358,11 @@ namespace com.telnenix.fa.data.tm.actor
             {
                 ActFieldCalculationUnsubscribe actFieldCalculationUnsubscribe = (ActFieldCalculationUnsubscribe)msg;
                 ActorRef droppedRef = actFieldCalculationUnsubscribe.getIdentityKey().getActorRef();
-                Set tmFieldIDSet = subscriberFields.removeAll(droppedRef);
+                IdentityKey droppedKey = (IdentityKey)refKeyMap.remove(droppedRef);
+                Set tmFieldIDSet = subscriberFields.removeAll(droppedKey);
                 foreach (var tmFieldID in tmFieldIDSet)
                 {
-                    fieldRoutes.remove(tmFieldID, droppedRef);
+                    fieldRoutes.remove(tmFieldID, droppedKey);
                 }
 
                 // Clearing the contexts makes the remaining subscribers get a full recalculation
