@@ -83,7 +83,7 @@ namespace com.telnenix.fa.data.tm.actor
                 }
             }
             // The batch goes out only when at least one position was collected; with an empty
-            // batch, listeners receive neither the add message nor the query-complete notice.
+            // batch, listeners receive only the query-complete notice.
             if (!bulkSendCache.isEmpty())
             {
                 // sentMessages is updated before listeners are told, so a listener registering
@@ -97,6 +97,15 @@ namespace com.telnenix.fa.data.tm.actor
                     listener.tell(messages, getSelf());
                     // The query-complete notice follows the batched add, so a listener has every
                     // position before it is told the query finished.
+                    listener.tell(queryComplete, getSelf());
+                }
+            }
+            else
+            {
+                java.util.Iterator iterator3 = listeners.iterator();
+                while (iterator3.hasNext())
+                {
+                    akka.actor.ActorRef listener = (akka.actor.ActorRef)iterator3.next();
                     listener.tell(queryComplete, getSelf());
                 }
             }
