@@ -188,7 +188,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 		{
 			if (msg is UnitComposite)
 			{
-				Iterator iterator = aggregators.values().iterator();
+				Iterator iterator = new HashSet(aggregators.values()).iterator();
 				while (iterator.hasNext())
 				{
 					ActorRef actor = (ActorRef) iterator.next();
@@ -197,7 +197,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 			}
 			else if (msg is CompositeContext.ActAddComposites)
 			{
-				Iterator iterator = aggregators.values().iterator();
+				Iterator iterator = new HashSet(aggregators.values()).iterator();
 				while (iterator.hasNext())
 				{
 					ActorRef actor = (ActorRef) iterator.next();
@@ -206,7 +206,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 			}
 			else if (msg is CompositeContext.ActDeleteComposite)
 			{
-				Iterator iterator = aggregators.values().iterator();
+				Iterator iterator = new HashSet(aggregators.values()).iterator();
 				while (iterator.hasNext())
 				{
 					ActorRef actor = (ActorRef) iterator.next();
@@ -215,7 +215,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 			}
 			else if (msg is CompositeContext.ActDeleteComposites)
 			{
-				Iterator iterator = aggregators.values().iterator();
+				Iterator iterator = new HashSet(aggregators.values()).iterator();
 				while (iterator.hasNext())
 				{
 					ActorRef actor = (ActorRef) iterator.next();
@@ -224,7 +224,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 			}
 			else if (msg is ChangeCheckDelayMsg)
 			{
-				Iterator iterator = aggregators.values().iterator();
+				Iterator iterator = new HashSet(aggregators.values()).iterator();
 				while (iterator.hasNext())
 				{
 					ActorRef actor = (ActorRef) iterator.next();
@@ -260,9 +260,9 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 					int flag = assemblerType == DataAssembler.AssemblerType.Summary
 										 ? 1
 										 : 0;
-					// Only a Summary aggregator belongs to a single listener, so only that one is
-					// told to unsubscribe and then stopped. Stopping the shared Details aggregator
-					// would cut off every other listener.
+					// Every aggregator is told to unsubscribe. Only a Summary aggregator belongs to
+					// a single listener, so only that one is then stopped. Stopping the shared
+					// Details aggregator would cut off every other listener.
 					if (flag != 0)
 					{
 						StringOut.println(
@@ -273,6 +273,10 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 						// handle it first.
 						rollup.forward(msg, getContext());
 						getContext().stop(rollup);
+					}
+					else
+					{
+						rollup.forward(msg, getContext());
 					}
 				}
 			}
@@ -316,7 +320,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 					// Settings are cached first so that aggregators created later also receive
 					// them.
 					queryRequiredProperties = Optional.of(queryGlobalProperties);
-					Iterator iterator = aggregators.values().iterator();
+					Iterator iterator = new HashSet(aggregators.values()).iterator();
 					while (iterator.hasNext())
 					{
 						ActorRef rollup = (ActorRef) iterator.next();
@@ -325,7 +329,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 				}
 				else if (msg is ActRecalculateCompositeField)
 				{
-					Iterator iterator = aggregators.values().iterator();
+					Iterator iterator = new HashSet(aggregators.values()).iterator();
 					while (iterator.hasNext())
 					{
 						ActorRef actor = (ActorRef) iterator.next();
@@ -336,7 +340,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 					java.lang.Object.instancehelper_toString(msg),
 					"tm.dispose.eol"))
 				{
-					Iterator iterator = aggregators.values().iterator();
+					Iterator iterator = new HashSet(aggregators.values()).iterator();
 					while (iterator.hasNext())
 					{
 						ActorRef actor = (ActorRef) iterator.next();
@@ -351,7 +355,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 				}
 				else if (msg is ActPortfolio)
 				{
-					Iterator iterator = aggregators.values().iterator();
+					Iterator iterator = new HashSet(aggregators.values()).iterator();
 					while (iterator.hasNext())
 					{
 						ActorRef actor = (ActorRef) iterator.next();
@@ -360,7 +364,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 				}
 				else if (msg is ActPositionQueryComplete)
 				{
-					Iterator iterator = aggregators.values().iterator();
+					Iterator iterator = new HashSet(aggregators.values()).iterator();
 					while (iterator.hasNext())
 					{
 						ActorRef actor = (ActorRef) iterator.next();
