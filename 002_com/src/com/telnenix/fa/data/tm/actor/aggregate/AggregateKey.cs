@@ -435,10 +435,9 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 				return false;
 			}
 			AggregateKey other = (AggregateKey)obj;
-			// Equality ignores leafFlag, flatViewTitle and filterFields, but calculateHashCode
-			// mixes leafFlag in. Two keys that differ only in leafFlag are equal here yet can hash
-			// differently, so keep the two member lists in step when changing either.
-			if (other.getKeyDomain().equals((object)keyDomain) && other.getLevel() == level && String.instancehelper_equals(other.getId(), (object)id) && String.instancehelper_equals(other.getValue(), (object)value) && other.getCBFieldID().getID() == fid.getID() && other.syntheticFlag == syntheticFlag)
+			// Equality ignores flatViewTitle and filterFields, as calculateHashCode does. Keep the
+			// two member lists in step when changing either.
+			if (other.getKeyDomain().equals((object)keyDomain) && other.getLevel() == level && String.instancehelper_equals(other.getId(), (object)id) && String.instancehelper_equals(other.getValue(), (object)value) && other.getCBFieldID().getID() == fid.getID() && other.leafFlag == leafFlag && other.syntheticFlag == syntheticFlag)
 			{
 				return true;
 			}
