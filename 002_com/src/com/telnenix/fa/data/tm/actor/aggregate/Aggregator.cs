@@ -574,7 +574,7 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 	            AggregateKey current = (AggregateKey) iter.next();
 	            sendCalculationUpdate(current, updateType);
 	        }
-	        if (removedAggregateKeysExist != 0)
+	        if (!result.removedAggregateKeys.isEmpty())
 	            sendParentCalculationUpdate(result.removedAggregateKeys);
 	    }
 
