@@ -275,10 +275,10 @@ namespace com.telnenix.fa.data.tm.actor.aggregate
 			while (iterator.hasNext())
 			{
 				AggregateKey aggregateKey = (AggregateKey)iterator.next();
-				NavigableSet composites = aggregateKeyToUnits.get(aggregateKey);
-				CalculationComposite calculationComposite = createManyToOneCalculationComposite(aggregateKey, composites);
-				if (calculationComposite != null)
+				Iterator compositeIterator = getCalculationComposites(aggregateKey).iterator();
+				while (compositeIterator.hasNext())
 				{
+					CalculationComposite calculationComposite = (CalculationComposite)compositeIterator.next();
 					builder.add(new CalculationTuple(aggregateKey, calculationComposite));
 				}
 			}
