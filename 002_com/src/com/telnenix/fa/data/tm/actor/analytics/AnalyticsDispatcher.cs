@@ -138,9 +138,12 @@ namespace com.telnenix.fa.data.tm.actor.analytics
 				while (itr.hasNext())
 				{
 					java.lang.Integer fid = (java.lang.Integer) itr.next();
-					// Only this subscriber's entries are removed. Other subscribers to the same
-					// field id stay in the multimap.
-					fieldSubscribers.remove(fid, subscriber);
+					// Only the old route's subscriber entries are removed, and only where no other
+					// route of that subscriber still has the field id.
+					if (!isRoutedElsewhere(oldRoute.subscriber, fid))
+					{
+						fieldSubscribers.remove(fid, oldRoute.subscriber);
+					}
 				}
 			}
 
@@ -175,9 +178,27 @@ namespace com.telnenix.fa.data.tm.actor.analytics
 				while (itr.hasNext())
 				{
 					java.lang.Integer fid = (java.lang.Integer) itr.next();
-					fieldSubscribers.remove(fid, subscriber);
+					if (!isRoutedElsewhere(oldRoute.subscriber, fid))
+					{
+						fieldSubscribers.remove(fid, oldRoute.subscriber);
+					}
 				}
 			}
+		}
+
+		private bool isRoutedElsewhere(akka.actor.ActorRef subscriber, java.lang.Integer fid)
+		{
+			java.util.Iterator itr = fieldRoutes.values().iterator();
+
+			while (itr.hasNext())
+			{
+				FieldRoute route = (FieldRoute) itr.next();
+				if (com.google.common.@base.Objects.equal(route.subscriber, subscriber) && route.getSubscribedFields().contains(fid))
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 
 		private void clearListeners()
