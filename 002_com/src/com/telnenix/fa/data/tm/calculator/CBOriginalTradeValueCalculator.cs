@@ -51,8 +51,8 @@ namespace com.telnenix.fa.data.tm.calculator
 				calculatorValue3 = Calculators.calculateCBEntryValue("CONSOLIDATED_FIELD-65484", calculatorProvider);
 			}
 			// Without a numeric price and first quantity the result stays null; the second
-			// quantity is not checked before getLong.
-			if (calculatorValue2 != null && calculatorValue != null && calculatorValue2.isNumeric() && calculatorValue.isNumeric())
+			// quantity must also be present before getLong.
+			if (calculatorValue2 != null && calculatorValue != null && calculatorValue3 != null && calculatorValue2.isNumeric() && calculatorValue.isNumeric())
 			{
 				int isProvisional = 0;
 				double @double = calculatorValue2.getDouble();
