@@ -664,9 +664,9 @@ namespace com.telnenix.fa.data.tm.calculator
 				return 0f;
 			}
 			long buy = buyRatio.getLongInteger();
-			// Integer division happens before the multiply: buy=3, sell=2 gives 3 * (3/2) = 3 * 1
-			// = 3.0, and any buy smaller than sell gives 0.0.
-			double val = (double)buy * (double)(buy / sell);
+			// The ratio is divided in floating point: buy=3, sell=2 gives 1.5, and buy=1, sell=2
+			// gives 0.5.
+			double val = (double)buy / (double)sell;
 			return val;
 		}
 
