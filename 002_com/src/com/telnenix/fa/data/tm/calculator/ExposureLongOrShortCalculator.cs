@@ -333,7 +333,7 @@ namespace com.telnenix.fa.data.tm.calculator
 				{
 					underlierSymbolData.subscribeFID(fieldID);
 					PriceAD priceAD = (PriceAD)underlierSymbolData.getAttribute(116);
-					Double underlierPrice = Double.valueOf(priceAD.getDoubleValue());
+					Double underlierPrice = (priceAD != null) ? Double.valueOf(priceAD.getDoubleValue()) : null;
 					// A zero underlier price is treated like a missing one and left at 0.0.
 					if (underlierPrice != null && underlierPrice.doubleValue() != 0.0)
 					{
