@@ -278,9 +278,8 @@ namespace com.telnenix.fa.data.tm.calculator
 				CBFieldID/*JAVA TYPE com.telnenix.fa.data.tm.field.CBFieldID*/ displayFid = CBFieldIDs.getCBFieldID("CONSOLIDATED_FIELD-62");
 				int serverBase = CalculatorValue.getServerPriceBase(headSymbol);
 				int displayBase = CalculatorValue.getDisplayPriceBase(headSymbol);
-				// Calls headSymbol directly, unlike the two calls before it. A null head symbol
-				// throws here, and only NumberFormatException is caught.
-				int maxFractionDigits = NumberFormatUtil.getMaxNumFractionDigits(headSymbol.getServerPriceBase());
+				// Uses the server base worked out above, like the two calls before it.
+				int maxFractionDigits = NumberFormatUtil.getMaxNumFractionDigits(serverBase);
 
 				com.telnenix.fa.data.tm.calculator.value.DoubleCalculatorValue doubleValue = new com.telnenix.fa.data.tm.calculator.value.DoubleCalculatorValue(displayFid, price, serverBase, displayBase, false, maxFractionDigits);
 				priceStr = doubleValue.getDisplayString();
