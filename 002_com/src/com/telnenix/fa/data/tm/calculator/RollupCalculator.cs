@@ -21,7 +21,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			{
 				EMPTY_VALUE = createEmptyValue(fid);
 			}
-			return EMPTY_VALUE;
+			return createEmptyValue(fid);
 		}
 		
 		[LineNumberTable(new byte[] { 159, 168, 135, 139 })]
@@ -31,7 +31,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			{
 				EMPTY_VALUE = createEmptyValue(fid);
 			}
-			return EMPTY_VALUE;
+			return createEmptyValue(fid);
 		}
 		
 		[LineNumberTable(35)]
