@@ -116,7 +116,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			}
 			else
 			{
-				result = ((priceAD.getDoubleValue() - marketPrice) * (double)posValue * (double)val.longValue());
+				result = ((priceAD.getDoubleValue() - marketPrice) * (double)Math.Abs(posValue) * (double)val.longValue());
 			}
 			return result;
 		}
@@ -147,7 +147,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			}
 			else
 			{
-				result = ((priceAD.getDoubleValue() - marketPrice) * (double)posValue * (double)val.longValue());
+				result = ((priceAD.getDoubleValue() - marketPrice) * (double)Math.Abs(posValue) * (double)val.longValue());
 			}
 			return result;
 		}
@@ -166,7 +166,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			}
 			else
 			{
-				result = ((val.doubleValue() - marketPrice) / val2.doubleValue() * val3.doubleValue() * (double)posValue);
+				result = ((val.doubleValue() - marketPrice) / val2.doubleValue() * val3.doubleValue() * (double)Math.Abs(posValue));
 			}
 			return result;
 		}
