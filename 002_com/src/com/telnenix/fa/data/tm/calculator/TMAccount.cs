@@ -302,6 +302,8 @@ namespace com.telnenix.fa.data.tm.calculator {
                 if ((object)f == null) {
                     global::com.telnenix.fa.data.oe.OEFieldAccountType accountType = new global::com.telnenix.fa.data.oe.OEFieldAccountType(((int)(1)));
                     msg.addField(accountType);
+                } else {
+                    msg.addField(f);
                 }
                 return new global::com.telnenix.fa.data.oe.OEMessageAccount(msg);
             } catch (global::System.Exception ex) {
