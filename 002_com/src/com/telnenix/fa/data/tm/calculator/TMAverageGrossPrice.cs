@@ -43,9 +43,9 @@ namespace com.telnenix.fa.data.tm.calculator
             {
                 return Optional.absent();
             }
-            // Divides net notional by the absolute net quantity. Example: buy 10 at 100, sell 4 at
+            // Divides net notional by the signed net quantity. Example: buy 10 at 100, sell 4 at
             // 90: (1000 - 360) / 6 = 106.67.
-            double d = (double)(buysQty * (double)buyPx - sellsQty * (double)sellPx) / privatqtydif;
+            double d = (double)(buysQty * (double)buyPx - sellsQty * (double)sellPx) / (double)(buysQty - sellsQty);
             // NaN, for example from a NaN input price, becomes absent; infinities are still
             // returned.
             if (Double.isNaN(d))
