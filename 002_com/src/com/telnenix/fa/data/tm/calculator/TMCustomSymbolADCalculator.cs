@@ -132,7 +132,8 @@ namespace com.telnenix.fa.data.tm.calculator
 			if (fid is CBCustomFieldID)
 			{
 				CBCustomFieldID cbFid = (CBCustomFieldID)fid;
-				format = cbFid.getCustomFieldDescription().getExpressionFormat();
+				if (cbFid.getCustomFieldDescription() != null)
+					format = cbFid.getCustomFieldDescription().getExpressionFormat();
 			}
 			if (sad is CustomAD)
 			{
