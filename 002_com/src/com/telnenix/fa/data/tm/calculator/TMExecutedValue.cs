@@ -49,13 +49,8 @@ namespace com.telnenix.fa.data.tm.calculator
 		
 		internal static DoubleCalculatorValue zeroValue(CBFieldID fieldID)
 		{
-			// The zero value is cached in a static on first use, so every later call returns the
-			// instance built with the first field id it was given.
-			if (ZERO_VALUE == null)
-			{
-				ZERO_VALUE = CalculatorValue.zeroDoubleValue(fieldID);
-			}
-			return ZERO_VALUE;
+			// The zero value is built for the field id given, so each field gets its own instance.
+			return CalculatorValue.zeroDoubleValue(fieldID);
 		}
 		
 		public static double executedValue(long completedQuantity, double averagePrice)
