@@ -107,6 +107,10 @@ namespace com.telnenix.fa.data.tm.calculator
 			// lastPlus comes from the composite's symbol data, not from each member.
 			double lastPlus = (double)Calculators.lastPlus(Calculators.getSymbolData(compositeProvider));
 			double d = (double)TMVolAvePercentW.weightedVolAvePercentW(iterable, lastPlus);
+			if (double.IsNaN(d) || double.IsInfinity(d))
+			{
+				return new NullCalculatorValue(fid);
+			}
 			DoubleCalculatorValue.InitializeDoubleStatics();
 			return new DoubleCalculatorValue(fid, java.lang.Double.valueOf(d));
 		}
