@@ -245,7 +245,7 @@ namespace com.telnenix.fa.data.tm.calculator.calendar
 			public   bool apply(com.telnenix.fa.data.tm.calculator.provider.CalculatorProvider input)
 			{
 				SymbolData data = input.getSymbolData();
-				if (!data.isFuture() && !data.isFutureSpread() && 
+				if (!(data.isFuture() && TMCalendarFun.isFutureLeg(input.getOrderMessage())) && !data.isFutureSpread() && 
 					    	!data.isInterCommoditySpread() && 
 					    	!data.isFutureMultiLeg() && !data.isFutureOptionSpread())
 				{
