@@ -137,12 +137,12 @@ namespace com.telnenix.fa.data.tm.calculator.position
 			if (!symbolData.isMarketOpen())
 			{
 				bool usesMid = false;
-				// These casts throw if either attribute is of another type, and getDoubleValue
-				// throws if it is absent; either escapes to the caller's catch.
-				PriceAD firstPriceAD = (PriceAD)symbolData.getAttribute(35);
-				PriceAD secondPriceAD = (PriceAD)symbolData.getAttribute(3851);
-				Double firstPrice = Double.valueOf(firstPriceAD.getDoubleValue());
-				Double secondPrice = Double.valueOf(secondPriceAD.getDoubleValue());
+				// An attribute that is absent or of another type leaves its price null, so the
+				// position is valued normally.
+				PriceAD firstPriceAD = symbolData.getAttribute(35) as PriceAD;
+				PriceAD secondPriceAD = symbolData.getAttribute(3851) as PriceAD;
+				Double firstPrice = firstPriceAD != null ? Double.valueOf(firstPriceAD.getDoubleValue()) : null;
+				Double secondPrice = secondPriceAD != null ? Double.valueOf(secondPriceAD.getDoubleValue()) : null;
 				try
 				{
 					PositionCalculators.OESymbolAttributeID attributeId = PositionCalculators.getOESymbolAttributeId(symbolData, PositionCalculators.getPositionClonedOrderEntryDefaults());
@@ -159,7 +159,7 @@ namespace com.telnenix.fa.data.tm.calculator.position
 					// is valued normally.
 					Throwable.instancehelper_printStackTrace(mapped);
 				}
-				if (usesMid && firstPrice.doubleValue() == 0.0 && secondPrice.doubleValue() == 0.0)
+				if (usesMid && firstPrice != null && secondPrice != null && firstPrice.doubleValue() == 0.0 && secondPrice.doubleValue() == 0.0)
 				{
 					preOpenMid = true;
 				}
