@@ -141,6 +141,8 @@ namespace com.telnenix.fa.data.tm.context
     {
       scala.concurrent.Future localFuture = fireAddRemoveAccountCollectionListener(collectionListener, AddRemoveOp.REMOVE);
       localFuture.onComplete(new NotifyAddRemoveOnComplete(getSelf()), TMProviders.system().dispatcher());
+      if (!EMPTY_CONTEXT_REQUEST.Equals(portfolioContextRequest))
+        TMProviders.portfolioProvider().unsubscribe(getExternalProxy());
       portfolioContextRequest = EMPTY_CONTEXT_REQUEST;
       contextId = "";
       availableAccounts = null;
