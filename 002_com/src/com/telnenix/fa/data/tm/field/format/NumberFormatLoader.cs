@@ -64,12 +64,16 @@ namespace com.telnenix.fa.data.tm.@field.format
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual java.text.Format getFormat(com.telnenix.util.UserContext userContext)
 		{
-			// Map access here is not synchronized.
-			UserContextNumberFormatThreadLocal userContextNumberFormatThreadLocal = (UserContextNumberFormatThreadLocal)contextMap.get((object)userContext);
-			if (userContextNumberFormatThreadLocal == null)
+			// Map access here is synchronized on the map.
+			UserContextNumberFormatThreadLocal userContextNumberFormatThreadLocal;
+			lock (contextMap)
 			{
-				userContextNumberFormatThreadLocal = new UserContextNumberFormatThreadLocal(this, userContext);
-				contextMap.put((object)userContext, (object)userContextNumberFormatThreadLocal);
+				userContextNumberFormatThreadLocal = (UserContextNumberFormatThreadLocal)contextMap.get((object)userContext);
+				if (userContextNumberFormatThreadLocal == null)
+				{
+					userContextNumberFormatThreadLocal = new UserContextNumberFormatThreadLocal(this, userContext);
+					contextMap.put((object)userContext, (object)userContextNumberFormatThreadLocal);
+				}
 			}
 			return (java.text.Format)userContextNumberFormatThreadLocal.get();
 		}
