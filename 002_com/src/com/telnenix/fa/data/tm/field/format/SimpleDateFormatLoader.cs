@@ -13,8 +13,8 @@ namespace com.telnenix.fa.data.tm.field.format
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
         private global::com.telnenix.fa.data.tm.field.format.NoContextDateFormatThreadLocal formatterPerThread;
 
-        // Plain HashMap with no locking; getFormat(UserContext) reads and writes it, so concurrent
-        // first calls for one context can each build a thread-local and one replaces the other.
+        // Plain HashMap; getFormat(UserContext) reads and writes it only while holding its lock, so
+        // concurrent first calls for one context share a single thread-local.
         [global::IKVM.Attributes.Signature("Ljava/util/HashMap<Lcom/telnenix/util/UserContext;Lcom/telnenix/fa/data/tm/field/format/UserContextDateFormatThreadLocal;>;")]
         private global::java.util.HashMap contextMap;
 
@@ -47,11 +47,15 @@ namespace com.telnenix.fa.data.tm.field.format
         {
             // Keyed by the context's equals and hashCode; a null context is a valid HashMap key
             // and gets its own set.
-            global::com.telnenix.fa.data.tm.field.format.UserContextDateFormatThreadLocal userContextDateFormatThreadLocal = (global::com.telnenix.fa.data.tm.field.format.UserContextDateFormatThreadLocal)this.contextMap.get((object)userContext);
-            if (userContextDateFormatThreadLocal == null)
+            global::com.telnenix.fa.data.tm.field.format.UserContextDateFormatThreadLocal userContextDateFormatThreadLocal;
+            lock (this.contextMap)
             {
-                userContextDateFormatThreadLocal = new global::com.telnenix.fa.data.tm.field.format.UserContextDateFormatThreadLocal(this, userContext);
-                this.contextMap.put((object)userContext, (object)userContextDateFormatThreadLocal);
+                userContextDateFormatThreadLocal = (global::com.telnenix.fa.data.tm.field.format.UserContextDateFormatThreadLocal)this.contextMap.get((object)userContext);
+                if (userContextDateFormatThreadLocal == null)
+                {
+                    userContextDateFormatThreadLocal = new global::com.telnenix.fa.data.tm.field.format.UserContextDateFormatThreadLocal(this, userContext);
+                    this.contextMap.put((object)userContext, (object)userContextDateFormatThreadLocal);
+                }
             }
             // Each thread gets its own format on first get within this context.
             return (global::java.text.Format)userContextDateFormatThreadLocal.get();
