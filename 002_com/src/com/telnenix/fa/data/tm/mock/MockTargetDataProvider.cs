@@ -53,6 +53,9 @@ namespace com.telnenix.fa.data.tm.mock {
         /// </summary>
         public virtual void generateData() {
             this.dataCache.clear();
+            this.itemsRemaining = new global::java.util.concurrent.atomic.AtomicInteger(MOCK_ITEMS_PER_QUERY);
+            this.signalStart = new global::java.util.concurrent.CountDownLatch(1);
+            this.signalStop = new global::java.util.concurrent.CountDownLatch(10);
             // The pool of 20 is at least the 10 tasks, so all of them can park on signalStart at
             // once. A smaller pool would still finish, because queued tasks run once earlier ones
             // exit.
@@ -449,8 +452,8 @@ namespace com.telnenix.fa.data.tm.mock {
             // This is the first ID handed out, and the counter only grows.
             this.portfolioTargetIDs = new global::java.util.concurrent.atomic.AtomicLong(6000000001L);
             this.numGeneratorThreads = 10;
-            // Seeded from the static count when the instance is created, so changing the property
-            // later has no effect on this instance.
+            // Seeded from the static count when the instance is created, and reseeded by each
+            // generateData run.
             this.itemsRemaining = new global::java.util.concurrent.atomic.AtomicInteger(MOCK_ITEMS_PER_QUERY);
             this.signalStart = new global::java.util.concurrent.CountDownLatch(1);
             this.signalStop = new global::java.util.concurrent.CountDownLatch(10);
