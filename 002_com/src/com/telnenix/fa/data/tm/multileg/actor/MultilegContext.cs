@@ -185,7 +185,7 @@ namespace com.telnenix.fa.data.tm.multileg.actor
 						orderMessageBuilder.addField(value);
 					}
 					OrderMessage orderMessage3 = orderMessageBuilder.build();
-					// The built parent is cached so later calls can return it without rebuilding.
+					// The built parent is cached so it can still be returned once the legs are gone.
 					cachedParent = Optional.of(orderMessage3);
 					result = cachedParent;
 				}
@@ -499,9 +499,10 @@ namespace com.telnenix.fa.data.tm.multileg.actor
 
 		internal virtual Optional getParentMessage()
 		{
-			// The argument is evaluated before or() runs, so createParentMessage is called, and
-			// the cache replaced, even when a cached parent already exists.
-			return cachedParent.or(createParentMessage());
+			// The parent is rebuilt from the current legs (and cached); the cached one is returned
+			// only when no legs are left to build it from.
+			Optional parent = createParentMessage();
+			return parent.isPresent() ? parent : cachedParent;
 		}
 
 		internal virtual void debugPrintCompleteInfo()
