@@ -923,7 +923,7 @@ namespace com.telnenix.fa.data.tm.ordermessage {
             [global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
             [global::IKVM.Attributes.LineNumberTable((ushort)1)]
             public object apply(object input) {
-                return (object)this.apply((object)(object)input);
+                return (object)(com.telnenix.fa.data.oe.OEField)input;
             }
 
             [global::IKVM.Attributes.HideFromJava]
