@@ -454,10 +454,10 @@ namespace com.telnenix.fa.data.tm.pending
 					{
 						return;
 					}
-					// A router error is treated as the service going down without changing the
-					// availability flag, so a later available status still fires service-up only
-					// if the flag was false.
+					// A router error is treated as the service going down and clears the
+					// availability flag, so a later available status fires service-up.
 					debugError(new StringBuilder().append("PENDING_SERVICE_ROUTER_ERROR -- ").append(orderMessage.toString(2)).toString());
+					this.pendingServiceAvailable.set(false);
 					firePendingServiceDown();
 					return;
 				}
