@@ -190,7 +190,7 @@ namespace com.telnenix.fa.data.tm.pending
         private void removeQuerysForOEFields(PendingMessageListener listener)
         {
 
-            java.lang.Iterable accountNumbers = (java.lang.Iterable)listenerAccounts.get(listener);
+            java.lang.Iterable accountNumbers = (java.lang.Iterable)listenerAccounts.remove(listener);
             if (accountNumbers != null)
             {
                 Iterator i = accountNumbers.iterator();
@@ -293,7 +293,7 @@ namespace com.telnenix.fa.data.tm.pending
         private HashSet getSelectedAccounts(OEMessageAccount account)
         {
             int groupNumber = 0;
-            OEFieldLong field = (OEFieldLong)account.findField(610);
+            object field = account.findField(610);
             // findField may return null or a field of another type; in either case groupNumber
             // stays 0.
             if (field is OEFieldLong)
