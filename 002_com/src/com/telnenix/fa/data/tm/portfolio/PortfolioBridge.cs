@@ -107,12 +107,15 @@ namespace com.telnenix.fa.data.tm.portfolio
 		{
 			// Sends the batch only if a query was running, so a finish without a start, or after a
 			// clear, is ignored.
-			if (queryInProgress.getAndSet(false))
+			lock (queryCache)
 			{
-				// An immutable copy is sent so the clear below cannot change what the dispatcher
-				// receives.
-				targetDispatcher.tell(new ActPortfolioMessages(PortfolioInstruction.QUERY_FINISHED, ImmutableList.copyOf((Collection)queryCache)), (ActorRef)null);
-				queryCache.clear();
+				if (queryInProgress.getAndSet(false))
+				{
+					// An immutable copy is sent so the clear below cannot change what the dispatcher
+					// receives.
+					targetDispatcher.tell(new ActPortfolioMessages(PortfolioInstruction.QUERY_FINISHED, ImmutableList.copyOf((Collection)queryCache)), (ActorRef)null);
+					queryCache.clear();
+				}
 			}
 		}
 
@@ -139,13 +142,16 @@ namespace com.telnenix.fa.data.tm.portfolio
 			}
 			// Only creates are buffered during a query; removes, modifies and deltas are sent at
 			// once and may reach the dispatcher ahead of the batched creates.
-			if (queryInProgress.get())
+			lock (queryCache)
 			{
-				queryCache.add(message);
-			}
-			else
-			{
-				targetDispatcher.tell(new ActPortfolioMessage(PortfolioInstruction.ADD_OR_REPLACE_MESSAGE, message), (ActorRef)null);
+				if (queryInProgress.get())
+				{
+					queryCache.add(message);
+				}
+				else
+				{
+					targetDispatcher.tell(new ActPortfolioMessage(PortfolioInstruction.ADD_OR_REPLACE_MESSAGE, message), (ActorRef)null);
+				}
 			}
 		}
 
