@@ -597,6 +597,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 				}
 				case 20480:
 					this.debugError("PORTFOLIO_SERVICE_ROUTER_ERROR");
+					this.portfolioServiceAvailable.set(false);
 					this.firePortfolioServiceDown();
 					break;
 			}
@@ -645,7 +646,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 					if (!this.isQueryIdMatch(message))
 					{
 						global::com.telnenix.fa.data.tm.PortfolioQueryId queryId = this.createQueryId(message);
-						if (queryId.aiza != null)
+						if (queryId.aiza != null && queryId != global::com.telnenix.fa.data.tm.PortfolioQueryId.errorQueryId2)
 						{
 							this.sendQueryClear(queryId);
 						}
@@ -773,6 +774,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 			{
 				global::java.lang.StringBuilder text = new global::java.lang.StringBuilder("Missing queryId fields. ").append(message.toString(2));
 				this.debugError(text.toString());
+				return global::com.telnenix.fa.data.tm.PortfolioQueryId.errorQueryId2;
 			}
 			global::java.lang.Integer clientQueryId = global::java.lang.Integer.valueOf(clientField.getDataAsInt());
 			global::java.lang.Integer serverQueryId = global::java.lang.Integer.valueOf(serverField.getDataAsInt());
