@@ -128,11 +128,13 @@ namespace com.telnenix.fa.data.tm.portfolio.collection
             {
                 OEFieldPortfolioId oEFieldPortfolioId = (OEFieldPortfolioId)message.findField(717);
                 // A portfolio whose display string already matches one in the cache (ignoring
-                // case) is not registered again. So a second target id that carries the same
-                // portfolio gets no registry entry.
-                if (oEFieldPortfolioId != null && !portfolioInCache(oEFieldPortfolioId))
+                // case) is not cached again, but every target id still gets its registry entry.
+                if (oEFieldPortfolioId != null)
                 {
-                    portfolioRefCache.add((object)oEFieldPortfolioId);
+                    if (!portfolioInCache(oEFieldPortfolioId))
+                    {
+                        portfolioRefCache.add((object)oEFieldPortfolioId);
+                    }
                     portfolioRegistry.put((object)java.lang.Long.valueOf(portfolioTargetIdField.getLongInteger()), (object)oEFieldPortfolioId);
                 }
                 // This runs even when field 717 is missing or the portfolio was already cached. A
