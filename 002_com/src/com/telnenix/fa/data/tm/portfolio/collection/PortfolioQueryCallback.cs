@@ -244,6 +244,7 @@ namespace com.telnenix.fa.data.tm.portfolio.collection
             {
                 // An interrupt or execution failure is printed and also ends with an empty list,
                 // through the return after the finally block.
+                future.cancel(true);
                 return ImmutableList.of();
             }
             finally
@@ -305,6 +306,7 @@ namespace com.telnenix.fa.data.tm.portfolio.collection
             {
                 // A timeout, an empty result, an interrupt and an execution failure all return
                 // null.
+                future.cancel(true);
                 return null;
             }
             finally
