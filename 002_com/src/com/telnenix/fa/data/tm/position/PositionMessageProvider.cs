@@ -98,9 +98,9 @@ namespace com.telnenix.fa.data.tm.position
 			}
 			global::java.lang.Integer obj = this.getClientQueryId();
 			this.listeners.put(obj, a);
-			// Registration happens on the first query listener only. Later listeners share the
-			// same event subscription.
-			if (this.listeners.size() == 1)
+			// Registration happens on the first query listener only, and only when no actor
+			// subscriber has registered already. Later listeners share the same event subscription.
+			if (this.listeners.size() == 1 && this.actorListeners.isEmpty())
 			{
 				EventRegistry.addListener("OMSPositionMessageReceivedEvent", this.positionMessageListener);
 			}
