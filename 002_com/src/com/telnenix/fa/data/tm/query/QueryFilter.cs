@@ -635,8 +635,11 @@ namespace com.telnenix.fa.data.tm.query
             
             public virtual com.telnenix.fa.data.tm.query.QueryFilter.Builder historyDate(string historyDate)
             {
-                // Unlike the other string setters, null is stored as given.
-                historyDateFilter = historyDate;
+                // Like the other string setters, null is ignored and keeps the previous value.
+                if (historyDate != null)
+                {
+                    historyDateFilter = historyDate;
+                }
                 return this;
             }
             
