@@ -481,6 +481,7 @@ namespace com.telnenix.fa.data.tm.query
 					if ((object)actorRef != null)
 					{
 						actorRef.tell(new ActQueryRegistry(ActQueryRegistry.RegistryInstruction.ClearInstance), getSelf());
+						sendQueryFilter(queryKey);
 					}
 				}
 				else if (obj is ActQuery)
