@@ -58,7 +58,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.mock
 		/// Builds one random attribute series for a ticker. Prices are drawn from 0 to 49999 and
 		/// quantities from 0 to 9999. The ticker is stored as two separate string attributes.
 		/// </summary>
-		internal static com.telnenix.fa.data.tm.symbol.SymbolGroup createRandomSymbolData(string ticker)
+		internal static com.telnenix.fa.data.symbol.ImmutableSymbolData createRandomSymbolData(string ticker)
 		{
 			if (!assertionsDisabled && ticker == null)
 			{
@@ -155,7 +155,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.mock
 			com.telnenix.fa.data.symbol.ImmutableSymbolData.Builder builder = new com.telnenix.fa.data.symbol.ImmutableSymbolData.Builder(testData, ticker);
 			builder.symbolAttributeData(seriesBuilder.build());
 			
-			return null;
+			return builder.build();
 		}
 		public MockSymbolDataProvider()
 		{
@@ -266,7 +266,7 @@ namespace com.telnenix.fa.data.tm.symbol.actor.mock
 					// The symbol may already have been unsubscribed since the copy was made. Its
 					// listener list is then empty and nothing is sent.
 					string symbol = (string) ((java.util.List) symbolList).get(random);
-					com.telnenix.fa.data.tm.symbol.SymbolGroup data = com.telnenix.fa.data.tm.symbol.actor.mock.MockSymbolDataProvider.createRandomSymbolData(symbol);
+					com.telnenix.fa.data.symbol.ImmutableSymbolData data = com.telnenix.fa.data.tm.symbol.actor.mock.MockSymbolDataProvider.createRandomSymbolData(symbol);
 					
 					java.util.List listenerList = (java.util.List) ((com.google.common.collect.ListMultimap) Provider.activeQueryCache).get(symbol);
 					java.util.Iterator it = listenerList.iterator();
