@@ -270,10 +270,10 @@ namespace com.telnenix.fa.data.tm.symbol.util
         /// </summary>
         public static string getResolvedSymbolString(SymbolData symbolData)
         {
-            string resolved = getSymbolKeyValue(symbolData);
+            string resolved = getSymbolKeyComponent(symbolData);
             if (!isEmptySubscribedString(resolved))
             {
-                return resolved;
+                return getSymbolKeyValue(symbolData);
             }
             SymbologyInfo symbologyInfo = symbolData.getSymbologyInfo();
             if (!isEmptySymbologyInfo(symbologyInfo))
