@@ -90,7 +90,7 @@ public class TemplateLayout : Comparable, Predicate
 		BasketType basketType = BasketType.getBasketType(bt);
 
 		// An unknown type string is reported and yields absent rather than throwing.
-		if (basketType.Equals(TemplateType.Nil))
+		if (basketType.Equals(BasketType.NIL))
 		{
 			Console.WriteLine("TemplateLayout Error: Unknown basket type string -- " + bt);
 			return Optional.absent();
