@@ -43,6 +43,13 @@ namespace com.google.common.collect
             return changed;
         }
 
+        public static bool removeIf(global::java.lang.Iterable removeFrom, global::com.google.common.@base.Predicate predicate)
+        {
+            bool changed = false;
+            for (var i = removeFrom.iterator(); i.hasNext();) if (predicate.apply(i.next())) { i.remove(); changed = true; }
+            return changed;
+        }
+
         public static object get(global::java.lang.Iterable iterable, int position)
         {
             if (position < 0) throw new global::java.lang.IndexOutOfBoundsException("position cannot be negative: " + position);

@@ -231,13 +231,30 @@ namespace com.google.common.collect
             private readonly AbstractMapBasedMultimap owner;
             private readonly bool entries;
             internal ValuesView(AbstractMapBasedMultimap owner, bool entries) { this.owner = owner; this.entries = entries; }
-            private System.Collections.Generic.IEnumerable<object> Items()
+            private System.Collections.Generic.IEnumerable<global::java.util.Map.Entry> Items()
             {
                 foreach (global::java.util.Map.Entry e in System.Linq.Enumerable.ToArray(__G.Each(owner.map.entrySet())))
                     foreach (var v in System.Linq.Enumerable.ToArray(__G.Each((global::java.util.Collection)e.getValue())))
-                        yield return entries ? new global::java.util.AbstractMap.SimpleEntry(e.getKey(), v) : v;
+                        yield return new global::java.util.AbstractMap.SimpleEntry(e.getKey(), v);
             }
-            public override global::java.util.Iterator iterator() { return new __EnumIterator(Items()); }
+            public override global::java.util.Iterator iterator() { return new Iterator(this, Items().GetEnumerator()); }
+
+            // remove() removes the last key=value pair returned from the multimap.
+            private sealed class Iterator : global::java.lang.Object, global::java.util.Iterator
+            {
+                private readonly ValuesView view;
+                private readonly System.Collections.Generic.IEnumerator<global::java.util.Map.Entry> e;
+                private bool peeked, has;
+                internal Iterator(ValuesView view, System.Collections.Generic.IEnumerator<global::java.util.Map.Entry> e) { this.view = view; this.e = e; }
+                public bool hasNext() { if (!peeked) { has = e.MoveNext(); peeked = true; } return has; }
+                public object next()
+                {
+                    if (!hasNext()) throw new global::java.util.NoSuchElementException();
+                    peeked = false;
+                    return view.entries ? e.Current : e.Current.getValue();
+                }
+                public void remove() { view.owner.remove(e.Current.getKey(), e.Current.getValue()); }
+            }
             public override int size() { return owner.size(); }
             public override void clear() { owner.clear(); }
         }

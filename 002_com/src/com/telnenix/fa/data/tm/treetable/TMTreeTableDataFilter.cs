@@ -327,8 +327,8 @@ namespace com.telnenix.fa.data.tm.treetable
 		private void listenerAddWaitingRows(TreeTableRow treeTableRow)
 		{
 			string id = treeTableRow.getId();
-			// Takes every row waiting on this id. Those rows stay registered under their other
-			// ancestor ids.
+			// Takes every row waiting on this id. Those rows are also unregistered under their
+			// other ancestor ids.
 			Set set = this.waitingRows.removeAll(id);
 			if (!set.isEmpty())
 			{
@@ -338,17 +338,20 @@ namespace com.telnenix.fa.data.tm.treetable
 			while (enumerator.hasNext())
 			{
 				TreeTableRow treeTableRow2 = (TreeTableRow)enumerator.next();
+				Iterables.removeIf(this.waitingRows.values(), Predicates.equalTo(treeTableRow2));
 				// Rows are re-sorted by AggregateKey before sending, so with several waiting rows
 				// a parent is added ahead of its children.
 				this.orderedInsertionMap.put(treeTableRow2.getAggregateKey(), treeTableRow2);
 			}
-			enumerator = this.orderedInsertionMap.values().iterator();
+			List list = new ArrayList(this.orderedInsertionMap.values());
+			this.orderedInsertionMap.clear();
+			enumerator = list.iterator();
 			while (enumerator.hasNext())
 			{
 				TreeTableRow treeTableRow2 = (TreeTableRow)enumerator.next();
-				// Waiting rows are sent without checking the filters or their other ancestors
-				// again.
-				this.listenerAdd(treeTableRow2);
+				// Waiting rows are checked against the filters and their other ancestors again,
+				// and their own waiting rows are released once they are sent.
+				this.doAddEvent(treeTableRow2);
 			}
 			// The map is only scratch space and has to be empty before the next call.
 			this.orderedInsertionMap.clear();
@@ -459,15 +462,15 @@ namespace com.telnenix.fa.data.tm.treetable
 			}
 			else
 			{
-				// Covers a row that was never sent. It is unregistered only under its direct
-				// parent id and stays listed under any other ancestor ids.
+				// Covers a row that was never sent. It is unregistered under every ancestor id
+				// it is listed under.
 				Optional directParentKeyString = this.getDirectParentKeyString(aggregateKey);
 				if (directParentKeyString.isPresent())
 				{
 					TreeTableRow treeTableRow = (TreeTableRow)this.allRows.get(aggregateKey);
 					if (treeTableRow != null)
 					{
-						this.waitingRows.remove(directParentKeyString.get(), treeTableRow);
+						Iterables.removeIf(this.waitingRows.values(), Predicates.equalTo(treeTableRow));
 					}
 				}
 			}
