@@ -26,9 +26,10 @@ namespace com.telnenix.fa.data.ts {
         [IKVM.Attributes.LineNumberTable(new byte[] {
                     159, 161, 131, 143, 136, 147})]
         protected internal override void addTick(com.telnenix.fa.data.ts.TSPeriodCalcData tradeInfo) {
-            // A null tick is only logged; the call below still dereferences it and throws.
+            // A null tick is logged and not counted.
             if ((tradeInfo == null)) {
                 global::java.lang.System.@out.println("null tradeInfo");
+                return;
             }
             if (tradeInfo.isTrade()) {
                 this.value = (this.value + 1);
