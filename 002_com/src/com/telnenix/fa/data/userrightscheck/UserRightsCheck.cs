@@ -15,8 +15,8 @@ namespace com.telnenix.fa.data.userrightscheck
 		// Member variables
 		internal java.util.HashMap/*<SubscriptionKey, java.util.List<NUserRightsListener>>*/ subscriptionsMap;
 		/// <summary>
-		/// Guards subscriptionsMap: add, remove and lookup take it, but renewSubscriptions iterates
-		/// the key set without it.
+		/// Guards subscriptionsMap: add, remove, lookup and the key set copy in renewSubscriptions
+		/// take it.
 		/// </summary>
 		internal java.util.concurrent.locks.ReadWriteLock monitorLock;
 		
@@ -119,7 +119,16 @@ namespace com.telnenix.fa.data.userrightscheck
 		{
 			// Sends with a null listener, so replies to these renewals reach no listener and never
 			// remove a subscription on error.
-			java.util.Set entrySet = subscriptionsMap.keySet();
+			java.util.List entrySet;
+			monitor.readLock().@lock();
+			try
+			{
+				entrySet = new java.util.ArrayList(subscriptionsMap.keySet());
+			}
+			finally
+			{
+				monitor.readLock().unlock();
+			}
 			java.util.Iterator subIter = entrySet.iterator();
 			while (subIter.hasNext())
 			{
