@@ -1049,9 +1049,12 @@ namespace com.telnenix.fa.@event
                 // "MSFT".
                 parseTelnenixSymbolString(symbologySymbolString);
             }
-            else if (idType == null || java.lang.String.instancehelper_length(idType) == 0)
+            else
             {
-                idType = TELNENIX_SYMBOLOGY;
+                if (idType == null || java.lang.String.instancehelper_length(idType) == 0)
+                {
+                    idType = TELNENIX_SYMBOLOGY;
+                }
                 parseTelnenixSymbolString(inSymbolString);
             }
             // Both cached id strings are marked stale because any field above may have changed.
