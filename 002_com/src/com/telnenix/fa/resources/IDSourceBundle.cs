@@ -93,8 +93,8 @@ namespace com.telnenix.fa.resources
 			stringBuffer.append(com.telnenix.fa.resources.IDSourceBundle.EXCHANGE);
 			stringBuffer.append(text);
 			stringBuffer.append(com.telnenix.fa.resources.IDSourceBundle.TALROTRO);
-			// Value is "1 2 4 5 8 A"; the StringBuffer itself is stored rather than a string.
-			loadObject(com.telnenix.fa.resources.IDSourceBundle.ID_SOURCE_KEYS, stringBuffer);
+			// Value is "1 2 4 5 8 A", stored as a string.
+			loadObject(com.telnenix.fa.resources.IDSourceBundle.ID_SOURCE_KEYS, stringBuffer.toString());
 			// Keys are formed by string concatenation, e.g. CUSIP "1" + "Name" gives "1Name".
 			loadObject(new java.lang.StringBuilder().append(com.telnenix.fa.resources.IDSourceBundle.CUSIP).append("Name").toString(), "CUSIP");
 			loadObject(new java.lang.StringBuilder().append(com.telnenix.fa.resources.IDSourceBundle.CUSIP).append("FullName").toString(), "CUSIP");
