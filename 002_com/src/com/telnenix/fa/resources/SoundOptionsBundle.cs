@@ -130,8 +130,8 @@ namespace com.telnenix.fa.resources
 			loadObject("SYSTEM_STATUSTypeList", new java.lang.StringBuilder().append(com.telnenix.fa.resources.SoundOptionsBundle.CriticalSeverityText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.MediumSeverityText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.LowSeverityText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.UnknownSeverityText).toString());
 			loadObject("TARGET_NOTIFYKey", TARGET_NOTIFY_KEY);
 			loadObject("TARGET_NOTIFYTypeName", "Target Notify");
-			// ReplacedTargetText is read in the static constructor but is left out of this list.
-			loadObject("TARGET_NOTIFYTypeList", new java.lang.StringBuilder().append(com.telnenix.fa.resources.SoundOptionsBundle.NewTargetText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.ModifiedTargetText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.CanceledTargetText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.TargetReplaceRequestText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.TargetCancelRequestText).toString());
+			// Target statuses follow the order of the text fields read in the static constructor.
+			loadObject("TARGET_NOTIFYTypeList", new java.lang.StringBuilder().append(com.telnenix.fa.resources.SoundOptionsBundle.NewTargetText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.ReplacedTargetText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.ModifiedTargetText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.CanceledTargetText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.TargetReplaceRequestText).append("~").append(com.telnenix.fa.resources.SoundOptionsBundle.TargetCancelRequestText).toString());
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
