@@ -187,6 +187,10 @@ namespace com.telnenix.fa.tms.server
                                 OatsReceivedTime2, OatsInstructions2, Talrotro2, Currency2, AcctShort2, AcctCompany2,
                                 TargetDestination2, TargetExpire2
                             };
+
+                // The outer class's column sets and formats name these constants, which take their
+                // headers from its fields, so they are built here, once the constants exist.
+                initColumns();
             }
 
             /// <summary>
@@ -647,10 +651,18 @@ namespace com.telnenix.fa.tms.server
         /// sets.
         /// </summary>
         private int columnSet = COLUMN_SET_NORMAL;
+        private static OMSColumnHeader[] normalColumnNames;
+        private static OMSColumnHeader[] tmsPluginColumnNames;
+        private static OMSColumnHeader[] acceptColumnNames;
+
         /// <summary>
-        /// Array order is display column order. This set has no ACCEPT, CANCEL or OATS columns.
+        /// Builds the column sets and formats. ReportNodeEnum calls it once its constants exist, as
+        /// they take their headers from this class's fields, whichever of the two is loaded first.
         /// </summary>
-        private static OMSColumnHeader[] normalColumnNames =
+        private static void initColumns()
+        {
+        // Array order is display column order. This set has no ACCEPT, CANCEL or OATS columns.
+        normalColumnNames = new OMSColumnHeader[]
         {
             new OMSColumnHeader(ReportNodeEnum.ACCOUNT),
             new OMSColumnHeader(ReportNodeEnum.ACCT_SHORT),
@@ -706,11 +718,9 @@ namespace com.telnenix.fa.tms.server
             new OMSColumnHeader(ReportNodeEnum.ACCT_COMPANY)
         };
 
-        /// <summary>
-        /// Reduced set. It drops the assign, exposure, value and market-data columns and adds
-        /// TRGT_DEST and TRGT_EXP, which no other set shows.
-        /// </summary>
-        private static OMSColumnHeader[] tmsPluginColumnNames =
+        // Reduced set. It drops the assign, exposure, value and market-data columns and adds
+        // TRGT_DEST and TRGT_EXP, which no other set shows.
+        tmsPluginColumnNames = new OMSColumnHeader[]
         {
             new OMSColumnHeader(ReportNodeEnum.ACCOUNT),
             new OMSColumnHeader(ReportNodeEnum.ACCT_SHORT),
@@ -734,11 +744,9 @@ namespace com.telnenix.fa.tms.server
             new OMSColumnHeader(ReportNodeEnum.TRGT_EXP)
         };
 
-        /// <summary>
-        /// Same as the normal set, but with ACCEPT and CANCEL placed first and the two OATS columns
-        /// added before ACCT_COMPANY.
-        /// </summary>
-        private static OMSColumnHeader[] acceptColumnNames =
+        // Same as the normal set, but with ACCEPT and CANCEL placed first and the two OATS columns
+        // added before ACCT_COMPANY.
+        acceptColumnNames = new OMSColumnHeader[]
         {
             new OMSColumnHeader(ReportNodeEnum.ACCEPT),
             new OMSColumnHeader(ReportNodeEnum.CANCEL),
@@ -797,6 +805,8 @@ namespace com.telnenix.fa.tms.server
             new OMSColumnHeader(ReportNodeEnum.OATS_INSTRUCTIONS),
             new OMSColumnHeader(ReportNodeEnum.ACCT_COMPANY)
         };
+        initFormats();
+        }
 
         /// <summary>
         /// Starts as a reference to a shared static array. Writing into an element changes the
@@ -820,12 +830,19 @@ namespace com.telnenix.fa.tms.server
         internal static Logger log = LoggerFactory.getLogger(ClassLiteral<ReportNode>.Value);
 
         /// <summary>
-        /// Keyed by ReportNodeEnum instance. Only the columns registered in the static constructor
-        /// get a format.
+        /// Keyed by ReportNodeEnum instance. Only the columns registered in initFormats get a
+        /// format.
         /// </summary>
         private static HashMap formatterMap =
             new java.util.HashMap(); // Map<ReportNodeEnum,NumberFormat> formatterMap;
         static ReportNode()
+        {
+            // Loads ReportNodeEnum, which builds the column sets and formats (see initColumns).
+            // Where ReportNodeEnum was loaded first and loads this class, this returns at once.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(ReportNodeEnum).TypeHandle);
+        }
+
+        private static void initFormats()
         {
             // Integer-style format in the default locale with grouping. In an English locale
             // 1234567 becomes "1,234,567". The same instance is shared by every quantity column,
