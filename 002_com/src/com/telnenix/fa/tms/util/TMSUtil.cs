@@ -118,7 +118,7 @@ namespace com.telnenix.fa.tms.util
 			137,
 			170
 		})]
-		[MethodImpl(MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 		public static string getUniqueId()
 		{
 			// Seeds from the clock on the first call, so IDs from separate runs start far apart.
@@ -127,8 +127,8 @@ namespace com.telnenix.fa.tms.util
 				TMSUtil.lastUniqueId = java.lang.System.currentTimeMillis();
 			}
 			// Increments before use, then drops the first four digits of the millisecond count;
-			// for example 1700000000001 becomes "000000001". Not synchronized, so concurrent
-			// callers may receive the same ID.
+			// for example 1700000000001 becomes "000000001". Synchronized, so concurrent
+			// callers receive distinct IDs.
 			return String.instancehelper_substring(Long.toString(TMSUtil.lastUniqueId += 1L), 4);
 		}
 		[LineNumberTable(new byte[]
