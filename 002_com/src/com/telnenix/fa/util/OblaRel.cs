@@ -170,9 +170,9 @@ namespace com.telnenix.fa.util.proxy {
           global::java.util.Map headers = connection.getHeaderFields();
           int headerCount = headers.size();
           int headerIndex = 0;
-          // Response headers are walked by index from 0 to the map size minus one. Index 0 may be
+          // Response headers are walked by index from 0 until no header field is returned. Index 0 may be
           // the status line, whose key is null and is skipped by the null check.
-          while (headerIndex < headerCount) {
+          while (connection.getHeaderField(headerIndex) != null) {
             string headerKey = connection.getHeaderFieldKey(headerIndex);
             if (headerKey != null && com.telnenix.fa.util.proxy.ProxyDetect.isProxyHeader(headerKey)) {
               detected = 1;
