@@ -100,12 +100,34 @@ namespace com.telnenix.ixderia.client
 		/// <summary> Stops the Thread </summary>
 		private void  stop()
 		{
+			java.lang.Thread current = thread;
+			Socket currentSocket = socket;
 			if (started.compareAndSet(true, false))
 			{
-				// The interrupt wakes the thread from the reconnect sleep. It does not unblock a
-				// readLine that is waiting on the socket, so the loop exits only once that read
-				// ends.
-				thread.interrupt();
+				// The interrupt wakes the thread from the reconnect sleep, and closing the socket
+				// ends a readLine that is waiting on it. The caller then waits for the thread to end.
+				current.interrupt();
+				if (currentSocket != null)
+				{
+					try
+					{
+						currentSocket.close();
+					}
+					catch (IOException)
+					{
+					}
+				}
+				if (current != java.lang.Thread.currentThread())
+				{
+					try
+					{
+						current.join();
+					}
+					catch (java.lang.InterruptedException)
+					{
+						java.lang.Thread.currentThread().interrupt();
+					}
+				}
 			}
 		}
 		
@@ -257,8 +279,19 @@ namespace com.telnenix.ixderia.client
                     // that stale socket only fails with an I/O error.
                     if (owner.socket != null && owner.socket.isConnected())
                     {
-                        owner.readFromServer();
-                        owner.closeConnection();
+                        try
+                        {
+                            if (owner.isRunning())
+                                owner.readFromServer();
+                        }
+                        catch (System.Exception ex)
+                        {
+                            StringOut.println("<<MMDirect>> Error while reading - " + ex.Message);
+                        }
+                        finally
+                        {
+                            owner.closeConnection();
+                        }
                     }
                     // The wait between attempts is the 60000 ms sleep below; RECONNECT_TIME is not
                     // read by this loop. An interrupt ends the sleep early, and the loop then
