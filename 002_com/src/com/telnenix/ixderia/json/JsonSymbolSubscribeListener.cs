@@ -175,8 +175,8 @@ namespace com.telnenix.ixderia.json
             public SymbolChangedListener(JsonSymbolSubscribeListener owner, global::System.String correlationId, global::com.telnenix.ixderia.json.DirectMessage message, global::com.telnenix.ixderia.json.DirectPayloadSubscribe subscribe)
             {
                 this.Owner = owner;
-                // Starts true so the first scheduled run sends a snapshot even before any change
-                // event.
+                // Starts true so the first scheduled run after symbol data arrives sends a
+                // snapshot.
                 this.updateRequired = new AtomicBoolean(true);
                 this.correlationId = correlationId;
                 this.message = message;
@@ -230,8 +230,7 @@ namespace com.telnenix.ixderia.json
                 payload.setInterval(subscribe.getInterval());
 
                 // Casts the attributes to PriceAD without null checks; symbolData must already be
-                // set, which means the first run assumes a callback came before the first interval
-                // expired.
+                // set, so run() skips sending until a callback has provided it.
                 var lastPrice = (PriceAD)symbolData.getAttribute(116);
                 var bid = (PriceAD)symbolData.getAttribute(35);
                 var ask = (PriceAD)symbolData.getAttribute(34);
@@ -248,7 +247,7 @@ namespace com.telnenix.ixderia.json
             public void run()
             {
 
-                if (isUpdateRequired())
+                if (symbolData != null && isUpdateRequired())
                 {
 
                     var reply = new DirectMessage();
