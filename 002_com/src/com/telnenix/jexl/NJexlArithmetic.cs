@@ -57,9 +57,9 @@ namespace com.telnenix.jexl
 				}
 				try
 				{
-					// Parses the untrimmed text with the default-locale number format, so the
+					// Parses the trimmed text with the default-locale number format, so the
 					// grouping and decimal marks depend on the machine's locale.
-					return global::java.text.NumberFormat.getNumberInstance().parse((string)val).doubleValue();
+					return global::java.text.NumberFormat.getNumberInstance().parse(trimmed).doubleValue();
 				}
 				catch (global::java.lang.Exception)
 				{
