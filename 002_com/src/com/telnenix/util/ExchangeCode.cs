@@ -366,6 +366,7 @@ namespace com.telnenix.util {
 		public static void newBuildArrays() {
 			ArrayList tempAllowableDoneAwayExchanges = new ArrayList();
 			ArrayList tempSymbolLookupExchanges = new ArrayList();
+			stockPriorityCount = 0;
 			ArrayList tempSupportedExchanges = new ArrayList();
             java.util.Iterator it = allExchangeList.values().iterator();
             while (it.hasNext()) {
@@ -386,8 +387,8 @@ namespace com.telnenix.util {
 					tempSupportedExchanges.add(exchangeCode);
 				}
 				// The threshold is 3840 + 240 = 4080. Region and type bits together reach 4080 at
-				// most, so only the four preset codes (4092 to 4095) exceed it. The counter is not
-				// reset here.
+				// most, so only the four preset codes (4092 to 4095) exceed it. The counter is reset
+				// at the start of each build.
 				if (exchangeCode.getSortPriority() > (EXCHANGE_REGION_SORT_START + EXCHANGE_TYPE_SORT_STOCK)) {
 					stockPriorityCount++;
 				}
@@ -415,7 +416,7 @@ namespace com.telnenix.util {
 			// A fresh copy, because getExchangeCode(int) binary-searches this array by
 			// exchangeComparator while allExchanges is sorted by priority.
 			allExchangesSorted = (ExchangeCode[])((ExchangeCode[])allExchangeList.values().toArray(exchangeCodeArray));
-			allExchangesWithoutECNSSortedByName = (ExchangeCode[])allExchangesWithoutECNS;
+			allExchangesWithoutECNSSortedByName = (ExchangeCode[])((ExchangeCode[])tempAllowableDoneAwayExchanges.toArray(exchangeCodeArray));
 			Arrays.sort(allExchanges, exchangePriorityComparator);
 			Arrays.sort(allExchangesWithoutECNS, exchangePriorityComparator);
 			Arrays.sort(supportedExchanges, exchangePriorityComparator);
