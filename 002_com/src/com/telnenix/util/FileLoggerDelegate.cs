@@ -41,7 +41,7 @@ public class FileLoggerDelegate : Object, StringOutDelegate, MessageQueueProvide
 			StringWriter stringWriter = new StringWriter();
 			PrintWriter printWriter = new PrintWriter((Writer)stringWriter);
 			Throwable.instancehelper_printStackTrace(throwable, printWriter);
-			println(((object)stringWriter).ToString());
+			privatePrintln(((object)stringWriter).ToString());
 		}
 	}
 
@@ -55,27 +55,21 @@ public class FileLoggerDelegate : Object, StringOutDelegate, MessageQueueProvide
 	// Each entry has the form "[time] text" followed by the platform line separator.
 	private void privatePrintln(string outString)
 	{
-		if (!userLevel)
-		{
-			string dateTimeString = getDateTimeString();
-			string text = new StringBuilder().append((object)"[").append((object)dateTimeString).append((object)"] ").append((object)outString)
-				.append((object)lineSeparator)
-				.toString();
-			messageQueue.add((object)text);
-		}
+		string dateTimeString = getDateTimeString();
+		string text = new StringBuilder().append((object)"[").append((object)dateTimeString).append((object)"] ").append((object)outString)
+			.append((object)lineSeparator)
+			.toString();
+		messageQueue.add((object)text);
 	}
 
 	// Same as privatePrintln but adds no line separator, so the next entry follows on the same
 	// line.
 	private void privatePrint(string outString)
 	{
-		if (!userLevel)
-		{
-			string dateTimeString = getDateTimeString();
-			string text = new StringBuilder().append((object)"[").append((object)dateTimeString).append((object)"] ").append((object)outString)
-				.toString();
-			messageQueue.add((object)text);
-		}
+		string dateTimeString = getDateTimeString();
+		string text = new StringBuilder().append((object)"[").append((object)dateTimeString).append((object)"] ").append((object)outString)
+			.toString();
+		messageQueue.add((object)text);
 	}
 
 	public virtual StackTraceElement[] getStackTraceElements()
@@ -237,7 +231,8 @@ public class FileLoggerDelegate : Object, StringOutDelegate, MessageQueueProvide
 
 	public virtual void println(byte[] bytes)
 	{
-		privatePrintln(Debug.calcByteString(bytes, 0, bytes.Length, 32));
+		if (!userLevel)
+			privatePrintln(Debug.calcByteString(bytes, 0, bytes.Length, 32));
 	}
 
 	public virtual void println(object @object)
