@@ -1571,8 +1571,7 @@ namespace com.telnenix.util
 
 		/// <summary>
 		/// Position messages use the position rules above. Other trade messages try field 65297 and
-		/// then 24615, with no quantity scaling. If neither field is present, priceField is null
-		/// when it is read.
+		/// then 24615, with no quantity scaling. If neither field is present, the cost is 0.
 		/// </summary>
 		public static double getCost(OETradeMessage message, SymbolData symbolData)
 		{
@@ -1585,6 +1584,10 @@ namespace com.telnenix.util
 			if (null == priceField)
 			{
 				priceField = (OEFieldPrice)message.getDouble(24615);
+			}
+			if (null == priceField)
+			{
+				return cost;
 			}
 			try
 			{
