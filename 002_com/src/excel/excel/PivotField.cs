@@ -92,7 +92,7 @@ public interface PivotField : com.jniwrapper.win32.automation.IDispatch, com.jni
     /// autoSort and _AutoSort have separate ids. Their argument lists differ, so each one must be
     /// sent to its own id.
     /// </summary>
-    public const int DISPID_autoSort = 1514;
+    public const int DISPID_autoSort = 2579;
     public const int DISPID_autoShow = 1515;
     public const int DISPID_getAutoSortOrder = 1516;
     public const int DISPID_getAutoSortField = 1517;
@@ -137,9 +137,9 @@ public interface PivotField : com.jniwrapper.win32.automation.IDispatch, com.jni
     public const int DISPID_clearAllFilters = 2561;
     /// <summary>
     /// The leading underscore is part of the member name under this id. It belongs to a member
-    /// distinct from autoSort, 1514.
+    /// distinct from autoSort, 2579.
     /// </summary>
-    public const int DISPID__AutoSort = 2579;
+    public const int DISPID__AutoSort = 1514;
     public const int DISPID_drillTo = 2580;
     public const int DISPID_getUseMemberPropertyAsCaption = 2581;
     public const int DISPID_setUseMemberPropertyAsCaption = 2581;
@@ -187,7 +187,7 @@ public interface PivotField : com.jniwrapper.win32.automation.IDispatch, com.jni
     void delete();
     /// <summary>
     /// Takes the sort order and the name of the field to sort by, and no further arguments. It is
-    /// dispatched to id 2579 rather than to autoSort.
+    /// dispatched to id 1514 rather than to autoSort.
     /// </summary>
     void _AutoSort(com.jniwrapper.Int32 order, com.jniwrapper.win32.automation.types.BStr field);
     /// <summary>
@@ -207,7 +207,7 @@ public interface PivotField : com.jniwrapper.win32.automation.IDispatch, com.jni
     void clearLabelFilters();
     /// <summary>
     /// The autoSort overloads take two Variants, an array of Variants, or none. All three go to id
-    /// 1514 with the same leading order and field arguments.
+    /// 2579 with the same leading order and field arguments.
     /// </summary>
     void autoSort(com.jniwrapper.Int32 order, com.jniwrapper.win32.automation.types.BStr field, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2);
     void autoSort(com.jniwrapper.Int32 order, com.jniwrapper.win32.automation.types.BStr field, com.jniwrapper.win32.automation.types.Variant[] varr);
@@ -436,7 +436,7 @@ public interface PivotField : com.jniwrapper.win32.automation.IDispatch, com.jni
         public const int DISPID_getIsCalculated = 1512;
         public const int DISPID_getServerBased = 1513;
         public const int DISPID_setServerBased = 1513;
-        public const int DISPID_autoSort = 1514;
+        public const int DISPID_autoSort = 2579;
         public const int DISPID_autoShow = 1515;
         public const int DISPID_getAutoSortOrder = 1516;
         public const int DISPID_getAutoSortField = 1517;
@@ -479,7 +479,7 @@ public interface PivotField : com.jniwrapper.win32.automation.IDispatch, com.jni
         public const int DISPID_getEnableMultiplePageItems = 2184;
         public const int DISPID_setEnableMultiplePageItems = 2184;
         public const int DISPID_clearAllFilters = 2561;
-        public const int DISPID__AutoSort = 2579;
+        public const int DISPID__AutoSort = 1514;
         public const int DISPID_drillTo = 2580;
         public const int DISPID_getUseMemberPropertyAsCaption = 2581;
         public const int DISPID_setUseMemberPropertyAsCaption = 2581;
