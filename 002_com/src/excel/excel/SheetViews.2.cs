@@ -32,12 +32,12 @@ namespace excel.excel
 		const int DISPID_getParent = 150;
 		const int DISPID_getItem = 170;
 		const int DISPID_release_ = 0x60000002;
-		UInt32 release_();
+		com.jniwrapper.UInt32 release_();
 		IUnknown _NewEnum();
 		_Application getApplication();
 		XlCreator getCreator();
 		IDispatch getParent();
-		Int32 getCount();
+		com.jniwrapper.Int32 getCount();
 		IDispatch getItem(Variant v);
 		IDispatch get_Default(Variant v);
 		
