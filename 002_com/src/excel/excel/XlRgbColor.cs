@@ -96,7 +96,7 @@ namespace excel.excel
         public const int rgbLemonChiffon = 13499135;
         public const int rgbLightBlue = 15128749;
         public const int rgbLightCoral = 8421616;
-        public const int rgbLightCyan = 9145088;
+        public const int rgbLightCyan = 16777184;
         public const int rgbLightGoldenrodYellow = 13826810;
         public const int rgbLightGray = 13882323;
         public const int rgbLightGreen = 9498256;
