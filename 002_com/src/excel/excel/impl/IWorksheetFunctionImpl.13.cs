@@ -304,6 +304,7 @@ namespace excel.excel.impl
                         com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(),
                         com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(),
                         com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(),
+                        com.jniwrapper.win32.automation.types.Variant.createUnspecifiedParameter(),
                         (ret == null ? global::com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer(ret))});
             return ret;
         }
