@@ -322,9 +322,9 @@ namespace excel.excel.impl
 			global::com.jniwrapper.Parameter[] parameters = new global::com.jniwrapper.Parameter[] {
 				i1,
 				i2,
-				(i3 == null) ? (global::com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer.Const(i3),
-				(i4 == null) ? (global::com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer.Const(i4),
-				(i5 == null) ? (global::com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer.Const(i5)
+				(i3 == null) ? (global::com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer(i3),
+				(i4 == null) ? (global::com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer(i4),
+				(i5 == null) ? (global::com.jniwrapper.Parameter)com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL : new com.jniwrapper.Pointer(i5)
 			};
 			this.invokeStandardVirtualMethod(dispId, invokeType, parameters);
 		}
