@@ -87,16 +87,15 @@ namespace priretec
 
                     for (int step = 1; step <= Jt; step++) {
                       // Re-interpolation runs on steps 1, 1+n, 1+2n and so on. If
-                      // num_smoothing_steps is 1, the remainder is never 1, so it never runs.
-                      if (step % num_smoothing_steps == 1) {
+                      // num_smoothing_steps is 1, it runs every step.
+                      if ((step - 1) % num_smoothing_steps == 0) {
                         for (int rIndex = 0; rIndex <= Jr - 1; rIndex++) {
                           for (int yIndex = 0; yIndex <= Jy - 1; yIndex++) {
                             double updated = implicit_SPDUpdating.updatingFormula(updatesLeft, rIndex * dr, yIndex * dy);
-                            // Finds the second-coordinate cell nearest the mapped value. The
+                            // Finds the second-coordinate cell containing the mapped value. The
                             // clamps below keep cell+1 inside the grid and the weight in [0,1].
-                            // Example: dr = 0.5, updated = 1.2 gives cell 2 and weight -0.6,
-                            // clamped to 0.
-                            int cell = (int)java.lang.Math.round(updated / dr);
+                            // Example: dr = 0.5, updated = 1.2 gives cell 2 and weight 0.4.
+                            int cell = (int)java.lang.Math.floor(updated / dr);
                             double weight = (updated - cell * dr) / dr;
                             if (weight < 0.0) {
                               weight = 0.0;
