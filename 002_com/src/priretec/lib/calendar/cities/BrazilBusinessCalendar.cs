@@ -39,7 +39,7 @@ namespace priretec.lib.calendar.cities
 			int easterMonday = BusinessCalendarUtilities.catholicEasterMonday(year);
 			// Easter offsets are compared with day of year, so a returned 100 marks days 97, 51,
 			// 52 and 159. In December, day 31 always counts, and 29 or 30 only on a Friday.
-			if ((day == 1 && month == 0) || ((day == 25) && (month == 0)) || ((day == 21) && (month == 3)) || ((day == 1) && (month == 4)) || ((day == 9) && (month == 6)) || ((day == 21) && (month == 8)) || (day == 12 && month == 9) || (month == 10 && day == 2) || ((day == 15) && (month == 10)) || ((day == 20) && (month == 10) && (year >= 2007)) || ((day == 25) && (month == 11)) || (d6 == easterMonday - 3 || d6 == easterMonday - 49 || d6 == easterMonday - 48 || d6 == easterMonday + 59 || ((month == 11) && (day == 31 || day >= 29 && d5 == 6))))
+			if ((day == 1 && month == 0) || ((day == 25) && (month == 0)) || ((day == 21) && (month == 3)) || ((day == 1) && (month == 4)) || ((day == 9) && (month == 6)) || ((day == 7) && (month == 8)) || (day == 12 && month == 9) || (month == 10 && day == 2) || ((day == 15) && (month == 10)) || ((day == 20) && (month == 10) && (year >= 2007)) || ((day == 25) && (month == 11)) || (d6 == easterMonday - 3 || d6 == easterMonday - 49 || d6 == easterMonday - 48 || d6 == easterMonday + 59 || ((month == 11) && (day == 31 || day >= 29 && d5 == 6))))
 				return true;
 			
 			return false;
