@@ -32,7 +32,7 @@ namespace priretec.lib.calendar.cities
 			// && binds tighter than ||, so 27 and 28 December count only on a Monday or Tuesday.
 			// Day 1–7 or 8–14 with d5 == 2 picks a month's first or second Monday (7 August, 8
 			// September, 9 October).
-			if (((day == 1 || (day == 2 || day == 3) && d5 == 2) && (month == 0)) || (d6 == easterMonday - 3 || d6 == easterMonday) || (day == 1 || (day == 2 || day == 3) && d5 == 2) || (day <= 7 && d5 == 2 && month == 7) || (day <= 7 && d5 == 2 && month == 8) || (day <= 14 && day >= 8 && d5 == 2 && month == 9) || ((day == 25 || day == 27 && (d5 == 2 || d5 == 3)) && (month == 11)) || ((day == 26 || day == 28 && (d5 == 2 || d5 == 3)) && (month == 11)))
+			if (((day == 1 || (day == 2 || day == 3) && d5 == 2) && (month == 0)) || (d6 == easterMonday - 3 || d6 == easterMonday) || ((day == 1 || (day == 2 || day == 3) && d5 == 2) && (month == 6)) || (day <= 7 && d5 == 2 && month == 7) || (day <= 7 && d5 == 2 && month == 8) || (day <= 14 && day >= 8 && d5 == 2 && month == 9) || ((day == 25 || day == 27 && (d5 == 2 || d5 == 3)) && (month == 11)) || ((day == 26 || day == 28 && (d5 == 2 || d5 == 3)) && (month == 11)))
 				return true;
 			
 			return false;
