@@ -58,7 +58,7 @@ namespace priretec.lib.finance.futures
 
 			public double shortForward(double fwdPrice, double initPrice, double ri, double rf, double T)
 			{
-				return (0.0 - fwdPrice * Math.exp(0.0 - ri * T)) - initPrice * Math.exp(0.0 - rf * T);
+				return (0.0 - fwdPrice * Math.exp(0.0 - ri * T)) + initPrice * Math.exp(0.0 - rf * T);
 			}
 
 			public double forwardOnCurrencies(double i, double f, double ri, double rf, double T)
