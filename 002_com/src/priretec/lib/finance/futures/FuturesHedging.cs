@@ -221,11 +221,11 @@ namespace priretec.lib.finance.futures
 			})]
 			public double closestHedge(double qe, double num, double den)
 			{
-				if (Math.abs(qe * (num / den)) - Math.abs(qe * (num / den)) <= 0.5)
+				if (Math.abs(qe * (num / den)) - Math.floor(Math.abs(qe * (num / den))) <= 0.5)
 				{
-					return Math.abs(qe * (num / den));
+					return Math.floor(Math.abs(qe * (num / den)));
 				}
-				return Math.abs(qe * (num / den) + 1.0);
+				return Math.floor(Math.abs(qe * (num / den))) + 1.0;
 			}
 
 			public double betaHedge(double pv, double num, double beta)
