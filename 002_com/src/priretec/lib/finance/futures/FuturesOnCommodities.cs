@@ -102,9 +102,9 @@ namespace priretec.lib.finance.futures
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public double consumptionCommodityWithCarry(double S, double V, double y, double T)
 			{
-				// The exponent is (y - V) * T. For example, S = 50, y = 0.06, V = 0.02 and T = 1
+				// The exponent is (V - y) * T. For example, S = 50, V = 0.06, y = 0.02 and T = 1
 				// give 50 * e^0.04, about 52.04.
-				return S * global::java.lang.Math.exp((y - V) * T);
+				return S * global::java.lang.Math.exp((V - y) * T);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(455)]
