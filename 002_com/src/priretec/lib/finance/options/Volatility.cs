@@ -238,15 +238,15 @@ namespace priretec.lib.finance.options
 
             public double ewmaVolatilityEstimateInduction(double decayFactor, double latestVolatilityEstimate, double[] assetPrices, double[] assetDates)
             {
-                // The sum starts at index 1, so element 0 of both arrays is never read. The arrays
-                // must be at least as long as assetPrices.
+                // The sum starts at index 1, and each term uses the log return from element i - 1
+                // to element i of assetPrices.
                 int numberOfDataPoints = assetPrices.Length;
                 double sigma2 = 0;
                 for (int i = 1; i < numberOfDataPoints; i++)
                 {
                     // The weights decay as (1 - lambda) * lambda^(i - 1). The first term used has
                     // weight (1 - lambda).
-                    sigma2 = sigma2 + (1 - decayFactor) * Math.pow((double) decayFactor, (double) (i - 1)) * Math.pow(Math.log(assetPrices[i] / assetDates[i]), 2.0);
+                    sigma2 = sigma2 + (1 - decayFactor) * Math.pow((double) decayFactor, (double) (i - 1)) * Math.pow(Math.log(assetPrices[i] / assetPrices[i - 1]), 2.0);
                 }
                 // The starting estimate is carried forward with weight lambda^n, where n is the
                 // full array length.
