@@ -107,10 +107,8 @@ namespace priretec.lib.finance.options.exotic {
 		            else if (rho == enabled) {
 		                riskFreeRate = value;
 		            }
-		            // An EvaluationException from the engine is swallowed, so the method then
-		            // returns whatever result holds from the previous successful call, or 0.0
-		            // before any success. Callers that differentiate numerically cannot tell a
-		            // failed point from a real price.
+		            // An exception from the engine sets result to NaN, so callers that
+		            // differentiate numerically can tell a failed point from a real price.
 		            try {
 		                // Argument order must match the engine signature exactly: call/put, time,
 		                // maturity, spot, strike, strike type, averaging type, update interval,
@@ -118,17 +116,17 @@ namespace priretec.lib.finance.options.exotic {
 		                result = Engine.asianMC(callPut, currentTime, maturity, initialPrice, strike, strikeRate, arithmGeom, updatingInterval, riskFreeRate, volatility, monteCarloTimesteps, monteCarloRandomWalks);
 		            }
 		            catch (global::priretec.lib.finance.options.exotic.EvaluationException) {
+		                result = global::System.Double.NaN;
 		            }
 		            catch (global::System.Exception cce) {
 		                // Other exceptions are mapped to java.lang.Exception; anything that maps
-		                // to one is swallowed like an evaluation failure, and only throwables that
+		                // to one is treated like an evaluation failure, and only throwables that
 		                // are not Java exceptions, such as errors, are rethrown.
 		                if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cce, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null) {
 		                    throw;
 		                }
+		                result = global::System.Double.NaN;
 		            }
-		            // The value is kept in the result field rather than a local so a failed
-		            // evaluation falls back to the last price computed.
 		            return result;
 		        }
 		        private global::System.Double currentTime;
