@@ -92,8 +92,8 @@ namespace priretec.lib.finance.options.exotic
     					this.principalCouponCoincidence = false;
     				}
     				// The final slot was already set to expiry above, so this loop copies only
-    				// indices 1 to size-1 from the vector.
-    				for (int index = 1; index <= vector.size() - 1; index++)
+    				// indices 0 to size-1 from the vector.
+    				for (int index = 0; index <= vector.size() - 1; index++)
     				{
     					this.moments[index] = ((java.lang.Double)vector.get(index)).doubleValue();
     				}
