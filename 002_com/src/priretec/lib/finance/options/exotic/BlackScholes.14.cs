@@ -137,8 +137,8 @@ namespace priretec.lib.finance.options.exotic
                 private java.util.ArrayList monoms;
 
                 /// <summary>
-                /// Copy constructor: builds a new list but keeps the same Monomial objects, so
-                /// coefficient updates made through addMon show up in both polynomials.
+                /// Copy constructor: builds a new list but keeps the same Monomial objects; addMon
+                /// replaces merged terms rather than changing them in place.
                 /// </summary>
                 public PolImpl(BlackScholes.BlackScholesImplementation.Polynomial a) :
                         base(a.getNVariables())
@@ -207,13 +207,14 @@ namespace priretec.lib.finance.options.exotic
                     {
                         BlackScholes.BlackScholesImplementation.FieldElement c1 = pout.getMonom(i).getCoef();
                         BlackScholes.BlackScholesImplementation.FieldElement c2 = mon.getCoef();
-                        // Because pout's terms share objects with pin1 (see the copy constructor),
-                        // this setCoef also changes pin1's term, and the zero test below depends
-                        // on that.
-                        pout.getMonom(i).setCoef((BlackScholes.BlackScholesImplementation.FieldElement)c1.Add(c2));
+                        // pout's terms share objects with pin1 (see the copy constructor), so the
+                        // merged term is a new Monomial put in place of the shared one.
+                        BlackScholes.BlackScholesImplementation.Monomial merged = new BlackScholes.BlackScholesImplementation.MonImpl(mon);
+                        merged.setCoef((BlackScholes.BlackScholesImplementation.FieldElement)c1.Add(c2));
+                        pout.monoms.set(i, merged);
                         // A term that cancels to zero is removed only when it is not the sole term
                         // left; a polynomial that cancels completely keeps one zero term.
-                        if (java.lang.Object.instancehelper_equals(pin1.getMonom(i).getCoef(), pin1.getMonom(i).getCoef().zero()) && pin1.getNMonoms() > 1)
+                        if (java.lang.Object.instancehelper_equals(merged.getCoef(), merged.getCoef().zero()) && pin1.getNMonoms() > 1)
                         {
                             pout.removeMonom(i);
                         }
