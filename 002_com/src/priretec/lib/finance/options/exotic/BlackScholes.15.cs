@@ -164,7 +164,7 @@ namespace priretec.lib.finance.options.exotic
 							}
 							// num already includes this model's variables when this line runs.
 							// Only one submodel may report a numeraire. A second one throws.
-							numeraire = num + submodels[j].getNumeraire() - 1;
+							numeraire = num - submodels[j].getNVariables() + submodels[j].getNumeraire();
 						}
 					}
 					dependencies = new java.util.Vector();
@@ -375,6 +375,10 @@ namespace priretec.lib.finance.options.exotic
 					if (hasHardDependency == null)
 					{
 						processDependencies();
+					}
+					if (correlationMatrix == null)
+					{
+						initializeCorrelationMatrix();
 					}
 					BlackScholes.BlackScholesImplementation.RandomGenerator randomGenerator;
 
