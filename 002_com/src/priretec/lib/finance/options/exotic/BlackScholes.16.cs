@@ -203,6 +203,7 @@ namespace priretec.lib.finance.options.exotic
                     // Any change invalidates the cached decomposition, which is rebuilt on next
                     // use.
                     choleskyUpdated = false;
+                    identityMatrix = false;
                 }
 
                 /// <summary>
@@ -234,6 +235,7 @@ namespace priretec.lib.finance.options.exotic
                     double value = (correlationMatrix[index2][index] = correlation);
                     row[index2] = value;
                     choleskyUpdated = false;
+                    identityMatrix = false;
                 }
 
                 /// <summary>
@@ -289,6 +291,7 @@ namespace priretec.lib.finance.options.exotic
                     }
 
                     choleskyUpdated = false;
+                    identityMatrix = false;
                 }
 
                 /// <summary>
@@ -385,8 +388,12 @@ namespace priretec.lib.finance.options.exotic
 
                 public override double getPayoff(int index, ContextGraph graph, Path path, StochasticDifferentialModel model)
                 {
-                    // The index must be at least 1. Each payment covers the period that ends at
-                    // this moment, and its rate is fixed at the period start.
+                    // Moment 0 only opens the first period and pays nothing. Each payment covers
+                    // the period that ends at this moment, and its rate is fixed at the period start.
+                    if (index == 0)
+                    {
+                        return 0.0;
+                    }
                     double periodStart = moments[index - 1];
                     double periodEnd = moments[index];
                     ContextGraph contextGraphAt = path.getContextGraphAt(periodStart);
