@@ -34,28 +34,28 @@ namespace priretec.lib.finance.options.exotic {
                     public override double getKOrderDerivative(int firstOrder, int secondOrder, double from, double to)
                     {
                         // The cast assumes the wrapped integrand can give derivatives. Any order
-                        // above 1 in one bound is passed on to the integrand at that bound, one
+                        // of 1 or more in one bound is passed on to the integrand at that bound, one
                         // order lower.
                         BlackScholes.BlackScholesImplementation.KOrderDiff integrand = (BlackScholes.BlackScholesImplementation.KOrderDiff) this.Underlying;
-                        // Mixed derivatives of orders above 1 in both bounds are returned as 0.
-                        if (firstOrder > 1 && secondOrder > 1)
+                        // Mixed derivatives of orders of 1 or more in both bounds are returned as 0.
+                        if (firstOrder > 0 && secondOrder > 0)
                         {
                             return (double) (float) 0;
                         }
-                        if (firstOrder > 1)
+                        if (firstOrder > 0)
                         {
                             // By the fundamental theorem of calculus, the derivative with respect
                             // to one bound is the integrand at that bound. Each further order is
                             // one lower order of the integrand.
                             return (double) integrand.getKOrderDerivative(firstOrder - 1, (double) from);
                         }
-                        if (secondOrder > 1)
+                        if (secondOrder > 0)
                         {
                             // The sign is flipped for this bound, following the opposite-sign rule
                             // of the two integration limits.
                             return (double) - integrand.getKOrderDerivative(secondOrder - 1, (double) to);
                         }
-                        // When neither order is above 1, the plain integral value is returned.
+                        // When both orders are 0, the plain integral value is returned.
                         return (double) this.getValueAt((double) from, (double) to);
                     }
                 }
