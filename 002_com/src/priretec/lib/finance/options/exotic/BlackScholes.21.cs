@@ -83,10 +83,9 @@ namespace priretec.lib.finance.options.exotic
 						int previousIterations = 0;
 						for (int step = 1; step <= timeSteps; step++)
 						{
-							// With updateFrequency 1 this test never holds, since any step modulo
-							// 1 is 0, so no remap happens. Otherwise remaps fall on steps 1,
-							// 1+updateFrequency, and so on.
-							if (step % updateFrequency == 1)
+							// Remaps fall on steps 1, 1+updateFrequency, and so on; with
+							// updateFrequency 1 every step remaps.
+							if ((step - 1) % updateFrequency == 0)
 							{
 								for (int y = 0; y <= pathSteps - 1; y++)
 								{
@@ -97,7 +96,7 @@ namespace priretec.lib.finance.options.exotic
 										// the two nearest path nodes. Results beyond the last pair
 										// are clamped to the top node and results below zero to
 										// node 0, so index+1 stays in range.
-										int index = (int)global::java.lang.Math.round(updated / dY);
+										int index = (int)Math.Floor(updated / dY);
 										double weight = (updated - index * dY) / dY;
 										if (weight < 0.0)
 										{
