@@ -342,9 +342,10 @@ namespace priretec.lib.finance.options.exotic
 												up[row]++;
 												down[row]--;
 												// Diagonal terms use the standard three-point second
-												// difference, V(i+1) - 2V(i) + V(i-1). Off-diagonal
+												// difference, V(i+1) - 2V(i) + V(i-1), scaled by 4 to
+												// undo the cross-stencil 1/4. Off-diagonal
 												// terms use the four-corner mixed difference.
-												diffusion += secondOrder[row][column] * (double)index[row] * (double)index[column] * (getEncoded(previous, up, dimension, priceSteps) - 2.0 * getEncoded(previous, index, dimension, priceSteps) + getEncoded(previous, down, dimension, priceSteps));
+												diffusion += 4.0 * secondOrder[row][column] * (double)index[row] * (double)index[column] * (getEncoded(previous, up, dimension, priceSteps) - 2.0 * getEncoded(previous, index, dimension, priceSteps) + getEncoded(previous, down, dimension, priceSteps));
 												up[row]--;
 												down[row]++;
 											}
@@ -421,7 +422,7 @@ namespace priretec.lib.finance.options.exotic
 								index[edge] = 0;
 								for (int d0 = 0; d0 <= dimension - 1; d0++)
 								{
-									if (d0 == edge)
+									if (d0 == edge && dimension > 1)
 									{
 										continue;
 									}
