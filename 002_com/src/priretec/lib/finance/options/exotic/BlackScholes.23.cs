@@ -92,9 +92,8 @@ namespace priretec.lib.finance.options.exotic
 						principalCouponCoincidence = false;
 					}
 					
-					// The copy starts at index 1, so moments[0] keeps its default of zero and
-					// never receives firstPayMoment.
-					for (int i = 1; i <= paymentMoments.size() - 1; i++)
+					// The copy starts at index 0, so moments[0] receives firstPayMoment.
+					for (int i = 0; i <= paymentMoments.size() - 1; i++)
 						moments[i] = ((java.lang.Double) paymentMoments.get(i)).doubleValue();
 				}
 			}
@@ -312,11 +311,14 @@ namespace priretec.lib.finance.options.exotic
 					try
 					{
 						// The new graph takes its arrays from the union, then adds dependencies to
-						// that union graph, which shares the same arrays.
+						// that union graph, which shares the same arrays. The nodes are pointed at
+						// this graph, not at the union.
 						ContextGraph graph = union(contextGraphs, NumberNodes);
 						nodes = graph.nodes;
 						variables = graph.variables;
 						memoryVariables = graph.memoryVariables;
+						for (int n = 0; n <= nodes.Length - 1; n++)
+							nodes[n].contextGraph = this;
 						if (dependencies != null)
 						{
 							for (int i = 0; i <= dependencies.size() - 1; i++)
