@@ -192,14 +192,16 @@ namespace priretec.lib.finance.options.exotic
 					// EvaluationException otherwise, before any price is computed.
 					BlackScholes.BlackScholesImplementation.ScalarContextRW scalarContextRW = getScalarContextRW(valueContext);
 					double price = getFairValue(c, model, t).getPrice();
-					// The bump is written into the context in place and not undone here, so after
-					// return the variable stays at its old value plus h.
-					scalarContextRW.setValue(scalarContextRW.getValue() + h);
+					// The bump is written into the context in place and undone after the second
+					// valuation, so after return the variable holds its old value again.
+					double originalValue = scalarContextRW.getValue();
+					scalarContextRW.setValue(originalValue + h);
 					// The model is rebuilt from derivativeContext after the bump so that the
 					// second valuation sees the shifted variable; pricing the original model twice
 					// would give a zero difference.
 					BlackScholes.BlackScholesImplementation.StochasticDifferentialModel updatedModel = model.getUpdatedModel(derivativeContext, t);
 					double price2 = getFairValue(c, updatedModel, t).getPrice();
+					scalarContextRW.setValue(originalValue);
 					// Forward difference, with an error of order h. With price 10.00, price2 10.05
 					// and h 0.01, the result is 5.0.
 					double result = (price2 - price) / h;
@@ -222,16 +224,18 @@ namespace priretec.lib.finance.options.exotic
 					BlackScholes.BlackScholesImplementation.ScalarContextRW scalarContextRW = getScalarContextRW(valueContext);
 					double price = getFairValue(c, model, t).getPrice();
 					// First bump, to x + h.
-					scalarContextRW.setValue(scalarContextRW.getValue() + h);
+					double originalValue = scalarContextRW.getValue();
+					scalarContextRW.setValue(originalValue + h);
 					BlackScholes.BlackScholesImplementation.StochasticDifferentialModel updatedModel = model.getUpdatedModel(derivativeContext, t);
 					double price2 = getFairValue(c, updatedModel, t).getPrice();
-					// Second bump, to x + 2h. The variable is left at x + 2h when the method
+					// Second bump, to x + 2h. The variable is set back to x before the method
 					// returns.
 					scalarContextRW.setValue(scalarContextRW.getValue() + h);
 					// The model is rebuilt from the same derivativeContext after each bump, so
 					// price3 sees x + 2h.
 					updatedModel = model.getUpdatedModel(derivativeContext, t);
 					double price3 = getFairValue(c, updatedModel, t).getPrice();
+					scalarContextRW.setValue(originalValue);
 					// One-sided second difference over x, x + h and x + 2h. With prices 10.00,
 					// 10.05 and 10.11 and h 0.01, the result is (10.11 - 20.10 + 10.00) / 0.0001 =
 					// 100.
