@@ -137,15 +137,17 @@ namespace priretec.lib.finance.options.exotic
 					}
 					try
 					{
-						// Returns 0.0 when the PDE solver throws either exception type, so callers
-						// cannot tell a failed solve from a zero price.
+						// Either exception type from the PDE solver is rethrown wrapped in an
+						// unchecked exception, because this method does not declare it.
 						call = (double)implementation.lookbackPDE(callPut, currentTime, maturity, initialPrice, strike, isAmerican, strikeRate, minMax, updatingInterval, riskFreeRate, volatility, algorithmType, timeSteps, stockPriceSteps, maxStockPrice, extremumSteps, maxExtremum, tolerance);
 					}
-					catch (global::priretec.lib.finance.options.exotic.EvaluationException)
+					catch (global::priretec.lib.finance.options.exotic.EvaluationException e)
 					{
+						throw new global::java.lang.RuntimeException(e);
 					}
-					catch (global::java.lang.Exception)
+					catch (global::java.lang.Exception e)
 					{
+						throw new global::java.lang.RuntimeException(e);
 					}
 					return (double)call;
 				}
