@@ -355,7 +355,7 @@ namespace priretec.lib.finance.options.exotic {
                                 break;
                             }
                         }
-                        if (point <= getNLimitPoints(variable) - 1) {
+                        if (point <= getNLimitPoints(variable)) {
                             intervals[variable] = point;
                         }
                     }
