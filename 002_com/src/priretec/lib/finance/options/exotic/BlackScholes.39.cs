@@ -81,10 +81,10 @@ namespace priretec.lib.finance.options.exotic {
                     this.firstResetDate = firstResetDate;
                     this.floorRate = floorRate;
                     global::java.util.Vector vector = new global::java.util.Vector();
-                    // The moments are the ends of the accrual periods, built by repeatedly adding
+                    // The moments are the boundaries of the accrual periods, built by repeatedly adding
                     // resetPeriod. For example, firstResetDate 0, resetPeriod 0.25 and
-                    // lastResetDate 1 give 0.25, 0.5, 0.75 and 1.0.
-                    for (double moment = firstResetDate + resetPeriod; moment <= lastResetDate; moment = moment + resetPeriod) {
+                    // lastResetDate 1 give 0, 0.25, 0.5, 0.75 and 1.0.
+                    for (double moment = firstResetDate; moment <= lastResetDate; moment = moment + resetPeriod) {
                         vector.add((object)new global::java.lang.Double(moment));
                     }
                     double lastMoment = ((global::java.lang.Double)vector.lastElement()).doubleValue();
