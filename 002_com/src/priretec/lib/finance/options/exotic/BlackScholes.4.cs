@@ -267,12 +267,12 @@ namespace priretec.lib.finance.options.exotic
 				}
 				
 				/// <summary>
-				/// Reports 2 external values although the external variable and reference arrays
-				/// below are empty.
+				/// Reports no external values, matching the empty external variable and reference
+				/// arrays below.
 				/// </summary>
 				public override int getExternal()
 				{
-					return 2;
+					return 0;
 				}
 				
 				public override double[] getExternalVariables(Context context)
