@@ -125,18 +125,27 @@ namespace priretec.lib.finance.options.exotic {
 						resolvedContextNames.add(s); else
 						{
 							externalContextNames.add(s);
-							externalVariables = externalVariables + context.contextGraph.findByName(s).getNVariables();
+							externalVariables = externalVariables + seekRoot().getInitialContext().contextGraph.findByName(s).getNVariables();
 						}
 					}
-					// This pass adds one category for each external reference of each submodel, in
-					// submodel order, not one per distinct name.
+					// This pass adds one category per distinct external name, in the order of
+					// externalContextNames, taken from the first submodel reference to that name.
 					java.util.Vector vector = new java.util.Vector();
-					for (int i = 0; i <= getNModels() - 1; i++)
+					java.util.Iterator names = externalContextNames.iterator();
+					while (names.hasNext())
 					{
-						string[] references = models[i].getExternalReferences(contextgraph.findByName(startNodes[i]));
-						for (int j = 0; j < references.Length; j++)
-						if (externalContextNames.contains(references[j]))
-						vector.add(new java.lang.Integer(models[i].getCategoriesForExternalReferences()[j]));
+						string name = (string)names.next();
+						bool added = false;
+						for (int i = 0; i <= getNModels() - 1 && !added; i++)
+						{
+							string[] references = models[i].getExternalReferences(contextgraph.findByName(startNodes[i]));
+							for (int j = 0; j < references.Length && !added; j++)
+							if (references[j] == name)
+							{
+								vector.add(new java.lang.Integer(models[i].getCategoriesForExternalReferences()[j]));
+								added = true;
+							}
+						}
 					}
 
 					categoriesForExternalReferences = new int[vector.size()];
@@ -485,10 +494,19 @@ namespace priretec.lib.finance.options.exotic {
 								setInterModelCorrelationMatrix(j,other,block);
 							} else
 							{
+								int externalOffset = 0;
+								java.util.Iterator names = externalContextNames.iterator();
+								while (names.hasNext())
+								{
+									string name = (string)names.next();
+									if (name == references[r])
+										break;
+									externalOffset += seekUpwards(name).getTotalFactors();
+								}
 								for (int row = 0; row < models[j].getTotalFactors(); row++)
 								{
 									for (int column = 0; column < factors; column++)
-									externalCorrelations[i + row][columnOffset + column] = block[row][column];
+									externalCorrelations[i + row][externalOffset + column] = block[row][column];
 
 								}
 
