@@ -441,11 +441,11 @@ namespace priretec.lib.finance.options.exotic
                     // negated.
                     if (idum <= 0L || lastDraw == 0L)
                     {
-                        if (-idum < 1L)
+                        if (idum == 0L)
                         {
                             idum = 1L;
                         }
-                        else
+                        else if (idum < 0L)
                         {
                             idum = -idum;
                         }
@@ -817,10 +817,10 @@ namespace priretec.lib.finance.options.exotic
                         moments[couponTimes.size()] = maturity;
                         principalCouponCoincidence = false;
                     }
-                    // The loop starts at index 1, so element 0 is left at its default value.
-                    // Coupon dates are copied into positions 1 .. n-1, and the final slot keeps
+                    // The loop starts at index 0, so element 0 holds the start date.
+                    // Coupon dates are copied into positions 0 .. n-1, and the final slot keeps
                     // maturity.
-                    for (int index = 1; index <= couponTimes.size() - 1; index++) {
+                    for (int index = 0; index <= couponTimes.size() - 1; index++) {
                         moments[index] = ((java.lang.Double)couponTimes.@get(index)).doubleValue();
                     }
                 }
@@ -844,8 +844,12 @@ namespace priretec.lib.finance.options.exotic
                     // A moment that ends a coupon period pays the forward-rate difference over
                     // that period, read from the context graph at the period start. When the final
                     // coupon falls on maturity, the principal exchange is added to it. A final
-                    // moment beyond the last coupon pays the principal exchange alone. This branch
-                    // reads moments[momentIndex - 1], so it needs momentIndex of at least 1.
+                    // moment beyond the last coupon pays the principal exchange alone. Moment 0
+                    // only opens the first period and pays nothing.
+                    if (momentIndex == 0)
+                    {
+                        return 0.0;
+                    }
                     if (momentIndex < getNMoments() - 1 || principalCouponCoincidence)
                     {
                         double periodStart = moments[momentIndex - 1];
