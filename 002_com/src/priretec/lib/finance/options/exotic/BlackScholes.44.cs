@@ -611,7 +611,11 @@ namespace priretec.lib.finance.options.exotic
 				{
 					// The returned view shares the same arrays, so later writes to this path show
 					// up in it.
-					return new BlackScholesImplementation.PathSupplier(historic, extraHistoric, memoryLength, timeInterval, nodeName, memorySteps, startTime);
+					BlackScholesImplementation.PathSupplier view = new BlackScholesImplementation.PathSupplier(historic, extraHistoric, memoryLength, timeInterval, nodeName, memorySteps, startTime);
+					view.contextGraph = contextGraph;
+					view.initialized = initialized;
+					view.initSteps = initSteps;
+					return view;
 				}
 			}
 
