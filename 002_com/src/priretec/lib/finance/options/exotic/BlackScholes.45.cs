@@ -44,7 +44,7 @@ namespace priretec.lib.finance.options.exotic
 				{
 					riskFreeRate = S0;
 				}
-				// Any EvaluationException from the solver makes this call return 0.0 instead of
+				// Any EvaluationException from the solver makes this call return NaN instead of
 				// propagating.
 				try
 				{
@@ -52,19 +52,21 @@ namespace priretec.lib.finance.options.exotic
 				}
 				catch (EvaluationException)
 				{
+					f = double.NaN;
 				}
 				catch (global::System.Exception __e)
 				{
-					// A throwable that maps to a Java exception is absorbed, leaving the 0.0
+					// A throwable that maps to a Java exception is absorbed, leaving a NaN
 					// result. Anything that does not map, such as a Java Error, is rethrown
 					// unchanged.
 					if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(__e, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
 					{
 						throw;
 					}
+					f = double.NaN;
 				}
-				// This is 0.0 whenever pricing failed with an absorbed exception, so callers
-				// cannot tell a zero price from a failure.
+				// This is NaN whenever pricing failed with an absorbed exception, so callers
+				// can tell a zero price from a failure.
 				return f;
 			}
 			
@@ -368,15 +370,17 @@ namespace priretec.lib.finance.options.exotic
 				}
 				catch (EvaluationException)
 				{
+					f = double.NaN;
 				}
 				catch (global::System.Exception __e)
 				{
-					// A throwable that maps to a Java exception is absorbed, leaving the 0.0
+					// A throwable that maps to a Java exception is absorbed, leaving a NaN
 					// result. Anything that does not map is rethrown.
 					if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(__e, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
 					{
 						throw;
 					}
+					f = double.NaN;
 				}
 				return f;
 			}
