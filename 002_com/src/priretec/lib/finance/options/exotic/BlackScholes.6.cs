@@ -109,7 +109,10 @@ namespace priretec.lib.finance.options.exotic
 						{
 							b.setVariable(c, 0f);
 						}
-						b.setVariable(c, 1f);
+						else
+						{
+							b.setVariable(c, 1f);
+						}
 					}
 					return b;
 				}
