@@ -76,10 +76,13 @@ namespace priretec.lib.finance.options.exotic
                     BlackScholes.BlackScholesImplementation.ScalarContextRW scalarContext = this.getScalarContextRW(variableContext);
                     double basePrice = (double) pricer.getFairValue(contract, model, time).getPrice();
                     // Bumps the variable in place inside the initial context graph.
-                    // getUpdatedModel then builds a model from that graph at the same time.
-                    scalarContext.setValue(scalarContext.getValue() + step);
+                    // getUpdatedModel then builds a model from that graph at the same time. The
+                    // old value is written back after the bumped valuation.
+                    double originalValue = scalarContext.getValue();
+                    scalarContext.setValue(originalValue + step);
                     BlackScholes.BlackScholesImplementation.StochasticDifferentialModel bumpedModel = model.getUpdatedModel(initialContext, (double) time);
                     double bumpedPrice = (double) pricer.getFairValue(contract, bumpedModel, time).getPrice();
+                    scalarContext.setValue(originalValue);
                     // A zero step divides by zero and gives NaN or infinity, not an error.
                     double derivative = (double)((bumpedPrice - basePrice) / step);
                     return derivative;
@@ -99,12 +102,14 @@ namespace priretec.lib.finance.options.exotic
                     // The base price must be taken before setValue, because the bump changes the
                     // context that the bumped model is rebuilt from.
                     double basePrice = (double) pricer.getFairValue(contract, model, time).getPrice();
-                    scalarContext.setValue(scalarContext.getValue() + step);
+                    double originalValue = scalarContext.getValue();
+                    scalarContext.setValue(originalValue + step);
                     BlackScholes.BlackScholesImplementation.StochasticDifferentialModel bumpedModel = model.getUpdatedModel(initialContext, (double) time);
                     double bumpedPrice = (double) pricer.getFairValue(contract, bumpedModel, time).getPrice();
                     scalarContext.setValue(scalarContext.getValue() + step);
                     bumpedModel = model.getUpdatedModel(initialContext, (double) time);
                     double doubleBumpedPrice = (double) pricer.getFairValue(contract, bumpedModel, time).getPrice();
+                    scalarContext.setValue(originalValue);
                     // Dividing by step squared means a zero step yields NaN or infinity rather
                     // than an exception.
                     double derivative = (double)((doubleBumpedPrice - 2d * bumpedPrice + basePrice) / (step * step));
@@ -337,7 +342,7 @@ namespace priretec.lib.finance.options.exotic
                     {
                         jumpIndicator = 1.0;
                     }
-                    java.util.Random random = new java.util.Random(java.lang.System.currentTimeMillis());
+                    java.util.Random random = new java.util.Random();
                     // The jump size is multiplicative: a price P moves by (jumpFactor - 1) * P,
                     // where jumpFactor = 1 + jumpStddev * N(0,1).
                     double jumpFactor = (double) (1.0 + this.jumpStddev * random.nextGaussian());
