@@ -68,11 +68,11 @@ namespace priretec.lib.finance.options.exotic
                         for (int step = 1; step <= timeSteps; step++)
                         {
                             // The path variable is re-mapped on steps 1, updatingPeriod+1,
-                            // 2·updatingPeriod+1, and so on. With updatingPeriod 1, step % 1 is
-                            // always 0, so this block never runs. With updatingPeriod 0, the
+                            // 2·updatingPeriod+1, and so on. With updatingPeriod 1 it runs on
+                            // every step. With updatingPeriod 0, the
                             // division above throws, the outer catch prints it and the method
                             // returns null.
-                            if (step % updatingPeriod == 1)
+                            if ((step - 1) % updatingPeriod == 0)
                             {
                                 for (int m = 0; m <= pathSteps - 1; m++)
                                 {
@@ -80,15 +80,14 @@ namespace priretec.lib.finance.options.exotic
                                     {
                                         // This index counts down as the loop walks back in time.
                                         // Example: timeSteps 100 and updatingPeriod 10 give
-                                        // updateCount 10, so step 1 gives 11, step 11 gives 10 and
-                                        // step 91 gives 2.
-                                        int updateIndex = updateCount - step / updatingPeriod + 1;
+                                        // updateCount 10, so step 1 gives 10, step 11 gives 9 and
+                                        // step 91 gives 1.
+                                        int updateIndex = updateCount - (step - 1) / updatingPeriod;
                                         double target = updating.updatingFormula(updateIndex, m * pathStep, n * priceStep);
-                                        // Math.round picks the nearest node, which may lie above
-                                        // target. Example: target/pathStep 2.6 gives lower 3 and
-                                        // weight -0.4, which the clamp below sets to 0, so node 3
-                                        // is used alone.
-                                        int lower = (int)java.lang.Math.round(target / pathStep);
+                                        // Math.floor picks the node at or below target. Example:
+                                        // target/pathStep 2.6 gives lower 2 and weight 0.6, so
+                                        // nodes 2 and 3 are blended.
+                                        int lower = (int)java.lang.Math.floor(target / pathStep);
                                         double weight = (target - lower * pathStep) / pathStep;
                                         if (weight < 0.0)
                                         {
