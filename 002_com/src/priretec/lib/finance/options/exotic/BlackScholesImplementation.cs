@@ -477,7 +477,7 @@ namespace priretec.lib.finance.options.exotic {
                     try {
                         try {
                             price = this.owner.vanillaPDE(this.type, this.currentTime, this.maturity, 
-                                this.initialPrice, this.strike, true, this.riskFreeRate, 
+                                this.initialPrice, this.strike, this.isAmerican, this.riskFreeRate, 
                                 this.volatility, this.algorithmType, this.timeSteps, 
                                 this.stockPriceSteps, this.maxStockPrice, this.tolerance);
                         }
