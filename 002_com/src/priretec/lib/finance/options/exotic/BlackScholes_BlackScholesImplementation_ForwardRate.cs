@@ -142,10 +142,11 @@ namespace priretec.lib.finance.options.exotic
 						index++;
 					}
 					result += this.forwardRateValues[index] * (this.zcbMaturities[index] - start);
+					index++;
 					// Adds whole intervals up to end. Then the part past end is subtracted at line
 					// 286. Example: knots 1, 2 with rates 0.03, 0.04, start 0.5 and end 1.5:
 					// 0.03*0.5 + 0.04*1 - 0.04*0.5 = 0.035.
-					while (index <= this.zcbMaturities.Length - 1 && end >= this.zcbMaturities[index])
+					while (index <= this.zcbMaturities.Length - 1 && end > this.zcbMaturities[index - 1])
 					{
 						if (index <= 0)
 						{
@@ -161,7 +162,7 @@ namespace priretec.lib.finance.options.exotic
 					// overshoot to remove.
 					if (end != this.zcbMaturities[this.kMax - 1])
 					{
-						result -= this.forwardRateValues[index] * (this.zcbMaturities[index] - end);
+						result -= this.forwardRateValues[index - 1] * (this.zcbMaturities[index - 1] - end);
 					}
 					return sign * result;
 				}
@@ -260,7 +261,7 @@ namespace priretec.lib.finance.options.exotic
 					{
 						// Spline second derivatives with zero end values. They feed the curvature
 						// terms below.
-						this.f_interp = BlackScholesImplementation.Interp.spline(knots, this.forwardRateValues, this.kMax, 0.0, 0.0);
+						this.f_interp = BlackScholesImplementation.Interp.spline(knots, this.forwardRateValues, this.kMax + 1, 0.0, 0.0);
 						for (int i = 0; i <= this.kMax - 1; i++)
 						{
 							// weight = (knots[i+1]-x)/h. It is 1 at the left knot and 0 at the
@@ -279,14 +280,14 @@ namespace priretec.lib.finance.options.exotic
 							BlackScholesImplementation.ConstFImpl spacingFactor = new BlackScholesImplementation.ConstFImpl((knots[i + 1] - knots[i]) * (knots[i + 1] - knots[i]) / 6.0, 1);
 							BlackScholesImplementation.Polynomial cubicTerm = (BlackScholesImplementation.Polynomial)cubicWeight.Multiply(spacingFactor);
 							BlackScholesImplementation.Polynomial complementCubic = (BlackScholesImplementation.Polynomial)complement.Multiply(complement);
-							complementCubic = (BlackScholesImplementation.Polynomial)complementCubic.Multiply(weight);
-							complementCubic = (BlackScholesImplementation.Polynomial)complementCubic.Subtract(weight);
+							complementCubic = (BlackScholesImplementation.Polynomial)complementCubic.Multiply(complement);
+							complementCubic = (BlackScholesImplementation.Polynomial)complementCubic.Subtract(complement);
 							BlackScholesImplementation.Polynomial complementTerm = (BlackScholesImplementation.Polynomial)complementCubic.Multiply(spacingFactor);
 							BlackScholesImplementation.ConstFImpl leftValue = new BlackScholesImplementation.ConstFImpl(this.forwardRateValues[i], 1);
 							BlackScholesImplementation.ConstFImpl rightValue = new BlackScholesImplementation.ConstFImpl(this.forwardRateValues[i + 1], 1);
 							BlackScholesImplementation.ConstFImpl leftCurvature = new BlackScholesImplementation.ConstFImpl(this.f_interp[i], 1);
-							// Both curvature terms use f_interp[i].
-							BlackScholesImplementation.ConstFImpl rightCurvature = new BlackScholesImplementation.ConstFImpl(this.f_interp[i], 1);
+							// The right curvature term uses f_interp[i + 1].
+							BlackScholesImplementation.ConstFImpl rightCurvature = new BlackScholesImplementation.ConstFImpl(this.f_interp[i + 1], 1);
 							this.functions[i] = (BlackScholesImplementation.Polynomial)weight.Multiply(leftValue);
 							BlackScholesImplementation.Polynomial term = (BlackScholesImplementation.Polynomial)complement.Multiply(rightValue);
 							this.functions[i] = (BlackScholesImplementation.Polynomial)this.functions[i].Add(term);
@@ -431,7 +432,7 @@ namespace priretec.lib.finance.options.exotic
 				public static double[] swapsToZCB(double[] swapRates)
 				{
 					// Bootstraps prices from par swap rates on unit annual periods. Each price is
-					// (1 - sum of earlier prices)/(1 + rate). An empty array throws at index 0.
+					// (1 - rate * sum of earlier prices)/(1 + rate). An empty array throws at index 0.
 					if (swapRates == null)
 					{
 						string message = "Parameter swapRates cannot be null";
@@ -444,7 +445,7 @@ namespace priretec.lib.finance.options.exotic
 					prices[0] = 1.0 / (1.0 + swapRates[0]);
 					for (int i = 0; i <= swapRates.Length - 1; i++)
 					{
-						prices[i] = (1.0 - sum) / (1.0 + swapRates[i]);
+						prices[i] = (1.0 - swapRates[i] * sum) / (1.0 + swapRates[i]);
 						sum += prices[i];
 					}
 					return prices;
