@@ -24,7 +24,7 @@ namespace priretec.lib.finance.options.exotic
 			internal sealed partial class SwapForward : FixedExchangeMomentsContractCommon, FixedExchangeMomentsContract, GeneralContract, java.io.Serializable.__Interface
 			{
 				// Builds the payment schedule from start to expiry in steps of step. Slot 0 of
-				// moments is never written and stays 0.0, so start itself is not kept. Example:
+				// moments holds start. Example:
 				// start 0, step 0.5, expiry 1.2 gives grid 0, 0.5, 1.0 and moments {0, 0.5, 1.0,
 				// 1.2}.
 				[LineNumberTable(new byte[]
@@ -77,9 +77,9 @@ namespace priretec.lib.finance.options.exotic
 						this.moments[vector.size()] = expiry;
 						this.principalCouponCoincidence = false;
 					}
-					// Starts at index 1, leaving moments[0] at its default. When the grid ends
+					// Starts at index 0, so moments[0] holds start. When the grid ends
 					// exactly at expiry, the last slot is written here again with the same value.
-					for (int i = 1; i <= vector.size() - 1; i++)
+					for (int i = 0; i <= vector.size() - 1; i++)
 					{
 						this.moments[i] = ((java.lang.Double)vector.get(i)).doubleValue();
 					}
