@@ -93,9 +93,9 @@ namespace priretec.lib.finance.options.exotic
 						this.moments[v.size()] = expiry;
 						this.principalCouponCoincidence = false;
 					}
-					// Copies from index 1, so moments[0] stays 0.0 rather than moment0. The last
-					// collected date is overwritten by expiry when it coincides.
-					for (int i = 1; i <= v.size() - 1; i++)
+					// Copies every collected date, starting with moment0. The last collected
+					// date equals expiry when it coincides.
+					for (int i = 0; i <= v.size() - 1; i++)
 					{
 						this.moments[i] = ((java.lang.Double)(object)v.get(i)).doubleValue();
 					}
