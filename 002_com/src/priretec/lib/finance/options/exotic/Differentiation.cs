@@ -138,7 +138,7 @@ namespace priretec.lib.finance.options.exotic
 		{
 			try
 			{
-				return (f.getValueAt(x - h) - f.getValueAt(x)) / h;
+				return (f.getValueAt(x) - f.getValueAt(x - h)) / h;
 			}
 			catch (Exception exception)
 			{
@@ -311,11 +311,11 @@ namespace priretec.lib.finance.options.exotic
 				{
 					table[row] = new double[n + 1];
 				}
-				// Only the first column uses half-width step. Later columns use 2 * step, and
-				// dividing by 4 * step * step keeps the formula a second difference. With esp =
-				// 0.5 the second column uses half-width about 0.714.
-				table[1][1] = (function.getValueAt(x + step) - 2d * function.getValueAt(x) + function.getValueAt(x - step))
-					/ (step * step);
+				// Every column uses half-width 2 * step, and dividing by 4 * step * step keeps
+				// the formula a second difference. With esp = 0.5 the first column uses
+				// half-width 1 and the second about 0.714.
+				table[1][1] = (function.getValueAt(x + 2d * step) - 2d * function.getValueAt(x) + function.getValueAt(x - 2d * step))
+					/ (4d * step * step);
 				double error = 1.0E+30;
 				for (int i = 2; i <= n; i++)
 				{
@@ -578,7 +578,7 @@ namespace priretec.lib.finance.options.exotic
 					// pass when fft[j] is updated.
 					for (int j = n - 1; j >= i; j--)
 					{
-						fft[j] = fft[j] + (fft[j] - fft[j - 1]) / (step * i);
+						fft[j] = (fft[j] - fft[j - 1]) / (step * i);
 					}
 				}
 			}
