@@ -885,7 +885,7 @@ namespace priretec.lib.finance.options.exotic
 					}
 					for (int k = 1; k <= stock; k++)
 					{
-						if (k % sampling_period == 1)
+						if (updater != null && (k - 1) % sampling_period == 0)
 						{
 							for (int j = 0; j <= path_step - 1; j++)
 							{
@@ -894,10 +894,10 @@ namespace priretec.lib.finance.options.exotic
 									// The explicit scheme derives the remaining count from k
 									// rather than by decrementing. For example, with stock 12 and
 									// sampling_period 4 there are 3 samplings, and k 5 gives 3 - 1
-									// + 1 = 3.
-									int remaining = samplings - k / sampling_period + 1;
+									// = 2.
+									int remaining = samplings - (k - 1) / sampling_period;
 									double newPath = updater.updatingFormula(remaining, j * dPath, i * dS);
-									int index = (int)java.lang.Math.round(newPath / dPath);
+									int index = (int)java.lang.Math.floor(newPath / dPath);
 									double weight = (newPath - index * dPath) / dPath;
 									if (weight < 0.0)
 									{
@@ -1129,10 +1129,10 @@ namespace priretec.lib.finance.options.exotic
 					int lastIterations = 0;
 					for (int k = 1; k <= stock; k++)
 					{
-						// Path-variable jumps happen only on steps where k mod sampling_period
-						// equals 1. With sampling_period 1 the remainder is always 0, so this
-						// block does not run.
-						if (k % sampling_period == 1)
+						// Path-variable jumps happen only on steps where k-1 is a multiple of
+						// sampling_period. With sampling_period 1 that is every step. Without an
+						// updater this block does not run.
+						if (updater != null && (k - 1) % sampling_period == 0)
 						{
 							for (int j = 0; j <= path_step - 1; j++)
 							{
@@ -1142,10 +1142,9 @@ namespace priretec.lib.finance.options.exotic
 									// interpolates linearly between the two neighbouring path
 									// nodes. For example, with dPath 1, a newPath of 2.3 gives
 									// index 2 and weight 0.3, so the result is 0.7*current[i][2] +
-									// 0.3*current[i][3]. A newPath of 2.7 rounds to index 3 and
-									// gives a negative weight, which is clamped to 0.
+									// 0.3*current[i][3].
 									double newPath = updater.updatingFormula(remaining, j * dPath, i * dS);
-									int index = (int)java.lang.Math.round(newPath / dPath);
+									int index = (int)java.lang.Math.floor(newPath / dPath);
 									double weight = (newPath - index * dPath) / dPath;
 									if (weight < 0.0)
 									{
@@ -1414,14 +1413,14 @@ namespace priretec.lib.finance.options.exotic
 					int lastIterations = 0;
 					for (int k = 1; k <= stock; k++)
 					{
-						if (k % sampling_period == 1)
+						if (updater != null && (k - 1) % sampling_period == 0)
 						{
 							for (int j = 0; j <= path_step - 1; j++)
 							{
 								for (int i = 0; i <= time_step - 1; i++)
 								{
 									double newPath = updater.updatingFormula(remaining, j * dPath, i * dS);
-									int index = (int)java.lang.Math.round(newPath / dPath);
+									int index = (int)java.lang.Math.floor(newPath / dPath);
 									double weight = (newPath - index * dPath) / dPath;
 									if (weight < 0.0)
 									{
