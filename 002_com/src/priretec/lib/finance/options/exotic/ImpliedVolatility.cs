@@ -1747,13 +1747,14 @@ namespace priretec.lib.finance.options.exotic
 					double result = 0;
 					try
 					{
-						// Any pricing exception is swallowed and the value becomes 0. To a sign
-						// test this looks like an exact root.
+						// Any pricing exception is passed on to the caller, so the solver
+						// reports an error.
 						result = outerInstance.blackScholes.binaryPDE(outerInstance.type, outerInstance.currentTime, outerInstance.maturity, outerInstance.initialPrice, outerInstance.strike, outerInstance.payoff, outerInstance.isAmerican, outerInstance.riskFreeRate, x, outerInstance.algorithmType, outerInstance.timeSteps, outerInstance.stockPriceSteps, outerInstance.maxStockPrice, outerInstance.tolerance) - outerInstance.price;
 					}
 					catch (java.lang.Exception)
 					{
-						// ignore
+						// pass the pricing failure on
+						throw;
 					}
 
 					return result;
@@ -1814,9 +1815,8 @@ namespace priretec.lib.finance.options.exotic
 					double result = 0;
 					try
 					{
-						// Always prices with the American flag true, whatever isAmerican was set
-						// to. The solvers above pass isAmerican instead.
-						result = outerInstance.blackScholes.vanillaPDE(outerInstance.type, outerInstance.currentTime, outerInstance.maturity, outerInstance.initialPrice, outerInstance.strike, true, outerInstance.riskFreeRate, x, outerInstance.algorithmType, outerInstance.timeSteps, outerInstance.stockPriceSteps, outerInstance.maxStockPrice, outerInstance.tolerance) - outerInstance.price;
+						// Prices with the stored isAmerican flag, as the solvers above do.
+						result = outerInstance.blackScholes.vanillaPDE(outerInstance.type, outerInstance.currentTime, outerInstance.maturity, outerInstance.initialPrice, outerInstance.strike, outerInstance.isAmerican, outerInstance.riskFreeRate, x, outerInstance.algorithmType, outerInstance.timeSteps, outerInstance.stockPriceSteps, outerInstance.maxStockPrice, outerInstance.tolerance) - outerInstance.price;
 					}
 					catch (java.lang.Exception)
 					{
