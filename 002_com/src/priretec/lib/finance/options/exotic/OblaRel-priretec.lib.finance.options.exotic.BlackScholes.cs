@@ -121,13 +121,13 @@ namespace priretec.lib.finance.options.exotic
                             drifts[step] = lowerDrift + ((upperDrift - lowerDrift) * (time - indexTime)) / delta_t;
                             for (int factor = 0; factor <= volatilityContext.getNFactors() - 1; factor++)
                             {
-                                double lowerVolatility = VolatilityCube[timeIndex][factor][step];
-                                double upperVolatility = VolatilityCube[nextTimeIndex][factor][step];
-                                // In this branch volatilities[factor][step] is filled starting at
-                                // 0, whereas the shock loop below reads step + 1, so the layout
-                                // differs from the branch that builds volatilities from the
+                                double lowerVolatility = VolatilityCube[timeIndex][factor][step + 1];
+                                double upperVolatility = VolatilityCube[nextTimeIndex][factor][step + 1];
+                                // Cube point step + 1 (maturity step) fills
+                                // volatilities[factor][step + 1], the slot the shock loop below
+                                // reads, as in the branch that builds volatilities from the
                                 // context.
-                                volatilities[factor][step] = lowerVolatility + ((upperVolatility - lowerVolatility) * (time - indexTime)) / delta_t;
+                                volatilities[factor][step + 1] = lowerVolatility + ((upperVolatility - lowerVolatility) * (time - indexTime)) / delta_t;
                             }
                         }
                     }
