@@ -41,9 +41,8 @@ namespace priretec.lib.finance.options.exotic
                         double sum = 0.0;
                         for (int row = 0; row <= this.tMax - 1; row++)
                             sum = sum + changes[row][col];
-                        // The column sum is divided by kMax, the number of maturities, not by the
-                        // number of rows summed.
-                        means[col] = sum / this.kMax;
+                        // The column sum is divided by tMax, the number of rows summed.
+                        means[col] = sum / this.tMax;
                     }
 
                     for (int i = 0; i <= this.kMax - 1; i++)
@@ -54,9 +53,9 @@ namespace priretec.lib.finance.options.exotic
                             for (int row = 0; row <= this.tMax - 1; row++)
                                 sum = sum + (changes[row][i] - means[i]) * (changes[row][j] - means[j]);
 
-                            // Covariance is likewise scaled by 1 / kMax; with kMax = 4 and a
+                            // Covariance is likewise scaled by 1 / tMax; with tMax = 4 and a
                             // summed product of 0.08 the entry is 0.02.
-                            double entry = sum / this.kMax;
+                            double entry = sum / this.tMax;
                             covariance[j][i] = entry;
                             covariance[i][j] = entry;
                             // A copy is kept because covariance is deflated below, and the
