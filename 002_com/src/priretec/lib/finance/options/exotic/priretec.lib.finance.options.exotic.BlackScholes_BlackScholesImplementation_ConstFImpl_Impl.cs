@@ -189,7 +189,8 @@ namespace priretec.lib.finance.options.exotic
 					}
 					for (int i = 0; i <= getNVariables() - 1; i++)
 					{
-						if (((DoubleFieldElement) other.getSignature(i)).getValue() != 0)
+						Exponent exponent = other.getSignature(i);
+						if (exponent is IntegerRingElement ? ((IntegerRingElement) exponent).getValue() != 0 : ((DoubleFieldElement) exponent).getValue() != 0)
 						{
 							return false;
 						}
