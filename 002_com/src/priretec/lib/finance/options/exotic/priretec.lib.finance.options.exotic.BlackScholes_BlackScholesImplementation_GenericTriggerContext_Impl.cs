@@ -26,10 +26,10 @@ namespace priretec.lib.finance.options.exotic
 					}
 					if (triggered)
 					{
-						return info;
+						return Math.Abs(info);
 					}
-					// A negative info flips the sign, so (true, -2) reads back as not triggered.
-					return -info;
+					// Only the magnitude of info is kept, so (true, -2) reads back as triggered.
+					return -Math.Abs(info);
 				}
 
 				public GenericTriggerContext(string name, double value)
