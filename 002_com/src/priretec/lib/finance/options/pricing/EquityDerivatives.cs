@@ -521,8 +521,8 @@ namespace priretec.lib.finance.options.pricing
 					message = "You must set the contract before running the simulation.";
 					throw new RuntimeException(message);
 				}
-				// The compound model is built once, on the first run, and reused by every later
-				// run in this instance.
+				// The compound model is rebuilt on every run from the models currently set.
+				compoundModel = null;
 				if (compoundModel == null)
 				{
 					initCompoundModel();
@@ -545,6 +545,7 @@ namespace priretec.lib.finance.options.pricing
 					message = "You must set the contract before running the simulation.";
 					throw new RuntimeException(message);
 				}
+				compoundModel = null;
 				if (compoundModel == null)
 				{
 					initCompoundModel();
@@ -636,9 +637,8 @@ namespace priretec.lib.finance.options.pricing
 					message3 = "The asset price model must be set before running the simulation";
 					throw new RuntimeException(message3);
 				}
-				// The three models are joined only here, so any later call to a rate, volatility
-				// or price setter has no effect on an already built compound model; those setters
-				// leave compoundModel unchanged.
+				// The three models are joined here, on every run, so a rate, volatility or price
+				// setter called between runs takes effect at the next run.
 				compoundModel = (StochasticDifferentialModel)(object)StochasticDifferentialModel.compoundModel(interestRateModel, volatilityModel, assetPriceModel);
 				((CompoundModel)compoundModel).addDependency("Price.Volatility", "Price");
 				((CompoundModel)compoundModel).addDependency("RiskFreeRate", "Price");
