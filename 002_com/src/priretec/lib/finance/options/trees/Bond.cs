@@ -85,10 +85,9 @@ namespace priretec.lib.finance.options.trees
 		})]
 		public virtual bool wquals(Bond b)
 		{
-			// Uses exact double equality. The loop runs over this bond's coupon count, so b's
-			// coupon and maturity arrays must be at least that long, and this bond's
+			// Uses exact double equality. Bonds with different coupon counts differ; each bond's
 			// couponMaturities must be as long as its coupons.
-			if (maturity == b.maturity && principal == b.principal) {
+			if (maturity == b.maturity && principal == b.principal && coupons.Length == b.coupons.Length) {
 				for (int i = 0; i <= coupons.Length - 1; i++) {
 					if (coupons[i] != b.coupons[i] || couponMaturities[i] != b.couponMaturities[i]) {
 						return false;
