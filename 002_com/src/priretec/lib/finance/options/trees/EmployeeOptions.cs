@@ -308,8 +308,7 @@ namespace priretec.lib.finance.options.trees
             return reference.getVolatilityModel();
         }
 
-        // The result depends on step count. Both pricers need n >= 1, and the binomial pricer
-        // effectively needs n >= 2 for any backward step.
+        // The result depends on step count. Both pricers need n >= 1.
         [LineNumberTable(630)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual double binomialPricer(int steps)
@@ -1387,20 +1386,20 @@ namespace priretec.lib.finance.options.trees
             [MethodImpl(MethodImplOptions.NoInlining)]
             public double binomialPricer(int n)
             {
-                // Only n terminal nodes are used for n steps. Terminal node i is S0 * u^(2i -
-                // (n-1)), so the root sits at level 0 of an n-1 step lattice.
-                double[] tmpValues = new double[n];
-                double[] values = new double[n];
+                // n+1 terminal nodes are used for n steps. Terminal node i is S0 * u^(2i - n), so
+                // the root sits at level 0 of an n step lattice.
+                double[] tmpValues = new double[n + 1];
+                double[] values = new double[n + 1];
                 double stepLength = maturity / (double)n;
                 // Parameters are first set at the last level and reused for every level unless a
                 // model is time-dependent.
                 BinomialUpdateProbabilities((double)(n - 1) * stepLength, stepLength, volatilityModel, zeroRateModel);
-                for (int i = 0; i <= n - 1; i++)
+                for (int i = 0; i <= n; i++)
                 {
-                    double stockPrice = initialPrice * Math.pow(upFactor, (double)(2 * i - (n - 1)));
+                    double stockPrice = initialPrice * Math.pow(upFactor, (double)(2 * i - n));
                     values[i] = Math.max(stockPrice - strikePrice, 0.0);
                 }
-                for (int i = n - 2; i >= 0; i--)
+                for (int i = n - 1; i >= 0; i--)
                 {
                     if (!volatilityModel.isConstant() || !zeroRateModel.isConstant())
                     {
