@@ -530,7 +530,7 @@ namespace priretec.lib.finance.pricing {
 		}
 
 		// Forward difference (P(x+h) - P(x)) / h. The shift is written into the model's initial
-		// context and is not undone afterwards, so the caller's model stays shifted by h. Two
+		// context and the original value is written back afterwards. Two
 		// independent simulations are used, so Monte Carlo noise is divided by h.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "priretec.lib.finance.pricing.BondsException" })]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -538,31 +538,41 @@ namespace priretec.lib.finance.pricing {
 		private double getFirstDerivative(priretec.lib.finance.pricing.contexts.Context initialContext, priretec.lib.finance.pricing.contexts.Context variableContext, priretec.lib.finance.pricing.contracts.GeneralContract contract, priretec.lib.finance.pricing.models.StochasticDifferentialModel model, double time, double shift) {
 			priretec.lib.finance.pricing.core.contexts.ScalarContextRW scalarContext = this.getScalarContextRW(variableContext);
 			double basePrice = (double) getFairValue(contract, model, (double) time).getPrice();
-			scalarContext.setValue(scalarContext.getValue() + (double) shift);
-			// The model is rebuilt from the changed context so that the shift reaches the
-			// simulation.
-			priretec.lib.finance.pricing.models.StochasticDifferentialModel shiftedModel = model.getUpdatedModel(initialContext, (double) time);
-			double shiftedPrice = (double) getFairValue(contract, shiftedModel, (double) time).getPrice();
-			double derivative = (double) ((shiftedPrice - basePrice) / (double) shift);
-			return derivative;
+			double originalValue = (double) scalarContext.getValue();
+			scalarContext.setValue(originalValue + (double) shift);
+			try {
+				// The model is rebuilt from the changed context so that the shift reaches the
+				// simulation.
+				priretec.lib.finance.pricing.models.StochasticDifferentialModel shiftedModel = model.getUpdatedModel(initialContext, (double) time);
+				double shiftedPrice = (double) getFairValue(contract, shiftedModel, (double) time).getPrice();
+				double derivative = (double) ((shiftedPrice - basePrice) / (double) shift);
+				return derivative;
+			} finally {
+				scalarContext.setValue(originalValue);
+			}
 		}
 
 		// Second difference (P(x+2h) - 2P(x+h) + P(x)) / h^2. The second shift adds to the first,
-		// so the context ends up moved by 2h and stays there.
+		// so the context is moved by 2h before its original value is written back.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "priretec.lib.finance.pricing.BondsException" })]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 239, 168, 179, 112, 172, 146, 112, 140, 147, 123 })]
 		private double getSecondDerivative(priretec.lib.finance.pricing.contexts.Context initialContext, priretec.lib.finance.pricing.contexts.Context variableContext, priretec.lib.finance.pricing.contracts.GeneralContract contract, priretec.lib.finance.pricing.models.StochasticDifferentialModel model, double time, double shift) {
 			priretec.lib.finance.pricing.core.contexts.ScalarContextRW scalarContext = this.getScalarContextRW(variableContext);
 			double basePrice = (double) getFairValue(contract, model, (double) time).getPrice();
-			scalarContext.setValue(scalarContext.getValue() + (double) shift);
-			priretec.lib.finance.pricing.models.StochasticDifferentialModel shiftedModel = model.getUpdatedModel(initialContext, (double) time);
-			double oncePrice = (double) getFairValue(contract, shiftedModel, (double) time).getPrice();
-			scalarContext.setValue(scalarContext.getValue() + (double) shift);
-			shiftedModel = model.getUpdatedModel(initialContext, (double) time);
-			double twicePrice = (double) getFairValue(contract, shiftedModel, (double) time).getPrice();
-			double derivative = (double) ((twicePrice - 2 * oncePrice + basePrice) / ((double) shift * (double) shift));
-			return derivative;
+			double originalValue = (double) scalarContext.getValue();
+			scalarContext.setValue(originalValue + (double) shift);
+			try {
+				priretec.lib.finance.pricing.models.StochasticDifferentialModel shiftedModel = model.getUpdatedModel(initialContext, (double) time);
+				double oncePrice = (double) getFairValue(contract, shiftedModel, (double) time).getPrice();
+				scalarContext.setValue(scalarContext.getValue() + (double) shift);
+				shiftedModel = model.getUpdatedModel(initialContext, (double) time);
+				double twicePrice = (double) getFairValue(contract, shiftedModel, (double) time).getPrice();
+				double derivative = (double) ((twicePrice - 2 * oncePrice + basePrice) / ((double) shift * (double) shift));
+				return derivative;
+			} finally {
+				scalarContext.setValue(originalValue);
+			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
