@@ -54,12 +54,16 @@ namespace priretec.lib.finance.pricing.contexts
 			try
 			{
 				// The fields are taken from the union, and the dependencies are then added through
-				// the union object. This works only because both share the same node array and the
-				// nodes now point at the union, not at this object.
+				// the union object. This works only because both share the same node array; the
+				// nodes are then pointed at this object, not at the union.
 				ContextGraph combined = union(graphs, count);
 				nodes = combined.nodes;
 				variables = combined.variables;
 				memoryVariables = combined.memoryVariables;
+				for (int nodeIndex = 0; nodeIndex <= nodes.Length - 1; nodeIndex++)
+				{
+					nodes[nodeIndex].contextGraph = this;
+				}
 				if (dependencies != null)
 				{
 					for (int index = 0; index <= dependencies.size() - 1; index++)
