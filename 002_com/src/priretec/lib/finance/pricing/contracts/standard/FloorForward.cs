@@ -37,13 +37,14 @@ namespace priretec.lib.finance.pricing.contracts.standard
 		    this.floorRate = floorRate;
 		
 		    java.util.Vector vMoments = new java.util.Vector();
-		    // Moments begin one step after firstResetDate, so the first interval runs from
-		    // firstResetDate. That interval is never paid, because index 0 returns zero.
-		    for (double T = firstResetDate + step; T <= lastResetDate; T += step)
+		    // Moments begin at firstResetDate, so the first interval runs from
+		    // firstResetDate and is paid at index 1, because index 0 returns zero.
+		    // lastResetDate is included when it lies on the step grid, within rounding.
+		    for (int k = 0; firstResetDate + k * step <= lastResetDate + step * 1e-9; k++)
 		    {
-		        vMoments.add(new java.lang.Double(T));
+		        vMoments.add(new java.lang.Double(System.Math.Min(firstResetDate + k * step, lastResetDate)));
 		    }
-		    // lastElement throws if lastResetDate < firstResetDate + step, so at least one moment
+		    // lastElement throws if lastResetDate < firstResetDate, so at least one moment
 		    // is required.
 		    double dblLastMoment = ((java.lang.Double)vMoments.lastElement()).doubleValue();
 		
@@ -121,8 +122,8 @@ namespace priretec.lib.finance.pricing.contracts.standard
         /// <returns>The last settlement made in this contract</returns>
         public override double getExpiry()
 		{
-		    // Equals the last moment, which may fall short of lastResetDate because of
-		    // floating-point stepping.
+		    // Equals the last moment, which falls short of lastResetDate only when that date is
+		    // off the step grid.
 		    return moments[moments.Length - 1];
 		}
 
