@@ -31,10 +31,11 @@ namespace priretec.lib.finance.pricing.contracts.standard
 		    this.floorRate = floorRate;
 		
 		    java.util.Vector vMoments = new java.util.Vector();
-		    // Settlements start at fromT itself, unlike FloorForward, which starts one step later.
-		    // The end point toT is included only if the floating-point sum reaches it.
-		    for (double T = fromT; T <= toT; T += step)
+		    // Settlements start at fromT itself, unlike FloorForward, whose first moment pays nothing.
+		    // The end point toT is included when it lies on the step grid, within rounding.
+		    for (int k = 0; fromT + k * step <= toT + step * 1e-9; k++)
 		    {
+		        double T = System.Math.Min(fromT + k * step, toT);
 		        vMoments.add(new java.lang.Double(T));
 		    }
 		
