@@ -56,9 +56,9 @@ namespace priretec.lib.finance.pricing.contracts.standard
             this.amount = amount;
             this.isAmerican = isAmerican;
 
-            // The count is the number of whole steps plus one. For example, start 0, maturity 1
-            // and step 0.3 give floor(3.33) + 1 = 4 moments.
-            this.NMoments = (int)java.lang.Math.round(java.lang.Math.floor((maturity - start) / step)) + 1;
+            // The count is the number of steps, rounded up, plus one. For example, start 0, maturity 1
+            // and step 0.3 give ceil(3.33) + 1 = 5 moments.
+            this.NMoments = (int)java.lang.Math.round(java.lang.Math.ceil((maturity - start) / step)) + 1;
 
             this.moments = new double[NMoments];
             // The loop fills every slot except the last with start + j * step. Computing each
