@@ -68,8 +68,8 @@ namespace priretec.lib.finance.pricing.contracts.standard{
 				moments[vector.size()] = maturity;
 				principalCouponCoincidence = false;
 			}
-			// moments[0] is left at 0.0 rather than t0.
-			for (int i = 1; i <= vector.size() - 1; i++)
+			// moments[0] is set to t0.
+			for (int i = 0; i <= vector.size() - 1; i++)
 			{
 				moments[i] = ((java.lang.Double)vector.get(i)).doubleValue();
 			}
@@ -91,8 +91,13 @@ namespace priretec.lib.finance.pricing.contracts.standard{
 		{
 			double x = 1.0;
 			double y = 1.0;
+			// Moment 0 only opens the first period and pays nothing.
+			if (k == 0)
+			{
+				return 0;
+			}
 			// Forward rate for the period from moments[k-1] to moments[k], taken from the context
-			// graph at the period start. k = 0 would index -1 and throw.
+			// graph at the period start.
 			if (k < getNMoments() - 1 || principalCouponCoincidence)
 			{
 				double t = moments[k - 1];
