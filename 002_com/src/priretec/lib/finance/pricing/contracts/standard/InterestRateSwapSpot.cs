@@ -71,8 +71,8 @@ namespace priretec.lib.finance.pricing.contracts.standard{
                 moments[vector.size()] = maturity;
                 principalCouponCoincidence = false;
             }
-            // moments[0] is left at 0.0 rather than t0.
-            for (int i = 1; i <= vector.size() - 1; i++)
+            // moments[0] is set to t0.
+            for (int i = 0; i <= vector.size() - 1; i++)
             {
                 moments[i] = ((java.lang.Double)vector.get(i)).doubleValue();
             }
