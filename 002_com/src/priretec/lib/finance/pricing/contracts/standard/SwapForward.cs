@@ -71,7 +71,7 @@ namespace priretec.lib.finance.pricing.contracts.standard
 				this.moments[tempMoments.size()] = expiry;
 				this.principalCouponCoincidence = false;
 			}
-			for (int i = 1; i <= tempMoments.size() - 1; i++)
+			for (int i = 0; i <= tempMoments.size() - 1; i++)
 			{
 				this.moments[i] = ((java.lang.Double)tempMoments.get(i)).doubleValue();
 			}
@@ -100,6 +100,9 @@ namespace priretec.lib.finance.pricing.contracts.standard
 
 		public override double getPayoff(int i, ContextGraph cg, Path p, StochasticDifferentialModel sdm)
 		{
+			// Moment 0 only opens the first period and pays nothing.
+			if (i == 0)
+				return 0;
 			// Both legs are valued at the current moment so that coupons and principals are
 			// expressed in a common unit.
 			double underlyingValue1 = Contracts.getUnderlyingValue(this.moments[i], cg, sdm, valueContext1, valueContract1, pricer1, -1);
