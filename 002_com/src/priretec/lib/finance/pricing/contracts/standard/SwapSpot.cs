@@ -84,9 +84,9 @@ namespace priretec.lib.finance.pricing.contracts.standard{
                 moments[vector.size()] = maturity;
                 principalCouponCoincidence = false;
             }
-            // Starts at 1, so moments[0] stays 0.0 rather than t0. When the last grid date equals
+            // Copies every grid date, starting with t0. When the last grid date equals
             // maturity, that slot is written again with the same value.
-            for (int i = 1; i <= vector.size() - 1; i++)
+            for (int i = 0; i <= vector.size() - 1; i++)
             {
                 moments[i] = ((java.lang.Double)vector.get(i)).doubleValue();
             }
