@@ -145,8 +145,8 @@ namespace priretec.lib.finance.pricing.core.contracts
 			return schema.applyContextGraphToVariables(array, array2);
 		}
 
-		// Used by getPathViewedFromNode. The history arrays are shared, not copied, but
-		// contextGraph stays null and the initialized flags all start false.
+		// Used by getPathViewedFromNode, which then sets the context graph and the initialized
+		// flags. The history arrays are shared, not copied.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]
 	{
@@ -286,13 +286,16 @@ namespace priretec.lib.finance.pricing.core.contracts
 			}
 		}
 
-		// The new view shares the recorded values but has its own initialized flags, which all
-		// start false.
+		// The new view shares the recorded values, the context graph and the initialized flags.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(190)]
 		public virtual Path getPathViewedFromNode(string str)
 		{
-			return new PathSupplier(historic, extraHistoric, memoryLength, dt, str, memorySteps, startTime);
+			PathSupplier view = new PathSupplier(historic, extraHistoric, memoryLength, dt, str, memorySteps, startTime);
+			view.contextGraph = contextGraph;
+			view.initialized = initialized;
+			view.initSteps = initSteps;
+			return view;
 		}
 	}
 }
