@@ -31,6 +31,19 @@ namespace priretec.lib.finance.pricing.core.models {
             return matrix;
         }
 
+        private int getExternalColumnOffset(string externalName) {
+            int offset = 0;
+            java.util.Iterator iterator = this.externalContextNames.iterator();
+            while (iterator.hasNext()) {
+                string name = ((string)(iterator.next()));
+                if (name == externalName) {
+                    break;
+                }
+                offset = offset + this.seekUpwards(name).getTotalFactors();
+            }
+            return offset;
+        }
+
         /// <summary>
         /// Splits the submodels' external references into names found as nodes of the initial
         /// context graph (resolved, linked between submodels) and names that are not (external to
@@ -72,19 +85,25 @@ namespace priretec.lib.finance.pricing.core.models {
                     continue;
                 }
                 this.externalContextNames.add(startName);
-                // For a name that is not a node, findByName must still return a context here;
-                // otherwise this call fails.
-                this.externalVariables = this.externalVariables + initialContext.contextGraph.findByName(startName).getNVariables();
+                // A name that is not a node here is looked up in the root model's graph, as
+                // processCorrelationMatrix does.
+                this.externalVariables = this.externalVariables + this.seekRoot().getInitialContext().contextGraph.findByName(startName).getNVariables();
             }
-            // Categories are gathered in submodel order and reference order, keeping duplicates,
-            // so this order can differ from externalContextNames' iteration order and from its
-            // size.
+            // Categories follow externalContextNames' iteration order, one per name, taken from
+            // the first submodel reference to that name.
             Vector categories = new Vector();
-            for (int i = 0; i <= (this.getNModels() - 1); i++) {
-                string[] references = this.models[i].getExternalReferences(contextGraph.findByName(startNodes[i]));
-                for (int j = 0; j <= (references.Length - 1); j++) {
-                    if (this.externalContextNames.contains(references[j])) {
-                        categories.add(new Integer(this.models[i].getCategoriesForExternalReferences()[j]));
+            java.util.Iterator names = this.externalContextNames.iterator();
+            while (names.hasNext()) {
+                string name = ((string)(names.next()));
+                bool added = false;
+                for (int i = 0; !added && i <= (this.getNModels() - 1); i++) {
+                    string[] references = this.models[i].getExternalReferences(contextGraph.findByName(startNodes[i]));
+                    for (int j = 0; j <= (references.Length - 1); j++) {
+                        if (references[j] == name) {
+                            categories.add(new Integer(this.models[i].getCategoriesForExternalReferences()[j]));
+                            added = true;
+                            break;
+                        }
                     }
                 }
             }
@@ -226,12 +245,12 @@ namespace priretec.lib.finance.pricing.core.models {
                         this.setInterModelCorrelationMatrix(i, submodelIndex, block);
                     }
                     else {
-                        // Rows are offset by the factors of the earlier submodels. Columns reuse
-                        // this submodel's local offsetColumn, so external blocks from different
-                        // submodels write to the same column positions.
+                        // Rows are offset by the factors of the earlier submodels. Columns start
+                        // at the external context's position in externalContextNames' order.
+                        int externalColumn = this.getExternalColumnOffset(extRefs[j]);
                         for (int m = 0; m <= (this.models[i].getTotalFactors() - 1); m++) {
                             for (int l = 0; l <= (nFactors - 1); l++) {
-                                this.externalCorrelations[sumTotalFactors + m][offsetColumn + l] = block[m][l];
+                                this.externalCorrelations[sumTotalFactors + m][externalColumn + l] = block[m][l];
                             }
                         }
                     }
