@@ -58,7 +58,7 @@ public StochasticDifferentialCompoundModel(priretec.lib.finance.pricing.models.S
 					if (numeraire != -1)
 						throw new BondsException("CompoundModel.CompoundModel():  Duplicate numeraire found: i = " + j);
 					// l already includes this submodel's variables when the index is formed.
-					numeraire = l + sdmarr[j].getNumeraire() - 1;
+					numeraire = l - sdmarr[j].getNVariables() + sdmarr[j].getNumeraire();
 				}
 
 			} // end of for (int j = 0; j <= i - 1; j ++)
@@ -269,6 +269,8 @@ public StochasticDifferentialCompoundModel(priretec.lib.finance.pricing.models.S
 				processDependencies();
 
 			priretec.lib.finance.pricing.core.util.RandomGenerator global_rg;
+			if (correlationMatrix == null)
+				initializeCorrelationMatrix();
 			// A ConstGenerator already holds fixed numbers, so it is passed through without
 			// correlating. With an identity correlation the Cholesky transform would change
 			// nothing, so it is skipped too.
@@ -490,6 +492,7 @@ public StochasticDifferentialCompoundModel(priretec.lib.finance.pricing.models.S
 			}
 			// Reached only on success. It marks the Cholesky factor as stale.
 			choleskyUpdated = false;
+			identityMatrix = false;
 		}
 
 		public virtual void setInterModelCorrelation(int i1, int i2, int i3, int i4, int i5, int i6, double d)
@@ -512,6 +515,7 @@ public StochasticDifferentialCompoundModel(priretec.lib.finance.pricing.models.S
 			int j1 = getIndex(secondStart, i6, addFactors);
 			correlationMatrix[l][j1] = correlationMatrix[j1][l] = d;
 			choleskyUpdated = false;
+			identityMatrix = false;
 		}
 
 		public virtual void setInterModelCorrelationMatrix(int firstModelNum, int secondModelNum, double[][] externalCorrelationMatrix)
@@ -543,6 +547,7 @@ public StochasticDifferentialCompoundModel(priretec.lib.finance.pricing.models.S
 				} // end of for (int j = 0; j <= this.models[secondModelNum].getTotalFactors() - 1; j ++)
 			} // end of for (int k = 0; k <= this.models[firstModelNum].getTotalFactors() - 1; k ++)
 			choleskyUpdated = false;
+			identityMatrix = false;
 		}
 
 		public override priretec.lib.finance.pricing.models.StochasticDifferentialModel getUpdatedModel(priretec.lib.finance.pricing.contexts.Context c, double d)
