@@ -66,9 +66,15 @@ namespace priretec.lib.finance.pricing.core.util {
 			double basePrice = pricer.getFairValue(contract, model, time).getPrice();
 			// The bump is written into the context graph. getUpdatedModel then rebuilds from
 			// initialContext, which is expected to see the shifted value.
-			scalarContext.setValue(scalarContext.getValue() + step);
-			priretec.lib.finance.pricing.models.StochasticDifferentialModel bumpedModel = model.getUpdatedModel(initialContext, time);
-			double bumpedPrice = pricer.getFairValue(contract, bumpedModel, time).getPrice();
+			double originalValue = scalarContext.getValue();
+			double bumpedPrice;
+			try {
+				scalarContext.setValue(originalValue + step);
+				priretec.lib.finance.pricing.models.StochasticDifferentialModel bumpedModel = model.getUpdatedModel(initialContext, time);
+				bumpedPrice = pricer.getFairValue(contract, bumpedModel, time).getPrice();
+			} finally {
+				scalarContext.setValue(originalValue);
+			}
 			// Forward difference: (P(v+h) - P(v)) / h, with first-order error in h. A step of zero
 			// divides by zero.
 			double derivative = (bumpedPrice - basePrice) / step;
@@ -86,12 +92,19 @@ namespace priretec.lib.finance.pricing.core.util {
 			double basePrice = pricer.getFairValue(contract, model, time).getPrice();
 			// The value is bumped twice in a row by the same step, so prices are sampled at v, v+h
 			// and v+2h.
-			scalarContext.setValue(scalarContext.getValue() + step);
-			priretec.lib.finance.pricing.models.StochasticDifferentialModel bumpedModel = model.getUpdatedModel(initialContext, time);
-			double onceBumpedPrice = pricer.getFairValue(contract, bumpedModel, time).getPrice();
-			scalarContext.setValue(scalarContext.getValue() + step);
-			bumpedModel = model.getUpdatedModel(initialContext, time);
-			double twiceBumpedPrice = pricer.getFairValue(contract, bumpedModel, time).getPrice();
+			double originalValue = scalarContext.getValue();
+			double onceBumpedPrice;
+			double twiceBumpedPrice;
+			try {
+				scalarContext.setValue(scalarContext.getValue() + step);
+				priretec.lib.finance.pricing.models.StochasticDifferentialModel bumpedModel = model.getUpdatedModel(initialContext, time);
+				onceBumpedPrice = pricer.getFairValue(contract, bumpedModel, time).getPrice();
+				scalarContext.setValue(scalarContext.getValue() + step);
+				bumpedModel = model.getUpdatedModel(initialContext, time);
+				twiceBumpedPrice = pricer.getFairValue(contract, bumpedModel, time).getPrice();
+			} finally {
+				scalarContext.setValue(originalValue);
+			}
 			// Forward second difference: (P(v+2h) - 2P(v+h) + P(v)) / h^2. For example, prices 10,
 			// 10.5 and 11.2 with h = 0.1 give (11.2 - 21 + 10) / 0.01 = 20.
 			double derivative = (twiceBumpedPrice - (2d * onceBumpedPrice) + basePrice) / (step * step);
