@@ -104,9 +104,8 @@ namespace com.telnenix.fa.data.tm.calculator
                 com.telnenix.fa.data.tm.field.CBFieldID spreadFid = com.telnenix.fa.data.tm.field.CBFieldIDs.getCBFieldID("CONSOLIDATED_FIELD-24601");
                 int serverPriceBase = com.telnenix.fa.data.tm.calculator.value.CalculatorValue.getServerPriceBase(headSymbol);
                 int displayPriceBase = com.telnenix.fa.data.tm.calculator.value.CalculatorValue.getDisplayPriceBase(headSymbol);
-                // The fraction digit count comes straight from the head symbol's server price
-                // base, while the two bases above go through CalculatorValue's helpers.
-                int fractionDigits = NumberFormatUtil.getMaxNumFractionDigits(headSymbol.getServerPriceBase());
+                // The fraction digit count uses the server price base worked out above.
+                int fractionDigits = NumberFormatUtil.getMaxNumFractionDigits(serverPriceBase);
                 com.telnenix.fa.data.tm.calculator.value.DoubleCalculatorValue value = new com.telnenix.fa.data.tm.calculator.value.DoubleCalculatorValue(spreadFid, spread, serverPriceBase, displayPriceBase, false, fractionDigits);
                 // The parsed spread is passed through DoubleCalculatorValue, with server and
                 // display price bases, and read back as the double it reports.
