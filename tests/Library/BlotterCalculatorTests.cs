@@ -112,5 +112,35 @@ namespace Security.Tests.Library
             symbol.putAttribute(Long(1796, 100));
             Assert.Equal(100.0, ProfitLossDayCalculator.getRealizedDayPandL(position, symbol, null), 9);
         }
+
+        [Fact]
+        public void AShortsPandLGainsAsThePriceFallsAndItsGrossPriceIsPositive()
+        {
+            // An option held 2 contracts short since yesterday; with no order-entry defaults here
+            // the market price is 0, so the short gains its settle price on 200 units.
+            SymbolData symbol = SymbolDataFactory.newInstance();
+            var settle = new PriceAD(3887);
+            settle.setValue(450L);
+            symbol.putAttribute(settle);
+            var size = new ContrSizeAD(1795);
+            size.setValue(100L);
+            symbol.putAttribute(size);
+            var order = new OEMessage();
+            order.setLong(245, 2);                    // an option
+            order.setLong(24853, -2);                 // start-of-day position
+            Assert.Equal(settle.getDoubleValue() * 200, StartOfDayPandLCalculator.startOfDayPlValue(new Row(Domain.ORDER_POSITION, order, symbol)), 9);
+
+            // Sold 10 at 90 and bought back 4 at 100: 6 short at a gross (900 - 400) / 6.
+            Assert.Equal(500 / 6.0, ((java.lang.Double)new TMAverageGrossPrice().calculateAvgGrossPx(4, 10, 100, 90).get()).doubleValue(), 9);
+        }
+
+        [Fact]
+        public void ARangeGroupHoldsItsNegativeValue()
+        {
+            var fid = new CBFieldID(3, "Qty");
+            LongCalculatorValue.InitializeLongStatics();
+            var group = com.telnenix.fa.data.tm.TreeCriterion.createCriterion(new LongCalculatorValue(fid, java.lang.Long.valueOf(-37)), java.lang.Integer.valueOf(10));
+            Assert.StartsWith("-40...-30", group.getTitleDisplay());
+        }
     }
 }
