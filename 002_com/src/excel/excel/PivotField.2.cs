@@ -99,10 +99,10 @@ namespace excel.excel
 			public const int DISPID_getServerBased = 1513;
 			public const int DISPID_setServerBased = 1513;
 			/// <summary>
-			/// autoSort and _AutoSort are separate members, 1514 and 2579. They must not be merged,
+			/// autoSort and _AutoSort are separate members, 2579 and 1514. They must not be merged,
 			/// because each dispatches to its own DISPID.
 			/// </summary>
-			public const int DISPID_autoSort = 1514;
+			public const int DISPID_autoSort = 2579;
 			public const int DISPID_autoShow = 1515;
 			public const int DISPID_getAutoSortOrder = 1516;
 			public const int DISPID_getAutoSortField = 1517;
@@ -149,7 +149,7 @@ namespace excel.excel
 			public const int DISPID_getEnableMultiplePageItems = 2184;
 			public const int DISPID_setEnableMultiplePageItems = 2184;
 			public const int DISPID_clearAllFilters = 2561;
-			public const int DISPID__AutoSort = 2579;
+			public const int DISPID__AutoSort = 1514;
 			public const int DISPID_drillTo = 2580;
 			public const int DISPID_getUseMemberPropertyAsCaption = 2581;
 			public const int DISPID_setUseMemberPropertyAsCaption = 2581;
