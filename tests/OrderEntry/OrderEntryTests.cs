@@ -159,6 +159,12 @@ namespace Security.Tests.OrderEntry
         }
 
         [Fact]
+        public void ATradeWithoutAPriceCostsNothing()
+        {
+            Assert.Equal(0.0, com.telnenix.util.OEUtil.getCost(com.telnenix.fa.data.oe.OEMessageFactory.createOETradeMessage(), null));
+        }
+
+        [Fact]
         public void AnOrderIsCanceledFromItsStatus()
         {
             var statuses = session.Statuses("AAPL-LOW");

@@ -156,6 +156,12 @@ namespace Security.Tests.Sdk
             Assert.Equal("5", expr.getCustomValueRight());
             Assert.Equal("+", expr.getCustomOperatorRight());
         }
+
+        [Fact]
+        public void TextWithASpaceBeforeItsNumberIsThatNumber()
+        {
+            Assert.Equal(12.5, new com.telnenix.jexl.NJexlArithmetic(true).toDouble(" 12.5"));
+        }
     }
 
     internal static class AlertFields
