@@ -439,16 +439,16 @@ namespace priretec.lib.finance.options.exotic
 					{
 						this.riskFreeRate = value;
 					}
-					// If asianPDE throws EvaluationException, the previous result is returned
-					// unchanged: 0.0 before any success, otherwise the last good price. Other Java
-					// exceptions are swallowed the same way, and only non-Java exceptions
-					// propagate.
+					// If asianPDE throws EvaluationException, the result is NaN, so a failed point
+					// is not taken for a price. Other Java exceptions are treated the same way, and
+					// only non-Java exceptions propagate.
 					try
 					{
 						this.result = this.implementation.asianPDE(this.callPut, this.currentTime, this.maturity, this.initialPrice, this.strike, this.isAmerican, this.strikeRate, this.arithmGeom, this.updatingInterval, this.riskFreeRate, this.volatility, this.algorithmType, this.timeSteps, this.stockPriceSteps, this.maxStockPrice, this.averageSteps, this.maxAverage, this.tolerance);
 					}
 					catch (EvaluationException)
 					{
+						this.result = double.NaN;
 					}
 					catch (System.Exception ex)
 					{
@@ -456,6 +456,7 @@ namespace priretec.lib.finance.options.exotic
 						{
 							throw;
 						}
+						this.result = double.NaN;
 					}
 					return this.result;
 				}

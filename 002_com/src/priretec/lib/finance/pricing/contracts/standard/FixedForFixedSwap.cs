@@ -72,7 +72,7 @@ namespace priretec.lib.finance.pricing.contracts.standard
 				moments[timeVector.size()] = final_Renamed;
 				principalCouponCoincidence = false;
 			}
-			for(int i=1; i<=timeVector.size() - 1; i++)
+			for(int i=0; i<=timeVector.size() - 1; i++)
 				moments[i] = (double) ((double[]) timeVector.get(i))[0];
 		}
 

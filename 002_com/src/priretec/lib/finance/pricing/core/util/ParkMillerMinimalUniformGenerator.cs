@@ -57,16 +57,16 @@ namespace priretec.lib.finance.pricing.core.util
 			double DoubleIY;
 			
 			// The table is rebuilt when the seed is non-positive or no output exists yet. A
-			// positive seed is negated first so the branch below can read it.
+			// negative seed is negated first, and a positive one is used as it is.
 			if (idum <= 0 || iy == 0)
 			{
 				// initialize the shuffle table
-				if (- idum < 1)
+				if (idum == 0)
 				{
-					// if intended seed is too small, use 1
+					// a zero seed would stay zero, so use 1
 					idum = 1;
 				}
-				else
+				else if (idum < 0)
 				{
 					// take negative seed
 					idum = - idum;

@@ -27,10 +27,10 @@ namespace priretec.lib.finance.pricing.models.price {
         }
 
         /// <summary>
-        /// Reports 2 externals while returning empty external variables, references and categories.
+        /// Reports no externals, matching the empty external variables, references and categories.
         /// </summary>
         public override int getExternal() {
-            return 2;
+            return 0;
         }
 
         public override double[] getExternalVariables(Context c) {

@@ -200,21 +200,21 @@ namespace priretec.lib.finance.pricing.core.util.functions
 				// The cast succeeds because the only constructor stores a KOrderDiff; the field is
 				// typed as Function only.
 				priretec.lib.finance.pricing.util.functions.KOrderDiff kda = (priretec.lib.finance.pricing.util.functions.KOrderDiff) f;
-				// Orders above one in both bounds give zero, since a derivative in a depends on a
-				// only and then vanishes under any derivative in b.
-				if (i > 1 && j > 1)
+				// Orders of one or more in both bounds give zero, since a derivative in a depends
+				// on a only and then vanishes under any derivative in b.
+				if (i > 0 && j > 0)
 				{
 					return 0f;
 				}
-				// Only orders strictly above one select a bound here; orders 0 or 1 in both bounds
-				// fall through to the plain integral value.
-				if (i > 1)
+				// An order of one or more selects a bound here; order 0 in both bounds falls
+				// through to the plain integral value.
+				if (i > 0)
 				{
 					return kda.getKOrderDerivative(i - 1, a);
 				}
 				// The sign flips because the integral changes sign when the roles of the bounds
 				// are swapped.
-				if (j > 1)
+				if (j > 0)
 				{
 					return -kda.getKOrderDerivative(j - 1, b);
 				}

@@ -125,10 +125,13 @@ namespace priretec.lib.finance.pricing.core.util.functions
             {
                 FieldElement coef2 = p1.getMonom(index).getCoef();
                 FieldElement coef = mon2.getCoef();
-                p1.getMonom(index).setCoef((FieldElement)coef2.add(coef));
-                // The zero test reads p2, which keeps its old coefficient, not the updated p1. The
-                // "> 1" guard keeps at least one monomial, so a polynomial never becomes empty.
-                if (java.lang.Object.instancehelper_equals(p2.getMonom(index).getCoef(), p2.getMonom(index).getCoef().zero()) && p2.getNMonoms() > 1)
+                // p1 shares its monomials with p2, so the sum goes into a new monomial put in place
+                // of the shared one. The "> 1" guard keeps at least one monomial, so a polynomial
+                // never becomes empty.
+                Monomial merged = new MonImpl(mon2);
+                merged.setCoef((FieldElement)coef2.add(coef));
+                p1.monoms.set(index, merged);
+                if (java.lang.Object.instancehelper_equals(merged.getCoef(), merged.getCoef().zero()) && p2.getNMonoms() > 1)
                 /* a monom with zero coef is removed */
                 {
                     p1.removeMonom(index);
