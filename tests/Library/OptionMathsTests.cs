@@ -1,5 +1,6 @@
 using System;
 using priretec.lib.calendar.cities;
+using priretec.lib.finance.futures;
 using priretec.lib.finance.options;
 using Xunit;
 
@@ -99,6 +100,24 @@ namespace Security.Tests.Library
             Assert.Equal(-(c(s, v, t + h) - c(s, v, t - h)) / (2 * h), com.telnenix.fa.data.oc.GOptionsCalculator.GTheta(true, s, k, t, r, 0, v), 1e-4);
         }
 
+        [Fact]
+        public void ForwardsCommoditiesAndHedgesFollowTheirFormulas()
+        {
+            // A short forward is worth minus the long one; F = S e^((carry - yield)T); the hedge rounds to whole contracts.
+            Assert.Equal(-new Forwards().longForward(105, 100, 0.05, 0.03, 1), new Forwards().shortForward(105, 100, 0.05, 0.03, 1), 12);
+            Assert.Equal(50 * Math.Exp(0.04), new FuturesOnCommodities().consumptionCommodityWithCarry(50, 0.06, 0.02, 1), 12);
+            Assert.Equal(2667.0, new FuturesHedging().closestHedge(1000, 0.8, 0.3));
+        }
+
+        [Fact]
+        public void EwmaVolatilityUsesTheLogReturnsOfThePrices()
+        {
+            // lambda 0.94, last estimate 1%: returns ln(101/100) and ln(99/101), weights 0.06 and 0.06 * 0.94, the estimate 0.94^3.
+            double u1 = Math.Log(101 / 100.0), u2 = Math.Log(99 / 101.0);
+            double expected = Math.Sqrt(0.06 * u1 * u1 + 0.06 * 0.94 * u2 * u2 + Math.Pow(0.94, 3) * 0.0001);
+            Assert.Equal(expected, new Volatility().ewmaVolatilityEstimateInduction(0.94, 0.01, new double[] { 100, 101, 99 }, new double[] { 0, 1, 2 }), 12);
+        }
+
         private static java.util.Date Day(int year, int month, int day) => new java.util.GregorianCalendar(year, month - 1, day).getTime();
 
         [Fact]
@@ -124,6 +143,18 @@ namespace Security.Tests.Library
             Assert.Equal(Call(100, 95, 0.05, 0, 0.25, 182 / 365.0), new EuropeanEvaluation().call(100, 95, 0.05, 0.25, Day(2026, 1, 1), Day(2026, 7, 2), newYork), 1e-4);
             // Options on futures take the expiry first.
             Assert.Equal(Math.Exp(-0.05 * 182 / 365.0) * Call(100, 95, 0, 0, 0.25, 182 / 365.0), new OptionsOnFutures().callOnFutures(100, 95, 0.05, 0.25, Day(2026, 7, 2), Day(2026, 1, 1), newYork), 1e-4);
+        }
+
+        [Fact]
+        public void CanadaAndBrazilKeepTheirNationalHolidays()
+        {
+            // Canada Day (1 July) and Brazil's independence day (7 September) are off; other 1sts and 21 September are not.
+            var canada = BusinessCalendarUtilities.getInstance("Canada");
+            var brazil = BusinessCalendarUtilities.getInstance("Brazil");
+            Assert.True(canada.isHoliday(Day(2026, 7, 1)));
+            Assert.True(canada.isWorkingDay(Day(2026, 9, 1)));
+            Assert.True(brazil.isHoliday(Day(2026, 9, 7)));
+            Assert.True(brazil.isWorkingDay(Day(2026, 9, 21)));
         }
     }
 }
