@@ -39,14 +39,8 @@ namespace com.telnenix.fa.data.tm.calculator
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 43, 135, 139 })]
 		internal static com.telnenix.fa.data.tm.calculator.value.DoubleCalculatorValue zeroValue(com.telnenix.fa.data.tm.field.CBFieldID fid)
 		{
-			// The cached zero value is built from the first field ID passed in. Later calls with a
-			// different field ID get that same cached instance back. The null check is not
-			// synchronized, so concurrent first calls may each build one.
-			if (global::com.telnenix.fa.data.tm.calculator.TMPercentFilled.ZERO_VALUE == null)
-			{
-				global::com.telnenix.fa.data.tm.calculator.TMPercentFilled.ZERO_VALUE = global::com.telnenix.fa.data.tm.calculator.value.CalculatorValue.zeroDoubleValue(fid);
-			}
-			return global::com.telnenix.fa.data.tm.calculator.TMPercentFilled.ZERO_VALUE;
+			// The zero value is built for the field ID given, so each field gets its own instance.
+			return global::com.telnenix.fa.data.tm.calculator.value.CalculatorValue.zeroDoubleValue(fid);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -129,6 +129,7 @@ namespace com.telnenix.fa.data.tm.context
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void postStop()
 		{
+			clearPortfolioTargetRequest();
 			StringOut.println(new StringBuilder("Stopped TypedActor: ").append(java.lang.Object.instancehelper_getClass(this).getSimpleName()).toString());
 		}
 
