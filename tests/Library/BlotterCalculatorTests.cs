@@ -31,6 +31,8 @@ namespace Security.Tests.Library
 
         private static LongAD Long(int id, long value) { var ad = new LongAD(id); ad.setValue(value); return ad; }
 
+        private sealed class ClosedMarket : MinSinceOpenAD { public override bool marketIsOpen() => false; }
+
         [Fact]
         public void ExpectedVolumeAndPercentOfErvFollowTheRowsData()
         {
@@ -141,6 +143,25 @@ namespace Security.Tests.Library
             LongCalculatorValue.InitializeLongStatics();
             var group = com.telnenix.fa.data.tm.TreeCriterion.createCriterion(new LongCalculatorValue(fid, java.lang.Long.valueOf(-37)), java.lang.Integer.valueOf(10));
             Assert.StartsWith("-40...-30", group.getTitleDisplay());
+        }
+
+        [Fact]
+        public void AnOptionsDayPandLBeforeTheOpenWithoutItsPriceAttributesIsValuedAsUsual()
+        {
+            SymbolData symbol = SymbolDataFactory.newInstance();
+            symbol.setIsOption(true);
+            symbol.putAttribute(Long(1796, 100));     // 100 units a contract
+            var hours = new ClosedMarket();
+            hours.setID(3855);                        // the market's hours: before the open
+            symbol.putAttribute(hours);
+            var position = new OEPositionMessage(24585);
+            position.setLong(245, 2);                 // an option
+            position.setLong(65419, 1);               // 1 contract shorted and covered today
+            position.setDouble(65418, 3.5);
+            position.setDouble(65421, 2.5);           // covered 1 lower
+
+            Assert.False(symbol.isMarketOpen());
+            Assert.Equal(100.0, ProfitLossDayCalculator.getRealizedDayPandL(position, symbol, null), 9);
         }
     }
 }
