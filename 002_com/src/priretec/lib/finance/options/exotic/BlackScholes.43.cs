@@ -16,14 +16,17 @@ public partial class BlackScholes
         internal sealed partial class SwapForward
         {
             public override double getPayoff(int momentIndex, ContextGraph contextGraph, Path path, StochasticDifferentialModel model){
+                // Moment 0 only opens the first period and pays nothing.
+                if(momentIndex == 0){
+                    return 0;
+                }
                 double value1 = Contracts.getUnderlyingValue(this.moments[momentIndex], contextGraph, model, this.valueContext1, this.valueContract1, this.pricer1, -1);
                 double value2 = Contracts.getUnderlyingValue(this.moments[momentIndex], contextGraph, model, this.valueContext2, this.valueContract2, this.pricer2, -1);
                 
                 double payoff;
                 // Intermediate moments pay a coupon for the period ending at this moment; the last
-                // moment pays a coupon as well only when principal and coupon coincide. Either way
-                // momentIndex must be at least 1, because the period start is read from the
-                // previous moment.
+                // moment pays a coupon as well only when principal and coupon coincide. The period
+                // start is read from the previous moment.
                 if(momentIndex < getNMoments() - 1 || this.principalCouponCoincidence){
                     double periodStart = this.moments[momentIndex - 1];
                     double periodEnd = this.moments[momentIndex];

@@ -167,7 +167,7 @@ namespace priretec.lib.finance.pricing.util
 			
 			if (interpolationType == SPLINE)
 			{
-                f_interp = Interp.spline(darr, f, kMax, 0.0f, 0.0f);
+                f_interp = Interp.spline(darr, f, kMax + 1, 0.0f, 0.0f);
 
 				for (int j = 0; j <= kMax - 1; j++)
 				{
@@ -186,13 +186,13 @@ namespace priretec.lib.finance.pricing.util
 					IPolynomial lim0_F2Int = (IPolynomial) borderFunc_cub.mul(c2);//*(p^3-p)*(T_i-T_i-1)^2/6) 
 					
 					IPolynomial polCub = (IPolynomial) borderFunc_right.mul(borderFunc_right);//(1-p)^2
-					polCub = (IPolynomial) polCub.mul(p);//(1-p)^2*p
-					polCub = (IPolynomial) polCub.sub(p);//(1-p)^2*p-p				
-					IPolynomial lim1_F2Int = (IPolynomial) polCub.mul(c2);//(1-p)^2*p-p*(T_i-T_i-1)^2/6)
+					polCub = (IPolynomial) polCub.mul(borderFunc_right);//(1-p)^3
+					polCub = (IPolynomial) polCub.sub(borderFunc_right);//(1-p)^3-(1-p)				
+					IPolynomial lim1_F2Int = (IPolynomial) polCub.mul(c2);//((1-p)^3-(1-p))*(T_i-T_i-1)^2/6)
 					ConstFImpl c3 = new ConstFImpl(f[j], 1);
 					ConstFImpl c4 = new ConstFImpl(f[j + 1], 1);
 					ConstFImpl c5 = new ConstFImpl(f_interp[j], 1);
-					ConstFImpl c6 = new ConstFImpl(f_interp[j], 1);
+					ConstFImpl c6 = new ConstFImpl(f_interp[j + 1], 1);
 					functions[j] = (IPolynomial) p.mul(c3);
 					IPolynomial tmp = (IPolynomial) borderFunc_right.mul(c4);
 					functions[j] = (IPolynomial) functions[j].add(tmp);
@@ -394,7 +394,7 @@ namespace priretec.lib.finance.pricing.util
 
 		/// <summary>
 		/// Bootstraps discount factors from par swap rates with unit-spaced annual payments: P_i =
-		/// (1 - sum of earlier P)/(1 + s_i). E.g. s = 0.05, 0.05 gives 0.9524, 0.9070. An empty
+		/// (1 - s_i * sum of earlier P)/(1 + s_i). E.g. s = 0.05, 0.05 gives 0.9524, 0.9070. An empty
 		/// array throws on the first index.
 		/// </summary>
 		public static double[] swapsToZCB(double[] darr)
@@ -412,7 +412,7 @@ namespace priretec.lib.finance.pricing.util
 			
 			for (int i = 0; i <= darr.Length - 1; i++)
 			{
-				darr1[i] = (1.0f - d) / (1.0f + darr[i]);
+				darr1[i] = (1.0f - darr[i] * d) / (1.0f + darr[i]);
 				
 				d = d + darr1[i];
 			}
@@ -537,7 +537,9 @@ namespace priretec.lib.finance.pricing.util
 			// d2 is subtracted afterwards.
 			d = d + f[i] * (zcbMaturities[i] - d1);
 			
-			while ((i <= zcbMaturities.Length - 1) && (d2 >= zcbMaturities[i]))
+			i++;
+
+			while ((i <= zcbMaturities.Length - 1) && (d2 > zcbMaturities[i - 1]))
 			{
 				if (i > 0)
 				{
@@ -555,7 +557,7 @@ namespace priretec.lib.finance.pricing.util
 			// equals the array length here.
 			if (d2 != zcbMaturities[kMax - 1])
 			{
-				d = d - f[i] * (zcbMaturities[i] - d2);
+				d = d - f[i - 1] * (zcbMaturities[i - 1] - d2);
 			}
 			
 			return d3 * d;

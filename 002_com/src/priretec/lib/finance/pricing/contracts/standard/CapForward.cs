@@ -23,12 +23,12 @@ namespace priretec.lib.finance.pricing.contracts.standard
 			this.principal = principal;
 			this.capRate = capRate;
 			java.util.Vector tempMoments = new java.util.Vector();
-			// Moments run from startMoment in steps of momentsStep and include expiry only if the
-			// sum reaches it exactly. For example, start 0, step 0.5, expiry 2 gives 0, 0.5, 1,
-			// 1.5, 2. Repeated addition can drift, so the last moment may miss expiry.
-			for (double t = startMoment; t <= expiry; t = t + momentsStep)
+			// Moments run from startMoment in steps of momentsStep and include expiry when it lies
+			// on the step grid, within rounding. For example, start 0, step 0.5, expiry 2 gives 0,
+			// 0.5, 1, 1.5, 2.
+			for (int k = 0; startMoment + k * momentsStep <= expiry + momentsStep * 1e-9; k++)
 			{
-				tempMoments.add(new java.lang.Double(t));
+				tempMoments.add(new java.lang.Double(System.Math.Min(startMoment + k * momentsStep, expiry)));
 			}
 			this.moments = new double[tempMoments.size()];
 			for (int i = 0; i <= this.moments.Length - 1; i++)

@@ -45,8 +45,8 @@ namespace priretec.lib.finance.pricing.contracts.standard
 			this.principal = principal;		
 			this.capRate = capRate;
 			java.util.Vector timeVector = new java.util.Vector();
-			for(double t = start; t <=final_Renamed; t += stepSize) 
-				timeVector.add(new double[]{t});
+			for(int k = 0; start + k * stepSize <= final_Renamed + stepSize * 1e-9; k++) 
+				timeVector.add(new double[]{System.Math.Min(start + k * stepSize, final_Renamed)});
 			moments = new double[timeVector.size()];
 			for(int i=0; i<=moments.Length - 1; i++)
 				moments[i] = (double) ((double[]) timeVector.get(i))[0];

@@ -27,8 +27,7 @@ public GenericTriggerContext(string str, double d) : base(str, d, new double[0])
 }
 /// <summary>
 /// Example: (true, 2.5) gives 2.5 and (false, 2.5) gives -2.5. Zero info becomes +ZERO or -ZERO,
-/// keeping the flag readable. A negative d inverts the sign, so callers are expected to pass a
-/// non-negative d.
+/// keeping the flag readable. Only the magnitude of d is kept, so a negative d keeps the flag.
 /// </summary>
 public static double packValue(bool z, double d){
 var state = !z ? 0 : 1;
@@ -42,9 +41,9 @@ return -ZERO;
 }
 if (state != 0)
 {
-return d;
+return Math.abs(d);
 }
-return -d;
+return -Math.abs(d);
 }
 /// <summary>
 /// Strictly positive means triggered; zero reads as not triggered.

@@ -64,7 +64,7 @@ namespace priretec.lib.finance.pricing.core.util {
 				for (int t = 0; t <= (tMax - 1); t++) {
 					sum += changes[t][k];
 				}
-				means[k] = sum / kMax;
+				means[k] = sum / tMax;
 			}
 			for (int row = 0; row <= (kMax - 1); row++) {
 				// Only the upper triangle is computed and mirrored into the lower one, so the
@@ -74,7 +74,7 @@ namespace priretec.lib.finance.pricing.core.util {
 					for (int t = 0; t <= (tMax - 1); t++) {
 						sum += (changes[t][row] - means[row]) * (changes[t][col] - means[col]);
 					}
-					covariance[row][col] = covariance[col][row] = sum / kMax;
+					covariance[row][col] = covariance[col][row] = sum / tMax;
 					// An untouched copy is kept because deflation below overwrites covariance; the
 					// residual check at the end needs the original matrix.
 					covarianceCopy[row][col] = covarianceCopy[col][row] = covariance[row][col];

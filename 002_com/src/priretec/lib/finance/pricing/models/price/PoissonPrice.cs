@@ -75,9 +75,8 @@ namespace priretec.lib.finance.pricing.models.price {
             if (javaUniformGenerator.getNextNumber() < intensity) {
                 isJump=1.0d;
             }
-            // Seeded from the clock, so two calls in the same millisecond draw the same jump size.
             // This source is separate from rg, so paths are not reproducible from rg's seed.
-            Random r = new Random(java.lang.System.currentTimeMillis());
+            Random r = new Random();
             double jump = 1+jumpStddev*r.nextGaussian();
             // dP = r*P*dt + sigma*P*sqrt(dt)*Z + (J-1)*P*jump. Example: P=100, r=0.05, dt=0.01,
             // sigma=0.2, Z=1, no jump gives 0.05+2=2.05.

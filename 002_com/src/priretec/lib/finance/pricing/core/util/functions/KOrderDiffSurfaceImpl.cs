@@ -377,10 +377,10 @@ namespace priretec.lib.finance.pricing.core.util.functions
 			}
 			for (int i = 0; i <= getNVariables() - 1; i++)
 			{
-				// Each signature of m is cast to DoubleFieldElement; a monomial reporting
-				// IntegerRingElement exponents, as this class itself does, fails the cast.
-				DoubleFieldElement d = (DoubleFieldElement) m.getSignature(i);
-				if (d.getValue() != 0f)
+				// Exponents may be IntegerRingElement, as this class itself reports, or
+				// DoubleFieldElement.
+				Exponent e = m.getSignature(i);
+				if (e is IntegerRingElement ? ((IntegerRingElement) e).getValue() != 0f : ((DoubleFieldElement) e).getValue() != 0f)
 				{
 					return false;
 				}
