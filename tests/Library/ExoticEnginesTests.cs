@@ -55,6 +55,21 @@ namespace Security.Tests.Library
             Assert.InRange(lookback, call, continuous);
         }
 
+        private sealed class Exponential : Function1Dim
+        {
+            public double getValueAt(double x) => Math.Exp(x);
+        }
+
+        [Fact]
+        public void NumericalDerivativesOfTheExponentialAreTheExponential()
+        {
+            var d = new Differentiation(new Exponential());
+            Assert.Equal(1, d.backwardDifference(0, 1e-6), 5);
+            Assert.Equal(1, d.riddersSecondDerivativeTaylor(0), 6);
+            d.setNoOfSteps(5); // Newton's divided differences on 5 nodes in [-0.5, 0.5]
+            Assert.Equal(1, d.newtonDerivative(0), 3);
+        }
+
         [Fact]
         public void MonteCarloPriceAndDeltaMatchTheClosedForm()
         {

@@ -118,6 +118,26 @@ namespace Security.Tests.Library
             Assert.Equal(expected, new Volatility().ewmaVolatilityEstimateInduction(0.94, 0.01, new double[] { 100, 101, 99 }, new double[] { 0, 1, 2 }), 12);
         }
 
+        [Fact]
+        public void EmployeeOptionTreeAndForwardCurveMatchTheirWorkedValues()
+        {
+            // Two steps of 0.5 for an at-the-money call never exercised early, with no exits:
+            // e^(-rT) p^2 S (u^2 - 1), u = e^(sigma sqrt h), p = (e^(rh) - 1/u) / (u - 1/u).
+            var employee = new priretec.lib.finance.options.trees.EmployeeOptions();
+            employee.setContractParameters(100, 100, 0, 0, 1000, 0, 0, 1);
+            employee.setConstantInterestRateModel(0.05);
+            employee.setConstantVolatilityModel(0.2);
+            double u = Math.Exp(0.2 * Math.Sqrt(0.5)), p = (Math.Exp(0.025) - 1 / u) / (u - 1 / u);
+            Assert.Equal(Math.Exp(-0.05) * p * p * 100 * (u * u - 1), employee.binomialPricer(2), 9);
+            // 3% to year 1, 4% to year 2: over [0.5, 1.5] 0.03 * 0.5 + 0.04 * 0.5. Par swaps of 5% a year
+            // discount at 1/1.05 and (1 - 0.05/1.05)/1.05.
+            var curve = new priretec.lib.finance.pricing.util.ForwardRate(new[] { 0.03, 0.04 }, new double[] { 1, 2 }, 2, 0, 0);
+            Assert.Equal(0.035, curve.getIntegral(0.5, 1.5), 12);
+            double[] discounts = priretec.lib.finance.pricing.util.ForwardRate.swapsToZCB(new[] { 0.05, 0.05 });
+            Assert.Equal(1 / 1.05, discounts[0], 12);
+            Assert.Equal((1 - 0.05 / 1.05) / 1.05, discounts[1], 12);
+        }
+
         private static java.util.Date Day(int year, int month, int day) => new java.util.GregorianCalendar(year, month - 1, day).getTime();
 
         [Fact]
