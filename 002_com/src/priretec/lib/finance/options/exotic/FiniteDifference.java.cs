@@ -1714,10 +1714,11 @@ namespace priretec.lib.finance.options.exotic
 										{
 											// Each neighbour is moved out and back again, so all
 											// neighbour arrays equal index again before the next
-											// term.
+											// term. The three-point difference is scaled by 4 to
+											// undo the cross-stencil 1/4.
 											next[m]++;
 											prev[m]--;
-											secondOrder += diffusion[m][n] * index[m] * index[n] * (this.getEncoded(oldValues, next, nstock, stock_step) - 2.0 * this.getEncoded(oldValues, index, nstock, stock_step) + this.getEncoded(oldValues, prev, nstock, stock_step));
+											secondOrder += 4.0 * diffusion[m][n] * index[m] * index[n] * (this.getEncoded(oldValues, next, nstock, stock_step) - 2.0 * this.getEncoded(oldValues, index, nstock, stock_step) + this.getEncoded(oldValues, prev, nstock, stock_step));
 											next[m]--;
 											prev[m]++;
 										}
@@ -1787,7 +1788,7 @@ namespace priretec.lib.finance.options.exotic
 							index[dim] = 0;
 							for (int i = 0; i <= nstock - 1; i++)
 							{
-								if (i == dim)
+								if (i == dim && nstock > 1)
 								{
 									continue;
 								}
