@@ -457,7 +457,7 @@ namespace priretec.lib.finance.options.exotic {
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public double getValueAt(double x) {
-                    double price = 0.0;
+                    double price = double.NaN;
                     // Delta and gamma both vary the initial price, so they share this branch.
                     if (this.delta || this.gamma) {
                         // The field is overwritten and not restored, so the new value stays for
@@ -473,7 +473,8 @@ namespace priretec.lib.finance.options.exotic {
                     else if (this.rho) {
                         this.riskFreeRate = x;
                     }
-                    // If vanillaPDE throws an EvaluationException, the result stays at 0.0.
+                    // If vanillaPDE throws an EvaluationException, the result is NaN, so a failed
+                    // point is not taken for a price.
                     try {
                         try {
                             price = this.owner.vanillaPDE(this.type, this.currentTime, this.maturity, 
@@ -486,7 +487,7 @@ namespace priretec.lib.finance.options.exotic {
                     }
                     catch (System.Exception exception) {
                         // Other exceptions that map to java.lang.Exception are also absorbed and
-                        // return 0.0. Anything that does not map is rethrown.
+                        // return NaN. Anything that does not map is rethrown.
                         if (ByteCodeHelper.MapException<java.lang.Exception>(exception, ByteCodeHelper.MapFlags.Unused) == null) {
                             throw;
                         }
