@@ -78,8 +78,12 @@ namespace priretec.lib.finance.pricing.contracts.standard
         // is taken from the context graph of the path at t(i-1).
         public override double getPayoff(int i, ContextGraph cg, Path p, StochasticDifferentialModel sdm)
         {
-            // Reads moments[i - 1], so i must be at least 1. Index 0 only marks the start of the
-            // first accrual interval and has no payoff of its own.
+            // Index 0 only marks the start of the first accrual interval and has no payoff of its
+            // own.
+            if (i == 0)
+            {
+                return 0.0;
+            }
             double previousMoment = moments[i - 1];
             double thisMoment = moments[i];
 
