@@ -33,14 +33,9 @@ namespace priretec.lib.finance.pricing.core.util.functions
 				return 0.0;
 			}
 
-			int sign = 1;
-			if (lower > upper)
-			{
-				sign = -1;
-			}
 			// The coefficients are worked out twice, once for each bound, so the function is
 			// sampled 2*terms times.
-			return (double)sign * global::priretec.lib.finance.pricing.core.util.functions.Integral.aprox1((double)lower, (double)upper, global::priretec.lib.finance.pricing.core.util.functions.Integral._chebyshevIntegratedCoefficients(function, terms, (double)lower, (double)upper), terms, (double)upper) - global::priretec.lib.finance.pricing.core.util.functions.Integral.aprox1((double)lower, (double)upper, global::priretec.lib.finance.pricing.core.util.functions.Integral._chebyshevIntegratedCoefficients(function, terms, (double)lower, (double)upper), terms, (double)lower);
+			return global::priretec.lib.finance.pricing.core.util.functions.Integral.aprox1((double)lower, (double)upper, global::priretec.lib.finance.pricing.core.util.functions.Integral._chebyshevIntegratedCoefficients(function, terms, (double)lower, (double)upper), terms, (double)upper) - global::priretec.lib.finance.pricing.core.util.functions.Integral.aprox1((double)lower, (double)upper, global::priretec.lib.finance.pricing.core.util.functions.Integral._chebyshevIntegratedCoefficients(function, terms, (double)lower, (double)upper), terms, (double)lower);
 		}
 
 		[ThrowsAttribute(new string[] { "priretec.lib.finance.pricing.core.NotDefinedException" }), LineNumberTable(new byte[]
