@@ -15,7 +15,7 @@ namespace priretec.lib.finance.pricing.core.util.functions
         /// </summary>
         override public double getValueAt(double t)
         {        
-            double result = Integral._chebyshevIntegral(function, timeSteps, t, startTime);
+            double result = Integral._chebyshevIntegral(function, timeSteps, startTime, t);
             return result;
         }
         /* the default function is integrated*/
