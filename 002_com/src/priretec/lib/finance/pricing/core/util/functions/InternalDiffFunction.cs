@@ -28,7 +28,7 @@ namespace priretec.lib.finance.pricing.core.util.functions {
 		})]
 		public override double getKOrderDerivative(int order, double x) {
 			// The derivative is always taken with respect to coordinate index 0.
-			return InnerFunction.getKOrderDerivative(order, new int[] { 0 }, new double[] { x });
+			return InnerFunction.getKOrderDerivative(order, new int[order], new double[] { x });
 		}
 	}
 }
