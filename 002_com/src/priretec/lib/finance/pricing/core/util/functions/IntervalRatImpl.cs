@@ -564,7 +564,10 @@ namespace priretec.lib.finance.pricing.core.util.functions
 			// cell, so both operands must have the same number of variables as r1.
 			IntervalRatImpl result = new IntervalRatImpl(r1.getNVariables());
 			result.addToLimitPoints(r1);
-			result.addToLimitPoints(r2);
+			if (r2 != null)
+			{
+				result.addToLimitPoints(r2);
+			}
 			result.functions = new IRationalFunction[result.getTotalIntervals()];
 			double[] point = new double[result.getNVariables()];
 			int index = 0;
@@ -790,9 +793,9 @@ namespace priretec.lib.finance.pricing.core.util.functions
 					}
 				}
 			}
-			// The pieces keep the order and count of r. For an extension, this only matches the
-			// new grid when fsh keeps the dimensions in order; the IntervalRatImpl constructor
-			// throws if the count differs from the new grid's cell count.
+			// The pieces keep the count of r. For an extension, each piece is placed at its cell
+			// in the new grid's row-major order; the IntervalRatImpl constructor throws if the
+			// count differs from the new grid's cell count.
 			IRationalFunction[] newFunctions = new IRationalFunction[r.getTotalIntervals()];
 			for (int m = 0; m <= r.getTotalIntervals() - 1; m++)
 			{
@@ -813,11 +816,36 @@ namespace priretec.lib.finance.pricing.core.util.functions
 							string s = new java.lang.StringBuffer().append("IntervalRat.unary(): internal error; incompatible type; type = ").append(type).toString();
 							throw new BondsException(s);
 						}
-						newFunctions[m] = (IRationalFunction)r.getFunctions()[m].extension(newDim, fsh);
+						newFunctions[IntervalRatImpl.extensionIndex(r, fsh, limits, m)] = (IRationalFunction)r.getFunctions()[m].extension(newDim, fsh);
 					}
 				}
 			}
 			return new IntervalRatImpl(limits, newFunctions);
+		}
+
+		// Maps the row-major index m of a cell of r to the row-major index of the same cell in
+		// the extended grid given by limits, where source dimension j becomes dimension fsh[j].
+		private static int extensionIndex(IntervalRat r, int[] fsh, java.util.SortedSet[] limits, int m)
+		{
+			int[] src = new int[r.getNVariables()];
+			int rest = m;
+			for (int j = r.getNVariables() - 1; j >= 0; j--)
+			{
+				int n = r.getLimitPoints()[j].size() + 1;
+				src[j] = rest % n;
+				rest /= n;
+			}
+			int[] target = new int[limits.Length];
+			for (int j = 0; j <= src.Length - 1; j++)
+			{
+				target[fsh[j]] = src[j];
+			}
+			int index = 0;
+			for (int k = 0; k <= limits.Length - 1; k++)
+			{
+				index = index * (limits[k].size() + 1) + target[k];
+			}
+			return index;
 		}
 
 		[Throws(new string[]
