@@ -197,7 +197,7 @@ namespace priretec.lib.finance.pricing.core.util.functions
                 try {
                     MultidimKOrderDiffF inverse = (MultidimKOrderDiffF) denominator.mul_inv();
                     MultidimKOrderDiffF quotient = (MultidimKOrderDiffF) numerator.mul(inverse);
-                    MultidimKOrderDiffF derivative = (MultidimKOrderDiffF) quotient.differentiate(k, indices);
+                    MultidimF derivative = quotient.differentiate(k, indices);
                     return derivative.getValueAt(x);
                 } catch (BondsException e) {
                     throw new NotDefinedException(e);
@@ -208,7 +208,7 @@ namespace priretec.lib.finance.pricing.core.util.functions
 			{
 				MultidimKOrderDiffF inverse = (MultidimKOrderDiffF) denominator.mul_inv();
 				MultidimKOrderDiffF quotient = (MultidimKOrderDiffF) numerator.mul(inverse);
-				MultidimKOrderDiffF derivative = (MultidimKOrderDiffF) quotient.differentiate(k, indices);
+				MultidimF derivative = quotient.differentiate(k, indices);
 				return derivative;
 			}
 		}
