@@ -195,13 +195,12 @@ namespace priretec.lib.finance.pricing.core.util.functions
         }
 
         /// <summary>
-        /// Leaves the list null. Callers such as extension must add monomials right away, or any
-        /// later access to the list fails.
+        /// Starts with an empty list. Callers such as extension must add monomials right away.
         /// </summary>
         protected internal PolImpl(int n)
             : base(n)
         {
-            monoms = null;
+            monoms = new java.util.ArrayList();
         }
 
         public PolImpl(Monomial mon) : base(mon.getNVariables())
