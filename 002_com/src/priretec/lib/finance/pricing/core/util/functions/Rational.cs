@@ -125,13 +125,14 @@ namespace priretec.lib.finance.pricing.core.util.functions
 		}
 
 		/// <summary>
-		/// Negating keeps lowest terms, so no simplify is needed.
+		/// Negating keeps lowest terms, but simplify is still needed to restore the stored sign form.
 		/// </summary>
 		public virtual Rational add_inv()
 		{
 			Rational rational = new Rational();
 			rational.Numerator = -Numerator;
 			rational.Denominator = Denominator;
+			rational.simplify();
 			return rational;
 		}
 
@@ -163,9 +164,11 @@ namespace priretec.lib.finance.pricing.core.util.functions
 				throw new priretec.lib.finance.pricing.BondsException(s);
 			}
 			Rational r = new Rational();
-			// Swapping the terms keeps lowest terms, but the sign can move into the denominator.
+			// Swapping the terms keeps lowest terms, but simplify is still needed to restore the
+			// stored sign form.
 			r.Numerator = Denominator;
 			r.Denominator = Numerator;
+			r.simplify();
 			return r;
 		}
 
