@@ -122,11 +122,33 @@ namespace priretec.lib.finance.pricing.models.other
 			[global::IKVM.Attributes.Throws(new string[] { "priretec.lib.finance.pricing.core.NotDefinedException" })]
 			public override double getKOrderDerivative(int n, double x)
 			{
-				// Returns exp(f(x)) multiplied by the n-th derivative of f at x.
+				// Returns the n-th derivative of exp(f(x)), built from the derivatives of f at x
+				// with the recurrence g^(m) = sum_{k<m} C(m-1,k) g^(k) f^(m-k).
 				double num = ((priretec.lib.finance.pricing.util.functions.Function)this.f).getValueAt(x);
 				num = java.lang.Math.exp(num);
-				double num2 = (double)this.f.getKOrderDerivative(n, x);
-				return num * num2;
+				if (n <= 0)
+				{
+					return num;
+				}
+				double[] fd = new double[n + 1];
+				for (int k = 1; k <= n; k++)
+				{
+					fd[k] = (double)this.f.getKOrderDerivative(k, x);
+				}
+				double[] g = new double[n + 1];
+				g[0] = num;
+				for (int m = 1; m <= n; m++)
+				{
+					double s = 0.0;
+					double c = 1.0;
+					for (int k = 0; k < m; k++)
+					{
+						s += c * g[k] * fd[m - k];
+						c = c * (m - 1 - k) / (k + 1);
+					}
+					g[m] = s;
+				}
+				return g[n];
 			}
 		}
 	}
