@@ -118,7 +118,7 @@ namespace priretec.lib.finance.pricing.models.rate
 			if (nCoef == 0)
 			{
 				double sigmaVal = this.sigma.getValueAt(x[1]);
-				return x[0] * (this.phi.getValueAt(x[1]) - this.sigma.getKOrderDerivative(1, x[1]) / sigmaVal * Math.log(x[0]) + 0.5 * sigmaVal * sigmaVal);
+				return x[0] * (this.phi.getValueAt(x[1]) + this.sigma.getKOrderDerivative(1, x[1]) / sigmaVal * Math.log(x[0]) + 0.5 * sigmaVal * sigmaVal);
 			}
 			return x[0] * this.sigma.getValueAt(x[1]);
 		}
