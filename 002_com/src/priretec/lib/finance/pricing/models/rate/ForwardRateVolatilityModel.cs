@@ -370,7 +370,9 @@ namespace priretec.lib.finance.pricing.models.rate {
 				}
 			}
 			double[] increments = new double[this.getNVariables()];
-			global::priretec.lib.finance.pricing.core.util.SimpleUncorrelatedNormalDistribution distribution = new global::priretec.lib.finance.pricing.core.util.SimpleUncorrelatedNormalDistribution
+			// The supplied generator already gives the standard normals of the factors this model
+			// declares; with external volatility it declares none, so it draws its own.
+			global::priretec.lib.finance.pricing.core.util.RandomGenerator distribution = this.volatilitySurfaces != null ? randomGenerator : new global::priretec.lib.finance.pricing.core.util.SimpleUncorrelatedNormalDistribution
                 (new global::priretec.lib.finance.pricing.core.util.JavaUniformGenerator());
 			// One normal draw per factor per interval; draw k + steps*factor drives interval k for
 			// that factor.
@@ -419,21 +421,20 @@ namespace priretec.lib.finance.pricing.models.rate {
 			else {
 				double startTime = this.memoryStartTime;
 				// The step containing time; the tables are interpolated linearly toward the
-				// following step. upperStep has to stay below memorySteps, so times at or beyond
-				// the last table step go out of range.
+				// following step. Within the last table step, upperStep is held at that step.
 				int lowerStep = (int) System.Math.Round(System.Math.Floor((time - startTime)/this.delta_t));
-				int upperStep = lowerStep + 1;
+				int upperStep = System.Math.Min(lowerStep + 1, this.drift.Length - 1);
 				double lowerStepTime = startTime + lowerStep * this.delta_t;
-				// Here the volatility columns 0 to steps-1 are filled, while the shock loop below
-				// reads columns 1 to steps, so column steps stays zero on this path.
+				// Here the volatility columns 1 to steps are filled, matching the columns the
+				// shock loop below reads.
 				for (int x = 0; x <= this.forwardCurveSteps - 1; x++) {
 					double lowerDrift = this.drift[lowerStep][x];
 					double upperDrift = this.drift[upperStep][x];
 					driftTerms[x] = lowerDrift + (upperDrift - lowerDrift) * (time - lowerStepTime)/this.delta_t;
 					for (int factor = 0; factor <= volatilityContext.getNFactors() - 1; factor++) {
-						double lowerVol = this.vol[lowerStep][factor][x];
-						double upperVol = this.vol[upperStep][factor][x];
-						volatilities[factor][x] = lowerVol + (upperVol - lowerVol) * (time - lowerStepTime)/this.delta_t;
+						double lowerVol = this.vol[lowerStep][factor][x + 1];
+						double upperVol = this.vol[upperStep][factor][x + 1];
+						volatilities[factor][x + 1] = lowerVol + (upperVol - lowerVol) * (time - lowerStepTime)/this.delta_t;
 					}
 				}
 			}
