@@ -14,13 +14,13 @@ namespace priretec.lib.finance.pricing.models.rate
 
 		/// <summary>
 		/// Converts per-maturity volatilities into per-factor loadings so that the squares of
-		/// lambda[0..j] sum to (maturities[j] - startDate) * volatilities[j]^2. lambda[0] is taken
-		/// as the raw volatility, not scaled by time. If the running sum goes negative, sqrt yields
+		/// lambda[0..j] sum to (maturities[j] - startDate) * volatilities[j]^2. lambda[0] is the
+		/// volatility scaled by the square root of its time. If the running sum goes negative, sqrt yields
 		/// NaN.
 		/// </summary>
 		public SimplifiedBGM(string modelName, double[] forwardRates, double[] volatilities, double[] maturities, int nPoints, double startDate) : this(modelName, new priretec.lib.finance.pricing.util.ForwardRate(forwardRates, maturities, nPoints, 0, startDate), new double[volatilities.Length])
 		{
-			lambda[0] = volatilities[0];
+			lambda[0] = java.lang.Math.sqrt(maturities[0] - startDate) * volatilities[0];
 			for (int j = 1; j <= volatilities.Length - 1; j++)
 			{
 				// Example with startDate 0, maturity 2 and volatility 0.1: this gives 0.02 before
