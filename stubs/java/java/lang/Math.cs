@@ -35,6 +35,8 @@ namespace java.lang
         public static double asin(double a) { return SM.Asin(a); }
         public static double acos(double a) { return SM.Acos(a); }
         public static double atan2(double y, double x) { return SM.Atan2(y, x); }
+        // Java: the gap from |d| to the next larger double.
+        public static double ulp(double d) { d = SM.Abs(d); return global::System.BitConverter.Int64BitsToDouble(global::System.BitConverter.DoubleToInt64Bits(d) + 1) - d; }
 
         // Java: floor(a + 1/2), NaN -> 0, saturating at the long/int range.
         public static long round(double a)

@@ -498,14 +498,16 @@ namespace priretec.lib.finance.@var
 					throw new global::priretec.lib.finance.@var.VaRException(message);
 				}
 				double weightSum = 0;
+				double absWeightSum = java.lang.Math.abs(residualWeight);
 				double weightedSquares = 0;
 				for (int i = 0; i < observations.Length; i++)
 				{
 					weightSum += weights[i];
+					absWeightSum += java.lang.Math.abs(weights[i]);
 				}
-				// This is an exact floating-point equality, so weights that only sum to 1 after
-				// rounding (for example 0.1 + 0.2 + 0.7) can still be rejected.
-				if (weightSum + residualWeight != 1)
+				// The sum is compared to 1 within the rounding error that adding these weights in
+				// floating point can introduce.
+				if (java.lang.Math.abs(weightSum + residualWeight - 1) > (observations.Length + 1) * java.lang.Math.ulp(1.0) * absWeightSum)
 				{
 					string sumMessage = "The sum of weights must be 1";
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
