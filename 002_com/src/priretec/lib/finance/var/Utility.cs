@@ -260,14 +260,15 @@ namespace priretec.lib.finance.var
 		})]
 		public virtual double CumulativeNormalDistributionFuctionEstimate(double d)
 		{
-			// t is taken before the sign of d is dropped, so negative d uses a different t than
-			// |d| would.
-			double t = 1.0 / (1.0 + 0.2316419 * d);
+			// t is taken from |d|, and the result is reflected for negative d.
+			bool negative = d < 0.0;
 			if (d < 0.0)
 			{
 				d = -d;
 			}
-			return 1.0 - Ndash(d) * (0.31938153 * t + -0.356563782 * Math.pow(t, 2.0) + 1.781477937 * Math.pow(t, 3.0) + -1.821255978 * Math.pow(t, 4.0) + 1.330274429 * Math.pow(t, 5.0));
+			double t = 1.0 / (1.0 + 0.2316419 * d);
+			double estimate = 1.0 - Ndash(d) * (0.31938153 * t + -0.356563782 * Math.pow(t, 2.0) + 1.781477937 * Math.pow(t, 3.0) + -1.821255978 * Math.pow(t, 4.0) + 1.330274429 * Math.pow(t, 5.0));
+			return negative ? 1.0 - estimate : estimate;
 		}
 
 		[LineNumberTable(105)]
