@@ -98,12 +98,14 @@ namespace priretec.lib.finance.var
 			})]
 			public double CumulativeNormalDistributionFuctionEstimate(double d)
 			{
-				double k = (double)(1f / (1f + 0.2316419 * d));
-				if (d < 0.0)
+				bool negative = d < 0.0;
+				if (negative)
 				{
 					d = -d;
 				}
-				return (double)(1f - this.Ndash(d) * (0.31938153 * k + -0.356563782 * java.lang.Math.pow(k, 2.0) + 1.781477937 * java.lang.Math.pow(k, 3.0) + -1.821255978 * java.lang.Math.pow(k, 4.0) + 1.330274429 * java.lang.Math.pow(k, 5.0)));
+				double k = (double)(1f / (1f + 0.2316419 * d));
+				double result = (double)(1f - this.Ndash(d) * (0.31938153 * k + -0.356563782 * java.lang.Math.pow(k, 2.0) + 1.781477937 * java.lang.Math.pow(k, 3.0) + -1.821255978 * java.lang.Math.pow(k, 4.0) + 1.330274429 * java.lang.Math.pow(k, 5.0)));
+				return negative ? 1.0 - result : result;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
