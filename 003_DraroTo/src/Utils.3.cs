@@ -31,7 +31,7 @@ namespace DraroTo
 						// needs for hex values.
 						colorStr = "#" + colorStr;
 						Color color = ColorTranslator.FromHtml(colorStr);
-						sheet.Cells[3, col].Interior.Color = color;
+						sheet.Cells[3, col].Interior.Color = ColorTranslator.ToOle(color);
 					}
 				}
 
