@@ -41,6 +41,8 @@ namespace DraroTo
             List<InternalCustomFieldValue> created = new List<InternalCustomFieldValue>();
             List<InternalCustomFieldValue> newList = new List<InternalCustomFieldValue>();
             Dictionary<String, InternalCustomFieldValue> tobeSubscribed = new Dictionary<String, InternalCustomFieldValue>();
+            List<KeyValuePair<InternalCustomFieldValue, Dictionary<Int32, FieldValue>>> originalFieldValues = new List<KeyValuePair<InternalCustomFieldValue, Dictionary<Int32, FieldValue>>>();
+            Boolean sent = false;
             SymbolData symbolData = null;
             Dictionary<String, Int32> headerItems = columnsByNameBySheet[ws.Name];
             // Row 3 holds the field headers, so data starts at row 4. The bound is read from
@@ -215,6 +217,7 @@ namespace DraroTo
                     var updatedFields = newFields.Except(internalCustomFieldValue.FieldValues).ToDictionary(x => x.Key, x => x.Value);
                     var deletedFields = internalCustomFieldValue.FieldValues.Except(newFields).ToDictionary(x => x.Key, x => x.Value);
                     Boolean fieldsModified = false;
+                    Dictionary<Int32, FieldValue> baseline = new Dictionary<Int32, FieldValue>(internalCustomFieldValue.FieldValues);
                     if (updatedFields.Count > 0) //Some or all of the custom fields have been modified.
                     {
                         // FieldValues is replaced by just the changed fields, so only the
@@ -259,6 +262,7 @@ namespace DraroTo
                     
                     if (fieldsModified)
                     {
+                        originalFieldValues.Add(new KeyValuePair<InternalCustomFieldValue, Dictionary<Int32, FieldValue>>(internalCustomFieldValue, baseline));
                         if (symbolData != null)
                         {
                             ExchangeCode exchange = ExchangeCode.getExchangeCode(symbolData.getExchangeInt());
@@ -394,6 +398,7 @@ namespace DraroTo
                     sbUpdate.AppendLine(sb.ToString());
                     if (frmUpdateMessage.Show(sbUpdate.ToString()) == DialogResult.Yes)
                     {
+                        sent = true;
                         if (ws.Name == "Symbol Lists")
                         {
                             // Symbol list requests keep new and changed rows apart from erased
@@ -424,6 +429,13 @@ namespace DraroTo
                 {
                     MessageBox.Show("No Information was changed.", "Telnenix Customer Data", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
+            }
+
+            // Rows that were not sent keep the field values they were loaded with.
+            if (!sent)
+            {
+                foreach (KeyValuePair<InternalCustomFieldValue, Dictionary<Int32, FieldValue>> original in originalFieldValues)
+                    original.Key.FieldValues = original.Value;
             }
         }
     }
