@@ -1482,7 +1482,17 @@ namespace com.telnenix.beans.admin.jmx
 
         public static int[] getAllThreadIds()
         {
-            return (int[]) getAttribute(JavaLangDomain, "Threading", null, "AllThreadIds");
+            long[] ids = (long[]) getAttribute(JavaLangDomain, "Threading", null, "AllThreadIds");
+            if (ids == null)
+            {
+                return null;
+            }
+            int[] result = new int[ids.Length];
+            for (int i = 0; i < ids.Length; i++)
+            {
+                result[i] = (int) ids[i];
+            }
+            return result;
         }
 
         public static long getCurrentThreadCpuTime()
