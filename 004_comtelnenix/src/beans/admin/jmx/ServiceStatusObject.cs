@@ -196,7 +196,7 @@ namespace com.telnenix.beans.admin.jmx
         [global::IKVM.Attributes.LineNumberTable(
             new byte[] { 108, 99, 98, 104, 98, 103, 136, 110, 121, 110, 121, 120, 153, 113, 113, 144, 111, 249, 61, 249, 53, 252, 
                 81 })]
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining|global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool equals(object obj)
         {
             if (obj == null)
@@ -208,9 +208,9 @@ namespace com.telnenix.beans.admin.jmx
                 return false;
             }
             com.telnenix.beans.admin.jmx.ServiceStatusObject ssoobj = (com.telnenix.beans.admin.jmx.ServiceStatusObject)obj;
-            // Only the other object's monitor is taken here; this instance's own lock comes from
-            // the synchronized method. Two threads comparing a and b in opposite directions each
-            // hold one lock and wait for the other.
+            // This instance's fields are copied under its own lock, which is released before the
+            // other object's monitor is taken, so the two locks are never held together.
+            object[] objarr2 = getValues().toArray();
             lock (ssoobj)
             {
                 if (ssoobj.objectId != objectId)
@@ -223,7 +223,7 @@ namespace com.telnenix.beans.admin.jmx
                 {
                     return false;
                 }
-                if (ssoobj.fields.size() != fields.size())
+                if (ssoobj.fields.size() != objarr2.Length)
                 {
                     return false;
                 }
@@ -231,7 +231,6 @@ namespace com.telnenix.beans.admin.jmx
                 // order, so two objects holding equal fields added in a different order compare as
                 // unequal.
                 object[] objarr1 = ssoobj.fields.values().toArray();
-                object[] objarr2 = fields.values().toArray();
                 for (int i = 0; i < objarr1.Length; i++)
                 {
                     if (!java.lang.Object.instancehelper_equals(objarr1[i], objarr2[i]))
