@@ -33,7 +33,6 @@ namespace com.telnenix.beans.admin.proxy
         public virtual void toString(StringBuilder sb)
         {
             parameters.toString(sb);
-            sb.append(sb);
         }
 
         public AdminProxyRequest()
