@@ -131,11 +131,11 @@ namespace com.telnenix.beans.auth
         {
           result = false;
         }
-        else if (!String.instancehelper_equals(abbreviation, self.abbreviation))
+        else if (abbreviation == null ? self.abbreviation != null : !String.instancehelper_equals(abbreviation, self.abbreviation))
         {
           result = false;
         }
-        else if (!String.instancehelper_equals(description, self.description))
+        else if (description == null ? self.description != null : !String.instancehelper_equals(description, self.description))
         {
           result = false;
         }
@@ -166,8 +166,8 @@ namespace com.telnenix.beans.auth
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override int hashCode()
     {
-      // The helpers are called on fields that may still be unset if the setters were never called.
-      return String.instancehelper_hashCode(abbreviation) + String.instancehelper_hashCode(description) + openTime + closeTime;
+      // Fields that are still unset because the setters were never called count as zero.
+      return (abbreviation == null ? 0 : String.instancehelper_hashCode(abbreviation)) + (description == null ? 0 : String.instancehelper_hashCode(description)) + openTime + closeTime;
     }
 
     // Formats as "exchange (abbreviation) description". For example 5, "NYS" and "New York" give
