@@ -65,9 +65,16 @@ namespace com.telnenix.beans.dob {
             // Size takes part in equality, so two amendments for the same mask and number but
             // different sizes are unequal.
             bool sizeEquality = size == depthOfBookAmendment.size;
-            // Equality is overridden while hashCode is not, so hash-based collections may not
-            // treat equal amendments as duplicates.
+            // hashCode is overridden over the same fields, so hash-based collections treat
+            // equal amendments as duplicates.
             return subTypeMaskEquality && aggrNumEquality && sizeEquality;
+        }
+
+        public sealed override int hashCode() {
+            int result = subTypeMask;
+            result = 31 * result + aggrNum;
+            result = 31 * result + size;
+            return result;
         }
 
         public virtual int getSize() {
