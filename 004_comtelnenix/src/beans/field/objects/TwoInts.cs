@@ -65,6 +65,18 @@ namespace com.telnenix.beans.field.objects
 			return false;
 		}
 
+		public override int hashCode()
+		{
+			// Adding 0.0 turns -0.0 into 0.0, so values that equals treats as equal hash alike.
+			long bits1 = BitConverter.DoubleToInt64Bits(this.value1 + 0.0);
+			long bits2 = BitConverter.DoubleToInt64Bits(this.value2 + 0.0);
+			unchecked
+			{
+				int result = (int)(bits1 ^ (bits1 >> 32));
+				return 31 * result + (int)(bits2 ^ (bits2 >> 32));
+			}
+		}
+
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(new byte[] { 159, 177, 107, 119, 119 })]
 		public override string toString()
