@@ -111,9 +111,8 @@ namespace com.telnenix.beans.fs
 		{
 			StringBuffer value = new StringBuffer(Util.getObjectString(this));
 			value.append(" errorCode=").append(this.errorCode);
-			// Throws if categories is null, so error responses need at least an empty collection
-			// before they are logged.
-			value.append(" categoryCount=").append(this.categories.size());
+			// A null categories collection is reported as a count of zero.
+			value.append(" categoryCount=").append(this.categories == null ? 0 : this.categories.size());
 			return value.toString();
 		}
 
