@@ -96,9 +96,8 @@ namespace com.telnenix.beans.fs
         {
             StringBuffer buffer = new StringBuffer(Util.getObjectString(this));
 		    buffer.append(" errorCode=").append(this.errorCode);
-		    // Needs clientFields set as well; an unset collection fails here rather than printing
-		    // zero.
-		    buffer.append(" fieldCount=").append(this.clientFields.size());
+		    // An unset clientFields collection prints zero.
+		    buffer.append(" fieldCount=").append(this.clientFields == null ? 0 : this.clientFields.size());
 
             return buffer.toString();
 	    }
