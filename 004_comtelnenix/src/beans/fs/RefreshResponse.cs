@@ -66,9 +66,8 @@ namespace com.telnenix.beans.fs
         public override string toString()
         {
             StringBuilder builder = new StringBuilder(base.toString());
-            // Throws when values is null, for example on an error reply that never set them; set
-            // values before logging.
-            builder.append(this.values.toString());
+            // Prints "null" when values is null, for example on an error reply that never set them.
+            builder.append(this.values == null ? "null" : this.values.toString());
             return builder.toString();
         }
         
