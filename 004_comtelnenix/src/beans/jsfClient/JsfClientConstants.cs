@@ -18,7 +18,7 @@ namespace com.telnenix.beans.jsfClient {
 
         public const int JsfClientOk = 4500;
 
-        public const int UnsupportedRequest = 4500;
+        public const int UnsupportedRequest = 4501;
         
         internal static string[] messageTexts;
 
