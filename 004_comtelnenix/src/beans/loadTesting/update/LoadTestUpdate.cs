@@ -54,6 +54,11 @@ public class LoadTestUpdate : java.lang.Object, com.telnenix.beans.FrameworkBean
         return java.lang.String.instancehelper_equals(@string, (object)update.getString());
     }
     
+    // Consistent with equals: updates with the same text share a hash.
+    public override int hashCode() {
+        return @string == null ? 0 : java.lang.String.instancehelper_hashCode(@string);
+    }
+    
     // Wraps the same instance for use as java.io.Serializable.
     [IKVM.Attributes.HideFromJava()]
     public static implicit operator java.io.Serializable(LoadTestUpdate bean) {
