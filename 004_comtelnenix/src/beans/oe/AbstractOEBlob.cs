@@ -77,6 +77,7 @@ namespace com.telnenix.beans.oe
 				}
 
 				global::com.telnenix.utility.logging.Logger.getLogger("Protocol").warn(new object[]{"AbstractOEBlob: error while compressing message at index ", global::java.lang.Integer.valueOf(i), e});
+				++i;
 			}
 
 			// Returns the untaken tail as a view over the caller's list, not a copy. Example: with
@@ -377,7 +378,7 @@ namespace com.telnenix.beans.oe
 		private string doTerseToString()
 		{
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer(64).append("OEMessageBlob: ");
-			if (oeMsgList.isEmpty())
+			if (oeMsgList == null || oeMsgList.isEmpty())
 			{
 				sb.append("Zero or unknown number of messages, ");
 			}
@@ -520,15 +521,16 @@ namespace com.telnenix.beans.oe
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.fa.data.oe.OEMessage getMessage(int index)
 		{
-			// Indexes go over message objects first and then raw bytes, as two separate lists that
-			// are not combined. A raw entry is turned into a new OEMessage on every call.
-			if (oeMsgList != null && oeMsgList.size() > index)
+			// Indexes go over message objects first and then on over the raw bytes, so raw entry n
+			// has index objectCount + n. A raw entry is turned into a new OEMessage on every call.
+			int objectCount = oeMsgList != null ? oeMsgList.size() : 0;
+			if (oeMsgList != null && objectCount > index)
 			{
 				return (global::com.telnenix.fa.data.oe.OEMessage)oeMsgList.get(index);
 			}
-			else if (oeMsgByteList != null && oeMsgByteList.size() > index)
+			else if (oeMsgByteList != null && oeMsgByteList.size() > index - objectCount)
 			{
-				return global::com.telnenix.fa.data.oe.OEMessageFactory.createOEMessage((byte[])oeMsgByteList.get(index));
+				return global::com.telnenix.fa.data.oe.OEMessageFactory.createOEMessage((byte[])oeMsgByteList.get(index - objectCount));
 			}
 
 			return null;
