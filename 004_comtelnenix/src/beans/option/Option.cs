@@ -163,8 +163,8 @@ namespace com.telnenix.beans.option
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 		private void checkTransients()
 		{
-			// The converter is seeded with the wire time only when it is first created. Later
-			// changes to wireExpireTime do not reach an existing dc.
+			// The converter is seeded with the wire time only when it is first created, so
+			// setWireExpireTime clears dc to have it rebuilt from a new time.
 			if (this.dc == null)
 				this.dc = new global::com.telnenix.utility.DateConverter(this.wireExpireTime);
 			if (this.sdf == null)
@@ -359,8 +359,9 @@ namespace com.telnenix.beans.option
 		public virtual void setWireExpireTime(long expireTime)
 		{
 			// The wire time is stored before checkTransients so that a freshly created dc starts
-			// from the new value. An existing dc is not reseeded.
+			// from the new value. An existing dc is cleared so that it is rebuilt from it.
 			this.wireExpireTime = expireTime;
+			this.dc = null;
 			this.checkTransients();
 		}
 
