@@ -83,10 +83,9 @@ namespace com.telnenix.beans.option
 				return false;
 			}
 			OptionRequestChainLookup optionRequestChainLookup = (OptionRequestChainLookup)obj;
-			// Only the underlyer is compared; messageId is ignored. Calls equals on the other
-			// bean's underlyer, so it throws when that is null, as it is after the no-argument
-			// constructor.
-			if (!optionRequestChainLookup.underlyer.equals(underlyer))
+			// Only the underlyer is compared; messageId is ignored. A null underlyer, as after
+			// the no-argument constructor, equals only another null underlyer.
+			if (optionRequestChainLookup.underlyer == null ? underlyer != null : !optionRequestChainLookup.underlyer.equals(underlyer))
 			{
 				return false;
 			}
