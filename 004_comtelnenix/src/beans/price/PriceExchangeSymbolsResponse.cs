@@ -59,9 +59,9 @@ namespace com.telnenix.beans.price
 			// symbols.
 			if(errorCode != other.errorCode)
 				return false;
-			// Compares with symbols.equals, so this instance needs a non-null list; the other's
+			// Compares with symbols.equals when this instance has a list, else both must be null; the other's
 			// list may be null, which compares unequal.
-			if(!symbols.equals(other.symbols))
+			if(symbols == null ? other.symbols != null : !symbols.equals(other.symbols))
 				return false;
 			return true;
 
