@@ -564,12 +564,25 @@ namespace com.telnenix.beans.price{
             if (symbol.getType() == 1)
             {
                 stringBuilder.append("ECN Trade:\n");
-                // Unlike the FormT block, fids 1570 and 1571 are read here without a null check,
-                // so a type-1 symbol whose values lack either field throws instead of printing a
-                // zero.
-                object value = values.get(Integer.valueOf(1570)).getValue();
-                stringBuilder.append(new StringBuilder().append("\tPrice: ").append(PMD40FidUtil.convertLongToDouble(symbol, ((Long)value).longValue())).append("\n").toString());
-                value = values.get(Integer.valueOf(1571)).getValue();
+                // As in the FormT block, a missing price or size for fids 1570 and 1571 prints as 0.
+                object value;
+                if (values.get(Integer.valueOf(1570)) != null)
+                {
+                    value = values.get(Integer.valueOf(1570)).getValue();
+                    stringBuilder.append(new StringBuilder().append("\tPrice: ").append(PMD40FidUtil.convertLongToDouble(symbol, ((Long)value).longValue())).append("\n").toString());
+                }
+                else
+                {
+                    stringBuilder.append("\tPrice: 0\n");
+                }
+                if (values.get(Integer.valueOf(1571)) != null)
+                {
+                    value = values.get(Integer.valueOf(1571)).getValue();
+                }
+                else
+                {
+                    value = Integer.valueOf(0);
+                }
                 stringBuilder.append(new StringBuilder().append("\tSize: ").append(value).append("\n").toString());
             }
             java.util.Collection all = values.getAll();
