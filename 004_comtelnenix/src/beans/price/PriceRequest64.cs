@@ -55,9 +55,9 @@ namespace com.telnenix.beans.price
 			if (obj is PriceRequest64)
 			{
 				PriceRequest64 other = (PriceRequest64) obj;
-				// Equality rests on the symbol alone. This instance's symbol must be non-null,
-				// since equals is called on it.
-				return symbol.equals(other.getSymbol());
+				// Equality rests on the symbol alone. A null symbol equals only
+				// another null symbol.
+				return symbol == null ? other.getSymbol() == null : symbol.equals(other.getSymbol());
 			}
 			else return false;
 		}
