@@ -376,9 +376,14 @@ namespace com.telnenix.beans.translation
         [HideFromJava]
         protected PrimaryTableInformation(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
-            // Fields come from the stream without running the public constructor, so the transient
-            // fields are not set here.
+            // Fields come from the stream without running the public constructor, so alternateList
+            // is rebuilt here from alternates.
             global::ikvm.@internal.Serialization.readObject(this, info);
+            this.alternateList = new java.util.ArrayList();
+            for (int i = 0; i < this.alternates.size(); i++)
+            {
+                this.alternateList.add(((com.telnenix.beans.translation.SecondaryTableInformation)this.alternates.get(i)).getAlternate());
+            }
         }
     }
 }
