@@ -42,9 +42,9 @@ namespace com.telnenix.beans.translation {
 			hash = 31 * hash + getMessageId();
 			hash = 31 * hash + getWildSpecification();
 			hash = 31 * hash + getBrokerKey();
-			hash = 31 * hash + java.lang.String.instancehelper_hashCode(getExchanges());
-			hash = 31 * hash + java.lang.String.instancehelper_hashCode(getMatchString());
-			hash = 31 * hash + java.lang.String.instancehelper_hashCode(getSymbolType());
+			hash = 31 * hash + (getExchanges() == null ? 0 : java.lang.String.instancehelper_hashCode(getExchanges()));
+			hash = 31 * hash + (getMatchString() == null ? 0 : java.lang.String.instancehelper_hashCode(getMatchString()));
+			hash = 31 * hash + (getSymbolType() == null ? 0 : java.lang.String.instancehelper_hashCode(getSymbolType()));
 			hash = 31 * hash + getMessageType().hashCode();
 			return hash;
 		}
@@ -59,7 +59,7 @@ namespace com.telnenix.beans.translation {
 			SymbolLookupWithCompanyExchangesPagingTokenRequest other = (SymbolLookupWithCompanyExchangesPagingTokenRequest) otherObject;
 			// Also compares broker key and message type, which the parent's equals does not, so
 			// two requests the parent would call equal can differ here.
-			if (other.getClientToken() == getClientToken() && other.getBeginIndex() == getBeginIndex() && java.lang.String.instancehelper_equals(other.getExchanges(), getExchanges()) && java.lang.String.instancehelper_equals(other.getMatchString(), getMatchString()) && other.getMaxSymbols() == getMaxSymbols() && other.getMessageId() == getMessageId() && java.lang.String.instancehelper_equals(other.getSymbolType(), getSymbolType()) && other.getWildSpecification() == getWildSpecification() && other.getBrokerKey() == getBrokerKey() && other.getMessageType().equals(getMessageType())) {
+			if (other.getClientToken() == getClientToken() && other.getBeginIndex() == getBeginIndex() && object.Equals(other.getExchanges(), getExchanges()) && object.Equals(other.getMatchString(), getMatchString()) && other.getMaxSymbols() == getMaxSymbols() && other.getMessageId() == getMessageId() && object.Equals(other.getSymbolType(), getSymbolType()) && other.getWildSpecification() == getWildSpecification() && other.getBrokerKey() == getBrokerKey() && other.getMessageType().equals(getMessageType())) {
 				return true;
 			}
 			return false;
