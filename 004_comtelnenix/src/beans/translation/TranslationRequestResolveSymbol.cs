@@ -55,11 +55,15 @@ namespace com.telnenix.beans.translation
             if (obj is global::com.telnenix.beans.translation.TranslationRequestResolveSymbol)
             {
                 global::com.telnenix.beans.translation.TranslationRequestResolveSymbol translationRequestResolveSymbol = (global::com.telnenix.beans.translation.TranslationRequestResolveSymbol)obj;
-                // Throws if this request's symbol was never set, since equals is called on it
-                // directly.
-                return symbol.equals(translationRequestResolveSymbol.getSymbol());
+                // Two requests whose symbols were never set are equal to each other.
+                return symbol == null ? translationRequestResolveSymbol.getSymbol() == null : symbol.equals(translationRequestResolveSymbol.getSymbol());
             }
             return false;
+        }
+
+        public override int hashCode()
+        {
+            return symbol == null ? 0 : symbol.hashCode();
         }
 
         [global::IKVM.Attributes.HideFromJava]
