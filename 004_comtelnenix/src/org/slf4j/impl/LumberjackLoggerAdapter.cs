@@ -209,9 +209,9 @@ namespace org.slf4j.impl
             if (this.@delegate.isEnabledFor(nv4jLevel))
             {
                 FormattingTuple tuple = MessageFormatter.arrayFormat(format, arguments);
-                // The delegate receives the formatted text and any throwable that MessageFormatter
-                // pulled from the arguments, packed as a two-element array.
-                this.@delegate.log(nv4jLevel, new object[] { tuple.getMessage(), tuple.getThrowable() });
+                // The delegate receives the formatted text and the given throwable, or else any
+                // throwable that MessageFormatter pulled from the arguments, packed as a two-element array.
+                this.@delegate.log(nv4jLevel, new object[] { tuple.getMessage(), throwable ?? tuple.getThrowable() });
             }
         }
 
