@@ -134,7 +134,7 @@ namespace com.telnenix.serialization.hazelcast
 			// throws here instead of yielding a default.
 			messageType = (Cerealizable.MessageType) header.getObject(BrokerConst.xb);
 			headerSize = header.getInt(BrokerConst.xe);
-			messageReceivedTime = header.getInt(BrokerConst.xj);
+			messageReceivedTime = ((java.lang.Number) header.getObject(BrokerConst.xj)).longValue();
 			exchangeId = header.getInt(BrokerConst.xq);
 			clientConnectingId = header.getInt(RequestHeaderConst.yn);
 			requestingUserId = header.getInt(RequestHeaderConst.yo);
