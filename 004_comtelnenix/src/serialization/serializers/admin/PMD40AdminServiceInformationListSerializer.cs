@@ -50,15 +50,15 @@ namespace com.telnenix.serialization.serializers.admin
 			{
 				AdminServiceInformation info = (AdminServiceInformation)iterator.next();
 				// Fixed bytes per service for its tagged int fields. The name and domain add their
-				// length plus one each: a service named "AB" in domain "X" takes 136 + 3 + 2 = 141
+				// length plus one each: a service named "AB" in domain "X" takes 148 + 3 + 2 = 153
 				// bytes.
-				size += 136;
+				size += 148;
 				size = size + java.lang.String.instancehelper_length(info.getServiceName()) + 1;
 				size = size + java.lang.String.instancehelper_length(info.getServiceDomain()) + 1;
 			}
 
 			// Adds the fixed bytes for the list header and trailer. For that single service the
-			// total is 141 + 24 = 165.
+			// total is 153 + 24 = 177.
 			size += 24;
 			return size;
 		}
@@ -186,8 +186,8 @@ namespace com.telnenix.serialization.serializers.admin
 				putInt(buffer, 251, info.getBytesPerSecond());
 				putInt(buffer, 252, info.getTicksPerSecond());
 				putInt(buffer, 253, info.getRequestsPerSecond());
-				putInt(buffer, 244, -1);
 				putInt(buffer, 255, info.getServiceRegion());
+				putInt(buffer, 244, -1);
 			}
 
 			putInt(buffer, 242, -1161908034);
