@@ -79,12 +79,12 @@ namespace com.telnenix.serialization.serializers.auth {
         protected internal override System.Int32 getBeanSerializeSize(Cerealizable fmMsg) {
             DisclaimerAcceptedRequest crReq = (DisclaimerAcceptedRequest) fmMsg.getBean();
             // One terminator byte for each of the three strings, plus each string's length in
-            // characters. For example, user "ab", document "xyz" and MAC "" give 3 + 2 + 3 + 0 =
+            // UTF-8 bytes. For example, user "ab", document "xyz" and MAC "" give 3 + 2 + 3 + 0 =
             // 8.
             Int32 size = 3;
-            size += crReq.getUserId().Length;
-            size += crReq.getDocName().Length;
-            size += crReq.getMacAddress().Length;           
+            size += System.Text.Encoding.UTF8.GetByteCount(crReq.getUserId());
+            size += System.Text.Encoding.UTF8.GetByteCount(crReq.getDocName());
+            size += System.Text.Encoding.UTF8.GetByteCount(crReq.getMacAddress());           
 
             return size;
         }
