@@ -73,10 +73,10 @@ namespace com.telnenix.serialization.serializers.auth {
 			size += 8;
 			
 			//UserName
-			size += userReq.getUserName().Length + 1;
+			size += System.Text.Encoding.UTF8.GetByteCount(userReq.getUserName()) + 1;
 			
 			//Doman
-			size += userReq.getDomain().Length + 1;
+			size += System.Text.Encoding.UTF8.GetByteCount(userReq.getDomain()) + 1;
 			
 			// For example, user name "bob" and domain "dm" give 72 + 24 + 8 + 4 + 3 = 111.
 			return size;
@@ -121,8 +121,9 @@ namespace com.telnenix.serialization.serializers.auth {
 		{
 			buffer.putInt(tagId);
 			// The length counts the terminating zero byte, so "ab" is written with length 3.
-			buffer.putInt(value.Length + 1);
-			buffer.put(System.Text.Encoding.UTF8.GetBytes(value));
+			byte[] valueBytes = System.Text.Encoding.UTF8.GetBytes(value);
+			buffer.putInt(valueBytes.Length + 1);
+			buffer.put(valueBytes);
 			buffer.put((byte) 0);
 		}
 		
