@@ -35,7 +35,7 @@ namespace com.telnenix.serialization.serializers.auth
         protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
         {
             // Size is 24 bytes of outer framing plus, per user, 76 fixed bytes and the name,
-            // domain and description with one terminator byte each.
+            // domain, first name, last name and description with one terminator byte each.
             var authUserListResponse = (AuthUserListResponse) fmMsg.getBean();
             var userList = authUserListResponse.getUserList();
             var num1 = 0;
@@ -47,6 +47,8 @@ namespace com.telnenix.serialization.serializers.auth
                 // Lengths here are string character counts, so they match the written bytes only
                 // while each written string encodes one byte per character.
                 num1 = num2 + (authUserInformation.getName().Length + 1) + (authUserInformation.getDomain().Length + 1) +
+                       (authUserInformation.getFirstName().Length + 1) +
+                       (authUserInformation.getLastName().Length + 1) +
                        (authUserInformation.getDescription().Length + 1);
             }
             var num3 = num1 + 24;
@@ -203,11 +205,11 @@ namespace com.telnenix.serialization.serializers.auth
             {
                 var authUserInformation = (AuthUserInformation) iterator.next();
                 putInt(buffer, 397, 0);
-                writeString(buffer, 382, authUserInformation.getName());
-                writeString(buffer, 383, authUserInformation.getDomain());
+                writeString(buffer, 392, authUserInformation.getName());
+                writeString(buffer, 393, authUserInformation.getDomain());
                 writeString(buffer, 394, authUserInformation.getFirstName());
                 writeString(buffer, 395, authUserInformation.getLastName());
-                writeString(buffer, 373, authUserInformation.getDescription());
+                writeString(buffer, 396, authUserInformation.getDescription());
                 putInt(buffer, 399, authUserInformation.getRouterSubId());
                 putInt(buffer, 398, -1);
             }
