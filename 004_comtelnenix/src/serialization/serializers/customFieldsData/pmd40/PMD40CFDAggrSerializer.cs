@@ -326,6 +326,8 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 					// Without a ticker this counts 515, 514 and 516 at 12 bytes each plus the
 					// 8-byte company header.
 					size += 44;
+					size += String.instancehelper_length(info.getCompanyName()) + 1;
+					continue;
 				}
 				size += String.instancehelper_length(info.getCompanyName()) + 1;
 				if (info.getModifierName() != null)
