@@ -377,8 +377,8 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
         /// <summary>
         /// Computes the byte size of the packet written by serializeBuffer for the same list.
         /// String sizes use character count plus one, so they match only where one character
-        /// encodes as one byte. Example: one record with no ticker, company "AB" and a 16-byte data
-        /// value gives 92 + 3 + 16 + 16 + 24 = 151.
+        /// encodes as one byte. Example: one record with no ticker and company "AB" gives
+        /// 44 + 3 + 24 = 71.
         /// </summary>
         public virtual int getMultiMessageSize(java.util.List multiValueList)
         {
@@ -390,10 +390,11 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 
                 if (curInfo.symbol.getTicker() == null)
                 {
-                    // This 92 is larger than the fixed bytes the null-ticker branch of
-                    // serializeBuffer writes, and the optional and data additions below are
-                    // counted even though that branch omits them.
-                    total += 92;
+                    // The null-ticker branch of serializeBuffer writes only the group start, field
+                    // number, company name and group end, so nothing else is counted for it.
+                    total += 44;
+                    total += curInfo.getCompanyName().Length + 1;
+                    continue;
                 }
                 else
                 {
