@@ -309,9 +309,9 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 			}
 			buffer.getInt();
 			int declaredSize = buffer.getInt();
-			// The declared size minus the 12-byte header must cover the remaining buffer;
+			// The declared size minus the 12-byte header must equal the remaining buffer;
 			// otherwise the list is rejected as null.
-			if (declaredSize - 12 >= buffer.remaining())
+			if (declaredSize - 12 == buffer.remaining())
 			{
 				// Entries are read until only the 12-byte 505 trailer is left.
 				while (buffer.remaining() > 12)
