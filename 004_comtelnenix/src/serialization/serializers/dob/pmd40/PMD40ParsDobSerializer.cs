@@ -10,7 +10,7 @@ namespace com.telnenix.serialization.serializers.dob.pmd40
 	using Monitor = java.lang.Object;
 	using StringClass = java.lang.String;
 	/// <summary>
-	/// Writes a fixed-width 87-byte record; the string fields are zero-padded to their constant
+	/// Writes a fixed-width 83-byte record; the string fields are zero-padded to their constant
 	/// widths.
 	/// </summary>
 	public class PMD40ParsDobSerializer : Monitor
@@ -81,7 +81,7 @@ namespace com.telnenix.serialization.serializers.dob.pmd40
 		public virtual int getSerializeSize()
 		{
 			// 8+8+20+1+8+8+4+4+20+1+1 = 83.
-			return 87;
+			return 83;
 		}
 	}
 }
