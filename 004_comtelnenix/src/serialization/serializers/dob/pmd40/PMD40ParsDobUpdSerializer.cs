@@ -152,7 +152,7 @@ namespace com.telnenix.serialization.serializers.dob.pmd40
 		public virtual int getSerializeSize(Cerealizable fmMsg)
 		{
 			// Messages that do not carry a ParsDepthOfBook report size 0.
-			return (!(fmMsg.getBean() is ParsDepthOfBook)) ? 0 : 79;
+			return (!(fmMsg.getBean() is ParsDepthOfBook)) ? 0 : 80;
 		}
 
 		public virtual object deserialize(Cerealizable fmMsg)
