@@ -175,7 +175,8 @@ namespace com.telnenix.serialization.serializers.field.pmd40
 
                 case FIELD_PARS_DOB:
                 case FIELD_PARS_DOB_UPD:
-                    // not implemented; continue to next field
+                    // not implemented; skip the value and continue to next field
+                    buffer.position(buffer.position() + tempSize);
                     break;
 
                 case FIELD_STRING_DEFLATED:
@@ -825,7 +826,7 @@ namespace com.telnenix.serialization.serializers.field.pmd40
             byte[] data = new byte[length];
 
             byte[] toCopy = Encoding.UTF8.GetBytes(str);
-            int strLen = toCopy.Length;
+            int strLen = System.Math.Min(toCopy.Length, length);
             for (int i = 0; i < strLen; i++)
             {
                 data[i] = toCopy[i];
