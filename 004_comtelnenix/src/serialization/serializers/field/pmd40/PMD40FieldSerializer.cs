@@ -114,6 +114,10 @@ namespace com.telnenix.serialization.serializers.field.pmd40
 
             // field size (1 byte, unsigned)
             int tempSize = 0xFF & buffer.get();
+            if (tempSize == 0xFF)
+            {
+                tempSize = buffer.getInt();
+            }
 
             // field type (1 byte, unsigned)
             int tempType = 0xFF & buffer.get();
