@@ -395,8 +395,8 @@ namespace com.telnenix.serialization.serializers.field.pmd40
         }
 
         /// <summary>
-        /// If the key's UTF-8 form is longer than length, the copy runs past the array and throws
-        /// an index error. If the encoding is unsupported, the result is all zeros.
+        /// If the key's UTF-8 form is longer than length, only the first length bytes are copied.
+        /// If the encoding is unsupported, the result is all zeros.
         /// </summary>
         private byte[] nullPadString(string value, int  length)
         {
@@ -404,7 +404,7 @@ namespace com.telnenix.serialization.serializers.field.pmd40
             try
             {
                 byte[] valueBytes = java.lang.String.instancehelper_getBytes(value, "UTF-8");
-                for (int i = 0, n = valueBytes.Length; i < n; i++)
+                for (int i = 0, n = Math.Min(valueBytes.Length, length); i < n; i++)
                 {
                     newBytes[i] = valueBytes[i];
                 }
