@@ -13,7 +13,7 @@ namespace com.telnenix.serialization.serializers.@field.pmd40
 
 	/// <summary>
 	/// Writes and reads symbols in two layouts: a short one with a byte per field, and an extended
-	/// one used when the exchange exceeds 255 or the name exceeds 19 characters.
+	/// one used when the exchange is 255 or more or the name exceeds 19 characters.
 	/// </summary>
 	public class PMD40SymbolSerializer : java.lang.Object
 	{
@@ -29,7 +29,7 @@ namespace com.telnenix.serialization.serializers.@field.pmd40
 		{
 			// This condition must match getSerializeSize, or the size reported there will differ
 			// from the bytes written here.
-			if (symbol.getExchange() > 255 || symbol.getName().Length > 19)
+			if (symbol.getExchange() >= 255 || symbol.getName().Length > 19)
 			{
 				// Extended header: seven bytes (the second is 255), seven 4-byte integers and then
 				// the name, 35 bytes before the name in all.
@@ -132,7 +132,7 @@ namespace com.telnenix.serialization.serializers.@field.pmd40
 		{
 			try
 			{
-				if (symbol.getExchange() > 255 || symbol.getName().Length > 19)
+				if (symbol.getExchange() >= 255 || symbol.getName().Length > 19)
 				{
 					// Example: a 20-byte UTF-8 name gives 35 + 20 + 1 = 56.
 					return 35 + java.lang.String.instancehelper_getBytes(symbol.getName(), "UTF-8").Length + 1;
