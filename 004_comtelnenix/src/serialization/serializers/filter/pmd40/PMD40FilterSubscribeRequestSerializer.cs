@@ -31,11 +31,11 @@ namespace com.telnenix.serialization.serializers.filter.pmd40
 		}
 		
 		/// <summary>
-		/// Reports 8 bytes although serializeBean writes a single 4-byte int.
+		/// Reports 4 bytes, matching the single 4-byte int written by serializeBean.
 		/// </summary>
 		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
 		{
-			return 8;
+			return 4;
 		}
 
 
