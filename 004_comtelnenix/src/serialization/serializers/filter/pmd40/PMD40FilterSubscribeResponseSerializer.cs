@@ -6,12 +6,13 @@ namespace com.telnenix.serialization.serializers.filter.pmd40
 	public class PMD40FilterSubscribeResponseSerializer : AbstractSerializer
 	{
 		/// <summary>
-		/// Reading does not consume the filter id written by serializeBean, so the returned
-		/// response has no id set from the wire.
+		/// Reads the filter id written by serializeBean and sets it on the returned response.
 		/// </summary>
 		protected internal override object deserializeBean(ByteBuffer buffer)
 		{
-			return new FilterSubscribeResponse();
+			FilterSubscribeResponse filterSubscribeResponse = new FilterSubscribeResponse();
+			filterSubscribeResponse.setFilterId(buffer.getInt());
+			return filterSubscribeResponse;
 		}
 
 		protected internal override void serializeBean(Cerealizable fmMsg, ByteBuffer buffer)
