@@ -11,9 +11,9 @@ namespace com.telnenix.serialization.serializers.filter.pmd40
 		protected internal override object deserializeBean(ByteBuffer buffer)
 		{
 			FilterSubscribeUpdate filterSubscribeUpdate = new FilterSubscribeUpdate();
-			// Skips the short tag; the length byte that follows is read as the field type by the
-			// next line.
+			// Skips the short tag and the length byte that follows it.
 			buffer.getShort();
+			buffer.get();
 			filterSubscribeUpdate.setFieldType(buffer.get());
 			filterSubscribeUpdate.setFilterId(buffer.getInt());
 			filterSubscribeUpdate.setOrderMask(buffer.get());
