@@ -52,6 +52,9 @@ namespace com.telnenix.serialization.serializers.fixin.pmd40 {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 136, 104, 112, 109, 104 })]
         protected internal static void writeString(global::java.nio.ByteBuffer outputBuffer, int dataType, string @string) {
+            if (@string == null) {
+                return;
+            }
             outputBuffer.putInt(dataType);
             outputBuffer.putInt(global::java.lang.String.instancehelper_getBytes(@string).Length + 1);
             outputBuffer.put(global::java.lang.String.instancehelper_getBytes(@string));
