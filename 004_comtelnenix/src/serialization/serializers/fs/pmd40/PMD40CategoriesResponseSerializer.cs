@@ -63,17 +63,18 @@ namespace com.telnenix.serialization.serializers.fs.pmd40
                     {
                         buffer.putInt(2);
                         // The length counts the terminating zero byte written after the text, and
-                        // uses the char count of the string while the payload is its encoded
-                        // bytes, so both agree only when every char encodes to one byte.
-                        buffer.putInt(((((category.getName()).Length) + 1)));
-                        buffer.put(global::java.lang.String.instancehelper_getBytes(category.getName()));
+                        // uses the encoded byte count of the string, matching the payload.
+                        byte[] nameBytes = global::java.lang.String.instancehelper_getBytes(category.getName());
+                        buffer.putInt(((nameBytes.Length) + 1));
+                        buffer.put(nameBytes);
                         buffer.put(((byte)(0)));
                     }
                     if ((category.getDescription() != null))
                     {
                         buffer.putInt(3);
-                        buffer.putInt(((((category.getDescription()).Length) + 1)));
-                        buffer.put(global::java.lang.String.instancehelper_getBytes(category.getDescription()));
+                        byte[] descriptionBytes = global::java.lang.String.instancehelper_getBytes(category.getDescription());
+                        buffer.putInt(((descriptionBytes.Length) + 1));
+                        buffer.put(descriptionBytes);
                         buffer.put(((byte)(0)));
                     }
                 }
@@ -96,11 +97,11 @@ namespace com.telnenix.serialization.serializers.fs.pmd40
                     if ((category.getName() != null))
                     {
                         // Example: name "ABC" adds 8 + 3 + 1 = 12 bytes.
-                        size = (size + (8 + (((category.getName()).Length) + 1)));
+                        size = (size + (8 + ((global::java.lang.String.instancehelper_getBytes(category.getName()).Length) + 1)));
                     }
                     if ((category.getDescription() != null))
                     {
-                        size = (size + 8 + (((category.getDescription()).Length) + 1));
+                        size = (size + 8 + ((global::java.lang.String.instancehelper_getBytes(category.getDescription()).Length) + 1));
                     }
                 }
             }
