@@ -42,10 +42,10 @@ namespace com.telnenix.serialization.serializers.fs.pmd40
                         // Tag 2 is the display name; the length counts a trailing zero byte, so
                         // "ABC" is written as length 4 followed by 3 bytes and a 0.
                         buffer.putInt(2);
-                        // The length uses the character count while the bytes come from getBytes,
-                        // so the two only match when each character encodes to one byte.
-                        buffer.putInt(java.lang.String.instancehelper_length(fs.getDisplayName()) + 1);
-                        buffer.put(java.lang.String.instancehelper_getBytes(fs.getDisplayName()));
+                        // The length counts the encoded bytes from getBytes, not the characters.
+                        byte[] nameBytes = java.lang.String.instancehelper_getBytes(fs.getDisplayName());
+                        buffer.putInt(nameBytes.Length + 1);
+                        buffer.put(nameBytes);
                         buffer.put((byte)0);
                     }
                     int[] categoryIds = fs.getCategoryIds();
@@ -170,9 +170,9 @@ namespace com.telnenix.serialization.serializers.fs.pmd40
                     size += 12;
                     if (fs2.getDisplayName() != null)
                     {
-                        // Tag, length, the characters and the trailing zero; for "ABC" that is 8 +
+                        // Tag, length, the encoded bytes and the trailing zero; for "ABC" that is 8 +
                         // 3 + 1 = 12.
-                        size += 8 + java.lang.String.instancehelper_length(fs2.getDisplayName()) + 1;
+                        size += 8 + java.lang.String.instancehelper_getBytes(fs2.getDisplayName()).Length + 1;
                     }
                     int[] categoryIds = fs2.getCategoryIds();
                     if (categoryIds != null)
