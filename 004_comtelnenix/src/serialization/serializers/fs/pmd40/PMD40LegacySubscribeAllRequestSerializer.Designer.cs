@@ -42,7 +42,7 @@ namespace com.telnenix.serialization.serializers.fs.pmd40 {
         protected internal override object deserializeBean(global::java.nio.ByteBuffer buffer) {
             com.telnenix.beans.fs.LegacySubscribeAllRequest r = new com.telnenix.beans.fs.LegacySubscribeAllRequest();
             buffer.getInt();
-            int numOfSymbols = (sbyte)buffer.get();
+            int numOfSymbols = buffer.get() & 0xFF;
             com.telnenix.beans.field.objects.Symbol[] symbols = new com.telnenix.beans.field.objects.Symbol[numOfSymbols];
             for (int i = 0; i < numOfSymbols; i++) {
                 symbols[i] = symbolSerializer.deserialize(buffer);
