@@ -41,7 +41,7 @@ namespace com.telnenix.serialization.serializers.fs.pmd40 {
         protected internal override void serializeBean(Cerealizable fmMsg, global::java.nio.ByteBuffer buffer) {
             com.telnenix.beans.fs.LegacySubscribeAllResponse r = (com.telnenix.beans.fs.LegacySubscribeAllResponse)fmMsg.getBean();
             global::java.util.Map map = r.getSymbolValues();
-            int symbolCount = map.size();
+            int symbolCount = r.getRequestSymbols().Length;
             buffer.put((byte)symbolCount);
             com.telnenix.beans.field.objects.Symbol[] symbols = r.getRequestSymbols();
             for (int i = 0; i < symbols.Length; i++) {
@@ -73,6 +73,12 @@ namespace com.telnenix.serialization.serializers.fs.pmd40 {
                         case 30: 
                         {
                             buffer.putDouble(((global::java.lang.Number)f.getValue()).doubleValue());
+                            break;
+                        }
+
+                        default: 
+                        {
+                            buffer.putDouble(0d);
                             break;
                         }
                         
