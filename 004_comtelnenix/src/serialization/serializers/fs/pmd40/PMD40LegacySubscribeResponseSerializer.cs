@@ -91,6 +91,11 @@ namespace com.telnenix.serialization.serializers.fs.pmd40
                     {
                         buffer.putDouble((((global::java.lang.Number)(field.getValue()))).doubleValue());
                     }
+                    else
+                    {
+                        // Other types keep the 14-byte layout with a zero value.
+                        buffer.putDouble(0d);
+                    }
                 }
                 else
                 {
