@@ -43,9 +43,9 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
         {
             readTag(buffer);
             readSize(buffer, DATA_SIZE_IN_BYTES);
-            // The long mask gives 0 to 4294967295, but the cast back to int restores the original
-            // bits, so values above 2147483647 are stored as negative ints.
-            header.setInt(headerKey, (int)(buffer.getInt() & 0xFFFFFFFFL));
+            // The long mask gives 0 to 4294967295, and the value is stored as a long
+            // so values above 2147483647 stay positive.
+            header.setLong(headerKey, buffer.getInt() & 0xFFFFFFFFL);
             return SIZE_OF_TAG_FIELD_PLUS_DATA_SIZE_FIELD + DATA_SIZE_IN_BYTES; 
         }
 
@@ -64,8 +64,8 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
             {
                 writeTag(buffer);
                 writeSize(buffer, DATA_SIZE_IN_BYTES);
-                // The value is read as a long on write, while the read path stores it with setInt;
-                // writing relies on getLong accepting the stored int.
+                // The value is read as a long on write, matching the read path which stores it with setLong;
+                // writing relies on getLong accepting the stored value.
                 long value = header.getLong(headerKey);
                 if (value < 0)
                 {
