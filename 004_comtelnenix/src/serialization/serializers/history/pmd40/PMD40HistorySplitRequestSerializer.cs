@@ -41,8 +41,7 @@ namespace com.telnenix.serialization.serializers.history.pmd40
             buffer.put((byte)0);
             buffer.putInt(historyRequest.getNewShares());
             buffer.putInt(historyRequest.getOldShares());
-            // The offset goes out as a long, 8 bytes, but deserializeBean reads it back as a
-            // 4-byte int.
+            // The offset goes out as a long, 8 bytes.
             buffer.putLong(historyRequest.getOffset());
             buffer.putInt(historyRequest.getBeginDate());
             buffer.putInt(historyRequest.getEndDate());
@@ -57,7 +56,7 @@ namespace com.telnenix.serialization.serializers.history.pmd40
             buffer.position(buffer.position() + SecondHeaderSize);
             request.setNewShares(buffer.getInt());
             request.setOldShares(buffer.getInt());
-            request.setOffset(buffer.getInt());
+            request.setOffset((int)buffer.getLong());
             request.setBeginDate(buffer.getInt());
             // The symbol written by serializeBean is never read back, so the returned request has
             // no symbol set.
