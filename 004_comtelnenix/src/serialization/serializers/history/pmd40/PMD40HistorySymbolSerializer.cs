@@ -7,7 +7,7 @@ using java.nio;
 namespace com.telnenix.serialization.serializers.history.pmd40
 {
     /// <summary>
-    /// Lazily created singleton, guarded by a lock on the type. The symbol takes 26 bytes: six code
+    /// Lazily created singleton, guarded by a lock on the type. The symbol takes 27 bytes: six code
     /// bytes, a 20-byte name area, then one terminator.
     /// </summary>
     public class PMD40HistorySymbolSerializer
@@ -30,7 +30,7 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 
         public virtual int getSerializeSize()
         {
-            return 26;
+            return 27;
         }
 
         public virtual void serialize(Symbol symbol, ByteBuffer buffer)
@@ -45,10 +45,11 @@ namespace com.telnenix.serialization.serializers.history.pmd40
                 buffer.put((byte)symbol.getBase());
                 buffer.put((byte)symbol.getSource());
                 byte[] symbolNameBytes = java.lang.String.instancehelper_getBytes(symbol.getName(), "UTF-8");
-                buffer.put(symbolNameBytes);
-                // Pads the name with zeros up to 20 bytes. A name longer than 20 bytes makes j
-                // negative, so no padding is added and the record grows past 26 bytes.
-                int j = 20 - symbolNameBytes.Length;
+                int nameLength = System.Math.Min(symbolNameBytes.Length, 20);
+                buffer.put(symbolNameBytes, 0, nameLength);
+                // Pads the name with zeros up to 20 bytes. A name longer than 20 bytes is cut
+                // to 20 bytes, so the record keeps its fixed size.
+                int j = 20 - nameLength;
                 for (int i = 0; i < j; i++)
                 {
                     buffer.put((byte)0);
@@ -73,8 +74,9 @@ namespace com.telnenix.serialization.serializers.history.pmd40
             short source = (short)(0xFF & (short)buffer.get());
             symbol.source((int)source);
             byte[] symbolNameBytes = new byte[20];
-            // Reads a fixed 20-byte name area. The terminator byte is not consumed here.
+            // Reads a fixed 20-byte name area, then consumes the terminator byte.
             buffer.get(symbolNameBytes);
+            buffer.get();
             symbol.name(SerializationHelper.parsePaddedString(symbolNameBytes));
             return symbol.build();
         }
