@@ -15,11 +15,12 @@ namespace com.telnenix.serialization.serializers.message.pmd40
 			var m = (MessageUpdate) fmMsg.getBean();
             buffer.putInt(m.getConnectionMessageId());
             buffer.putInt(m.getConnectionMessageSubId());
-			var messageLength = m.getMessageLength();
+			var messageBytes = m.getMessage() == null ? null : java.lang.String.instancehelper_getBytes(m.getMessage(), "UTF-8");
+			var messageLength = messageBytes == null ? m.getMessageLength() : messageBytes.Length;
             buffer.putInt(messageLength);
             if (messageLength >= 0) // it can be zero to signal the termination of a key
             {
-                buffer.put(java.lang.String.instancehelper_getBytes(m.getMessage(), "UTF-8"));
+                buffer.put(messageBytes);
             }
 		}
 
@@ -34,7 +35,7 @@ namespace com.telnenix.serialization.serializers.message.pmd40
             {
                 var messageBytes = new byte[bytes];
                 buffer.get(messageBytes, 0, bytes);
-                m.setMessage(java.lang.String.newhelper(messageBytes));
+                m.setMessage(java.lang.String.newhelper(messageBytes, "UTF-8"));
             }
 		    return m;
 		}
@@ -42,7 +43,7 @@ namespace com.telnenix.serialization.serializers.message.pmd40
 		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
         {
 			var m = (MessageUpdate) fmMsg.getBean();
-            return 12 + m.getMessageLength();
+            return 12 + (m.getMessage() == null ? 0 : java.lang.String.instancehelper_getBytes(m.getMessage(), "UTF-8").Length);
         }
 
 		protected internal override void setHeaderValues(Cerealizable fmMsg)
