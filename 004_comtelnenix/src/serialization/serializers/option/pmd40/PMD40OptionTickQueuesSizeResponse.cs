@@ -49,7 +49,7 @@ namespace com.telnenix.serialization.serializers.option.pmd40
 			int tag = buffer.getInt();
 			// There is no guard on the loop, so a buffer that never reaches tag 512 ends in a
 			// buffer underflow.
-			do
+			while (tag != 512)
 			{
 				int length = buffer.getInt();
 				if (tag == 511)
@@ -66,7 +66,6 @@ namespace com.telnenix.serialization.serializers.option.pmd40
 				tag = buffer.getInt();
 				queueIndex++;
 			}
-			while (tag != 512);
 			// Skips the two integers that follow the 512 end tag.
 			buffer.getInt();
 			buffer.getInt();
