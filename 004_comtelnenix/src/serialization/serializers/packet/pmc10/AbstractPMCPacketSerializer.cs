@@ -33,9 +33,11 @@ namespace com.telnenix.serialization.serializers.packet.pmc10
 				@int = num;
 			}
 			ByteBuffer byteBuffer = ByteBufferHelper.allocateFromPool(@int);
-			// The whole remaining payload is copied in, so a clamped length must not be smaller
-			// than what remains.
+			// Only the number of bytes given by the clamped length is copied in.
+			int limit = payload.limit();
+			payload.limit(payload.position() + @int);
 			byteBuffer.put(payload);
+			payload.limit(limit);
 			// Flips the copy so it can be read from its start.
 			byteBuffer.flip();
 			pkt.setPayload(byteBuffer);
