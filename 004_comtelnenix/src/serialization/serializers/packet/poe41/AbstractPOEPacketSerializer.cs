@@ -29,7 +29,7 @@ namespace com.telnenix.serialization.serializers.packet.poe41{
 		private void removeVariableHeaderFromPayload(Cerealizable cerealizable, HashedHeader header, ByteBuffer oldBuffer)
 		{
 			int variableHeaderLength = header.getInt(BrokerConst.wu);
-			ByteBuffer newBuffer = ByteBufferHelper.allocateFromPool(variableHeaderLength);
+			ByteBuffer newBuffer = ByteBufferHelper.allocateFromPool(oldBuffer.remaining());
 			newBuffer.put(oldBuffer);
 			newBuffer.flip();
 			cerealizable.setPayload(newBuffer);
