@@ -74,9 +74,8 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		{
 			PriceResolveStringRequest priceResolveStringRequest =
 				(PriceResolveStringRequest) fmMsg.getBean();
-			// Counts UTF-16 chars plus one for the terminator; this equals the UTF-8 byte count
-			// only for ASCII, e.g. "IBM" gives 4.
-			return priceResolveStringRequest.getSymbol().Length + 1;
+			// Counts the UTF-8 encoded bytes plus one for the terminator, e.g. "IBM" gives 4.
+			return java.lang.String.instancehelper_getBytes(priceResolveStringRequest.getSymbol(), "UTF-8").Length + 1;
 		}
 
 		private static PMD40PriceRequestResolveStringSerializer instance;
