@@ -161,10 +161,12 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 			int num = 0;
 			num += this.fieldSerializer.getSerializeSize(5, priceUpdate.getSymbol());
 			num += this.fieldSerializer.getSerializeSize(2, priceUpdate.getCurrency());
-			// Unlike serializeBean, the strike size is counted even when the strike is zero, so
-			// this size can exceed the bytes actually written.
-			Long valueObj = Long.valueOf((long)PMD40FidUtil.convertDoubleToLong(priceUpdate.getSymbol(), priceUpdate.getStrikePrice()));
-			num += this.fieldSerializer.getSerializeSize(60, valueObj);
+			// As in serializeBean, the strike size is counted only when the strike is non-zero.
+			if ((double)priceUpdate.getStrikePrice() != 0.0)
+			{
+				Long valueObj = Long.valueOf((long)PMD40FidUtil.convertDoubleToLong(priceUpdate.getSymbol(), priceUpdate.getStrikePrice()));
+				num += this.fieldSerializer.getSerializeSize(60, valueObj);
+			}
 			num += this.fieldSerializer.getSerializeSize(2, priceUpdate.getCompanyName());
 			num += this.fieldSerializer.getSerializeSize(28, priceUpdate.getAltTypeToDelete());
 			num += this.fieldSerializer.getSerializeSize(28, priceUpdate.getDataFeedTicker());
