@@ -27,9 +27,9 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 			// These two 4s are the tag (33) and length ints of the symbol name field.
 			num += 4;
 			num += 4;
-			// Uses the char count of the name, while serializeBean writes UTF-8 bytes. The
-			// following increment is the zero terminator.
-			num += refreshUpdateTaggedPriceInfoRequest.getSymbol().getName().Length;
+			// The UTF-8 bytes of the name that serializeBean writes. The following increment is the
+			// zero terminator.
+			num += String.instancehelper_getBytes(refreshUpdateTaggedPriceInfoRequest.getSymbol().getName(), "UTF8").Length;
 			num++;
 			// Each 9 is one tag int, one length int and one value byte, for tags 26 through 31.
 			num += 9;
@@ -56,10 +56,6 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 			{
 				num += 16;
 			}
-			if (refreshUpdateTaggedPriceInfoRequest.getTotalVolume() != null)
-			{
-				num += 12;
-			}
 			// 12 is the closing field: tag 90, length 4 and value 0. Example with name "ABC" and
 			// no prices: 12+8+4+54+12 = 90, and the header carries 78.
 			num += 12;
@@ -83,7 +79,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 			byteBuffer.putInt(getBeanSerializeSize(cerealizable) - 12);
 			byteBuffer.putInt(33);
 			// The length includes the zero terminator written after the name.
-			byteBuffer.putInt(refreshUpdateTaggedPriceInfoRequest.getSymbol().getName().Length + 1);
+			byteBuffer.putInt(String.instancehelper_getBytes(refreshUpdateTaggedPriceInfoRequest.getSymbol().getName(), "UTF8").Length + 1);
 			byteBuffer.put(String.instancehelper_getBytes(refreshUpdateTaggedPriceInfoRequest.getSymbol().getName(), "UTF8"));
 			byteBuffer.put(0);
 			byteBuffer.putInt(26);
