@@ -106,6 +106,10 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 
 						ret.setServiceId(buffer.getInt());
 					}
+					else
+					{
+						buffer.position(buffer.position() - 4);
+					}
 					
 					type = buffer.getInt();
 					if (type == 537)
@@ -114,6 +118,10 @@ namespace com.telnenix.serialization.serializers.quote.pmd40{
 						buffer.getInt(); 
 
 						ret.setDllName(com.telnenix.utility.ByteBufferHelper.readString(buffer));
+					}
+					else
+					{
+						buffer.position(buffer.position() - 4);
 					}
 					
 					while (buffer.remaining() > 12)
