@@ -17,7 +17,9 @@ namespace com.telnenix.serialization.serializers.ragent.pmd40{
 		{
 			com.telnenix.beans.ragent.PingResponse beanObj;
 			beanObj = (com.telnenix.beans.ragent.PingResponse) msg.getBean();
-			return beanObj.getSize() + 12;
+			// 16 = sent time, tick count and tick size; each tick after the first has a 16-byte
+			// header (server timestamp, latence, max latence).
+			return beanObj.getSize() + 16 + 16 * Math.Max(0, beanObj.getTickCount() - 1);
 		}
 		
 		public virtual com.telnenix.beans.FrameworkBean deserialize(com.telnenix.serialization.Cerealizable msg)
@@ -95,10 +97,18 @@ namespace com.telnenix.serialization.serializers.ragent.pmd40{
 			beanObj = (com.telnenix.beans.ragent.PingResponse) msg.getBean();
 			int[] data = beanObj.getData();
 			buffer.putLong(beanObj.getSentTime());
-			buffer.putInt(beanObj.getTickCount());
-			buffer.putInt(data.Length); // the tickSize
+			int tickCount = beanObj.getTickCount();
+			int tickSize = tickCount > 0 ? data.Length / tickCount : 0;
+			buffer.putInt(tickCount);
+			buffer.putInt(tickSize); // the tickSize
 			for (int i = 0; i < data.Length; i++)
 			{
+				if (i > 0 && tickSize > 0 && i % tickSize == 0)
+				{
+					buffer.putLong(0L); // the server timestamp
+					buffer.putInt(0); // the latence in ms
+					buffer.putInt(0); // the max latence in ms
+				}
 				buffer.putInt(data[i]);
 			}
 			return buffer;
