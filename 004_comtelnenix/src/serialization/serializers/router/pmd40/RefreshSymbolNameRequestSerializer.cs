@@ -74,9 +74,9 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
 		{
 			RefreshSymbolNameRequest refreshSymbolNameRequest = (RefreshSymbolNameRequest)fmMsg.getBean();
-			// Character count plus one for the terminator. This matches the written byte count
-			// only when every character encodes to one UTF-8 byte; for "ABC" it is 3 + 1 = 4.
-			int result = String.instancehelper_length(refreshSymbolNameRequest.getName());
+			// UTF-8 byte count plus one for the terminator, matching the written byte count;
+			// for "ABC" it is 3 + 1 = 4.
+			int result = String.instancehelper_getBytes(refreshSymbolNameRequest.getName(), "UTF-8").Length;
 			result++;
 			return result;
 		}
