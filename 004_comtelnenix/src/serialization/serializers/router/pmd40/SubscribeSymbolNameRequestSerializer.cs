@@ -74,9 +74,8 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
 		{
 			SubscribeSymbolNameRequest subscribeSymbolNameRequest = (SubscribeSymbolNameRequest)fmMsg.getBean();
-			// Characters rather than bytes, so non-ASCII names make this smaller than the bytes
-			// actually written. For "IBM" it is 3 + 1 = 4.
-			int num = String.instancehelper_length(subscribeSymbolNameRequest.getName());
+			// UTF-8 bytes, matching what serializeBean writes. For "IBM" it is 3 + 1 = 4.
+			int num = String.instancehelper_getBytes(subscribeSymbolNameRequest.getName(), "UTF-8").Length;
 			num++;
 			return num;
 		}
