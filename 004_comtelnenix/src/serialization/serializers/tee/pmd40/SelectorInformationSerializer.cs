@@ -64,11 +64,11 @@ namespace com.telnenix.serialization.serializers.tee.pmd40
         {
             int num = 13;
             string s = info.getSelectorName();
-            num += String.instancehelper_length(s) + 1;
+            num += String.instancehelper_getBytes(s, "UTF-8").Length + 1;
             s = info.getHost();
-            num += String.instancehelper_length(s) + 1;
+            num += String.instancehelper_getBytes(s, "UTF-8").Length + 1;
             s = info.getServiceName();
-            num += String.instancehelper_length(s) + 1;
+            num += String.instancehelper_getBytes(s, "UTF-8").Length + 1;
             return num;
         }
 
