@@ -155,10 +155,9 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			// 20 bytes for the five fixed ints, plus the name and its terminator, plus the body.
 			int num = 20;
 			string @string = parentMsg.getHeader().getString(BrokerConst.wv);
-			// This counts chars, while serializeContainedBean writes UTF-8 bytes. The two only
-			// match when the name is entirely ASCII. For example, "ab" counts as 3 with the
-			// terminator.
-			num += String.instancehelper_length(@string) + 1;
+			// This counts the UTF-8 bytes that serializeContainedBean writes. For example, "ab"
+			// counts as 3 with the terminator.
+			num += String.instancehelper_getBytes(@string, "UTF-8").Length + 1;
 			TeeFrameworkMessageImpl teeFrameworkMessageImpl = new TeeFrameworkMessageImpl(parentMsg, containedBean);
 			num += TeeFrameworkMessageFactory.brokerManager.getSerializeSize(teeFrameworkMessageImpl);
 			return num;
