@@ -209,6 +209,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			// Dropping the payload keeps bean and payload consistent; it is serialized again from
 			// the new bean when next requested.
 			this.payload = null;
+			this.header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, 0);
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]
@@ -221,7 +222,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			{
 				byteBuffer = this.getPayload();
 			}
-			if (byteBuffer != null && !((Buffer)byteBuffer).isReadOnly())
+			if (byteBuffer != null)
 			{
 				byteBuffer = byteBuffer.asReadOnlyBuffer();
 			}
