@@ -19,8 +19,8 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
         protected internal override void serializeBean(com.telnenix.serialization.Cerealizable cerealizable, java.nio.ByteBuffer buffer)
         {
             TranslationRequestResolveBlobSymbolString bean = (TranslationRequestResolveBlobSymbolString)cerealizable.getBean();
-            // This uses the platform default charset. The size below counts characters, so it
-            // matches only when each character encodes to one byte.
+            // This uses the platform default charset. The size below counts the same encoded
+            // bytes.
             buffer.put(java.lang.String.instancehelper_getBytes((string)bean.getSymbol()));
             buffer.put((byte)0);
         }
@@ -39,7 +39,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
         {
             TranslationRequestResolveBlobSymbolString bean = (TranslationRequestResolveBlobSymbolString)cerealizable.getBean();
             // The extra 1 is the terminator byte.
-            return ((string)bean.getSymbol()).Length + 1;
+            return java.lang.String.instancehelper_getBytes((string)bean.getSymbol()).Length + 1;
         }
 
         public PMD40TranslationRequestResolveBlobSymbolStringSerializer()
