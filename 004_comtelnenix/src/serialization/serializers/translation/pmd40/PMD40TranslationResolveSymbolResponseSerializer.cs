@@ -272,8 +272,8 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             }
             if (translationResolveSymbolResponse.getMatchAltString() != null)
             {
-                // This uses type 2, while serializeBean writes this field with type 28.
-                num += fieldSerializer.getSerializeSize(2, translationResolveSymbolResponse.getMatchAltString());
+                // This uses type 28, as serializeBean writes this field with type 28.
+                num += fieldSerializer.getSerializeSize(28, translationResolveSymbolResponse.getMatchAltString());
             }
             if (translationResolveSymbolResponse.getCompanyName() != null)
             {
@@ -281,9 +281,13 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             }
             java.lang.Long value = java.lang.Long.valueOf(com.telnenix.serialization.serializers.field.pmd40.PMD40FidUtil.convertDoubleToLong(translationResolveSymbolResponse.getSymbol(), translationResolveSymbolResponse.getStrikePrice()));
             num += fieldSerializer.getSerializeSize(60, value);
-            // The expiry date is always added here, even when null. serializeBean skips it when it
+            // The expiry date is only added when set. serializeBean skips it when it
             // is null.
-            return num + fieldSerializer.getSerializeSize(2, com.telnenix.serialization.serializers.field.pmd40.PMD40FidUtil.convertDateToExpDateStr(translationResolveSymbolResponse.getExpDate()));
+            if (translationResolveSymbolResponse.getExpDate() != null)
+            {
+                num += fieldSerializer.getSerializeSize(2, com.telnenix.serialization.serializers.field.pmd40.PMD40FidUtil.convertDateToExpDateStr(translationResolveSymbolResponse.getExpDate()));
+            }
+            return num;
         }
     }
 }
