@@ -111,6 +111,10 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             var fid = buffer.getShort() & 0xFFFF;
 
             var size = buffer.get() & 0xff;
+            if (size == 0xff)
+            {
+                size = buffer.getInt();
+            }
             var type = buffer.get() & 0xff;
 
             // Only the one-byte size is checked against what remains. Each case then reads its own
@@ -463,6 +467,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
                     break;
 
                 case PARS_UPD:
+                    sizeNeeded += 80;
                     break;
 
                 case NUMERIC_INT32:
