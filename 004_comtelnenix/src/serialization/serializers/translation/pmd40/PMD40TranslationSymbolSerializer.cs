@@ -102,7 +102,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             // This checks the name's length in characters, not its UTF-8 byte count. A long name
             // is written as an empty compact record followed by the extended block, so deserialize
             // can still read it.
-            if (symbol.getName().Length > 19)
+            if (symbol.getExchange() == 255 || symbol.getName().Length > 19)
             {
                 serializeJointExtended(symbol, buffer);
                 return;
@@ -125,7 +125,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
 				{
 					return 28 + java.lang.String.instancehelper_getBytes(symbol.getName(), "UTF-8").Length + 1;
 				}
-				if (symbol.getName().Length > 19)
+				if (symbol.getExchange() == 255 || symbol.getName().Length > 19)
 				{
 					// The joint form is 7 bytes from serializeEmpty plus the 28-byte extended
 					// block, giving 35. A 20-byte name therefore gives 56.
