@@ -80,12 +80,13 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             if (mdSize > 0xEE)
             {
                 UpdateSymbolRequest req = (UpdateSymbolRequest)cerealizable.getBean();
-                // For example, a 250-byte payload is 12 bytes over, leaving a company name of 12 -
-                // 4 - 1 = 7 characters.
+                // For example, a 250-byte payload is 12 bytes over, so the company name loses 12
+                // characters.
+                int oldBeanSize = this.getBeanSerializeSize(cerealizable);
                 int bytesToTrim = mdSize - 0xEE;
-                // field (minus TLV) + some overhead
-                int stringLen = bytesToTrim - 4 - 1;
-                if (req.getCompanyName().Length > stringLen)
+                // length the name keeps once the excess is dropped
+                int stringLen = req.getCompanyName().Length - bytesToTrim;
+                if (stringLen > 0)
                 {
                     req.setCompanyName(req.getCompanyName().Substring(0, stringLen));
                 }
@@ -98,6 +99,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
 
                 // The size is read again because shortening the name should shrink the container
                 // length; if it still exceeds 0xEE the tick is rejected.
+                cerealizable.getHeader().setInt(Container.wu, cerealizable.getHeader().getInt(Container.wu) - oldBeanSize + this.getBeanSerializeSize(cerealizable));
                 int newSize = cerealizable.getHeader().getInt(Container.wu) - 10;
                 logger.info("PMD40TranslationUpdateSymbolRequestSerializer: payLoad to large orig payLoad=" + mdSize + " newSize=" + newSize);
                 if (newSize > 0xEE)
@@ -130,7 +132,8 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             }
 
             UpdateSymbolRequest bean = (UpdateSymbolRequest)cerealizable.getBean();
-            // The symbol is always written, even when null, but it is counted only when non-null.
+            // A null symbol writes no field (the field serializer skips null values), so it is
+            // counted only when non-null.
             // The writes must keep the same order and null checks as setHeaderValues.
             fieldSerializer.serialize(FidSymbol
                 , TypeBlob, bean.getSymbol(), byteBuffer);
