@@ -239,18 +239,18 @@ namespace com.telnenix.utility
 			return baseFormat;
 		}
 		/// <summary>
-		/// Fraction beyond the scale is truncated toward zero, not rounded.
+		/// Fraction beyond the scale is rounded to the nearest unit.
 		/// </summary>
 		public virtual long convertDoubleToLong(double value)
 		{
 		long divisor = getDivisor();
-		long number = ByteCodeHelper.d2l(value * divisor);
+		long number = java.lang.Math.round(value * divisor);
 		return number;
 		}
 	public virtual int convertDoubleToInt(double value)
 		{
 		long divisor = getDivisor();
-		long number = ByteCodeHelper.d2l(value * divisor);
+		long number = java.lang.Math.round(value * divisor);
 		// The cast keeps only the low 32 bits, so a product beyond int range wraps.
 		return (int)number;
 		}
