@@ -149,7 +149,7 @@ namespace com.telnenix.utility
 				java.util.zip.DataFormatException ex2 = ByteCodeHelper.MapException<java.util.zip.DataFormatException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
 				java.util.zip.DataFormatException ex3 = ex2;
 				java.util.zip.DataFormatException ex4 = ex3;
-				ex4.printStackTrace();
+				throw new java.lang.IllegalArgumentException(ex4);
 			}
 			// The returned buffer is valid only until this thread calls again.
 			byteBuffer.limit(num3);
@@ -210,7 +210,7 @@ namespace com.telnenix.utility
 				java.util.zip.DataFormatException ex2 = ByteCodeHelper.MapException<java.util.zip.DataFormatException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
 				java.util.zip.DataFormatException ex3 = ex2;
 				java.util.zip.DataFormatException ex4 = ex3;
-				ex4.printStackTrace();
+				throw new java.lang.IllegalArgumentException(ex4);
 			}
 			byteBuffer.limit(num);
 			byteBuffer.rewind();
