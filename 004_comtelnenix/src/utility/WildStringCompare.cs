@@ -97,16 +97,16 @@ namespace com.telnenix.utility {
                     if ((possibilityChar == 0)) {
                         return true;
                     }
-                    // Jumps to the first occurrence of the following character and never
-                    // backtracks to later ones. For example, "*bc" against "1bc" skips '1', then
+                    // Tries each occurrence of the following character in turn, moving on to later
+                    // ones when the rest does not match. For example, "*bc" against "1bc" skips '1', then
                     // matches "bc".
                     while ((againstOffset < against.Length)) {
                         // The character after '*' is compared literally. A '?' or '*' there only
                         // matches that same character in the text.
                         if ((against[againstOffset] == possibilityChar)) {
-                            possibilityOffset = (possibilityOffset + 1);
-                            againstOffset = (againstOffset + 1);
-                            return com.telnenix.utility.WildStringCompare.compare(possibility, possibilityOffset, against, againstOffset, com.telnenix.utility.WildStringCompare.Wild.None);
+                            if (com.telnenix.utility.WildStringCompare.compare(possibility, (possibilityOffset + 1), against, (againstOffset + 1), com.telnenix.utility.WildStringCompare.Wild.None)) {
+                                return true;
+                            }
                         }
                         againstOffset = (againstOffset + 1);
                     }
