@@ -393,11 +393,11 @@ namespace com.telnenix.utility.logging
                 {
                     builder.append("\\u000").append(global::java.lang.String.instancehelper_toUpperCase(global::java.lang.Integer.toHexString(code)));
                 }
-                else if (code < 240)
+                else if (code < 256)
                 {
                     builder.append("\\u00").append(global::java.lang.String.instancehelper_toUpperCase(global::java.lang.Integer.toHexString(code)));
                 }
-                else if (code < 3840)
+                else if (code < 4096)
                 {
                     builder.append("\\u0").append(global::java.lang.String.instancehelper_toUpperCase(global::java.lang.Integer.toHexString(code)));
                 }
