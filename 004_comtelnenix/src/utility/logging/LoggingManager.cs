@@ -641,9 +641,11 @@ namespace com.telnenix.utility.logging
 				while (it.hasNext())
 				{
 					LoggingManager.LogFileCleanoutRequest clean = (LoggingManager.LogFileCleanoutRequest)it.next();
-					// The cutoff date is the one worked out at configure time and is never moved
-					// forward. Each daily run deletes against that same fixed date.
-					this._enclosing.cleanOutOldLogFiles(clean.getDeleteBeforeDate(), clean.getDirectory(), clean.getExtension());
+					// The cutoff is worked out again on each run. It lies the same span back from
+					// now as the cutoff set at configure time.
+					Calendar deleteBeforeDate = Calendar.getInstance();
+					deleteBeforeDate.setTimeInMillis(java.lang.System.currentTimeMillis() - clean.retentionMillis);
+					this._enclosing.cleanOutOldLogFiles(deleteBeforeDate, clean.getDirectory(), clean.getExtension());
 				}
 			}
 
@@ -992,6 +994,8 @@ namespace com.telnenix.utility.logging
 		{
 			private readonly Calendar deleteBeforeDate;
 
+			internal readonly long retentionMillis;
+
 			private readonly File directory;
 
 			private readonly string extension;
@@ -1015,6 +1019,7 @@ namespace com.telnenix.utility.logging
 			{
 				this.deleteBeforeDate = deleteBeforeDate;
 				this.directory = directory;
+				this.retentionMillis = java.lang.System.currentTimeMillis() - deleteBeforeDate.getTimeInMillis();
 				this.extension = extension;
 			}
 		}
