@@ -84,10 +84,10 @@ namespace com.telnenix.utility.timing
 						stringBuilder.append("M");
 						break;
 					case 3:
-						stringBuilder.append("TeraBytes");
+						stringBuilder.append("GigaBytes");
 						break;
 					case 4:
-						stringBuilder.append("PetaBytes");
+						stringBuilder.append("TeraBytes");
 						break;
 					}
 					if (hasFraction)
@@ -115,8 +115,11 @@ namespace com.telnenix.utility.timing
 			long now = global::java.lang.@System.nanoTime();
 			// Adds the time since the last mark and moves the mark to now, so each call
 			// accumulates without counting an interval twice.
-			ElapsedTimer.elapsed[index] += now - ElapsedTimer.nanos[index];
-			ElapsedTimer.nanos[index] = now;
+			if (ElapsedTimer.nanos[index] != 0L)
+			{
+				ElapsedTimer.elapsed[index] += now - ElapsedTimer.nanos[index];
+				ElapsedTimer.nanos[index] = now;
+			}
 			return ElapsedTimer.elapsed[index];
 		}
 		
