@@ -303,6 +303,23 @@ namespace Security.Tests.OrderEntry
         }
 
         [Fact]
+        public void ABlobGivesEachMessageInTurnAndPassesOverOneTooLargeToPack()
+        {
+            var blob = new com.telnenix.beans.oe.OEResponseBlob();
+            blob.addMessage(new com.telnenix.fa.data.oe.OEMessage(23));
+            blob.addMessage(new com.telnenix.fa.data.oe.OEMessage(24).getBytes());
+            Assert.Equal(new[] { 23, 24 }, Enumerable.Range(0, blob.getMessageCount()).Select(i => blob.getMessage(i)?.getID() ?? -1));
+
+            var tooLarge = new com.telnenix.fa.data.oe.OEMessage(23); // over the 9,000,000 bytes a blob takes
+            for (int id = 1000; id < 1140; id++) tooLarge.setString(id, new string('x', 65000));
+            var small = new com.telnenix.fa.data.oe.OEMessage(24);
+            java.util.List left = new java.util.ArrayList(java.util.Arrays.asList(tooLarge, small));
+            int blobs = 0;
+            for (; left != null && blobs < 5; blobs++) left = new com.telnenix.beans.oe.OEResponseBlob().addMessages(left); // as StatusHelper packs a list
+            Assert.Equal(2, blobs);
+        }
+
+        [Fact]
         public void PortfolioTargetsOfAnAccountAreListed()
         {
             var events = new Events<com.telnenix.api.portfolio.TargetDataRecordEvent>();

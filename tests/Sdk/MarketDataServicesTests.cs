@@ -293,6 +293,46 @@ namespace Security.Tests.Sdk
             }
         }
 
+        [Fact]
+        public void AnOptionShowsAndKeepsTheExpiryLastSetOnTheWire()
+        {
+            var option = new com.telnenix.beans.option.Option();
+            option.setWireExpireTime(84032); // year-day code: the 32nd day of 2024
+            Assert.Equal("02-01-2024", option.getExpireDateString());
+
+            option.setWireExpireTime(85032);
+            Assert.Equal("02-01-2025", option.getExpireDateString());
+            option.forceExpireToTimeT();
+            Assert.Equal("02-01-2025", option.getExpireDateString());
+        }
+
+        [Fact]
+        public void EqualBeansAreOneEntryOfAHashSet()
+        {
+            com.telnenix.beans.field.objects.TwoInts Pair(double second)
+            {
+                var pair = new com.telnenix.beans.field.objects.TwoInts();
+                pair.setValue1(1.5);
+                pair.setValue2(second);
+                return pair;
+            }
+            com.telnenix.beans.translation.TranslationRequestResolveSymbol Resolve(string name)
+            {
+                var request = new com.telnenix.beans.translation.TranslationRequestResolveSymbol();
+                request.setSymbol(com.telnenix.beans.field.objects.Symbol.builder().name(name).exchange(15).build());
+                return request;
+            }
+            int Entries(object a, object b) => new java.util.HashSet(java.util.Arrays.asList(a, b)).size();
+
+            Assert.Equal(new[] { 1, 1, 1, 1 }, new[]
+            {
+                Entries(new com.telnenix.beans.dob.DepthOfBookAmendment(3, 7), new com.telnenix.beans.dob.DepthOfBookAmendment(3, 7)),
+                Entries(Pair(0.0), Pair(-0.0)),
+                Entries(new com.telnenix.beans.loadTesting.update.LoadTestUpdate("ping"), new com.telnenix.beans.loadTesting.update.LoadTestUpdate("ping")),
+                Entries(Resolve("IBM"), Resolve("IBM")),
+            });
+        }
+
         // ---- helpers ----
 
         internal static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
