@@ -338,10 +338,9 @@ namespace com.telnenix.beans.@field.objects
 		public virtual long convertDoubleToLong(double value)
 		{
 			long divisor = getDivisor();
-			// The product is truncated toward zero, not rounded, so a value such as 0.1 times a
-			// power-of-ten divisor can land one unit low. Results out of range saturate at the
+			// The product is rounded to the nearest unit. Results out of range saturate at the
 			// long limits.
-			long output = IKVM.Runtime.ByteCodeHelper.d2l(value * divisor);
+			long output = java.lang.Math.round(value * divisor);
 			return output;
 		}
 		
@@ -354,7 +353,7 @@ namespace com.telnenix.beans.@field.objects
 		public virtual int convertDoubleToInt(double value)
 		{
 			long divisor = getDivisor();
-			long output = IKVM.Runtime.ByteCodeHelper.d2l(value * divisor);
+			long output = java.lang.Math.round(value * divisor);
 			// The narrowing cast keeps only the low 32 bits, so scaled values beyond the int range
 			// wrap around.
 			return (int) output;

@@ -40,9 +40,9 @@ namespace com.telnenix.serialization.serializers.@field.pmd40
 		public static int convertDoubleToInt(Symbol symbol, double d)
 		{
 			double num = PMD40FidUtil.getMultiplyer(symbol.getBase());
-			// The conversion truncates toward zero. Large prices times large multipliers can go
+			// The conversion rounds to the nearest unit. Large prices times large multipliers can go
 			// past the int range.
-			return ByteCodeHelper.d2i(d * num);
+			return ByteCodeHelper.d2i(java.lang.Math.floor(d * num + 0.5));
 		}
 
 		public static double convertIntToDouble(Symbol symbol, int i)
@@ -144,7 +144,7 @@ namespace com.telnenix.serialization.serializers.@field.pmd40
 		public static long convertDoubleToLong(Symbol symbol, double d)
 		{
 			double num = PMD40FidUtil.getMultiplyer(symbol.getBase());
-			return ByteCodeHelper.d2l(d * num);
+			return java.lang.Math.round(d * num);
 		}
 
 		private PMD40FidUtil()
