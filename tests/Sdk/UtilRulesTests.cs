@@ -91,6 +91,29 @@ namespace Security.Tests.Sdk
             Assert.Equal(0, Util.getDaysDifference(Later(today, 23), today));
         }
 
+        [Fact]
+        public void PricesAreStoredAsTheNearestUnitOfTheirScale()
+        {
+            // 1.15 is 1.14999... as a double, so times 25600 or 100 it lands just below a whole unit
+            var cents = com.telnenix.beans.field.objects.Symbol.builder().name("IBM").@base(42).build();
+            Assert.Equal(29440L, new com.telnenix.utility.BaseConverter(22).convertDoubleToLong(1.15));
+            Assert.Equal(29440, new com.telnenix.utility.BaseConverter(22).convertDoubleToInt(1.15));
+            Assert.Equal(29440L, new com.telnenix.beans.field.objects.BaseConverter(22).convertDoubleToLong(1.15));
+            Assert.Equal(115L, com.telnenix.serialization.serializers.field.pmd40.PMD40FidUtil.convertDoubleToLong(cents, 1.15));
+            Assert.Equal(115, com.telnenix.serialization.serializers.field.pmd40.PMD40FidUtil.convertDoubleToInt(cents, 1.15));
+        }
+
+        [Fact]
+        public void CompressedFieldsThatAreNotZlibAreRefusedNotReadAsEmpty()
+        {
+            byte[] text = System.Text.Encoding.ASCII.GetBytes("IBM,MSFT,ORCL");
+            byte[] packed = new byte[64];
+            int n = com.telnenix.utility.StuffDeflater.deflate(text, packed);
+            Assert.Equal(text, com.telnenix.utility.StuffInflater.inflateStringData(packed.Take(n).ToArray()));
+            Assert.Throws<java.lang.IllegalArgumentException>(() => com.telnenix.utility.StuffInflater.inflateStringData(text));
+            Assert.Throws<java.lang.IllegalArgumentException>(() => com.telnenix.utility.StuffInflater.inflateToByteBuffer(java.nio.ByteBuffer.wrap(text)));
+        }
+
         private static java.util.Calendar Later(java.util.Calendar c, int hours)
         {
             java.util.Calendar later = java.util.Calendar.getInstance();
