@@ -342,10 +342,10 @@ namespace priretec.lib.finance.options.exotic
                     {
                         jumpIndicator = 1.0;
                     }
-                    java.util.Random random = new java.util.Random();
                     // The jump size is multiplicative: a price P moves by (jumpFactor - 1) * P,
-                    // where jumpFactor = 1 + jumpStddev * N(0,1).
-                    double jumpFactor = (double) (1.0 + this.jumpStddev * random.nextGaussian());
+                    // where jumpFactor = 1 + jumpStddev * N(0,1), N(0,1) being the generator's
+                    // second factor.
+                    double jumpFactor = (double) (1.0 + this.jumpStddev * generator.getRandomNumbers(2)[1]);
                     // Drift r*P*dt plus diffusion sigma*P*sqrt(dt)*Z, where Z is the first number
                     // from the shared generator, plus the jump term, which counts only when
                     // jumpIndicator is 1.

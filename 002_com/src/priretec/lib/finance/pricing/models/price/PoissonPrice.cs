@@ -75,9 +75,8 @@ namespace priretec.lib.finance.pricing.models.price {
             if (javaUniformGenerator.getNextNumber() < intensity) {
                 isJump=1.0d;
             }
-            // This source is separate from rg, so paths are not reproducible from rg's seed.
-            Random r = new Random();
-            double jump = 1+jumpStddev*r.nextGaussian();
+            // The jump size is rg's second factor, so paths are reproducible from rg's seed.
+            double jump = 1+jumpStddev*rg.getRandomNumbers(2)[1];
             // dP = r*P*dt + sigma*P*sqrt(dt)*Z + (J-1)*P*jump. Example: P=100, r=0.05, dt=0.01,
             // sigma=0.2, Z=1, no jump gives 0.05+2=2.05.
             double dvPrice = (spotRate.getSpotRate()*price.getPrice()*d2 + volatility.getVolatility()*price.getPrice()*Math.sqrt(d2)*rg.getRandomNumbers(1)[0] +(jump-1)*price.getPrice()*isJump);
