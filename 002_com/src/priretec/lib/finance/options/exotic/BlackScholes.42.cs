@@ -636,12 +636,31 @@ namespace priretec.lib.finance.options.exotic
                     [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 208, 51, 17, 111, 104, 112 })]
                     public override double getKOrderDerivative(int order, double time)
                     {
-                        // This returns exp(f(t)) multiplied by the k-th derivative of f at t. For
-                        // order 1 this is the chain rule for d/dt exp(f).
+                        // The order-th derivative of exp(f(t)), built from the derivatives of f at
+                        // t with the recurrence g^(m) = sum_{k<m} C(m-1,k) g^(k) f^(m-k).
                         double exponential = ((BlackScholesImplementation.Function)baseProcess).getValueAt(time);
                         exponential = java.lang.Math.exp(exponential);
-                        double derivative = baseProcess.getKOrderDerivative(order, time);
-                        return exponential * derivative;
+                        if (order <= 0)
+                        {
+                            return exponential;
+                        }
+                        double[] fd = new double[order + 1];
+                        for (int k = 1; k <= order; k++)
+                        {
+                            fd[k] = baseProcess.getKOrderDerivative(k, time);
+                        }
+                        double[] g = new double[order + 1];
+                        g[0] = exponential;
+                        for (int m = 1; m <= order; m++)
+                        {
+                            double c = 1.0;
+                            for (int k = 0; k < m; k++)
+                            {
+                                g[m] += c * g[k] * fd[m - k];
+                                c = c * (m - 1 - k) / (k + 1);
+                            }
+                        }
+                        return g[order];
                     }
                 }
 
