@@ -322,13 +322,13 @@ namespace priretec.lib.finance.options.exotic {
              string str = new StringBuffer().append("BlackDermanToy contains only 2 coefficients; nProcess = ").append(nProcess).append("; nCoef = ").append(nCoef).toString();
              throw new EvaluationException(str);
            }
-           // The drift is r*(phi - sigma'/sigma*ln r + 0.5*sigma^2). It needs r > 0 for the log
+           // The drift is r*(phi + sigma'/sigma*ln r + 0.5*sigma^2). It needs r > 0 for the log
            // and a nonzero sigma for the division. For example, r=1, phi=0.02 and sigma=0.1 give
            // 0.02 + 0.005 = 0.025.
            if (nCoef == 0)
            {
              double x = ((BlackScholesImplementation.Function) this.sigma).getValueAt(vind[1]);
-             return vind[0] * (this.phi.getValueAt(vind[1]) - this.sigma.getKOrderDerivative(1, vind[1]) / x * java.lang.Math.log(vind[0]) + 0.5 * x * x);
+             return vind[0] * (this.phi.getValueAt(vind[1]) + this.sigma.getKOrderDerivative(1, vind[1]) / x * java.lang.Math.log(vind[0]) + 0.5 * x * x);
            }
            // The diffusion is r*sigma, which makes the rate lognormal.
            return vind[0] * ((BlackScholesImplementation.Function) this.sigma).getValueAt(vind[1]);
