@@ -306,8 +306,8 @@ namespace priretec.lib.finance.options.exotic
 				public SimplifiedBGM(string modelName, double[] v, double[] lbd, double[] t, int i, double α)
 					: this(modelName, new ForwardRate(v, t, i, 0, α), new double[lbd.Length])
 				{
-					// The first loading is copied as given and is not scaled by (t[0] - α).
-					lambda[0] = lbd[0];
+					// The first loading is scaled by the square root of (t[0] - α), like the later terms.
+					lambda[0] = Math.sqrt(t[0] - α) * lbd[0];
 					for (int j = 1; j <= lbd.Length - 1; j++)
 					{
 						// Converts the input volatilities into loadings: each lambda[j] is (t[j] -
