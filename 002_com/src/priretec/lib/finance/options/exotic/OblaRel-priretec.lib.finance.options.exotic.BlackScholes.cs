@@ -41,9 +41,10 @@ namespace priretec.lib.finance.options.exotic
                         }
                     }
                     double[] newRates = new double[getNVariables()];
-                    // The generator is built here, inside the step, so the randomGenerator
-                    // argument does not feed these shocks.
-                    BlackScholesImplementation.SimpleUncorrelatedNormalDistribution normalDistribution = new BlackScholesImplementation.SimpleUncorrelatedNormalDistribution(new BlackScholesImplementation.JavaUniformGenerator((BlackScholes.ConstructorTag)null));
+                    // The supplied generator already gives the standard normals of the factors
+                    // this model declares; with external volatility it declares none, so it draws
+                    // its own.
+                    BlackScholesImplementation.RandomGenerator normalDistribution = volatilitySurfaces != null ? randomGenerator : new BlackScholesImplementation.SimpleUncorrelatedNormalDistribution(new BlackScholesImplementation.JavaUniformGenerator((BlackScholes.ConstructorTag)null));
                     double[] randomNumbers = normalDistribution.getRandomNumbers(volatilityContext.getNFactors() * forwardCurveSteps);
                     double sqrtTimeStep = java.lang.Math.sqrt(timeStep);
                     double[] drifts = new double[forwardCurveSteps];
@@ -105,11 +106,10 @@ namespace priretec.lib.finance.options.exotic
                     else
                     {
                         double startTime = memoryStartTime;
-                        // Index of the tabulated time at or before the current time; the drift and
-                        // volatility tables must hold a row at timeIndex + 1, or the reads below
-                        // go out of range at the last row.
+                        // Index of the tabulated time at or before the current time; within the
+                        // last tabulated step the next row is held at that step.
                         int timeIndex = (int)java.lang.Math.round(java.lang.Math.floor((time - startTime) / delta_t));
-                        int nextTimeIndex = timeIndex + 1;
+                        int nextTimeIndex = java.lang.Math.min(timeIndex + 1, drift.Length - 1);
                         double indexTime = startTime + timeIndex * delta_t;
                         for (int step = 0; step <= forwardCurveSteps - 1; step++)
                         {
