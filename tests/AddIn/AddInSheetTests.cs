@@ -28,6 +28,9 @@ namespace Security.Tests.AddIn
         public void SavedEditsAreSentAndComeBackFromTheServer() => InItsHost.RunAgainstServer(Save);
 
         [Fact]
+        public void AnEditWhoseSaveWasDeclinedIsSentWhenSavedAgain() => InItsHost.RunAgainstServer(DeclinedSave);
+
+        [Fact]
         public void AnEditOfAValueAnotherUserChangedMeanwhileIsRefused() => InItsHost.RunAgainstServer(Conflict);
 
         [Fact]
@@ -118,6 +121,27 @@ namespace Security.Tests.AddIn
                 Assert.Equal(0, replies.Next(8405));
 
                 Assert.StartsWith("MSFT|NASDAQ|ACME|TRUE|FALSE|TRUE", Rows(sheet, 5)[0]);
+                Assert.Empty(user.Unread());
+            }
+        }
+
+        private static void DeclinedSave(AddInLoader loader, TestServer server)
+        {
+            using (AtTheScreen user = new AtTheScreen())
+            {
+                ServerReplies replies = LogInAndLoad(loader, user);
+                Open(loader, replies, "btnSymbolData");
+                WaitResolved("IBM:NYSE", "MSFT:NASDAQ", "AAPL:NASDAQ");
+                Excel.Worksheet sheet = (Excel.Worksheet)loader.Application.ActiveSheet;
+                sheet.Enter(4, 5, "0.95");
+                user.Answers(form => AtTheScreen.Click(form, "No"));
+                loader.Button("btnSave").PerformClick(); // nothing is sent
+                user.Answers(form => AtTheScreen.Click(form, "Yes"));
+                loader.Button("btnSave").PerformClick();
+                Assert.Equal(0, replies.Next(8402));
+                Assert.Equal(0, replies.Next(8407));
+
+                Assert.Equal("IBM|NYSE|ACME||0.95|Technology", Rows(sheet, 4)[0]);
                 Assert.Empty(user.Unread());
             }
         }

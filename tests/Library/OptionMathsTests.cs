@@ -138,6 +138,43 @@ namespace Security.Tests.Library
             Assert.Equal((1 - 0.05 / 1.05) / 1.05, discounts[1], 12);
         }
 
+        [Fact]
+        public void HjmStepsAlikeWithOrWithoutItsTablesOnTheShocksItIsGiven()
+        {
+            // Forward curve 3..4.5% to years 1..4, two PCA factors of six observed curves; the tables hold 8 steps of 0.5 years.
+            double[][] history = { new[] { .030, .035, .040, .045 }, new[] { .031, .035, .041, .046 }, new[] { .029, .034, .040, .044 },
+                new[] { .032, .037, .041, .045 }, new[] { .030, .036, .042, .047 }, new[] { .031, .035, .040, .045 } };
+            double[] rates = { .03, .035, .04, .045 }, maturities = { 1, 2, 3, 4 };
+            var plain = new priretec.lib.finance.pricing.models.rate.ForwardRateVolatilityModel("r", "v", history, rates, maturities, 1e-12, 4, 6, 2, 1, 0);
+            var tabled = new priretec.lib.finance.pricing.models.rate.ForwardRateVolatilityModel("r", "v", history, rates, maturities, 1e-12, 4, 6, 2, 1, 0, 8);
+            Func<priretec.lib.finance.pricing.core.models.MarkovModel, double, double, double, double[]> step = (model, time, dt, shock) =>
+            {
+                var moved = model.ComputeDerivative(model.getInitialContext(), time, dt, new priretec.lib.finance.pricing.core.util.ConstGenerator(new[] { shock, shock, shock, shock, shock, shock, shock, shock }), null);
+                return new[] { moved.getVariable(0), moved.getVariable(1), moved.getVariable(2), moved.getVariable(3) };
+            };
+            // Without a shock the curve moves by its drift alone, in proportion to the step; with one, both models move alike.
+            double[] quarter = step(plain, 0, 0.25, 0), year = step(plain, 0, 1, 0), shocked = step(tabled, 0, 0.25, 1);
+            for (int k = 0; k < 4; k++)
+            {
+                Assert.Equal(4 * quarter[k], year[k], 12);
+                Assert.Equal(step(plain, 0, 0.25, 1)[k], shocked[k], 12);
+            }
+            Assert.NotEqual(quarter[3], shocked[3]);
+            step(tabled, 3.75, 0.25, 1); // within the tables' last step
+        }
+
+        [Fact]
+        public void VaRNormalDistributionGivesTheLowerTailForNegativeArguments()
+        {
+            var utility = new priretec.lib.finance.var.Utility();
+            var maths = new priretec.lib.finance.var.VaRMathUtility();
+            foreach (double x in new[] { -2.5, -1, -0.3 })
+            {
+                Assert.Equal(N(x), utility.CumulativeNormalDistributionFuctionEstimate(x), 6);
+                Assert.Equal(N(x), maths.CumulativeNormalDistributionFuctionEstimate(x), 6);
+            }
+        }
+
         private static java.util.Date Day(int year, int month, int day) => new java.util.GregorianCalendar(year, month - 1, day).getTime();
 
         [Fact]
