@@ -23,12 +23,13 @@ public   class PMD40OldFilterRefreshResponseSerializer:AbstractSerializer
 		}
 		
 		/// <summary>
-		/// Returns an empty response and consumes nothing from the buffer, so the filter id written
-		/// by serializeBean is not read back here.
+		/// Reads the filter id written by serializeBean and sets it on the returned response.
 		/// </summary>
 		protected internal override System.Object deserializeBean(ByteBuffer buffer)
 		{
-			return new OldFilterRefreshResponse();
+			OldFilterRefreshResponse bean = new OldFilterRefreshResponse();
+			bean.filterId = buffer.getInt();
+			return bean;
 		}
 		
 		protected internal override void  serializeBean(Cerealizable fmMsg, ByteBuffer buffer)
