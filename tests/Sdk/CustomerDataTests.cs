@@ -136,6 +136,25 @@ namespace Security.Tests.Sdk
         }
 
         [Fact]
+        public void ReadRequestWithoutATickerNamesTheSizeItWrites()
+        {
+            // a read request names the field of a company and no symbol: only that is written
+            var aggr = new PMD40CFDAggrSerializer();
+            java.util.ArrayList asked = List(Aggregate(6, null, DataType.ValueNone, d => { }));
+            var multi = new PMD40CFDMultiSerializer();
+            var entry = new CustomFieldsDataMultiValueInformation();
+            entry.setCompanyName("ACME");
+            entry.setFieldNumber(6);
+            java.util.ArrayList multiAsked = List(entry);
+
+            ByteBuffer aggrList = Written(aggr.getAggrMessageSize(asked), (n, b) => aggr.serializeBuffer(n, b, asked));
+            ByteBuffer multiList = Written(multi.getMultiMessageSize(multiAsked), (n, b) => multi.serializeBuffer(n, b, multiAsked));
+
+            Assert.Equal(aggrList.remaining(), aggrList.getInt(8));
+            Assert.Equal(multiList.remaining(), multiList.getInt(8));
+        }
+
+        [Fact]
         public void ListThatIsNotWholeIsRefused()
         {
             var serializer = new PMD40CFDAggrSerializer();

@@ -333,6 +333,31 @@ namespace Security.Tests.Sdk
             });
         }
 
+        [Fact]
+        public void FieldsAfterAParsBookAndASymbolOfExchange255AreReadWhereTheyStart()
+        {
+            var fields = com.telnenix.serialization.serializers.field.pmd40.PMD40FieldSerializer.getInstance();
+            var book = new com.telnenix.beans.dob.ParsDepthOfBook();
+            book.setBroker("GS");
+            book.setSymName("IBM");
+            book.setRefNumber("R1");
+            book.setPrice(14180);
+            book.setDepthSize(100);
+            var symbol = com.telnenix.beans.field.objects.Symbol.builder().name("IBM").exchange(255).build();
+            java.nio.ByteBuffer buffer = com.telnenix.utility.ByteBufferHelper.allocate(256).order(java.nio.ByteOrder.LITTLE_ENDIAN);
+            fields.serialize(1, 86, book, buffer);             // a pars depth-of-book entry, which the client does not read
+            fields.serialize(2, 5, symbol, buffer);
+            fields.serialize(3, 3, java.lang.Integer.valueOf(42), buffer);
+            buffer.flip();
+
+            var read = new com.telnenix.beans.field.pmd40.PMD40FieldImpl[3];
+            for (int i = 0; i < 3; i++) fields.deserialize(buffer, read[i] = new com.telnenix.beans.field.pmd40.PMD40FieldImpl());
+
+            var readSymbol = (com.telnenix.beans.field.objects.Symbol)read[1].getValue();
+            Assert.Equal(new object[] { 2, "IBM", 255, 3, 42, 0 },
+                new object[] { read[1].getFid(), readSymbol.getName(), readSymbol.getExchange(), read[2].getFid(), ((java.lang.Number)read[2].getValue()).intValue(), buffer.remaining() });
+        }
+
         // ---- helpers ----
 
         internal static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
