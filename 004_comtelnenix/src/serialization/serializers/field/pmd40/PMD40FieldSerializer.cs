@@ -691,6 +691,7 @@ namespace com.telnenix.serialization.serializers.field.pmd40
                     break;
 
                 case FIELD_PARS_DOB_UPD:
+                    size += 80;
                     break;
 
                 case FIELD_PRICE_SIZE_CENTER_DOUBLE: // long + long + 2 bytes

@@ -87,10 +87,8 @@ namespace com.telnenix.serialization.serializers.field.pmd40
                 case 86:
                     size += parsDobSerializer.getSerializeSize();
                     break;
-                // Type 87 counts only the header here, but serialize writes a payload through
-                // parsDobUpdSerializer. The header written for this type therefore records a
-                // length of 0.
                 case 87:
+                    size += 80;
                     break;
                 case 2:
                 case 28:
