@@ -240,9 +240,8 @@ namespace priretec.lib.finance.options.exotic
                     {
                         try
                         {
-                            // Passes kMax, not kMax + 1, as the point count, so the last knot is
-                            // left out of the lookup.
-                            return BlackScholes.BlackScholesImplementation.Interp.splint(interpMaturities, values, v_interp, principalComponents.kMax, maturity);
+                            // Passes all kMax + 1 knots, the same count the spline was built on.
+                            return BlackScholes.BlackScholesImplementation.Interp.splint(interpMaturities, values, v_interp, principalComponents.kMax + 1, maturity);
                         }
                         catch (EvaluationException exception)
                         {

@@ -258,7 +258,7 @@ namespace priretec.lib.finance.pricing.core.util {
 			public override double getValueAt(double x, double y) {
 				try {
 					// The spline is evaluated at y, the maturity.
-					return Interp.splint(interpMaturities, values, v_interp, analysis.kMax, y);
+					return Interp.splint(interpMaturities, values, v_interp, analysis.kMax + 1, y);
 				}
 				catch (BondsException exception) {
 					// Spline failures are rethrown as NotDefinedException, so callers see only the
