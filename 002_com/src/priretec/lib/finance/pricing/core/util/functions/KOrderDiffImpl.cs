@@ -210,13 +210,13 @@ namespace priretec.lib.finance.pricing.core.util.functions
 				// through to the plain integral value.
 				if (i > 0)
 				{
-					return kda.getKOrderDerivative(i - 1, a);
+					return -kda.getKOrderDerivative(i - 1, a);
 				}
-				// The sign flips because the integral changes sign when the roles of the bounds
-				// are swapped.
+				// The lower bound above has the flipped sign because the integral changes sign
+				// when the roles of the bounds are swapped.
 				if (j > 0)
 				{
-					return -kda.getKOrderDerivative(j - 1, b);
+					return kda.getKOrderDerivative(j - 1, b);
 				}
 				return getValueAt(a, b);
 			}

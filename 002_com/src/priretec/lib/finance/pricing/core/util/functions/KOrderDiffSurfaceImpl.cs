@@ -41,8 +41,8 @@ namespace priretec.lib.finance.pricing.core.util.functions
 		}
 
 		/// <summary>
-		/// The two orders are summed and the variable list is always {0, 1}, so the target receives
-		/// only the total order and the pair of variables, not the split between i and j.
+		/// The two orders are summed and the variable list holds i entries for the first variable
+		/// followed by j entries for the second, so the target receives the split between i and j.
 		/// </summary>
 		public override double getKOrderDerivative(int i, int j, double a, double b)
 		{
@@ -51,11 +51,11 @@ namespace priretec.lib.finance.pricing.core.util.functions
 				a,
 				b
 			};
-			int[] y = new int[]
+			int[] y = new int[i + j];
+			for (int k = i; k < i + j; k++)
 			{
-				0,
-				1
-			};
+				y[k] = 1;
+			}
 			return Target.getKOrderDerivative(i + j, y, x);
 		}
 	}
