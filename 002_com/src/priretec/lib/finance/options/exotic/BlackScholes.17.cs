@@ -45,15 +45,14 @@ namespace priretec.lib.finance.options.exotic {
                         if (firstOrder > 0)
                         {
                             // By the fundamental theorem of calculus, the derivative with respect
-                            // to one bound is the integrand at that bound. Each further order is
-                            // one lower order of the integrand.
-                            return (double) integrand.getKOrderDerivative(firstOrder - 1, (double) from);
+                            // to one bound is the integrand at that bound, with the sign flipped
+                            // for the lower bound. Each further order is one lower order of the
+                            // integrand.
+                            return (double) - integrand.getKOrderDerivative(firstOrder - 1, (double) from);
                         }
                         if (secondOrder > 0)
                         {
-                            // The sign is flipped for this bound, following the opposite-sign rule
-                            // of the two integration limits.
-                            return (double) - integrand.getKOrderDerivative(secondOrder - 1, (double) to);
+                            return (double) integrand.getKOrderDerivative(secondOrder - 1, (double) to);
                         }
                         // When both orders are 0, the plain integral value is returned.
                         return (double) this.getValueAt((double) from, (double) to);

@@ -415,7 +415,7 @@ namespace priretec.lib.finance.options.exotic
                             // on every call.
                             BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF inverse = (BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF)this.Divisor.mul_inv();
                             BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF quotient = (BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF)this.Dividend.Multiply(inverse);
-                            BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF derivative = (BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF)quotient.differentiate(order, indices);
+                            BlackScholes.BlackScholesImplementation.MultidimF derivative = quotient.differentiate(order, indices);
                             return derivative.getValueAt(point);
                         }
                         catch (EvaluationException ex)
@@ -432,7 +432,7 @@ namespace priretec.lib.finance.options.exotic
                     {
                         BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF inverse = (BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF)this.Divisor.mul_inv();
                         BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF quotient = (BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF)this.Dividend.Multiply(inverse);
-                        BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF derivative = (BlackScholes.BlackScholesImplementation.MultidimKOrderDiffF)quotient.differentiate(order, indices);
+                        BlackScholes.BlackScholesImplementation.MultidimF derivative = quotient.differentiate(order, indices);
                         return derivative;
                     }
                 }

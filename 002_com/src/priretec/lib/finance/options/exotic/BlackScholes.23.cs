@@ -170,14 +170,8 @@ namespace priretec.lib.finance.options.exotic
 					if (l == u)
 						return 0.0;
 					
-					int k = 1;
-					if (l > u)
-						k = -1;
-					
-					// The sign k applies only to the upper-bound term, while the lower-bound term
-					// is always subtracted. The coefficients are computed twice, once for each
-					// call to aprox1.
-					return k * aprox1(l, u, _chebyshevIntegratedCoefficients(f, n, l, u), n, u) - aprox1(l, u, _chebyshevIntegratedCoefficients(f, n, l, u), n, l);
+					// The coefficients are computed twice, once for each call to aprox1.
+					return aprox1(l, u, _chebyshevIntegratedCoefficients(f, n, l, u), n, u) - aprox1(l, u, _chebyshevIntegratedCoefficients(f, n, l, u), n, l);
 				}
 				
 				internal static double[] _chCoefficients1(Function f, int n, double l, double u)

@@ -483,7 +483,7 @@ namespace priretec.lib.finance.options.exotic
 				{
 					// Each evaluation reruns the Chebyshev integration with timeSteps steps, so
 					// its cost grows with timeSteps and nothing is cached between calls.
-					double result = BlackScholes.BlackScholesImplementation.Integral._chebyshevIntegral(Integrand, timeSteps, t, StartTime);
+					double result = BlackScholes.BlackScholesImplementation.Integral._chebyshevIntegral(Integrand, timeSteps, StartTime, t);
 					return result;
 				}
 			}

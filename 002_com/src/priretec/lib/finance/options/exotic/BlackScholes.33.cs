@@ -410,8 +410,7 @@ namespace priretec.lib.finance.options.exotic {
 
                 public override double getKOrderDerivative(int order, double x) {
                     // Derivatives are always taken with respect to coordinate 0, the only input.
-                    return Function2.getKOrderDerivative(order,new int[] {
-                            0},new double[] {
+                    return Function2.getKOrderDerivative(order,new int[order],new double[] {
                             x});
                 }
 

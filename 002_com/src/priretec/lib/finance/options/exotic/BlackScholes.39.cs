@@ -385,12 +385,14 @@ namespace priretec.lib.finance.options.exotic {
                 }
 
                 /// <summary>
-                /// Negating the numerator keeps the common divisor at 1, so no simplify is needed.
+                /// Negating the numerator keeps the common divisor at 1, but simplify is still
+                /// needed to restore the stored sign form.
                 /// </summary>
                 public Rational add_inv() {
                     Rational result = new Rational();
                     result.Numerator = -this.Numerator;
                     result.Denominator = this.Denominator;
+                    result.simplify();
                     return result;
                 }
 
@@ -416,7 +418,8 @@ namespace priretec.lib.finance.options.exotic {
                 }
 
                 /// <summary>
-                /// Swapping the two parts keeps them coprime, so no simplify is needed.
+                /// Swapping the two parts keeps them coprime, but simplify is still needed to
+                /// restore the stored sign form.
                 /// </summary>
                 public Rational mul_inv() {
                     if (this.Numerator == 0) {
@@ -426,6 +429,7 @@ namespace priretec.lib.finance.options.exotic {
                     Rational result = new Rational();
                     result.Numerator = this.Denominator;
                     result.Denominator = this.Numerator;
+                    result.simplify();
                     return result;
                 }
 

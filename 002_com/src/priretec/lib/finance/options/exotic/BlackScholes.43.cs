@@ -422,9 +422,12 @@ public partial class BlackScholes
             }
             
             public override double getKOrderDerivative(int orderX, int orderY, double x, double y){
-                // Mixed orders are collapsed into a total order orderX + orderY over variables {0,
-                // 1}; how the split between x and y is treated depends on MultidimKOrderDiffF.
-                return this.MultidimFunction.getKOrderDerivative(orderX + orderY, new int[]{0, 1}, new double[]{x, y});
+                // The variable list holds orderX entries for x followed by orderY entries for y.
+                int[] variables = new int[orderX + orderY];
+                for (int k = orderX; k < orderX + orderY; k++){
+                    variables[k] = 1;
+                }
+                return this.MultidimFunction.getKOrderDerivative(orderX + orderY, variables, new double[]{x, y});
             }
         }
         

@@ -186,7 +186,8 @@ namespace priretec.lib.finance.options.exotic
                     }
 
                     // The piece count always equals arg's, because extension only adds variables
-                    // without splitting intervals. Pieces keep their order.
+                    // without splitting intervals. For an extension, each piece moves to its cell
+                    // in the new grid's order, where variable v becomes variable copyVar[v].
                     RationalFunction[] newFunctions = new RationalFunction[arg.getTotalIntervals()];
                     for (int i = 0; i <= arg.getTotalIntervals() - 1; ++i) {
                         if (code == 0){
@@ -198,7 +199,7 @@ namespace priretec.lib.finance.options.exotic
                             newFunctions[i] = (RationalFunction) arg.getFunctions()[i].mul_inv();
                         }
                         else if (code == 9){
-                            newFunctions[i] = (RationalFunction) arg.getFunctions()[i].extension(copies, copyVar);
+                            newFunctions[extensionIndex(arg, copyVar, limitPointSets, i)] = (RationalFunction) arg.getFunctions()[i].extension(copies, copyVar);
                         }
                         else {
                             string str = "IntervalRat.unary(): internal error; incompatible type; type = " + code;
@@ -208,6 +209,23 @@ namespace priretec.lib.finance.options.exotic
 
                     IntervalRatImpl result = new IntervalRatImpl(limitPointSets, newFunctions);
                     return result;
+                }
+
+                // Maps the index of a cell of arg, last variable fastest, to the index of the
+                // same cell in the extended grid given by limitPointSets.
+                private static int extensionIndex(IntervalRat arg, int[] copyVar, java.util.SortedSet[] limitPointSets, int position)
+                {
+                    int[] target = new int[limitPointSets.Length];
+                    for (int variable = arg.getNVariables() - 1; variable >= 0; --variable) {
+                        int count = ((java.util.Set) arg.getLimitPoints()[variable]).size() + 1;
+                        target[copyVar[variable]] = position % count;
+                        position /= count;
+                    }
+                    int index = 0;
+                    for (int copy = 0; copy <= limitPointSets.Length - 1; ++copy) {
+                        index = index * (((java.util.Set) limitPointSets[copy]).size() + 1) + target[copy];
+                    }
+                    return index;
                 }
 
                 [ThrowsAttribute(new string[]{"priretec.lib.finance.options.exotic.EvaluationException"})]
