@@ -220,9 +220,9 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
                     break;
 
                 case PARS:
-                    break;
-
                 case PARS_UPD:
+                    // not read; skip the value
+                    buffer.position(buffer.position() + size);
                     break;
 
                 case NUMERIC_INT32:
