@@ -10,7 +10,7 @@ using java.nio;
 namespace com.telnenix.serialization.serializers.price.pmd40
 {
 	/// <summary>
-	/// Reads a 4-byte deleted-symbol count. Writing sends an empty body, and no header values are
+	/// Reads a 4-byte deleted-symbol count and writes it the same way. No header values are
 	/// set.
 	/// </summary>
 	public class PMD40RefreshDeleteExchangeFromDBResponseSerializer : AbstractMDSerializer
@@ -37,6 +37,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 
 		protected internal override void serializeBean(Cerealizable cerealizable, ByteBuffer byteBuffer)
 		{
+			byteBuffer.putInt(((RefreshDeleteExchangeFromDBResponse)cerealizable.getBean()).getSymbolsDeletedCount());
 		}
 
 		[LineNumberTable(9)]
