@@ -31,9 +31,14 @@ namespace com.telnenix.serialization.serializers.quote.pmd40
             AddExchangesRequest req = new AddExchangesRequest();
             while (buffer.hasRemaining())
             {
-                // Reads until the buffer is empty. The (sbyte) cast makes ids above 127 come back
-                // negative.
-                req.addExchange((sbyte)buffer.get());
+                // Reads until the zero terminator or the end of the buffer. The (sbyte) cast makes
+                // ids above 127 come back negative.
+                sbyte exchange = (sbyte)buffer.get();
+                if (exchange == 0)
+                {
+                    break;
+                }
+                req.addExchange(exchange);
             }
             return req;
         }
