@@ -37,8 +37,8 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 		[LineNumberTable(new byte[] {159, 179, 108})]
 		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
 		{
-			// Counts string length plus one for the terminator, so "A|B" gives 4.
-			return String.instancehelper_length(((ResolveOptionStringRequest)fmMsg.getBean()).getPiped()) + 1;
+			// Counts UTF-8 bytes plus one for the terminator, so "A|B" gives 4.
+			return String.instancehelper_getBytes(((ResolveOptionStringRequest)fmMsg.getBean()).getPiped(), "UTF-8").Length + 1;
 		}
 	}
 }

@@ -88,9 +88,8 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
 		{
 			ResolveStringRequest resolveStringRequest = (ResolveStringRequest)fmMsg.getBean();
-			// Counts characters, not UTF-8 bytes, so the size matches the bytes written only while
-			// every character encodes to one byte.
-			return String.instancehelper_length(resolveStringRequest.getPiped()) + 1;
+			// Counts the UTF-8 bytes that serializeBean writes, plus one for the terminator.
+			return String.instancehelper_getBytes(resolveStringRequest.getPiped(), "UTF-8").Length + 1;
 		}
 	}
 }

@@ -38,8 +38,8 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 		[LineNumberTable(new byte[] {159, 178, 108})]
 		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
 		{
-			// Ticker length plus one for the terminator, so "SPY" gives 4.
-			return String.instancehelper_length(((SubscribeOptionByNameRequest)fmMsg.getBean()).getTickerSymbol()) + 1;
+			// Ticker UTF-8 bytes plus one for the terminator, so "SPY" gives 4.
+			return String.instancehelper_getBytes(((SubscribeOptionByNameRequest)fmMsg.getBean()).getTickerSymbol(), "UTF-8").Length + 1;
 		}
 	}
 }

@@ -26,9 +26,8 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
 
 		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
 		{
-			// Character count plus terminator; matches the written length only for single-byte
-			// characters.
-			return ((TranslationRequestResolveSymbolStringInOrder)fmMsg.getBean()).getSymbol().Length + 1;
+			// The encoded bytes that serializeBean writes, plus the terminator.
+			return java.lang.String.instancehelper_getBytes(((TranslationRequestResolveSymbolStringInOrder)fmMsg.getBean()).getSymbol()).Length + 1;
 		}
 
 		public PMD40TranslationRequestResolveSymbolStringInOrderSerializer()

@@ -26,9 +26,8 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
 
 		protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
 		{
-			// Counts characters, which equals the written byte count only while each character
-			// encodes to one byte; plus one for the terminator.
-			return ((TranslationRequestResolveSymbolString)fmMsg.getBean()).getSymbol().Length + 1;
+			// Counts the same encoded bytes that serializeBean writes, plus one for the terminator.
+			return java.lang.String.instancehelper_getBytes(((TranslationRequestResolveSymbolString)fmMsg.getBean()).getSymbol()).Length + 1;
 		}
 
 		public PMD40TranslationRequestResolveSymbolStringSerializer()
