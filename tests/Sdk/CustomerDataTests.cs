@@ -1,20 +1,36 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using com.telnenix.beans.customFieldsData;
+using com.telnenix.beans.dob;
+using com.telnenix.beans.field.objects;
+using com.telnenix.beans.field.pmd40;
+using com.telnenix.beans.history;
+using com.telnenix.beans.quote;
+using com.telnenix.serialization;
+using com.telnenix.serialization.constants;
+using com.telnenix.serialization.serializers;
 using com.telnenix.serialization.serializers.customFieldsData.pmd40;
+using com.telnenix.serialization.serializers.field.pmd40;
+using com.telnenix.serialization.serializers.history.pmd40;
+using com.telnenix.serialization.serializers.quote.pmd40;
+using com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage;
+using com.telnenix.serialization.serializers.translation.pmd40;
 using com.telnenix.utility;
 using java.nio;
 using Xunit;
 using DataType = com.telnenix.beans.customFieldsData.CustomFieldsDataType.DataType;
 using SymbolOp = com.telnenix.beans.customFieldsData.CustomFieldsDataSymbolListInformation.OperationType;
 using UserOp = com.telnenix.beans.customFieldsData.CustomFieldsDataUserListInformation.OperationType;
+using FieldSymbol = com.telnenix.beans.field.objects.Symbol;
 
 namespace Security.Tests.Sdk
 {
     /// <summary>
     /// The customer-data lists the add-in's CustomFieldsProcessor writes (into a buffer of exactly
-    /// the size the pmd40 serializer names) and reads back from the server's replies.
+    /// the size the pmd40 serializer names) and reads back from the server's replies; and other
+    /// pmd40 requests, replies and fields read back as their serializers write them.
     /// </summary>
     public sealed class CustomerDataTests
     {
@@ -168,6 +184,105 @@ namespace Security.Tests.Sdk
             Assert.Null(serializer.deserializeList(Wrap(Patched(good, 12, 516))));                // a record that does not start with 515
         }
 
+        [Fact]
+        public void HistoryRequestsReadBackTheFieldsAfterTheOffsetAndTheSymbol()
+        {
+            FieldSymbol ibm = FieldSymbol.builder().name("IBM").exchange(13).build();
+            var split = new HistorySplitRequest();
+            split.setNewShares(2);
+            split.setOldShares(1);
+            split.setOffset(5);
+            split.setBeginDate(20240101);
+            split.setEndDate(20241231);
+            split.setSymbol(ibm);
+            var splits = new PMD40HistorySplitRequestSerializer();
+
+            var read = (HistorySplitRequest)splits.deserialize(new Message(null, splits.serialize(new Message(split, null), null).flip()));
+
+            Assert.Equal(new object[] { 2, 1, 5, 20240101, 20241231 },
+                new object[] { read.getNewShares(), read.getOldShares(), read.getOffset(), read.getBeginDate(), read.getEndDate() });
+            // an edit or delete request's symbol takes its stated size and is followed by the request's fields
+            PMD40HistorySymbolSerializer symbols = PMD40HistorySymbolSerializer.getInstance();
+            ByteBuffer buffer = ByteBuffer.allocate(64).order(ByteOrder.LITTLE_ENDIAN);
+            symbols.serialize(ibm, buffer);
+            Assert.Equal(symbols.getSerializeSize(), buffer.position());
+            buffer.putInt(20240102);
+            buffer.flip();
+            Assert.Equal("IBM", symbols.deserialize(buffer).getName());
+            Assert.Equal(20240102, buffer.getInt());
+        }
+
+        [Fact]
+        public void FieldsPastTheOneByteSizeAndParsUpdatesAreSizedAndReadWhole()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllBytes(path, Enumerable.Range(0, 400).Select(i => (byte)i).ToArray()); // a 400-byte logo
+                var logo = new LogoFileIdentifier("acme.png", new java.io.File(path), null);
+                var pars = new ParsDepthOfBook();
+                pars.setBroker("GSCO");
+                pars.setRefNumber("R1");
+                pars.setSymName("IBM");
+                PMD40TranslationSerializer translation = PMD40TranslationSerializer.getInstance();
+                PMD40FieldSerializer fields = PMD40FieldSerializer.getInstance();
+                var serializers = new (Func<int, int, object, ByteBuffer, bool> write, Func<int, object, int> size, Action<ByteBuffer, com.telnenix.beans.field.Field> read)[]
+                {
+                    (translation.serialize, translation.getSerializeSize, translation.deserialize),
+                    (fields.serialize, fields.getSerializeSize, fields.deserialize),
+                };
+                foreach (var s in serializers)
+                {
+                    ByteBuffer buffer = ByteBuffer.allocate(1024).order(ByteOrder.LITTLE_ENDIAN);
+                    s.write(1000, 108, logo, buffer);
+                    s.write(31, 3, java.lang.Integer.valueOf(7), buffer);
+                    int start = buffer.position();
+                    s.write(1001, 87, pars, buffer);
+                    Assert.Equal(s.size(87, pars), buffer.position() - start);
+                    buffer.flip();
+
+                    var field = new PMD40FieldImpl();
+                    s.read(buffer, field);
+                    Assert.Equal(File.ReadAllBytes(path), ((LogoFileIdentifier)field.getValue()).getFileData());
+                    field.clear();
+                    s.read(buffer, field);
+                    Assert.Equal(new object[] { 31, 7 }, new object[] { field.getFid(), ((java.lang.Integer)field.getValue()).intValue() });
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ExchangeListsAndParserConfigurationsReadBackAsSent()
+        {
+            var delete = new DelExchangesRequest();
+            delete.addExchange(13);
+            delete.addExchange(15);
+            var add = new AddExchangesRequest();
+            add.addExchange(114);
+            AbstractSerializer deletes = PMD40DelExchangesRequestSerializer.getInstance(), adds = PMD40AddExchangesRequestSerializer.getInstance();
+
+            var deleted = (DelExchangesRequest)deletes.deserialize(new Message(null, deletes.serialize(new Message(delete, null), null).flip()));
+            var added = (AddExchangesRequest)adds.deserialize(new Message(null, adds.serialize(new Message(add, null), null).flip()));
+
+            Assert.Equal(new object[] { 13, 15 }, deleted.getExchanges().toArray().Select(e => (object)((java.lang.Integer)e).intValue()).ToArray());
+            Assert.Equal(new object[] { 114 }, added.getExchanges().toArray().Select(e => (object)((java.lang.Integer)e).intValue()).ToArray());
+            // the server leaves out the service id, and may leave out the dll name too
+            byte[] element = Body(t => t.Int(532, 2).Str(534, "NYSE").Int(535, 1).Int(533, 0));
+            byte[] withDll = Body(t => t.Int(530, 3).Str(537, "nyse.dll")).Concat(element).Concat(Body(t => t.Int(531, 0))).ToArray();
+            byte[] withoutDll = Body(t => t.Int(530, 2)).Concat(element).Concat(Body(t => t.Int(531, 0))).ToArray();
+            foreach (byte[] reply in new[] { withDll, withoutDll })
+            {
+                var list = (GetParserConfigurationListResponse)new PMD40GetParserConfigurationListResponseSerializer().deserialize(new Message(null, Wrap(reply)));
+                var parser = (ParserConfigurationElement)list.getConfigurationList().get(0);
+                Assert.Equal(new object[] { reply == withDll ? "nyse.dll" : null, 1, "NYSE", true },
+                    new object[] { list.getDllName(), list.getConfigurationList().size(), parser.getName(), parser.isActive() });
+            }
+        }
+
         // ---- the add-in's way of building and writing the lists ----
 
         internal static CustomFieldsDataAggrValueInformation Aggregate(int field, string ticker, DataType type, Action<CustomFieldsDataType> value)
@@ -224,6 +339,33 @@ namespace Security.Tests.Sdk
             byte[] copy = (byte[])bytes.Clone();
             BitConverter.GetBytes(value).CopyTo(copy, offset);
             return copy;
+        }
+
+        /// <summary>A message as the brokers hand it to a serializer: a bean to write or a payload to read.</summary>
+        private sealed class Message : java.lang.Object, Cerealizable
+        {
+            private readonly HashedHeader header = new TeeHashedHeaderImpl();
+            private object bean;
+            private ByteBuffer payload;
+
+            public Message(object bean, ByteBuffer payload)
+            {
+                this.bean = bean;
+                this.payload = payload;
+                foreach (int key in new[] { BrokerConst.wu, BrokerConst.wt, BrokerConst.HDR_REQUEST_ID, BrokerConst.HDR_CLIENT_ADDR, BrokerConst.HDR_CLIENT_PORT, FieldHeaderConst.tc, ResponseHeaderConst.za })
+                    header.setInt(key, 0);
+            }
+
+            public HashedHeader getHeader() => header;
+            public int getSerializeSize() => header.getInt(BrokerConst.wu);
+            public ByteBuffer getPayload() => payload;
+            public void setPayload(ByteBuffer bb) => payload = bb;
+            public bool isPayloadNull() => payload == null;
+            public bool isBeanNull() => bean == null;
+            public ByteBuffer getPayload(ByteBuffer bb) => bb;
+            public void setHeader(HashedHeader hh) { }
+            public object getBean() => bean;
+            public void setBean(object obj) => bean = obj;
         }
 
         internal static byte[] Body(Action<Tags> write)
