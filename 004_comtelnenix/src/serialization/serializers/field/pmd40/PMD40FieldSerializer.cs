@@ -114,6 +114,10 @@ namespace com.telnenix.serialization.serializers.field.pmd40
 
             // field size (1 byte, unsigned)
             int tempSize = 0xFF & buffer.get();
+            if (tempSize == 0xFF)
+            {
+                tempSize = buffer.getInt();
+            }
 
             // field type (1 byte, unsigned)
             int tempType = 0xFF & buffer.get();
@@ -175,7 +179,8 @@ namespace com.telnenix.serialization.serializers.field.pmd40
 
                 case FIELD_PARS_DOB:
                 case FIELD_PARS_DOB_UPD:
-                    // not implemented; continue to next field
+                    // not implemented; skip the value and continue to next field
+                    buffer.position(buffer.position() + tempSize);
                     break;
 
                 case FIELD_STRING_DEFLATED:
@@ -686,6 +691,7 @@ namespace com.telnenix.serialization.serializers.field.pmd40
                     break;
 
                 case FIELD_PARS_DOB_UPD:
+                    size += 80;
                     break;
 
                 case FIELD_PRICE_SIZE_CENTER_DOUBLE: // long + long + 2 bytes
@@ -825,7 +831,7 @@ namespace com.telnenix.serialization.serializers.field.pmd40
             byte[] data = new byte[length];
 
             byte[] toCopy = Encoding.UTF8.GetBytes(str);
-            int strLen = toCopy.Length;
+            int strLen = System.Math.Min(toCopy.Length, length);
             for (int i = 0; i < strLen; i++)
             {
                 data[i] = toCopy[i];
