@@ -2,6 +2,7 @@ using System;
 using priretec.lib.calendar.cities;
 using priretec.lib.finance.futures;
 using priretec.lib.finance.options;
+using priretec.lib.finance.pricing.core.util.functions;
 using Xunit;
 
 namespace Security.Tests.Library
@@ -176,7 +177,7 @@ namespace Security.Tests.Library
         }
 
         // e^(r . x) over as many variables as rates: a derivative multiplies by the rate of each variable it is taken in.
-        private sealed class Exponential : priretec.lib.finance.pricing.core.util.functions.MultidimKOrderDiffFImpl
+        private sealed class Exponential : MultidimKOrderDiffFImpl
         {
             private readonly double[] rates;
             public Exponential(params double[] rates) : base(rates.Length) { this.rates = rates; }
@@ -195,7 +196,7 @@ namespace Security.Tests.Library
         }
 
         // e^x with no derivatives of its own, so it is integrated as a plain function.
-        private sealed class PlainExponential : priretec.lib.finance.pricing.core.util.functions.MultidimFImpl
+        private sealed class PlainExponential : MultidimFImpl
         {
             public PlainExponential() : base(1) { }
             public override double getValueAt(double[] x) => Math.Exp(x[0]);
@@ -211,13 +212,13 @@ namespace Security.Tests.Library
             Assert.Equal(e * e - e, new PlainExponential().integrateFrom(1, 16).getValueAt(2), 9);
             Assert.Equal(1 - e, new PlainExponential().integrateFrom(1, 16).getValueAt(0), 9);
             // d/da of that integral is -e^a, d/db is e^b.
-            var integral = (priretec.lib.finance.pricing.core.util.functions.KOrderDiffSurface)new Exponential(1).integrate(16);
+            var integral = (KOrderDiffSurface)new Exponential(1).integrate(16);
             Assert.Equal(-Math.Exp(0.5), integral.getKOrderDerivative(1, 0, 0.5, 2), 12);
             Assert.Equal(e * e, integral.getKOrderDerivative(0, 1, 0.5, 2), 12);
             // Second derivatives of e^(2x) and of e^(2x + 3y) in x, and the derivative of e^(2x) / e^x.
             Assert.Equal(4 * e, ((priretec.lib.finance.pricing.util.functions.KOrderDiff)new Exponential(2).toFunction()).getKOrderDerivative(2, 0.5), 12);
-            Assert.Equal(4 * Math.Exp(0.8), ((priretec.lib.finance.pricing.core.util.functions.KOrderDiffSurface)new Exponential(2, 3).toSurface()).getKOrderDerivative(2, 0, 0.1, 0.2), 12);
-            var quotient = (priretec.lib.finance.pricing.core.util.functions.MultidimKOrderDiffF)new Exponential(2).div(new Exponential(1));
+            Assert.Equal(4 * Math.Exp(0.8), ((KOrderDiffSurface)new Exponential(2, 3).toSurface()).getKOrderDerivative(2, 0, 0.1, 0.2), 12);
+            var quotient = (MultidimKOrderDiffF)new Exponential(2).div(new Exponential(1));
             Assert.Equal(Math.Exp(0.5), quotient.getKOrderDerivative(1, new[] { 0 }, new[] { 0.5 }), 12);
         }
 
@@ -239,22 +240,22 @@ namespace Security.Tests.Library
         {
             // Constants 10i + j on the cells of x < 0, x >= 0 by y < 0, 0 <= y < 1, y >= 1: with the
             // variables swapped, the value at (y, x) is the one at (x, y).
-            var pieces = new priretec.lib.finance.pricing.core.util.functions.IRationalFunction[2][];
+            var pieces = new IRationalFunction[2][];
             for (int i = 0; i < 2; i++)
             {
-                pieces[i] = new priretec.lib.finance.pricing.core.util.functions.IRationalFunction[3];
-                for (int j = 0; j < 3; j++) pieces[i][j] = new priretec.lib.finance.pricing.core.util.functions.ConstFImpl(10 * i + j, 2);
+                pieces[i] = new IRationalFunction[3];
+                for (int j = 0; j < 3; j++) pieces[i][j] = new ConstFImpl(10 * i + j, 2);
             }
-            var grid = new priretec.lib.finance.pricing.core.util.functions.IntervalRatImpl(new double[] { 0 }, new double[] { 0, 1 }, pieces);
+            var grid = new IntervalRatImpl(new double[] { 0 }, new double[] { 0, 1 }, pieces);
             var swapped = grid.extension(2, new[] { 1, 0 });
             foreach (double x in new[] { -1.0, 1.0 })
                 foreach (double y in new[] { -1.0, 0.5, 2.0 })
                     Assert.Equal(grid.getValueAt(new[] { x, y }), swapped.getValueAt(new[] { y, x }));
             // 3 composed with a function of two pieces is still 3.
-            var three = new priretec.lib.finance.pricing.core.util.functions.IntervalRatImpl(new priretec.lib.finance.pricing.core.util.functions.ConstFImpl(3, 1));
-            var step = new priretec.lib.finance.pricing.core.util.functions.IntervalRatImpl(new double[] { 0 }, new priretec.lib.finance.pricing.core.util.functions.IRationalFunction[]
-                { new priretec.lib.finance.pricing.core.util.functions.ConstFImpl(-5, 1), new priretec.lib.finance.pricing.core.util.functions.ConstFImpl(5, 1) });
-            Assert.Equal(3, three.comp(new priretec.lib.finance.pricing.core.util.functions.MultidimF[] { step }).getValueAt(new[] { 1.0 }));
+            var three = new IntervalRatImpl(new ConstFImpl(3, 1));
+            var step = new IntervalRatImpl(new double[] { 0 }, new IRationalFunction[]
+                { new ConstFImpl(-5, 1), new ConstFImpl(5, 1) });
+            Assert.Equal(3, three.comp(new MultidimF[] { step }).getValueAt(new[] { 1.0 }));
         }
 
         private static java.util.Date Day(int year, int month, int day) => new java.util.GregorianCalendar(year, month - 1, day).getTime();
