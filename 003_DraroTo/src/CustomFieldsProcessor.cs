@@ -796,11 +796,11 @@ namespace DraroTo
 						List<CustomFieldsDataAggrValueInformation> aggList = cfdAggrSerializer.deserializeList(e.Buffer).toArray().OfType<CustomFieldsDataAggrValueInformation>().ToList();
 
 						// convert to list of internal custom field aggregates
-						List<InternalCustomFieldAggrValue> iService = ConvertToInternalAggrList(aggList);
+						List<InternalCustomFieldAggrValue> internalAggrList = ConvertToInternalAggrList(aggList);
 
 						OnFieldsListReceived(new FieldsListReceivedEventArgs(e.ErrorCode,
 																			 CustomerFieldUsage.AutoBySymbol,
-																			 iService.OfType<InternalCustomFieldValue>().ToList(),
+																			 internalAggrList.OfType<InternalCustomFieldValue>().ToList(),
 																			 autoBySymbolColumns));
 					}
 					else
@@ -818,11 +818,11 @@ namespace DraroTo
 						List<CustomFieldsDataSymbolListInformation> symbolList = cfdSymbolSerializer.deserializeList(e.Buffer).toArray().OfType<CustomFieldsDataSymbolListInformation>().ToList();
 						
 						// convert to list of internal custom field values
-						List<InternalCustomFieldSymbolValue> iService = ConvertToInternalSymbolList(symbolList);
+						List<InternalCustomFieldSymbolValue> internalSymbolList = ConvertToInternalSymbolList(symbolList);
 
 						OnFieldsListReceived(new FieldsListReceivedEventArgs(e.ErrorCode,
 						                                                     CustomerFieldUsage.AutoByField,
-						                                                     iService.OfType<InternalCustomFieldValue>().ToList(),
+						                                                     internalSymbolList.OfType<InternalCustomFieldValue>().ToList(),
 		                                                                     autoByFieldColumns));
 					}
 					else

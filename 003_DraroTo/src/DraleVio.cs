@@ -85,12 +85,12 @@ namespace DraroTo
  System.Windows.Forms.MessageBox.Show("Excel Internal Error occured while populating Worksheet\nPlease refresh Worksheet.", "Telnenix Customer Data", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
  // After a failure, switching to another sheet and back forces Excel to repaint. The last sheet is
  // used unless it is the target, in which case the first sheet is used.
- Excel.Worksheet activeSheet = Globals.ThisAddIn.Application.Worksheets[Globals.ThisAddIn.Application.Worksheets.Count];
- if (activeSheet.Equals(sheet))
+ Excel.Worksheet otherSheet = Globals.ThisAddIn.Application.Worksheets[Globals.ThisAddIn.Application.Worksheets.Count];
+ if (otherSheet.Equals(sheet))
  {
- activeSheet = Globals.ThisAddIn.Application.Worksheets[1];
+ otherSheet = Globals.ThisAddIn.Application.Worksheets[1];
  }
- activeSheet.Activate();
+ otherSheet.Activate();
  sheet.Activate();
  }
  // This runs after the catch as well, so protection, alerts and screen updating are restored
@@ -256,7 +256,7 @@ namespace DraroTo
  {
  Excel.Worksheet sheet = Globals.ThisAddIn.Application.ActiveSheet;
  string sheetName = sheet.Name;
- bool needRefesh = false;
+ bool needRefresh = false;
  // Error code 5632 gets its own message asking the user to refresh and reapply their changes.
  if (e.ErrorCode == 5632)
  {
@@ -269,23 +269,23 @@ namespace DraroTo
  switch (sheetName)
  {
  case "Symbol Data":
- needRefesh = (e.MessageID == 8402);
+ needRefresh = (e.MessageID == 8402);
  break;
  case "Symbol Lists":
- needRefesh = (e.MessageID == 8400);
+ needRefresh = (e.MessageID == 8400);
  break;
  case "Restricted Tracking":
- needRefesh = (e.MessageID == 8400);
+ needRefresh = (e.MessageID == 8400);
  break;
  case "ActiveRestricted":
- needRefesh = (e.MessageID == 8400);
+ needRefresh = (e.MessageID == 8400);
  break;
 
  default:
  break;
  }
 
- if (needRefesh) RefreshWorksheet();
+ if (needRefresh) RefreshWorksheet();
  }
  else
  {

@@ -52,7 +52,7 @@ namespace DraroTo
                 String companyName = GetCompanyName(ws, i);
                 String aggGroupName = GetAggGroupName(ws, i);
                 String symbol = String.Empty;
-                String exchge = String.Empty;
+                String exchangeName = String.Empty;
                 //For Existing symbols, we can get correct symbol and exchange, if there is a problem lookup fails. 
                 symbolData = GetSymbolData(ws, i);
                 if (symbolData != null)
@@ -60,18 +60,18 @@ namespace DraroTo
                     symbol = symbolData.getTelnenixSymbol();
                     ExchangeCode exchangeCode = ExchangeCode.getExchangeCode(symbolData.getExchangeInt());
                     if (exchangeCode != null)
-                        exchge = exchangeCode.getExchangeName();
+                        exchangeName = exchangeCode.getExchangeName();
                 }
                 else // for newly added symbols, the lookup from symbols server might not be available immediately, so use what is available in the file.
                 {
                     String[] symbolStrings = GetSymbolString(ws, i);
                     symbol = symbolStrings[0];
-                    exchge = symbolStrings[1];
+                    exchangeName = symbolStrings[1];
 
                     if (String.IsNullOrEmpty(symbol))
                         continue; // Symbol can't be empty, so skip this row.
 
-                    SubscribeSymbol(symbol, exchge); // Add this symbol to our subscription list.
+                    SubscribeSymbol(symbol, exchangeName); // Add this symbol to our subscription list.
                 }
                 
                 InternalCustomFieldValue internalCustomFieldValue;
@@ -79,9 +79,9 @@ namespace DraroTo
                 // identify a row. Other sheets also need company and aggregate group, so one
                 // symbol can appear once per company/group pair.
                 if (ws.Name == "Symbol Lists")
-                    internalCustomFieldValue = symbolListFromFile.FirstOrDefault(b => b.Symbol == symbol && b.Exchange == exchge);
+                    internalCustomFieldValue = symbolListFromFile.FirstOrDefault(b => b.Symbol == symbol && b.Exchange == exchangeName);
                 else
-                    internalCustomFieldValue = symbolListFromFile.FirstOrDefault(b => b.Symbol == symbol && b.Exchange == exchge && b.CompanyName == companyName && b.AggrGroupName == aggGroupName);
+                    internalCustomFieldValue = symbolListFromFile.FirstOrDefault(b => b.Symbol == symbol && b.Exchange == exchangeName && b.CompanyName == companyName && b.AggrGroupName == aggGroupName);
 
                 if (internalCustomFieldValue == null)
                 {

@@ -19,12 +19,12 @@ namespace DraroTo
 				string column = columns[col-1];
 				sheet.Cells[3, col] = column;
 
-				int colInd = 0;
+				int fieldID = 0;
 				// Only columns known for this sheet get a colour; unknown titles keep the default
 				// fill.
-				if (columnsDict.TryGetValue(column, out colInd))
+				if (columnsDict.TryGetValue(column, out fieldID))
 				{
-					string colorStr = fieldsProcessor.GetFieldColor(colInd);
+					string colorStr = fieldsProcessor.GetFieldColor(fieldID);
 					if (!string.IsNullOrEmpty(colorStr))
 					{
 						// The stored colour has no leading '#', which ColorTranslator.FromHtml

@@ -7,13 +7,13 @@ namespace DraroTo
     {
 
         /// <summary>
-        /// Returns a two-element array, exchange code at index 0 and symbol at index 1. Restricted
+        /// Returns a two-element array, symbol at index 0 and exchange at index 1. Restricted
         /// sheets read columns 2 and 3, all other sheets columns 1 and 2.
         /// </summary>
         private string[] GetSymbolString(Worksheet sheet, int row)
         {
-            string exchangecode = string.Empty;
             string symbol = string.Empty;
+            string exchange = string.Empty;
             String sheetname = sheet.Name;
             // Sheet names must match exactly, including case and spacing, or the default columns
             // are used.
@@ -21,19 +21,19 @@ namespace DraroTo
             {
                 // A blank cell has a null Value2, so the empty-string default stays.
                 if (sheet.Cells[row, 2].Value2 != null)
-                    exchangecode = sheet.Cells[row, 2].Value2.ToString();
+                    symbol = sheet.Cells[row, 2].Value2.ToString();
                 if (sheet.Cells[row, 3].Value2 != null)
-                    symbol = sheet.Cells[row, 3].Value2.ToString();
+                    exchange = sheet.Cells[row, 3].Value2.ToString();
             }
             else
             {
                 if (sheet.Cells[row, 1].Value2 != null)
-                    exchangecode = sheet.Cells[row, 1].Value2.ToString();
+                    symbol = sheet.Cells[row, 1].Value2.ToString();
 
                 if (sheet.Cells[row, 2].Value2 != null)
-                    symbol = sheet.Cells[row, 2].Value2.ToString();
+                    exchange = sheet.Cells[row, 2].Value2.ToString();
             }
-            return new string[] { exchangecode, symbol };
+            return new string[] { symbol, exchange };
         }
     }
 

@@ -221,11 +221,11 @@ namespace DraroTo
 
         public void GetCurrentCompanyName()
         {
-            List<string> excludedKeywords = com.telnenix.fa.data.UserData.getMasterUser().getCurrentServerConnection().getCompanyNames().OfType<string>().ToList();
+            List<string> companyNames = com.telnenix.fa.data.UserData.getMasterUser().getCurrentServerConnection().getCompanyNames().OfType<string>().ToList();
             // The list holds names as the server returns them. Only an exact upper-case "BELDAREL"
             // entry is removed, so other casings stay in the list.
-            excludedKeywords.Remove("BeldaRel".ToUpper());
-            frmCompanyName companyForm = new frmCompanyName(excludedKeywords);
+            companyNames.Remove("BeldaRel".ToUpper());
+            frmCompanyName companyForm = new frmCompanyName(companyNames);
             companyForm.CompanyName = companyName;
             if (companyForm.ShowDialog() == DialogResult.OK)
             {
@@ -242,11 +242,11 @@ namespace DraroTo
             // companyName stays unchanged when none remain.
             if (companyName.ToUpper().Equals("BeldaRel".ToUpper()))
             {
-                List<string> excludedKeywords = com.telnenix.fa.data.UserData.getMasterUser().getCurrentServerConnection().getCompanyNames().OfType<string>().ToList();
-                excludedKeywords.Remove("BeldaRel".ToUpper());
-                if (excludedKeywords.Count > 0)
+                List<string> companyNames = com.telnenix.fa.data.UserData.getMasterUser().getCurrentServerConnection().getCompanyNames().OfType<string>().ToList();
+                companyNames.Remove("BeldaRel".ToUpper());
+                if (companyNames.Count > 0)
                 {
-                    companyName = excludedKeywords[0];
+                    companyName = companyNames[0];
                 }
             }
         }
