@@ -29,9 +29,9 @@ namespace DraroTo
  switch ( iType )
  {
 
- // Event types 3 and 4 are handled alike, and only a market-data connection raises MDDisconnected.
- case 3:
- case 4:
+ // Both disconnect types are handled alike, and only a market-data connection raises MDDisconnected.
+ case com.telnenix.api.SDKServiceConnectionEvent.UNEXPECTED_DISCONNECT:
+ case com.telnenix.api.SDKServiceConnectionEvent.EXPECTED_DISCONNECT:
  com.telnenix.api.SDKServerInfo sdkInfo =
  sdksce.getServerInfo();
  com.telnenix.api.SDKServerInfo.ConnectionType ct =
