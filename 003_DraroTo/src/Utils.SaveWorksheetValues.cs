@@ -241,15 +241,14 @@ namespace DraroTo
                             List<int> headerIDs = deletedFields.Keys.ToList();
                             foreach (int headerID in headerIDs)
                             {
-                                int key = headerID;
                                 FieldValue oldValue = null;
                                 FieldValue newValue = null;
-                                if (internalCustomFieldValue.FieldValues.TryGetValue(key, out oldValue))
+                                if (internalCustomFieldValue.FieldValues.TryGetValue(headerID, out oldValue))
                                     newValue = new FieldValue(string.Empty, oldValue.Revision);
                                 else
                                     newValue = new FieldValue(string.Empty, 0);
 
-                                deletedFields[key] = newValue;
+                                deletedFields[headerID] = newValue;
                             }
                         }
                         internalCustomFieldValue.FieldValues = deletedFields;
@@ -354,15 +353,14 @@ namespace DraroTo
                             List<int> headerIDs = ifv.FieldValues.Keys.ToList();
                             foreach (int headerID in headerIDs)
                             {
-                                int key = headerID;
                                 FieldValue oldValue = null;
                                 FieldValue newValue = null;
-                                if (ifv.FieldValues.TryGetValue(key, out oldValue))
+                                if (ifv.FieldValues.TryGetValue(headerID, out oldValue))
                                     newValue = new FieldValue(string.Empty, oldValue.Revision);
                                 else
                                     newValue = new FieldValue(string.Empty, 0);
 
-                                ifv.FieldValues[key] = newValue;
+                                ifv.FieldValues[headerID] = newValue;
                             }
                             // A row with no stored fields has nothing to clear. It is not sent and
                             // is listed in sbError instead.
