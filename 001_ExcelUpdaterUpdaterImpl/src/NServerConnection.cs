@@ -146,7 +146,7 @@ namespace ExcelUpdater.UpdaterImpl
 		}
 
 		/// <summary>
-		/// Returns the index of the next tick: the tick starts at startIndex and takes ticketSize
+		/// Returns the index of the next tick: the tick starts at startIndex and takes tickSize
 		/// bytes plus a 10-byte header. On a nonzero errorCode the index is returned unchanged and
 		/// nothing is consumed.
 		/// </summary>
@@ -161,7 +161,7 @@ namespace ExcelUpdater.UpdaterImpl
 			int startIndex = index;
 
 			int tickType = tickPacket[index++] & 0xff;
-			int ticketSize = tickPacket[index++] & 0xff;
+			int tickSize = tickPacket[index++] & 0xff;
 			// Reads a 2-byte field only to step past it; the value is not used.
 			BitConverter.ToInt16(tickPacket, index);
 			index += 2;
@@ -184,7 +184,7 @@ namespace ExcelUpdater.UpdaterImpl
                     DownloadUpdate.Log.Info("Unknown tickType: " + tickType);
 					break;
 			}
-			return (startIndex + ticketSize + 10);
+			return (startIndex + tickSize + 10);
 		}
 
 		public void RemoveUpdateListener(IUpdateListener listener)
@@ -478,7 +478,7 @@ namespace ExcelUpdater.UpdaterImpl
                 return;
             }
 
-            byte[] updateInfo = packetInfo.TicketPacket;
+            byte[] updateInfo = packetInfo.TickPacket;
             int currentByte;
             int blockId, updateInfoLength;
             var fileName = new System.Text.StringBuilder();
@@ -547,18 +547,18 @@ namespace ExcelUpdater.UpdaterImpl
                 return;
             }
 
-            // Layout is a 4-byte time, a 4-byte size, a 16-byte MD5, then a null-terminated name.
-            byte[] updateInfo = packetInfo.TicketPacket;
+            // Layout is a 4-byte block count, a 4-byte size, a 16-byte MD5, then a null-terminated name.
+            byte[] updateInfo = packetInfo.TickPacket;
             int currentByte;
-            int updateTime = 0, updateSize = 0;
+            int blockCount = 0, fileSize = 0;
             var md5Checksum = new byte[16];
             var fileName = new System.Text.StringBuilder();
             try
             {
                 int tmpIndex = 0;
-                updateTime = BitConverter.ToInt32(updateInfo, tmpIndex);
+                blockCount = BitConverter.ToInt32(updateInfo, tmpIndex);
                 tmpIndex += 4;
-                updateSize = BitConverter.ToInt32(updateInfo, tmpIndex);
+                fileSize = BitConverter.ToInt32(updateInfo, tmpIndex);
                 tmpIndex += 4;
                 for (int i = 0; i < md5Checksum.Length; ++i)
                 {
@@ -581,7 +581,7 @@ namespace ExcelUpdater.UpdaterImpl
             // before the failure.
             foreach (var listener in updateReceivedListeners.ToArray())
             {
-                listener.FileInfoReceived(fileName.ToString(), md5Checksum, updateTime, updateSize);
+                listener.FileInfoReceived(fileName.ToString(), md5Checksum, blockCount, fileSize);
             }
         }
 
@@ -608,7 +608,7 @@ namespace ExcelUpdater.UpdaterImpl
             else
             {
                 // Success
-                versionData = packetInfo.TicketPacket;
+                versionData = packetInfo.TickPacket;
 
                 if (versionData == null || versionData.Length == 0)
                 {

@@ -1,7 +1,7 @@
 namespace ExcelUpdater.UpdaterImpl
 {
 	/// <summary>
-	/// Immutable snapshot of one reassembled reply and the request it answers; TicketPacket holds
+	/// Immutable snapshot of one reassembled reply and the request it answers; TickPacket holds
 	/// the whole decoded payload.
 	/// </summary>
 	public class PacketInfo
@@ -11,7 +11,7 @@ namespace ExcelUpdater.UpdaterImpl
 		                  short requestMessage, bool newInfo, int tickTime, bool isComplete, int oeType)
 		{
             ErrorCode = code;
-            TicketPacket = responseArray;
+            TickPacket = responseArray;
             Index = index;
             Length = length;
             RequestId = requestId;
@@ -42,7 +42,7 @@ namespace ExcelUpdater.UpdaterImpl
 
 	    public int ServiceId { get; private set; }
 
-	    public byte[] TicketPacket { get; private set; }
+	    public byte[] TickPacket { get; private set; }
 
 	    public int TickTime { get; private set; }
 
