@@ -21,16 +21,6 @@ namespace ExcelUpdater.UpdaterImpl
 		private const short MESS_NGET_FILE_INFO = 6916;
 
 		/// <summary>
-		/// Shares the value 8206 with ERR_NGET_TIMEOUT, so ProcessGetFile and ProcessGetFileInfo
-		/// both match the same server code.
-		/// </summary>
-		private const int ERR_RESPONSE_TIMEOUT = 8206;
-		private const int ERR_NGET_TIMEOUT = 8206;
-		private const int ERR_NREQ_TIMEOUT = 8207;
-		private const int ERR_NBAD_REQUEST = 8210;
-		private const int ERR_NREQ_BAD_REQUEST = 5379;
-
-		/// <summary>
 		/// Version XML longer than this is split into segments of at most this many bytes.
 		/// </summary>
 		private const int MAX_SEGMENT_LENGTH = 16349;
@@ -113,8 +103,8 @@ namespace ExcelUpdater.UpdaterImpl
 
 			lock (synclock)
 			{
-				WriteBSShort((short)0);
-				WriteBSShort((short)5);
+				WriteBSShort(ServerConstants.ST_NONE);
+				WriteBSShort(ServerConstants.SUB_LOGIN_CLIENT_NON_AUTH);
 
 				// Request id is ignored on the server.
 				int requestId = ServerConnection.GetNewRequestId();
@@ -126,7 +116,7 @@ namespace ExcelUpdater.UpdaterImpl
 				WriteInfo(clientAddrBytes);
 				// Ports above 32767 wrap to a negative short here; the bit pattern sent is
 				// unchanged.
-				WriteBSShort((short)(int)ClientPort);
+				WriteBSShort((short)ClientPort);
 				WriteByte((byte)0);
                 FlushStream();
 
@@ -172,12 +162,12 @@ namespace ExcelUpdater.UpdaterImpl
 
 			switch (tickType)
 			{
-				case 9: // NTICK_MESSAGE
+				case ServerConstants.PP_MESSAGE:
 					ProcessMessage(tickPacket, index, numberFields);
 					break;
-				case 3: 
+				case ServerConstants.PP_HEART_BEAT:
 					break;
-				case 20:
+				case ServerConstants.PP_RESPONSE:
 					ProcessResponse(tickPacket, index, numberFields, tickMessage, newInfo);
 					break;
 				default:
@@ -214,16 +204,16 @@ namespace ExcelUpdater.UpdaterImpl
                 pendingRequest = new PendingRequest(requestId, GROUP_REQ, MESS_GET_FILE, null, false);
                 pendingRequestCollection.AddRequest(pendingRequest);
 
-                WriteBSShort((short)GROUP_REQ);
+                WriteBSShort(GROUP_REQ);
                 // When UpdateType is neither TelnenixCustomerData nor TelnenixExcel, no message id is
                 // written and the request goes out without one.
                 if (DownloadUpdate.UpdateType == UpdateType.TelnenixCustomerData)
                 {
-                    WriteBSShort((short)MESS_NGET_FILE);
+                    WriteBSShort(MESS_NGET_FILE);
                 }
                 else if(DownloadUpdate.UpdateType == UpdateType.TelnenixExcel)
                 {
-                    WriteBSShort((short)MESS_GET_FILE);
+                    WriteBSShort(MESS_GET_FILE);
                 }
 
                 WriteBSInt(requestId);
@@ -264,14 +254,14 @@ namespace ExcelUpdater.UpdaterImpl
                 pendingRequest = new PendingRequest(requestId, GROUP_REQ, MESS_GET_FILE_INFO, null, false);
                 pendingRequestCollection.AddRequest(pendingRequest);
 
-                WriteBSShort((short)GROUP_REQ);
+                WriteBSShort(GROUP_REQ);
                 if (DownloadUpdate.UpdateType == UpdateType.TelnenixCustomerData)
                 {
-                    WriteBSShort((short)MESS_NGET_FILE_INFO);
+                    WriteBSShort(MESS_NGET_FILE_INFO);
                 }
                 else if (DownloadUpdate.UpdateType == UpdateType.TelnenixExcel)
                 {
-                    WriteBSShort((short)MESS_GET_FILE_INFO);
+                    WriteBSShort(MESS_GET_FILE_INFO);
                 }
                 WriteBSInt(requestId);
                 byte[] clientAddrBytes = ClientAddress.GetAddressBytes();
@@ -309,8 +299,8 @@ namespace ExcelUpdater.UpdaterImpl
                    {
                        DownloadUpdate.Log.Debug("NServerConnection.SendRequestVersion() - Sending segment " + segment);
                        // The last flag is 1 for the read that reaches the end of the data.
-                       int blast = ((ms.Position < ms.Length) ? 0 : 1);
-                       SendReqVersionSegment(System.Text.Encoding.Default.GetString(buffer, 0, cnt), segment, blast);
+                       int isLast = ((ms.Position < ms.Length) ? 0 : 1);
+                       SendReqVersionSegment(System.Text.Encoding.Default.GetString(buffer, 0, cnt), segment, isLast);
                        segment++;
                    }
                }
@@ -334,7 +324,7 @@ namespace ExcelUpdater.UpdaterImpl
 			int serviceId = BitConverter.ToInt16(tickPacket, index);
 			index += 2;
 			index += 2; // packet size
-			int requestId = (int)BitConverter.ToInt32(tickPacket, index);
+			int requestId = BitConverter.ToInt32(tickPacket, index);
 			index += 4;
 			index += 4; // sequence number
 			index += 2; // number of trailing packets
@@ -360,9 +350,9 @@ namespace ExcelUpdater.UpdaterImpl
 				return;
 			}
 
-			// Status 0x1f marks the reply as compressed. GetReturnedInfo then inflates it after a
-			// 4-byte size prefix.
-			if (status == 0x1f)
+			// Status FT_COMPRESSED_RESPONSE marks the reply as compressed. GetReturnedInfo then
+			// inflates it after a 4-byte size prefix.
+			if (status == ServerConstants.FT_COMPRESSED_RESPONSE)
 			{
 				pendingRequest.IsCompressed = true;
 			}
@@ -371,7 +361,7 @@ namespace ExcelUpdater.UpdaterImpl
 
             if (lastPacket != 0)
             {
-                pendingRequest.StopTime = DateTime.Now.Ticks/10000;
+                pendingRequest.StopTime = DateTime.Now.Ticks/TimeSpan.TicksPerMillisecond;
 
                 byte[] responseArray = pendingRequest.GetReturnedInfo();
                 short requestMessage = pendingRequest.Message;
@@ -391,16 +381,16 @@ namespace ExcelUpdater.UpdaterImpl
 
                     switch (requestMessage)
                     {
-                        case (short)MESS_REQ_VER:
-                        case (short)MESS_NREQ_VER:
+                        case MESS_REQ_VER:
+                        case MESS_NREQ_VER:
                             ProcessVersionRequest(packetInfo);
                             break;
-                        case (short)MESS_GET_FILE_INFO:
-                        case (short)MESS_NGET_FILE_INFO:
+                        case MESS_GET_FILE_INFO:
+                        case MESS_NGET_FILE_INFO:
                             ProcessGetFileInfo(packetInfo);
                             break;
-                        case (short)MESS_GET_FILE:
-                        case (short)MESS_NGET_FILE:
+                        case MESS_GET_FILE:
+                        case MESS_NGET_FILE:
                             ProcessGetFile(packetInfo);
                             break;
                         default:
@@ -463,7 +453,7 @@ namespace ExcelUpdater.UpdaterImpl
                 string message;
                 switch (packetInfo.ErrorCode)
                 {
-                    case ERR_RESPONSE_TIMEOUT:
+                    case ServerConstants.NERR_SUB_RESPONSE_TIMEDOUT:
                         message = "Packet error code NERR_SUB_RESPONSE_TIMEDOUT";
                         break;
                     default:
@@ -529,10 +519,10 @@ namespace ExcelUpdater.UpdaterImpl
                 string message;
                 switch (packetInfo.ErrorCode)
                 {
-                    case ERR_NGET_TIMEOUT:
+                    case ServerConstants.NERR_SUB_RESPONSE_TIMEDOUT:
                         message = "Packet error code NERR_SUB_RESPONSE_TIMEOUT";
                         break;
-                    case ERR_NBAD_REQUEST:
+                    case ServerConstants.NERR_SUB_INVALIDREQ:
                         message = "Invalid request";
                         break;
                     default:
@@ -592,11 +582,11 @@ namespace ExcelUpdater.UpdaterImpl
 
             if (packetInfo.ErrorCode != 0)
             {
-                if (packetInfo.ErrorCode == ERR_NREQ_TIMEOUT)
+                if (packetInfo.ErrorCode == ServerConstants.NERR_SUB_SERVICENOTFOUND)
                 {
                     DownloadUpdate.Log.Error("NServerConnection.ProcessVersionRequest() - Update service not found");
                 }
-                else if (packetInfo.ErrorCode == ERR_NREQ_BAD_REQUEST)
+                else if (packetInfo.ErrorCode == ServerConstants.NERR_INSUFFICIENT_DATA)
                 {
                     DownloadUpdate.Log.Error("NServerConnection.ProcessVersionRequest() - Missing data in version request.");
                 }
@@ -625,28 +615,28 @@ namespace ExcelUpdater.UpdaterImpl
             }
         }
 
-        private void SendReqVersionSegment(string xmlData, int segment, int blast)
+        private void SendReqVersionSegment(string xmlData, int segment, int isLast)
 		{
 			try
 			{
-                DownloadUpdate.Log.DebugFormat("XML Size: {0} segment: {1} blast: {2}", xmlData.Length, segment, blast);
+                DownloadUpdate.Log.DebugFormat("XML Size: {0} segment: {1} blast: {2}", xmlData.Length, segment, isLast);
 				// Request id is ignored on the server.
                 int requestId = ServerConnection.GetNewRequestId();
 			    short requestMsgType;
 
                 if (DownloadUpdate.UpdateType == UpdateType.TelnenixCustomerData)
                 {
-                    requestMsgType = (short)MESS_NREQ_VER;
+                    requestMsgType = MESS_NREQ_VER;
                 }
                 else
                 {
-                    requestMsgType = (short)MESS_REQ_VER;
+                    requestMsgType = MESS_REQ_VER;
                 }
 
                 var pendingRequest = new PendingRequest(requestId, GROUP_REQ, requestMsgType, null, false);
                 pendingRequestCollection.AddRequest(pendingRequest);
 
-                WriteBSShort((short)GROUP_REQ);
+                WriteBSShort(GROUP_REQ);
 			    WriteBSShort(requestMsgType);
 
                 WriteBSInt(requestId);
@@ -654,8 +644,7 @@ namespace ExcelUpdater.UpdaterImpl
 				// this is not the address of the Telnenix server !!!
 				// when getting a version for Telnenix.com, it is the clientAddress sent
 				// down on login
-				int ipAsInt = IpAddressToInt(ClientAddress);
-				WriteBSInt(ipAsInt);
+				WriteBSInt(IpAddressToInt(ClientAddress));
 				WriteBSShort((short)ClientPort);
 				WriteByte(255);
 
@@ -663,7 +652,7 @@ namespace ExcelUpdater.UpdaterImpl
 				// byte. The char count matches the encoded bytes only for single-byte text.
 				WriteBSInt(xmlData.Length + 1 + 5);
 				WriteBSInt(segment);
-				WriteByte((byte)blast); // isLast === 1
+				WriteByte((byte)isLast); // isLast === 1
                 Write(System.Text.Encoding.Default.GetBytes(xmlData), false);
                 WriteByte((byte)0);  // null terminate the xml - 
 
