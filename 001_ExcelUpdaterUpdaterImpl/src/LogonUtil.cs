@@ -135,9 +135,9 @@ namespace ExcelUpdater.UpdaterImpl
             }
 
             var userData = new AnonymousUserData(address, port);
-            int returnValue = userData.LoginNoAuth();
+            int loginStatus = userData.LoginNoAuth();
             // Only 0 counts as success. Any other status is logged and yields null.
-            if (returnValue == 0)
+            if (loginStatus == ServerConstants.NERR_NOERROR)
             {
                 // Success
                 log.InfoFormat("Successfully logged into {0}:{1}", address, port);
@@ -154,7 +154,7 @@ namespace ExcelUpdater.UpdaterImpl
             }
             else
             {
-                log.InfoFormat("Failed to log into {0}:{1}. The status code returned is {2}", address, port, returnValue);
+                log.InfoFormat("Failed to log into {0}:{1}. The status code returned is {2}", address, port, loginStatus);
             }
 
             return null;

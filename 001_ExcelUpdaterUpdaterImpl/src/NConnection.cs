@@ -112,7 +112,7 @@ namespace ExcelUpdater.UpdaterImpl
             int numTicks = ReadBSShort();
             int sequence = ReadUnsignedBSShort();
 
-            byte[] tickPacket = new byte[(Int32)packetSize];
+            byte[] tickPacket = new byte[packetSize];
             ReadArray(tickPacket);
 
             NeboPacket neboPacket = new NeboPacket(packetType, packetSize, numTicks, sequence, tickPacket);
@@ -143,14 +143,14 @@ namespace ExcelUpdater.UpdaterImpl
             bool newInfo = false;
             switch (neboPacket.PacketType)
             {
-                case 1:
-                case 4:
+                case ServerConstants.PT_UPDATE:
+                case ServerConstants.PT_COMP_UPDATE:
                     newInfo = true;
                     break;
             }
 
             byte[] rawTickPacket = neboPacket.Packet;
-            byte[] tickPacket = neboPacket.PacketType == 4
+            byte[] tickPacket = neboPacket.PacketType == ServerConstants.PT_COMP_UPDATE
                                     ? Util.Inflate(rawTickPacket)
                                     : rawTickPacket;
 

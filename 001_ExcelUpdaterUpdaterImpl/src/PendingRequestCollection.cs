@@ -77,10 +77,8 @@ namespace ExcelUpdater.UpdaterImpl
 			}
 
 			ServerStatus status = FindServerStatus(pendingRequest);
-            long time = pendingRequest.CalcRoundTripTime();
-
-            int slow = status.CheckResponse(time);
-            if (slow != 1)
+            int responseStatus = status.CheckResponse(pendingRequest.CalcRoundTripTime());
+            if (responseStatus != ServerStatus.OK_STATUS)
             {
                 DownloadUpdate.Log.WarnFormat("Slow response: {0}", pendingRequest.ToString(true));
             }

@@ -171,9 +171,8 @@ namespace ExcelUpdater.UpdaterImpl
 
         protected int ReadNonBlockingBSInt()
         {
-            int logonResult = 8204;
-            DateTime startDateTime = DateTime.Now;
-            long startTime = startDateTime.Ticks/TimeSpan.TicksPerMillisecond;
+            int logonResult = ServerConstants.NERR_SUB_REQUEST_TIMEDOUT;
+            long startTime = DateTime.Now.Ticks/TimeSpan.TicksPerMillisecond;
             long time = startTime;
             long availableBytes = Socket.Available;
             while (availableBytes < sizeof (Int32) && (time - LOGIN_TIMEOUT) < startTime)
@@ -229,21 +228,21 @@ namespace ExcelUpdater.UpdaterImpl
             switch (message)
             {
                 //  Login response messages from server
-                case 1:
-                case 8:
+                case ServerConstants.NEO_BROADCAST:
+                case ServerConstants.NEO_MESSAGE:
                     DownloadUpdate.Log.Debug(messageString);
                     break;
 
-                case 17:
+                case ServerConstants.NEO_SERVICE_DISCONNECTION:
                     DownloadUpdate.Log.Debug("NEO_SERVICE_DISCONNECTION: " + secondaryMessage);
 
                     break;
-                case 18:
+                case ServerConstants.NEO_SERVICE_RECONNECTION:
                     DownloadUpdate.Log.Debug("NEO_SERVICE_RECONNECTION: " + secondaryMessage);
 
                     break;
 
-                case 19:
+                case ServerConstants.NEO_SYMBOL_REFRESH_REQUEST:
                     DownloadUpdate.Log.Debug("NEO_SYMBOL_REFRESH_REQUEST:");
                     break;
                 default:

@@ -36,12 +36,12 @@ namespace ExcelUpdater.UpdaterImpl
 
         public int NewNonAuthLogin()
         {
-            int loginStatus = 8200;
+            int loginStatus = ServerConstants.NERR_SUB_CONNECTIONREFUSED;
 
             NServerConnection[] serverConnectionArray = connections.ToArray();
-            for (int i = 0; i < serverConnectionArray.Length && loginStatus == 8200; i++)
+            for (int i = 0; i < serverConnectionArray.Length && loginStatus == ServerConstants.NERR_SUB_CONNECTIONREFUSED; i++)
             {
-                if (serverConnectionArray[i].ServerInfo.Status == 1)
+                if (serverConnectionArray[i].ServerInfo.Status == ServerInfo.UP_STATUS)
                 {
                     try
                     {

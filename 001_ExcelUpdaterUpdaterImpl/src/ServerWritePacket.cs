@@ -34,12 +34,12 @@ namespace ExcelUpdater.UpdaterImpl
 
             switch (Message)
             {
-                case 1201:
+                case ServerConstants.RM_DEL_SYMBOL:
                     dataText = Encoding.Default.GetString(Data, 6, Data.Length - 7);
                     break;
 
-                case 1283:
-                case 1287:
+                case ServerConstants.RM_ADDS_SYMBOL_64:
+                case ServerConstants.RM_RES_STRING:
                     dataText = Encoding.Default.GetString(Data);
                     break;
 
