@@ -24,8 +24,7 @@ namespace ExcelUpdater.UpdaterImpl
 			RequestData = requestData;
 			TrackResponseTime = trackResponseTime;
 
-            // Ticks / 10000 gives milliseconds, because a tick is 100 ns.
-            CreationTime = DateTime.Now.Ticks / 10000;
+            CreationTime = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
         }
 
         public long CreationTime { get; set; }
@@ -38,8 +37,7 @@ namespace ExcelUpdater.UpdaterImpl
             {
                 // Returns -1 when there is no creation time.
                 if (CreationTime == 0) return -1;
-                long timeNow = DateTime.Now.Ticks / 10000;
-                return (timeNow - CreationTime);
+                return (DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond - CreationTime);
             }
         }
 
@@ -62,49 +60,49 @@ namespace ExcelUpdater.UpdaterImpl
 			string groupName = string.Empty;
 			switch (inGroup)
 			{
-				case 49:
+				case ServerConstants.ST_REVFILT_II:
 					groupName = "Reverse Filter";
 					break;
-				case 29:
+				case ServerConstants.ST_ECON_IND:
 					groupName = "Economic Indicator";
 					break;
 
-				case 11:
-				case 21:
+				case ServerConstants.ST_ROUTER:
+				case ServerConstants.ST_REMOTE:
 					groupName = "Router";
 					break;
 
-				case 15:
+				case ServerConstants.ST_HISTORY:
 					groupName = "History";
 					break;
-				case 14:
+				case ServerConstants.ST_PRICE:
 					groupName = "Price";
 					break;
-				case 13:
+				case ServerConstants.ST_NEWS:
 					groupName = "News";
 					break;
-				case 10:
+				case ServerConstants.ST_AUTH:
 					groupName = "Authentication";
 					break;
-				case 12:
-				case 50:
+				case ServerConstants.ST_QUOTE:
+				case ServerConstants.ST_FUNDAMENTALQUOTE:
 					groupName = "Quote";
 					break;
-				case 19:
+				case ServerConstants.ST_HISTFIELD:
 					groupName = "Field";
 					break;
-				case 20:
+				case ServerConstants.ST_FILTER:
 					groupName = "Filter";
 					break;
-				case 25:
-				case 47:
+				case ServerConstants.ST_OPTCHAIN:
+				case ServerConstants.ST_OPTCHAIN_2:
 					groupName = "Option";
 					break;
-				case 32:
+				case ServerConstants.ST_ORDER_IMBALANCE:
 					groupName = "Order Imbalance";
 					break;
-				case 24:
-				case 40:
+				case ServerConstants.ST_DBOOK:
+				case ServerConstants.ST_DBOOK_INT:
 					groupName = "Depth of Book";
 					break;
 			}
@@ -130,7 +128,7 @@ namespace ExcelUpdater.UpdaterImpl
         {
             // If not yet stopped, the stop time is set to now and then kept.
             if (StopTime == 0)
-                StopTime = DateTime.Now.Ticks / 10000;
+                StopTime = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
 
             return StopTime - CreationTime;
         }
@@ -140,10 +138,10 @@ namespace ExcelUpdater.UpdaterImpl
 			string message;
 			switch (code)
 			{
-				case 8206:
+				case ServerConstants.NERR_SUB_RESPONSE_TIMEDOUT:
 					message = "Response timed out";
 					break;
-				case 8207:
+				case ServerConstants.NERR_SUB_SERVICENOTFOUND:
 					message = GetGroupName() + " Service not available in the requested domain";
 					break;
 				default:
@@ -171,8 +169,7 @@ namespace ExcelUpdater.UpdaterImpl
 
                     if (originalSizeFromTCP > 0 && originalSizeFromTCP < MAX_ORIGINAL_SIZE)
                     {
-                        byte[] deflateString = Util.Inflate(result, 4, originalSizeFromTCP);                    // Inflate the data found at position 4 
-                        result = deflateString;
+                        result = Util.Inflate(result, 4, originalSizeFromTCP);                    // Inflate the data found at position 4 
 
                         if (result == null)
                         {
@@ -205,8 +202,7 @@ namespace ExcelUpdater.UpdaterImpl
 
             if (StopTime == 0)
             {
-                DateTime d = DateTime.Now;
-                StopTime = d.Ticks / 10000;
+                StopTime = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
             }
 
             string timingInfo = string.Empty;
