@@ -15,8 +15,8 @@ namespace ExcelUpdater.UpdaterImpl
 
         private IUpdateInfoListener infoListener;
         private CountdownEvent latch;
-        private LogonUtil loginUtil;
-        private List<FileContainer> myFileList;
+        private LogonUtil logonUtil;
+        private List<FileContainer> fileList;
         private PreloadWaitThread preloadWaitThread;
         private NServerConnection serverConnection;
 
@@ -41,15 +41,15 @@ namespace ExcelUpdater.UpdaterImpl
 
         public List<FileContainer> Data
         {
-            get { return myFileList; }
+            get { return fileList; }
             set
             {
-                if(myFileList==null||myFileList.Count==0)
+                if(fileList==null||fileList.Count==0)
                 {
-                    myFileList=value;
+                    fileList=value;
                     return;
                 }
-                myFileList.AddRange(value);
+                fileList.AddRange(value);
             }
         }
 
@@ -143,7 +143,7 @@ namespace ExcelUpdater.UpdaterImpl
                                         FileContainer container = new FileContainer( );
                                         XmlNamedNodeMap attributes = node.Attributes;
 
-                                        XmlNode idNode = attributes.GetNamedItem("id");
+                                        XmlNode idNode = attributes.GetNamedItem(XmlFileConstants.ATT_UID);
 
                                         if(idNode!=null)
                                         {
@@ -158,7 +158,6 @@ namespace ExcelUpdater.UpdaterImpl
 
                                         if(installNode!=null)
                                         {
-                                            string val = installNode.Value;
                                             bool installVal = bool.Parse(installNode.Value);
                                             if(installVal)
                                             {
@@ -170,37 +169,37 @@ namespace ExcelUpdater.UpdaterImpl
                                         {
                                             switch(child.Name.ToLower( ))
                                             {
-                                                    case "name":
+                                                    case XmlFileConstants.NAME:
                                                     {
                                                         container.ServerId=child.InnerText;
                                                         break;
                                                     }
 
-                                                case "filename":
+                                                case XmlFileConstants.FILENAME:
                                                 {
                                                     container.FileName=child.InnerText;
                                                     break;
                                                 }
 
-                                                case "description":
+                                                case XmlFileConstants.DESCRIPTION:
                                                 {
                                                     container.Description=child.InnerText;
                                                     break;
                                                 }
 
-                                                case "version":
+                                                case XmlFileConstants.VERSION:
                                                 {
                                                     container.Version=child.InnerText;
                                                     break;
                                                 }
 
-                                                case "replace":
+                                                case XmlFileConstants.REPLACE:
                                                 {
                                                     container.AddReplaceItem(child.InnerText);
                                                     break;
                                                 }
 
-                                                case "archive":
+                                                case XmlFileConstants.ARCHIVE:
                                                 {
                                                     XmlNamedNodeMap archiveAttributes = child.Attributes;
                                                     XmlNode type = archiveAttributes.GetNamedItem("type");
@@ -210,11 +209,11 @@ namespace ExcelUpdater.UpdaterImpl
                                                     }
                                                     break;
                                                 }
-                                                case "required":
+                                                case XmlFileConstants.REQUIRED:
                                                 {
                                                     continue;
                                                 }
-                                                case "component":
+                                                case XmlFileConstants.COMPONENT:
                                                 {
                                                     continue;
                                                 }
@@ -292,9 +291,9 @@ namespace ExcelUpdater.UpdaterImpl
             try
             {
                 preloadWaitThread.StartThread( );
-                using(loginUtil=new LogonUtil(Log))
+                using(logonUtil=new LogonUtil(Log))
                 {
-                    serverConnection = loginUtil.Connect(UpgradeRouters);
+                    serverConnection = logonUtil.Connect(UpgradeRouters);
                     if(serverConnection==null)
                     {
                         string msg = "Unable to connect to any routers for an upgrade. Exiting.....";
@@ -421,7 +420,7 @@ namespace ExcelUpdater.UpdaterImpl
 
         private byte[] md5;
         private int reportedSize;
-        private NServerConnection sc;
+        private NServerConnection serverConnection;
         private int totalBlocks;
 
         public FileContainer( )
@@ -601,17 +600,17 @@ namespace ExcelUpdater.UpdaterImpl
 
         public void RequestFileInfo( )
         {
-            if(sc==null)
+            if(serverConnection==null)
                 InitServerConnection(FileName);
 
-            if(sc==null)
+            if(serverConnection==null)
             {
                 DownloadUpdate.Log.Error("FileContainer.RequestFileInfo() - Error requesting file information for "+FileName+". Server connection is null.");
                 return;
             }
             try
             {
-                sc.SendGetFileInfo(ServerId);
+                serverConnection.SendGetFileInfo(ServerId);
             }
             catch(Exception e)
             {
@@ -749,10 +748,10 @@ namespace ExcelUpdater.UpdaterImpl
 
         private void InitServerConnection(string connectionLabel)
         {
-            using(LogonUtil logUtil = new LogonUtil(DownloadUpdate.Log))
+            using(LogonUtil logonUtil = new LogonUtil(DownloadUpdate.Log))
             {
-                sc=logUtil.Connect(DownloadUpdate.UpgradeRouters);
-                if(sc==null)
+                serverConnection=logonUtil.Connect(DownloadUpdate.UpgradeRouters);
+                if(serverConnection==null)
                 {
                     string msg = "Unable to connect to any routers to download the upgrade. Exiting.....";
                     DownloadUpdate.Log.Info(msg);
@@ -760,8 +759,8 @@ namespace ExcelUpdater.UpdaterImpl
                     Bail();
                     return;
                 }
-                sc.StartReading(connectionLabel);
-                sc.AddUpdateListener(this);
+                serverConnection.StartReading(connectionLabel);
+                serverConnection.AddUpdateListener(this);
             }
         }
 
@@ -769,9 +768,9 @@ namespace ExcelUpdater.UpdaterImpl
         {
             try
             {
-                PendingRequest pr = sc.SendGetFile(ServerId, block);
-                pr.AddPendingRequestProgressListener(this);
-                Request request = new Request(this, block, pr.RequestId);
+                PendingRequest pendingRequest = serverConnection.SendGetFile(ServerId, block);
+                pendingRequest.AddPendingRequestProgressListener(this);
+                Request request = new Request(this, block, pendingRequest.RequestId);
                 requestMap.Add(request.RequestId, request);
             }
             catch(Exception e)
@@ -782,12 +781,12 @@ namespace ExcelUpdater.UpdaterImpl
 
         private void StopServerConnection( )
         {
-            if(sc != null)
+            if(serverConnection != null)
             {
-                sc.RemoveUpdateListener(this);
-                sc.StopReading( );
-                sc.Disconnect();
-                sc=null;
+                serverConnection.RemoveUpdateListener(this);
+                serverConnection.StopReading( );
+                serverConnection.Disconnect();
+                serverConnection=null;
             }
         }
     }
@@ -841,12 +840,12 @@ namespace ExcelUpdater.UpdaterImpl
                 if(match.Success)
                 {
                     string[] numbers = match.Value.Split(new char[] { '_' });
-                    Version tmpVersion = new Version(Int32.Parse(numbers[0]), Int32.Parse(numbers[1]),Int32.Parse(numbers[2]),Int32.Parse(numbers[3]));
-                    log.Info("Running version: "+runningVersion.ToString()+"\tFound installer version: "+tmpVersion.ToString());
+                    Version foundVersion = new Version(Int32.Parse(numbers[0]), Int32.Parse(numbers[1]),Int32.Parse(numbers[2]),Int32.Parse(numbers[3]));
+                    log.Info("Running version: "+runningVersion.ToString()+"\tFound installer version: "+foundVersion.ToString());
                     
-                    if(tmpVersion>installerVersion)
+                    if(foundVersion>installerVersion)
                     {
-                        installerVersion=tmpVersion;
+                        installerVersion=foundVersion;
                         installerName=startupFile;
                     }
                 }
