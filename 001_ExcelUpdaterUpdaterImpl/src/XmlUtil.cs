@@ -120,9 +120,9 @@ namespace ExcelUpdater.UpdaterImpl
                 string jvmType = "win" + (Environment.Is64BitOperatingSystem ? "64" : "32");
                 if (!string.IsNullOrWhiteSpace(jvmType))
                 {
-                    XmlElement jvmType64Element = doc.CreateElement(XmlFileConstants.JVMTYPE);
-                    jvmType64Element.InnerText = jvmType;
-                    doc.DocumentElement.AppendChild(jvmType64Element);
+                    XmlElement jvmTypeElement = doc.CreateElement(XmlFileConstants.JVMTYPE);
+                    jvmTypeElement.InnerText = jvmType;
+                    doc.DocumentElement.AppendChild(jvmTypeElement);
                 }
 
                 //Create a package element if necessary...
@@ -361,14 +361,13 @@ namespace ExcelUpdater.UpdaterImpl
                 product.SetAttribute(XmlFileConstants.ATT_UID, fc.Id);
             }
 
-            XmlElement AddInFileName = doc.CreateElement(XmlFileConstants.FILENAME);
+            XmlElement fileNameElement = doc.CreateElement(XmlFileConstants.FILENAME);
 
-            string fileName = fc.FileName.ToLower();
-            AddInFileName.InnerText = fileName;
-            product.AppendChild(AddInFileName);
-            XmlElement AddInVersion = doc.CreateElement(XmlFileConstants.VERSION);
-            AddInVersion.InnerText = fc.Version;
-            product.AppendChild(AddInVersion);
+            fileNameElement.InnerText = fc.FileName.ToLower();
+            product.AppendChild(fileNameElement);
+            XmlElement versionElement = doc.CreateElement(XmlFileConstants.VERSION);
+            versionElement.InnerText = fc.Version;
+            product.AppendChild(versionElement);
 
             return product;
         }
@@ -388,12 +387,12 @@ namespace ExcelUpdater.UpdaterImpl
             if (DownloadUpdate.UpdateType == UpdateType.TelnenixCustomerData)
             {
                 versionFileDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData),
-                                                "TelnenixCustomerData");
+                                                DirectoryConstants.CustomerDataAddInRoot);
             }
             else
             {
                 versionFileDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData),
-                                                "DraroTo");
+                                                DirectoryConstants.ExcelAddinRoot);
             }
 
             return versionFileDir;
