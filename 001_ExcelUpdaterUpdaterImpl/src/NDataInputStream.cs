@@ -21,9 +21,7 @@ namespace ExcelUpdater.UpdaterImpl
                 Array.Reverse(buffer);
             }
 
-            var returnValue = BitConverter.ToInt32(buffer, 0);
-
-            return returnValue;
+            return BitConverter.ToInt32(buffer, 0);
         }
 
         public Int16 ReadByteSwappedShort()
@@ -36,9 +34,7 @@ namespace ExcelUpdater.UpdaterImpl
                 Array.Reverse(buffer);
             }
 
-            var returnValue = BitConverter.ToInt16(buffer, 0);
-
-            return returnValue;
+            return BitConverter.ToInt16(buffer, 0);
         }
 
         public void ReadFully(byte[] byteArray, int offset, int length)
@@ -71,9 +67,7 @@ namespace ExcelUpdater.UpdaterImpl
                 Array.Reverse(buffer);
             }
 
-            var returnValue = BitConverter.ToUInt16(buffer, 0);
-
-            return returnValue;
+            return BitConverter.ToUInt16(buffer, 0);
         }
     }
 }
