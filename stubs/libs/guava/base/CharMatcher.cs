@@ -20,8 +20,6 @@ namespace com.google.common.@base
         public static readonly CharMatcher WHITESPACE = new Fn(IsWhitespace, "CharMatcher.WHITESPACE");
         public static readonly CharMatcher DIGIT = new Fn(c => char.GetUnicodeCategory(c) == System.Globalization.UnicodeCategory.DecimalDigitNumber, "CharMatcher.DIGIT");
         internal static readonly CharMatcher NONE = new Fn(c => false, "CharMatcher.NONE");
-        // Digits: the listed symbols of a numeric-code exchange must be all digits.
-        public static readonly CharMatcher wcp = DIGIT;
         // Letters (Character.isLetter).
         public static readonly CharMatcher wcr = new Fn(char.IsLetter, "CharMatcher.JAVA_LETTER");
         // Letters or digits (Character.isLetterOrDigit): legal symbol and actor-id characters.

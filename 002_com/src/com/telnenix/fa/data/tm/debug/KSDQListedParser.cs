@@ -155,7 +155,7 @@ namespace com.telnenix.fa.data.tm.debug
 			// ends of each field.
 			this.splitter = Splitter.on(this.inSep).trimResults(CharMatcher.@is('"').@or(CharMatcher.wda)).omitEmptyStrings();
 			this.joiner = Joiner.on(this.outSep);
-			this.matcher = CharMatcher.wcp;
+			this.matcher = CharMatcher.DIGIT;
 			global::java.util.List list = this.parseFile(inFile);
 			this.generateFile(list, outFile);
 		}
