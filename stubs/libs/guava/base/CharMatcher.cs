@@ -30,8 +30,6 @@ namespace com.google.common.@base
         public static readonly CharMatcher wcu = new Fn(char.IsLower, "CharMatcher.JAVA_LOWER_CASE");
         // ISO control characters (Character.isISOControl), stripped from read rows.
         public static readonly CharMatcher wcv = new Fn(c => c <= '\u001f' || (c >= '\u007f' && c <= '\u009f'), "CharMatcher.JAVA_ISO_CONTROL");
-        // Whitespace: trimmed from fields and collapsed to one space.
-        public static readonly CharMatcher wda = WHITESPACE;
 
         public abstract bool matches(char c);
 

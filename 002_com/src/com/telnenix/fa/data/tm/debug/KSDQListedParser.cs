@@ -153,7 +153,7 @@ namespace com.telnenix.fa.data.tm.debug
 			this.outSep = ',';
 			// Trimming strips quote characters as well as the other matched characters from both
 			// ends of each field.
-			this.splitter = Splitter.on(this.inSep).trimResults(CharMatcher.@is('"').@or(CharMatcher.wda)).omitEmptyStrings();
+			this.splitter = Splitter.on(this.inSep).trimResults(CharMatcher.@is('"').@or(CharMatcher.WHITESPACE)).omitEmptyStrings();
 			this.joiner = Joiner.on(this.outSep);
 			this.matcher = CharMatcher.DIGIT;
 			global::java.util.List list = this.parseFile(inFile);

@@ -151,7 +151,7 @@ namespace com.telnenix.fa.data.tm.debug
 			// Input is pipe-separated while output stays comma-separated.
 			this.inSep = '|';
 			this.outSep = ',';
-			this.splitter = Splitter.on(this.inSep).trimResults(CharMatcher.@is('"').@or(CharMatcher.wda)).omitEmptyStrings();
+			this.splitter = Splitter.on(this.inSep).trimResults(CharMatcher.@is('"').@or(CharMatcher.WHITESPACE)).omitEmptyStrings();
 			this.joiner = Joiner.on(this.outSep);
 			// A symbol must satisfy both matchers for every character.
 			this.matcher = CharMatcher.wcr.@and(CharMatcher.wct);

@@ -83,7 +83,7 @@ namespace com.telnenix.fa.data.tm.debug
                 string cleaned = com.google.common.@base.CharMatcher.wcv.removeFrom(CharSequence.Cast(row));
                 // Whitespace is collapsed to single spaces before splitting so the single-space id
                 // splitter sees clean tokens.
-                cleaned = com.google.common.@base.CharMatcher.wda.trimAndCollapseFrom(CharSequence.Cast(cleaned), ' ');
+                cleaned = com.google.common.@base.CharMatcher.WHITESPACE.trimAndCollapseFrom(CharSequence.Cast(cleaned), ' ');
                 Iterable columns = COLON.split(CharSequence.Cast(cleaned));
                 // Fewer than two columns means there is no id column; the row is reported and
                 // dropped.
