@@ -21,7 +21,7 @@ namespace com.google.common.@base
         public static readonly CharMatcher DIGIT = new Fn(c => char.GetUnicodeCategory(c) == System.Globalization.UnicodeCategory.DecimalDigitNumber, "CharMatcher.DIGIT");
         internal static readonly CharMatcher NONE = new Fn(c => false, "CharMatcher.NONE");
         // Letters (Character.isLetter).
-        public static readonly CharMatcher wcr = new Fn(char.IsLetter, "CharMatcher.JAVA_LETTER");
+        public static readonly CharMatcher JAVA_LETTER = new Fn(char.IsLetter, "CharMatcher.JAVA_LETTER");
         // Letters or digits (Character.isLetterOrDigit): legal symbol and actor-id characters.
         public static readonly CharMatcher wcs = new Fn(char.IsLetterOrDigit, "CharMatcher.JAVA_LETTER_OR_DIGIT");
         // Upper-case letters (Character.isUpperCase).
