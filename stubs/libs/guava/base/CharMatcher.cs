@@ -23,7 +23,7 @@ namespace com.google.common.@base
         // Letters (Character.isLetter).
         public static readonly CharMatcher JAVA_LETTER = new Fn(char.IsLetter, "CharMatcher.JAVA_LETTER");
         // Letters or digits (Character.isLetterOrDigit): legal symbol and actor-id characters.
-        public static readonly CharMatcher wcs = new Fn(char.IsLetterOrDigit, "CharMatcher.JAVA_LETTER_OR_DIGIT");
+        public static readonly CharMatcher JAVA_LETTER_OR_DIGIT = new Fn(char.IsLetterOrDigit, "CharMatcher.JAVA_LETTER_OR_DIGIT");
         // Upper-case letters (Character.isUpperCase).
         public static readonly CharMatcher wct = new Fn(char.IsUpper, "CharMatcher.JAVA_UPPER_CASE");
         // Lower-case letters (Character.isLowerCase): removing them leaves a class name's capitals.

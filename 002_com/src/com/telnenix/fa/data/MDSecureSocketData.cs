@@ -318,7 +318,7 @@ namespace com.telnenix.fa.data {
 			159, 181, 63, 10, 229, 71
 		})]
 		static SyntheticSymbolMgr() {
-			legalMatcher = com.google.common.@base.CharMatcher.wcs.@or(com.google.common.@base.CharMatcher.anyOf(ALLOWABLE_EXTRA_CHARS)).precomputed();
+			legalMatcher = com.google.common.@base.CharMatcher.JAVA_LETTER_OR_DIGIT.@or(com.google.common.@base.CharMatcher.anyOf(ALLOWABLE_EXTRA_CHARS)).precomputed();
 		}
 		
 		[Signature("(Lcom/telnenix/fa/event/SymbologyInfo;Ljava/util/Collection<Lcom/telnenix/fa/data/FieldID;>;Lcom/telnenix/fa/data/NSymbolChangedListener;)Lcom/telnenix/fa/data/SymbolData;")]

@@ -48,13 +48,13 @@ namespace com.telnenix.fa.data.tm.actor
         }
 
         /// <summary>
-        /// Upper-cases the id and collapses each run of characters the wcs matcher does not accept
+        /// Upper-cases the id and collapses each run of characters the JAVA_LETTER_OR_DIGIT matcher does not accept
         /// into a single '_'.
         /// </summary>
         internal static string processId(string id)
         {
             string charSequence = id.ToUpper();
-            CharMatcher charMatcher = CharMatcher.wcs.negate();
+            CharMatcher charMatcher = CharMatcher.JAVA_LETTER_OR_DIGIT.negate();
             char correspondent = '_';
             return charMatcher.collapseFrom(java.lang.CharSequence.Cast(charSequence), correspondent);
         }
