@@ -25,7 +25,7 @@ namespace com.google.common.@base
         // Letters or digits (Character.isLetterOrDigit): legal symbol and actor-id characters.
         public static readonly CharMatcher JAVA_LETTER_OR_DIGIT = new Fn(char.IsLetterOrDigit, "CharMatcher.JAVA_LETTER_OR_DIGIT");
         // Upper-case letters (Character.isUpperCase).
-        public static readonly CharMatcher wct = new Fn(char.IsUpper, "CharMatcher.JAVA_UPPER_CASE");
+        public static readonly CharMatcher JAVA_UPPER_CASE = new Fn(char.IsUpper, "CharMatcher.JAVA_UPPER_CASE");
         // Lower-case letters (Character.isLowerCase): removing them leaves a class name's capitals.
         public static readonly CharMatcher wcu = new Fn(char.IsLower, "CharMatcher.JAVA_LOWER_CASE");
         // ISO control characters (Character.isISOControl), stripped from read rows.

@@ -32,7 +32,7 @@ namespace com.telnenix.connection.oeakka
 			OEMessageActorPath.ACTOR_PATH_JOINER = Joiner.on('/');
 			OEMessageActorPath.ACTOR_ID_JOINER = Joiner.on(':');
 			OEMessageActorPath.SID_JOINER = Joiner.on("x");
-			OEMessageActorPath.UPPER = CharMatcher.wct;
+			OEMessageActorPath.UPPER = CharMatcher.JAVA_UPPER_CASE;
 			OEMessageActorPath.VOWELS = CharMatcher.anyOf(CharSequence.Cast("AEIOU"));
 		}
 

@@ -66,7 +66,7 @@ namespace com.telnenix.fa.data.oe.fileblackbox
 			// read.
 			Joiner joiner3 = Joiner.on("x");
 			BasketActorPath.SID_JOINER = joiner3;
-			BasketActorPath.UPPER = CharMatcher.wct;
+			BasketActorPath.UPPER = CharMatcher.JAVA_UPPER_CASE;
 			string text = "AEIOU";
 			CharMatcher charMatcher2 = CharMatcher.anyOf(java.lang.CharSequence.Cast(text));
 			BasketActorPath.VOWELS = charMatcher2;

@@ -27,7 +27,7 @@ namespace com.telnenix.fa.data.tm.actor
         internal const string SYSTEM_ID_JOIN = "x";
         internal const int UUID_DIGITS = 8;
         internal static Joiner SID_JOINER = Joiner.on(SYSTEM_ID_JOIN);
-        internal static CharMatcher UPPER = CharMatcher.wct;
+        internal static CharMatcher UPPER = CharMatcher.JAVA_UPPER_CASE;
         internal static CharMatcher VOWELS = CharMatcher.anyOf(java.lang.CharSequence.Cast("AEIOU"));
 
         /// <summary>

@@ -154,7 +154,7 @@ namespace com.telnenix.fa.data.tm.debug
 			this.splitter = Splitter.on(this.inSep).trimResults(CharMatcher.@is('"').@or(CharMatcher.WHITESPACE)).omitEmptyStrings();
 			this.joiner = Joiner.on(this.outSep);
 			// A symbol must satisfy both matchers for every character.
-			this.matcher = CharMatcher.JAVA_LETTER.@and(CharMatcher.wct);
+			this.matcher = CharMatcher.JAVA_LETTER.@and(CharMatcher.JAVA_UPPER_CASE);
 			global::java.util.List list = this.parseFile(inFile);
 			this.generateFile(list, outFile);
 		}
