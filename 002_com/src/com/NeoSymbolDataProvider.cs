@@ -123,7 +123,7 @@ namespace com
                                         // in the actor's own message order.
                                         schedulerCancel = getContext().system().scheduler().schedule(DURATION_INITIAL, DURATION_UPDATE, getSelf(), (object)ACT_SYMBOL_DELTA, (ExecutionContext)getContext().dispatcher(), getSelf());
                                         Joiner joiner = Joiner.on('-');
-                                        CharMatcher matcher = CharMatcher.wcu;
+                                        CharMatcher matcher = CharMatcher.JAVA_LOWER_CASE;
                                         string simpleName = ikvm.runtime.Util.getClassFromTypeHandle(typeof(NeoSymbolDataProvider).TypeHandle).getSimpleName();
                                         // debugId is the class's simple name with the characters
                                         // matched by the CharMatcher removed, then '-' and the

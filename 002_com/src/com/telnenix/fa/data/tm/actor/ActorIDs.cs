@@ -159,7 +159,7 @@ namespace com.telnenix.fa.data.tm.actor
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string createAkkaId(Class clazz, object toStringProvider)
 		{
-			string str = Joiner.on('-').join((object)CharMatcher.wcu.removeFrom(CharSequence.Cast(clazz.getSimpleName())), (object)java.lang.Object.instancehelper_toString(toStringProvider), new object[0]);
+			string str = Joiner.on('-').join((object)CharMatcher.JAVA_LOWER_CASE.removeFrom(CharSequence.Cast(clazz.getSimpleName())), (object)java.lang.Object.instancehelper_toString(toStringProvider), new object[0]);
 			return ActorIDs.uniqueId(str);
 		}
 
@@ -171,7 +171,7 @@ namespace com.telnenix.fa.data.tm.actor
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string createAkkaId(Class clazz)
 		{
-			string str = CharMatcher.wcu.removeFrom(CharSequence.Cast(clazz.getSimpleName()));
+			string str = CharMatcher.JAVA_LOWER_CASE.removeFrom(CharSequence.Cast(clazz.getSimpleName()));
 			return ActorIDs.uniqueId(str);
 		}
 

@@ -651,7 +651,7 @@ namespace com.telnenix.fa.data.tm.pending
 		static PendingMessageProvider()
 		{
 			Joiner on = Joiner.on('-');
-			CharMatcher matcher = CharMatcher.wcu;
+			CharMatcher matcher = CharMatcher.JAVA_LOWER_CASE;
 			string simpleName = ClassLiteral<PendingMessageProvider>.Value.getSimpleName();
 			DEBUG_ID = on.join(matcher.removeFrom(CharSequence.Cast(simpleName)), Integer.valueOf(SERVICE_ID), new object[0]);
 			// Children are restarted as decided by ProviderFailureHandler, with at most 10 retries

@@ -32,9 +32,9 @@ namespace com.telnenix.fa.data.tm.portfolio
 			this.idStart = this.serviceId != 1022 ? global::com.telnenix.fa.data.tm.portfolio.PortfolioMessageProvider.PLUGIN_ID_START : global::com.telnenix.fa.data.tm.portfolio.PortfolioMessageProvider.PORTFOLIO_ID_START;
 			this.idEnd = this.serviceId != 1022 ? global::com.telnenix.fa.data.tm.portfolio.PortfolioMessageProvider.PLUGIN_ID_END : global::com.telnenix.fa.data.tm.portfolio.PortfolioMessageProvider.PORTFOLIO_ID_END;
 			global::java.lang.CharSequence simpleName = global::java.lang.CharSequence.Cast(global::ikvm.@internal.ClassLiteral<global::com.telnenix.fa.data.tm.portfolio.PortfolioMessageProvider>.Value.getSimpleName());
-			// The debug ID is the class's simple name, filtered through CharMatcher.wcu, then "-"
+			// The debug ID is the class's simple name, filtered through CharMatcher.JAVA_LOWER_CASE, then "-"
 			// and the service ID. It prefixes every log line from this instance.
-			this.debugId = global::com.google.common.@base.Joiner.on('-').join((object) global::com.google.common.@base.CharMatcher.wcu.removeFrom(simpleName), (object) global::java.lang.Integer.valueOf(this.serviceId), new object[0]);
+			this.debugId = global::com.google.common.@base.Joiner.on('-').join((object) global::com.google.common.@base.CharMatcher.JAVA_LOWER_CASE.removeFrom(simpleName), (object) global::java.lang.Integer.valueOf(this.serviceId), new object[0]);
 		}
 		
 		private void debugInfo(string message)

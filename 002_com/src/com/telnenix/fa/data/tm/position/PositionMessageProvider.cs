@@ -963,7 +963,7 @@ namespace com.telnenix.fa.data.tm.position
 		static PositionMessageProvider()
 		{
 			global::com.google.common.@base.Joiner joiner = Joiner.on('-');
-			global::com.google.common.@base.CharMatcher charMatcher = global::com.google.common.@base.CharMatcher.wcu;
+			global::com.google.common.@base.CharMatcher charMatcher = global::com.google.common.@base.CharMatcher.JAVA_LOWER_CASE;
 			global::System.String simpleName = ClassLiteral<PositionMessageProvider>.Value.getSimpleName();
 			// DEBUG_ID is the class simple name with the matcher's characters removed, joined to
 			// the service id by '-', for example "<name>-1003".
