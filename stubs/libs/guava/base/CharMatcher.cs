@@ -29,7 +29,7 @@ namespace com.google.common.@base
         // Lower-case letters (Character.isLowerCase): removing them leaves a class name's capitals.
         public static readonly CharMatcher JAVA_LOWER_CASE = new Fn(char.IsLower, "CharMatcher.JAVA_LOWER_CASE");
         // ISO control characters (Character.isISOControl), stripped from read rows.
-        public static readonly CharMatcher wcv = new Fn(c => c <= '\u001f' || (c >= '\u007f' && c <= '\u009f'), "CharMatcher.JAVA_ISO_CONTROL");
+        public static readonly CharMatcher JAVA_ISO_CONTROL = new Fn(c => c <= '\u001f' || (c >= '\u007f' && c <= '\u009f'), "CharMatcher.JAVA_ISO_CONTROL");
 
         public abstract bool matches(char c);
 

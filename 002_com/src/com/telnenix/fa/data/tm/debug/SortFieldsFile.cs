@@ -80,7 +80,7 @@ namespace com.telnenix.fa.data.tm.debug
             while (iterator.hasNext())
             {
                 string row = (string)iterator.next();
-                string cleaned = com.google.common.@base.CharMatcher.wcv.removeFrom(CharSequence.Cast(row));
+                string cleaned = com.google.common.@base.CharMatcher.JAVA_ISO_CONTROL.removeFrom(CharSequence.Cast(row));
                 // Whitespace is collapsed to single spaces before splitting so the single-space id
                 // splitter sees clean tokens.
                 cleaned = com.google.common.@base.CharMatcher.WHITESPACE.trimAndCollapseFrom(CharSequence.Cast(cleaned), ' ');
