@@ -1,5 +1,4 @@
 // Stand-in for com.google.common.base.CharMatcher (guava), written from this project's callers.
-// The callers name some constants with short names (wcp, wcr, ...); each is given the matcher its callers need.
 namespace com.google.common.@base
 {
     public abstract class CharMatcher : global::java.lang.Object
