@@ -129,6 +129,6 @@ namespace com.google.common.@base
         private Charsets() { }
 
         // The callers open text files with it (Files.newReader/newWriter): UTF-8.
-        public static readonly global::java.nio.charset.Charset wdl = global::java.nio.charset.Charset.forName("UTF-8");
+        public static readonly global::java.nio.charset.Charset UTF_8 = global::java.nio.charset.Charset.forName("UTF-8");
     }
 }

@@ -43,7 +43,7 @@ namespace com.telnenix.fa.data.tm.debug
 			global::java.util.ArrayList arrayList = global::com.google.common.collect.Lists.newArrayList();
 			try
 			{
-				global::java.io.BufferedReader bufferedReader = global::com.google.common.io.Files.newReader(file, Charsets.wdl);
+				global::java.io.BufferedReader bufferedReader = global::com.google.common.io.Files.newReader(file, Charsets.UTF_8);
 				string line;
 				while ((line = bufferedReader.readLine()) != null)
 				{
@@ -95,7 +95,7 @@ namespace com.telnenix.fa.data.tm.debug
 			global::java.io.File file = new global::java.io.File(outputFile);
 			try
 			{
-				global::java.io.BufferedWriter bufferedWriter = global::com.google.common.io.Files.newWriter(file, Charsets.wdl);
+				global::java.io.BufferedWriter bufferedWriter = global::com.google.common.io.Files.newWriter(file, Charsets.UTF_8);
 				string header = this.joiner.join((global::java.lang.Iterable)this.headerValues);
 				bufferedWriter.write(header);
 				bufferedWriter.newLine();

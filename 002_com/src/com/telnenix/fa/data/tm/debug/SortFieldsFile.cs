@@ -43,7 +43,7 @@ namespace com.telnenix.fa.data.tm.debug
             com.google.common.collect.ImmutableList.Builder lines = com.google.common.collect.ImmutableList.builder();
             try
             {
-                java.io.BufferedReader reader = Files.newReader(file, Charsets.wdl);
+                java.io.BufferedReader reader = Files.newReader(file, Charsets.UTF_8);
                 {
                     string line = null;
                     while ((line = reader.readLine()) != null)
@@ -139,7 +139,7 @@ namespace com.telnenix.fa.data.tm.debug
             java.io.File target = new java.io.File(source.getParentFile(), sortedName);
             try
             {
-                java.io.BufferedWriter writer = Files.newWriter(target, Charsets.wdl);
+                java.io.BufferedWriter writer = Files.newWriter(target, Charsets.UTF_8);
                 Iterator iterator = rows.iterator();
                 while (iterator.hasNext())
                 {
