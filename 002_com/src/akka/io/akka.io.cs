@@ -77,7 +77,7 @@ namespace akka.io
             {
                 // The value is never assigned. The call only throws, so callers must check hasNext
                 // first.
-                simpleWriteCommand = (Tcp.SimpleWriteCommand)global::scala.hmo.axsu.Iterator().empty().next();
+                simpleWriteCommand = (Tcp.SimpleWriteCommand)global::scala.collection.IteratorModule.Iterator().empty().next();
             }
             else if (command is Tcp.CompoundWrite)
             {

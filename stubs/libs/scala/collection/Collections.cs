@@ -310,14 +310,14 @@ namespace scala
     }
 }
 
-namespace scala.hmo
+namespace scala.collection
 {
     // The Iterator companion object (scala.collection.Iterator$).
-    public sealed class axsu : java.lang.Object
+    public sealed class IteratorModule : java.lang.Object
     {
-        private static readonly axsu module = new axsu();
-        private axsu() { }
-        public static axsu Iterator() { return module; }
+        private static readonly IteratorModule module = new IteratorModule();
+        private IteratorModule() { }
+        public static IteratorModule Iterator() { return module; }
         public scala.collection.Iterator empty() { return new scala.collection.__ListIterator(new object[0]); }
     }
 }
