@@ -26,7 +26,7 @@ namespace akka.io
                 // The shape of the result is chosen by bf, not by this class, so the return type
                 // is object. Callers must cast to the collection type their builder produces.
                 // Mapping does not give back a CompoundWrite unless bf builds one.
-                return global::scala.collection.fll.map(this, f, bf);
+                return global::scala.collection.TraversableLikeClass.map(this, f, bf);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,7 +40,7 @@ namespace akka.io
                 // As with map, the builder decides the result type. Each element may expand to
                 // zero or more results, so an empty result is possible even though this collection
                 // has a head.
-                return global::scala.collection.fll.flatMap(this, f, bf);
+                return global::scala.collection.TraversableLikeClass.flatMap(this, f, bf);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,14 +49,14 @@ namespace akka.io
             {
                 // Passes "this" as the receiver, so the helper runs the predicate over the
                 // elements yielded by iterator, in that order.
-                return scala.collection.fll.filter(this, p);
+                return scala.collection.TraversableLikeClass.filter(this, p);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual object filterNot(scala.Function1 p)
             {
-                return scala.collection.fll.filterNot(this, p);
+                return scala.collection.TraversableLikeClass.filterNot(this, p);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -68,7 +68,7 @@ namespace akka.io
             {
                 // Elements for which pf is not defined are skipped rather than raising an error.
                 // The builder bf decides the result type.
-                return scala.collection.fll.collect(this, pf, bf);
+                return scala.collection.TraversableLikeClass.collect(this, pf, bf);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -81,7 +81,7 @@ namespace akka.io
             {
                 // Both halves come back in one Tuple2. The Signature states that each half is
                 // typed as an immutable Iterable of simple writes, not as a compound write.
-                return global::scala.collection.fll.partition(this, p);
+                return global::scala.collection.TraversableLikeClass.partition(this, p);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -93,7 +93,7 @@ namespace akka.io
             {
                 // z and op are passed through unchanged, and cbf builds the result. The Signature
                 // types op over B on both sides, not over SimpleWriteCommand.
-                return scala.collection.fll.scan(this, z, op, cbf);
+                return scala.collection.TraversableLikeClass.scan(this, z, op, cbf);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -103,7 +103,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual object scanLeft(object z, scala.Function2 op, scala.collection.generic.CanBuildFrom bf)
             {
-                return scala.collection.fll.scanLeft(this, z, op, bf);
+                return scala.collection.TraversableLikeClass.scanLeft(this, z, op, bf);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -115,7 +115,7 @@ namespace akka.io
             {
                 // scanRight combines from the end, so the whole sequence has to be walked before
                 // the first value is known.
-                return scala.collection.fll.scanRight(this, z, op, bf);
+                return scala.collection.TraversableLikeClass.scanRight(this, z, op, bf);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -125,21 +125,21 @@ namespace akka.io
             {
                 // Prefer this to head-style access when the collection may be empty, because it
                 // returns an Option instead of failing.
-                return global::scala.collection.fll.headOption(this);
+                return global::scala.collection.TraversableLikeClass.headOption(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual object tail()
             {
-                return scala.collection.fll.tail(this);
+                return scala.collection.TraversableLikeClass.tail(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual object last()
             {
-                return scala.collection.fll.last(this);
+                return scala.collection.TraversableLikeClass.last(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -149,14 +149,14 @@ namespace akka.io
             {
                 // The Option-returning counterpart of last. It is used the same way when emptiness
                 // is possible.
-                return global::scala.collection.fll.lastOption(this);
+                return global::scala.collection.TraversableLikeClass.lastOption(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual object init()
             {
-                return scala.collection.fll.init(this);
+                return scala.collection.TraversableLikeClass.init(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -164,7 +164,7 @@ namespace akka.io
             public virtual object sliceWithKnownDelta(int from, int until, int delta)
             {
                 // from, until and delta go to the helper unchanged; no range check is done here.
-                return scala.collection.fll.sliceWithKnownDelta(this, from, until, delta);
+                return scala.collection.TraversableLikeClass.sliceWithKnownDelta(this, from, until, delta);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -173,14 +173,14 @@ namespace akka.io
             {
                 // Bounds are passed through unchecked. Clamping or rejecting them is left to the
                 // helper.
-                return scala.collection.fll.sliceWithKnownBound(this, from, until);
+                return scala.collection.TraversableLikeClass.sliceWithKnownBound(this, from, until);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual object dropWhile(scala.Function1 p)
             {
-                return scala.collection.fll.dropWhile(this, p);
+                return scala.collection.TraversableLikeClass.dropWhile(this, p);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -193,7 +193,7 @@ namespace akka.io
             {
                 // The Signature gives the result as a Tuple2 of two immutable Iterables of simple
                 // writes.
-                return global::scala.collection.fll.span(this, p);
+                return global::scala.collection.TraversableLikeClass.span(this, p);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -204,7 +204,7 @@ namespace akka.io
             public virtual global::scala.Tuple2 splitAt(int n)
             {
                 // n is passed through unchanged; this method does no range check.
-                return global::scala.collection.fll.splitAt(this, n);
+                return global::scala.collection.TraversableLikeClass.splitAt(this, n);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -215,7 +215,7 @@ namespace akka.io
             {
                 // Returns an Iterator of Iterables, one per suffix, rather than a single
                 // collection.
-                return global::scala.collection.fll.tails(this);
+                return global::scala.collection.TraversableLikeClass.tails(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -225,7 +225,7 @@ namespace akka.io
             public virtual global::scala.collection.Iterator inits()
             {
                 // Like tails, but over prefixes. It gives one Iterable per prefix.
-                return global::scala.collection.fll.inits(this);
+                return global::scala.collection.TraversableLikeClass.inits(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -236,7 +236,7 @@ namespace akka.io
             {
                 // The Signature binds the builder's source type to Nothing, so only cbf decides
                 // which collection type is built.
-                return scala.collection.fll.to(this, cbf);
+                return scala.collection.TraversableLikeClass.to(this, cbf);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -245,14 +245,14 @@ namespace akka.io
             {
                 // Overrides java.lang.Object's toString, so printing a compound write goes through
                 // the shared collection helper instead of the default identity-based text.
-                return global::scala.collection.fll.toString(this);
+                return global::scala.collection.TraversableLikeClass.toString(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual string stringPrefix()
             {
-                return scala.collection.fll.stringPrefix(this);
+                return scala.collection.TraversableLikeClass.stringPrefix(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -264,7 +264,7 @@ namespace akka.io
             {
                 // The Signature gives a FilterMonadic over simple writes, not a new collection.
                 // The predicate p is passed along unapplied.
-                return scala.collection.fll.withFilter(this, p);
+                return scala.collection.TraversableLikeClass.withFilter(this, p);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]

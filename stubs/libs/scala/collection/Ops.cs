@@ -105,7 +105,7 @@ namespace scala.collection
     }
 
     // TraversableLike$class
-    public static class fll
+    public static class TraversableLikeClass
     {
         public static object map(object self, Function1 f, generic.CanBuildFrom bf) { return __Ops.list(__Elems.of(self).ConvertAll(x => f.apply(x))); }
 
