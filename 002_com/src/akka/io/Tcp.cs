@@ -271,7 +271,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual scala.collection.Parallel par()
             {
-                return scala.collection.ffg.par(this);
+                return scala.collection.ParallelizableClass.par(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]

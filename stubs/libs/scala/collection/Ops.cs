@@ -533,7 +533,7 @@ namespace scala.collection
     }
 
     // Parallelizable$class
-    public static class ffg
+    public static class ParallelizableClass
     {
         public static Parallel par(object self) { return new __ParSeq(__Elems.of(self)); }
     }
