@@ -282,21 +282,21 @@ namespace akka.io
             {
                 // The Signature fixes the result as an immutable List of simple writes, whatever
                 // builder the other operations use.
-                return global::scala.collection.fmg.reversed(this);
+                return global::scala.collection.TraversableOnceClass.reversed(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual int size()
             {
-                return scala.collection.fmg.size(this);
+                return scala.collection.TraversableOnceClass.size(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual bool nonEmpty()
             {
-                return scala.collection.fmg.nonEmpty(this);
+                return scala.collection.TraversableOnceClass.nonEmpty(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -304,7 +304,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual int count(scala.Function1 p)
             {
-                return scala.collection.fmg.count(this, p);
+                return scala.collection.TraversableOnceClass.count(this, p);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -313,7 +313,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual global::scala.Option collectFirst(scala.PartialFunction pf)
             {
-                return scala.collection.fmg.collectFirst(this, pf);
+                return scala.collection.TraversableOnceClass.collectFirst(this, pf);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -322,9 +322,9 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual object FoldRight(object z, scala.Function2 op)
             {
-                // The start value z and the function op go to fmg.arur unchanged, with "this" as
+                // The start value z and the function op go to TraversableOnceClass.arur unchanged, with "this" as
                 // the collection.
-                return scala.collection.fmg.arur(this, z, op);
+                return scala.collection.TraversableOnceClass.arur(this, z, op);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -333,9 +333,9 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual object ReduceRight(object z, scala.Function2 op)
             {
-                // The start value z and the function op go to fmg.arus unchanged, with "this" as
+                // The start value z and the function op go to TraversableOnceClass.arus unchanged, with "this" as
                 // the collection.
-                return scala.collection.fmg.arus(this, z, op);
+                return scala.collection.TraversableOnceClass.arus(this, z, op);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -346,7 +346,7 @@ namespace akka.io
             {
                 // z is the starting value. Per the Signature, op takes the accumulator first and
                 // the write second.
-                return scala.collection.fmg.foldLeft(this, z, op);
+                return scala.collection.TraversableOnceClass.foldLeft(this, z, op);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -357,7 +357,7 @@ namespace akka.io
             {
                 // There is no start value, so at least one element is needed. Use reduceLeftOption
                 // where that is not certain.
-                return scala.collection.fmg.reduceLeft(this, op);
+                return scala.collection.TraversableOnceClass.reduceLeft(this, op);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -366,7 +366,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual global::scala.Option reduceLeftOption(scala.Function2 op)
             {
-                return scala.collection.fmg.reduceLeftOption(this, op);
+                return scala.collection.TraversableOnceClass.reduceLeftOption(this, op);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -377,7 +377,7 @@ namespace akka.io
             {
                 // The Option form returns a value without needing an element, unlike a plain
                 // reduce.
-                return scala.collection.fmg.reduceRightOption(this, op);
+                return scala.collection.TraversableOnceClass.reduceRightOption(this, op);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -387,7 +387,7 @@ namespace akka.io
             {
                 // The Signature types op over A1 on both sides, so it must accept and return the
                 // same type.
-                return scala.collection.fmg.reduce(this, op);
+                return scala.collection.TraversableOnceClass.reduce(this, op);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -396,7 +396,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual global::scala.Option reduceOption(scala.Function2 op)
             {
-                return scala.collection.fmg.reduceOption(this, op);
+                return scala.collection.TraversableOnceClass.reduceOption(this, op);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -404,7 +404,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual object fold(object z, scala.Function2 op)
             {
-                return scala.collection.fmg.fold(this, z, op);
+                return scala.collection.TraversableOnceClass.fold(this, z, op);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -414,7 +414,7 @@ namespace akka.io
             {
                 // z is a Function0, so the start value is produced by calling it rather than
                 // passed as a value. seqop and combop are passed unchanged.
-                return scala.collection.fmg.aggregate(this, z, seqop, combop);
+                return scala.collection.TraversableOnceClass.aggregate(this, z, seqop, combop);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -424,7 +424,7 @@ namespace akka.io
             {
                 // num must give a Numeric for the element type B. Writes are not numbers, so this
                 // is usable only with a matching Numeric instance.
-                return scala.collection.fmg.sum(this, num);
+                return scala.collection.TraversableOnceClass.sum(this, num);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -432,7 +432,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual object product(scala.math.Numeric num)
             {
-                return scala.collection.fmg.product(this, num);
+                return scala.collection.TraversableOnceClass.product(this, num);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -441,14 +441,14 @@ namespace akka.io
             {
                 // The ordering cmp is supplied by the caller. Nothing here defines how writes
                 // compare.
-                return scala.collection.fmg.min(this, cmp);
+                return scala.collection.TraversableOnceClass.min(this, cmp);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual object max(scala.math.Ordering cmp)
             {
-                return scala.collection.fmg.max(this, cmp);
+                return scala.collection.TraversableOnceClass.max(this, cmp);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -456,14 +456,14 @@ namespace akka.io
             public virtual object maxBy(scala.Function1 f, scala.math.Ordering cmp)
             {
                 // f maps each write to a key, and cmp orders those keys.
-                return scala.collection.fmg.maxBy(this, f, cmp);
+                return scala.collection.TraversableOnceClass.maxBy(this, f, cmp);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual object minBy(scala.Function1 f, scala.math.Ordering cmp)
             {
-                return scala.collection.fmg.minBy(this, f, cmp);
+                return scala.collection.TraversableOnceClass.minBy(this, f, cmp);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -473,7 +473,7 @@ namespace akka.io
             {
                 // This adds to dest, a mutable buffer owned by the caller. The compound write
                 // itself is not changed.
-                scala.collection.fmg.copyToBuffer(this, dest);
+                scala.collection.TraversableOnceClass.copyToBuffer(this, dest);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -483,7 +483,7 @@ namespace akka.io
             {
                 // xs is typed as object so that any array type fits. Copying starts at index start
                 // in xs.
-                global::scala.collection.fmg.copyToArray(this, xs, start);
+                global::scala.collection.TraversableOnceClass.copyToArray(this, xs, start);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -491,7 +491,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual void copyToArray(object xs)
             {
-                global::scala.collection.fmg.copyToArray(this, xs);
+                global::scala.collection.TraversableOnceClass.copyToArray(this, xs);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -500,7 +500,7 @@ namespace akka.io
             public virtual object toArray(scala.reflect.ClassTag a)
             {
                 // The ClassTag decides the element type of the array created.
-                return scala.collection.fmg.toArray(this, a);
+                return scala.collection.TraversableOnceClass.toArray(this, a);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -509,7 +509,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual global::scala.collection.immutable.List toList()
             {
-                return global::scala.collection.fmg.toList(this);
+                return global::scala.collection.TraversableOnceClass.toList(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -519,7 +519,7 @@ namespace akka.io
             public virtual scala.collection.immutable.IndexedSeq toIndexedSeq()
             {
                 // The Signature gives an immutable IndexedSeq of simple writes.
-                return scala.collection.fmg.toIndexedSeq(this);
+                return scala.collection.TraversableOnceClass.toIndexedSeq(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -527,7 +527,7 @@ namespace akka.io
             [LineNumberTable(359)]
             public virtual scala.collection.mutable.Buffer toBuffer()
             {
-                return scala.collection.fmg.toBuffer(this);
+                return scala.collection.TraversableOnceClass.toBuffer(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -535,21 +535,21 @@ namespace akka.io
             public virtual string mkString(string start, string sep, string end)
             {
                 // start, sep and end are passed through as given.
-                return scala.collection.fmg.mkString(this, start, sep, end);
+                return scala.collection.TraversableOnceClass.mkString(this, start, sep, end);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual string mkString(string sep)
             {
-                return scala.collection.fmg.mkString(this, sep);
+                return scala.collection.TraversableOnceClass.mkString(this, sep);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual string mkString()
             {
-                return scala.collection.fmg.mkString(this);
+                return scala.collection.TraversableOnceClass.mkString(this);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -557,21 +557,21 @@ namespace akka.io
             public virtual scala.collection.mutable.StringBuilder addString(scala.collection.mutable.StringBuilder b, string start, string sep, string end)
             {
                 // Appends to the caller's builder b and returns it, so calls can be chained.
-                return scala.collection.fmg.addString(this, b, start, sep, end);
+                return scala.collection.TraversableOnceClass.addString(this, b, start, sep, end);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual scala.collection.mutable.StringBuilder addString(scala.collection.mutable.StringBuilder b, string sep)
             {
-                return scala.collection.fmg.addString(this, b, sep);
+                return scala.collection.TraversableOnceClass.addString(this, b, sep);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(359)]
             public virtual scala.collection.mutable.StringBuilder addString(scala.collection.mutable.StringBuilder b)
             {
-                return scala.collection.fmg.addString(this, b);
+                return scala.collection.TraversableOnceClass.addString(this, b);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]

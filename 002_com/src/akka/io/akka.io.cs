@@ -16,7 +16,7 @@ namespace akka.io
         {
             // This call consumes the iterator. Each element is expected to be a key and value
             // pair, as the evidence parameter requires.
-            return global::scala.collection.fmg.toMap(this, ev);
+            return global::scala.collection.TraversableOnceClass.toMap(this, ev);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -26,7 +26,7 @@ namespace akka.io
         {
             // This call drains the iterator. Duplicate commands collapse into one entry, and the
             // original order is not kept.
-            return global::scala.collection.fmg.toSet(this);
+            return global::scala.collection.TraversableOnceClass.toSet(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -35,7 +35,7 @@ namespace akka.io
         public global::scala.collection.Seq toSeq()
         {
             // The result is built by consuming this iterator. Afterwards hasNext is false.
-            return global::scala.collection.fmg.toSeq(this);
+            return global::scala.collection.TraversableOnceClass.toSeq(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -43,7 +43,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.Iterable toIterable()
         {
-            return global::scala.collection.fmg.toIterable(this);
+            return global::scala.collection.TraversableOnceClass.toIterable(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -496,7 +496,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.immutable.List reversed()
         {
-            return global::scala.collection.fmg.reversed(this);
+            return global::scala.collection.TraversableOnceClass.reversed(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -504,7 +504,7 @@ namespace akka.io
         public int size()
         {
             // The count drains the iterator, just as length does.
-            return global::scala.collection.fmg.size(this);
+            return global::scala.collection.TraversableOnceClass.size(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -512,7 +512,7 @@ namespace akka.io
         public bool nonEmpty()
         {
             // This checks the cursor and does not consume a command.
-            return global::scala.collection.fmg.nonEmpty(this);
+            return global::scala.collection.TraversableOnceClass.nonEmpty(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -520,7 +520,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public int count(global::scala.Function1 p)
         {
-            return global::scala.collection.fmg.count(this, p);
+            return global::scala.collection.TraversableOnceClass.count(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -528,7 +528,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.Option collectFirst(global::scala.PartialFunction pf)
         {
-            return global::scala.collection.fmg.collectFirst(this, pf);
+            return global::scala.collection.TraversableOnceClass.collectFirst(this, pf);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -536,7 +536,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public object FoldLeftOperator(object z, global::scala.Function2 op)
         {
-            return global::scala.collection.fmg.arur(this, z, op);
+            return global::scala.collection.TraversableOnceClass.arur(this, z, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -544,7 +544,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public object FoldRightOperator(object z, global::scala.Function2 op)
         {
-            return global::scala.collection.fmg.arus(this, z, op);
+            return global::scala.collection.TraversableOnceClass.arus(this, z, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -552,7 +552,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public object foldLeft(object z, global::scala.Function2 op)
         {
-            return global::scala.collection.fmg.foldLeft(this, z, op);
+            return global::scala.collection.TraversableOnceClass.foldLeft(this, z, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -560,7 +560,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public object foldRight(object z, global::scala.Function2 op)
         {
-            return global::scala.collection.fmg.foldRight(this, z, op);
+            return global::scala.collection.TraversableOnceClass.foldRight(this, z, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -569,7 +569,7 @@ namespace akka.io
         public object reduceLeft(global::scala.Function2 op)
         {
             // This throws on an empty iterator. reduceLeftOption returns None instead.
-            return global::scala.collection.fmg.reduceLeft(this, op);
+            return global::scala.collection.TraversableOnceClass.reduceLeft(this, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -579,7 +579,7 @@ namespace akka.io
         {
             // This throws when there is no command. The whole chain is read before combining
             // starts.
-            return global::scala.collection.fmg.reduceRight(this, op);
+            return global::scala.collection.TraversableOnceClass.reduceRight(this, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -588,7 +588,7 @@ namespace akka.io
         public global::scala.Option reduceLeftOption(global::scala.Function2 op)
         {
             // This returns None when the iterator is empty, rather than throwing.
-            return global::scala.collection.fmg.reduceLeftOption(this, op);
+            return global::scala.collection.TraversableOnceClass.reduceLeftOption(this, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -596,7 +596,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.Option reduceRightOption(global::scala.Function2 op)
         {
-            return global::scala.collection.fmg.reduceRightOption(this, op);
+            return global::scala.collection.TraversableOnceClass.reduceRightOption(this, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -606,7 +606,7 @@ namespace akka.io
         {
             // This throws on an empty iterator. op must be associative, because the grouping is
             // not fixed.
-            return global::scala.collection.fmg.reduce(this, op);
+            return global::scala.collection.TraversableOnceClass.reduce(this, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -614,7 +614,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.Option reduceOption(global::scala.Function2 op)
         {
-            return global::scala.collection.fmg.reduceOption(this, op);
+            return global::scala.collection.TraversableOnceClass.reduceOption(this, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -623,7 +623,7 @@ namespace akka.io
         public object fold(object z, global::scala.Function2 op)
         {
             // z should be a neutral element for op, because it may be combined in more than once.
-            return global::scala.collection.fmg.fold(this, z, op);
+            return global::scala.collection.TraversableOnceClass.fold(this, z, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -631,7 +631,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public object aggregate(global::scala.Function0 z, global::scala.Function2 seqop, global::scala.Function2 combop)
         {
-            return global::scala.collection.fmg.aggregate(this, z, seqop, combop);
+            return global::scala.collection.TraversableOnceClass.aggregate(this, z, seqop, combop);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -640,7 +640,7 @@ namespace akka.io
         public object sum(global::scala.math.Numeric num)
         {
             // Each command must be convertible by num. An empty iterator gives num's zero.
-            return global::scala.collection.fmg.sum(this, num);
+            return global::scala.collection.TraversableOnceClass.sum(this, num);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -649,7 +649,7 @@ namespace akka.io
         public object product(global::scala.math.Numeric num)
         {
             // An empty iterator gives num's one.
-            return global::scala.collection.fmg.product(this, num);
+            return global::scala.collection.TraversableOnceClass.product(this, num);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -657,14 +657,14 @@ namespace akka.io
         public object min(global::scala.math.Ordering cmp)
         {
             // This throws on an empty iterator.
-            return global::scala.collection.fmg.min(this, cmp);
+            return global::scala.collection.TraversableOnceClass.min(this, cmp);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(363)]
         public object max(global::scala.math.Ordering cmp)
         {
-            return global::scala.collection.fmg.max(this, cmp);
+            return global::scala.collection.TraversableOnceClass.max(this, cmp);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -672,14 +672,14 @@ namespace akka.io
         public object maxBy(global::scala.Function1 f, global::scala.math.Ordering cmp)
         {
             // This throws on an empty iterator. When several commands tie, the first one wins.
-            return global::scala.collection.fmg.maxBy(this, f, cmp);
+            return global::scala.collection.TraversableOnceClass.maxBy(this, f, cmp);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(363)]
         public object minBy(global::scala.Function1 f, global::scala.math.Ordering cmp)
         {
-            return global::scala.collection.fmg.minBy(this, f, cmp);
+            return global::scala.collection.TraversableOnceClass.minBy(this, f, cmp);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -687,7 +687,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public void copyToBuffer(global::scala.collection.mutable.Buffer dest)
         {
-            global::scala.collection.fmg.copyToBuffer(this, dest);
+            global::scala.collection.TraversableOnceClass.copyToBuffer(this, dest);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -695,7 +695,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public void copyToArray(object xs, int start)
         {
-            global::scala.collection.fmg.copyToArray((global::scala.collection.TraversableOnce)this, xs, start);
+            global::scala.collection.TraversableOnceClass.copyToArray((global::scala.collection.TraversableOnce)this, xs, start);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -703,7 +703,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public void copyToArray(object xs)
         {
-            global::scala.collection.fmg.copyToArray((global::scala.collection.TraversableOnce)this, xs);
+            global::scala.collection.TraversableOnceClass.copyToArray((global::scala.collection.TraversableOnce)this, xs);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -711,7 +711,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public object toArray(global::scala.reflect.ClassTag a)
         {
-            return global::scala.collection.fmg.toArray(this, a);
+            return global::scala.collection.TraversableOnceClass.toArray(this, a);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -720,7 +720,7 @@ namespace akka.io
         public global::scala.collection.immutable.List toList()
         {
             // The list keeps the commands in the order they were queued.
-            return global::scala.collection.fmg.toList(this);
+            return global::scala.collection.TraversableOnceClass.toList(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -728,7 +728,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.immutable.IndexedSeq toIndexedSeq()
         {
-            return global::scala.collection.fmg.toIndexedSeq(this);
+            return global::scala.collection.TraversableOnceClass.toIndexedSeq(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -736,7 +736,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.mutable.Buffer toBuffer()
         {
-            return global::scala.collection.fmg.toBuffer(this);
+            return global::scala.collection.TraversableOnceClass.toBuffer(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -744,49 +744,49 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public object to(global::scala.collection.generic.CanBuildFrom cbf)
         {
-            return global::scala.collection.fmg.to(this, cbf);
+            return global::scala.collection.TraversableOnceClass.to(this, cbf);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(363)]
         public string mkString(string start, string sep, string end)
         {
-            return global::scala.collection.fmg.mkString((global::scala.collection.TraversableOnce)this, start, sep, end);
+            return global::scala.collection.TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this, start, sep, end);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(363)]
         public string mkString(string sep)
         {
-            return global::scala.collection.fmg.mkString((global::scala.collection.TraversableOnce)this, sep);
+            return global::scala.collection.TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this, sep);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(363)]
         public string mkString()
         {
-            return global::scala.collection.fmg.mkString((global::scala.collection.TraversableOnce)this);
+            return global::scala.collection.TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.mutable.StringBuilder addString(global::scala.collection.mutable.StringBuilder b, string start, string sep, string end)
         {
-            return global::scala.collection.fmg.addString((global::scala.collection.TraversableOnce)this, b, start, sep, end);
+            return global::scala.collection.TraversableOnceClass.addString((global::scala.collection.TraversableOnce)this, b, start, sep, end);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.mutable.StringBuilder addString(global::scala.collection.mutable.StringBuilder b, string sep)
         {
-            return global::scala.collection.fmg.addString((global::scala.collection.TraversableOnce)this, b, sep);
+            return global::scala.collection.TraversableOnceClass.addString((global::scala.collection.TraversableOnce)this, b, sep);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.mutable.StringBuilder addString(global::scala.collection.mutable.StringBuilder b)
         {
-            return global::scala.collection.fmg.addString((global::scala.collection.TraversableOnce)this, b);
+            return global::scala.collection.TraversableOnceClass.addString((global::scala.collection.TraversableOnce)this, b);
         }
         
         // The only end-of-data test is whether current is null. next clears current after the last
@@ -868,7 +868,7 @@ namespace akka.io
         {
             // These two calls run before current is assigned, so anything they set up is ready
             // before the first element is requested.
-            global::scala.collection.fmg.arut(this);
+            global::scala.collection.TraversableOnceClass.arut(this);
             global::scala.collection.fei.aqzu(this);
             // Only the root of the chain is stored. Nothing is copied or flattened in advance, and
             // each step follows the links lazily.

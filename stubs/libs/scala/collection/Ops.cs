@@ -220,7 +220,7 @@ namespace scala.collection
     }
 
     // TraversableOnce$class
-    public static class fmg
+    public static class TraversableOnceClass
     {
         public static void arut(object self) { }
 
