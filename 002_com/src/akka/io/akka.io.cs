@@ -51,7 +51,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.Traversable toTraversable()
         {
-            return global::scala.collection.fei.toTraversable(this);
+            return global::scala.collection.IteratorClass.toTraversable(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.Iterator seq()
         {
-            return global::scala.collection.fei.seq(this);
+            return global::scala.collection.IteratorClass.seq(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -117,7 +117,7 @@ namespace akka.io
         public bool isEmpty()
         {
             // This is true exactly when hasNext is false. It does not consume an element.
-            return global::scala.collection.fei.isEmpty(this);
+            return global::scala.collection.IteratorClass.isEmpty(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -126,7 +126,7 @@ namespace akka.io
         {
             // An iterator can only be walked once, so a caller that needs a second pass must first
             // collect the commands into a list or a sequence.
-            return global::scala.collection.fei.isTraversableAgain(this);
+            return global::scala.collection.IteratorClass.isTraversableAgain(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -134,7 +134,7 @@ namespace akka.io
         public bool hasDefiniteSize()
         {
             // The chain is finite, since each call to next moves one link toward a simple command.
-            return global::scala.collection.fei.hasDefiniteSize(this);
+            return global::scala.collection.IteratorClass.hasDefiniteSize(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -143,7 +143,7 @@ namespace akka.io
         public global::scala.collection.Iterator take(int n)
         {
             // The result shares this cursor. Reading from it advances this iterator too.
-            return global::scala.collection.fei.take(this, n);
+            return global::scala.collection.IteratorClass.take(this, n);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -153,7 +153,7 @@ namespace akka.io
         {
             // Up to n commands are skipped as the result is read. A zero or negative n skips
             // nothing.
-            return global::scala.collection.fei.drop(this, n);
+            return global::scala.collection.IteratorClass.drop(this, n);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -163,7 +163,7 @@ namespace akka.io
         {
             // This follows the usual half-open rule: commands from index from up to, but not
             // including, until. For example, slice(1, 3) over A, B, C, D yields B and C.
-            return global::scala.collection.fei.slice(this, from, until);
+            return global::scala.collection.IteratorClass.slice(this, from, until);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -172,7 +172,7 @@ namespace akka.io
         public global::scala.collection.Iterator map(global::scala.Function1 f)
         {
             // The function is applied lazily, one command at a time, as the result is read.
-            return global::scala.collection.fei.map(this, f);
+            return global::scala.collection.IteratorClass.map(this, f);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -180,7 +180,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.Iterator __n292ef0feb7bcbe716e093116(global::scala.Function0 that)
         {
-            return global::scala.collection.fei.aqzs(this, that);
+            return global::scala.collection.IteratorClass.aqzs(this, that);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -190,7 +190,7 @@ namespace akka.io
         {
             // This is lazy. Each command's results are exhausted before the next command is taken
             // from this iterator.
-            return global::scala.collection.fei.flatMap(this, f);
+            return global::scala.collection.IteratorClass.flatMap(this, f);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -200,7 +200,7 @@ namespace akka.io
         {
             // This is lazy. The predicate runs as the result is pulled, not at the time of the
             // call.
-            return global::scala.collection.fei.filter(this, p);
+            return global::scala.collection.IteratorClass.filter(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -210,7 +210,7 @@ namespace akka.io
         {
             // This consumes both sides. It is true only when they have the same length and p holds
             // for every pair.
-            return global::scala.collection.fei.corresponds(this, that, p);
+            return global::scala.collection.IteratorClass.corresponds(this, that, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -218,7 +218,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.Iterator withFilter(global::scala.Function1 p)
         {
-            return global::scala.collection.fei.withFilter(this, p);
+            return global::scala.collection.IteratorClass.withFilter(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -226,7 +226,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.Iterator filterNot(global::scala.Function1 p)
         {
-            return global::scala.collection.fei.filterNot(this, p);
+            return global::scala.collection.IteratorClass.filterNot(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -234,7 +234,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.Iterator collect(global::scala.PartialFunction pf)
         {
-            return global::scala.collection.fei.collect(this, pf);
+            return global::scala.collection.IteratorClass.collect(this, pf);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -244,7 +244,7 @@ namespace akka.io
         {
             // The first element of the result is z itself. Over A and B, the result yields z,
             // op(z, A), and op(op(z, A), B).
-            return global::scala.collection.fei.scanLeft(this, z, op);
+            return global::scala.collection.IteratorClass.scanLeft(this, z, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -254,7 +254,7 @@ namespace akka.io
         {
             // This has to see the whole chain before it can produce its first value, so it drains
             // this iterator.
-            return global::scala.collection.fei.scanRight(this, z, op);
+            return global::scala.collection.IteratorClass.scanRight(this, z, op);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -262,7 +262,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.Iterator takeWhile(global::scala.Function1 p)
         {
-            return global::scala.collection.fei.takeWhile(this, p);
+            return global::scala.collection.IteratorClass.takeWhile(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -272,7 +272,7 @@ namespace akka.io
         {
             // Both results share buffered state taken from this iterator, so this iterator should
             // not be used after the call.
-            return global::scala.collection.fei.partition(this, p);
+            return global::scala.collection.IteratorClass.partition(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -282,7 +282,7 @@ namespace akka.io
         {
             // The first result holds the longest prefix for which p holds. The second result
             // continues from the first command where p fails.
-            return global::scala.collection.fei.span(this, p);
+            return global::scala.collection.IteratorClass.span(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -292,7 +292,7 @@ namespace akka.io
         {
             // The commands are discarded lazily until p first fails. That command and all later
             // ones are kept.
-            return global::scala.collection.fei.dropWhile(this, p);
+            return global::scala.collection.IteratorClass.dropWhile(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -301,7 +301,7 @@ namespace akka.io
         public global::scala.collection.Iterator zip(global::scala.collection.Iterator that)
         {
             // The result stops at whichever side runs out first.
-            return global::scala.collection.fei.zip(this, that);
+            return global::scala.collection.IteratorClass.zip(this, that);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -311,7 +311,7 @@ namespace akka.io
         {
             // The result is padded with elem until it reaches len elements. Nothing is cut when
             // there are already more commands than len.
-            return global::scala.collection.fei.padTo(this, len, elem);
+            return global::scala.collection.IteratorClass.padTo(this, len, elem);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -320,7 +320,7 @@ namespace akka.io
         public global::scala.collection.Iterator zipWithIndex()
         {
             // The indexes are zero-based. A, B gives (A, 0) and (B, 1).
-            return global::scala.collection.fei.zipWithIndex(this);
+            return global::scala.collection.IteratorClass.zipWithIndex(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -330,7 +330,7 @@ namespace akka.io
         {
             // The shorter side is filled with thisElem or thatElem so that the pairs continue
             // until both sides are used up.
-            return global::scala.collection.fei.zipAll(this, that, thisElem, thatElem);
+            return global::scala.collection.IteratorClass.zipAll(this, that, thisElem, thatElem);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -340,7 +340,7 @@ namespace akka.io
         {
             // This drains the iterator in chain order, which is the order the commands were
             // queued.
-            global::scala.collection.fei.@foreach(this, f);
+            global::scala.collection.IteratorClass.@foreach(this, f);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -349,7 +349,7 @@ namespace akka.io
         public bool forall(global::scala.Function1 p)
         {
             // This stops at the first command that fails. It is true for an empty iterator.
-            return global::scala.collection.fei.forall(this, p);
+            return global::scala.collection.IteratorClass.forall(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -358,7 +358,7 @@ namespace akka.io
         public bool exists(global::scala.Function1 p)
         {
             // This stops at the first match and leaves the later commands unread.
-            return global::scala.collection.fei.exists(this, p);
+            return global::scala.collection.IteratorClass.exists(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -367,7 +367,7 @@ namespace akka.io
         {
             // The comparison uses equality and consumes commands up to and including the first
             // match.
-            return global::scala.collection.fei.contains(this, elem);
+            return global::scala.collection.IteratorClass.contains(this, elem);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -377,7 +377,7 @@ namespace akka.io
         {
             // This returns the first matching command, or None. The commands up to the match are
             // consumed.
-            return global::scala.collection.fei.find(this, p);
+            return global::scala.collection.IteratorClass.find(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -386,7 +386,7 @@ namespace akka.io
         public int indexWhere(global::scala.Function1 p)
         {
             // This gives the zero-based index of the first match, or -1 when none is found.
-            return global::scala.collection.fei.indexWhere(this, p);
+            return global::scala.collection.IteratorClass.indexWhere(this, p);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -396,7 +396,7 @@ namespace akka.io
         {
             // This gives the zero-based index, or -1 when the element is not found. The iterator
             // is consumed up to that point.
-            return global::scala.collection.fei.indexOf(this, elem);
+            return global::scala.collection.IteratorClass.indexOf(this, elem);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -406,7 +406,7 @@ namespace akka.io
         {
             // The buffered view takes over the cursor, so reads should go through it and no longer
             // through this iterator.
-            return global::scala.collection.fei.buffered(this);
+            return global::scala.collection.IteratorClass.buffered(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -414,7 +414,7 @@ namespace akka.io
         public int length()
         {
             // This counts by draining the iterator. Afterwards hasNext is false.
-            return global::scala.collection.fei.length(this);
+            return global::scala.collection.IteratorClass.length(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -424,7 +424,7 @@ namespace akka.io
         {
             // The two results buffer elements so that each one can be read separately. This
             // iterator must not be used afterwards.
-            return global::scala.collection.fei.duplicate(this);
+            return global::scala.collection.IteratorClass.duplicate(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -434,7 +434,7 @@ namespace akka.io
         {
             // Starting at index from, replaced commands are dropped and patchElems is inserted in
             // their place.
-            return global::scala.collection.fei.patch(this, from, patchElems, replaced);
+            return global::scala.collection.IteratorClass.patch(this, from, patchElems, replaced);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -444,7 +444,7 @@ namespace akka.io
         {
             // At most len commands are written, starting at xs[start], and no more than fit in the
             // array.
-            global::scala.collection.fei.copyToArray(this, xs, start, len);
+            global::scala.collection.IteratorClass.copyToArray(this, xs, start, len);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -454,7 +454,7 @@ namespace akka.io
         {
             // This consumes both iterators. It is true only when they have the same length and
             // equal elements in the same order.
-            return global::scala.collection.fei.sameElements(this, that);
+            return global::scala.collection.IteratorClass.sameElements(this, that);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -462,7 +462,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public global::scala.collection.Iterator toIterator()
         {
-            return global::scala.collection.fei.toIterator(this);
+            return global::scala.collection.IteratorClass.toIterator(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -472,7 +472,7 @@ namespace akka.io
         {
             // The stream reads from this iterator lazily, so this iterator should not be advanced
             // separately.
-            return global::scala.collection.fei.toStream(this);
+            return global::scala.collection.IteratorClass.toStream(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -480,7 +480,7 @@ namespace akka.io
         public override string toString()
         {
             // This does not list or consume the commands.
-            return global::scala.collection.fei.toString(this);
+            return global::scala.collection.IteratorClass.toString(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -488,7 +488,7 @@ namespace akka.io
         [global::IKVM.Attributes.LineNumberTable(363)]
         public int KnownSize()
         {
-            return global::scala.collection.fei.aqzt(this);
+            return global::scala.collection.IteratorClass.aqzt(this);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -869,7 +869,7 @@ namespace akka.io
             // These two calls run before current is assigned, so anything they set up is ready
             // before the first element is requested.
             global::scala.collection.TraversableOnceClass.arut(this);
-            global::scala.collection.fei.aqzu(this);
+            global::scala.collection.IteratorClass.aqzu(this);
             // Only the root of the chain is stored. Nothing is copied or flattened in advance, and
             // each step follows the links lazily.
             this.current = write;

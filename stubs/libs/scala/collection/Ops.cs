@@ -337,7 +337,7 @@ namespace scala.collection
     }
 
     // Iterator$class
-    public static class fei
+    public static class IteratorClass
     {
         public static void aqzu(object self) { }
 
