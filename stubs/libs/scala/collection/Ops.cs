@@ -1,8 +1,8 @@
 // Stand-in for the static implementation classes of scala.collection's traits that the compiled Scala code
 // calls with the collection as first argument (TraversableLike$class, TraversableOnce$class,
-// Iterator$class, Parallelizable$class; named fll, fmg, fei, ffg in this project's code) (Scala library,
-// IKVM shape), written from this project's callers. Results are immutable lists (the builder argument is
-// not consulted).
+// Iterator$class, Parallelizable$class; as C# allows no $ in a name, TraversableLikeClass,
+// TraversableOnceClass, IteratorClass, ParallelizableClass here) (Scala library, IKVM shape), written
+// from this project's callers. Results are immutable lists (the builder argument is not consulted).
 using System;
 using System.Collections.Generic;
 using scala.collection.immutable;
