@@ -42,7 +42,7 @@ namespace akka.io
             public virtual scala.collection.GenIterable toIterable() { return this; }
             public virtual scala.collection.GenSeq toSeq() { return new scala.collection.immutable.List(elems()); }
             public virtual scala.collection.GenSet toSet() { return scala.collection.TraversableOnceClass.toSet(this); }
-            public virtual scala.collection.GenMap toMap(scala.Predef.etb ev) { return scala.collection.TraversableOnceClass.toMap(this, ev); }
+            public virtual scala.collection.GenMap toMap(scala.Predef.LessColonLess ev) { return scala.collection.TraversableOnceClass.toMap(this, ev); }
 
             public virtual string productPrefix() { return "CompoundWrite"; }
             public virtual int productArity() { return 2; }

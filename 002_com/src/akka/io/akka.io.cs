@@ -12,7 +12,7 @@ namespace akka.io
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.SignatureAttribute("<T:Ljava/lang/Object;U:Ljava/lang/Object;>(Lscala/Predef$$less$colon$less<Lakka/io/Tcp$SimpleWriteCommand;Lscala/Tuple2<TT;TU;>;>;)Lscala/collection/immutable/Map<TT;TU;>;")]
         [global::IKVM.Attributes.LineNumberTable(363)]
-        public global::scala.collection.immutable.Map toMap(global::scala.Predef.etb ev)
+        public global::scala.collection.immutable.Map toMap(global::scala.Predef.LessColonLess ev)
         {
             // This call consumes the iterator. Each element is expected to be a key and value
             // pair, as the evidence parameter requires.
@@ -801,7 +801,7 @@ namespace akka.io
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(363)]
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-        public global::scala.collection.GenMap __n0cfe9052faccc41cd683a8e0(global::scala.Predef.etb ev)
+        public global::scala.collection.GenMap __n0cfe9052faccc41cd683a8e0(global::scala.Predef.LessColonLess ev)
         {
             // This bridge method only passes the call to toMap. The behavior lives there.
             return this.toMap(ev);
@@ -921,7 +921,7 @@ namespace akka.io
         }
         
         [global::IKVM.Attributes.HideFromJava]
-        global::scala.collection.GenMap global::scala.collection.GenTraversableOnce.toMap(global::scala.Predef.etb ev)
+        global::scala.collection.GenMap global::scala.collection.GenTraversableOnce.toMap(global::scala.Predef.LessColonLess ev)
         {
             // The map form of this interface call routes to toMap through the bridge above.
             return this.__n0cfe9052faccc41cd683a8e0(ev);

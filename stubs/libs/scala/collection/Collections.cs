@@ -15,7 +15,7 @@ namespace scala.collection
         GenIterable toIterable();
         GenSeq toSeq();
         GenSet toSet();
-        GenMap toMap(scala.Predef.etb ev);
+        GenMap toMap(scala.Predef.LessColonLess ev);
     }
 
     public interface TraversableOnce : GenTraversableOnce
@@ -91,7 +91,7 @@ namespace scala.collection
         public GenIterable toIterable() { return this; }
         public GenSeq toSeq() { return new immutable.List(items); }
         public GenSet toSet() { return new immutable.__SetImpl(items); }
-        public GenMap toMap(scala.Predef.etb ev) { return immutable.__MapImpl.of(items, ev); }
+        public GenMap toMap(scala.Predef.LessColonLess ev) { return immutable.__MapImpl.of(items, ev); }
 
         protected virtual string stringPrefix() { return "Iterable"; }
 
@@ -141,7 +141,7 @@ namespace scala.collection
         public GenIterable toIterable() { return new immutable.List(rest()); }
         public GenSeq toSeq() { return new immutable.List(rest()); }
         public GenSet toSet() { return new immutable.__SetImpl(rest()); }
-        public GenMap toMap(scala.Predef.etb ev) { return immutable.__MapImpl.of(rest(), ev); }
+        public GenMap toMap(scala.Predef.LessColonLess ev) { return immutable.__MapImpl.of(rest(), ev); }
         public override string toString() { return hasNext() ? "non-empty iterator" : "empty iterator"; }
     }
 }
@@ -198,7 +198,7 @@ namespace scala.collection.immutable
     internal sealed class __MapImpl : scala.collection.AbstractIterable, Map
     {
         private __MapImpl(IEnumerable<object> pairs) : base(pairs) { }
-        internal static __MapImpl of(IEnumerable<object> elems, scala.Predef.etb ev)
+        internal static __MapImpl of(IEnumerable<object> elems, scala.Predef.LessColonLess ev)
         {
             var l = new List<scala.Tuple2>();
             foreach (object e in elems)
@@ -255,7 +255,7 @@ namespace scala.collection.mutable
         public scala.collection.GenIterable toIterable() { return this; }
         public scala.collection.GenSeq toSeq() { return new immutable.List(items); }
         public scala.collection.GenSet toSet() { return new immutable.__SetImpl(items); }
-        public scala.collection.GenMap toMap(scala.Predef.etb ev) { return immutable.__MapImpl.of(items, ev); }
+        public scala.collection.GenMap toMap(scala.Predef.LessColonLess ev) { return immutable.__MapImpl.of(items, ev); }
         public override string toString() { return "ArrayBuffer(" + string.Join(", ", items.ConvertAll(scala.__S.str)) + ")"; }
     }
 
@@ -300,11 +300,11 @@ namespace scala
     {
         private Predef() { }
 
-        // Predef.<:< : the evidence that an element is a pair (the identity function).
+        // Predef.<:< (Predef$$less$colon$less): the evidence that an element is a pair (the identity function).
         [Serializable]
-        public abstract class etb : scala.runtime.AbstractFunction1
+        public abstract class LessColonLess : scala.runtime.AbstractFunction1
         {
-            protected etb() { }
+            protected LessColonLess() { }
             public override object apply(object x) { return x; }
         }
     }

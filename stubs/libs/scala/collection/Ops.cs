@@ -317,7 +317,7 @@ namespace scala.collection
             return b;
         }
 
-        public static immutable.Map toMap(object self, Predef.etb ev) { return __MapImpl.of(__Elems.of(self), ev); }
+        public static immutable.Map toMap(object self, Predef.LessColonLess ev) { return __MapImpl.of(__Elems.of(self), ev); }
         public static immutable.Set toSet(object self) { return new __SetImpl(__Elems.of(self)); }
         public static Seq toSeq(object self) { return __Ops.list(__Elems.of(self)); }
         public static Iterable toIterable(object self) { return __Ops.list(__Elems.of(self)); }
