@@ -1,70 +1,171 @@
 using System;
-using System.Runtime.CompilerServices;
-using com.google.common.collect;
-using ikvm.@internal;
-using IKVM.Attributes;
-using IKVM.Runtime;
-using java.lang;
-using java.util;
 
 namespace com.telnenix.fa.data.dob.message
 {
-	/// <summary>
-	/// Renders the warnings as one bracketed list and leaves out the ID.
-	/// </summary>
-	[Modifiers(Modifiers.Super)]
-	[EnclosingMethod("com.telnenix.fa.data.dob.message.Fielder", null, null), SourceFile("Fielder.java")]
-	internal sealed class NoIdFormat : Fielder.AbstractFormat
+	public class Fielder : global::java.lang.Object
 	{
-		[LineNumberTable(new byte[] { 160, 79, 233, 159, 64 }), MethodImpl(MethodImplOptions.NoInlining)]
-		internal NoIdFormat()
-			: base((Fielder.AbstractFormat)null)
+		internal static readonly global::com.telnenix.fa.data.dob.message.OEMessageBook FIELDS;
+
+		private readonly global::com.telnenix.fa.data.dob.message.Fielder.Format format;
+
+		internal static readonly global::com.telnenix.fa.data.dob.message.Fielder.Format NoIdFormatValue;
+
+		internal static readonly global::com.telnenix.fa.data.dob.message.Fielder.Format LeftIdFormatValue;
+
+		internal static readonly global::com.telnenix.fa.data.dob.message.Fielder.Format RightIdFormatValue;
+
+		internal static readonly global::com.telnenix.fa.data.dob.message.Fielder.Format OeMessageFieldFormatValue;
+
+		internal Fielder(global::com.telnenix.fa.data.dob.message.Fielder.Format format)
 		{
+			this.format = format;
 		}
 
-		[LineNumberTable(200), Signature("(ILjava/lang/Iterable<Ljava/lang/String;>;)Ljava/lang/String;"), MethodImpl(MethodImplOptions.NoInlining)]
-		public override string applyFormat(int id, Iterable unfilteredWarnings)
+		/// <summary>
+		/// The formats are single shared instances, so each carries its own joiners and name
+		/// function for all fielders.
+		/// </summary>
+		static Fielder()
 		{
-			// The warnings are joined inside the brackets, and the brackets and joined text are
-			// then joined with blankJoiner.
-			return blankJoiner.join((object)"[", joiner.join(unfilteredWarnings), new object[]
+			Fielder.FIELDS = global::com.telnenix.fa.data.dob.message.OEMessageBook.INSTANCE;
+			Fielder.NoIdFormatValue = new global::com.telnenix.fa.data.dob.message.NoIdFormat();
+			Fielder.LeftIdFormatValue = new global::com.telnenix.fa.data.dob.message.LeftIdFormat();
+			Fielder.RightIdFormatValue = new global::com.telnenix.fa.data.dob.message.RightIdFormat();
+			Fielder.OeMessageFieldFormatValue = new global::com.telnenix.fa.data.dob.message.OeMessageFieldFormat();
+		}
+
+		public static global::com.telnenix.fa.data.dob.message.Fielder withFormat(global::com.telnenix.fa.data.dob.message.Fielder.Format format)
+		{
+			return new global::com.telnenix.fa.data.dob.message.Fielder(format);
+		}
+
+		public string getNames(int fieldID)
+		{
+			// The field number is handed to the format too, since some formats print it beside the
+			// names.
+			return this.format.applyFormat(fieldID, this.getNamesAsList(fieldID));
+		}
+
+		public string getNames(global::com.telnenix.fa.data.oe.OEField field)
+		{
+			return this.getNames(field.getID());
+		}
+
+		public virtual global::java.util.List getNamesAsList(int fieldID)
+		{
+			return global::com.telnenix.fa.data.dob.message.Fielder.FIELDS.findAllNames(fieldID);
+		}
+
+		public global::java.util.List getNamesAsList(global::com.telnenix.fa.data.oe.OEField field)
+		{
+			// A null field gives a new empty list instead of throwing; getNames with a null field
+			// has no such guard.
+			return (field != null) ? this.getNamesAsList(field.getID()) : global::com.google.common.collect.Lists.newArrayList();
+		}
+
+		public string getFormatted(global::com.telnenix.fa.data.oe.OEField field)
+		{
+			if (field == null)
 			{
-				"]"
-			});
+				// A null field yields the format's placeholder text rather than a lookup.
+				return this.format.buildEmpty();
+			}
+			int fieldID = field.getID();
+			// Formats names and value together; with names "A" under RIGHT_ID and value "5" this
+			// gives "[A](7) : 5".
+			return this.format.applyFormat(fieldID, this.getNamesAsList(fieldID), field.getDisplayString());
 		}
 
-		public override string toString()
+		public virtual global::com.telnenix.fa.data.dob.message.Fielder ignoreNonOE()
 		{
-			return "Format.NO_ID";
-		}
-	}
-	/// <summary>
-	/// Like NO_ID, but puts the ID in parentheses before the bracketed warnings.
-	/// </summary>
-	[SourceFile("Fielder.java"), Modifiers(Modifiers.Super), EnclosingMethod("com.telnenix.fa.data.dob.message.Fielder", null, null)]
-	internal sealed class LeftIdFormat : Fielder.AbstractFormat
-	{
-		[LineNumberTable(new byte[] { 160, 100, 233, 159, 43 }), MethodImpl(MethodImplOptions.NoInlining)]
-		internal LeftIdFormat()
-			: base((Fielder.AbstractFormat)null)
-		{
+			// Keeps this format, so the result differs only in listing order-entry names alone.
+			return new global::com.telnenix.fa.data.dob.message.NonOeFielder(this, this.format);
 		}
 
-		[LineNumberTable(221), Signature("(ILjava/lang/Iterable<Ljava/lang/String;>;)Ljava/lang/String;"), MethodImpl(MethodImplOptions.NoInlining)]
-		public override string applyFormat(int id, Iterable unfilteredWarnings)
+		public static global::com.telnenix.fa.data.dob.message.Fielder.Format NO_ID
 		{
-			return blankJoiner.join((object)"(", Integer.valueOf(id), new object[]
+			get
 			{
-				")",
-				"[",
-				joiner.join(unfilteredWarnings),
-				"]"
-			});
+				return global::com.telnenix.fa.data.dob.message.Fielder.NoIdFormatValue;
+			}
 		}
 
-		public override string toString()
+		public static global::com.telnenix.fa.data.dob.message.Fielder.Format LEFT_ID
 		{
-			return "Format.LEFT_ID";
+			get
+			{
+				return global::com.telnenix.fa.data.dob.message.Fielder.LeftIdFormatValue;
+			}
+		}
+
+		public static global::com.telnenix.fa.data.dob.message.Fielder.Format RIGHT_ID
+		{
+			get
+			{
+				return global::com.telnenix.fa.data.dob.message.Fielder.RightIdFormatValue;
+			}
+		}
+
+		public static global::com.telnenix.fa.data.dob.message.Fielder.Format OEMESSAGE_FIELD
+		{
+			get
+			{
+				return global::com.telnenix.fa.data.dob.message.Fielder.OeMessageFieldFormatValue;
+			}
+		}
+
+		internal abstract class AbstractFormat : global::java.lang.Object, global::com.telnenix.fa.data.dob.message.Fielder.Format
+		{
+			protected internal global::com.google.common.@base.Joiner joiner;
+
+			protected internal global::com.google.common.@base.Joiner blankJoiner;
+
+			protected internal global::com.google.common.@base.Joiner valueJoiner;
+
+			protected internal global::com.google.common.@base.Function nameFormat;
+
+			internal AbstractFormat(object synthetic) : this() { }
+			protected AbstractFormat()
+			{
+				// Null names are dropped from comma lists instead of printing "null".
+				this.joiner = global::com.google.common.@base.Joiner.on(",").skipNulls();
+				this.blankJoiner = global::com.google.common.@base.Joiner.on("").skipNulls();
+				// Unlike the other joiners, a null value prints as "null", so a missing display
+				// string stays visible after the separator.
+				this.valueJoiner = global::com.google.common.@base.Joiner.on(" : ").useForNull("null");
+				// The function calls back into this format, so an override of formatName changes
+				// every name it transforms.
+				this.nameFormat = new global::com.telnenix.fa.data.dob.message.FormatNameFunction(this);
+			}
+
+			public abstract string applyFormat(int fieldID, global::java.lang.Iterable names);
+
+			public virtual string applyFormat(int fieldID, global::java.lang.Iterable names, string value)
+			{
+				// Puts " : " between the formatted names and the value.
+				return this.valueJoiner.join(this.applyFormat(fieldID, names), value, new object[0]);
+			}
+
+			public virtual string formatName(string name)
+			{
+				return name;
+			}
+
+			public virtual string buildEmpty()
+			{
+				return "[NULL FIELD]";
+			}
+		}
+
+		public interface Format
+		{
+			string applyFormat(int fieldID, global::java.lang.Iterable names);
+
+			string applyFormat(int fieldID, global::java.lang.Iterable names, string value);
+
+			string formatName(string name);
+
+			string buildEmpty();
 		}
 	}
 }

@@ -1,188 +1,166 @@
-using System;
-using System.Collections;
-using java.awt;
-using java.awt.@event;
-using com.telnenix.fa.data;
+using com.telnenix.util;
 using IKVM.Attributes;
-using ikvm.@internal;
-using ikvm.runtime;
+using System;
+using System.Runtime.CompilerServices;
 
 namespace com.telnenix.fa.data.oe.algo
 {
-	
-	
 	/// <summary>
-	/// An algo strategy marked as an instruction that can be changed when the order is changed. The
-	/// "none" choice is offered unless it is turned off.
+	/// Null-object strategy for "no algorithm": every member answers as if the strategy had no
+	/// parameters, so the ticket needs no special case for the none choice.
 	/// </summary>
-	public class AlgoStrategyInstruction : AlgoStrategyEmpty
+	public class AlgoStrategyEmpty : AlgoStrategy
 	{
-		private bool showNoneStrategy;
-		
+		/// <summary>
+		/// Called from subclasses' static constructors so this class is initialised first; it has
+		/// nothing to do itself.
+		/// </summary>
 		[HideFromJava]
-		public static void  EnsureStaticInit()
+		public static void StaticPlaceholder()
 		{
 		}
-		
-		[LineNumberTable(new byte[]{159, 151, 233, 60, 231, 70, 103, 105})]
-		public AlgoStrategyInstruction(System.String instructionName):base(instructionName)
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[] { 159, 159, 105 })]
+		public AlgoStrategyEmpty(string strategyNameAndDisplayName) : base(strategyNameAndDisplayName)
 		{
-			// Defaults to true, so callers must opt out to hide the "none" strategy.
-			showNoneStrategy = true;
-			setIsInstruction(true);
-			setMutableOnChangeOrder(true);
 		}
-		
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[] { 159, 164, 106 })]
+		public AlgoStrategyEmpty(string strategyName, string strategyDisplayName) : base(strategyName, strategyDisplayName)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[] { 159, 170, 104 })]
+		public override void dispose()
+		{
+			base.dispose();
+		}
+
+		/// <summary>
+		/// Returning true lets this strategy be offered when no algorithm is chosen.
+		/// </summary>
 		public override bool isNoneStrategySupported()
 		{
-			return showNoneStrategy;
+			return true;
 		}
-		
-		public virtual void  setNoneStrategySupported(bool supported)
-		{
-			int support = (supported)?1:0;
-			showNoneStrategy = support != 0;
-		}
-		
-		[HideFromJava]
-		static AlgoStrategyInstruction()
-		{
-			AlgoStrategyEmpty.StaticPlaceholder();
-		}
-	}
-}
 
-namespace com.telnenix.fa.data.oe.algo
-{
-	
-	
-	/// <summary>
-	/// Pairs a display name with an opaque parameter for batch-edit choices. toString returns the
-	/// name, so list controls show that name.
-	/// </summary>
-	public class AlgoBatchEditParameter : java.lang.Object
-	{
-		private System.String displayName;
-		private System.Object parameter;
-		
-		[LineNumberTable(new byte[]{159, 150, 232, 61, 103, 199, 103, 103})]
-		public AlgoBatchEditParameter(System.String displayName, System.Object parameter)
+		/// <summary>
+		/// Null rather than an empty object; callers must check for null before using the parameter
+		/// data.
+		/// </summary>
+		public override AlgoParameterData getAlgoParameterData()
 		{
-			// The nulls are overwritten at once; the fields always end up as the arguments, null
-			// included.
-			this.displayName = null;
-			this.parameter = null;
-			this.displayName = displayName;
-			this.parameter = parameter;
+			return null;
 		}
-		
-		public override System.String toString()
-		{
-			return displayName;
-		}
-		public virtual System.String getDisplayName()
-		{
-			return displayName;
-		}
-		
-		public virtual System.Object getParameter()
-		{
-			return parameter;
-		}
-	}
-}
 
-namespace com.telnenix.fa.data.oe.algo
-{
-	
-	
-	/// <summary>
-	/// Ordered summary of entered algo parameters, in the order they were added. Duplicate keys are
-	/// kept as separate entries.
-	/// </summary>
-	public class AlgoParameterSummary : java.lang.Object
-	{
-		[Signature("Ljava/util/List<Lcom/telnenix/fa/data/oe/algo/AlgoParameterSummary$SummaryEntry;>;" +
-			"")]
-		internal java.util.List parameters;
-		
-		[LineNumberTable(new byte[]{159, 149, 136, 11})]
-		public AlgoParameterSummary()
+		public override void clearParameterValues()
 		{
-			this.parameters = new java.util.ArrayList();
 		}
-		
-		[LineNumberTable(new byte[]{7, 109})]
-		public virtual void  clear()
+
+		/// <summary>
+		/// Reports success even though nothing is read, so loading settings never fails for the
+		/// none choice.
+		/// </summary>
+		public override bool loadFrom(SettingsData settingsData)
 		{
-			parameters.clear();
+			return true;
 		}
-		
-		[LineNumberTable(new byte[]{159, 127, 131, 119})]
-		public virtual void  addParameter(System.Object key, System.String label, System.String displayValue, bool @required, java.awt.Component focusComp)
+
+		public override void loadFrom(com.telnenix.fa.data.oe.orderlibrary.OrderAttributes attributes)
 		{
-			int requiredNum = (@required)?1:0;
-			parameters.add((System.Object) new SummaryEntry(key, label, displayValue, requiredNum != 0, focusComp));
 		}
-		
-		[Signature("()Ljava/util/List<Lcom/telnenix/fa/data/oe/algo/AlgoParameterSummary$SummaryEntry;>;" +
-			"")]
-		public virtual java.util.List getParameters()
+
+		public override void loadFrom(OrderMessage message, bool isChangeOrder)
 		{
-			// Returns the live list rather than a copy, so changes by callers and clear() are seen
-			// through it.
-			return parameters;
 		}
-		
-		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
-		public class SummaryEntry : java.lang.Object
+
+		public override void loadFrom(AlgoStrategy strategy)
 		{
-			private System.Object key;
-			private System.String label;
-			private System.String displayValue;
-			private bool @required;
-			private java.awt.Component focusComp;
-			
-			[LineNumberTable(new byte[]{159, 137, 99, 232, 56, 103, 103, 103, 103, 231, 69, 103, 103, 103, 103, 104})]
-			public SummaryEntry(System.Object key, System.String label, System.String displayValue, bool @required, java.awt.Component focusComp)
-			{
-				int requiredNum = (@required)?1:0;
-				this.key = null;
-				this.label = null;
-				this.displayValue = null;
-				this.@required = false;
-				this.focusComp = null;
-				this.key = key;
-				this.label = label;
-				this.displayValue = displayValue;
-				this.@required = requiredNum != 0;
-				this.focusComp = focusComp;
-			}
-			
-			public virtual System.Object getKey()
-			{
-				return key;
-			}
-			
-			public virtual System.String getLabel()
-			{
-				return label;
-			}
-			
-			public virtual System.String getDisplayValue()
-			{
-				return displayValue;
-			}
-			
-			public virtual bool isRequired()
-			{
-				return @required;
-			}
-			
-			public virtual java.awt.Component getFocusComp()
-			{
-				return focusComp;
-			}
+		}
+
+		/// <summary>
+		/// Nothing was reset because there are no date or time values.
+		/// </summary>
+		public override bool resetDateTimeValuesIfNeeded(SymbolData sd, bool isChangeOrder)
+		{
+			return false;
+		}
+
+		public override void printParameterValues(AlgoLog log)
+		{
+		}
+
+		public override void saveTo(SettingsData settingsData)
+		{
+		}
+
+		public override void saveTo(com.telnenix.fa.data.oe.orderlibrary.OrderAttributes attributes, SymbolData symbolData)
+		{
+		}
+
+		public override void saveTo(OEMessage message, SymbolData symbolData, bool isChangeTicket, bool adjustDatesToNextDayIfAfterMarket)
+		{
+		}
+
+		public override void transfer(com.telnenix.fa.data.oe.orderlibrary.OrderAttributes fromAttributes, OEMessage toMessage, SymbolData symbolData, bool adjustDatesToNextDayIfAfterMarket)
+		{
+		}
+
+		public override void prepareValuesForOrder(SymbolData symbolData, bool adjustDatesToNextDayIfAfterMarket)
+		{
+		}
+
+		/// <summary>
+		/// Always passes, since there are no parameter values to check.
+		/// </summary>
+		public override bool validate(AlgoLog log, bool isTemplate, com.telnenix.fa.data.oe.algo.fixatdl.rules.TicketBridge ticketBridge)
+		{
+			return true;
+		}
+
+		/// <summary>
+		/// Null, not an empty list, so callers must check for null before iterating.
+		/// </summary>
+		[Signature("()Ljava/util/List<Ljava/lang/Integer;>;")]
+		public override java.util.List getAllParameterFieldIDs()
+		{
+			return null;
+		}
+
+		/// <summary>
+		/// Null regardless of the three flags; callers must check for null before reading the map.
+		/// </summary>
+		[Signature("(ZZZ)Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;")]
+		public override java.util.Map getDisplayNameValueMap(bool adjustForSendIfNeeded, bool includeEmptyAndNull, bool markRequiredNamesWithAsterisk)
+		{
+			return null;
+		}
+
+		public override bool hasAlgoParameters()
+		{
+			return false;
+		}
+
+		[Signature("(ZZ)Ljava/util/List<Lcom/telnenix/fa/data/oe/algo/AlgoBatchEditParameter;>;")]
+		public override java.util.List getBatchEditableParameters(bool isChangeTicket, bool markRequiredNamesWithAsterisk)
+		{
+			return null;
+		}
+
+		[Signature("(Ljava/util/List<Lcom/telnenix/fa/data/oe/algo/AlgoBatchEditParameter;>;)V")]
+		public override void applyBatchEditUpdates(java.util.List batchEditedParameters)
+		{
+		}
+
+		/// <summary>
+		/// False for every name and value, since no parameter exists to set.
+		/// </summary>
+		public override bool setSDKParameterValue(string parmName, object value)
+		{
+			return false;
 		}
 	}
 }

@@ -1,159 +1,309 @@
-using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.Serialization;
+using akka.actor;
+using akka.dispatch;
+using com.google.common.collect;
+using com.telnenix.fa.data.oe;
+using com.telnenix.fa.data.tm.accounts;
+using com.telnenix.fa.data.tm.context.fields;
+using com.telnenix.fa.data.tm.ordermessage;
+using com.telnenix.fa.data.tm.portfolio;
+using com.telnenix.fa.data.tm.portfolio.request;
+using com.telnenix.util;
+using ikvm.extensions;
 
 namespace com.telnenix.fa.data.tm.context
 {
-	/// <summary>
-	/// Serializable Akka creator that builds a context listener bound to the captured actor
-	/// reference.
-	/// </summary>
-	[Serializable]
-    [global::IKVM.Attributes.ImplementsAttribute(new string[]{"akka.japi.Creator"})]
-    [global::IKVM.Attributes.Signature("Ljava/lang/Object;Lakka/japi/Creator<Lcom/telnenix/fa/data/tm/portfolio/PortfolioMessageListener;" +
-                                       ">;")]
-    [global::IKVM.Attributes.InnerClass(null, 0)]
-    [global::IKVM.Attributes.SourceFile("ContextMessageListener.java")]
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Super)]
-    [global::IKVM.Attributes.EnclosingMethod("com.telnenix.fa.data.tm.context.ContextMessageListener", "createContextListener", "(Lakka.actor.ActorRef;)Lcom.telnenix.fa.data.tm.portfolio.PortfolioMessageListener;" +
-                                                                                                                                 "")]
-	internal sealed class ContextListenerCreator : java.lang.Object, akka.japi.Creator, scala.Serializable, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
-	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(274)]
-		public global::com.telnenix.fa.data.tm.portfolio.PortfolioMessageListener create()
-		{
-			// Static initialisation of the listener class must run before its constructor is
-			// called.
-			global::com.telnenix.fa.data.tm.context.ContextMessageListener.RunStaticInit();
-			return new global::com.telnenix.fa.data.tm.context.ContextMessageListener(this.actorRef, (global::com.telnenix.fa.data.tm.context.ContextMessageListener)null);
-		}
+  public class ContextMessageListener : PortfolioMessageAdapter, TypedActor.Receiver, TypedActor.PreStart, TypedActor.PostStop, TypedActor.PreRestart, TypedActor.PostRestart
+  {
+    // Empty static hook; calling it only makes sure the static constructor has run.
+    public static void RunStaticInit()
+    {
+    }
 
-		object akka.japi.Creator.create()
-		{
-			return create();
-		}
-		
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] {
-			159, 143, 231, 161, 12})]
-		internal ContextListenerCreator(global::akka.actor.ActorRef actorRef)
-		{
-			this.actorRef = actorRef;
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		protected ContextListenerCreator(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
-		{
-			// Restores the captured actor reference when the creator is deserialized.
-			global::ikvm.@internal.Serialization.readObject(this, info);
-		}
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Synthetic)]
-		private global::akka.actor.ActorRef actorRef;
-	}
-	/// <summary>
-	/// Callable that adds or removes one listener on the server's account collection and returns
-	/// whether a collection was available.
-	/// </summary>
-	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"java.util.concurrent.Callable"})]
-    [global::IKVM.Attributes.Signature("Ljava/lang/Object;Ljava/util/concurrent/Callable<Ljava/lang/Boolean;>;")]
-    [global::IKVM.Attributes.InnerClass(null, 0)]
-    [global::IKVM.Attributes.SourceFile("ContextMessageListener.java")]
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Super)]
-    [global::IKVM.Attributes.EnclosingMethod("com.telnenix.fa.data.tm.context.ContextMessageListener", "fireAddRemoveAccountCollectionListener", "(Lcom.telnenix.fa.data.oe.OEAccountCollection$OEAccountCollectionListener;Lcom.telnenix.fa.d" +
-                                                                                                                                                       "ata.tm.context.ContextMessageListener$AddRemoveOp;)Lscala.concurrent.Future;")]
-	internal sealed class AddRemoveListenerTask : java.lang.Object, java.util.concurrent.Callable
-	{
-		
-		// Maps each operation ordinal to a fixed case number: ADD gives 1, REMOVE gives 2,
-		// anything else stays 0.
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(282)]
-		internal static int[] GetOperationIndexMap()
-		{
-			// The map is built lazily and cached; concurrent first calls may each build one, and
-			// every result is identical.
-			int[] cached = operationIndexMap;
-			if (cached != null)
-			{
-				return cached;
-			}
-			int[] map = new int[global::com.telnenix.fa.data.tm.context.ContextMessageListener.AddRemoveOp.values().Length];
-			try
-			{
-				map[global::com.telnenix.fa.data.tm.context.ContextMessageListener.AddRemoveOp.ADD.ordinal()] = 1;
-			}
-			catch (global::System.Exception ex)
-			{
-				// A missing enum constant is tolerated so the map still builds; any other
-				// exception is rethrown.
-				if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.NoSuchFieldError>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
-				{
-					throw;
-				}
-			}
-			try
-			{
-				map[global::com.telnenix.fa.data.tm.context.ContextMessageListener.AddRemoveOp.REMOVE.ordinal()] = 2;
-			}
-			catch (global::System.Exception ex)
-			{
-				if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.NoSuchFieldError>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
-				{
-					throw;
-				}
-			}
-			return operationIndexMap = map;
-		}
-		
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(new string[] { "java.lang.Exception" })]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] {
-			160, 173, 102, 131, 166, 69, 189, 108, 130, 172})]
-		public global::java.lang.Boolean call()
-		{
-			global::com.telnenix.fa.data.oe.OEAccountCollection collection = global::com.telnenix.fa.data.oe.OEServerConnectionImpl.getAccountCollection();
-			// With no account collection the task does nothing and reports FALSE.
-			if (collection == null)
-			{
-				return java.lang.Boolean.FALSE;
-			}
-			switch (GetOperationIndexMap()[this.operation.ordinal()])
-			{
-			// Only REMOVE detaches the listener; ADD and any unmapped operation fall through to
-			// adding it.
-			case 2:
-				collection.removeOEAccountCollectionListener(this.listener);
-				break;
-			default:
-				collection.addOEAccountCollectionListener(this.listener);
-				break;
-			}
-			// TRUE means the collection existed and the requested operation was applied.
-			return java.lang.Boolean.TRUE;
-		}
+    // Synthetic accessor through which ContextListenerCreator reaches the constructor; the second
+    // argument is unused.
+    internal ContextMessageListener(ActorRef sendToActorRef, ContextMessageListener x1) : this(sendToActorRef)
+    {
+    }
 
-		object java.util.concurrent.Callable.call()
-		{
-			return call();
-		}
-		
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] {
-			159, 143, 238, 161, 25})]
-		internal AddRemoveListenerTask(global::com.telnenix.fa.data.tm.context.ContextMessageListener.AddRemoveOp operation, global::com.telnenix.fa.data.oe.OEAccountCollection.OEAccountCollectionListener listener)
-		{
-			this.operation = operation;
-			this.listener = listener;
-		}
-		
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Synthetic)]
-		private global::com.telnenix.fa.data.tm.context.ContextMessageListener.AddRemoveOp operation;
-		
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Synthetic)]
-		private global::com.telnenix.fa.data.oe.OEAccountCollection.OEAccountCollectionListener listener;
-		
-		private static int[] operationIndexMap;
-	}
+    internal ContextMessageListener(ActorRef sendToActorRef)
+    {
+      contextId = "";
+      portfolioContextRequest = EMPTY_CONTEXT_REQUEST;
+      availableAccounts = ImmutableList.of();
 
+      contextSendToRef = sendToActorRef;
+      PortfolioMessageListener localPortfolioMessageListener = ContextTableMessageListener.createContextTableListener(TypedActor.get(TypedActor.context()), sendToActorRef);
+      contextTableRef = TypedActor.get(TMProviders.system()).getActorRefFor(localPortfolioMessageListener);
+      collectionListener = OEAccountCollectionActor.createOEAccountCollectionListener(getSelf());
+      scala.concurrent.Future localFuture = fireAddRemoveAccountCollectionListener(collectionListener, AddRemoveOp.ADD);
+      localFuture.onComplete(new NotifyAddRemoveOnComplete(getSelf()), TMProviders.system().dispatcher());
+    }
+
+    private static readonly PortfolioContextRequest EMPTY_CONTEXT_REQUEST = PortfolioContextRequest.builder().build();
+    private const string NO_CONTEXT_ID = "";
+    private readonly OEAccountCollection.OEAccountCollectionListener collectionListener;
+    private readonly ActorRef contextSendToRef;
+    private readonly ActorRef contextTableRef;
+    private string contextId;
+    private PortfolioContextRequest portfolioContextRequest;
+    private java.util.List availableAccounts;
+
+    private ActorRef getSelf()
+    {
+      ActorRef localActorRef = TypedActor.get(TMProviders.system()).getActorRefFor(getExternalProxy());
+      return localActorRef;
+    }
+
+    private static scala.concurrent.Future fireAddRemoveAccountCollectionListener(OEAccountCollection.OEAccountCollectionListener paramOEAccountCollectionListener, AddRemoveOp paramAddRemoveOp)
+    {
+      scala.concurrent.Future localFuture = Futures.future(new AddRemoveListenerTask(paramAddRemoveOp, paramOEAccountCollectionListener), TMProviders.system().dispatcher());
+
+      return localFuture;
+    }
+
+    private void processMessage(OrderMessage paramOrderMessage)
+    {
+      switch (paramOrderMessage.getID()) {
+      case 37632:
+        contextId = paramOrderMessage.getString(37635);
+        StringOut.println(this.getClass().getSimpleName() + " Info: Registered ContextID -- " + contextId + " to " + paramOrderMessage.getType().getDataAsInt() + " == " + java.lang.System.identityHashCode(getExternalProxy()));
+
+        break;
+      }
+    }
+
+    private PortfolioContextRequest sendPortfolioContextRequest()
+    {
+      PortfolioContextRequest localPortfolioContextRequest = PortfolioContextRequest.builder().accounts(availableAccounts).build();
+      TMProviders.portfolioProvider().subscribe(localPortfolioContextRequest, getExternalProxy());
+      return localPortfolioContextRequest;
+    }
+
+    private void clearPortfolioContextRequest()
+    {
+      if (EMPTY_CONTEXT_REQUEST.Equals(portfolioContextRequest))
+        return;
+      TMProviders.portfolioProvider().unsubscribe(getExternalProxy());
+      portfolioContextRequest = EMPTY_CONTEXT_REQUEST;
+      contextSendToRef.tell(ImmutableOrderMessage.builder().setType(37632).setString(37635, contextId).addField(new OEFieldBoolean(37657, true)).build(),
+        getSelf());
+      contextId = "";
+    }
+
+    private void resendPortfolioContextRequest()
+    {
+      if (portfolioContextRequest.Equals(EMPTY_CONTEXT_REQUEST))
+        return;
+      PortfolioContextRequest localPortfolioContextRequest = portfolioContextRequest;
+
+      clearPortfolioContextRequest();
+
+      portfolioContextRequest = localPortfolioContextRequest;
+      TMProviders.portfolioProvider().subscribe(portfolioContextRequest, getExternalProxy());
+    }
+
+    private PortfolioMessageListener getExternalProxy()
+    {
+      PortfolioMessageListener localPortfolioMessageListener = (PortfolioMessageListener)TypedActor.self();
+      return localPortfolioMessageListener;
+    }
+
+    private static void initMarketLogin()
+    {
+      OEFieldPrice.setCurrencyConveter(new CurrencyConverterImpl());
+
+      UserData localUserData = new UserData("demo_user", "PASSWORD_PLACEHOLDER", "demo_firm",
+        "directfeed.example", 5600);
+      localUserData.login();
+      UserDataImpl.setMasterUser(localUserData);
+
+      localUserData.readSettingList();
+
+      localUserData.getCurrentServerConnection().sendGetTickRuleTables(1317);
+      localUserData.getCurrentServerConnection().sendGetFieldCategories();
+      localUserData.getCurrentServerConnection().sendGetFieldFields();
+
+      localUserData.createTalrotroConnection();
+    }
+
+    private static void initOELogin() {
+      TMProviders.authenticationProvider().startConnection(new AuthenticationMessageProvider.UserAuthenticationData("demo_site", 9798, "demo_user", "PASSWORD_PLACEHOLDER"));
+    }
+
+    public static PortfolioMessageListener createContextListener(ActorRef sendToActorRef)
+    {
+      PortfolioMessageListener localPortfolioMessageListener = (PortfolioMessageListener)TypedActor.get(TMProviders.system()).typedActorOf(new TypedProps(ikvm.@internal.ClassLiteral<PortfolioMessageListener>.Value,
+        (akka.japi.Creator)new ContextListenerCreator(sendToActorRef)));
+      return localPortfolioMessageListener;
+    }
+
+    public virtual void postStop()
+    {
+      scala.concurrent.Future localFuture = fireAddRemoveAccountCollectionListener(collectionListener, AddRemoveOp.REMOVE);
+      localFuture.onComplete(new NotifyAddRemoveOnComplete(getSelf()), TMProviders.system().dispatcher());
+      if (!EMPTY_CONTEXT_REQUEST.Equals(portfolioContextRequest))
+        TMProviders.portfolioProvider().unsubscribe(getExternalProxy());
+      portfolioContextRequest = EMPTY_CONTEXT_REQUEST;
+      contextId = "";
+      availableAccounts = null;
+
+      StringOut.println("Stopped TypedActor: " + this.getClass().getSimpleName());
+    }
+
+    public virtual void preStart()
+    {
+      StringOut.println("Starting TypedActor: " + this.getClass().getSimpleName());
+    }
+
+    public virtual void preRestart(System.Exception throwable, scala.Option option)
+    {
+      string str = option.isDefined() ? option.get().ToString() : "";
+      java.lang.System.@out.println(this.getClass().getSimpleName() + "--PRE_RESTART..." + throwable.getMessage() + "\t" + str);
+      StringOut.printException(throwable);
+      throwable.printStackTrace();
+    }
+
+    public virtual void postRestart(System.Exception throwable)
+    {
+      java.lang.System.@out.println(this.getClass().getSimpleName() + "--POST_RESTART..." + throwable.getMessage());
+      StringOut.printException(throwable);
+      throwable.printStackTrace();
+    }
+
+    public virtual void onReceive(object msg, ActorRef sender)
+    {
+      if ((msg is OrderMessage))
+      {
+        processMessage((OrderMessage)msg);
+        contextSendToRef.tell(msg, getSelf());
+      }
+      else if ((msg is OEAccountCollectionActor.ReceivedAccountsComplete))
+      {
+        OEAccountCollectionActor.ReceivedAccountsComplete localReceivedAccountsComplete = (OEAccountCollectionActor.ReceivedAccountsComplete)msg;
+
+        availableAccounts = ImmutableList.copyOf((java.util.Collection)localReceivedAccountsComplete.getAccounts());
+        if (!availableAccounts.isEmpty()) {
+          portfolioContextRequest = sendPortfolioContextRequest();
+        } else {
+          clearPortfolioContextRequest();
+        }
+
+        contextTableRef.tell(msg, getSelf());
+        contextSendToRef.tell(msg, getSelf());
+      }
+      else if ((msg is ContextTable))
+      {
+        if (contextId.Equals(""))
+          return;
+        if (availableAccounts.isEmpty())
+          return;
+        ContextTable localContextTable = (ContextTable)msg;
+
+        ActSuperMessages.ActContextTableQuery localActContextTableQuery = new ActSuperMessages.ActContextTableQuery(localContextTable, availableAccounts, contextId);
+        contextTableRef.tell(localActContextTableQuery, getSelf());
+      }
+      else if ("act.super.context.table.clear".Equals(msg))
+      {
+        contextTableRef.tell(msg, getSelf());
+      }
+      else if ("act.super.context.refresh".Equals(msg))
+      {
+        resendPortfolioContextRequest();
+      }
+      else if ((msg is System.Exception))
+      {
+        StringOut.println(this.getClass().getSimpleName() + " Error: Received Throwable " + ((System.Exception)msg).getMessage());
+      }
+      else if ((msg is java.lang.Boolean))
+      {
+        StringOut.println(this.getClass().getSimpleName() + " Info: AddRemove to OEAccountCollection " + (!((java.lang.Boolean)msg).booleanValue() ? "Failure" : "Success"));
+      }
+    }
+
+    public override bool portfolioQueryStarted() {
+      if (portfolioContextRequest.Equals(EMPTY_CONTEXT_REQUEST)) {
+        return false;
+      }
+      return true;
+    }
+
+    public override void portfolioReQuery() {
+      resendPortfolioContextRequest();
+    }
+
+    public static void main(string[] paramArrayOfString)
+    {
+      initMarketLogin();
+      initOELogin();
+
+      ActorRef localActorRef = TMProviders.system().actorOf(Props.create(ikvm.@internal.ClassLiteral<TestSubscriber>.Value, new object[0]));
+      PortfolioMessageListener localPortfolioMessageListener = createContextListener(localActorRef);
+      java.lang.System.@out.println(localPortfolioMessageListener.getClass().getSimpleName() + " initialization finished.");
+    }
+
+    internal sealed class NotifyAddRemoveOnComplete : OnComplete
+    {
+      internal readonly ActorRef actorRef;
+
+      public NotifyAddRemoveOnComplete(ActorRef paramActorRef)
+      {
+        actorRef = paramActorRef;
+      }
+
+      public void onComplete(System.Exception paramThrowable, java.lang.Boolean paramBoolean)
+      {
+        if (paramThrowable != null) {
+          actorRef.tell(paramThrowable, null);
+        } else
+          actorRef.tell(paramBoolean, null);
+      }
+
+      public override void onComplete(System.Exception paramThrowable, object paramResult)
+      {
+        onComplete(paramThrowable, (java.lang.Boolean)paramResult);
+      }
+    }
+
+    internal sealed class TestSubscriber : UntypedActor
+    {
+      private TestSubscriber() {}
+
+      public override void onReceive(object paramObject) {
+        if ((paramObject is OrderMessage)) {
+          OrderMessage localOrderMessage = (OrderMessage)paramObject;
+          switch (localOrderMessage.getID()) {
+          case 37632:
+            string str = localOrderMessage.getString(37635);
+            java.lang.System.@out.println(this.getClass().getSimpleName() + " received ContextID: " + str);
+            break;
+          }
+        }
+        java.lang.System.@out.println("^^^^^  ^ ^ ^ ^ ^ Received " + paramObject.getClass().getSimpleName());
+      }
+    }
+
+    internal sealed class AddRemoveOp : java.lang.Enum
+    {
+      public static readonly AddRemoveOp ADD = new AddRemoveOp("ADD", 0);
+      public static readonly AddRemoveOp REMOVE = new AddRemoveOp("REMOVE", 1);
+      private static readonly AddRemoveOp[] allValues = { ADD, REMOVE };
+
+      private AddRemoveOp(string name, int ordinal) : base(name, ordinal) {}
+
+      public static AddRemoveOp[] values()
+      {
+        return (AddRemoveOp[])allValues.Clone();
+      }
+
+      public static AddRemoveOp valueOf(string name)
+      {
+        foreach (AddRemoveOp op in allValues)
+        {
+          if (op.name().Equals(name))
+            return op;
+        }
+        throw new java.lang.IllegalArgumentException("No enum constant AddRemoveOp." + name);
+      }
+    }
+  }
 }

@@ -1,271 +1,209 @@
 using System.Runtime.CompilerServices;
 using com.google.common.@base;
+using com.google.common.collect;
+using com.telnenix.fa.data.oe;
+using com.telnenix.fa.data.tm.@field;
+using com.telnenix.fa.data.tm.calculator;
 using com.telnenix.fa.data.tm.calculator.provider;
-using com.telnenix.fa.data.tm.calculator.quantity;
-using com.telnenix.util;
+using com.telnenix.fa.data.tm.calculator.value;
+using com.telnenix.fa.data.tm.common;
+using com.telnenix.fa.data.tm.composite;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
-using java.util;
 
 namespace com.telnenix.fa.data.tm.calculator.position
 {
 	/// <summary>
-	/// A Guava Function that maps a provider to its average price, boxed as a Double.
+	/// Realized profit and loss for a group, from the pending orders split into buys and sells. A
+	/// single order has no matched pair, so its component value is always null.
 	/// </summary>
-	[InnerClass(null, 0)]
-	[Implements(new string[] { "com.google.common.base.Function" })]
-	[Signature("Ljava/lang/Object;Lcom/google/common/base/Function<Lcom/telnenix/fa/data/tm/calculator/provider/CalculatorProvider;Ljava/lang/Double;>;")]
-	[EnclosingMethod("com.telnenix.fa.data.tm.calculator.position.TMRealizedPL", null, null)]
-	[SourceFile("TMRealizedPL.java")]
-	[Modifiers(Modifiers.Super)]
-	internal sealed class AveragePriceFunction : global::java.lang.Object, global::com.google.common.@base.Function
+	public class TMRealizedPL : AbstractCalculator
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[LineNumberTable(121)]
-		public Double apply(CalculatorProvider calculatorProvider)
-		{
-			return Double.valueOf(AveragePriceCalculator.calculateAveragePrice(calculatorProvider));
-		}
+		[Modifiers(Modifiers.Final | Modifiers.Static)]
+		[Signature("Lcom/google/common/base/Predicate<Lcom/telnenix/fa/data/tm/calculator/provider/CalculatorProvider;>;")]
+		internal static Predicate BUY;
+
+		[Modifiers(Modifiers.Final | Modifiers.Static)]
+		[Signature("Lcom/google/common/base/Predicate<Lcom/telnenix/fa/data/tm/calculator/provider/CalculatorProvider;>;")]
+		internal static Predicate SELL;
+
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		[Signature("Lcom/google/common/base/Function<Lcom/telnenix/fa/data/tm/calculator/provider/CalculatorProvider;Ljava/lang/Double;>;")]
+		private static Function AVG_PX;
+
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		[Signature("Lcom/google/common/base/Function<Lcom/telnenix/fa/data/tm/calculator/provider/CalculatorProvider;Ljava/lang/Long;>;")]
+		private static Function COMP_QTY;
+
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		[Signature("Lcom/google/common/base/Function<Ljava/lang/Iterable<Ljava/lang/Long;>;Ljava/lang/Long;>;")]
+		private static Function LONG_SUM;
+
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		[Signature("Lcom/google/common/base/Function<Lcom/telnenix/fa/data/tm/calculator/provider/CalculatorProvider;Ljava/lang/Double;>;")]
+		private static Function TICK_INC;
+
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		[Signature("Lcom/google/common/base/Function<Lcom/telnenix/fa/data/tm/calculator/provider/CalculatorProvider;Ljava/lang/Double;>;")]
+		private static Function TICK_VAL;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		public static void DoNothing()
+		{
+			
+		}
+
+		/// <summary>
+		/// Quantity-weighted average price: sum of price times quantity over the summed quantity.
+		/// Prices 10.0 and 12.0 with quantities 100 and 300 give (1000 + 3600) / 400 = 11.5.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[Signature("(Lcom/google/common/collect/FluentIterable<Ljava/lang/Double;>;Lcom/google/common/collect/FluentIterable<Ljava/lang/Long;>;)Ljava/lang/Double;")]
 		[LineNumberTable(new byte[]
 		{
-			66, 232, 159, 141
+			44, 113, 151, 107, 103, 103, 130, 127,
+			10, 244, 61, 240, 70, 117
 		})]
-		internal AveragePriceFunction()
+		private static Double totalAvgPx(FluentIterable a, FluentIterable b)
 		{
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[LineNumberTable(1)]
-		[Modifiers(Modifiers.Bridge | Modifiers.Public | Modifiers.Synthetic)]
-		public object apply(object value)
-		{
-			// Bridge for the raw Function interface. Any argument that is not a CalculatorProvider
-			// fails with a cast exception.
-			return this.apply((CalculatorProvider)value);
-		}
-
-		[HideFromJava]
-		bool global::com.google.common.@base.Function.equals(object value)
-		{
-			return global::java.lang.Object.instancehelper_equals(this, value);
-		}
-	}
-	[InnerClass(null, 0)]
-	[Implements(new string[] { "com.google.common.base.Function" })]
-	[Signature("Ljava/lang/Object;Lcom/google/common/base/Function<Lcom/telnenix/fa/data/tm/calculator/provider/CalculatorProvider;Ljava/lang/Long;>;")]
-	[EnclosingMethod("com.telnenix.fa.data.tm.calculator.position.TMRealizedPL", null, null)]
-	[SourceFile("TMRealizedPL.java")]
-	[Modifiers(Modifiers.Super)]
-	internal sealed class CompletedQuantityFunction : global::java.lang.Object, global::com.google.common.@base.Function
-	{
-		// A Function giving completed quantity, scaled by contract size for options and future
-		// options.
-		[LineNumberTable(new byte[]
-		{
-			80, 135, 103, 144, 103, 132, 103, 167, 132, 197
-		})]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public Long apply(CalculatorProvider calculatorProvider)
-		{
-			long num = CompletedQuantity.calculateCompletedQuantity(calculatorProvider);
-			global::com.telnenix.fa.data.oe.OrderMessage orderMessage = calculatorProvider.getOrderMessage();
-			if (orderMessage.isOption() || orderMessage.isFutureOption())
+			Long val = (Long)LONG_SUM.apply(b);
+			// A zero or negative total quantity returns 0 rather than dividing by it.
+			bool flag = val.longValue() <= 0L;
+			Double result;
+			if (flag)
 			{
-				// The per-order multiplier is preferred. If it is not positive, the symbol's
-				// contract size is used instead.
-				int num2 = OEUtil.getOptionsContractMultiplier(orderMessage);
-				if (num2 <= 0)
+				result = Double.valueOf(0.0);
+			}
+			else
+			{
+				Double val2 = Double.valueOf(0.0);
+				java.util.Iterator iterator = a.iterator();
+				java.util.Iterator iterator2 = b.iterator();
+				// Pairs prices with quantities by position and stops at the shorter sequence, so
+				// both must come from the same filtered orders in the same order.
+				while (true)
 				{
-					SymbolData symbolData = calculatorProvider.getSymbolData();
-					num2 = Calculators.contractSize(symbolData);
+					bool flag2 = iterator.hasNext();
+					if (!flag2)
+					{
+						break;
+					}
+					flag2 = iterator2.hasNext();
+					if (!flag2)
+					{
+						break;
+					}
+					Double val3 = Double.valueOf(((Double)iterator.next()).doubleValue() * (double)((Long)iterator2.next()).longValue());
+					val2 = Double.valueOf(val2.doubleValue() + val3.doubleValue());
 				}
-				// If neither source gives a positive size, the quantity is left unscaled rather
-				// than being zeroed. For example, 3 contracts with a multiplier of 100 gives 300.
-				if (num2 > 0)
-				{
-					num *= num2;
-				}
+				Double val4 = Double.valueOf(val2.doubleValue() / (double)val.longValue());
+				result = val4;
 			}
-			return Long.valueOf(num);
+			return result;
 		}
 
+		/// <summary>
+		/// Converts a price difference into money: quantity times difference times tick value over
+		/// tick increment. Quantity 200, difference 0.5, tick value 12.5 and increment 0.25 give
+		/// 200 * 0.5 * 12.5 / 0.25 = 5000.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]
 		{
-			75, 232, 159, 132
+			32, 141, 173, 127, 3
 		})]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal CompletedQuantityFunction()
+		private static Double unrealPL(Long a, Double b, Double c, Double d)
 		{
-		}
-
-		[LineNumberTable(1)]
-		[Modifiers(Modifiers.Bridge | Modifiers.Public | Modifiers.Synthetic)]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object apply(object value)
-		{
-			return this.apply((CalculatorProvider)value);
-		}
-
-		[HideFromJava]
-		bool global::com.google.common.@base.Function.equals(object value)
-		{
-			return global::java.lang.Object.instancehelper_equals(this, value);
-		}
-	}
-	[InnerClass(null, 0)]
-	[Implements(new string[] { "com.google.common.base.Function" })]
-	[EnclosingMethod("com.telnenix.fa.data.tm.calculator.position.TMRealizedPL", null, null)]
-	[Signature("Ljava/lang/Object;Lcom/google/common/base/Function<Ljava/lang/Iterable<Ljava/lang/Long;>;Ljava/lang/Long;>;")]
-	[SourceFile("TMRealizedPL.java")]
-	[Modifiers(Modifiers.Super)]
-	internal sealed class SumOfLongsFunction : global::java.lang.Object, global::com.google.common.@base.Function
-	{
-		// Sums boxed longs and returns 0 for an empty iterable. A null element would throw on
-		// unboxing, and an overflow wraps silently.
-		[Signature("(Ljava/lang/Iterable<Ljava/lang/Long;>;)Ljava/lang/Long;")]
-		[LineNumberTable(new byte[]
-		{
-			107, 104, 149, 19, 200
-		})]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public Long apply(global::java.lang.Iterable iterable)
-		{
-			Long @long = Long.valueOf(0L);
-			Iterator iterator = iterable.iterator();
-			while (iterator.hasNext())
+			// A zero tick increment, including the default when no order supplied one, yields 0
+			// instead of dividing by zero.
+			bool flag = d.doubleValue() == 0.0;
+			Double result;
+			if (flag)
 			{
-				Long long2 = (Long)iterator.next();
-				@long = Long.valueOf(@long.longValue() + long2.longValue());
+				result = Double.valueOf(0.0);
 			}
-			return @long;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[LineNumberTable(new byte[]
-		{
-			102, 232, 159, 105
-		})]
-		internal SumOfLongsFunction()
-		{
-		}
-
-		[LineNumberTable(1)]
-		[Modifiers(Modifiers.Bridge | Modifiers.Public | Modifiers.Synthetic)]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object apply(object value)
-		{
-			return this.apply((global::java.lang.Iterable)value);
-		}
-
-		[HideFromJava]
-		bool global::com.google.common.@base.Function.equals(object value)
-		{
-			return global::java.lang.Object.instancehelper_equals(this, value);
-		}
-	}
-	[InnerClass(null, 0)]
-	[Implements(new string[] { "com.google.common.base.Function" })]
-	[Signature("Ljava/lang/Object;Lcom/google/common/base/Function<Lcom/telnenix/fa/data/tm/calculator/provider/CalculatorProvider;Ljava/lang/Double;>;")]
-	[EnclosingMethod("com.telnenix.fa.data.tm.calculator.position.TMRealizedPL", null, null)]
-	[SourceFile("TMRealizedPL.java")]
-	[Modifiers(Modifiers.Super)]
-	internal sealed class TickIncrementFunction : global::java.lang.Object, global::com.google.common.@base.Function
-	{
-		// Returns the tick increment at the last trade for futures-related symbols, or 1.0
-		// otherwise. This keeps it a safe divisor.
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[LineNumberTable(new byte[]
-		{
-			121, 135, 102, 136, 111, 177
-		})]
-		public Double apply(CalculatorProvider calculatorProvider)
-		{
-			SymbolData symbolData = calculatorProvider.getSymbolData();
-			double num = 1.0;
-			// The test here uses isFuturesRelated, which can cover more symbols than the isFuture
-			// check used in TMProfitLoss.
-			if (SymbolDataUtil.isFuturesRelated(symbolData))
+			else
 			{
-				num = symbolData.getTickIncrement(symbolData.getLastTrade());
-				num = ((num > 0.0) ? num : 1.0);
+				Double val = Double.valueOf((double)a.longValue() * b.doubleValue() * c.doubleValue() / d.doubleValue());
+				result = val;
 			}
-			return Double.valueOf(num);
+			return result;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 185, 111, 239, 160, 72, 234, 73,
+			234, 91, 234, 78, 234, 82, 234, 79
+		})]
+		static TMRealizedPL()
+		{
+			BUY = new CalculatorProviders.SidePredicate(TradeType.BuyValue);
+			SELL = new CalculatorProviders.SidePredicate(TradeType.SellValue);
+			AVG_PX = new AveragePriceFunction();
+			COMP_QTY = new CompletedQuantityFunction();
+			LONG_SUM = new SumOfLongsFunction();
+			TICK_INC = new TickIncrementFunction();
+			TICK_VAL = new TickValueFunction();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(41)]
+		public TMRealizedPL()
+		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]
 		{
-			116, 232, 159, 91
+			159, 191, 108, 108, 140, 144, 169, 108,
+			141, 109, 141, 119, 151, 115, 147, 106,
+			139, 118, 122, 159, 34
 		})]
-		internal TickIncrementFunction()
+		public override CalculatorValue calculateCompositeValue(CBFieldID fid, CompositeProvider compositeProvider)
 		{
-		}
-
-		[LineNumberTable(1)]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Modifiers(Modifiers.Bridge | Modifiers.Public | Modifiers.Synthetic)]
-		public object apply(object value)
-		{
-			return this.apply((CalculatorProvider)value);
-		}
-
-		[HideFromJava]
-		bool global::com.google.common.@base.Function.equals(object value)
-		{
-			return global::java.lang.Object.instancehelper_equals(this, value);
-		}
-	}
-	[InnerClass(null, 0)]
-	[Implements(new string[] { "com.google.common.base.Function" })]
-	[Signature("Ljava/lang/Object;Lcom/google/common/base/Function<Lcom/telnenix/fa/data/tm/calculator/provider/CalculatorProvider;Ljava/lang/Double;>;")]
-	[EnclosingMethod("com.telnenix.fa.data.tm.calculator.position.TMRealizedPL", null, null)]
-	[SourceFile("TMRealizedPL.java")]
-	[Modifiers(Modifiers.Super)]
-	internal sealed class TickValueFunction : global::java.lang.Object, global::com.google.common.@base.Function
-	{
-		// Returns the tick value for futures-related symbols, or 1.0 otherwise. A non-positive
-		// value is also replaced with 1.0, so the multiplication is neutral.
-		[LineNumberTable(new byte[]
-		{
-			160, 75, 135, 102, 136, 104, 145
-		})]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public Double apply(CalculatorProvider calculatorProvider)
-		{
-			SymbolData symbolData = calculatorProvider.getSymbolData();
-			double num = 1.0;
-			if (SymbolDataUtil.isFuturesRelated(symbolData))
+			FluentIterable fluentIterable = FluentIterable.from(compositeProvider.getPending());
+			FluentIterable fluentIterable2 = fluentIterable.filter(BUY);
+			FluentIterable fluentIterable3 = fluentIterable.filter(SELL);
+			// Nothing is realized unless there is at least one buy and one sell, so such groups
+			// get a null value.
+			bool flag = fluentIterable2.isEmpty() || fluentIterable3.isEmpty();
+			CalculatorValue result;
+			if (flag)
 			{
-				num = Calculators.tickValue(symbolData);
-				num = ((num > 0.0) ? num : 1.0);
+				result = CalculatorValues.nullValue(fid);
 			}
-			return Double.valueOf(num);
+			else
+			{
+				FluentIterable fluentIterable4 = fluentIterable2.transform(AVG_PX);
+				FluentIterable fluentIterable5 = fluentIterable3.transform(AVG_PX);
+				FluentIterable fluentIterable6 = fluentIterable2.transform(COMP_QTY);
+				FluentIterable fluentIterable7 = fluentIterable3.transform(COMP_QTY);
+				// Only the first nonzero tick increment and tick value in the group are used;
+				// zeros are dropped so they cannot reach the divisor.
+				FluentIterable fluentIterable8 = fluentIterable.transform(TICK_INC).filter(Filters.notZero());
+				FluentIterable fluentIterable9 = fluentIterable.transform(TICK_VAL).filter(Filters.notZero());
+				Long val = (Long)LONG_SUM.apply(fluentIterable6);
+				Long val2 = (Long)LONG_SUM.apply(fluentIterable7);
+				Double val3 = totalAvgPx(fluentIterable4, fluentIterable6);
+				Double val4 = totalAvgPx(fluentIterable5, fluentIterable7);
+				// Sell average minus buy average, so selling above the buy price is a gain.
+				Double val5 = Double.valueOf(val4.doubleValue() - val3.doubleValue());
+				// Only the quantity present on both sides counts as matched; 300 bought and 200
+				// sold realize 200.
+				Long val6 = Long.valueOf(Math.min(val.longValue(), val2.longValue()));
+				Double val7 = unrealPL(val6, val5, (Double)fluentIterable9.first().or(Double.valueOf(0.0)), (Double)fluentIterable8.first().or(Double.valueOf(0.0)));
+				result = CalculatorValues.doubleValue(fid, val7.doubleValue());
+			}
+			return result;
 		}
 
-		[LineNumberTable(new byte[]
-		{
-			160, 70, 232, 159, 73
-		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal TickValueFunction()
+		[LineNumberTable(113)]
+		public override CalculatorValue calculateComponentValue(CBFieldID fid, CalculatorProvider calculatorProvider)
 		{
-		}
-
-		[LineNumberTable(1)]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Modifiers(Modifiers.Bridge | Modifiers.Public | Modifiers.Synthetic)]
-		public object apply(object value)
-		{
-			return this.apply((CalculatorProvider)value);
-		}
-
-		[HideFromJava]
-		bool global::com.google.common.@base.Function.equals(object value)
-		{
-			return global::java.lang.Object.instancehelper_equals(this, value);
+			return CalculatorValues.nullValue(fid);
 		}
 	}
 }
