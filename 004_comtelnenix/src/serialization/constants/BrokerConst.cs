@@ -491,26 +491,8 @@ namespace com.telnenix.serialization.constants
             }
         }
 
-        // Short names used by callers for the header keys, in key order (wm = HDR_CLIENT_ADDR ... xw = HDR_SESSION_ID).
-        public static int wm { get { return HDR_CLIENT_ADDR; } }
-        public static int wn { get { return HDR_CLIENT_PORT; } }
-        public static int wo { get { return HDR_DESTINATION_ADDR; } }
-        public static int wp { get { return HDR_IS_PASS_THRU; } }
-        public static int wq { get { return HDR_BROKER_KEY; } }
-        public static int ws { get { return HDR_REQUEST_ID; } }
+        // Short names the tests use for two header keys.
         public static int wt { get { return HDR_MSG_ID; } }
         public static int wu { get { return HDR_PAYLOAD_SIZE; } }
-        public static int wv { get { return HDR_PROTOCOL; } }
-        public static int wy { get { return HDR_SOURCE_ADDR; } }
-        public static int xb { get { return HDR_MSG_TYPE; } }
-        public static int xe { get { return HDR_VARIABLE_HEADER_SIZE; } }
-        public static int xf { get { return HDR_ORIGINAL_PAYLOAD_SIZE; } }
-        public static int xj { get { return HDR_MESSAGE_RECEIVED_TIME; } }
-        public static int xl { get { return HDR_MESSAGE_TEE_SELECTOR_SOURCED; } }
-        public static int xm { get { return HDR_MESSAGE_CLIENT_SELECTOR_SERVICE; } }
-        public static int xn { get { return HDR_ADDRESSABLE_SELECTOR_ADDRESS; } }
-        public static int xq { get { return HDR_EXCHANGE_ID; } }
-        public static int xr { get { return HDR_REGION_ID; } }
-        public static int xu { get { return HDR_ORDER_RECEIVED_TIMESTAMP; } }
     }
 }

@@ -44,9 +44,7 @@ namespace com.telnenix.serialization.constants {
             }
         }
 
-        // Short names used by callers, in key order (tb..td = fid, type, size).
-        public static int tb { get { return FIELD_FID; } }
+        // Short name the tests use for the field type key.
         public static int tc { get { return FIELD_TYPE; } }
-        public static int td { get { return FIELD_SIZE; } }
     }
 }

@@ -201,17 +201,5 @@ namespace com.telnenix.serialization.constants
         return PacketHeaderConst.fieldId;
       }
     }
-
-    // Short names used by callers, in key order (xy = PACKET_NUM_TICKS ... yk = PACKET_FIELD_ID).
-    public static int xy { get { return PACKET_NUM_TICKS; } }
-    public static int xz { get { return PACKET_TYPE; } }
-    public static int yb { get { return PACKET_OE_ACCOUNT; } }
-    public static int yc { get { return PACKET_NUM_BLOCKS; } }
-    public static int ye { get { return PACKET_COMPANY_ID; } }
-    public static int yf { get { return PACKET_DEST_TYPE; } }
-    public static int yg { get { return PACKET_TARGETED_UPDATE_KEY; } }
-    public static int yh { get { return PACKET_OE_SEQUENCE_NUMBER; } }
-    public static int yj { get { return PACKET_OE_ORDER_ID; } }
-    public static int yk { get { return PACKET_FIELD_ID; } }
   }
 }

@@ -81,9 +81,5 @@ namespace com.telnenix.serialization.constants
         return RequestHeaderConst.requestControllerId;
       }
     }
-
-    // Short names used by callers, in key order (ym..yp).
-    public static int yn { get { return REQ_HDR_CLIENT_CONNECTING_ID; } }
-    public static int yo { get { return REQ_HDR_REQUESTING_USER_ID; } }
   }
 }

@@ -151,8 +151,7 @@ namespace com.telnenix.serialization.constants
       }
     }
 
-    // Short names used by callers, in key order (yr = RESP_HDR_PACKET_TYPE ... za = RESP_HDR_ERROR_CODE).
-    public static int yx { get { return RESP_HDR_IS_COMPLETED; } }
+    // Short name the tests use for the error code key.
     public static int za { get { return RESP_HDR_ERROR_CODE; } }
   }
 }

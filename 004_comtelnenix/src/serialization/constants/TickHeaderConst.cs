@@ -248,15 +248,5 @@ namespace com.telnenix.serialization.constants {
                 return TickHeaderConst.tickHdrTickCount;
             }
         }
-        // Short names used by callers, in key order (tf..tl = type, payload size, seq, time, data feed, num fields, tick count).
-        public static int tf { get { return TICK_HDR_TYPE; } }
-
-        public static int tg { get { return TICK_HDR_PAYLOAD_SIZE; } }
-
-        public static int ti { get { return TICK_HDR_TIME; } }
-
-        public static int tk { get { return TICK_HDR_NUM_FIELDS; } }
-
-        public static int tl { get { return TICK_HDR_TICK_COUNT; } }
     }
 }

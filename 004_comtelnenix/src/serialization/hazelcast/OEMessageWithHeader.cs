@@ -120,24 +120,24 @@ namespace com.telnenix.serialization.hazelcast
 			// Unlike the user-order constructor, the given message is stored as passed, without
 			// rebuilding it from bytes.
 			this.oeMessage = oeMessage;
-			clientAddress = header.getInt(BrokerConst.wm);
-			clientPort = header.getInt(BrokerConst.wn);
-			destAddress = header.getInt(BrokerConst.wo);
-			passThough = header.getBoolean(BrokerConst.wp);
-			brokerKey = header.getInt(BrokerConst.wq);
-			requestId = header.getInt(BrokerConst.ws);
-			messageId = header.getInt(BrokerConst.wt);
-			payloadSize = header.getInt(BrokerConst.wu);
-			protocol = header.getString(BrokerConst.wv);
-			sourceAddress = header.getInt(BrokerConst.wy);
+			clientAddress = header.getInt(BrokerConst.HDR_CLIENT_ADDR);
+			clientPort = header.getInt(BrokerConst.HDR_CLIENT_PORT);
+			destAddress = header.getInt(BrokerConst.HDR_DESTINATION_ADDR);
+			passThough = header.getBoolean(BrokerConst.HDR_IS_PASS_THRU);
+			brokerKey = header.getInt(BrokerConst.HDR_BROKER_KEY);
+			requestId = header.getInt(BrokerConst.HDR_REQUEST_ID);
+			messageId = header.getInt(BrokerConst.HDR_MSG_ID);
+			payloadSize = header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
+			protocol = header.getString(BrokerConst.HDR_PROTOCOL);
+			sourceAddress = header.getInt(BrokerConst.HDR_SOURCE_ADDR);
 			// The header value is cast straight to MessageType, so a map entry of any other type
 			// throws here instead of yielding a default.
-			messageType = (Cerealizable.MessageType) header.getObject(BrokerConst.xb);
-			headerSize = header.getInt(BrokerConst.xe);
-			messageReceivedTime = ((java.lang.Number) header.getObject(BrokerConst.xj)).longValue();
-			exchangeId = header.getInt(BrokerConst.xq);
-			clientConnectingId = header.getInt(RequestHeaderConst.yn);
-			requestingUserId = header.getInt(RequestHeaderConst.yo);
+			messageType = (Cerealizable.MessageType) header.getObject(BrokerConst.HDR_MSG_TYPE);
+			headerSize = header.getInt(BrokerConst.HDR_VARIABLE_HEADER_SIZE);
+			messageReceivedTime = ((java.lang.Number) header.getObject(BrokerConst.HDR_MESSAGE_RECEIVED_TIME)).longValue();
+			exchangeId = header.getInt(BrokerConst.HDR_EXCHANGE_ID);
+			clientConnectingId = header.getInt(RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID);
+			requestingUserId = header.getInt(RequestHeaderConst.REQ_HDR_REQUESTING_USER_ID);
 		}
 
 		public virtual com.telnenix.fa.data.oe.OEMessage getOEMessage()

@@ -10,7 +10,7 @@ namespace com.telnenix.serialization.serializers
 {
 	/// <summary>
 	/// Market-data variant: an error response carries its code in header field
-	/// ResponseHeaderConst.za and sends no body.
+	/// ResponseHeaderConst.RESP_HDR_ERROR_CODE and sends no body.
 	/// </summary>
 	public abstract class AbstractMDSerializer : AbstractSerializer
 	{
@@ -18,7 +18,7 @@ namespace com.telnenix.serialization.serializers
 
 		public override int getSerializeSize(Cerealizable fmMsg)
 		{
-			int bufferSize = fmMsg.getHeader().getInt(BrokerConst.wu);
+			int bufferSize = fmMsg.getHeader().getInt(BrokerConst.HDR_PAYLOAD_SIZE);
 			if (bufferSize != 0)
 			{
 				return bufferSize;
@@ -66,7 +66,7 @@ namespace com.telnenix.serialization.serializers
 			{
 				bufferSize = fmMsg.getPayload().limit();
 			}
-			fmMsg.getHeader().setInt(BrokerConst.wu, bufferSize);
+			fmMsg.getHeader().setInt(BrokerConst.HDR_PAYLOAD_SIZE, bufferSize);
 			// Header values are only filled in for messages that have a body.
 			if (bufferSize != 0)
 			{
@@ -84,7 +84,7 @@ namespace com.telnenix.serialization.serializers
 			}
 			// An error code already set in the header means an empty body is sent regardless of
 			// bean or payload.
-			if (fmMsg.getHeader().getInt(ResponseHeaderConst.za) != 0)
+			if (fmMsg.getHeader().getInt(ResponseHeaderConst.RESP_HDR_ERROR_CODE) != 0)
 			{
 				return ByteBufferHelper.allocate(0);
 			}
@@ -100,7 +100,7 @@ namespace com.telnenix.serialization.serializers
 						{
 							// The error code moves into the header before returning an empty
 							// buffer, so the receiver can rebuild it.
-							fmMsg.getHeader().setInt(ResponseHeaderConst.za, frameworkResponseBean.getErrorCode());
+							fmMsg.getHeader().setInt(ResponseHeaderConst.RESP_HDR_ERROR_CODE, frameworkResponseBean.getErrorCode());
 							return ByteBufferHelper.allocate(0);
 						}
 					}
@@ -153,7 +153,7 @@ namespace com.telnenix.serialization.serializers
 			}
 			// A nonzero header error code yields a GenericResponseBean holding only that code; the
 			// payload is not read.
-			int @int = fmMsg.getHeader().getInt(ResponseHeaderConst.za);
+			int @int = fmMsg.getHeader().getInt(ResponseHeaderConst.RESP_HDR_ERROR_CODE);
 			if (@int != 0)
 			{
 				GenericResponseBean genericResponseBean = new GenericResponseBean();
@@ -163,7 +163,7 @@ namespace com.telnenix.serialization.serializers
 			if (fmMsg.isBeanNull())
 			{
 				ByteBuffer payload = fmMsg.getPayload();
-				int int2 = fmMsg.getHeader().getInt(FieldHeaderConst.tc);
+				int int2 = fmMsg.getHeader().getInt(FieldHeaderConst.FIELD_TYPE);
 				if (int2 == 31)
 				{
 					payload.getInt();
@@ -177,8 +177,8 @@ namespace com.telnenix.serialization.serializers
 					{
 						FrameworkBean frameworkBean = (FrameworkBean)deserializeBean(payload);
 						// The decoded bean's message id is copied back into header field
-						// BrokerConst.wt.
-						fmMsg.getHeader().setInt(BrokerConst.wt, frameworkBean.getMessageId());
+						// BrokerConst.HDR_MSG_ID.
+						fmMsg.getHeader().setInt(BrokerConst.HDR_MSG_ID, frameworkBean.getMessageId());
 						return frameworkBean;
 					}
 					catch (System.Exception exc)

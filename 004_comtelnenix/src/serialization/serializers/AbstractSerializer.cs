@@ -23,12 +23,12 @@ namespace com.telnenix.serialization.serializers
 		protected internal abstract int getBeanSerializeSize(Cerealizable c);
 
 		/// <summary>
-		/// Size is cached in the header field BrokerConst.wu; a stored zero means "not yet
+		/// Size is cached in the header field BrokerConst.HDR_PAYLOAD_SIZE; a stored zero means "not yet
 		/// computed", so a genuinely empty message is recomputed on every call.
 		/// </summary>
 		public virtual int getSerializeSize(Cerealizable fmMsg)
 		{
-			int bufferSize = fmMsg.getHeader().getInt(BrokerConst.wu);
+			int bufferSize = fmMsg.getHeader().getInt(BrokerConst.HDR_PAYLOAD_SIZE);
 			if (bufferSize != 0)
 			{
 				return bufferSize;
@@ -62,7 +62,7 @@ namespace com.telnenix.serialization.serializers
 				// size.
 				bufferSize = fmMsg.getPayload().limit();
 			}
-			fmMsg.getHeader().setInt(BrokerConst.wu, bufferSize);
+			fmMsg.getHeader().setInt(BrokerConst.HDR_PAYLOAD_SIZE, bufferSize);
 			return bufferSize;
 		}
 
@@ -134,7 +134,7 @@ namespace com.telnenix.serialization.serializers
 			if (fmMsg.isBeanNull())
 			{
 				ByteBuffer payload = fmMsg.getPayload();
-				int @int = fmMsg.getHeader().getInt(FieldHeaderConst.tc);
+				int @int = fmMsg.getHeader().getInt(FieldHeaderConst.FIELD_TYPE);
 				// Type 31 marks a compressed payload: a leading int is skipped before inflating
 				// the rest.
 				if (@int == 31)

@@ -180,8 +180,8 @@ public class PMD40DownstreamBrokerAuth : java.lang.Object, FrameworkBroker {
         // The header must carry both keys. The server type is read on every call, even for cases
         // that never use it.
         var h = msg.getHeader();
-        var serverType = h.getInt(constants.BrokerConst.wy);
-        var messageType = h.getInt(constants.BrokerConst.wt);
+        var serverType = h.getInt(constants.BrokerConst.HDR_SOURCE_ADDR);
+        var messageType = h.getInt(constants.BrokerConst.HDR_MSG_ID);
         // Case values must stay unique. Their order in the switch has no effect on the result.
         switch (messageType) {
             case 0:

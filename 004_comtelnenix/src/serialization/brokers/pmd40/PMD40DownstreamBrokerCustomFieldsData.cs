@@ -70,7 +70,7 @@ public class PMD40DownstreamBrokerCustomFieldsData : java.lang.Object, Framework
         // Only the message type is read. No server type is passed to these serializers, so none of
         // them carries state between calls.
         var h = msg.getHeader();
-        var messageType = h.getInt(constants.BrokerConst.wt);
+        var messageType = h.getInt(constants.BrokerConst.HDR_MSG_ID);
 
         switch (messageType) {
             case 8400:

@@ -91,8 +91,8 @@ namespace com.telnenix.serialization.brokers.pmd40
         }
         
         public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg) {
-            int serverType = msg.getHeader().getInt(BrokerConst.wy);
-            int messageType = msg.getHeader().getInt(BrokerConst.wt);
+            int serverType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+            int messageType = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
             switch (messageType) {
             case 427:
                 adminAuthServerDisable.setServerType(serverType);

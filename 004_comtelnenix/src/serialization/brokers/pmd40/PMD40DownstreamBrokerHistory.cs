@@ -107,8 +107,8 @@ namespace com.telnenix.serialization.brokers.pmd40 {
         public virtual com.telnenix.serialization.serializers.FrameworkBeanSerializer getSerializer(Cerealizable msg) {
             // Read before the switch even though only some cases use it; every admin reply that
             // carries the server type gets it from this header field.
-            int serverType = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wy);
-            int messageType = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wt);
+            int serverType = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_SOURCE_ADDR);
+            int messageType = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID);
             // Codes fall in bands: 427-431 auth and connect replies, 1608-1624 history replies,
             // 4200-4236 admin replies. Gaps such as 1615, 4206-4208 or 4219 go to the default
             // branch.

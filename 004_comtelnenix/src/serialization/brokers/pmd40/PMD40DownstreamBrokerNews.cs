@@ -85,8 +85,8 @@ namespace com.telnenix.serialization.brokers.pmd40
             // Here num is the server type, read from wy, and msgId is the message code, read from
             // wt. The upstream broker uses num for the code instead, so check the key before
             // copying lines between the two files.
-            int num = msg.getHeader().getInt(BrokerConst.wy);
-            int msgId = msg.getHeader().getInt(BrokerConst.wt);
+            int num = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+            int msgId = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
             switch (msgId)
             {
                 case 4200:

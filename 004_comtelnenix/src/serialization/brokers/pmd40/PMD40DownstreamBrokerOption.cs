@@ -210,11 +210,11 @@ namespace com.telnenix.serialization.brokers.pmd40
 		{
 			// The sending server's type is read up front for every message, even though only some
 			// branches pass it on. The serializers that don't take it ignore it.
-			int brokerInstID = msg.getHeader().getInt(BrokerConst.wy);
+			int brokerInstID = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
 			// The message type alone chooses the branch. Case labels are not in numeric order, and
 			// the order of the cases has no effect on which one matches. A type must appear in
 			// exactly one case, because the C# compiler rejects duplicate labels.
-			int type = msg.getHeader().getInt(BrokerConst.wt);
+			int type = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			switch (type)
 			{
 				case 4200:

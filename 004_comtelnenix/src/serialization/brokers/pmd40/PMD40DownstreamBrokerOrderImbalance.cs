@@ -77,12 +77,12 @@ namespace com.telnenix.serialization.brokers.pmd40
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
 		{
-			// The value read from BrokerConst.wy is passed to setServerType on most serializers
+			// The value read from BrokerConst.HDR_SOURCE_ADDR is passed to setServerType on most serializers
 			// before they are returned.
-			int num = msg.getHeader().getInt(BrokerConst.wy);
-			// The value read from BrokerConst.wt is the route code used to pick a serializer. It
+			int num = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+			// The value read from BrokerConst.HDR_MSG_ID is the route code used to pick a serializer. It
 			// is also the number named in the log line when no serializer matches.
-			int num2 = msg.getHeader().getInt(BrokerConst.wt);
+			int num2 = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			int num3 = num2;
 			// Code 427 is handled by the else branch at the end, which returns the auth-disable
 			// serializer. Every other code is tested below.

@@ -153,19 +153,19 @@ namespace com.telnenix.serialization.brokers.pmd40
         }
 
 		// Picks the serializer in two steps: first by the header's message category, then by the
-		// code stored under BrokerConst.wt. The value under BrokerConst.wy is forwarded to
+		// code stored under BrokerConst.HDR_MSG_ID. The value under BrokerConst.HDR_SOURCE_ADDR is forwarded to
 		// setServerType as the "server type", but it is not used for the choice. If the category
 		// matches neither branch, or the code matches no case, an error is logged to "Protocol"
 		// and null is returned. Callers must check for null.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
 		{
-			int msgType = msg.getHeader().getInt(BrokerConst.wy);
-			int serverType = msg.getHeader().getInt(BrokerConst.wt);
+			int msgType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+			int serverType = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			// The category is read as an object and tested with ==. That is a reference
 			// comparison, so it matches only the MessageType instances themselves and never equal
 			// copies.
-			object messageType = msg.getHeader().getObject(BrokerConst.xb);
+			object messageType = msg.getHeader().getObject(BrokerConst.HDR_MSG_TYPE);
 			
 			// The responses branch. For most cases the serializer's server type is set from
 			// msgType before it is returned. The logging on/off cases, the Can* cases and the
@@ -191,7 +191,7 @@ namespace com.telnenix.serialization.brokers.pmd40
                         userInformationListSerializer.setServerType(msgType);
 						return userInformationListSerializer;
 					}
-					case BrokerConst.xf:
+					case BrokerConst.HDR_ORIGINAL_PAYLOAD_SIZE:
 					{
                         userAdminDisconnectResponseSerializer.setServerType(msgType);
 						return userAdminDisconnectResponseSerializer;
@@ -211,28 +211,28 @@ namespace com.telnenix.serialization.brokers.pmd40
                         userDetailResponseSerializer.setServerType(msgType);
 						return userDetailResponseSerializer;
 					}
-					case BrokerConst.xl:
+					case BrokerConst.HDR_MESSAGE_TEE_SELECTOR_SOURCED:
 					{
                         userListlessDetailResponseSerializer.setServerType(msgType);
 						return userListlessDetailResponseSerializer;
 					}
-					case BrokerConst.xm:
+					case BrokerConst.HDR_MESSAGE_CLIENT_SELECTOR_SERVICE:
 					{
 						serverStatsResponseSerializer.setServerType(msgType);
 						return serverStatsResponseSerializer;
 					}
-					case BrokerConst.xn:
+					case BrokerConst.HDR_ADDRESSABLE_SELECTOR_ADDRESS:
 					{
                         adminResetServiceResponseSerializer.setServerType(msgType);
 						return adminResetServiceResponseSerializer;
 					}
 					// These two cases return without calling setServerType. The same is true of
 					// the Can* and exchange cases further down.
-					case BrokerConst.xq:
+					case BrokerConst.HDR_EXCHANGE_ID:
 					{
 						return serverTurnOffLoggingResponseSerializer;
 					}
-					case BrokerConst.xr:
+					case BrokerConst.HDR_REGION_ID:
 					{
 					    return serverTurnOnLoggingResponseSerializer;
 					}
@@ -328,11 +328,11 @@ namespace com.telnenix.serialization.brokers.pmd40
 					{
 						return addFutureExchangesResponseSerializer;
 					}
-					case BrokerConst.wm:
+					case BrokerConst.HDR_CLIENT_ADDR:
 					{
 						return addIndexExchangesResponseSerializer;
 					}
-					case BrokerConst.wn:
+					case BrokerConst.HDR_CLIENT_PORT:
 					{
 						return addStockExchangesResponseSerializer;
 					}
@@ -340,7 +340,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 					{
 						return deleteAllExchangesResponseSerializer;
 					}
-					case BrokerConst.ws:
+					case BrokerConst.HDR_REQUEST_ID:
 					{
 						return resendDataResponseSerializer;
 					}

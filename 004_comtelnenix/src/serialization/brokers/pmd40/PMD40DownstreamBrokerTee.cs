@@ -25,7 +25,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 		{
 			// The header's wt field selects the decoder; 5200 and 5201 each map to their own
 			// instance.
-			int messageType = msg.getHeader().getInt(BrokerConst.wt);
+			int messageType = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			if (messageType == 5200)
 			{
 				return teeInformationResponseSerializer;

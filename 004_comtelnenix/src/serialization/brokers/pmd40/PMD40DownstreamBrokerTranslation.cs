@@ -36,7 +36,7 @@ namespace com.telnenix.serialization.brokers.pmd40
         }
         
         public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg) {
-            int messageType = msg.getHeader().getInt(BrokerConst.wt);
+            int messageType = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
             switch (messageType) {
             case 3800:
             case 3801:

@@ -117,9 +117,9 @@ namespace com.telnenix.serialization.brokers.pmd40
 			// at the subtype. Every message must therefore carry a header that answers getInt for
 			// both keys.
 			int type =
-				msg.getHeader().getInt(BrokerConst.wt);
+				msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			int subType =
-				msg.getHeader().getInt(BrokerConst.wy);
+				msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
 			switch (type)
 			{
 				case 1:

@@ -36,7 +36,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 
     /// <summary>
     /// Chooses the serializer for outgoing admin, auth and Can* requests. Unlike the response
-    /// broker, it does not look at the message category, only at the code under BrokerConst.wt.
+    /// broker, it does not look at the message category, only at the code under BrokerConst.HDR_MSG_ID.
     /// Each instance owns one serializer for each code, all created in the constructor.
     /// </summary>
     [Implements(new string[] { "com.telnenix.serialization.brokers.FrameworkBroker" })]
@@ -98,15 +98,15 @@ namespace com.telnenix.serialization.brokers.pmd40
             serverShutDownServiceRequestSerializer = new MD40AdminServerShutDownServiceRequestSerializer();
         }
 
-		// Returns the request serializer for the code in the header's BrokerConst.wt entry. Some
+		// Returns the request serializer for the code in the header's BrokerConst.HDR_MSG_ID entry. Some
 		// cases first call setServerType with msgType. The auth, connect, user detail, listless
 		// detail, disconnect, logging and shutdown cases do not, so their serializer keeps any
 		// server type set earlier. An unmatched code is logged and returns null.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
 		{
-			int msgType = msg.getHeader().getInt(BrokerConst.wy);
-			int msgMode = msg.getHeader().getInt(BrokerConst.wt);
+			int msgType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+			int msgMode = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 
 			switch(msgMode)
 			{
@@ -135,7 +135,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 					adminServiceListRequestSerializer.setServerType(msgType);
 					return adminServiceListRequestSerializer;
 				}
-				case BrokerConst.xn:
+				case BrokerConst.HDR_ADDRESSABLE_SELECTOR_ADDRESS:
 				{
 				    adminServiceResetRequestSerializer.setServerType(msgType);
 					return adminServiceResetRequestSerializer;
@@ -149,24 +149,24 @@ namespace com.telnenix.serialization.brokers.pmd40
 				{
 					return adminUserDetailRequestSerializer;
 				}
-				case BrokerConst.xl:
+				case BrokerConst.HDR_MESSAGE_TEE_SELECTOR_SOURCED:
 				{
 					return adminUserListlessDetailRequestSerializer;
 				}
-				case BrokerConst.xf:
+				case BrokerConst.HDR_ORIGINAL_PAYLOAD_SIZE:
 				{
 					return adminUserDisconnectRequestSerializer;
 				}
-				case BrokerConst.xm:
+				case BrokerConst.HDR_MESSAGE_CLIENT_SELECTOR_SERVICE:
 				{
                     adminServerStatsRequestSerializer.setServerType(msgType);
 					return adminServerStatsRequestSerializer;
 				}
-				case BrokerConst.xr:
+				case BrokerConst.HDR_REGION_ID:
 				{
 					return adminUserTurnOnLoggingRequestSerializer;
 				}
-				case BrokerConst.xq:
+				case BrokerConst.HDR_EXCHANGE_ID:
 				{
 					return adminUserTurnOffLoggingRequestSerializer;
 				}

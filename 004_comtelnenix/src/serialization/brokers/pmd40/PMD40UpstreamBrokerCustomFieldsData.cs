@@ -41,7 +41,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 		}
 
 		/// <summary>
-		/// The header must be present and carry an integer under BrokerConst.wt, since the switch
+		/// The header must be present and carry an integer under BrokerConst.HDR_MSG_ID, since the switch
 		/// reads it with no check.
 		/// </summary>
 		public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
@@ -49,7 +49,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 			// The numbers are not a contiguous run: 8404 has no case and falls to the unknown
 			// encoder, and the multi-value modify request is 8409 while the multi-value get is
 			// 8410, out of order with the other pairs.
-			switch (msg.getHeader().getInt(BrokerConst.wt))
+			switch (msg.getHeader().getInt(BrokerConst.HDR_MSG_ID))
 			{
 				case 8400:
 				{

@@ -140,10 +140,10 @@ namespace com.telnenix.serialization.brokers.pmd40
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
 		{
-			// Both header values are read before any match, so a header without the BrokerConst.wy
+			// Both header values are read before any match, so a header without the BrokerConst.HDR_SOURCE_ADDR
 			// entry is read even for message types that never use it.
-			int serverType = msg.getHeader().getInt(BrokerConst.wy);
-			int messageType = msg.getHeader().getInt(BrokerConst.wt);
+			int serverType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+			int messageType = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			int code = messageType;
 			// 427 and 428 both go to the auth serializers. Note the pairing: 427 returns the
 			// disable serializer and 428 returns the enable serializer.
@@ -175,7 +175,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 			}
 			if (code == 2507)
 			{
-				// The value read from BrokerConst.wy is passed as the broker key for the
+				// The value read from BrokerConst.HDR_SOURCE_ADDR is passed as the broker key for the
 				// depth-of-book queue requests (2507 to 2509), and as the server type for the
 				// admin and parser-list requests. Any new type that needs either must be set here
 				// before the instance is returned.

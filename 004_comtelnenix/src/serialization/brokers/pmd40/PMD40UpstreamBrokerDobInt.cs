@@ -110,8 +110,8 @@ namespace com.telnenix.serialization.brokers.pmd40{
         {
             // The server key is read for every message, but only some cases push it into their
             // serializer; the others ignore it.
-            int serverkey = msg.getHeader().getInt(BrokerConst.wy);
-            int msgType = msg.getHeader().getInt(BrokerConst.wt);
+            int serverkey = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
+            int msgType = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 
 			// Request types are plain ints from the header. Any value not listed below falls
 			// through to the log line and a null result.

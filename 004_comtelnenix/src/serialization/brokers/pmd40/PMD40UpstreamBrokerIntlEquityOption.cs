@@ -34,7 +34,7 @@ namespace com.telnenix.serialization.brokers.pmd40{
         {
             // Only the request type is read. This broker sets no server or broker key on its
             // serializer.
-            int msgType = msg.getHeader().getInt(BrokerConst.wt);
+            int msgType = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
             switch (msgType)
             {
                 case 2601: 

@@ -187,9 +187,9 @@ namespace com.telnenix.serialization.brokers.pmd40
 		{
 			// The server type is read for every message, even when the chosen serializer never
 			// gets it, so the header must carry this field for all codes handled here.
-			int serverType = msg.getHeader().getInt(BrokerConst.wy);
+			int serverType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
 
-			int serializerType = msg.getHeader().getInt(BrokerConst.wt);
+			int serializerType = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			// Each case maps one message type code to one serializer. The case order has no
 			// effect, since the codes are distinct constants. Adding a code that is already listed
 			// will not compile. The codes fall into bands that follow the field groups: 42xx for

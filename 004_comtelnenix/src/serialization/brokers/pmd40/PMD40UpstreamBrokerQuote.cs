@@ -126,8 +126,8 @@ namespace com.telnenix.serialization.brokers.pmd40
         {
             // Here num is the message code, read from wt, and serverType is read from wy. The
             // downstream broker names these the other way round.
-            int num = msg.getHeader().getInt(BrokerConst.wt);
-            int serverType = msg.getHeader().getInt(BrokerConst.wy);
+            int num = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
+            int serverType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
             switch (num)
             {
                 // Codes 1300 to 1313 are exchange subscription and data requests. None of them

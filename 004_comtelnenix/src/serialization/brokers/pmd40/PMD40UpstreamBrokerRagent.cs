@@ -13,7 +13,7 @@ namespace com.telnenix.serialization.brokers.pmd40 {
         /// gives null.
         /// </summary>
         public virtual com.telnenix.serialization.serializers.FrameworkBeanSerializer getSerializer(Cerealizable msg) {
-            int messageType = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wt);
+            int messageType = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID);
             switch (messageType) {
                 case 3500:
                     return pingRequestSerializer;

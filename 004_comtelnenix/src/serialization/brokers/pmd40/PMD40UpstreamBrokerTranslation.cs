@@ -54,7 +54,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 		{
 			// The number is kept in a local so the same value can be both switched on and written
 			// to the log on the default path.
-			int messageId = msg.getHeader().getInt(BrokerConst.wt);
+			int messageId = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			switch (messageId)
 			{
 				// 3800, 3803 and 3830 all use the plain symbol-string resolver.

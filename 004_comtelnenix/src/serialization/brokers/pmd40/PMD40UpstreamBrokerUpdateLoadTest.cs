@@ -23,7 +23,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 		{
 			// The header's wt field picks the serializer; msg and its header must be non-null or
 			// this throws before any lookup.
-			int i = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wt);
+			int i = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID);
 			switch (i)
 			{
 				case 10:  return this.setRateRequestSerializer;

@@ -17,7 +17,7 @@ namespace com.telnenix.serialization.brokers.poe41 {
         /// unknown ones, goes to the general serializer, so this never returns null.
         /// </summary>
         public com.telnenix.serialization.serializers.FrameworkBeanSerializer getSerializer(Cerealizable msg) {
-            int messageType = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wt);
+            int messageType = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID);
             if (messageType == 249) {
                 return blobSerializer;
             }

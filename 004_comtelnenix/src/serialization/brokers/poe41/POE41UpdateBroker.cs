@@ -17,7 +17,7 @@ namespace com.telnenix.serialization.brokers.poe41 {
         /// serializer; all other codes fall back to the general serializer, never null.
         /// </summary>
         public com.telnenix.serialization.serializers.FrameworkBeanSerializer getSerializer(Cerealizable msg) {
-            int messageType = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wt);
+            int messageType = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID);
             if (messageType == 249) {
                 return blobSerializer;
             }

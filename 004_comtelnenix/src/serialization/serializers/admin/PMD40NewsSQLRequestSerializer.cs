@@ -87,10 +87,10 @@ namespace com.telnenix.serialization.serializers.admin
 				int length = 13;
 				// Message id and user id are truncated to 16 bits; for example 70000 becomes 4464.
 				int messageType = (int)((short)request.getMessageId());
-				int userTeamId = fmMsg.getHeader().getInt(BrokerConst.ws);
-				int brokerId = fmMsg.getHeader().getInt(BrokerConst.wm);
+				int userTeamId = fmMsg.getHeader().getInt(BrokerConst.HDR_REQUEST_ID);
+				int brokerId = fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_ADDR);
 				// The header user id keeps only its low 16 bits on the wire.
-				int userId = (int)((short)fmMsg.getHeader().getInt(BrokerConst.wn));
+				int userId = (int)((short)fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_PORT));
 				buffer.putShort((short)length);
 				buffer.putShort((short)messageType);
 				buffer.putInt(userTeamId);
@@ -103,9 +103,9 @@ namespace com.telnenix.serialization.serializers.admin
 				buffer.order(ByteOrder.LITTLE_ENDIAN);
 				int length = 13;
 				int messageType = (int)((short)request2.getMessageId());
-				int userTeamId = fmMsg.getHeader().getInt(BrokerConst.ws);
-				int brokerId = fmMsg.getHeader().getInt(BrokerConst.wm);
-				int userId = (int)((short)fmMsg.getHeader().getInt(BrokerConst.wn));
+				int userTeamId = fmMsg.getHeader().getInt(BrokerConst.HDR_REQUEST_ID);
+				int brokerId = fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_ADDR);
+				int userId = (int)((short)fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_PORT));
 				buffer.putShort((short)length);
 				buffer.putShort((short)messageType);
 				buffer.putInt(userTeamId);
@@ -118,9 +118,9 @@ namespace com.telnenix.serialization.serializers.admin
 				buffer.order(ByteOrder.LITTLE_ENDIAN);
 				int length = 13;
 				int messageType = (int)((short)request3.getMessageId());
-				int userTeamId = fmMsg.getHeader().getInt(BrokerConst.ws);
-				int brokerId = fmMsg.getHeader().getInt(BrokerConst.wm);
-				int userId = (int)((short)fmMsg.getHeader().getInt(BrokerConst.wn));
+				int userTeamId = fmMsg.getHeader().getInt(BrokerConst.HDR_REQUEST_ID);
+				int brokerId = fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_ADDR);
+				int userId = (int)((short)fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_PORT));
 				buffer.putShort((short)length);
 				buffer.putShort((short)messageType);
 				buffer.putInt(userTeamId);
@@ -133,9 +133,9 @@ namespace com.telnenix.serialization.serializers.admin
 				buffer.order(ByteOrder.LITTLE_ENDIAN);
 				int length = 13;
 				int messageType = (int)((short)request4.getMessageId());
-				int userTeamId = fmMsg.getHeader().getInt(BrokerConst.ws);
-				int brokerId = fmMsg.getHeader().getInt(BrokerConst.wm);
-				int userId = (int)((short)fmMsg.getHeader().getInt(BrokerConst.wn));
+				int userTeamId = fmMsg.getHeader().getInt(BrokerConst.HDR_REQUEST_ID);
+				int brokerId = fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_ADDR);
+				int userId = (int)((short)fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_PORT));
 				buffer.putShort((short)length);
 				buffer.putShort((short)messageType);
 				buffer.putInt(userTeamId);

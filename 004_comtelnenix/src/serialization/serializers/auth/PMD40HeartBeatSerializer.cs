@@ -25,8 +25,8 @@ namespace com.telnenix.serialization.serializers.auth
 		{
 			// The tf and tk header bytes mark this message as a heartbeat for whatever reads the
 			// header.
-			fmMsg.getHeader().setByte(TickHeaderConst.tf, 3);
-			fmMsg.getHeader().setByte(TickHeaderConst.tk, 1);
+			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_TYPE, 3);
+			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, 1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

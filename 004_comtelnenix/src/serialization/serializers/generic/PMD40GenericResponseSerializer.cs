@@ -31,7 +31,7 @@ namespace com.telnenix.serialization.serializers.generic
         protected internal override void setHeaderValues(Cerealizable fmMsg)
         {
             // Count fixed at 1 although no body bytes are written.
-            fmMsg.getHeader().setByte(TickHeaderConst.tk, ((byte)(1)));
+            fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, ((byte)(1)));
         }
     }
 }

@@ -22,10 +22,10 @@ namespace com.telnenix.serialization.serializers.generic
 
         public override object deserialize(Cerealizable fmMsg)
         {
-            int num = fmMsg.getHeader().getInt(ResponseHeaderConst.za);
-            int num2 = fmMsg.getHeader().getInt(BrokerConst.wt);
-            int num3 = fmMsg.getHeader().getInt(BrokerConst.wq);
-            Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.xb);
+            int num = fmMsg.getHeader().getInt(ResponseHeaderConst.RESP_HDR_ERROR_CODE);
+            int num2 = fmMsg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
+            int num3 = fmMsg.getHeader().getInt(BrokerConst.HDR_BROKER_KEY);
+            Cerealizable.MessageType messageType = (Cerealizable.MessageType)fmMsg.getHeader().getObject(BrokerConst.HDR_MSG_TYPE);
             object obj2 = base.deserialize(fmMsg);
             if (obj2 is UnknownResponseBean)
             {
@@ -34,7 +34,7 @@ namespace com.telnenix.serialization.serializers.generic
                 bean.setMessageId(num2);
                 bean.setBrokerKey(num3);
                 bean.setErrorCode(num);
-                fmMsg.getHeader().setInt(BrokerConst.wt, bean.getMessageId());
+                fmMsg.getHeader().setInt(BrokerConst.HDR_MSG_ID, bean.getMessageId());
                 return obj2;
             }
             return obj2;
@@ -54,7 +54,7 @@ namespace com.telnenix.serialization.serializers.generic
 
         protected internal override void setHeaderValues(Cerealizable fmMsg)
         {
-            fmMsg.getHeader().setByte(TickHeaderConst.tk, 1);
+            fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, 1);
         }
     }
 }

@@ -90,8 +90,8 @@ namespace com.telnenix.serialization.serializers.filter.pmd40
 			HashedHeader header = fmMsg.getHeader();
 			// Header bytes set before the body is written; the values must match what the receiver
 			// expects for this message.
-			header.setByte(TickHeaderConst.tk, ((byte)1));
-            header.setByte(TickHeaderConst.tf, ((byte)23));
+			header.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, ((byte)1));
+            header.setByte(TickHeaderConst.TICK_HDR_TYPE, ((byte)23));
 		}
 		
 		public PMD40FilterSubscribeUpdateSerializer()

@@ -102,8 +102,8 @@ namespace com.telnenix.serialization.serializers.filter.pmd40
 			HashedHeader header = (HashedHeader) fmMsg.getHeader();
 			// The count byte is the symbol field plus one per filter entry, cast to a byte, so
 			// sizes above 254 entries wrap.
-			header.setByte(TickHeaderConst.tk, (byte) (1 + bean.getFilterData().size()));
-			header.setByte(TickHeaderConst.tf, (byte) 0x1C);
+			header.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte) (1 + bean.getFilterData().size()));
+			header.setByte(TickHeaderConst.TICK_HDR_TYPE, (byte) 0x1C);
 		}
 
 		static PMD40ReverseFilterUpdateSerializer()

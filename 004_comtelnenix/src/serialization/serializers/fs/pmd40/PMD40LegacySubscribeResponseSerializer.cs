@@ -51,16 +51,16 @@ namespace com.telnenix.serialization.serializers.fs.pmd40
             // The tick header is built here rather than taken from the message, so its values are
             // fixed per call.
             HashedHeader header = ObjectFactory.createHashedHeader();
-            header.setByte(TickHeaderConst.tf, 24);
+            header.setByte(TickHeaderConst.TICK_HDR_TYPE, 24);
             // Single byte taken from the broker header value minus 10; values outside the byte
             // range wrap.
-            header.setByte(TickHeaderConst.tg, ((byte)((fmMsg.getHeader().getInt(BrokerConst.wu) - 10))));
+            header.setByte(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE, ((byte)((fmMsg.getHeader().getInt(BrokerConst.HDR_PAYLOAD_SIZE) - 10))));
             // Seconds since the epoch, truncated toward zero.
-            header.setInt(TickHeaderConst.ti, ((int)((global::java.lang.System.currentTimeMillis() / 1000))));
+            header.setInt(TickHeaderConst.TICK_HDR_TIME, ((int)((global::java.lang.System.currentTimeMillis() / 1000))));
             // Field count in one signed byte, so collections above 127 fields wrap to a negative
             // count.
-            header.setByte(TickHeaderConst.tk, ((byte)(((sbyte)(c.size())))));
-            header.setByte(TickHeaderConst.tl, 1);
+            header.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, ((byte)(((sbyte)(c.size())))));
+            header.setByte(TickHeaderConst.TICK_HDR_TICK_COUNT, 1);
             global::com.telnenix.serialization.Cerealizable Cerealizable = ObjectFactory.createCerealizable(header);
             buffer = global::com.telnenix.serialization.serializers.header.pmd40.PMD40TickHeaderSerializer.getInstance().serialize(Cerealizable, buffer);
             global::java.util.Iterator it = c.iterator();

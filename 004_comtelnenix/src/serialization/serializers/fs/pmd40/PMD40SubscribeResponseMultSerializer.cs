@@ -86,7 +86,7 @@ namespace com.telnenix.serialization.serializers.fs.pmd40
             SubscribeResponseMult response = ((SubscribeResponseMult)(fmMsg.getBean()));
             com.telnenix.beans.field.pmd40.PMD40Fields values = response.getValues();
             // Count is stored in one signed byte; more than 127 fields wraps.
-            fmMsg.getHeader().setByte(TickHeaderConst.tk, ((byte)(((sbyte)(values.getCount())))));
+            fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, ((byte)(((sbyte)(values.getCount())))));
         }
     }
 }

@@ -43,8 +43,8 @@ namespace com.telnenix.serialization.serializers.fs.pmd40
         {
             HashedHeader header = fmMsg.getHeader();
             // Sets the tick header bytes for this message type, before the header is written.
-            header.setByte(TickHeaderConst.tk, (byte)2);
-            header.setByte(TickHeaderConst.tf, (byte)24);
+            header.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)2);
+            header.setByte(TickHeaderConst.TICK_HDR_TYPE, (byte)24);
         }
 
          protected internal override void serializeBean(Cerealizable fmMsg, java.nio.ByteBuffer buffer)

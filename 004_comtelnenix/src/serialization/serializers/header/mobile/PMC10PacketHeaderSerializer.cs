@@ -55,13 +55,13 @@ namespace com.telnenix.serialization.serializers.header.mobile
                 logger.error("Attempted to serialize a message with a null header.", new Throwable());
                 return null;
             }
-            if (header.getInt(BrokerConst.wt) == 0)
+            if (header.getInt(BrokerConst.HDR_MSG_ID) == 0)
             {
                 logger.error(new StringBuilder().append("Attempted to serialize a message with a missing message id: \n").append(header).toString(), new Throwable());
                 return null;
             }
             int num = 0;
-            int num2 = header.getInt(BrokerConst.wu);
+            int num2 = header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
             int num3 = (HEADER_FIRST_FIELD_SIZE + num) + num2;
             if (buffer == null)
             {
@@ -98,19 +98,19 @@ namespace com.telnenix.serialization.serializers.header.mobile
             int messageId = buffer.getInt();
             int num = buffer.getInt();
             int msgType = buffer.getInt();
-            header.setString(BrokerConst.wv, protocol);
-            header.setInt(BrokerConst.xe, telegramLength);
-            header.setInt(BrokerConst.xf, dataLength);
-            header.setInt(BrokerConst.wu, dataLength);
-            header.setBoolean(BrokerConst.wp, true);
-            header.setInt(BrokerConst.wq, 0x51);
-            header.setInt(BrokerConst.wt, messageId);
-            header.setInt(BrokerConst.ws, num);
-            header.setInt(BrokerConst.wo, 0x51);
+            header.setString(BrokerConst.HDR_PROTOCOL, protocol);
+            header.setInt(BrokerConst.HDR_VARIABLE_HEADER_SIZE, telegramLength);
+            header.setInt(BrokerConst.HDR_ORIGINAL_PAYLOAD_SIZE, dataLength);
+            header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, dataLength);
+            header.setBoolean(BrokerConst.HDR_IS_PASS_THRU, true);
+            header.setInt(BrokerConst.HDR_BROKER_KEY, 0x51);
+            header.setInt(BrokerConst.HDR_MSG_ID, messageId);
+            header.setInt(BrokerConst.HDR_REQUEST_ID, num);
+            header.setInt(BrokerConst.HDR_DESTINATION_ADDR, 0x51);
             if (msgType != 0)
             {
-                header.setInt(RequestHeaderConst.yn, msgType);
-                header.setInt(RequestHeaderConst.yo, msgType);
+                header.setInt(RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID, msgType);
+                header.setInt(RequestHeaderConst.REQ_HDR_REQUESTING_USER_ID, msgType);
             }
             return header;
         }
@@ -122,7 +122,7 @@ namespace com.telnenix.serialization.serializers.header.mobile
 
         public virtual ByteBuffer readRemainderOfVariableHeader(HashedHeader header, ByteBuffer buffer)
         {
-            int num = header.getInt(BrokerConst.wu);
+            int num = header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
             if (num < 0 || num > buffer.remaining())
             {
                 logger.error(INVALID_HEADER_MESSAGE, new Throwable());

@@ -62,7 +62,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
         public virtual bool readVariableHeader(HashedHeader header, ByteBuffer buffer)
         {
             buffer.order(ByteOrder.BIG_ENDIAN);
-            int num = header.getInt(BrokerConst.xe);
+            int num = header.getInt(BrokerConst.HDR_VARIABLE_HEADER_SIZE);
             int num2 = 0;
             while (num2 < num)
             {
@@ -83,8 +83,8 @@ namespace com.telnenix.serialization.serializers.header.pmc10
                 logger.warn(new StringBuilder().append("Did not read the expected number of bytes off the wire. Expected ").append(num).append(" but read ").append(num2).append(". Discarding the packet.").toString());
                 return false;
             }
-            int num4 = header.getInt(BrokerConst.xf);
-            header.setInt(BrokerConst.wu, num4);
+            int num4 = header.getInt(BrokerConst.HDR_ORIGINAL_PAYLOAD_SIZE);
+            header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, num4);
             return true;
         }
     }

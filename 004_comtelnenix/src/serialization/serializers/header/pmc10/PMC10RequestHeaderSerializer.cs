@@ -62,7 +62,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
                 }
                 return null;
             }
-            if (header.getInt(BrokerConst.wt) == 0)
+            if (header.getInt(BrokerConst.HDR_MSG_ID) == 0)
             {
                 if (logger.isErrorEnabled())
                 {
@@ -77,7 +77,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
                 return null;
             }
             int num = varHeaderHelper.calcVariableHeaderLength(header);
-            int num2 = header.getInt(BrokerConst.wu);
+            int num2 = header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
             int num3 = (HEADER_FIRST_FIELD_SIZE + num) + num2;
             if (buffer == null)
             {
@@ -142,13 +142,13 @@ namespace com.telnenix.serialization.serializers.header.pmc10
             int num3 = buffer.getInt();
             int num4 = buffer.getInt();
             HashedHeader header = ObjectFactory.createHashedHeader();
-            header.setString(BrokerConst.wv, "POE53");
-            header.setInt(BrokerConst.wq, 0x11);
-            header.setInt(BrokerConst.xe, num3);
-            header.setInt(BrokerConst.xf, num4);
-            header.setInt(BrokerConst.wu, num3 + num4);
-            header.setBoolean(BrokerConst.wp, true);
-            header.setObject(BrokerConst.xb, Cerealizable.MessageType.sr);
+            header.setString(BrokerConst.HDR_PROTOCOL, "POE53");
+            header.setInt(BrokerConst.HDR_BROKER_KEY, 0x11);
+            header.setInt(BrokerConst.HDR_VARIABLE_HEADER_SIZE, num3);
+            header.setInt(BrokerConst.HDR_ORIGINAL_PAYLOAD_SIZE, num4);
+            header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, num3 + num4);
+            header.setBoolean(BrokerConst.HDR_IS_PASS_THRU, true);
+            header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.sr);
             return header;
         }
 

@@ -20,29 +20,29 @@ namespace com.telnenix.serialization.serializers.header.poe41
         {
             // Each field pairs a wire tag with a header key; tags 1001 to 1011 and 1200 to 1202
             // identify the fields of this version on the wire.
-            this.addWireField(new UnsignedShortWireField(1001, Integer.valueOf(BrokerConst.wo)));
-            this.addWireField(new UnsignedShortWireField(1002, Integer.valueOf(BrokerConst.wt)));
-            this.addWireField(new SignedIntWireField(1003, Integer.valueOf(BrokerConst.ws)));
-            this.addWireField(new SignedIntWireField(1004, Integer.valueOf(BrokerConst.wm)));
-            this.addWireField(new UnsignedShortWireField(1005, Integer.valueOf(BrokerConst.wn)));
+            this.addWireField(new UnsignedShortWireField(1001, Integer.valueOf(BrokerConst.HDR_DESTINATION_ADDR)));
+            this.addWireField(new UnsignedShortWireField(1002, Integer.valueOf(BrokerConst.HDR_MSG_ID)));
+            this.addWireField(new SignedIntWireField(1003, Integer.valueOf(BrokerConst.HDR_REQUEST_ID)));
+            this.addWireField(new SignedIntWireField(1004, Integer.valueOf(BrokerConst.HDR_CLIENT_ADDR)));
+            this.addWireField(new UnsignedShortWireField(1005, Integer.valueOf(BrokerConst.HDR_CLIENT_PORT)));
 
 
             // The widths chosen here decide the size each reader expects: 1 byte here, 4 for the
             // signed ints and 2 for the shorts.
-            this.addWireField(new UnsignedByteWireField(1006, Integer.valueOf(BrokerConst.xl)));
+            this.addWireField(new UnsignedByteWireField(1006, Integer.valueOf(BrokerConst.HDR_MESSAGE_TEE_SELECTOR_SOURCED)));
             this.addWireField(new SignedIntWireField(1007, Integer.valueOf(BrokerConst.yh)));
             this.addWireField(new SignedIntWireField(1008, Integer.valueOf(BrokerConst.yi)));
 
             // Text fields carry their own length, so unlike the fixed-width fields their size is
             // not checked against a constant.
             this.addWireField(new StringWireField(1009, Integer.valueOf(BrokerConst.xy)));
-            this.addWireField(new StringWireField(1010, Integer.valueOf(BrokerConst.xr)));
+            this.addWireField(new StringWireField(1010, Integer.valueOf(BrokerConst.HDR_REGION_ID)));
 
             this.addWireField(new StringWireField(1011, Integer.valueOf(BrokerConst.zg)));
 
             this.addWireField(new UnsignedByteWireField(1200, Integer.valueOf(BrokerConst.ya)));
-            this.addWireField(new StringWireField(1201, Integer.valueOf(BrokerConst.xn)));
-            this.addWireField(new StringWireField(1202, Integer.valueOf(BrokerConst.xm)));
+            this.addWireField(new StringWireField(1201, Integer.valueOf(BrokerConst.HDR_ADDRESSABLE_SELECTOR_ADDRESS)));
+            this.addWireField(new StringWireField(1202, Integer.valueOf(BrokerConst.HDR_MESSAGE_CLIENT_SELECTOR_SERVICE)));
         }
 
         /// <summary>

@@ -93,7 +93,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
                 }
                 return null;
             }
-            if (header.getInt(BrokerConst.wt) == 0)
+            if (header.getInt(BrokerConst.HDR_MSG_ID) == 0)
             {
                 if (POE53RequestHeaderSerializer.logger.isErrorEnabled())
                 {
@@ -108,7 +108,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
                 return null;
             }
             int variableHeaderLength = this.varHeaderHelper.calcVariableHeaderLength(header);
-            int bodyLength = header.getInt(BrokerConst.wu);
+            int bodyLength = header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
             // Example: a 40-byte variable header and a 100-byte body need 16 + 40 + 100 = 156
             // bytes.
             int totalSize = 16 + variableHeaderLength + bodyLength;
@@ -196,14 +196,14 @@ namespace com.telnenix.serialization.serializers.header.poe53
             int variableHeaderLength = buffer.getInt();
             int bodyLength = buffer.getInt();
             HashedHeader result = ObjectFactory.createHashedHeader();
-            result.setString(BrokerConst.wv, "POE53");
-            result.setInt(BrokerConst.wq, 17);
-            result.setInt(BrokerConst.xe, variableHeaderLength);
-            result.setInt(BrokerConst.xf, bodyLength);
+            result.setString(BrokerConst.HDR_PROTOCOL, "POE53");
+            result.setInt(BrokerConst.HDR_BROKER_KEY, 17);
+            result.setInt(BrokerConst.HDR_VARIABLE_HEADER_SIZE, variableHeaderLength);
+            result.setInt(BrokerConst.HDR_ORIGINAL_PAYLOAD_SIZE, bodyLength);
             // The combined length is stored so that later steps can size the rest of the read.
-            result.setInt(BrokerConst.wu, variableHeaderLength + bodyLength);
-            result.setBoolean(BrokerConst.wp, true);
-            result.setObject(BrokerConst.xb, Cerealizable.MessageType.sr);
+            result.setInt(BrokerConst.HDR_PAYLOAD_SIZE, variableHeaderLength + bodyLength);
+            result.setBoolean(BrokerConst.HDR_IS_PASS_THRU, true);
+            result.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.sr);
             return result;
         }
 

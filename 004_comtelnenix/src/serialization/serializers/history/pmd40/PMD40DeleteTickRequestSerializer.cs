@@ -24,10 +24,10 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 			com.telnenix.beans.history.DeleteTickRequest deleteTickReq = (com.telnenix.beans.history.DeleteTickRequest)fmMsg.getBean();
 			int messageType = unchecked((short)15);
 			int messageID = unchecked((int)(short)deleteTickReq.getMessageId());
-			int routeID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.ws);
-			int sourceID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wm);
+			int routeID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_REQUEST_ID);
+			int sourceID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_CLIENT_ADDR);
 			// The destination ID is truncated to 16 bits before it is written.
-			int destinationID = (short)fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wn);
+			int destinationID = (short)fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_CLIENT_PORT);
 			buffer.putShort(unchecked((short)messageType));
 			buffer.putShort(unchecked((short)messageID));
 			buffer.putInt(routeID);

@@ -36,11 +36,11 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 			// serializers write.
 			int messageType = unchecked((short)15);
 			int messageID = unchecked((int)(short)editBarRequest.getMessageId());
-			int routeID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.ws);
-			int sourceID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wm);
+			int routeID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_REQUEST_ID);
+			int sourceID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_CLIENT_ADDR);
 			// The destination ID is narrowed to a short before it is written, so only its low 16
 			// bits reach the wire.
-			int destinationID = (short)fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wn);
+			int destinationID = (short)fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_CLIENT_PORT);
 			buffer.putShort(unchecked((short)messageType));
 			buffer.putShort(unchecked((short)messageID));
 			buffer.putInt(routeID);

@@ -52,9 +52,9 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 			// The message ID is cut to 16 bits, so IDs above 32767 wrap to negative numbers on the
 			// wire.
 			int messageID = unchecked((int)(short)editBarRequest.getMessageId());
-			int routeID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.ws);
-			int sourceID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wm);
-			int destinationID = (short)fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.wn);
+			int routeID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_REQUEST_ID);
+			int sourceID = fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_CLIENT_ADDR);
+			int destinationID = (short)fmMsg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_CLIENT_PORT);
 			buffer.putShort(unchecked((short)messageType));
 			buffer.putShort(unchecked((short)messageID));
 			buffer.putInt(routeID);

@@ -54,9 +54,9 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 			// Message id and the trailing header value are narrowed to 16 bits, so values outside
 			// the short range wrap.
 			int messageId = (short)editTickRequest.getMessageId();
-			int headerInt1 = fmMsg.getHeader().getInt(BrokerConst.ws);
-			int headerInt2 = fmMsg.getHeader().getInt(BrokerConst.wm);
-			int headerShort = (short)fmMsg.getHeader().getInt(BrokerConst.wn);
+			int headerInt1 = fmMsg.getHeader().getInt(BrokerConst.HDR_REQUEST_ID);
+			int headerInt2 = fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_ADDR);
+			int headerShort = (short)fmMsg.getHeader().getInt(BrokerConst.HDR_CLIENT_PORT);
 			buffer.putShort((short)packetType);
 			buffer.putShort((short)messageId);
 			buffer.putInt(headerInt1);

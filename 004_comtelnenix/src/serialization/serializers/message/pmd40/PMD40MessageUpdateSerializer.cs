@@ -49,8 +49,8 @@ namespace com.telnenix.serialization.serializers.message.pmd40
 		protected internal override void setHeaderValues(Cerealizable fmMsg)
 		{
             HashedHeader header = fmMsg.getHeader();
-            header.setByte(TickHeaderConst.tk, (byte) 1);
-            header.setByte(TickHeaderConst.tf, (byte) 9);
+            header.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte) 1);
+            header.setByte(TickHeaderConst.TICK_HDR_TYPE, (byte) 9);
 		}
 	}
 }

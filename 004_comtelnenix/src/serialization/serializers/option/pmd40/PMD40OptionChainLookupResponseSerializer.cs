@@ -82,7 +82,7 @@ namespace com.telnenix.serialization.serializers.option.pmd40
         protected internal override void setHeaderValues(Cerealizable fmMsg)
         {
             // Sets the header tick count to 1 for every chain lookup response.
-            fmMsg.getHeader().setByte(TickHeaderConst.tk, (byte) 1);
+            fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte) 1);
         }
     }
 }

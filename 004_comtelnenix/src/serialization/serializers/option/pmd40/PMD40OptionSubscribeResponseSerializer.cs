@@ -43,7 +43,7 @@ namespace com.telnenix.serialization.serializers.option.pmd40
                 // deserialize it since more tick to read
                 HashedHeader tickHeaderMap = tickHeaderSerializer.deserialize(buffer);
                 // tick count - number of tick to read
-                int tk = tickHeaderMap.getByte(TickHeaderConst.tk);
+                int tk = tickHeaderMap.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
                 // tk comes from one header byte. A zero count reads no fields for that header and
                 // moves on to the next one.
                 for (int i = 0; i < tk; i++)

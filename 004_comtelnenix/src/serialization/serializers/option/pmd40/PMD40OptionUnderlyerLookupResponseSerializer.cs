@@ -83,7 +83,7 @@ namespace com.telnenix.serialization.serializers.option.pmd40
 		protected internal override void setHeaderValues(Cerealizable fmMsg)
 		{
 			// Marks the header so the receiver knows this is a tick message.
-			fmMsg.getHeader().setByte(TickHeaderConst.tk, (byte)1);
+			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)1);
 		}
 
 		private PMD40SymbolSerializer symbolSerializer;

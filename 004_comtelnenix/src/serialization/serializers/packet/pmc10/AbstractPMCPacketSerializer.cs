@@ -26,7 +26,7 @@ namespace com.telnenix.serialization.serializers.packet.pmc10
 		{
 			// The length is taken from the header. A negative value or one larger than the
 			// remaining payload is clamped to the remaining payload.
-			int @int = header.getInt(BrokerConst.wu);
+			int @int = header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
 			int num = payload.remaining();
 			if (@int < 0 || @int > num)
 			{

@@ -46,20 +46,20 @@ namespace com.telnenix.serialization.serializers.packet.pmd40{
 				return null;
 			}
 
-			int numOfTicks = (int) pktMsg.getHeader().getShort(PacketHeaderConst.xy);
+			int numOfTicks = (int) pktMsg.getHeader().getShort(PacketHeaderConst.PACKET_NUM_TICKS);
 			Cerealizable[] msgArr = new Cerealizable[numOfTicks];
 
 			for (int tickcount = 0; tickcount < numOfTicks; ++tickcount)
 			{
 				HashedHeader header = this.tickHeaderSerializer.deserialize(payload);
-				header.setObject(BrokerConst.xb, (object) Cerealizable.MessageType.sq);
-				header.setString(BrokerConst.wv, "PMD40");
+				header.setObject(BrokerConst.HDR_MSG_TYPE, (object) Cerealizable.MessageType.sq);
+				header.setString(BrokerConst.HDR_PROTOCOL, "PMD40");
 				Cerealizable msg = ObjectFactory.createCerealizable(header);
 				if (msg != null)
 				{
 					if (this.fieldHeaderSerializer.deserialize(msg, payload) && this.responseHeaderSerializer.deserialize(msg, payload))
 					{
-						int fieldPayloadSize = (int) byte.MaxValue & msg.getHeader().getInt(BrokerConst.wu);
+						int fieldPayloadSize = (int) byte.MaxValue & msg.getHeader().getInt(BrokerConst.HDR_PAYLOAD_SIZE);
 						if (fieldPayloadSize > payload.remaining())
 						{
 							Logger.getLogger("Protocol").error(new StringBuilder("PMD40ResponseTickSerializer: Field payload length ").append(fieldPayloadSize).append(" exceeds remaining packet bytes ").append(payload.remaining()).toString());
@@ -104,15 +104,15 @@ namespace com.telnenix.serialization.serializers.packet.pmd40{
 			}
 
 			serializeSize += this.responseHeaderSerializer.getSerializeSize();
-			header.setShort(FieldHeaderConst.tb, (short) 16);
-			header.setByte(FieldHeaderConst.td, (byte) serializeSize);
+			header.setShort(FieldHeaderConst.FIELD_FID, (short) 16);
+			header.setByte(FieldHeaderConst.FIELD_SIZE, (byte) serializeSize);
 
 			serializeSize += this.fieldHeaderSerializer.getSerializeSize();
-			header.setByte(TickHeaderConst.tf, (byte) 20);
-			header.setByte(TickHeaderConst.tg, (byte) serializeSize);
+			header.setByte(TickHeaderConst.TICK_HDR_TYPE, (byte) 20);
+			header.setByte(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE, (byte) serializeSize);
 			int currentTime = (int) (java.lang.System.currentTimeMillis() / 1000L);
-			header.setInt(TickHeaderConst.ti, currentTime);
-			header.setByte(TickHeaderConst.tk, (byte) 1);
+			header.setInt(TickHeaderConst.TICK_HDR_TIME, currentTime);
+			header.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte) 1);
 
 			serializeSize += this.tickHeaderSerializer.getSerializeSize();
 			if (buffer == null)

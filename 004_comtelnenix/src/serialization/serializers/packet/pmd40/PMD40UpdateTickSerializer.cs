@@ -43,7 +43,7 @@ namespace com.telnenix.serialization.serializers.packet.pmd40{
 				return null;
 			}
 
-			int type = (int) packetMsg.getHeader().getShort(PacketHeaderConst.xz);
+			int type = (int) packetMsg.getHeader().getShort(PacketHeaderConst.PACKET_TYPE);
 			if (type == 4)
 			{
 				payload = StuffInflater.inflateToByteBuffer(payload);
@@ -51,13 +51,13 @@ namespace com.telnenix.serialization.serializers.packet.pmd40{
 				packetMsg.setPayload(payload);
 			}
 
-			int numOfTicks = 65535 & packetMsg.getHeader().getShort(PacketHeaderConst.xy);
+			int numOfTicks = 65535 & packetMsg.getHeader().getShort(PacketHeaderConst.PACKET_NUM_TICKS);
 			Cerealizable[] msgArr = new Cerealizable[numOfTicks];
 			for (int tickcount = 0; tickcount < numOfTicks; ++tickcount)
 			{
 				HashedHeader header = this.tickHeaderSerializer.deserialize(payload);
-				int tickType = (int) (sbyte) header.getByte(TickHeaderConst.tf) & (int) byte.MaxValue;
-				int tickPayloadLength = (int) (sbyte) header.getByte(TickHeaderConst.tg) & (int) byte.MaxValue;
+				int tickType = (int) (sbyte) header.getByte(TickHeaderConst.TICK_HDR_TYPE) & (int) byte.MaxValue;
+				int tickPayloadLength = (int) (sbyte) header.getByte(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE) & (int) byte.MaxValue;
 				if (tickPayloadLength > payload.remaining())
 				{
 					PMD40UpdateTickSerializer.protocolLogger.error(new StringBuilder("PMD40UpdatePacketSerializer: Tick payload length ").append(tickPayloadLength).append(" exceeds remaining packet bytes ").append(payload.remaining()).toString());
@@ -66,10 +66,10 @@ namespace com.telnenix.serialization.serializers.packet.pmd40{
 
 				if (tickType != 3)
 				{
-					header.setInt(BrokerConst.wt, tickType);
-					header.setInt(BrokerConst.wq, tickType);
-					header.setObject(BrokerConst.xb, (object) Cerealizable.MessageType.st);
-					header.setString(BrokerConst.wv, "PMD40");
+					header.setInt(BrokerConst.HDR_MSG_ID, tickType);
+					header.setInt(BrokerConst.HDR_BROKER_KEY, tickType);
+					header.setObject(BrokerConst.HDR_MSG_TYPE, (object) Cerealizable.MessageType.st);
+					header.setString(BrokerConst.HDR_PROTOCOL, "PMD40");
 					ByteBuffer copy = ByteBufferHelper.allocateFromPool(tickPayloadLength);
 					int exceptionalPayloadLimit = payload.limit();
 					payload.limit(payload.position() + tickPayloadLength);
@@ -96,9 +96,9 @@ namespace com.telnenix.serialization.serializers.packet.pmd40{
 		public override ByteBuffer serialize(Cerealizable fmMsg, ByteBuffer buffer)
 		{
 			int serializeSize = fmMsg.getSerializeSize();
-			fmMsg.getHeader().setInt(TickHeaderConst.tg, serializeSize);
+			fmMsg.getHeader().setInt(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE, serializeSize);
 			int currentTime = (int) (java.lang.System.currentTimeMillis() / 1000L);
-			fmMsg.getHeader().setInt(TickHeaderConst.ti, currentTime);
+			fmMsg.getHeader().setInt(TickHeaderConst.TICK_HDR_TIME, currentTime);
 
 			serializeSize += this.tickHeaderSerializer.getSerializeSize();
 			if (buffer == null)

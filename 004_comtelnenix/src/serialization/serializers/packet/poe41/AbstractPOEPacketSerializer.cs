@@ -28,7 +28,7 @@ namespace com.telnenix.serialization.serializers.packet.poe41{
 		[LineNumberTable(new byte[] { 32, 108, 103, 104, 103, 105 })]
 		private void removeVariableHeaderFromPayload(Cerealizable cerealizable, HashedHeader header, ByteBuffer oldBuffer)
 		{
-			int variableHeaderLength = header.getInt(BrokerConst.wu);
+			int variableHeaderLength = header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
 			ByteBuffer newBuffer = ByteBufferHelper.allocateFromPool(oldBuffer.remaining());
 			newBuffer.put(oldBuffer);
 			newBuffer.flip();

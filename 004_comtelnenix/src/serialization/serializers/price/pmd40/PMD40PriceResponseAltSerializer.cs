@@ -97,7 +97,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 				HashedHeader header = PMD40PriceResponseAltSerializer.tickHeaderSerializer.deserialize(buffer);
 				// The header's tk byte holds the number of alternate IDs that follow it; a zero or
 				// negative count skips the inner loop and moves on to the next header.
-				sbyte noOfAltsIds = (sbyte)header.getByte(TickHeaderConst.tk);
+				sbyte noOfAltsIds = (sbyte)header.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 				for (int j = 0; j < (int)noOfAltsIds; j++)
 				{
 					PMD40FieldImpl altId = new PMD40FieldImpl();

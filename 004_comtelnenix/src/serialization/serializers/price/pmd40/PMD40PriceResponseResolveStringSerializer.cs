@@ -89,7 +89,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		{
 			// The tk byte counts symbols. It is filled in only when still zero, so a count the
 			// caller has already set is kept.
-			sbyte count = (sbyte)fmMsg.getHeader().getByte(TickHeaderConst.tk);
+			sbyte count = (sbyte)fmMsg.getHeader().getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 			if (count == 0)
 			{
 				PriceResolveStringResponse response = (PriceResolveStringResponse)fmMsg.getBean();
@@ -100,7 +100,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 				{
 					symbolCount++;
 				}
-				fmMsg.getHeader().setByte(TickHeaderConst.tk, (byte)symbolCount);
+				fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)symbolCount);
 			}
 		}
 	}

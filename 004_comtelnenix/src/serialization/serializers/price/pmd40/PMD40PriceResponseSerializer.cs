@@ -40,7 +40,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 			// The field count is only computed when the tk byte is still 0, so a caller that has
 			// already set a nonzero count keeps it. serializeBean clears the byte first so the
 			// count is always recomputed for a fresh write.
-			int tickType = (sbyte) fmMsg.getHeader().getByte(TickHeaderConst.tk);
+			int tickType = (sbyte) fmMsg.getHeader().getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 			if (tickType == 0)
 			{
 				PriceResponse priceResponse = (PriceResponse) fmMsg.getBean();
@@ -115,7 +115,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 					fidsPresent++;
 				// The byte cast round-trips through sbyte so the reader's (sbyte) cast recovers
 				// the same count.
-				fmMsg.getHeader().setByte(TickHeaderConst.tk,(byte)(sbyte) fidsPresent);
+				fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS,(byte)(sbyte) fidsPresent);
 			}
 		}
 		
@@ -161,22 +161,22 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		protected internal override void  serializeBean(Cerealizable fmMsg, ByteBuffer buffer)
 		{
 			HashedHeader tickHeader = ObjectFactory.createHashedHeader();
-			tickHeader.setByte(TickHeaderConst.tf,(byte) '\f');
+			tickHeader.setByte(TickHeaderConst.TICK_HDR_TYPE,(byte) '\f');
 			// The tg byte is the broker int minus 10, truncated to a signed byte. For example, 12
 			// becomes 2.
-			tickHeader.setByte(TickHeaderConst.tg,(byte)(sbyte) (fmMsg.getHeader().getInt(BrokerConst.wu) - 10));
+			tickHeader.setByte(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE,(byte)(sbyte) (fmMsg.getHeader().getInt(BrokerConst.HDR_PAYLOAD_SIZE) - 10));
 			// The ti value is the current Unix time in whole seconds. The milliseconds are dropped
 			// by integer division before the cast to int.
-			tickHeader.setInt(TickHeaderConst.ti,(int) (java.lang.System.currentTimeMillis() / 1000L));
+			tickHeader.setInt(TickHeaderConst.TICK_HDR_TIME,(int) (java.lang.System.currentTimeMillis() / 1000L));
 			// This reset forces setHeaderValues to count the fields again instead of keeping a
 			// stale count from an earlier use of the same message.
-			fmMsg.getHeader().setByte(TickHeaderConst.tk,(byte) 0);
+			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS,(byte) 0);
 			setHeaderValues(fmMsg);
 			// The count is copied from the message header into the tick header, which is the one
 			// actually written.
-			int nFids = (sbyte) fmMsg.getHeader().getByte(TickHeaderConst.tk);
-			tickHeader.setByte(TickHeaderConst.tk,(byte)(sbyte) nFids);
-			tickHeader.setByte(TickHeaderConst.tl,(byte) '\x0001');
+			int nFids = (sbyte) fmMsg.getHeader().getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
+			tickHeader.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS,(byte)(sbyte) nFids);
+			tickHeader.setByte(TickHeaderConst.TICK_HDR_TICK_COUNT,(byte) '\x0001');
 			
 			Cerealizable tickMsg = ObjectFactory.createCerealizable(tickHeader);
 			buffer = PMD40TickHeaderSerializer.getInstance().serialize(tickMsg, buffer);
@@ -370,7 +370,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 			while (buffer.remaining() > 10)
 			{
 				HashedHeader tickHeader = (HashedHeader) tickHeaderSerializer.deserialize(buffer);
-				int nFids = (sbyte) tickHeader.getByte(TickHeaderConst.tk);
+				int nFids = (sbyte) tickHeader.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 				for (int counter = 0; counter < nFids; counter++)
 				{
 					PMD40FieldImpl bob = new PMD40FieldImpl();

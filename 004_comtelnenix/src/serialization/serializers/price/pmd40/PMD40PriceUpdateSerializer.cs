@@ -190,7 +190,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		{
 			// Counts are only filled in when the header count is still zero, so a preset count is
 			// kept.
-			sbyte @byte = (sbyte)fmMsg.getHeader().getByte(TickHeaderConst.tk);
+			sbyte @byte = (sbyte)fmMsg.getHeader().getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 			if (@byte == 0)
 			{
 				com.telnenix.beans.price.PriceUpdate priceUpdate = (com.telnenix.beans.price.PriceUpdate)fmMsg.getBean();
@@ -219,8 +219,8 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 				int value = priceUpdate.getAltIds().size();
 				num += value;
 				// The count is stored in one byte, so totals above 255 wrap.
-				fmMsg.getHeader().setByte(TickHeaderConst.tk, (byte)num);
-				fmMsg.getHeader().setByte(TickHeaderConst.tf, 12);
+				fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)num);
+				fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_TYPE, 12);
 			}
 		}
 	}

@@ -130,8 +130,8 @@ namespace com.telnenix.serialization.serializers.quote.pmd40
             }
             HashedHeader hashheader = fmMsg.getHeader();
             // Cast to a byte, so more than 255 fields would wrap around.
-            hashheader.setByte(TickHeaderConst.tk, (byte) numberOfFields);
-            hashheader.setByte(TickHeaderConst.tf, (byte) 1);
+            hashheader.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte) numberOfFields);
+            hashheader.setByte(TickHeaderConst.TICK_HDR_TYPE, (byte) 1);
         }
 
         public static AbstractMDSerializer getInstance()

@@ -58,7 +58,7 @@ namespace com.telnenix.serialization.serializers.requestLoadTest.pmd40
 		[LineNumberTable(new byte[] {159, 180, 115})]
 		protected internal override void setHeaderValues(Cerealizable fmMsg)
 		{
-			fmMsg.getHeader().setByte(TickHeaderConst.tk, (byte)1);
+			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)1);
 		}
 	}
 }

@@ -59,8 +59,8 @@ namespace com.telnenix.serialization.serializers.requestLoadTest.pmd40
 		{
 			HashedHeader header;
 			header = fmMsg.getHeader();
-			header.setByte(TickHeaderConst.tk, (byte)1);
-			header.setByte(TickHeaderConst.tf, (byte)34);
+			header.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)1);
+			header.setByte(TickHeaderConst.TICK_HDR_TYPE, (byte)34);
 		}
 	}
 }

@@ -53,7 +53,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
         [LineNumberTable(new byte[] { 159, 183, 115 }), MethodImpl(MethodImplOptions.NoInlining)]
         protected internal override void setHeaderValues(Cerealizable fmMsg)
         {
-            fmMsg.getHeader().setByte(TickHeaderConst.tk, (byte)1);
+            fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)1);
         }
 
         [LineNumberTable(13)]

@@ -35,7 +35,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 				HashedHeader tickHeader = tickHeaderSerializer.deserialize(buffer);
 				// The tk count is a signed byte. Values of 128 or more become negative, and no
 				// fields are then read for that block.
-				int tickCount = (sbyte)tickHeader.getByte(TickHeaderConst.tk);
+				int tickCount = (sbyte)tickHeader.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 
 				for (int i = 0; i < tickCount; i++)
 				{

@@ -35,7 +35,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 		protected internal override void setHeaderValues(com.telnenix.serialization.Cerealizable fmMsg)
 		{
 			// The tick count is 1 to match the single symbol written by serializeBean.
-			fmMsg.getHeader().setByte(TickHeaderConst.tk, (byte)1);
+			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)1);
 		}
 	}
 }

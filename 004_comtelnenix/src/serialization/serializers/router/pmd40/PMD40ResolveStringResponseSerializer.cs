@@ -36,7 +36,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 		{
 			// tk gives the number of records after the header. This reply always carries exactly
 			// one symbol.
-			fmMsg.getHeader().setByte(TickHeaderConst.tk, (byte)1);
+			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)1);
 		}
 	}
 

@@ -36,7 +36,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 				HashedHeader tickHeader = tickHeaderSerializer.deserialize(buffer);
 				// The tk byte is read as signed. A value of 128 or more becomes negative, and then
 				// the inner loop reads no fields for that header.
-				int tickCount = (sbyte)tickHeader.getByte(TickHeaderConst.tk);
+				int tickCount = (sbyte)tickHeader.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 				for (int i = 0; i < tickCount; i++)
 				{
 					PMD40FieldImpl field = new PMD40FieldImpl();

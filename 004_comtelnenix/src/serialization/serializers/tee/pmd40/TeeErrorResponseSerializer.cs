@@ -98,7 +98,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40
 		protected internal override void setHeaderValues(Cerealizable fmMsg)
 		{
 			// Sets the tick header byte to 1 before the message is written.
-			fmMsg.getHeader().setByte(TickHeaderConst.tk, 1);
+			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, 1);
 		}
 
 		[HideFromJava]

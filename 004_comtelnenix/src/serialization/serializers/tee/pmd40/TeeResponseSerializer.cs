@@ -98,7 +98,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40
         [LineNumberTable(new byte[] { 40, 115 }), MethodImpl(MethodImplOptions.NoInlining)]
         protected internal override void setHeaderValues(Cerealizable fmMsg)
         {
-            fmMsg.getHeader().setByte(TickHeaderConst.tk, 1);
+            fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, 1);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
         [LineNumberTable(new byte[] { 160, 79, 150, 108, 130, 136, 164, 136, 164, 136, 164, 142, 136, 164, 136, 164, 132, 148 })]
         protected internal override void setHeaderValues(Cerealizable fmMsg)
         {
-            if ((sbyte)fmMsg.getHeader().getByte(TickHeaderConst.tk) == 0)
+            if ((sbyte)fmMsg.getHeader().getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS) == 0)
             {
                 TranslationResolveSymbolResponse translationResolveSymbolResponse = (TranslationResolveSymbolResponse)fmMsg.getBean();
                 int num = 0;
@@ -65,7 +65,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
                 // The strike price field is always written, so it always counts. The symbol field
                 // is only counted when it is non-null, but serializeBean writes it every time.
                 num++;
-                fmMsg.getHeader().setByte(TickHeaderConst.tk, (byte)num);
+                fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)num);
             }
         }
 
@@ -89,20 +89,20 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
                 return;
             }
             HashedHeader hashedHeader = ObjectFactory.createHashedHeader();
-            hashedHeader.setByte(TickHeaderConst.tf, (byte)12);
+            hashedHeader.setByte(TickHeaderConst.TICK_HDR_TYPE, (byte)12);
             // tg is ten less than the wu value. For example, a wu of 42 gives 32.
-            hashedHeader.setByte(TickHeaderConst.tg, (byte)(fmMsg.getHeader().getInt(BrokerConst.wu) - 10));
+            hashedHeader.setByte(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE, (byte)(fmMsg.getHeader().getInt(BrokerConst.HDR_PAYLOAD_SIZE) - 10));
             // The timestamp is in whole seconds, so sub-second precision is dropped.
-            hashedHeader.setInt(TickHeaderConst.ti, (int)(java.lang.System.currentTimeMillis() / 1000L));
+            hashedHeader.setInt(TickHeaderConst.TICK_HDR_TIME, (int)(java.lang.System.currentTimeMillis() / 1000L));
             // tk must be reset to 0 first, or setHeaderValues will skip the recount and reuse a
             // stale count.
-            fmMsg.getHeader().setByte(TickHeaderConst.tk, (byte)0);
+            fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)0);
             setHeaderValues(fmMsg);
             // The count is read back as a signed byte. More than 127 fields would therefore come
             // back as negative.
-            int num = (sbyte)fmMsg.getHeader().getByte(TickHeaderConst.tk);
-            hashedHeader.setByte(TickHeaderConst.tk, (byte)num);
-            hashedHeader.setByte(TickHeaderConst.tl, (byte)1);
+            int num = (sbyte)fmMsg.getHeader().getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
+            hashedHeader.setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)num);
+            hashedHeader.setByte(TickHeaderConst.TICK_HDR_TICK_COUNT, (byte)1);
             Cerealizable tmpHeader = ObjectFactory.createCerealizable(hashedHeader);
             // The header serializer may return a different buffer, and all field writes below go
             // into the returned buffer.
@@ -170,7 +170,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             {
                 HashedHeader hashedHeader = tickHeaderSerializer.deserialize(buffer);
                 // tk holds the number of fields that follow this header.
-                int num = (sbyte)hashedHeader.getByte(TickHeaderConst.tk);
+                int num = (sbyte)hashedHeader.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
                 for (int i = 0; i < num; i++)
                 {
                     // The field object is reused for every field and is cleared after each one.

@@ -56,7 +56,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
         [LineNumberTable(new byte[] { 100, 118, 108, 130, 104, 132, 104, 132, 104, 132, 142, 180 })]
         protected internal override void setHeaderValues(Cerealizable cerealizable)
         {
-            var tt = cerealizable.getHeader().getByte(Header.tk);
+            var tt = cerealizable.getHeader().getByte(Header.TICK_HDR_NUM_FIELDS);
             if (tt == 0 )
             {
                 UpdateSymbolRequest req = (UpdateSymbolRequest)cerealizable.getBean();
@@ -65,7 +65,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
                 if (req.getCurrency() != null) { numSymbols++; };
                 if (req.getCompanyName() != null) { numSymbols++; };
                 numSymbols += req.getAltIds().size();
-                cerealizable.getHeader().setByte(Header.tk, (byte)numSymbols);
+                cerealizable.getHeader().setByte(Header.TICK_HDR_NUM_FIELDS, (byte)numSymbols);
             }
         }
 
@@ -73,10 +73,10 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
         protected internal override void serializeBean(Cerealizable cerealizable, ByteBuffer byteBuffer)
         {
             HashedHeader tickHeader = ObjectFactory.createHashedHeader();
-            tickHeader.setByte(Header.tf, (byte)12);
+            tickHeader.setByte(Header.TICK_HDR_TYPE, (byte)12);
             // The payload size is the container length less the 10-byte header. It must fit in the
             // single header byte written below, so it is capped at 0xEE (238).
-            int mdSize = cerealizable.getHeader().getInt(Container.wu) - 10;
+            int mdSize = cerealizable.getHeader().getInt(Container.HDR_PAYLOAD_SIZE) - 10;
             if (mdSize > 0xEE)
             {
                 UpdateSymbolRequest req = (UpdateSymbolRequest)cerealizable.getBean();
@@ -99,8 +99,8 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
 
                 // The size is read again because shortening the name should shrink the container
                 // length; if it still exceeds 0xEE the tick is rejected.
-                cerealizable.getHeader().setInt(Container.wu, cerealizable.getHeader().getInt(Container.wu) - oldBeanSize + this.getBeanSerializeSize(cerealizable));
-                int newSize = cerealizable.getHeader().getInt(Container.wu) - 10;
+                cerealizable.getHeader().setInt(Container.HDR_PAYLOAD_SIZE, cerealizable.getHeader().getInt(Container.HDR_PAYLOAD_SIZE) - oldBeanSize + this.getBeanSerializeSize(cerealizable));
+                int newSize = cerealizable.getHeader().getInt(Container.HDR_PAYLOAD_SIZE) - 10;
                 logger.info("PMD40TranslationUpdateSymbolRequestSerializer: payLoad to large orig payLoad=" + mdSize + " newSize=" + newSize);
                 if (newSize > 0xEE)
                 {
@@ -109,20 +109,20 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             }
 
             // This is the same payload size, now known to fit in one byte.
-            tickHeader.setByte(Header.tg, (byte)(cerealizable.getHeader().getInt(Container.wu) - 10));
-            tickHeader.setInt(Header.ti, (int)(java.lang.System.currentTimeMillis() / 1000));
+            tickHeader.setByte(Header.TICK_HDR_PAYLOAD_SIZE, (byte)(cerealizable.getHeader().getInt(Container.HDR_PAYLOAD_SIZE) - 10));
+            tickHeader.setInt(Header.TICK_HDR_TIME, (int)(java.lang.System.currentTimeMillis() / 1000));
             // The count is reset to zero so that setHeaderValues recounts from the current bean.
             // The company name may have been cut or removed above, so a stale count would be
             // wrong.
-            cerealizable.getHeader().setByte(Header.tk, (byte)0);
+            cerealizable.getHeader().setByte(Header.TICK_HDR_NUM_FIELDS, (byte)0);
 
             this.setHeaderValues(cerealizable);
             // The count is read back as a signed byte, so more than 127 fields would come out
             // negative.
-            int numBeans = (sbyte)cerealizable.getHeader().getByte(Header.tk);
-            tickHeader.setByte(Header.tk, (byte)numBeans);
+            int numBeans = (sbyte)cerealizable.getHeader().getByte(Header.TICK_HDR_NUM_FIELDS);
+            tickHeader.setByte(Header.TICK_HDR_NUM_FIELDS, (byte)numBeans);
             
-            tickHeader.setByte(Header.tl, (byte)1);
+            tickHeader.setByte(Header.TICK_HDR_TICK_COUNT, (byte)1);
 
             Cerealizable tickHeaderSer = ObjectFactory.createCerealizable(tickHeader);
             byteBuffer = PMD40TickHeaderSerializer.getInstance().serialize(tickHeaderSer, byteBuffer);
@@ -168,7 +168,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             while ((byteBuffer.remaining() > 10))
             {
                 HashedHeader tickHeader = this.tickHeaderSerializer.deserialize(byteBuffer);
-                sbyte numBeans = (sbyte)tickHeader.getByte(TickHeaderConst.tk);
+                sbyte numBeans = (sbyte)tickHeader.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
                 // A negative signed count makes this loop read no fields for that header.
                 for (int field_idx = 0; field_idx < numBeans; field_idx++)
                 {

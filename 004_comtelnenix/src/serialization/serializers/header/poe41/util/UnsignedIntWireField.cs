@@ -73,7 +73,7 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
 				    log.warn("Writing negative value into unsigned wire header field. value:",
                                   new java.lang.Long(value),
                                   " header key:", new java.lang.Integer(headerKey),
-								  " message id:", header.getAsInteger(BrokerConst.wt));
+								  " message id:", header.getAsInteger(BrokerConst.HDR_MSG_ID));
 				    if (log.isDebugEnabled())
                     {
 					    log.debug(header.toString(2));

@@ -48,7 +48,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 		public static void serializeContainedBean(Cerealizable parentMsg, FrameworkBean containedBean, ByteBuffer buffer)
 		{
 			HashedHeader header = parentMsg.getHeader();
-			Cerealizable.MessageType messageType = (Cerealizable.MessageType)header.getObject(BrokerConst.xb);
+			Cerealizable.MessageType messageType = (Cerealizable.MessageType)header.getObject(BrokerConst.HDR_MSG_TYPE);
 			int num = 0;
 			// The switch map turns the enum ordinal into a fixed wire code from 1 to 6. An
 			// unmapped type maps to 0, and 0 falls through to be written as 0.
@@ -74,7 +74,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 				break;
 			}
 			buffer.putInt(num);
-			string @string = header.getString(BrokerConst.wv);
+			string @string = header.getString(BrokerConst.HDR_PROTOCOL);
 			// The name is written as UTF-8 with a trailing 0 byte, so the reader can find where it
 			// ends.
 			buffer.put(String.instancehelper_getBytes(@string, "UTF-8"));
@@ -154,7 +154,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 		{
 			// 20 bytes for the five fixed ints, plus the name and its terminator, plus the body.
 			int num = 20;
-			string @string = parentMsg.getHeader().getString(BrokerConst.wv);
+			string @string = parentMsg.getHeader().getString(BrokerConst.HDR_PROTOCOL);
 			// This counts the UTF-8 bytes that serializeContainedBean writes. For example, "ab"
 			// counts as 3 with the terminator.
 			num += String.instancehelper_getBytes(@string, "UTF-8").Length + 1;
