@@ -47,9 +47,9 @@ namespace com.telnenix.beans
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), LineNumberTable(30)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// Reports a different message type from GenericResponseBean, which returns sq, so the
+			// Reports a different message type from GenericResponseBean, which returns response, so the
 			// two can be told apart on the wire.
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 		[global::System.Security.SecurityCritical, global::IKVM.Attributes.HideFromJava]
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)

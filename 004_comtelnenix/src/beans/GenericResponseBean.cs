@@ -90,7 +90,7 @@ namespace com.telnenix.beans
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), LineNumberTable(60)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 		[LineNumberTable(new byte[]
 		{

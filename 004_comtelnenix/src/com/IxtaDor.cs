@@ -212,10 +212,6 @@ namespace com {
                                 return clearSymbolDataValue;
                             }
                         }
-                        // Short names used by callers, in ordinal order (lz = addSymbolData, ma = deleteSymbolData, mb = clearSymbolData).
-                        public static CustomFieldsDataSymbolListInformation.OperationType lz { get { return addSymbolData; } }
-                        public static CustomFieldsDataSymbolListInformation.OperationType ma { get { return deleteSymbolData; } }
-                        public static CustomFieldsDataSymbolListInformation.OperationType mb { get { return clearSymbolData; } }
                         [System.Serializable]
                         [IKVM.Attributes.HideFromJavaAttribute]
                         public enum __Enum {
@@ -264,9 +260,9 @@ namespace com {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [IKVM.Attributes.LineNumberTableAttribute(31)]
                     public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-                        // Requests in this group use type sr, while the symbol-list response uses
-                        // sq.
-                        return com.telnenix.serialization.Cerealizable.MessageType.sr;
+                        // Requests in this group use type request, while the symbol-list response uses
+                        // response.
+                        return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
                     }
                     [IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lcom/telnenix/beans/customFieldsData/CustomFieldsDataBrokerValueInformation;>;")]
                     public virtual java.util.List getBrokerValueList() {
@@ -341,8 +337,8 @@ namespace com {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [IKVM.Attributes.LineNumberTableAttribute(31)]
                     public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-                        // Responses use type sq, unlike the sr used by the requests here.
-                        return com.telnenix.serialization.Cerealizable.MessageType.sq;
+                        // Responses use type response, unlike the request used by the requests here.
+                        return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
                     }
                     public virtual int getErrorCode() {
                         return errorCode;
@@ -576,7 +572,7 @@ namespace com {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [IKVM.Attributes.LineNumberTableAttribute(36)]
                     public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-                        return com.telnenix.serialization.Cerealizable.MessageType.sr;
+                        return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
                     }
                     [IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lcom/telnenix/beans/customFieldsData/CustomFieldsDataUserListInformation;>;")]
                     public virtual java.util.List getUserList() {
@@ -644,7 +640,7 @@ namespace com {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [IKVM.Attributes.LineNumberTableAttribute(35)]
                     public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-                        return com.telnenix.serialization.Cerealizable.MessageType.sr;
+                        return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
                     }
                     [IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lcom/telnenix/beans/customFieldsData/CustomFieldsDataAggrValueInformation;>;")]
                     public virtual java.util.List getAggrValueList() {

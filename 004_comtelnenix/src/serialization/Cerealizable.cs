@@ -37,19 +37,6 @@ namespace com.telnenix.serialization
 
 			public static MessageType PACKET { get { return packet; } }
 
-			// Short names used by callers, in declaration order (sp..su = codes 1..6 in TeeFrameworkMessageFactory).
-			public static MessageType sp { get { return error; } }
-
-			public static MessageType sq { get { return response; } }
-
-			public static MessageType sr { get { return request; } }
-
-			public static MessageType ss { get { return submission; } }
-
-			public static MessageType st { get { return update; } }
-
-			public static MessageType su { get { return packet; } }
-
 			public static MessageType[] values()
 			{
 				// Returns a copy, so callers cannot overwrite or reorder the shared array.

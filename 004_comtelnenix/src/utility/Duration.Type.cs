@@ -183,10 +183,6 @@ namespace com.telnenix.utility
 			public static readonly NegativeFormat suffixed = new NegativeFormat("suffixed", 1);
 			public static readonly NegativeFormat magnitude = new NegativeFormat("magnitude", 2);
 
-			internal static NegativeFormat dt { get { return prefixed; } }
-
-			internal static NegativeFormat du { get { return suffixed; } }
-
 			private NegativeFormat(string name, int ordinal) : base(name, ordinal)
 			{
 			}

@@ -46,7 +46,7 @@ namespace com.telnenix.utility
                 int index = 0;
                 // The sign is written up front only for this negative style; the other style adds
                 // " ago" at the end instead, and any other style drops the sign.
-                if ((nanos < 0L) && (negFormat == Duration.NegativeFormat.dt))
+                if ((nanos < 0L) && (negFormat == Duration.NegativeFormat.prefixed))
                 {
                     builder.append("-");
                 }
@@ -239,7 +239,7 @@ namespace com.telnenix.utility
                 {
                     builder.append(Duration.ValueFormat.et()[index++]).append(nanosPart).append(unitFormat.format(nanosPart, TimeUnit.NANOSECONDS));
                 }
-                if ((nanos < 0L) && (negFormat == Duration.NegativeFormat.du))
+                if ((nanos < 0L) && (negFormat == Duration.NegativeFormat.suffixed))
                 {
                     builder.append(" ago");
                 }

@@ -55,8 +55,8 @@ namespace com.telnenix.beans.admin
 		[LineNumberTable(43), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// MessageType.sr marks this object as a request. Responses in this package use sq.
-			return Cerealizable.MessageType.sr;
+			// MessageType.request marks this object as a request. Responses in this package use response.
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava]

@@ -50,12 +50,12 @@ namespace com.telnenix.beans.admin
 		{
 			this.brokerKey = brokerKey;
 		}
-		// The sr type marks this bean as a request, in contrast to the sq responses.
+		// The request type marks this bean as a request, in contrast to the responses.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(44)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 		// Lets the request be passed where a java.io.Serializable is required.
 		[HideFromJava]

@@ -39,7 +39,7 @@ namespace com.telnenix.beans.admin
 
         public virtual MessageType getMessageType()
         {
-            return MessageType.sr;
+            return MessageType.REQUEST;
         }
     }
 }

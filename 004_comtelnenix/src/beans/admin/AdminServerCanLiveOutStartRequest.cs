@@ -38,12 +38,12 @@ public virtual void setBrokerKey(global::System.Int32 brokerKey)
 	this.brokerKey = brokerKey;
 }
 
-// Reports MessageType.sr, which marks the object as a request, like the other request beans here.
+// Reports MessageType.request, which marks the object as a request, like the other request beans here.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)44)]
 public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 {
-	return (global::com.telnenix.serialization.Cerealizable.MessageType)global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+	return (global::com.telnenix.serialization.Cerealizable.MessageType)global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]

@@ -38,8 +38,8 @@ namespace com.telnenix.beans.admin
 
 		public virtual int getMessageId()
 		{
-			// 4212 is shared with AdminServerCanLiveOutStopResponse. The message type, sr against
-			// sq, tells them apart.
+			// 4212 is shared with AdminServerCanLiveOutStopResponse. The message type, request against
+			// response, tells them apart.
 			return 4212;
 		}
 
@@ -56,8 +56,8 @@ namespace com.telnenix.beans.admin
 		[LineNumberTable(44), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Requests in this package return MessageType.sr.
-			return Cerealizable.MessageType.sr;
+			// Requests in this package return MessageType.request.
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava]

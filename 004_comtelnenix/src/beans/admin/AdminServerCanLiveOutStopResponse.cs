@@ -52,7 +52,7 @@ namespace com.telnenix.beans.admin
 
 		public virtual int getMessageId()
 		{
-			// Uses the same id, 4212, as the request. Only the message type, sq here, sets the two
+			// Uses the same id, 4212, as the request. Only the message type, response here, sets the two
 			// apart.
 			return 4212;
 		}
@@ -70,8 +70,8 @@ namespace com.telnenix.beans.admin
 		[LineNumberTable(54), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Responses return MessageType.sq. Requests return sr.
-			return Cerealizable.MessageType.sq;
+			// Responses return MessageType.response. Requests return request.
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[HideFromJava]

@@ -50,12 +50,12 @@ public virtual void setBrokerKey(global::System.Int32 brokerKey)
 	this.brokerKey = brokerKey;
 }
 
-// Reports MessageType.sq, the response kind.
+// Reports MessageType.response, the response kind.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)54)]
 public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 {
-	return (global::com.telnenix.serialization.Cerealizable.MessageType)global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+	return (global::com.telnenix.serialization.Cerealizable.MessageType)global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]

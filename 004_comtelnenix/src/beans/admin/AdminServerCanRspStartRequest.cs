@@ -37,13 +37,13 @@ public virtual void setBrokerKey(global::System.Int32 brokerKey)
 	this.brokerKey = brokerKey;
 }
 
-// MessageType.sr is the kind every request class in this channel reports. The response classes
-// report sq instead.
+// MessageType.request is the kind every request class in this channel reports. The response classes
+// report response instead.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)44)]
 public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 {
-	return (global::com.telnenix.serialization.Cerealizable.MessageType)global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+	return (global::com.telnenix.serialization.Cerealizable.MessageType)global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]

@@ -9,7 +9,7 @@ using System.Security;
 namespace com.telnenix.beans.admin
 {
 	/// <summary>
-	/// Request with message id 4216 and the sr message type; it carries only a broker key.
+	/// Request with message id 4216 and the request message type; it carries only a broker key.
 	/// </summary>
 	[Serializable, Implements(new string[]
 	{
@@ -49,7 +49,7 @@ namespace com.telnenix.beans.admin
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(44)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava, SecurityCritical]

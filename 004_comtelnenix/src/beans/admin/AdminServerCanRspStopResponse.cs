@@ -46,7 +46,7 @@ namespace com.telnenix.beans.admin
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[HideFromJava]

@@ -79,7 +79,7 @@ namespace com.telnenix.beans.admin
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual string getIpAddress()

@@ -49,7 +49,7 @@ namespace com.telnenix.beans.admin
 
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         // Serialization goes through the same bridge as the other beans, so adding a field changes

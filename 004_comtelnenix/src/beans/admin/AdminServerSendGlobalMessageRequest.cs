@@ -37,7 +37,7 @@ namespace com.telnenix.beans.admin
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual string getMessage()

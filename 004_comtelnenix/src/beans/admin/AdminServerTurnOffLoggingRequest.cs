@@ -55,8 +55,8 @@ namespace com.telnenix.beans.admin
 		[LineNumberTable(35), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Requests in this package return MessageType.sr. Responses return sq.
-			return Cerealizable.MessageType.sr;
+			// Requests in this package return MessageType.request. Responses return response.
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava]

@@ -49,10 +49,10 @@ namespace com.telnenix.beans.admin
             this.brokerKey = brokerKey;
         }
 
-        // Reports MessageType.sq, the same as the other responses here.
+        // Reports MessageType.response, the same as the other responses here.
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         // Fields are written through the Java serialization bridge; the protected constructor

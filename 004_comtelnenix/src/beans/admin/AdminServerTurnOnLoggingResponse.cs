@@ -70,9 +70,9 @@ namespace com.telnenix.beans.admin
 		[LineNumberTable(45), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Responses in this package return MessageType.sq and requests return sr; keep the
+			// Responses in this package return MessageType.response and requests return request; keep the
 			// pairing when adding a message.
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[HideFromJava]

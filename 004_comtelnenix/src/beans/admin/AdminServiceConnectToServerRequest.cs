@@ -42,7 +42,7 @@ namespace com.telnenix.beans.admin
 
         public virtual MessageType getMessageType()
         {
-            return MessageType.sr;
+            return MessageType.REQUEST;
         }
 
         public virtual int getServiceID()

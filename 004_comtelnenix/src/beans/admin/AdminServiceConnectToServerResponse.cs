@@ -9,7 +9,7 @@ using System.Security;
 namespace com.telnenix.beans.admin
 {
 	/// <summary>
-	/// Response with message id 431 and the sq message type, carrying a broker key and an error
+	/// Response with message id 431 and the response message type, carrying a broker key and an error
 	/// code.
 	/// </summary>
 	[Serializable, Implements(new string[]
@@ -63,7 +63,7 @@ namespace com.telnenix.beans.admin
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(42)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[HideFromJava, SecurityCritical]

@@ -75,10 +75,10 @@ namespace com.telnenix.beans.admin
             this.brokerKey = brokerKey;
         }
 
-        // Responses in this set report MessageType.sq, while the user-list request reports sr.
+        // Responses in this set report MessageType.response, while the user-list request reports request.
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getConnID()

@@ -63,7 +63,7 @@ namespace com.telnenix.beans.admin
 		public virtual int getMessageId()
 		{
 			// 4202 is the same id that AdminServicesListRequest uses. Request and response are
-			// told apart by message type, sr against sq.
+			// told apart by message type, request against response.
 			return 4202;
 		}
 
@@ -80,7 +80,7 @@ namespace com.telnenix.beans.admin
 		[LineNumberTable(59), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[Signature("()Ljava/util/List<Lcom/telnenix/beans/admin/AdminServiceInformation;>;")]

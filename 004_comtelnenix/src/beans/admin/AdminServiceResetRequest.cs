@@ -41,12 +41,12 @@ public virtual void setBrokerKey(global::System.Int32 brokerKey)
 	this.brokerKey = brokerKey;
 }
 
-// Reports MessageType.sr, the request kind.
+// Reports MessageType.request, the request kind.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)46)]
 public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 {
-	return (global::com.telnenix.serialization.Cerealizable.MessageType)global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+	return (global::com.telnenix.serialization.Cerealizable.MessageType)global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 }
 
 public virtual global::System.Int32 getServiceID()

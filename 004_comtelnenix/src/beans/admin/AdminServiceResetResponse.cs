@@ -70,8 +70,8 @@ namespace com.telnenix.beans.admin
 		[LineNumberTable(43), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Responses in this package return MessageType.sq.
-			return Cerealizable.MessageType.sq;
+			// Responses in this package return MessageType.response.
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[HideFromJava]

@@ -38,7 +38,7 @@ namespace com.telnenix.beans.admin
 
 		public virtual int getMessageId()
 		{
-			// 4202 is shared with AdminServiceListResponse. The sr type marks this side as the
+			// 4202 is shared with AdminServiceListResponse. The request type marks this side as the
 			// request.
 			return 4202;
 		}
@@ -56,8 +56,8 @@ namespace com.telnenix.beans.admin
 		[LineNumberTable(43), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Requests in this package return MessageType.sr.
-			return Cerealizable.MessageType.sr;
+			// Requests in this package return MessageType.request.
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava]

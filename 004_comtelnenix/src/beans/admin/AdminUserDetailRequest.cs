@@ -9,7 +9,7 @@ using System.Security;
 namespace com.telnenix.beans.admin
 {
 	/// <summary>
-	/// Request carrying a broker key and a user id; it reports message id 4203 and the sr message
+	/// Request carrying a broker key and a user id; it reports message id 4203 and the request message
 	/// type.
 	/// </summary>
 	[Serializable, Implements(new string[]
@@ -54,7 +54,7 @@ namespace com.telnenix.beans.admin
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(45)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual int getUserId()

@@ -60,7 +60,7 @@ namespace com.telnenix.beans.admin
 		public virtual Cerealizable.MessageType getMessageType()
 		{
 			// Fixed message type. It does not depend on any field of the instance.
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		// The cast is a no-op because the field is already a short. The getter returns the stored

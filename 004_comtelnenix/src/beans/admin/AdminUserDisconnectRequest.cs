@@ -60,8 +60,8 @@ namespace com.telnenix.beans.admin
 		[LineNumberTable(39), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Requests in this package return MessageType.sr.
-			return Cerealizable.MessageType.sr;
+			// Requests in this package return MessageType.request.
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual int getUserID()

@@ -38,10 +38,10 @@ namespace com.telnenix.beans.admin
             this.brokerKey = brokerKey;
         }
 
-        // Requests report MessageType.sr, whereas the responses here report sq.
+        // Requests report MessageType.request, whereas the responses here report response.
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         // The broker key is the only field, so it is all this writes to the stream.

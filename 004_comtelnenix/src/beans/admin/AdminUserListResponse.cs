@@ -49,7 +49,7 @@ namespace com.telnenix.beans.admin
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual List getUserList()

@@ -137,12 +137,12 @@ namespace com.telnenix.beans.admin
 		{
 			this.brokerKey = brokerKey;
 		}
-		// The sq type marks this bean as a response. The request in this package uses sr.
+		// The response type marks this bean as a response. The request in this package uses request.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(125)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 		public virtual short getBuildVersion()
 		{

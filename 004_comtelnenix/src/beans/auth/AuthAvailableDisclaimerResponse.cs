@@ -20,7 +20,7 @@ namespace com.telnenix.beans.auth
 {
   /// <summary>
   /// Lists the disclaimer document names that are available. Even though it is a reply, its message
-  /// type is sr, not sq.
+  /// type is request, not response.
   /// </summary>
   [Implements(new string[] { "com.telnenix.beans.FrameworkResponseBean" })]
   [Serializable]
@@ -60,9 +60,9 @@ namespace com.telnenix.beans.auth
     [LineNumberTable(30)]
     public virtual Cerealizable.MessageType getMessageType()
     {
-      // Unlike the other replies here, this one reports sr. Keep that in mind if receivers route
+      // Unlike the other replies here, this one reports request. Keep that in mind if receivers route
       // by message type.
-      return Cerealizable.MessageType.sr;
+      return Cerealizable.MessageType.REQUEST;
     }
 
     public virtual int getErrorCode()

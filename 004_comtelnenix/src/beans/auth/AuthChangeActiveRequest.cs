@@ -53,7 +53,7 @@ namespace com.telnenix.beans.auth
         [LineNumberTable(26)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         public virtual void setDomain(string domain)

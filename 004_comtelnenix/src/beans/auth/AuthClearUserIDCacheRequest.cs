@@ -39,7 +39,7 @@ namespace com.telnenix.beans.auth
 		[global::IKVM.Attributes.LineNumberTable(33)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 		[global::IKVM.Attributes.HideFromJava]
 		public extern static implicit operator global::java.io.Serializable(global::com.telnenix.beans.auth.AuthClearUserIDCacheRequest _this);

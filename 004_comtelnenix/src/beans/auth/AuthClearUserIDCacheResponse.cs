@@ -77,8 +77,8 @@ namespace com.telnenix.beans.auth
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual Cerealizable.MessageType getMessageType()
     {
-      // Replies in this set report sq; requests such as AuthUserListRequest report sr.
-      return Cerealizable.MessageType.sq;
+      // Replies in this set report response; requests such as AuthUserListRequest report request.
+      return Cerealizable.MessageType.RESPONSE;
     }
 
     public virtual int getServerType()

@@ -61,7 +61,7 @@ namespace com.telnenix.beans.auth
 		[LineNumberTable(28)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual int getLayoutType()

@@ -34,7 +34,7 @@ namespace com.telnenix.beans.auth
 		[global::IKVM.Attributes.LineNumberTable(15)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 		
 		// Zero by default when nothing sets it.

@@ -79,8 +79,8 @@ namespace com.telnenix.beans.auth
     [LineNumberTable(53)]
     public virtual Cerealizable.MessageType getMessageType()
     {
-      // sr marks the request side of the pair; the matching response reports sq.
-      return Cerealizable.MessageType.sr;
+      // request marks the request side of the pair; the matching response reports response.
+      return Cerealizable.MessageType.REQUEST;
     }
 
     [HideFromJava]

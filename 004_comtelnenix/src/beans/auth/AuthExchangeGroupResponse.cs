@@ -54,7 +54,7 @@ namespace com.telnenix.beans.auth
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual Cerealizable.MessageType getMessageType()
     {
-      return Cerealizable.MessageType.sq;
+      return Cerealizable.MessageType.RESPONSE;
     }
 
     // The error code is always 0 here; this reply carries no failure status.

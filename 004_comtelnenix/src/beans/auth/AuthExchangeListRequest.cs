@@ -33,8 +33,8 @@ namespace com.telnenix.beans.auth
 		[global::IKVM.Attributes.LineNumberTable(31)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// Marked as a request, sr, like the other request classes.
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			// Marked as a request, like the other request classes.
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 		[global::IKVM.Attributes.HideFromJava]
 		public extern static implicit operator global::java.io.Serializable(global::com.telnenix.beans.auth.AuthExchangeListRequest _this);

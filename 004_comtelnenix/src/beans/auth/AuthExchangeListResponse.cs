@@ -63,7 +63,7 @@ namespace com.telnenix.beans.auth
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/telnenix/beans/auth/AuthExchangeInformation;>;")]

@@ -49,7 +49,7 @@ namespace com.telnenix.beans.auth
         [LineNumberTable(32)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         public virtual int getFeatureIdNumber()

@@ -77,7 +77,7 @@ namespace com.telnenix.beans.auth
 		[global::IKVM.Attributes.LineNumberTable(47)]
 		public global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 		
 		public int getLayoutType()

@@ -41,7 +41,7 @@ namespace com.telnenix.beans.auth
 		[LineNumberTable(16)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual int getErrorCode()

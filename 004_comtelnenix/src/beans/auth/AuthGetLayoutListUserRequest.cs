@@ -91,7 +91,7 @@ namespace com.telnenix.beans.auth
 		[LineNumberTable(44)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual int getLayoutType()

@@ -55,7 +55,7 @@ namespace com.telnenix.beans.auth
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getErrorCode()

@@ -59,7 +59,7 @@ namespace com.telnenix.beans.auth
 		[LineNumberTable(43)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava]

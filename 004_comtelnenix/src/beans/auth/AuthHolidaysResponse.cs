@@ -65,7 +65,7 @@ namespace com.telnenix.beans.auth
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [Signature("()Ljava/util/Map<Ljava/lang/Integer;Ljava/util/Set<Ljava/lang/Integer;>;>;")]

@@ -96,7 +96,7 @@ namespace com.telnenix.beans.auth
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		// May return null when no secondary token was supplied.

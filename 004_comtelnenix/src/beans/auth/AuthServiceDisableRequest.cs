@@ -53,7 +53,7 @@ namespace com.telnenix.beans.auth
 		[LineNumberTable(36)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual int getBrokerKey()

@@ -50,7 +50,7 @@ namespace com.telnenix.beans.auth
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 		#endregion
 		#region FrameworkBean Members

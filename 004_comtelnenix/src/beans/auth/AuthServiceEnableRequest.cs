@@ -39,7 +39,7 @@ namespace com.telnenix.beans.auth
 		[global::IKVM.Attributes.LineNumberTable(36)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 		
 		public virtual int getBrokerKey()

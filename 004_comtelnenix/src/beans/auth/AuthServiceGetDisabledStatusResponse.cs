@@ -59,7 +59,7 @@ namespace com.telnenix.beans.auth
         [LineNumberTable(42)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         // Returns the key given to the constructor or setBrokerKey, not a constant.

@@ -46,8 +46,8 @@ namespace com.telnenix.beans.auth
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual Cerealizable.MessageType getMessageType()
     {
-      // sr marks this as the request side.
-      return Cerealizable.MessageType.sr;
+      // request marks this as the request side.
+      return Cerealizable.MessageType.REQUEST;
     }
 
     [HideFromJava]

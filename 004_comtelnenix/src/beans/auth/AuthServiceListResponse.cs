@@ -54,8 +54,8 @@ namespace com.telnenix.beans.auth
 		[global::IKVM.Attributes.LineNumberTable(47)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// Marked sq, as the other responses are.
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+			// Marked response, as the other responses are.
+			return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 		
 		[global::IKVM.Attributes.Signature("()Ljava/util/List<Lcom/telnenix/beans/auth/AuthServiceInformation;>;")]

@@ -53,7 +53,7 @@ namespace com.telnenix.beans.auth
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 		#endregion
 		#region Getter and Setter methods

@@ -43,7 +43,7 @@ namespace com.telnenix.beans.auth
         public virtual Cerealizable.MessageType getMessageType()
         {
             // Request type, sent to the service rather than returned from it.
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [HideFromJava]

@@ -52,8 +52,8 @@ namespace com.telnenix.beans.auth
     [LineNumberTable(28)]
     public virtual Cerealizable.MessageType getMessageType()
     {
-      // Reply type sq, as with the other replies here except the disclaimer list.
-      return Cerealizable.MessageType.sq;
+      // Reply type response, as with the other replies here except the disclaimer list.
+      return Cerealizable.MessageType.RESPONSE;
     }
 
     public virtual int getErrorCode()

@@ -47,8 +47,8 @@ namespace com.telnenix.beans.auth
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual Cerealizable.MessageType getMessageType()
     {
-      // sr is used by requests, and also by AuthAvailableDisclaimerResponse.
-      return Cerealizable.MessageType.sr;
+      // request is used by requests, and also by AuthAvailableDisclaimerResponse.
+      return Cerealizable.MessageType.REQUEST;
     }
 
     [HideFromJava]

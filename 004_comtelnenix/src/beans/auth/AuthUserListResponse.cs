@@ -55,8 +55,8 @@ namespace com.telnenix.beans.auth
 		[global::IKVM.Attributes.LineNumberTable(47)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// Responses report sq while the request classes here report sr.
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+			// Responses report response while the request classes here report request.
+			return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 		
 		[global::IKVM.Attributes.Signature("()Ljava/util/List<Lcom/telnenix/beans/auth/AuthUserInformation;>;")]

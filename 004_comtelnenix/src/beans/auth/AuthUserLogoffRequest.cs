@@ -52,12 +52,12 @@ namespace com.telnenix.beans.auth
             return 10;
         }
 
-        // Requests use the sr message type, responses in this package use sq.
+        // Requests use the request message type, responses in this package use response.
         [LineNumberTable(39)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         public virtual string getUser()

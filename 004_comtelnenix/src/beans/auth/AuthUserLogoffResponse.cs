@@ -57,7 +57,7 @@ namespace com.telnenix.beans.auth
 		[LineNumberTable(46)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[HideFromJava]

@@ -58,7 +58,7 @@ namespace com.telnenix.beans.auth
 		[LineNumberTable(35)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual string getUserId()

@@ -37,7 +37,7 @@ namespace com.telnenix.beans.auth
 		[LineNumberTable(22)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.st;
+			return Cerealizable.MessageType.UPDATE;
 		}
 
 		/// <summary>

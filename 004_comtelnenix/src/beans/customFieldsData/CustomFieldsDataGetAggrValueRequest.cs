@@ -38,8 +38,8 @@ namespace com.telnenix.beans.customFieldsData
         [LineNumberTable(33)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // sr marks a request; the responses in this group use sq.
-            return Cerealizable.MessageType.sr;
+            // request marks a request; the responses in this group use response.
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [Signature("()Ljava/util/List<Lcom/telnenix/beans/customFieldsData/CustomFieldsDataAggrValueInformation;>;")]

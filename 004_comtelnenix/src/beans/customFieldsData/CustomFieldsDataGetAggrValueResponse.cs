@@ -54,7 +54,7 @@ namespace com.telnenix.beans.customFieldsData
 		[LineNumberTable(31)]
 		public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 
 		[Signature("()Ljava/util/List<Lcom/telnenix/beans/customFieldsData/CustomFieldsDataAggrValueInformation;>;")]

@@ -39,8 +39,8 @@ namespace com.telnenix.beans.customFieldsData
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // sq marks a response; requests here use sr.
-            return Cerealizable.MessageType.sq;
+            // response marks a response; requests here use request.
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [Signature("()Ljava/util/List<Lcom/telnenix/beans/customFieldsData/CustomFieldsDataBrokerValueInformation;>;")]

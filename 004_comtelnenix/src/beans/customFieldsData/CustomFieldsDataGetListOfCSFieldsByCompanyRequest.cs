@@ -53,7 +53,7 @@ namespace com.telnenix.beans.customFieldsData
 		[LineNumberTable(33)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

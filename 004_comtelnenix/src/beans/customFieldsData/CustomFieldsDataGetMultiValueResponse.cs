@@ -40,9 +40,9 @@ namespace com.telnenix.beans.customFieldsData
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // Responses in this file set return sq, while requests return sr; changing it flips
+            // Responses in this file set return response, while requests return request; changing it flips
             // how the message is routed.
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [Signature("()Ljava/util/List<Lcom/telnenix/beans/customFieldsData/CustomFieldsDataMultiValueInformation;>;")]

@@ -40,8 +40,8 @@ namespace com.telnenix.beans.customFieldsData
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // Uses message type sr, like the other requests shown here.
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+            // Uses message type request, like the other requests shown here.
+            return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
         
         [SecurityCritical()]

@@ -48,8 +48,8 @@ namespace com.telnenix.beans.customFieldsData
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // Marks this as an sr message, the same as the other requests shown here.
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+            // Marks this as a request message, the same as the other requests shown here.
+            return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
         
         // Stores the given list by reference, so later changes by the caller show up here. Passing

@@ -38,8 +38,8 @@ namespace com.telnenix.beans.customFieldsData
         [LineNumberTable(31)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // sq marks a response, sr a request.
-            return Cerealizable.MessageType.sq;
+            // response marks a response, request a request.
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getErrorCode()

@@ -40,7 +40,7 @@ namespace com.telnenix.beans.customFieldsData
 		[LineNumberTable(28)]
 		public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual int getErrorCode()

@@ -38,8 +38,8 @@ namespace com.telnenix.beans.customFieldsData
         [LineNumberTable(35)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // Requests return sr; responses in this group return sq.
-            return Cerealizable.MessageType.sr;
+            // Requests return request; responses in this group return response.
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [Signature("()Ljava/util/List<Lcom/telnenix/beans/customFieldsData/CustomFieldsDataBrokerValueInformation;>;")]

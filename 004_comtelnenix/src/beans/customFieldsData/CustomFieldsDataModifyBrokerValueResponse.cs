@@ -42,9 +42,9 @@ namespace com.telnenix.beans.customFieldsData
 		[LineNumberTable(27)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// The only type shown here with kind sq, which sets this reply apart from the sr
+			// The only type shown here with kind response, which sets this reply apart from the request
 			// requests.
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual int getErrorCode()

@@ -25,7 +25,7 @@ namespace com.telnenix.beans.customFieldsData
 
         public virtual int getMessageId()
         {
-            // Same number as the matching response; sr versus sq marks the direction.
+            // Same number as the matching response; request versus response marks the direction.
             return 8409;
         }
 
@@ -38,7 +38,7 @@ namespace com.telnenix.beans.customFieldsData
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [Signature("()Ljava/util/List<Lcom/telnenix/beans/customFieldsData/CustomFieldsDataMultiValueInformation;>;")]

@@ -22,7 +22,7 @@ namespace com.telnenix.beans.customFieldsData
 
         public virtual int getMessageId()
         {
-            // Same number as CustomFieldsDataModifyMultiValueRequest; the sq message type is what
+            // Same number as CustomFieldsDataModifyMultiValueRequest; the response message type is what
             // separates them.
             return 8409;
         }
@@ -36,9 +36,9 @@ namespace com.telnenix.beans.customFieldsData
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // Returns sq so the message is treated as the response to the sr request with the same
+            // Returns response so the message is treated as the response to the request with the same
             // number.
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getErrorCode()

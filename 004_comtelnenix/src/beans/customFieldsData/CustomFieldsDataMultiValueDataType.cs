@@ -329,15 +329,6 @@ namespace com.telnenix.beans.customFieldsData
 				}
 			}
 
-			// Short names used by callers, in ordinal order (lp = ValueString ... lv = ValueDateTime).
-			public static CustomFieldsDataMultiValueDataType.DataType lp { get { return ValueString; } }
-			public static CustomFieldsDataMultiValueDataType.DataType lq { get { return ValueInteger; } }
-			public static CustomFieldsDataMultiValueDataType.DataType lr { get { return ValueBoolean; } }
-			public static CustomFieldsDataMultiValueDataType.DataType ls { get { return ValueDouble; } }
-			public static CustomFieldsDataMultiValueDataType.DataType lt { get { return ValueDate; } }
-			public static CustomFieldsDataMultiValueDataType.DataType lu { get { return ValueTime; } }
-			public static CustomFieldsDataMultiValueDataType.DataType lv { get { return ValueDateTime; } }
-
 			/// <summary>
 			/// A plain .NET enum whose numeric values equal the ordinals above, ValueString = 0
 			/// through ValueNone = 7.

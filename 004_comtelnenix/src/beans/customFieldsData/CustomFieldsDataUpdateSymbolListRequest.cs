@@ -48,7 +48,7 @@ namespace com.telnenix.beans.customFieldsData
 		[LineNumberTable(34)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[Signature("(Ljava/util/List<Lcom/telnenix/beans/customFieldsData/CustomFieldsDataSymbolListInformation;>;)V")]

@@ -45,7 +45,7 @@ namespace com.telnenix.beans.customFieldsData
 		[LineNumberTable(27)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual int getErrorCode()

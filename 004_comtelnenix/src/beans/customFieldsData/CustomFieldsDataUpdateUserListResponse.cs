@@ -35,8 +35,8 @@ namespace com.telnenix.beans.customFieldsData
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // sq marks this as a response.
-            return Cerealizable.MessageType.sq;
+            // response marks this as a response.
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getErrorCode()

@@ -52,7 +52,7 @@ namespace com.telnenix.beans.dob
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+            return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
         
         [SecurityCritical()]

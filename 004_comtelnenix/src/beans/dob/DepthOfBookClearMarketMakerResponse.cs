@@ -10,7 +10,7 @@ using java.util;
 
 namespace com.telnenix.beans.dob {
     /// <summary>
-    /// Answer to a clear-market-maker call; message id 2508 and the sq type mark it as the response
+    /// Answer to a clear-market-maker call; message id 2508 and the response type mark it as the response
     /// side.
     /// </summary>
     [cli.Serializable]
@@ -55,7 +55,7 @@ namespace com.telnenix.beans.dob {
         
         [LineNumberTable(46)]
         public virtual Cerealizable.MessageType getMessageType() {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [cli.Security.SecurityCritical]

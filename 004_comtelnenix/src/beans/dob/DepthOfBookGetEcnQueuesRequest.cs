@@ -12,7 +12,7 @@ using java.util;
 namespace com.telnenix.beans.dob {
     /// <summary>
     /// Asks for per-venue queue information; id 2509 is shared with
-    /// DepthOfBookGetEcnQueuesResponse, and the sr type marks this as the request.
+    /// DepthOfBookGetEcnQueuesResponse, and the request type marks this as the request.
     /// </summary>
     [cli.Serializable]
     [Implements(new string[] { "com.telnenix.beans.FrameworkBean" })]
@@ -45,7 +45,7 @@ namespace com.telnenix.beans.dob {
         
         [LineNumberTable(35)]
         public virtual Cerealizable.MessageType getMessageType() {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [cli.Security.SecurityCritical]

@@ -78,7 +78,7 @@ namespace com.telnenix.beans.dob {
         
         [LineNumberTable(64)]
         public virtual Cerealizable.MessageType getMessageType() {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [cli.Security.SecurityCritical]

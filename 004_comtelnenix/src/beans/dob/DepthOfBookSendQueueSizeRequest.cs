@@ -12,7 +12,7 @@ using java.util;
 namespace com.telnenix.beans.dob {
     /// <summary>
     /// Asks for send-queue sizes; id 2507 is shared with DepthOfBookSendQueueSizeResponse, and the
-    /// sr type marks this as the request side.
+    /// request type marks this as the request side.
     /// </summary>
     [cli.Serializable]
     [Implements(new string[] { "com.telnenix.beans.FrameworkBean" })]
@@ -44,7 +44,7 @@ namespace com.telnenix.beans.dob {
         
         [LineNumberTable(35)]
         public virtual Cerealizable.MessageType getMessageType() {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [cli.Security.SecurityCritical]

@@ -11,7 +11,7 @@ using java.util;
 namespace com.telnenix.beans.dob {
     /// <summary>
     /// Response to a send-queue size request; message id 2507 pairs it with
-    /// DepthOfBookSendQueueSizeRequest, and the sq type marks it as the response side.
+    /// DepthOfBookSendQueueSizeRequest, and the response type marks it as the response side.
     /// </summary>
     [cli.Serializable]
     [Implements(new string[] { 
@@ -65,7 +65,7 @@ namespace com.telnenix.beans.dob {
         
         [LineNumberTable(58)]
         public virtual Cerealizable.MessageType getMessageType() {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getMaxSendQueueSize() {

@@ -71,8 +71,8 @@ namespace com.telnenix.beans.dob
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // Message type sq, unlike the sr used by the requests.
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+            // Message type response, unlike the request used by the requests.
+            return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         public virtual void setSymbol(Symbol symbol)

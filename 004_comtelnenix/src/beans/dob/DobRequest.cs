@@ -56,7 +56,7 @@ namespace com.telnenix.beans.dob {
         
         [LineNumberTable(40)]
         public virtual Cerealizable.MessageType getMessageType() {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         public virtual void setMask(int mask) {

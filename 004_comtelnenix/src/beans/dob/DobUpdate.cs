@@ -53,7 +53,7 @@ namespace com.telnenix.beans.dob
 		[LineNumberTable(34)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.st;
+			return Cerealizable.MessageType.UPDATE;
 		}
 
 		public virtual void setAmendment(DepthOfBookAmendment amendment)

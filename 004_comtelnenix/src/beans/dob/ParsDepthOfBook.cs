@@ -38,7 +38,7 @@ namespace com.telnenix.beans.dob
 		[LineNumberTable(37)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.st;
+			return Cerealizable.MessageType.UPDATE;
 		}
 
 		public virtual string getBroker()

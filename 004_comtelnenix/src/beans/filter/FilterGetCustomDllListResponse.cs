@@ -68,7 +68,7 @@ namespace com.telnenix.beans.filter
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[Signature("()Ljava/util/List<Lcom/telnenix/beans/filter/CustomConnectionInfo;>;")]

@@ -34,8 +34,8 @@ namespace com.telnenix.beans.filter
 
 		public virtual int getMessageId()
 		{
-			// Same id as FilterReadFilterFilesResponse; the request kind sr is what tells it apart
-			// from the sq reply.
+			// Same id as FilterReadFilterFilesResponse; the request kind request is what tells it apart
+			// from the response reply.
 			return 2008;
 		}
 
@@ -43,7 +43,7 @@ namespace com.telnenix.beans.filter
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava]

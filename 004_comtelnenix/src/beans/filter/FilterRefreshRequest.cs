@@ -43,9 +43,9 @@ namespace com.telnenix.beans.filter
 		[LineNumberTable(15)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Kind sr marks a request; the responses in this package use sq and live updates use
-			// st.
-			return Cerealizable.MessageType.sr;
+			// Kind request marks a request; the responses in this package use response and live updates use
+			// update.
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual int getFilterId()

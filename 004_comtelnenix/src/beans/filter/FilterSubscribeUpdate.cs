@@ -56,8 +56,8 @@ namespace com.telnenix.beans.filter
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Kind st separates unsolicited updates from sq responses on the same broker key.
-			return Cerealizable.MessageType.st;
+			// Kind update separates unsolicited updates from responses on the same broker key.
+			return Cerealizable.MessageType.UPDATE;
 		}
 
 		public virtual int getErrorCode()

@@ -36,8 +36,8 @@ namespace com.telnenix.beans.fs
         [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(15)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // sr marks a request; replies use sq.
-            return com.telnenix.serialization.Cerealizable.MessageType.sr;
+            // request marks a request; replies use response.
+            return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
         // With no fields, any two instances are equal.
         [LineNumberTable(20)]

@@ -46,8 +46,8 @@ namespace com.telnenix.beans.fs
 		[LineNumberTable(17), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// sq marks this as a response, as with the other response types.
-			return Cerealizable.MessageType.sq;
+			// response marks this as a response, as with the other response types.
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 

@@ -46,7 +46,7 @@ namespace com.telnenix.beans.fs
 		[LineNumberTable(15), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 

@@ -45,7 +45,7 @@ namespace com.telnenix.beans.fs
         [LineNumberTable(0x11), MethodImpl(MethodImplOptions.NoInlining)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         public virtual int getErrorCode()

@@ -60,7 +60,7 @@ namespace com.telnenix.beans.fs
 		[LineNumberTable(18), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 

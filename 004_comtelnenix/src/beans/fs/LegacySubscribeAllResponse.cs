@@ -47,7 +47,7 @@ namespace com.telnenix.beans.fs
         [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(0x12)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         public virtual com.telnenix.beans.field.objects.Symbol[] getRequestSymbols()

@@ -18,8 +18,8 @@ namespace com.telnenix.beans.fs
 
 
 	/// <summary>
-	/// Single-symbol subscribe using id 2100, the same id its response uses. Only the type sr
-	/// versus sq tells the two apart.
+	/// Single-symbol subscribe using id 2100, the same id its response uses. Only the type request
+	/// versus response tells the two apart.
 	/// </summary>
 	[Serializable, Implements(new string[] {
 		"com.telnenix.beans.FrameworkBean"
@@ -74,7 +74,7 @@ namespace com.telnenix.beans.fs
 		[LineNumberTable(20), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 

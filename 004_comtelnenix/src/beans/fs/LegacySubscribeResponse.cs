@@ -34,7 +34,7 @@ namespace com.telnenix.beans.fs
 
 		public virtual int getMessageId()
 		{
-			// Same id as the request. getMessageType returns sq to mark this side as the response.
+			// Same id as the request. getMessageType returns response to mark this side as the response.
 			return 2100;
 		}
 
@@ -48,7 +48,7 @@ namespace com.telnenix.beans.fs
 		[LineNumberTable(15), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 

@@ -75,7 +75,7 @@ namespace com.telnenix.beans.fs
 
 		public virtual int getMessageId()
 		{
-			// Message id 2114, broker key 20 and type sr identify a refresh request for one symbol
+			// Message id 2114, broker key 20 and type request identify a refresh request for one symbol
 			// and field id.
 			return 2114;
 		}
@@ -89,7 +89,7 @@ namespace com.telnenix.beans.fs
 		[LineNumberTable(20)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
         [MethodImpl (MethodImplOptions.NoInlining)]

@@ -39,7 +39,7 @@ namespace com.telnenix.beans.fs
         [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(14)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         public virtual com.telnenix.beans.field.pmd40.PMD40Fields getValues()

@@ -35,7 +35,7 @@ namespace com.telnenix.beans.fs
 		
 		public virtual int getMessageId() {
 			// The response shares message id 2112, so the id alone does not tell request from
-			// reply; getMessageType (sr here, sq there) does.
+			// reply; getMessageType (request here, response there) does.
 			return 2112;
 		}
 		
@@ -46,7 +46,7 @@ namespace com.telnenix.beans.fs
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(23)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-			return com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

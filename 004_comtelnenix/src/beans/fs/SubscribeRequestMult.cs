@@ -74,8 +74,8 @@ namespace com.telnenix.beans.fs
 		[LineNumberTable(59), MethodImpl(MethodImplOptions.NoInlining)]
 		public Cerealizable.MessageType getMessageType()
 		{
-			// Requests return sr and responses return sq. Routing depends on this pairing.
-			return Cerealizable.MessageType.sr;
+			// Requests return request and responses return response. Routing depends on this pairing.
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 

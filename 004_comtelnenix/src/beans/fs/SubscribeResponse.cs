@@ -14,8 +14,8 @@ namespace com.telnenix.beans.fs
 		}
 		
 		public virtual int getMessageId() {
-			// Same message id and broker key as SubscribeRequest; getMessageType returns sq here
-			// against sr on the request.
+			// Same message id and broker key as SubscribeRequest; getMessageType returns response here
+			// against request on the request.
 			return 2112;
 		}
 		
@@ -26,7 +26,7 @@ namespace com.telnenix.beans.fs
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(15)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-			return com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 		
 		private global::com.telnenix.beans.field.pmd40.PMD40Fields values;

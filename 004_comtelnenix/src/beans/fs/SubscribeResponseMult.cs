@@ -40,7 +40,7 @@ namespace com.telnenix.beans.fs
         [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(0x21)]
         public com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         public com.telnenix.beans.field.pmd40.PMD40Fields getValues()

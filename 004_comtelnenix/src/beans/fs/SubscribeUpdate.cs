@@ -72,7 +72,7 @@ namespace com.telnenix.beans.fs
         {
             // The message type, message id 24 and broker key 20 together identify this bean on the
             // wire; they must match the receiving side.
-            return Cerealizable.MessageType.st;
+            return Cerealizable.MessageType.UPDATE;
         }
 
 		public virtual int getErrorCode()

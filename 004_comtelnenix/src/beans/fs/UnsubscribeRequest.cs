@@ -50,7 +50,7 @@ namespace com.telnenix.beans.fs
         public virtual int getMessageId()
         {
             // Same number as UnsubscribeResponse; request and reply are told apart by MessageType,
-            // sr here and sq there.
+            // request here and response there.
             return 0x841;
         }
         
@@ -61,8 +61,8 @@ namespace com.telnenix.beans.fs
         [LineNumberTable(20), MethodImpl(MethodImplOptions.NoInlining)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // Marks this as a request; the replies in this package use sq.
-            return com.telnenix.serialization.Cerealizable.MessageType.sr;
+            // Marks this as a request; the replies in this package use response.
+            return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
         // Equal when symbol and fid match. Not a hashCode override, so do not rely on it in hashed
         // sets.

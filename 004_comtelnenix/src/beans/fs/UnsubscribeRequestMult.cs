@@ -74,7 +74,7 @@ namespace com.telnenix.beans.fs
 		[LineNumberTable(25), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 

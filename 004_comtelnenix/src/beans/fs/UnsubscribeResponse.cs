@@ -25,7 +25,7 @@ namespace com.telnenix.beans.fs
         
         public virtual int getMessageId()
         {
-            // Shares the request's number; MessageType sq is what marks it as a reply.
+            // Shares the request's number; MessageType response is what marks it as a reply.
             return 0x841;
         }
         
@@ -36,7 +36,7 @@ namespace com.telnenix.beans.fs
         [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(14)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         public virtual int getErrorCode()

@@ -50,7 +50,7 @@ namespace com.telnenix.beans.fs
 
 		public virtual int getMessageId()
 		{
-			// Message id 2116 and type sq must match what the peer expects for this response.
+			// Message id 2116 and type response must match what the peer expects for this response.
 			return 2116;
 		}
 
@@ -63,7 +63,7 @@ namespace com.telnenix.beans.fs
 		[LineNumberTable(14)]
 		public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
 		public virtual int getErrorCode()

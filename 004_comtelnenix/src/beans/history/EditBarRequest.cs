@@ -72,7 +72,7 @@ namespace com.telnenix.beans.history
 		[global::IKVM.Attributes.LineNumberTable((ushort)60)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

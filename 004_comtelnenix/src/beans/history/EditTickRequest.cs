@@ -25,7 +25,7 @@ namespace com.telnenix.beans.history
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(53)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-			return com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 		
 		private int fid;

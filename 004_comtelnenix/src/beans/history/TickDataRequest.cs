@@ -47,7 +47,7 @@ namespace com.telnenix.beans.history
 		[global::IKVM.Attributes.LineNumberTable(18)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		// The count is stored in maxTicks, so the data-point accessors and the field name refer to

@@ -37,7 +37,7 @@ namespace com.telnenix.beans.history
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(19)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-			return com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 		
 		public virtual int getErrorCode() {

@@ -47,7 +47,7 @@ namespace com.telnenix.beans.history
 		[LineNumberTable(21)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		// Data points are the number of bars requested, stored in barsRequested.

@@ -45,8 +45,8 @@ namespace com.telnenix.beans.history
 		[LineNumberTable(21)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Responses use type sq while requests in this package use sr.
-			return Cerealizable.MessageType.sq;
+			// Responses use type response while requests in this package use request.
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual int getErrorCode()

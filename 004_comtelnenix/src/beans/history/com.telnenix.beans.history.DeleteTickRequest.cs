@@ -81,7 +81,7 @@ namespace com.telnenix.beans.history
 			this.timestamp = timestamp;
 		}
 
-		// Same broker key 15 and request type sr as the other requests in this package.
+		// Same broker key 15 and request type request as the other requests in this package.
 		public virtual int getBrokerKey()
 		{
 			return 15;
@@ -91,7 +91,7 @@ namespace com.telnenix.beans.history
 		[LineNumberTable(74)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava]

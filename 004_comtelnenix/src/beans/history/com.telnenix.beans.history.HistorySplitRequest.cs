@@ -115,7 +115,7 @@ namespace com.telnenix.beans.history
 		[LineNumberTable(99)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava]

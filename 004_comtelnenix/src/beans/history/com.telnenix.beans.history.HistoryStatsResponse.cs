@@ -73,8 +73,8 @@ namespace com.telnenix.beans.history
 		[LineNumberTable(42)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Type sq, the same as BarDataResponse.
-			return Cerealizable.MessageType.sq;
+			// Type response, the same as BarDataResponse.
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual long getCheckpointTime()

@@ -40,8 +40,8 @@ namespace com.telnenix.beans.ioi
         [global::IKVM.Attributes.LineNumberTable(41)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // Type sr marks this as a request, in contrast to the sq response.
-            return Cerealizable.MessageType.sr;
+            // Type request marks this as a request, in contrast to the response.
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [global::IKVM.Attributes.HideFromJava]

@@ -37,9 +37,9 @@ namespace com.telnenix.beans.ioi
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // Responses use type sq while the requests in this set use sr, so changing it changes
+            // Responses use type response while the requests in this set use request, so changing it changes
             // how the message is classified.
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 188, 102, 114, 127, 2, 127, 2 })]

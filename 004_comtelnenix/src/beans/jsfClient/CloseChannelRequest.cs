@@ -4,7 +4,7 @@ namespace com.telnenix.beans.jsfClient {
 
 /// <summary>
 /// Request that asks for the channel identified by connectionId to be closed. Message id 0 under
-/// broker key 46, sent as type sr.
+/// broker key 46, sent as type request.
 /// </summary>
 [System.SerializableAttribute()]
 [IKVM.Attributes.Implements(new string[] { "com.telnenix.beans.FrameworkBean" })]
@@ -72,7 +72,7 @@ public class CloseChannelRequest : java.lang.Object, com.telnenix.beans.Framewor
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [IKVM.Attributes.LineNumberTable(81)]
     public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-        return com.telnenix.serialization.Cerealizable.MessageType.sr;
+        return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
     }
     
     // Lets this bean be passed wherever java.io.Serializable is expected, by wrapping the same

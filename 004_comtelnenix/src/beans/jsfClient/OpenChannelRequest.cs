@@ -106,8 +106,8 @@ namespace com.telnenix.beans.jsfClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // Marked as a request type (sr), like FixInStatusRequest.
-            return Cerealizable.MessageType.sr;
+            // Marked as a request type (request), like FixInStatusRequest.
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [global::IKVM.Attributes.HideFromJava]

@@ -215,7 +215,7 @@ namespace com.telnenix.beans.mdlogon
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual Cerealizable.MessageType getMessageType()
     {
-      return Cerealizable.MessageType.sq;
+      return Cerealizable.MessageType.RESPONSE;
     }
 
     public virtual int getSymbolSubLimit()

@@ -177,7 +177,7 @@ namespace com.telnenix.beans.mdlogon
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual Cerealizable.MessageType getMessageType()
     {
-      return Cerealizable.MessageType.sr;
+      return Cerealizable.MessageType.REQUEST;
     }
 
     public virtual object getMessage()
@@ -258,8 +258,5 @@ namespace com.telnenix.beans.mdlogon
         return MDRequestLogon.versionPacketStartInactiveBytes;
       }
     }
-
-    // Short name used by MDClientLogonRequest for the (active) versionPacket.
-    public static byte[] pd { get { return versionPacket; } }
   }
 }

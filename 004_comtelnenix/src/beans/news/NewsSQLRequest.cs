@@ -11,7 +11,7 @@ namespace com.telnenix.beans.news
 {
   /// <summary>
   /// Base for news query requests; subclasses supply the message id, while broker key 13 and
-  /// message type sr are shared by all of them.
+  /// message type request are shared by all of them.
   /// </summary>
   [Serializable]
   public abstract class NewsSQLRequest : java.lang.Object, FrameworkBean, java.io.Serializable.__Interface, ISerializable
@@ -37,7 +37,7 @@ namespace com.telnenix.beans.news
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual Cerealizable.MessageType getMessageType()
     {
-      return Cerealizable.MessageType.sr;
+      return Cerealizable.MessageType.REQUEST;
     }
 
     [SecurityCritical]

@@ -326,7 +326,7 @@ namespace com.telnenix.beans.oe
 				sb.append(compressedData.Length).append(" bytes compressed.");
 			}
 
-			sb.append(global::com.telnenix.utility.logging.Logger.fy);
+			sb.append(global::com.telnenix.utility.logging.Logger.NEW_LINE);
 			if (oeMsgList != null)
 			{
 				int i = 0;
@@ -334,14 +334,14 @@ namespace com.telnenix.beans.oe
 				while (it.hasNext())
 				{
 					global::com.telnenix.fa.data.oe.OEMessage oeMsg = (global::com.telnenix.fa.data.oe.OEMessage)it.next();
-					sb.append("Message:").append(global::com.telnenix.utility.logging.Logger.fy).append(oeMsg.toString(BYTES_OUTPUT));
+					sb.append("Message:").append(global::com.telnenix.utility.logging.Logger.NEW_LINE).append(oeMsg.toString(BYTES_OUTPUT));
 					++i;
 					// Stops after max messages and reports the rest. Example: max 3 with 5
 					// messages prints 3 and then "2 additional compressed messages were not
 					// shown". With int.MaxValue every message is printed.
 					if (i == max && i < oeMsgList.size())
 					{
-						sb.append(global::com.telnenix.utility.logging.Logger.fy).append(". . . ").append(oeMsgList.size() - max).append(" additional compressed messages were not shown . . .");
+						sb.append(global::com.telnenix.utility.logging.Logger.NEW_LINE).append(". . . ").append(oeMsgList.size() - max).append(" additional compressed messages were not shown . . .");
 						break;
 					}
 				}
@@ -368,7 +368,7 @@ namespace com.telnenix.beans.oe
 			}
 
 			sb.append(compressedData.Length).append(" bytes compressed.");
-			sb.append(global::com.telnenix.utility.logging.Logger.fy);
+			sb.append(global::com.telnenix.utility.logging.Logger.NEW_LINE);
 			sb.append(global::com.telnenix.util.Debug.calcByteString(compressedData, 0, compressedData.Length, 16));
 			return sb.toString();
 		}
@@ -392,7 +392,7 @@ namespace com.telnenix.beans.oe
 				sb.append(compressedData.Length).append(" bytes compressed.");
 			}
 
-			sb.append(global::com.telnenix.utility.logging.Logger.fy);
+			sb.append(global::com.telnenix.utility.logging.Logger.NEW_LINE);
 			return sb.toString();
 		}
 

@@ -42,9 +42,9 @@ namespace com.telnenix.beans.oe
 		[LineNumberTable(39)]
 		public override MessageType getMessageType()
 		{
-			// Response blobs report sq; update blobs report st, which keeps the two message types
+			// Response blobs report response; update blobs report update, which keeps the two message types
 			// apart.
-			return MessageType.sq;
+			return MessageType.RESPONSE;
 		}
 
 		public virtual int getErrorCode()

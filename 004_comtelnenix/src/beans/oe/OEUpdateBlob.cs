@@ -46,8 +46,8 @@ namespace com.telnenix.beans.oe
 		[LineNumberTable(35)]
 		public override MessageType getMessageType()
 		{
-			// Update blobs report st; response blobs report sq, so the two are told apart.
-			return MessageType.st;
+			// Update blobs report update; response blobs report response, so the two are told apart.
+			return MessageType.UPDATE;
 		}
 
 		[HideFromJava]

@@ -119,10 +119,10 @@ namespace com.telnenix.beans.option
 		/// <summary>
 		/// returns the message type for this object
 		/// </summary>
-        /// <returns>MessageType.sq</returns>
+        /// <returns>MessageType.response</returns>
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 		
         /// <summary>

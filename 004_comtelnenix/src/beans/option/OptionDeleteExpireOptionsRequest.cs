@@ -41,17 +41,17 @@ namespace com.telnenix.beans.option
         public virtual int getMessageId()
 		{
 			// Uses the same id as OptionDeleteExpireOptionsResponse; the two are told apart by
-			// message type sr against sq.
+			// message type request against response.
 			return 2618;
 		}
 
         /// <summary>
         /// <p>Method getMessageType.</p>
         /// </summary>
-        /// <returns>MessageType.sr</returns>
+        /// <returns>MessageType.request</returns>
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
         /// <summary>

@@ -67,18 +67,18 @@ namespace com.telnenix.beans.option
         /// <returns>2618</returns>
         public virtual int getMessageId()
 		{
-			// Same id as the request; message type sq tells it apart from the request, which uses
-			// sr.
+			// Same id as the request; message type response tells it apart from the request, which uses
+			// request.
 			return 2618;
 		}
 
         /// <summary>
         /// <p>Method getMessageType.</p>
         /// </summary>
-        /// <returns>MessageType.sq</returns>
+        /// <returns>MessageType.response</returns>
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 
         /// <summary>

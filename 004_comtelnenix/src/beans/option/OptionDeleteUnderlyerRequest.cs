@@ -62,7 +62,7 @@ namespace com.telnenix.beans.option
 		[LineNumberTable(38)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual void setServerType(int serverType)

@@ -71,7 +71,7 @@ namespace com.telnenix.beans.option
 		[LineNumberTable(63)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -75,10 +75,10 @@ namespace com.telnenix.beans.option
 		/// <summary>
 		/// Method getMessageType.
 		/// </summary>
-        /// <returns>MessageType.sr</returns>
+        /// <returns>MessageType.request</returns>
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 		
         /// <summary>

@@ -117,7 +117,7 @@ namespace com.telnenix.beans.option
 		[LineNumberTable(98)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava]

@@ -41,9 +41,9 @@ namespace com.telnenix.beans.option
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// This response is kind sq, while the option requests are sr; a reader that switches
+			// This response is kind response, while the option requests are request; a reader that switches
 			// on kind must keep the two apart.
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual void setValues(PMD40Fields values)

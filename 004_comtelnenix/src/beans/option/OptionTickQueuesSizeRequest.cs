@@ -38,7 +38,7 @@ namespace com.telnenix.beans.option
 		public virtual int getMessageId()
 		{
 			// Shares id 2619 with OptionTickQueuesSizeResponse; the two are told apart by message
-			// type, sr here and sq there.
+			// type, request here and response there.
 			return 2619;
 		}
 
@@ -46,7 +46,7 @@ namespace com.telnenix.beans.option
 		[LineNumberTable(27)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual int getServerType()

@@ -79,8 +79,8 @@ namespace com.telnenix.beans.option
 		[LineNumberTable(47)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// sq marks this as the reply to the sr request that shares id 2619.
-			return Cerealizable.MessageType.sq;
+			// response marks this as the reply to the request that shares id 2619.
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[Signature("()Ljava/util/HashMap<Ljava/lang/Integer;Ljava/lang/Integer;>;")]

@@ -113,10 +113,10 @@ namespace com.telnenix.beans.option
         /// <summary>
         /// <p>Method getMessageType.</p>
         /// </summary>
-        /// <returns>MessageType.sq</returns>
+        /// <returns>MessageType.response</returns>
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 		
         /// <summary>

@@ -534,7 +534,7 @@ namespace com.telnenix.beans.option
 
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
 
 
@@ -603,7 +603,7 @@ namespace com.telnenix.beans.option
 
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sr;
+            return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
 
 
@@ -653,7 +653,7 @@ namespace com.telnenix.beans.option
 	/// underlyers and optionroots and mmids. 
 	/// 
 	/// This is the response looks like this: 
-	/// MessageType = sq, where sq stands for Serialized Query.
+	/// MessageType = RESPONSE.
 	/// Message ID = 2,627
 	/// Broker Key = 25
 	/// 
@@ -703,7 +703,7 @@ namespace com.telnenix.beans.option
 
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
 
 

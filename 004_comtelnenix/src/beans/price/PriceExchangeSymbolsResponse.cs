@@ -34,7 +34,7 @@ namespace com.telnenix.beans.price
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 
 		}
 

@@ -67,7 +67,7 @@ namespace com.telnenix.beans.price{
         [LineNumberTable(45)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,7 +167,7 @@ namespace com.telnenix.beans.price{
         [LineNumberTable(58)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
 

@@ -46,7 +46,7 @@ namespace com.telnenix.beans.price
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 
 		}
 

@@ -46,11 +46,11 @@ namespace com.telnenix.beans.price
       }
 
       /** 
-       * @return com.telnenix.serialization.Cerealizable.MessageType.sr
+       * @return com.telnenix.serialization.Cerealizable.MessageType.REQUEST
        */
       public virtual MessageType getMessageType()
       {
-         return MessageType.sr;
+         return MessageType.REQUEST;
       }
 
       /** 

@@ -52,12 +52,12 @@ namespace com.telnenix.beans.price
 		}
 
 		/// <summary>
-		/// Responses in this package return sq and requests return sr, so this value sets which
+		/// Responses in this package return response and requests return request, so this value sets which
 		/// side of the exchange the bean is on.
 		/// </summary>
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 
 		}
 

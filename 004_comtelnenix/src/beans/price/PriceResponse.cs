@@ -68,11 +68,11 @@ namespace com.telnenix.beans.price
       }
 
       /** 
-       * @return com.telnenix.serialization.Cerealizable.MessageType.sq
+       * @return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE
        */
       public virtual MessageType getMessageType()
       {
-         return MessageType.sq;
+         return MessageType.RESPONSE;
       }
 
       public virtual void setValues(PMD40Fields values)

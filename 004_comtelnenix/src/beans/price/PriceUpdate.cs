@@ -63,7 +63,7 @@ namespace com.telnenix.beans.price
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.st;
+			return Cerealizable.MessageType.UPDATE;
 		}
 		
 		public override int getErrorCode()

@@ -102,7 +102,7 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(57)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		[LineNumberTable(new byte[]

@@ -68,7 +68,7 @@ namespace com.telnenix.beans.quote {
         [LineNumberTable(44)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.st;
+            return com.telnenix.serialization.Cerealizable.MessageType.UPDATE;
         }
 
         public virtual int getErrorCode()

@@ -30,7 +30,7 @@ namespace com.telnenix.beans.quote
 		
 		public virtual int getMessageId()
 		{
-			// The sr type returned below separates this from AddFutureExchangesResponse.
+			// The request type returned below separates this from AddFutureExchangesResponse.
 			return 1304;
 		}
 		
@@ -43,7 +43,7 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(36)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 		
 		// With no fields, any two instances are equal. Null and other types give false.

@@ -16,7 +16,7 @@ namespace com.telnenix.beans.quote
 	
 	/// <summary>
 	/// Reply to AddFutureExchangesRequest. It shares message number 1304 with that request and is
-	/// told apart only by its sq message type.
+	/// told apart only by its response message type.
 	/// </summary>
 	[Implements(new string[] { "com.telnenix.beans.FrameworkResponseBean" })]
 	[Serializable]
@@ -51,7 +51,7 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(30)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 		
 		public virtual int getErrorCode()

@@ -39,11 +39,11 @@ namespace com.telnenix.beans.quote
       }
 
       /** 
-       * @return com.telnenix.serialization.Cerealizable.MessageType.sq
+       * @return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE
        */
       public virtual MessageType getMessageType()
       {
-         return MessageType.sq;
+         return MessageType.RESPONSE;
       }
 
       /** 

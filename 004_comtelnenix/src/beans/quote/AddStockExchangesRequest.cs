@@ -35,7 +35,7 @@ namespace com.telnenix.beans.quote {
         [LineNumberTable(36)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sr;
+            return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
 
         // Every instance equals every other one, since the class has no state. Subclass instances

@@ -15,7 +15,7 @@ namespace com.telnenix.beans.quote
 	using Cerealizable = com.telnenix.serialization.Cerealizable;
 	
 	/// <summary>
-	/// Reply to the stock-exchange add. It has message number 1303 with type sq and holds only an
+	/// Reply to the stock-exchange add. It has message number 1303 with type response and holds only an
 	/// error code.
 	/// </summary>
 	[Implements(new string[] { "com.telnenix.beans.FrameworkResponseBean" })]
@@ -49,7 +49,7 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(30)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 		
 		public virtual int getErrorCode()

@@ -45,8 +45,8 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(31)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// sr marks this bean as a request. The reply beans in this package return sq.
-			return Cerealizable.MessageType.sr;
+			// request marks this bean as a request. The reply beans in this package return response.
+			return Cerealizable.MessageType.REQUEST;
 		}
 		
 		[SecurityCritical]

@@ -114,7 +114,7 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(84)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		[HideFromJava]

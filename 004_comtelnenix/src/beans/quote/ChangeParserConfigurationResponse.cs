@@ -50,7 +50,7 @@ namespace com.telnenix.beans.quote
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]

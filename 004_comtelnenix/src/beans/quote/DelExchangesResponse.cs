@@ -38,7 +38,7 @@ namespace com.telnenix.beans.quote {
         [LineNumberTable(15)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getErrorCode()

@@ -13,7 +13,7 @@ namespace com.telnenix.beans.quote
 {
 	/// <summary>
 	/// Response to deleting all exchanges, sharing message id 1310 with DeleteAllExchangesRequest
-	/// and told apart by type sq.
+	/// and told apart by type response.
 	/// </summary>
 	[Serializable]
 	public class DeleteAllExchangesResponse : global::java.lang.Object, global::com.telnenix.beans.FrameworkResponseBean, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
@@ -45,7 +45,7 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(30)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual int getErrorCode()

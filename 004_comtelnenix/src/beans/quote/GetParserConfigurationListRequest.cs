@@ -80,7 +80,7 @@ namespace com.telnenix.beans.quote
 		
 		public virtual int getMessageId()
 		{
-			// Same number as GetParserConfigurationListResponse. The sr type marks this one as the
+			// Same number as GetParserConfigurationListResponse. The request type marks this one as the
 			// request.
 			return 4228;
 		}
@@ -89,7 +89,7 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(69)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 		
 		[SecurityCritical]

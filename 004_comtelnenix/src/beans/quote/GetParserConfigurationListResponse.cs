@@ -118,7 +118,7 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(90)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,7 +7,7 @@ using IKVM.Attributes;
 namespace com.telnenix.beans.quote {
     /// <summary>
     /// Request for the list of feed parser services. It shares message id 4222 with
-    /// QuoteGetParserServiceListResponse, and the message type (sr here, sq there) tells them
+    /// QuoteGetParserServiceListResponse, and the message type (request here, response there) tells them
     /// apart.
     /// </summary>
     [Serializable]
@@ -42,7 +42,7 @@ namespace com.telnenix.beans.quote {
         [LineNumberTable(30)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sr;
+            return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
 
         public virtual void setBrokerKey(int brokerKey)

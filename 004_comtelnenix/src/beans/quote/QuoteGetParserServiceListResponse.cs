@@ -7,7 +7,7 @@ using IKVM.Attributes;
 namespace com.telnenix.beans.quote {
     /// <summary>
     /// Reply carrying the feed list. It is matched to its request by message id 4222 and message
-    /// type sq.
+    /// type response.
     /// </summary>
     [Serializable]
     [ImplementsAttribute(new string[] { "com.telnenix.beans.FrameworkResponseBean" })]
@@ -82,7 +82,7 @@ namespace com.telnenix.beans.quote {
         [LineNumberTable(64)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
 
         [HideFromJava]

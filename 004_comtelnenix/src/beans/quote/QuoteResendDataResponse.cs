@@ -51,11 +51,11 @@ namespace com.telnenix.beans.quote
       }
 
       /** 
-       * @return com.telnenix.serialization.Cerealizable.MessageType.sr
+       * @return com.telnenix.serialization.Cerealizable.MessageType.REQUEST
        */
       public virtual MessageType getMessageType()
       {
-         return MessageType.sr;
+         return MessageType.REQUEST;
       }
    }
 }

@@ -58,7 +58,7 @@ namespace com.telnenix.beans.quote
 		
 		public virtual int getMessageId()
 		{
-			// Message number 4224 together with type sq identifies this reply.
+			// Message number 4224 together with type response identifies this reply.
 			return 4224;
 		}
 		
@@ -66,7 +66,7 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(46)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 		
 		[SecurityCritical]

@@ -60,14 +60,14 @@ namespace com.telnenix.beans.quote
 
 		public virtual int getMessageId()
 		{
-			// Same id as QuoteStopParserServiceRequest; type sq marks this one as the response.
+			// Same id as QuoteStopParserServiceRequest; type response marks this one as the response.
 			return 4223;
 		}
 
 		[LineNumberTable(46)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 
 		[HideFromJava]

@@ -44,7 +44,7 @@ namespace com.telnenix.beans.quote {
         [LineNumberTable(38)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return com.telnenix.serialization.Cerealizable.MessageType.sr;
+            return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
 
         [HideFromJava]

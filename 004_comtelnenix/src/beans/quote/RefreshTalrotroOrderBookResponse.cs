@@ -41,8 +41,8 @@ namespace com.telnenix.beans.quote
 		[LineNumberTable(28)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// Responses use message type sq; requests in this set use sr.
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+			// Responses use message type response; requests in this set use request.
+			return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual int getErrorCode()

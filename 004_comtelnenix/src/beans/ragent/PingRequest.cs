@@ -42,7 +42,7 @@ namespace com.telnenix.beans.ragent
 		[LineNumberTable(46)]
 		public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual int getTickCount()

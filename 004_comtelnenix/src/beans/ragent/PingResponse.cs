@@ -68,7 +68,7 @@ namespace com.telnenix.beans.ragent {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(61)]
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         // Same field as the error-code accessors; both pairs read and write ccode.

@@ -49,9 +49,9 @@ namespace com.telnenix.beans.refresh
         [global::IKVM.Attributes.LineNumberTable(35)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // The sq type marks this as a reply. Keep it consistent with the other responses so
+            // The response type marks this as a reply. Keep it consistent with the other responses so
             // receivers dispatch it correctly.
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [global::IKVM.Attributes.HideFromJava]

@@ -42,8 +42,8 @@ namespace com.telnenix.beans.refresh
 		[global::IKVM.Attributes.LineNumberTable(30)]
 		public virtual MessageType getMessageType()
 		{
-			// Uses sr, the same type as the other request shown, while the responses use sq.
-			return Cerealizable.MessageType.sr;
+			// Uses request, the same type as the other request shown, while the responses use response.
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual string getExchange()

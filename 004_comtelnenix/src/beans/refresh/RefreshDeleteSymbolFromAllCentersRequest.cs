@@ -56,7 +56,7 @@ namespace com.telnenix.beans.refresh
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual string getExchange()

@@ -50,9 +50,9 @@ namespace com.telnenix.beans.refresh
         [global::IKVM.Attributes.LineNumberTable(35)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // Only the type value sq marks this as a reply, because nothing else in the class
+            // Only the type value response marks this as a reply, because nothing else in the class
             // distinguishes it.
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [global::IKVM.Attributes.HideFromJava]

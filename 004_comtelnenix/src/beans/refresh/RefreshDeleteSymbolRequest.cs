@@ -54,7 +54,7 @@ namespace com.telnenix.beans.refresh
 
 		public virtual int getMessageId()
 		{
-			// Broker key 14, id 1543, type sr select the handler.
+			// Broker key 14, id 1543, type request select the handler.
 			return 1543;
 		}
 
@@ -62,7 +62,7 @@ namespace com.telnenix.beans.refresh
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual string getCenter()

@@ -54,8 +54,8 @@ namespace com.telnenix.beans.refresh
         [LineNumberTable(35)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // Responses in this set return sq; the requests return sr.
-            return Cerealizable.MessageType.sq;
+            // Responses in this set return response; the requests return request.
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [HideFromJava]

@@ -54,7 +54,7 @@ namespace com.telnenix.beans.refresh
         public virtual int getMessageId()
         {
             // RefreshDumpExchangeToTranslationResponse also returns 1531. Request and reply share
-            // this id and are told apart only by message type, sr here and sq there.
+            // this id and are told apart only by message type, request here and response there.
             return 1531;
         }
         
@@ -62,9 +62,9 @@ namespace com.telnenix.beans.refresh
         [global::IKVM.Attributes.LineNumberTable(42)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // If this changed to sq, the request would become indistinguishable from its reply,
+            // If this changed to response, the request would become indistinguishable from its reply,
             // because both share id 1531.
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [global::IKVM.Attributes.HideFromJava]

@@ -56,9 +56,9 @@ namespace com.telnenix.beans.refresh
         [global::IKVM.Attributes.LineNumberTable(39)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // sq is the only field that separates this reply from its request, which shares id
-            // 1531 and uses sr. Changing it would merge the two in dispatch.
-            return Cerealizable.MessageType.sq;
+            // response is the only field that separates this reply from its request, which shares id
+            // 1531 and uses request. Changing it would merge the two in dispatch.
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [global::IKVM.Attributes.HideFromJava]

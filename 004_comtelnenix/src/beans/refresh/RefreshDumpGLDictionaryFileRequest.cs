@@ -58,8 +58,8 @@ namespace com.telnenix.beans.refresh
         [global::IKVM.Attributes.LineNumberTable(42)]
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // sr marks a request. The matching responses use sq.
-            global::com.telnenix.serialization.Cerealizable.MessageType typeType = global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+            // request marks a request. The matching responses use response.
+            global::com.telnenix.serialization.Cerealizable.MessageType typeType = global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
             return typeType;
         }
 

@@ -42,7 +42,7 @@ namespace com.telnenix.beans.refresh
 		[global::IKVM.Attributes.LineNumberTable(29)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual int getErrorCode()

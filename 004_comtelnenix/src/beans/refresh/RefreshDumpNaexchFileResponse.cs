@@ -51,8 +51,8 @@ namespace com.telnenix.beans.refresh
 		[global::IKVM.Attributes.LineNumberTable(35)]
 		public virtual MessageType getMessageType()
 		{
-			// Uses sq, the same type as the other responses shown.
-			return Cerealizable.MessageType.sq;
+			// Uses response, the same type as the other responses shown.
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

@@ -9,7 +9,7 @@ namespace com.telnenix.beans.refresh
 {
 	/// <summary>
 	/// Asks for the stored records of one symbol. It shares id 1533 with RefreshDumpSymbolResponse;
-	/// the message type, sr here, is what distinguishes the two.
+	/// the message type, request here, is what distinguishes the two.
 	/// </summary>
 	[Serializable]
 	[Implements(new string[]
@@ -50,8 +50,8 @@ namespace com.telnenix.beans.refresh
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// Must stay sr, since the response with the same id reports sq.
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			// Must stay request, since the response with the same id reports response.
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual string getSymbol()

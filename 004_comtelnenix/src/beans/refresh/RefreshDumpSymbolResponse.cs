@@ -10,7 +10,7 @@ namespace com.telnenix.beans.refresh
 {
 	/// <summary>
 	/// Reply to RefreshDumpSymbolRequest: an error code plus a list of RefreshRecordInformation
-	/// records. Same id 1533; type sq marks the response.
+	/// records. Same id 1533; type response marks the response.
 	/// </summary>
 	[Serializable]
 	[Implements(new string[]
@@ -94,7 +94,7 @@ namespace com.telnenix.beans.refresh
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 
 		[HideFromJava]

@@ -46,7 +46,7 @@ namespace com.telnenix.beans.refresh
 		[global::IKVM.Attributes.LineNumberTable(30)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 		
 		public virtual string getSymbol()

@@ -7,8 +7,8 @@ namespace com.telnenix.beans.refresh
     
     /// <summary>
     /// Response to a request that dumps symbols to the translation server. All broker-14 messages
-    /// share this shape: a fixed broker key and message id, and a message type of sq for responses
-    /// or sr for requests.
+    /// share this shape: a fixed broker key and message id, and a message type of response for responses
+    /// or request for requests.
     /// </summary>
     [Serializable]
     [global::IKVM.Attributes.Implements(new string[] { "com.telnenix.beans.FrameworkResponseBean" })]
@@ -59,9 +59,9 @@ namespace com.telnenix.beans.refresh
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // sq marks a response. A request uses sr, and swapping them would misclassify the
+            // response marks a response. A request uses request, and swapping them would misclassify the
             // message.
-            global::com.telnenix.serialization.Cerealizable.MessageType typeType = global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+            global::com.telnenix.serialization.Cerealizable.MessageType typeType = global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
             return typeType;
         }
 

@@ -50,7 +50,7 @@ namespace com.telnenix.beans.refresh
         public virtual Cerealizable.MessageType getMessageType()
         {
             // Same message type as the other requests in this set.
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         public virtual string getFileName()

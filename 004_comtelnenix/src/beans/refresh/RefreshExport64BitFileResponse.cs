@@ -53,7 +53,7 @@ namespace com.telnenix.beans.refresh
 		[global::IKVM.Attributes.LineNumberTable(36)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual int getSymbolsExportedCount()

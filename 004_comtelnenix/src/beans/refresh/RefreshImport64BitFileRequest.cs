@@ -51,8 +51,8 @@ namespace com.telnenix.beans.refresh
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// Marked as a request; the matching response uses sq.
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			// Marked as a request; the matching response uses response.
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual string getFileName()

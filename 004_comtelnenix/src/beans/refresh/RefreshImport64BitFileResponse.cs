@@ -56,8 +56,8 @@ namespace com.telnenix.beans.refresh
         [global::IKVM.Attributes.LineNumberTable(36)]
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // sq marks the message as a response.
-            global::com.telnenix.serialization.Cerealizable.MessageType typeType = global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+            // response marks the message as a response.
+            global::com.telnenix.serialization.Cerealizable.MessageType typeType = global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
             return typeType;
         }
 

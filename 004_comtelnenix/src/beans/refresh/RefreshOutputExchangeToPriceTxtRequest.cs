@@ -51,7 +51,7 @@ namespace com.telnenix.beans.refresh
 		[global::IKVM.Attributes.LineNumberTable(32)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual string getCenter()

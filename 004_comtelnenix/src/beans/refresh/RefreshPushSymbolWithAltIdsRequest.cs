@@ -59,7 +59,7 @@ namespace com.telnenix.beans.refresh
 
 		public virtual int getMessageId()
 		{
-			// Shares id 1528 with RefreshPushSymbolWithAltIdsResponse; the type sr versus sq tells
+			// Shares id 1528 with RefreshPushSymbolWithAltIdsResponse; the type request versus response tells
 			// them apart.
 			return 1528;
 		}
@@ -68,7 +68,7 @@ namespace com.telnenix.beans.refresh
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual string getCompanyName()

@@ -38,8 +38,8 @@ namespace com.telnenix.beans.refresh
 		[global::IKVM.Attributes.LineNumberTable(27)]
 		public virtual MessageType getMessageType()
 		{
-			// The requests shown return sr and the responses return sq, so this request keeps sr.
-			return Cerealizable.MessageType.sr;
+			// The requests shown return request and the responses return response, so this request keeps request.
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

@@ -55,9 +55,9 @@ namespace com.telnenix.beans.refresh
 		[global::IKVM.Attributes.LineNumberTable(39)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			// Replies return sq and requests return sr. Keep this value paired with the message id
+			// Replies return response and requests return request. Keep this value paired with the message id
 			// when reading the type off the wire.
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

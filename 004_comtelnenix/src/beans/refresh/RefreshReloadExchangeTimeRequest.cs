@@ -51,8 +51,8 @@ namespace com.telnenix.beans.refresh
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// Requests report sr and responses sq, so the receiver can tell them apart.
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			// Requests report request and responses response, so the receiver can tell them apart.
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		public virtual string getExchange()

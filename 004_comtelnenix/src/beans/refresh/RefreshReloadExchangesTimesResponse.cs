@@ -34,7 +34,7 @@ namespace com.telnenix.beans.refresh {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(39)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         [System.Security.SecurityCritical()]

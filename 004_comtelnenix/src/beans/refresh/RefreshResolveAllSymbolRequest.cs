@@ -53,8 +53,8 @@ namespace com.telnenix.beans.refresh
         [LineNumberTable(37)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            // Requests in this set return sr; the responses return sq.
-            return Cerealizable.MessageType.sr;
+            // Requests in this set return request; the responses return response.
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [HideFromJava]

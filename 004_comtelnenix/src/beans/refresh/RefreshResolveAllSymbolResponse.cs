@@ -38,7 +38,7 @@ namespace com.telnenix.beans.refresh
 		[global::IKVM.Attributes.LineNumberTable(28)]
 		public virtual MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		// Always returns 0, whatever was passed to setErrorCode.

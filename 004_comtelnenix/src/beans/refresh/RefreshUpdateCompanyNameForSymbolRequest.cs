@@ -36,7 +36,7 @@ namespace com.telnenix.beans.refresh {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(36)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-            return com.telnenix.serialization.Cerealizable.MessageType.sr;
+            return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
         
         public virtual string getCenter() {

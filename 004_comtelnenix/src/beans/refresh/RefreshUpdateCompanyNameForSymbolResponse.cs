@@ -58,8 +58,8 @@ namespace com.telnenix.beans.refresh
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// sq marks this as a response.
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+			// response marks this as a response.
+			return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 
 		[HideFromJava]

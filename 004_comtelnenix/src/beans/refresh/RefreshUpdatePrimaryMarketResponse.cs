@@ -55,7 +55,7 @@ namespace com.telnenix.beans.refresh
         public virtual Cerealizable.MessageType getMessageType()
         {
             // Same message type as the other responses in this set.
-            return Cerealizable.MessageType.sq;
+            return Cerealizable.MessageType.RESPONSE;
         }
 
         [HideFromJava]

@@ -118,13 +118,13 @@ namespace com.telnenix.beans.remote{
 			return version;
 		}
 		
-		/// <summary> <P> Get <code>Cerealizeable.sr</code> type messages </P>
+		/// <summary> <P> Get <code>Cerealizeable.REQUEST</code> type messages </P>
 		/// 
 		/// </summary>
 		[IKVM.Attributes.LineNumberTable(107)]
 		public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 		
 		public virtual System.Object getMessage()
@@ -290,7 +290,7 @@ namespace com.telnenix.beans.remote{
 		{
 			// Every new request starts with the version taken from MDRequestLogon and phase 2231;
 			// callers change the phase through setPhase, which also changes getMessageId.
-			this.version = com.telnenix.beans.mdlogon.MDRequestLogon.pd;
+			this.version = com.telnenix.beans.mdlogon.MDRequestLogon.versionPacket;
 			this.phase = (short) 2231;
 		}
 	}

@@ -74,7 +74,7 @@ namespace com.telnenix.beans.router
 		[LineNumberTable(45)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

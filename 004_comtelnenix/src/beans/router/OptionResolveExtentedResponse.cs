@@ -41,7 +41,7 @@ namespace com.telnenix.beans.router
 		[LineNumberTable(28)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
 		public virtual int getErrorCode()

@@ -63,7 +63,7 @@ namespace com.telnenix.beans.router
 		[LineNumberTable(26)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -100,7 +100,7 @@ namespace com.telnenix.beans.@router
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		// Equality compares type, id and exchange only; piped is ignored, so two requests that

@@ -66,7 +66,7 @@ namespace com.telnenix.beans.router
 		[LineNumberTable(50)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -56,7 +56,7 @@ namespace com.telnenix.beans.router
         [LineNumberTable(29)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         public virtual int getServerType()

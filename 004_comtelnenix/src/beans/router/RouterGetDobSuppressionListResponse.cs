@@ -84,7 +84,7 @@ namespace com.telnenix.beans.router
 		[LineNumberTable(39)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 		
 		// Returns the live list, so a caller's changes to it show up in this response.

@@ -31,13 +31,13 @@ namespace com.telnenix.beans.router{
 			return 11;
 		}
 		
-		/// <summary> <P> Get <code>Cerealizeable.sr</code> type messages </P>
+		/// <summary> <P> Get <code>Cerealizeable.REQUEST</code> type messages </P>
 		/// 
 		/// </summary>
 		[IKVM.Attributes.LineNumberTable(38)]
 		public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 		
 		public virtual int getUserId()

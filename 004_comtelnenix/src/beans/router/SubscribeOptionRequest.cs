@@ -48,7 +48,7 @@ namespace com.telnenix.beans.@router
 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		// Equality rests on the symbol alone; no hashCode override accompanies it.

@@ -76,7 +76,7 @@ namespace com.telnenix.beans.router
 		[LineNumberTable(53)]
 		public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -67,7 +67,7 @@ namespace com.telnenix.beans.router
         [LineNumberTable(54)]
         public virtual Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -45,7 +45,7 @@ namespace com.telnenix.beans.router
 		[LineNumberTable(24)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.st;
+			return Cerealizable.MessageType.UPDATE;
 		}
 
 		public virtual int getErrorCode()

@@ -50,7 +50,7 @@ namespace com.telnenix.beans.router
 		[LineNumberTable(23)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 		
 		public virtual int getErrorCode()

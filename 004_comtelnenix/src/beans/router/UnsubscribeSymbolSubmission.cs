@@ -52,7 +52,7 @@ namespace com.telnenix.beans.router
 		[LineNumberTable(26)]
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[LineNumberTable(new byte[] { 159, 173, 104, 130, 135, 115, 98 })]

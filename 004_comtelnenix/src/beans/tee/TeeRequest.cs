@@ -52,7 +52,7 @@ namespace com.telnenix.beans.tee {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(61)]
         public global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+            return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {

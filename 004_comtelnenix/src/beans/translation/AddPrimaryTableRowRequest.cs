@@ -52,7 +52,7 @@ namespace com.telnenix.beans.translation
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Cerealizable.MessageType getMessageType()
         {
-            return Cerealizable.MessageType.sr;
+            return Cerealizable.MessageType.REQUEST;
         }
 
         [LineNumberTable(new byte[] { 1, 100, 98, 99, 98, 104, 130, 120, 98 }), MethodImpl(MethodImplOptions.NoInlining)]

@@ -31,8 +31,8 @@ namespace com.telnenix.beans.translation {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(41)]
         public global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-            // Reports type sq, as the other responses do.
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+            // Reports type response, as the other responses do.
+            return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         public int getErrorCode() {

@@ -43,8 +43,8 @@ namespace com.telnenix.beans.translation
         public global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
             // Uses the same message type as TranslationRequestResolveSymbol, while the responses
-            // use sq.
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+            // use response.
+            return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

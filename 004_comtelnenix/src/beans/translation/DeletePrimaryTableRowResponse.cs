@@ -33,7 +33,7 @@ public sealed class DeletePrimaryTableRowResponse : java.lang.Object, FrameworkR
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 	{
-		return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+		return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 	}
 
 	public int getErrorCode()

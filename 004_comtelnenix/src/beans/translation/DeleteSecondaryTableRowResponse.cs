@@ -52,8 +52,8 @@ namespace com.telnenix.beans.translation
         [MethodImpl(MethodImplOptions.NoInlining)]
         public com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // sq marks a response, the same type UpdateSymbolResponse uses.
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            // response marks a response, the same type UpdateSymbolResponse uses.
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         public int getErrorCode()

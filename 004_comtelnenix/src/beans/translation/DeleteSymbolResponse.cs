@@ -37,7 +37,7 @@ namespace com.telnenix.beans.translation
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
             // Uses the same message type as DumpPrimaryTableResponse.
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
 
         public virtual int getErrorCode()

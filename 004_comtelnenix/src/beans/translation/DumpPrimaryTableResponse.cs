@@ -40,8 +40,8 @@ namespace com.telnenix.beans.translation
         public global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
             // Uses the same message type as DeleteSymbolResponse, while the requests in this
-            // package use sr.
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+            // package use request.
+            return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

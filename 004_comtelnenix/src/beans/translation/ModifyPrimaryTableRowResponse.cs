@@ -20,7 +20,7 @@ namespace com.telnenix.beans.translation {
         private string errorMessage;
 
         public int getMessageId() {
-            // Id 3807, with kind sq marking it as a reply.
+            // Id 3807, with kind response marking it as a reply.
             return 3807;
         }
 
@@ -31,7 +31,7 @@ namespace com.telnenix.beans.translation {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(41)]
         public global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
 
         public int getErrorCode() {

@@ -41,7 +41,7 @@ namespace com.telnenix.beans.translation {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(45)]
         public global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
 
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/telnenix/beans/translation/PrimaryTableInformation;" +

@@ -95,7 +95,7 @@ namespace com.telnenix.beans.translation
 		[LineNumberTable((ushort)114)] 
 		public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sr;
+			return Cerealizable.MessageType.REQUEST;
 		}
 
 		[LineNumberTable(new byte[]

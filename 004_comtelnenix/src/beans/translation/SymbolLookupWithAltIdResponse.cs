@@ -24,7 +24,7 @@ namespace com.telnenix.beans.translation {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(44)]
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+            return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         public virtual int getBrokerKey() {

@@ -76,7 +76,7 @@ public class SymbolLookupWithCompanyRequest : java.lang.Object, FrameworkBean, S
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 	{
-		return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+		return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

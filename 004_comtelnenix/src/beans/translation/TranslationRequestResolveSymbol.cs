@@ -42,7 +42,7 @@ namespace com.telnenix.beans.translation
         [global::IKVM.Attributes.LineNumberTable(45)]
         public virtual global::com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sr;
+            return global::com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

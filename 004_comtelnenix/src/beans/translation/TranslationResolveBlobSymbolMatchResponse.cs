@@ -37,8 +37,8 @@ namespace com.telnenix.beans.translation {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(36)]
         public global::com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-            // Response beans report type sq, while the request beans report sr.
-            return global::com.telnenix.serialization.Cerealizable.MessageType.sq;
+            // Response beans report type response, while the request beans report request.
+            return global::com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {

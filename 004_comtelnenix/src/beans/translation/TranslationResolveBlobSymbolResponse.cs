@@ -51,7 +51,7 @@ namespace com.telnenix.beans.translation
         [LineNumberTable((ushort)36)]
         public virtual Cerealizable.MessageType getMessageType()
 		{
-			return Cerealizable.MessageType.sq;
+			return Cerealizable.MessageType.RESPONSE;
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

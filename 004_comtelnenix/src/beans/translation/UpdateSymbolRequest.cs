@@ -60,8 +60,8 @@ namespace com.telnenix.beans.translation
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // The response returns sq, so swapping these would route a request as a reply.
-            return com.telnenix.serialization.Cerealizable.MessageType.sr;
+            // The response returns response, so swapping these would route a request as a reply.
+            return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
         }
         
         [LineNumberTable(44)]

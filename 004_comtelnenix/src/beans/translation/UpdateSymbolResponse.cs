@@ -62,8 +62,8 @@ namespace com.telnenix.beans.translation
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
         {
-            // sq marks this as the response side; the request uses sr.
-            return com.telnenix.serialization.Cerealizable.MessageType.sq;
+            // response marks this as the response side; the request uses request.
+            return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
         }
         
         public virtual string getErrorMessage()

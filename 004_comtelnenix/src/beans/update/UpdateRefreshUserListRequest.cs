@@ -42,9 +42,9 @@ namespace com.telnenix.beans.update
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// Requests report sr, responses report sq; swapping them would make the message read
+			// Requests report request, responses report response; swapping them would make the message read
 			// as the other kind.
-			return com.telnenix.serialization.Cerealizable.MessageType.sr;
+			return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
 		}
 
 		private int serverType;

@@ -60,9 +60,9 @@ namespace com.telnenix.beans.update
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType()
 		{
-			// Response type sq, distinct from the request's sr; the id and broker key alone do not
+			// Response type response, distinct from the request's request; the id and broker key alone do not
 			// tell the two apart.
-			return com.telnenix.serialization.Cerealizable.MessageType.sq;
+			return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
 		}
 
 		private int serverType;

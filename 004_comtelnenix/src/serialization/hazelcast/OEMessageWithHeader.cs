@@ -97,7 +97,7 @@ namespace com.telnenix.serialization.hazelcast
 			payloadSize = orderBytes.Length;
 			protocol = "POE53";
 			sourceAddress = 7;
-			messageType = Cerealizable.MessageType.sr;
+			messageType = Cerealizable.MessageType.REQUEST;
 			headerSize = 90;
 			// Records the construction time in epoch milliseconds, so this value is never a
 			// received timestamp.

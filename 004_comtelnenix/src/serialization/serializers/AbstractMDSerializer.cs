@@ -34,7 +34,7 @@ namespace com.telnenix.serialization.serializers
 					FrameworkBean frameworkBean = (FrameworkBean)fmMsg.getBean();
 					// A response with a positive error code has size 0, since only its header
 					// travels.
-					if (frameworkBean.getMessageType() == Cerealizable.MessageType.sq)
+					if (frameworkBean.getMessageType() == Cerealizable.MessageType.RESPONSE)
 					{
 						FrameworkResponseBean frameworkResponseBean = (FrameworkResponseBean)(object)frameworkBean;
 						if (frameworkResponseBean.getErrorCode() > 0)
@@ -93,7 +93,7 @@ namespace com.telnenix.serialization.serializers
 				if (!fmMsg.isBeanNull())
 				{
 					FrameworkBean frameworkBean = (FrameworkBean)fmMsg.getBean();
-					if (frameworkBean.getMessageType() == Cerealizable.MessageType.sq)
+					if (frameworkBean.getMessageType() == Cerealizable.MessageType.RESPONSE)
 					{
 						FrameworkResponseBean frameworkResponseBean = (FrameworkResponseBean)(object)frameworkBean;
 						if (frameworkResponseBean.getErrorCode() > 0)

@@ -87,7 +87,7 @@ namespace com.telnenix.utility.logging
 			this.builder.append(message.getMessage());
 			// The line break always comes before the stack trace, so an entry ends with the break
 			// even when the trace text is empty.
-			this.builder.append(Logger.eol);
+			this.builder.append(Logger.NEW_LINE);
 			this.builder.append(message.getStackTrace());
 			return this.builder.toString();
 		}

@@ -61,7 +61,7 @@ namespace com.telnenix.utility.logging
             int ordinal = level.ordinal();
             // The comparison uses ordinal, so it depends on the declaration order of the Level
             // constants.
-            return ordinal == global::com.telnenix.utility.logging.Logger.Level.gb.ordinal();
+            return ordinal == global::com.telnenix.utility.logging.Logger.Level.FATAL.ordinal();
         }
     }
 
@@ -83,8 +83,8 @@ namespace com.telnenix.utility.logging
             int ordinal = level.ordinal();
             // Both checks compare ordinals, so reordering the Level constants would change which
             // levels pass.
-            return ordinal == global::com.telnenix.utility.logging.Logger.Level.gb.ordinal()
-                || ordinal == global::com.telnenix.utility.logging.Logger.Level.gc.ordinal();
+            return ordinal == global::com.telnenix.utility.logging.Logger.Level.FATAL.ordinal()
+                || ordinal == global::com.telnenix.utility.logging.Logger.Level.ERROR.ordinal();
         }
     }
 }

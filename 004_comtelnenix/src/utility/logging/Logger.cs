@@ -189,24 +189,9 @@ public class Logger : java.lang.Object, com.telnenix.utility.logging.LoggerMBean
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
         private static readonly Logger.Level[] allValues;
 
-        // Short names used by callers: ga..gg are the constants in ordinal order (OFF..ALL);
         // gi() is the empty static call nested level classes make to run this enum's static setup.
-        public static Logger.Level ga { get { return OFF; } }
-        public static Logger.Level gb { get { return FATAL; } }
-        public static Logger.Level gc { get { return ERROR; } }
-        public static Logger.Level gd { get { return WARN; } }
-        public static Logger.Level ge { get { return INFO; } }
-        public static Logger.Level gf { get { return DEBUG; } }
-        public static Logger.Level gg { get { return ALL; } }
         public static void gi() { }
     }
-
-    // Short name used by callers for NEW_LINE.
-    public static string fy { get { return NEW_LINE; } }
-
-    // Name used by LogMessageSink for the line separator appended before the stack trace.
-    public static string eol { get { return NEW_LINE; } }
-
 
     [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
     public static string NEW_LINE

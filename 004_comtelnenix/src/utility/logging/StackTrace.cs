@@ -45,7 +45,7 @@ namespace com.telnenix.utility.logging
         {
             // Output starts with a line separator so the trace begins on its own line after the
             // message text.
-            global::java.lang.StringBuilder b = new global::java.lang.StringBuilder().append(global::com.telnenix.utility.logging.Logger.fy);
+            global::java.lang.StringBuilder b = new global::java.lang.StringBuilder().append(global::com.telnenix.utility.logging.Logger.NEW_LINE);
             global::java.lang.StackTraceElement[] c;
             int d = (c = a).Length;
             for (int e = 0; e < d; e++)
@@ -53,7 +53,7 @@ namespace com.telnenix.utility.logging
                 global::java.lang.StackTraceElement f = c[e];
                 // Each frame is written as a tab, "at" and the frame, matching the layout of a
                 // printed Java stack trace.
-                b.append("\tat ").append(f.toString()).append(global::com.telnenix.utility.logging.Logger.fy);
+                b.append("\tat ").append(f.toString()).append(global::com.telnenix.utility.logging.Logger.NEW_LINE);
             }
             return b.toString();
         }

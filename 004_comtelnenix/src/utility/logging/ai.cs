@@ -43,31 +43,31 @@ namespace com.telnenix.utility.logging
             // Each assignment is guarded alone so a constant that no longer exists skips just its
             // own entry instead of failing the whole map.
             try {
-                map[Logger.Level.gg.ordinal()] = 7;
+                map[Logger.Level.ALL.ordinal()] = 7;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.gf.ordinal()] = 6;
+                map[Logger.Level.DEBUG.ordinal()] = 6;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.gc.ordinal()] = 3;
+                map[Logger.Level.ERROR.ordinal()] = 3;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.gb.ordinal()] = 2;
+                map[Logger.Level.FATAL.ordinal()] = 2;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.ge.ordinal()] = 5;
+                map[Logger.Level.INFO.ordinal()] = 5;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.ga.ordinal()] = 1;
+                map[Logger.Level.OFF.ordinal()] = 1;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.gd.ordinal()] = 4;
+                map[Logger.Level.WARN.ordinal()] = 4;
             } catch (java.lang.NoSuchFieldError) {
             }
             return switchMap = map;
@@ -78,7 +78,7 @@ namespace com.telnenix.utility.logging
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool @allows(Logger.Level level) {
             // Maps the level's ordinal to a fixed key so the result does not depend on declaration
-            // order. Example: gb maps to 2 and passes, ga maps to 1 and is rejected.
+            // order. Example: FATAL maps to 2 and passes, OFF maps to 1 and is rejected.
             switch (getSwitchMap()[level.ordinal()]) {
                 case 2:
                 case 3:

@@ -43,31 +43,31 @@ namespace com.telnenix.utility.logging
             // Separate try blocks let a removed constant be skipped without losing the remaining
             // mappings.
             try {
-                map[Logger.Level.gg.ordinal()] = 7;
+                map[Logger.Level.ALL.ordinal()] = 7;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.gf.ordinal()] = 6;
+                map[Logger.Level.DEBUG.ordinal()] = 6;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.gc.ordinal()] = 3;
+                map[Logger.Level.ERROR.ordinal()] = 3;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.gb.ordinal()] = 2;
+                map[Logger.Level.FATAL.ordinal()] = 2;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.ge.ordinal()] = 5;
+                map[Logger.Level.INFO.ordinal()] = 5;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.ga.ordinal()] = 1;
+                map[Logger.Level.OFF.ordinal()] = 1;
             } catch (java.lang.NoSuchFieldError) {
             }
             try {
-                map[Logger.Level.gd.ordinal()] = 4;
+                map[Logger.Level.WARN.ordinal()] = 4;
             } catch (java.lang.NoSuchFieldError) {
             }
             return switchMap = map;
@@ -77,7 +77,7 @@ namespace com.telnenix.utility.logging
             42, 255, 6, 70, 130})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool @allows(Logger.Level level) {
-            // Example: ge maps to 5 and passes here but not in ai; gf maps to 6 and is still
+            // Example: INFO maps to 5 and passes here but not in ai; DEBUG maps to 6 and is still
             // rejected.
             switch (getSwitchMap()[level.ordinal()]) {
                 case 2:

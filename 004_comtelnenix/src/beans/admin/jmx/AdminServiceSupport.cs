@@ -27,14 +27,14 @@ namespace com.telnenix.beans.admin.jmx
 		{
 			if (message == null)
 			{
-				message = ServiceStatusConstants.jy[code];
+				message = ServiceStatusConstants.ErrorDescriptions[code];
 			}
 			if (code != 0)
 			{
 				logger.error(new object[]
 				{
 					"Response has error:",
-					com.telnenix.utility.logging.Logger.fy,
+					com.telnenix.utility.logging.Logger.NEW_LINE,
 					"\t",
 					java.lang.Integer.valueOf(code),
 					" ",
@@ -220,7 +220,7 @@ namespace com.telnenix.beans.admin.jmx
 				}
 				if (found == 0)
 				{
-					stringBuilder.append(com.telnenix.utility.logging.Logger.fy).append(ServiceStatusConstants.jy[9]).append(": ").append(operationName);
+					stringBuilder.append(com.telnenix.utility.logging.Logger.NEW_LINE).append(ServiceStatusConstants.ErrorDescriptions[9]).append(": ").append(operationName);
 					setResponseCcode(response, 9, stringBuilder.toString());
 					return response;
 				}
@@ -411,7 +411,7 @@ namespace com.telnenix.beans.admin.jmx
 					throw;
 				}
 				logger.error("serviceRequest threw exception: ", exception);
-				string msg = new java.lang.StringBuilder(java.lang.String.valueOf(ServiceStatusConstants.jy[3])).append("\n").append(java.lang.Object.instancehelper_getClass(exception).getName()).append("\n").append(java.lang.Throwable.instancehelper_getMessage(exception)).toString();
+				string msg = new java.lang.StringBuilder(java.lang.String.valueOf(ServiceStatusConstants.ErrorDescriptions[3])).append("\n").append(java.lang.Object.instancehelper_getClass(exception).getName()).append("\n").append(java.lang.Throwable.instancehelper_getMessage(exception)).toString();
 				setResponseCcode(serviceStatusObject, 3, msg);
 			}
 			return serviceStatusObject;

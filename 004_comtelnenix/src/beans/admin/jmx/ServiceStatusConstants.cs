@@ -556,9 +556,6 @@ namespace com.telnenix.beans.admin.jmx
 			}
 		}
 
-		// Short name used by callers for ErrorDescriptions.
-		public static string[] jy { get { return ErrorDescriptions; } }
-
 		// Name StatusHelper reads ErrorDescriptions under (texts indexed by completion code).
 		public static string[] ccodeStrings { get { return ErrorDescriptions; } }
 		

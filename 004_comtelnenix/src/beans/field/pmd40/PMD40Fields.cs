@@ -510,7 +510,7 @@ namespace com.telnenix.beans.field.pmd40
 				// itself, so control and non-printing characters still show up readably in logs.
 				if (value is global::java.lang.Character)
 				{
-					stringBuilder.append(global::com.telnenix.utility.logging.Logger.fy).append(text).append(": ")
+					stringBuilder.append(global::com.telnenix.utility.logging.Logger.NEW_LINE).append(text).append(": ")
 						.append((int)((global::java.lang.Character)value).charValue())
 						.append(" (")
 						.append(value.ToString())
@@ -524,13 +524,13 @@ namespace com.telnenix.beans.field.pmd40
 					while (iterator2.hasNext())
 					{
 						object twoInts = iterator2.next();
-						stringBuilder.append(global::com.telnenix.utility.logging.Logger.fy).append(text).append(": ").append((object)twoInts.ToString());
+						stringBuilder.append(global::com.telnenix.utility.logging.Logger.NEW_LINE).append(text).append(": ").append((object)twoInts.ToString());
 					}
 				}
 				else
 				{
 					// A value is never null here, because the setters refuse null values.
-					stringBuilder.append(global::com.telnenix.utility.logging.Logger.fy).append(text).append(": ").append(value.ToString());
+					stringBuilder.append(global::com.telnenix.utility.logging.Logger.NEW_LINE).append(text).append(": ").append(value.ToString());
 				}
 			}
 			return stringBuilder.toString();

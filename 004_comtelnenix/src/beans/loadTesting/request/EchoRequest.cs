@@ -4,7 +4,7 @@ namespace com.telnenix.beans.loadTesting.request {
 
 /// <summary>
 /// Connectivity check whose text is expected back in an EchoResponse. Message id 1, broker key 43,
-/// type sr.
+/// type request.
 /// </summary>
 [System.SerializableAttribute()]
 [IKVM.Attributes.Implements(new string[] { "com.telnenix.beans.FrameworkBean" })]
@@ -33,7 +33,7 @@ public class EchoRequest : java.lang.Object, com.telnenix.beans.FrameworkBean, j
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [IKVM.Attributes.LineNumberTable(31)]
     public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-        return com.telnenix.serialization.Cerealizable.MessageType.sr;
+        return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
     }
     
     public virtual string getText() {

@@ -4,7 +4,7 @@ namespace com.telnenix.beans.loadTesting.request {
 
 /// <summary>
 /// Reply to an EchoRequest that carries the echoed text plus an error code. It shares message id 1
-/// and broker key 43 with the request. Only the message type, sq rather than sr, tells the two
+/// and broker key 43 with the request. Only the message type, response rather than request, tells the two
 /// apart.
 /// </summary>
 [System.SerializableAttribute()]
@@ -46,7 +46,7 @@ public class EchoResponse : java.lang.Object, com.telnenix.beans.FrameworkRespon
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [IKVM.Attributes.LineNumberTable(42)]
     public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-        return com.telnenix.serialization.Cerealizable.MessageType.sq;
+        return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE;
     }
     
     public virtual string getText() {

@@ -4,7 +4,7 @@ namespace com.telnenix.beans.loadTesting.update {
 
 /// <summary>
 /// Update delivered to load-testing subscribers and carrying a single text payload. Message id 34,
-/// broker key 44, type st. The other broker-44 beans are sent as sr.
+/// broker key 44, type update. The other broker-44 beans are sent as request.
 /// </summary>
 [System.SerializableAttribute()]
 [IKVM.Attributes.Implements(new string[] { "com.telnenix.beans.FrameworkBean", "com.telnenix.beans.loadTesting.update.LoadTestingUpdateConstants" })]
@@ -38,7 +38,7 @@ public class LoadTestUpdate : java.lang.Object, com.telnenix.beans.FrameworkBean
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [IKVM.Attributes.LineNumberTable(30)]
     public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-        return com.telnenix.serialization.Cerealizable.MessageType.st;
+        return com.telnenix.serialization.Cerealizable.MessageType.UPDATE;
     }
     
     // Equal when the other object is a LoadTestUpdate with the same text. The other side's text is

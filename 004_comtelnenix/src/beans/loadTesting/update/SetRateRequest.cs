@@ -42,7 +42,7 @@ public class SetRateRequest : java.lang.Object, com.telnenix.beans.FrameworkBean
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [IKVM.Attributes.LineNumberTable(35)]
     public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-        return com.telnenix.serialization.Cerealizable.MessageType.sr;
+        return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
     }
     
     // The rate itself is the hash. Equal rates always give equal hashes, as equals requires.

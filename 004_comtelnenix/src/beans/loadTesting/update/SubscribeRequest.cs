@@ -4,7 +4,7 @@ namespace com.telnenix.beans.loadTesting.update {
 
 /// <summary>
 /// Subscribes to load-testing updates. It has no fields, so every instance carries the same
-/// content: message id 11, broker key 44, type sr.
+/// content: message id 11, broker key 44, type request.
 /// </summary>
 [System.SerializableAttribute()]
 [IKVM.Attributes.Implements(new string[] { "com.telnenix.beans.FrameworkBean", "com.telnenix.beans.loadTesting.update.LoadTestingUpdateConstants" })]
@@ -30,7 +30,7 @@ public class SubscribeRequest : java.lang.Object, com.telnenix.beans.FrameworkBe
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [IKVM.Attributes.LineNumberTable(23)]
     public virtual com.telnenix.serialization.Cerealizable.MessageType getMessageType() {
-        return com.telnenix.serialization.Cerealizable.MessageType.sr;
+        return com.telnenix.serialization.Cerealizable.MessageType.REQUEST;
     }
     
     // A constant hash is consistent with equals, where any two instances of the exact same type

@@ -171,7 +171,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 			// msgType before it is returned. The logging on/off cases, the Can* cases and the
 			// exchange cases return their serializer without setting it, so it keeps whatever
 			// value it had.
-			if(messageType == Cerealizable.MessageType.sq)
+			if(messageType == Cerealizable.MessageType.RESPONSE)
 			{
 				switch(serverType)
 				{
@@ -346,7 +346,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 					}
 				}
 			}
-			else if(messageType == Cerealizable.MessageType.st)
+			else if(messageType == Cerealizable.MessageType.UPDATE)
 			{
 				switch(serverType)
 				{

@@ -161,17 +161,17 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 
                     case TAG_DATA_INTEGER:
                         info.getData().setFieldValueInteger(buffer.getInt());
-                        info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lq);
+                        info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueInteger);
 
                         break;
                     case TAG_DATA_STRING:
                         info.getData().setFieldValueString(com.telnenix.utility.ByteBufferHelper.readString(buffer));
-                        info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lp);
+                        info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueString);
 
                         break;
                     case TAG_DATA_DOUBLE:
                         info.getData().setFieldValueDouble(buffer.getDouble());
-                        info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ls);
+                        info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueDouble);
 
                         break;
                     case TAG_DATA_BOOLEAN:
@@ -187,14 +187,14 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
                             info.getData().setFieldValueBoolean(true);
                         }
 
-                        info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lr);
+                        info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueBoolean);
                         break;
                     case TAG_DATA_DATE:
                         {
                             java.util.Calendar date = java.util.Calendar.getInstance();
                             date.setTimeInMillis(buffer.getLong());
                             info.getData().setFieldValueDate(date);
-                            info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lt);
+                            info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueDate);
 
                             break;
                         }
@@ -204,7 +204,7 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
                             java.util.Calendar date = java.util.Calendar.getInstance();
                             date.setTimeInMillis(buffer.getLong());
                             info.getData().setFieldValueTime(date);
-                            info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lu);
+                            info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueTime);
 
                             break;
                         }
@@ -214,7 +214,7 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
                             java.util.Calendar date = java.util.Calendar.getInstance();
                             date.setTimeInMillis(buffer.getLong());
                             info.getData().setFieldValueDateTime(date);
-                            info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lv);
+                            info.getData().setDataType(com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueDateTime);
 
                             break;
                         }
@@ -322,32 +322,32 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
                     }
                     // A data type other than these seven writes no value element.
                     com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType dataType = curInfo.getData().getDataType();
-                    if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lp)
+                    if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueString)
                     {
                         writeString(buffer, TAG_DATA_STRING, curInfo.getData().getFieldValueString());
                     }
-                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lq)
+                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueInteger)
                     {
                         putInt(buffer, TAG_DATA_INTEGER, curInfo.getData().getFieldValueInteger());
                     }
-                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lr)
+                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueBoolean)
                     {
                         int chares = curInfo.getData().getFieldValueBoolean() ? 1 : 0;
                         putInt(buffer, TAG_DATA_BOOLEAN, chares != 0 ? 1 : 0);
                     }
-                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ls)
+                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueDouble)
                     {
                         putDouble(buffer, TAG_DATA_DOUBLE, curInfo.getData().getFieldValueDouble());
                     }
-                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lt)
+                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueDate)
                     {
                         putLong(buffer, TAG_DATA_DATE, curInfo.getData().getFieldValueDate().getTimeInMillis());
                     }
-                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lu)
+                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueTime)
                     {
                         putLong(buffer, TAG_DATA_TIME, curInfo.getData().getFieldValueTime().getTimeInMillis());
                     }
-                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lv)
+                    else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueDateTime)
                     {
                         putLong(buffer, TAG_DATA_DATE_TIME, curInfo.getData().getFieldValueDateTime().getTimeInMillis());
                     }
@@ -423,29 +423,29 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
                 }
 
                 com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType dataType = curInfo.getData().getDataType();
-                if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lp)
+                if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueString)
                 {
                     total += curInfo.getData().getFieldValueString().Length + 1;
                     total += 8;
                 }
-                else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lq
-                    || dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lr)
+                else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueInteger
+                    || dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueBoolean)
                 {
                     total += 12;
                 }
-                else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ls)
+                else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueDouble)
                 {
                     total += 16;
                 }
-                else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lt)
+                else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueDate)
                 {
                     total += 16;
                 }
-                else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lu)
+                else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueTime)
                 {
                     total += 16;
                 }
-                else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.lv)
+                else if (dataType == com.telnenix.beans.customFieldsData.CustomFieldsDataMultiValueDataType.DataType.ValueDateTime)
                 {
                     total += 16;
                 }

@@ -23,9 +23,9 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 			}
 			buffer.getInt();
 			buffer.getInt();
-			// Operation defaults to lz when the entry carries no operation tag, matching what the
+			// Operation defaults to addSymbolData when the entry carries no operation tag, matching what the
 			// writer emits for the same case.
-			symbolInfo.setOperation(CustomFieldsDataSymbolListInformation.OperationType.lz);
+			symbolInfo.setOperation(CustomFieldsDataSymbolListInformation.OperationType.addSymbolData);
 			int fieldId = buffer.getInt();
 			// The field loop runs at least once, so an entry must hold one field before its 516
 			// terminator.
@@ -98,19 +98,19 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 				}
 				case 528:
 				{
-					symbolInfo.setOperation(CustomFieldsDataSymbolListInformation.OperationType.ma);
+					symbolInfo.setOperation(CustomFieldsDataSymbolListInformation.OperationType.deleteSymbolData);
 					buffer.getInt();
 					break;
 				}
 				case 529:
 				{
-					symbolInfo.setOperation(CustomFieldsDataSymbolListInformation.OperationType.lz);
+					symbolInfo.setOperation(CustomFieldsDataSymbolListInformation.OperationType.addSymbolData);
 					buffer.getInt();
 					break;
 				}
 				case 530:
 				{
-					symbolInfo.setOperation(CustomFieldsDataSymbolListInformation.OperationType.mb);
+					symbolInfo.setOperation(CustomFieldsDataSymbolListInformation.OperationType.clearSymbolData);
 					buffer.getInt();
 					break;
 				}
@@ -205,17 +205,17 @@ namespace com.telnenix.serialization.serializers.customFieldsData.pmd40
 					AbstractMDSerializer.putInt(buffer, 524, symbolInfo.getSymbol().getPriceBase());
 					AbstractMDSerializer.putInt(buffer, 525, symbolInfo.getSymbol().getSource());
 				}
-				if (symbolInfo.getOperation() == CustomFieldsDataSymbolListInformation.OperationType.ma)
+				if (symbolInfo.getOperation() == CustomFieldsDataSymbolListInformation.OperationType.deleteSymbolData)
 				{
 					AbstractMDSerializer.putInt(buffer, 528, 0);
 				}
-				else if (symbolInfo.getOperation() == CustomFieldsDataSymbolListInformation.OperationType.mb)
+				else if (symbolInfo.getOperation() == CustomFieldsDataSymbolListInformation.OperationType.clearSymbolData)
 				{
 					AbstractMDSerializer.putInt(buffer, 530, 0);
 				}
 				else
 				{
-					// Every operation other than ma and mb is written as lz (529).
+					// Every operation other than deleteSymbolData and clearSymbolData is written as addSymbolData (529).
 					AbstractMDSerializer.putInt(buffer, 529, 0);
 				}
 				AbstractMDSerializer.putLong(buffer, 552, symbolInfo.getTimeStamp());

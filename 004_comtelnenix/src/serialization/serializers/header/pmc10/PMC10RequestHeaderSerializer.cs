@@ -42,7 +42,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
                 logger.error(new object[]
                 {
                     "Attempted to serialize a null message.",
-                    Logger.fy,
+                    Logger.NEW_LINE,
                     new Throwable()
                 });
                 return null;
@@ -55,7 +55,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
                     logger.error(new object[]
                     {
                         "Attempted to serialize a message with a null header.",
-                        Logger.fy,
+                        Logger.NEW_LINE,
                         msg.ToString(),
                         new Throwable()
                     });
@@ -69,7 +69,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
                     logger.error(new object[]
                     {
                         "Attempted to serialize a message with a missing message id.",
-                        Logger.fy,
+                        Logger.NEW_LINE,
                         msg.ToString(),
                         new Throwable()
                     });
@@ -108,7 +108,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
                 logger.error(new object[]
                 {
                     "Buffer does not contain a valid header: Not large enough to contain the first field.",
-                    Logger.fy,
+                    Logger.NEW_LINE,
                     com.telnenix.util.Debug.calcByteString(buffer, 0x10),
                     new Throwable()
                 });
@@ -121,7 +121,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
                 logger.error(new object[]
                 {
                     "Buffer does not contain a valid header: First field tag is incorrect.",
-                    Logger.fy,
+                    Logger.NEW_LINE,
                     com.telnenix.util.Debug.calcByteString(buffer, 0x10),
                     new Throwable()
                 });
@@ -133,7 +133,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
                 logger.error(new object[]
                 {
                     "Buffer does not contain a valid header: First field data size is incorrect.",
-                    Logger.fy,
+                    Logger.NEW_LINE,
                     com.telnenix.util.Debug.calcByteString(buffer, 0x10),
                     new Throwable()
                 });
@@ -148,7 +148,7 @@ namespace com.telnenix.serialization.serializers.header.pmc10
             header.setInt(BrokerConst.HDR_ORIGINAL_PAYLOAD_SIZE, num4);
             header.setInt(BrokerConst.HDR_PAYLOAD_SIZE, num3 + num4);
             header.setBoolean(BrokerConst.HDR_IS_PASS_THRU, true);
-            header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.sr);
+            header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.REQUEST);
             return header;
         }
 

@@ -73,7 +73,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
                 POE53RequestHeaderSerializer.logger.error(new object[]
                 {
                     "Attempted to serialize a null message.", 
-                    Logger.fy, 
+                    Logger.NEW_LINE, 
                     new java.lang.Throwable()
                 });
                 return null;
@@ -86,7 +86,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
                     POE53RequestHeaderSerializer.logger.error(new object[]
                     {
                         "Attempted to serialize a message with a null header.", 
-                        Logger.fy, 
+                        Logger.NEW_LINE, 
                         java.lang.Object.instancehelper_toString((object)msg), 
                         new java.lang.Throwable()
                     });
@@ -100,7 +100,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
                     POE53RequestHeaderSerializer.logger.error(new object[]
                     {
                         "Attempted to serialize a message with a missing message id.", 
-                        Logger.fy, 
+                        Logger.NEW_LINE, 
                         java.lang.Object.instancehelper_toString((object)msg), 
                         new java.lang.Throwable()
                     });
@@ -160,7 +160,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
                 POE53RequestHeaderSerializer.logger.error(new object[]
                 {
                     "Buffer does not contain a valid header: Not large enough to contain the first field.", 
-                    Logger.fy, 
+                    Logger.NEW_LINE, 
                     Debug.calcByteString(buffer, 16), 
                     new java.lang.Throwable()
                 });
@@ -175,7 +175,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
                 POE53RequestHeaderSerializer.logger.error(new object[]
                 {
                     "Buffer does not contain a valid header: First field tag is incorrect.", 
-                    Logger.fy, 
+                    Logger.NEW_LINE, 
                     Debug.calcByteString(buffer, 16), 
                     new java.lang.Throwable()
                 });
@@ -187,7 +187,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
                 POE53RequestHeaderSerializer.logger.error(new object[]
                 {
                     "Buffer does not contain a valid header: First field data size is incorrect.", 
-                    Logger.fy, 
+                    Logger.NEW_LINE, 
                     Debug.calcByteString(buffer, 16), 
                     new java.lang.Throwable()
                 });
@@ -203,7 +203,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
             // The combined length is stored so that later steps can size the rest of the read.
             result.setInt(BrokerConst.HDR_PAYLOAD_SIZE, variableHeaderLength + bodyLength);
             result.setBoolean(BrokerConst.HDR_IS_PASS_THRU, true);
-            result.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.sr);
+            result.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.REQUEST);
             return result;
         }
 

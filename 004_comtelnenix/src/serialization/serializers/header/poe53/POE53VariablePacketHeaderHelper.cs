@@ -33,8 +33,8 @@ namespace com.telnenix.serialization.serializers.header.poe53
             this.addWireField(new SignedIntWireField(2105, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_NUM_BLOCKS)));
             this.addWireField(new SignedIntWireField(2006, java.lang.Integer.valueOf(RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID)));
             this.addWireField(new SignedIntWireField(2107, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_COMPANY_ID)));
-            // This is the only variable-length field here, written with the ahw write type.
-            this.addWireField(new UnsignedVariableLengthWireField(2108, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_DEST_TYPE), UnsignedVariableLengthWireField.WriteType.ahw));
+            // This is the only variable-length field here, written with the UNSIGNED_INT write type.
+            this.addWireField(new UnsignedVariableLengthWireField(2108, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_DEST_TYPE), UnsignedVariableLengthWireField.WriteType.UNSIGNED_INT));
             this.addWireField(new SignedIntWireField(2109, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_TARGETED_UPDATE_KEY)));
             this.addWireField(new SignedIntWireField(2110, java.lang.Integer.valueOf(PacketHeaderConst.PACKET_OE_SEQUENCE_NUMBER)));
             this.addWireField(new SignedIntWireField(2111, java.lang.Integer.valueOf(BrokerConst.HDR_REGION_ID)));

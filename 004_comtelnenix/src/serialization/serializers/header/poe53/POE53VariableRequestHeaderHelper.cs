@@ -45,7 +45,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
         {
             // The message type is set before the fields are read, so it is present even when
             // reading the fields fails or stops early.
-            header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.sr);
+            header.setObject(BrokerConst.HDR_MSG_TYPE, Cerealizable.MessageType.REQUEST);
 
             bool result = base.readVariableHeader(header, buffer);
             return result;

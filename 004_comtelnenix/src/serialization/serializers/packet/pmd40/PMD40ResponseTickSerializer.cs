@@ -52,7 +52,7 @@ namespace com.telnenix.serialization.serializers.packet.pmd40{
 			for (int tickcount = 0; tickcount < numOfTicks; ++tickcount)
 			{
 				HashedHeader header = this.tickHeaderSerializer.deserialize(payload);
-				header.setObject(BrokerConst.HDR_MSG_TYPE, (object) Cerealizable.MessageType.sq);
+				header.setObject(BrokerConst.HDR_MSG_TYPE, (object) Cerealizable.MessageType.RESPONSE);
 				header.setString(BrokerConst.HDR_PROTOCOL, "PMD40");
 				Cerealizable msg = ObjectFactory.createCerealizable(header);
 				if (msg != null)

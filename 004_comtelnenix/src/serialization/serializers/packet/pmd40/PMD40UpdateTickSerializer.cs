@@ -68,7 +68,7 @@ namespace com.telnenix.serialization.serializers.packet.pmd40{
 				{
 					header.setInt(BrokerConst.HDR_MSG_ID, tickType);
 					header.setInt(BrokerConst.HDR_BROKER_KEY, tickType);
-					header.setObject(BrokerConst.HDR_MSG_TYPE, (object) Cerealizable.MessageType.st);
+					header.setObject(BrokerConst.HDR_MSG_TYPE, (object) Cerealizable.MessageType.UPDATE);
 					header.setString(BrokerConst.HDR_PROTOCOL, "PMD40");
 					ByteBuffer copy = ByteBufferHelper.allocateFromPool(tickPayloadLength);
 					int exceptionalPayloadLimit = payload.limit();

@@ -114,22 +114,22 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			switch (@int)
 			{
 			case 1:
-				messageType = Cerealizable.MessageType.sp;
+				messageType = Cerealizable.MessageType.ERROR;
 				break;
 			case 2:
-				messageType = Cerealizable.MessageType.sq;
+				messageType = Cerealizable.MessageType.RESPONSE;
 				break;
 			case 3:
-				messageType = Cerealizable.MessageType.sr;
+				messageType = Cerealizable.MessageType.REQUEST;
 				break;
 			case 4:
-				messageType = Cerealizable.MessageType.ss;
+				messageType = Cerealizable.MessageType.SUBMISSION;
 				break;
 			case 5:
-				messageType = Cerealizable.MessageType.st;
+				messageType = Cerealizable.MessageType.UPDATE;
 				break;
 			case 6:
-				messageType = Cerealizable.MessageType.su;
+				messageType = Cerealizable.MessageType.PACKET;
 				break;
 			}
 			// Reads the name up to the 0 terminator written during serialization.
@@ -178,7 +178,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			int[] array2 = new int[Cerealizable.MessageType.values().Length];
 			try
 			{
-				array2[Cerealizable.MessageType.sp.ordinal()] = 1;
+				array2[Cerealizable.MessageType.ERROR.ordinal()] = 1;
 			}
 			catch (System.Exception ex)
 			{
@@ -191,7 +191,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			}
 			try
 			{
-				array2[Cerealizable.MessageType.su.ordinal()] = 6;
+				array2[Cerealizable.MessageType.PACKET.ordinal()] = 6;
 			}
 			catch (System.Exception ex)
 			{
@@ -202,7 +202,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			}
 			try
 			{
-				array2[Cerealizable.MessageType.sr.ordinal()] = 3;
+				array2[Cerealizable.MessageType.REQUEST.ordinal()] = 3;
 			}
 			catch (System.Exception ex)
 			{
@@ -213,7 +213,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			}
 			try
 			{
-				array2[Cerealizable.MessageType.sq.ordinal()] = 2;
+				array2[Cerealizable.MessageType.RESPONSE.ordinal()] = 2;
 			}
 			catch (System.Exception ex)
 			{
@@ -224,7 +224,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			}
 			try
 			{
-				array2[Cerealizable.MessageType.ss.ordinal()] = 4;
+				array2[Cerealizable.MessageType.SUBMISSION.ordinal()] = 4;
 			}
 			catch (System.Exception ex)
 			{
@@ -235,7 +235,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage
 			}
 			try
 			{
-				array2[Cerealizable.MessageType.st.ordinal()] = 5;
+				array2[Cerealizable.MessageType.UPDATE.ordinal()] = 5;
 			}
 			catch (System.Exception ex)
 			{
