@@ -306,7 +306,7 @@ namespace com.telnenix.util
 
 		public static void appendAlternateIDs(SymbolData symbolData, OEMessage message)
 		{
-			string[] idTypes = com.telnenix.fa.@event.SymbologyInfo.angy;
+			string[] idTypes = com.telnenix.fa.@event.SymbologyInfo.ALL_SYMBOLOGIES;
 			for (int i = 0; i < idTypes.Length; ++i)
 			{
 				string idType = idTypes[i];
@@ -317,7 +317,7 @@ namespace com.telnenix.util
 
 		public static void appendAlternateIDs(TSymInfo tSymInfo, OEMessage message)
 		{
-			string[] idTypes = com.telnenix.fa.@event.SymbologyInfo.angy;
+			string[] idTypes = com.telnenix.fa.@event.SymbologyInfo.ALL_SYMBOLOGIES;
 			for (int i = 0; i < idTypes.Length; ++i)
 			{
 				string idType = idTypes[i];
@@ -964,9 +964,9 @@ namespace com.telnenix.util
 		/// </summary>
 		public static OEFieldPortfolioId createOEFieldPortfolioId(string portfolioName)
 		{
-			if (portfolioName.Contains(com.telnenix.fa.data.oe.OEFieldPortfolioId.anax))
+			if (portfolioName.Contains(com.telnenix.fa.data.oe.OEFieldPortfolioId.SERVER_DELIMETER))
 			{
-				return createOEFieldPortfolioIdFromServerId(portfolioName, com.telnenix.fa.data.oe.OEFieldPortfolioId.anax);
+				return createOEFieldPortfolioIdFromServerId(portfolioName, com.telnenix.fa.data.oe.OEFieldPortfolioId.SERVER_DELIMETER);
 			}
 			else
 			{

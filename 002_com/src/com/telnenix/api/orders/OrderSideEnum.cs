@@ -216,9 +216,6 @@ return SellInstance;
 }
 }
 
-// Short name used by TargetDataRecord for SELL.
-public static OrderSideEnum adhe { get { return SELL; } }
-
 [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
 public static OrderSideEnum SELL_SHORT
 {

@@ -58,7 +58,7 @@ namespace com.telnenix.api.portfolio
 			{
 				// With no message the side is unknown, so both side names are shown joined by a
 				// slash as a placeholder.
-				text2 = new StringBuilder().append(global::java.lang.String.instancehelper_toUpperCase(com.telnenix.api.orders.OrderSideEnum.BuyInstance.getDisplayName())).append("/").append(global::java.lang.String.instancehelper_toUpperCase(com.telnenix.api.orders.OrderSideEnum.adhe.getDisplayName())).toString();
+				text2 = new StringBuilder().append(global::java.lang.String.instancehelper_toUpperCase(com.telnenix.api.orders.OrderSideEnum.BuyInstance.getDisplayName())).append("/").append(global::java.lang.String.instancehelper_toUpperCase(com.telnenix.api.orders.OrderSideEnum.SELL.getDisplayName())).toString();
 			}
 			int targetQty = getTargetQty();
 			int completedQty = getCompletedQty();
@@ -177,7 +177,7 @@ namespace com.telnenix.api.portfolio
 			{
 				// Any message that is not a buy order maps to the other side instance. Null means
 				// only that there is no message.
-				result = (oeMessage.isBuyOrder() ? com.telnenix.api.orders.OrderSideEnum.BuyInstance : com.telnenix.api.orders.OrderSideEnum.adhe);
+				result = (oeMessage.isBuyOrder() ? com.telnenix.api.orders.OrderSideEnum.BuyInstance : com.telnenix.api.orders.OrderSideEnum.SELL);
 			}
 			return result;
 		}

@@ -210,7 +210,7 @@ namespace com.telnenix.api.vwap
 				// The multiply is done in int before widening, so minute counts above about 35,791
 				// overflow.
 				long ticks = startTimeMillis + (long)(this.getMinutes() * 1000 * 60);
-				this.endTime = new TimeRecord(TimeRecord.TimeType.adog, ticks);
+				this.endTime = new TimeRecord(TimeRecord.TimeType.UTCmilliseconds, ticks);
 			}
 			return this.endTime;
 		}

@@ -87,9 +87,6 @@ namespace com.telnenix.api.vwap
 				}
 			}
 
-			// Short name used by TimeMethod for UTCmilliseconds.
-			public static TimeType adog { get { return UTCmilliseconds; } }
-			
 			[Serializable]
 			public enum __Enum
 			{

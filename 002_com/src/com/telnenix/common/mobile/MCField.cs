@@ -68,7 +68,7 @@ namespace com.telnenix.common.mobile
         public MCField(MCFieldID iD, double value)
         {
             this.FieldId = iD;
-            this.dataType = MCFieldDataType.amyo;
+            this.dataType = MCFieldDataType.DOUBLE;
             this.data = new byte[8];
             ByteSwap.DOUBLE2BA(value, this.data, 0);
             this.size = (short)this.data.Length;
@@ -88,7 +88,7 @@ namespace com.telnenix.common.mobile
         public MCField(MCFieldID iD, bool booleanValue)
         {
             this.FieldId = iD;
-            this.dataType = MCFieldDataType.amyq;
+            this.dataType = MCFieldDataType.BOOLEAN;
             this.data = new byte[1];
             if (booleanValue)
             {
@@ -108,7 +108,7 @@ namespace com.telnenix.common.mobile
         public MCField(MCFieldID iD, int intValue)
         {
             this.FieldId = iD;
-            this.dataType = MCFieldDataType.amyl;
+            this.dataType = MCFieldDataType.INTEGER;
             this.data = new byte[4];
             ByteSwap.INT2BA(intValue, this.data, 0);
             this.size = (short)this.data.Length;
@@ -125,7 +125,7 @@ namespace com.telnenix.common.mobile
         public MCField(MCFieldID iD, long longValue)
         {
             this.FieldId = iD;
-            this.dataType = MCFieldDataType.amym;
+            this.dataType = MCFieldDataType.LONG;
             this.data = new byte[8];
             ByteSwap.LONG2BA(longValue, this.data, 0);
             this.size = (short)this.data.Length;
@@ -147,7 +147,7 @@ namespace com.telnenix.common.mobile
         public MCField(MCFieldID iD, string stringValue)
         {
             this.FieldId = iD;
-            this.dataType = MCFieldDataType.amyn;
+            this.dataType = MCFieldDataType.STRING;
             this.data = java.lang.String.instancehelper_getBytes(stringValue);
             // At exactly 32767 bytes the marker is used too, because a plain length of 32767 would
             // be read back as the marker.
@@ -165,7 +165,7 @@ namespace com.telnenix.common.mobile
 
         /// <summary>
         /// Turns the raw bytes back into a boxed value according to dataType. Types without a case
-        /// (amyj at index 1, amyp at 7) yield null. Each case assumes the data is long enough for
+        /// (EMPTY at index 1, RAW at 7) yield null. Each case assumes the data is long enough for
         /// its type.
         /// </summary>
         [LineNumberTable(new byte[]
@@ -225,14 +225,14 @@ namespace com.telnenix.common.mobile
                 return map;
             }
             map = new int[MCFieldDataType.values().Length];
-            map[MCFieldDataType.amyq.ordinal()] = 8;
-            map[MCFieldDataType.amyo.ordinal()] = 6;
-            map[MCFieldDataType.amyj.ordinal()] = 1;
-            map[MCFieldDataType.amyl.ordinal()] = 3;
-            map[MCFieldDataType.amym.ordinal()] = 4;
-            map[MCFieldDataType.amyp.ordinal()] = 7;
-            map[MCFieldDataType.amyk.ordinal()] = 2;
-            map[MCFieldDataType.amyn.ordinal()] = 5;
+            map[MCFieldDataType.BOOLEAN.ordinal()] = 8;
+            map[MCFieldDataType.DOUBLE.ordinal()] = 6;
+            map[MCFieldDataType.EMPTY.ordinal()] = 1;
+            map[MCFieldDataType.INTEGER.ordinal()] = 3;
+            map[MCFieldDataType.LONG.ordinal()] = 4;
+            map[MCFieldDataType.RAW.ordinal()] = 7;
+            map[MCFieldDataType.SHORT.ordinal()] = 2;
+            map[MCFieldDataType.STRING.ordinal()] = 5;
             return MCField.dataTypeIndexMap = map;
         }
 
@@ -365,7 +365,7 @@ namespace com.telnenix.common.mobile
         }
 
         /// <summary>
-        /// A field with no payload: type amyj, zero bytes and a null value. It serializes as just
+        /// A field with no payload: type EMPTY, zero bytes and a null value. It serializes as just
         /// the 8-byte header.
         /// </summary>
         [LineNumberTable(new byte[]
@@ -377,7 +377,7 @@ namespace com.telnenix.common.mobile
         public MCField(MCFieldID iD)
         {
             this.FieldId = iD;
-            this.dataType = MCFieldDataType.amyj;
+            this.dataType = MCFieldDataType.EMPTY;
             this.data = new byte[0];
             this.size = (short)this.data.Length;
             this.intSize = (int)this.size;
@@ -457,7 +457,7 @@ namespace com.telnenix.common.mobile
         }
 
         /// <summary>
-        /// Opaque payload of type amyp. The value object is the same array, and decoding never
+        /// Opaque payload of type RAW. The value object is the same array, and decoding never
         /// produces one for this type.
         /// </summary>
         [LineNumberTable(new byte[]
@@ -469,7 +469,7 @@ namespace com.telnenix.common.mobile
         public MCField(MCFieldID iD, byte[] data)
         {
             this.FieldId = iD;
-            this.dataType = MCFieldDataType.amyp;
+            this.dataType = MCFieldDataType.RAW;
             this.data = data;
             if (data.Length >= 32767)
             {

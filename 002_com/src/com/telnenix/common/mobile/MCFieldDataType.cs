@@ -199,16 +199,6 @@ namespace com.telnenix.common.mobile
 			}
 		}
 
-		// Short names used by callers, in ordinal order (amyj = EMPTY ... amyq = BOOLEAN).
-		public static MCFieldDataType amyj { get { return EMPTY; } }
-		public static MCFieldDataType amyk { get { return SHORT; } }
-		public static MCFieldDataType amyl { get { return INTEGER; } }
-		public static MCFieldDataType amym { get { return LONG; } }
-		public static MCFieldDataType amyn { get { return STRING; } }
-		public static MCFieldDataType amyo { get { return DOUBLE; } }
-		public static MCFieldDataType amyp { get { return RAW; } }
-		public static MCFieldDataType amyq { get { return BOOLEAN; } }
-
 		/// <summary>
 		/// Lists the same constants in the same order, so each member's numeric value equals the
 		/// matching ordinal.

@@ -1220,11 +1220,6 @@ namespace com.telnenix.fa.data
 
 			private static global::com.telnenix.fa.data.NumberFormatUtil.PriceFormatType[] allValues;
 
-			// Short names used by callers, in ordinal order (anaa = Fractional, anab = Decimal, anac = Exchange).
-			public static NumberFormatUtil.PriceFormatType anaa { get { return FractionalValue; } }
-			public static NumberFormatUtil.PriceFormatType anab { get { return DecimalValue; } }
-			public static NumberFormatUtil.PriceFormatType anac { get { return ExchangeValue; } }
-
 			public static NumberFormatUtil.PriceFormatType[] values()
 			{
 				// A copy is returned so that callers cannot reorder the shared array.

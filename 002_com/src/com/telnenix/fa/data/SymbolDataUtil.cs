@@ -367,10 +367,10 @@ namespace com.telnenix.fa.data
             {
                 return true;
             }
-            // After the main symbol, every alternate ID type in SymbologyInfo.angy is tried
+            // After the main symbol, every alternate ID type in SymbologyInfo.ALL_SYMBOLOGIES is tried
             // against the test symbol.
             string[] symArr;
-            int i = (symArr = SymbologyInfo.angy).Length;
+            int i = (symArr = SymbologyInfo.ALL_SYMBOLOGIES).Length;
             int k = 0;
             for (; k < i; k++)
             {

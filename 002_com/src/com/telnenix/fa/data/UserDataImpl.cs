@@ -1119,22 +1119,22 @@ public class UserDataImpl : java.lang.Object, DataSource
             {
               default:
               {
-                NumberFormatUtil.setSystemFormatType(NumberFormatUtil.PriceFormatType.anaa);
+                NumberFormatUtil.setSystemFormatType(NumberFormatUtil.PriceFormatType.FractionalValue);
                 return NumberFormatUtil.getSystemFormatType();
               }
               case 1:
               {
-                NumberFormatUtil.setSystemFormatType(NumberFormatUtil.PriceFormatType.anaa);
+                NumberFormatUtil.setSystemFormatType(NumberFormatUtil.PriceFormatType.FractionalValue);
                 return NumberFormatUtil.getSystemFormatType();
               }
               case 2:
               {
-                NumberFormatUtil.setSystemFormatType(NumberFormatUtil.PriceFormatType.anab);
+                NumberFormatUtil.setSystemFormatType(NumberFormatUtil.PriceFormatType.DecimalValue);
                 return NumberFormatUtil.getSystemFormatType();
               }
               case 3:
               {
-                NumberFormatUtil.setSystemFormatType(NumberFormatUtil.PriceFormatType.anac);
+                NumberFormatUtil.setSystemFormatType(NumberFormatUtil.PriceFormatType.ExchangeValue);
                 return NumberFormatUtil.getSystemFormatType();
               }
             }
@@ -1356,7 +1356,7 @@ public class UserDataImpl : java.lang.Object, DataSource
 
   public static OEEnvironment getPreferredOEEnviroment()
   {
-     OEEnvironment env = defaultToSimulatedTrading ? OEEnvironment.aicg : OEEnvironment.aicf;
+     OEEnvironment env = defaultToSimulatedTrading ? OEEnvironment.TEST : OEEnvironment.PRODUCTION;
      java.util.Properties props = getStartupProperties();
      String str = props.getProperty(OE_PREFERRED_ENVIRONMENT);
 
@@ -1665,15 +1665,15 @@ public class UserDataImpl : java.lang.Object, DataSource
         mdSettings = SettingsData.createSettings(0, MD_PREFS, true);
 
       NumberFormatUtil.PriceFormatType systemFormat = NumberFormatUtil.getSystemFormatType();
-      if (systemFormat == NumberFormatUtil.PriceFormatType.UnknownValue || systemFormat == NumberFormatUtil.PriceFormatType.anaa)
+      if (systemFormat == NumberFormatUtil.PriceFormatType.UnknownValue || systemFormat == NumberFormatUtil.PriceFormatType.FractionalValue)
       {
         mdSettings.putInt(PRICING_FORMAT, 1);
       }
-      else if (systemFormat == NumberFormatUtil.PriceFormatType.anab)
+      else if (systemFormat == NumberFormatUtil.PriceFormatType.DecimalValue)
       {
         mdSettings.putInt(PRICING_FORMAT, 2);
       }
-      else if (systemFormat == NumberFormatUtil.PriceFormatType.anac)
+      else if (systemFormat == NumberFormatUtil.PriceFormatType.ExchangeValue)
       {
         mdSettings.putInt(PRICING_FORMAT, 3);
       }

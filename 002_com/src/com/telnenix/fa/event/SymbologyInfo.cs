@@ -92,9 +92,6 @@ namespace com.telnenix.fa.@event
 			
 		}
 
-		// Short name used by callers for ALL_SYMBOLOGIES.
-		public static System.String[] angy { get { return ALL_SYMBOLOGIES; } }
-		
         [global::IKVM.Attributes.LineNumberTable(new byte[]{
             18, 104, 104, 104, 104, 104, 104, 104, 230, 57, 
             229, 87})]

@@ -289,9 +289,6 @@ namespace com.telnenix.fa.data.algoGenetics
 			}
 		}
 
-		// Short name used by callers for stringBundle.
-		protected internal static ResourceHandler aenk { get { return stringBundle; } }
-
 		[LineNumberTable(new byte[]
 		{
 			161,

@@ -443,13 +443,13 @@ namespace com.telnenix.fa.data.algoGenetics
 		static TimeNodeData()
 		{
 			AGDataNode.Initialize();
-			TimeNodeData.OpenKeyword = AGDataNode.aenk.getString("TND_Open");
-			TimeNodeData.CloseKeyword = AGDataNode.aenk.getString("TND_Close");
-			TimeNodeData.TimeOfDayKeyword = AGDataNode.aenk.getString("TND_TimeOfDay");
-			TimeNodeData.WithinKeyword = AGDataNode.aenk.getString("TND_Within");
-			TimeNodeData.DurationKeyword = AGDataNode.aenk.getString("TND_Duration");
-			TimeNodeData.TimeKeyword = AGDataNode.aenk.getString("TND_Time");
-			TimeNodeData.MinutesBeforeKeyword = AGDataNode.aenk.getString("TND_MinutesBefore");
+			TimeNodeData.OpenKeyword = AGDataNode.stringBundle.getString("TND_Open");
+			TimeNodeData.CloseKeyword = AGDataNode.stringBundle.getString("TND_Close");
+			TimeNodeData.TimeOfDayKeyword = AGDataNode.stringBundle.getString("TND_TimeOfDay");
+			TimeNodeData.WithinKeyword = AGDataNode.stringBundle.getString("TND_Within");
+			TimeNodeData.DurationKeyword = AGDataNode.stringBundle.getString("TND_Duration");
+			TimeNodeData.TimeKeyword = AGDataNode.stringBundle.getString("TND_Time");
+			TimeNodeData.MinutesBeforeKeyword = AGDataNode.stringBundle.getString("TND_MinutesBefore");
 			TimeNodeData.isTest = false;
 		}
 

@@ -330,7 +330,7 @@ namespace com.telnenix.fa.data.blockprint
 					if (nsce.getType() == 1)
 					{
 						
-						string[] array = com.telnenix.fa.@event.SymbologyInfo.angy;
+						string[] array = com.telnenix.fa.@event.SymbologyInfo.ALL_SYMBOLOGIES;
 						int count = array.Length;
 						for (int i = 0; i < count; i++)
 						{

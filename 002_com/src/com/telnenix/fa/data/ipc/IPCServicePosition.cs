@@ -135,7 +135,7 @@ namespace com.telnenix.fa.data.ipc
 		private void doGetFields(IPCRequest ipcRequest)
 		{
 			IPCResponse response = new IPCResponse(ipcRequest.getClient(), ipcRequest.getRequestID());
-			java.util.Collection allFieldIDs = DetailsTMFields.getAllFieldIDs(BasketType.aizl);
+			java.util.Collection allFieldIDs = DetailsTMFields.getAllFieldIDs(BasketType.POSITION);
 			java.util.Iterator iterator = allFieldIDs.iterator();
 			while (iterator.hasNext())
 			{

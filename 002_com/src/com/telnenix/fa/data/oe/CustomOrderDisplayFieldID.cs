@@ -253,9 +253,6 @@ namespace com.telnenix.fa.data.oe {
                 }
             }
 
-            // Short name used by CustomOrderDisplayFields for REQUIRED.
-            public static com.telnenix.fa.data.oe.CustomOrderDisplayFieldID.REQUIRED_STATE agsm { get { return REQUIRED; } }
-
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
             public static com.telnenix.fa.data.oe.CustomOrderDisplayFieldID.REQUIRED_STATE SEMI_REQUIRED {
                 [global::IKVM.Attributes.HideFromJavaAttribute]

@@ -6261,9 +6261,6 @@ namespace com.telnenix.fa.data.oe
 			get { return customMessageIds; }
 		}
 
-		// Short name used by ForwardingMessage.isCustomField for customMsgArray.
-		public static int[] anec { get { return customMsgArray; } }
-
 		/// <summary>Does nothing; calling it makes sure this class's statics are set up.</summary>
 		public static void NoOp()
 		{

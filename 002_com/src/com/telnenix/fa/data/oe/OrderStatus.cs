@@ -861,32 +861,6 @@ namespace com.telnenix.fa.data.oe
 				}
 			}
 
-			// Short names used by callers, in ordinal order (anef = SENT ... anfc = RESTATED).
-			public static OrderStatus.ORDER_STATUS anef { get { return SENT; } }
-			public static OrderStatus.ORDER_STATUS aneg { get { return ACKNOWLEDGED; } }
-			public static OrderStatus.ORDER_STATUS aneh { get { return PENDING; } }
-			public static OrderStatus.ORDER_STATUS anei { get { return PARTIAL; } }
-			public static OrderStatus.ORDER_STATUS anej { get { return COMPLETE; } }
-			public static OrderStatus.ORDER_STATUS anek { get { return CARRY; } }
-			public static OrderStatus.ORDER_STATUS anel { get { return EXECUTED; } }
-			public static OrderStatus.ORDER_STATUS anem { get { return CANCEL; } }
-			public static OrderStatus.ORDER_STATUS anen { get { return CANCEL_PENDING; } }
-			public static OrderStatus.ORDER_STATUS aneo { get { return CANCELED; } }
-			public static OrderStatus.ORDER_STATUS anep { get { return CANCELED_PARTIAL; } }
-			public static OrderStatus.ORDER_STATUS aneq { get { return REPLACE_SENT; } }
-			public static OrderStatus.ORDER_STATUS aner { get { return REPLACE_ACKNOWLEDGED; } }
-			public static OrderStatus.ORDER_STATUS anes { get { return REPLACED; } }
-			public static OrderStatus.ORDER_STATUS anet { get { return REJECTED; } }
-			public static OrderStatus.ORDER_STATUS aneu { get { return REJECTED_CANCEL; } }
-			public static OrderStatus.ORDER_STATUS anev { get { return REJECTED_REPLACE; } }
-			public static OrderStatus.ORDER_STATUS anew { get { return PENDING_TRIGGER; } }
-			public static OrderStatus.ORDER_STATUS anex { get { return HELD; } }
-			public static OrderStatus.ORDER_STATUS aney { get { return DONE_FOR_DAY; } }
-			public static OrderStatus.ORDER_STATUS anez { get { return TRADE_CANCELED; } }
-			public static OrderStatus.ORDER_STATUS anfa { get { return CORRECTED; } }
-			public static OrderStatus.ORDER_STATUS anfb { get { return TRADE; } }
-			public static OrderStatus.ORDER_STATUS anfc { get { return RESTATED; } }
-
 			[Serializable]
 			[HideFromJava]
 			public enum __Enum

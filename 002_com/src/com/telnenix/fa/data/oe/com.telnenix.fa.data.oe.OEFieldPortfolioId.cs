@@ -199,8 +199,5 @@ namespace com.telnenix.fa.data.oe
                 return serverDelimiter;
             }
         }
-
-        // Short name used by callers for SERVER_DELIMETER.
-        public static string anax { get { return SERVER_DELIMETER; } }
     }
 }

@@ -483,11 +483,5 @@ namespace com.telnenix.fa.data.tm
 		public static BasketType ROLLING_ACTIVITY { [HideFromJava] get { return BasketType.RollingActivityType; } }
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		public static BasketType PROFIT_LOSS { [HideFromJava] get { return BasketType.ProfitLossType; } }
-
-		// Short names used by callers, in ordinal order (aizi = PORTFOLIO ... aizo = NIL).
-		public static BasketType aizi { get { return PORTFOLIO; } }
-		public static BasketType aizk { get { return ORDERS; } }
-		public static BasketType aizl { get { return POSITION; } }
-		public static BasketType aizo { get { return NIL; } }
 	}
 }

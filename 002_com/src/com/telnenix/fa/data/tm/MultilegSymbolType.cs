@@ -99,16 +99,12 @@ namespace com.telnenix.fa.data.tm
 			}
 		}
 
-		// Short names used by callers, in ordinal order (aizd = MULTILEG_SYMBOL_HEAD, aize = MULTILEG_SYMBOL_LEG).
 		// Names under which callers written against another version of this enum refer to the
 		// constants above: the head (full) symbol and the legs (short symbol, underlyer).
 		public static MultilegSymbolType SYMBOL { get { return HeadSymbol; } }
 		public static MultilegSymbolType FULL_SYMBOL { get { return HeadSymbol; } }
 		public static MultilegSymbolType UNDERLYER { get { return LegSymbol; } }
 		public static MultilegSymbolType SHORT_SYMBOL { get { return LegSymbol; } }
-
-		public static MultilegSymbolType aizd { get { return MULTILEG_SYMBOL_HEAD; } }
-		public static MultilegSymbolType aize { get { return MULTILEG_SYMBOL_LEG; } }
 
 		[Serializable]
 		[HideFromJava]

@@ -29,7 +29,7 @@ public ParsedBasketType(BasketType basketType,string portfolioId) {
 } 
 
 /// <summary>
-/// Returns the input unchanged when it is empty, already contains the anax separator, or does not
+/// Returns the input unchanged when it is empty, already contains the SERVER_DELIMETER separator, or does not
 /// split into exactly two parts on '-'; only the two-part case is rewritten.
 /// </summary>
 private static string checkPortfolioIdFormat(string portfolioId) {
@@ -39,7 +39,7 @@ private static string checkPortfolioIdFormat(string portfolioId) {
         }
     
     var text = portfolioId;
-    object value = com.telnenix.fa.data.oe.OEFieldPortfolioId.anax;
+    object value = com.telnenix.fa.data.oe.OEFieldPortfolioId.SERVER_DELIMETER;
     java.lang.CharSequence sequence;
     sequence = java.lang.CharSequence.Cast(value);
     if(java.lang.String.instancehelper_contains(
@@ -60,10 +60,10 @@ private static string checkPortfolioIdFormat(string portfolioId) {
     var parts = ImmutableList.copyOf(
      splitter.split(
       sequence));
-    // Only exactly two dash-separated parts are rejoined with anax; no dash or more than one dash
+    // Only exactly two dash-separated parts are rejoined with SERVER_DELIMETER; no dash or more than one dash
     // counts as a failed repair and the original string comes back.
     if(((java.util.List)parts).size() == 2) {
-        string repaired = Joiner.on(com.telnenix.fa.data.oe.OEFieldPortfolioId.anax).join(
+        string repaired = Joiner.on(com.telnenix.fa.data.oe.OEFieldPortfolioId.SERVER_DELIMETER).join(
          (java.lang.Iterable)parts);
 
         

@@ -25,7 +25,7 @@ namespace com.telnenix.fa.data.ts {
             // drifts.
             this.numberOfTrades = 0;
             this.totalPrice = 0;
-            this.valueType = com.telnenix.fa.data.ts.TSCalculator.ValType.alky;
+            this.valueType = com.telnenix.fa.data.ts.TSCalculator.ValType.CALC;
         }
         
         protected internal override void calculate() {

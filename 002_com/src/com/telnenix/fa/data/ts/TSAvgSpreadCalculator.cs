@@ -28,7 +28,7 @@ namespace com.telnenix.fa.data.ts {
             this.bidSum = 0;
             // The three totals move together; removeTick must undo exactly what addTick added.
             this.count = 0;
-            this.valueType = com.telnenix.fa.data.ts.TSCalculator.ValType.alky;
+            this.valueType = com.telnenix.fa.data.ts.TSCalculator.ValType.CALC;
         }
         
         protected internal override void calculate() {

@@ -19,7 +19,7 @@ namespace com.telnenix.fa.data.ts {
             base.init();
             // Starts from zero so add and remove keep a running total.
             this.value = 0;
-            this.valueType = com.telnenix.fa.data.ts.TSCalculator.ValType.allb;
+            this.valueType = com.telnenix.fa.data.ts.TSCalculator.ValType.COUNT;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

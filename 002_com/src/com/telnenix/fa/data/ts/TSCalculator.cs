@@ -62,11 +62,6 @@ namespace com.telnenix.fa.data.ts
 				}
 			}
 
-			// Short names used by callers, in ordinal order (alky = CALC, alla = DELTA, allb = COUNT).
-			public static ValType alky { get { return CALC; } }
-			public static ValType alla { get { return DELTA; } }
-			public static ValType allb { get { return COUNT; } }
-
 			static ValType()
 			{
 				CalcType = new ValType("CALC", 0);

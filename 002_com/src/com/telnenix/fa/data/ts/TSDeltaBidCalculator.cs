@@ -18,7 +18,7 @@ namespace com.telnenix.fa.data.ts {
                     159, 154, 102, 107})]
         protected internal override void init() {
             base.init();
-            this.valueType = com.telnenix.fa.data.ts.TSCalculator.ValType.alla;
+            this.valueType = com.telnenix.fa.data.ts.TSCalculator.ValType.DELTA;
         }
         
         protected internal override void addTick(com.telnenix.fa.data.ts.TSPeriodCalcData tradeInfo) {

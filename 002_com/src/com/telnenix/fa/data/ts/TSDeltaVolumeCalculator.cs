@@ -19,7 +19,7 @@ namespace com.telnenix.fa.data.ts {
             base.init();
             // Starts at zero; additions and removals of the same tick cancel exactly.
             this.value = 0;
-            this.valueType = com.telnenix.fa.data.ts.TSCalculator.ValType.allb;
+            this.valueType = com.telnenix.fa.data.ts.TSCalculator.ValType.COUNT;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

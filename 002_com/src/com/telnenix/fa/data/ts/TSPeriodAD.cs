@@ -21,8 +21,8 @@ namespace com.telnenix.fa.data.ts {
         public virtual bool isDeltaField() {
             bool result = false;
             if ((this.calculator != null)) {
-                // Delta fields are those whose calculator reports ValType.alla.
-                result = (this.calculator.getCalculatorType() == com.telnenix.fa.data.ts.TSCalculator.ValType.alla);
+                // Delta fields are those whose calculator reports ValType.DELTA.
+                result = (this.calculator.getCalculatorType() == com.telnenix.fa.data.ts.TSCalculator.ValType.DELTA);
             }
             return result;
         }

@@ -105,8 +105,8 @@ namespace com.telnenix.fa.data.oe.basket
 				double val = dValue.doubleValue();
 				long val2 = (long) val;
 				// Whole numbers print without decimals, e.g. 25.0 gives "25", except under the
-				// anac price format.
-				if(val == val2 && NumberFormatUtil.getSystemFormatType() != NumberFormatUtil.PriceFormatType.anac)
+				// ExchangeValue price format.
+				if(val == val2 && NumberFormatUtil.getSystemFormatType() != NumberFormatUtil.PriceFormatType.ExchangeValue)
 				{
 					s = Convert.ToString(val2);
 				}

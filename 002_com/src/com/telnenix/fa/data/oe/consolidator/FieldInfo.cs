@@ -841,8 +841,8 @@ namespace com.telnenix.fa.data.oe.consolidator
 			// constant, because valueOf looks constants up by that name. The ordinal must equal
 			// the constant's place in allValues. In the shown set, every title and every message
 			// id is distinct, so every layout id is distinct as well.
-			FieldInfo.PortfolioTargetCountChanged = new FieldInfo("PORTFOLIO_TARGET_COUNT", 0, "#Targets", "portfolio.target.count.changed", 36931, PortfolioSummaryData.akpe);
-			FieldInfo.UnassignedTargetCountChanged = new FieldInfo("UNASSIGNED_TARGET_COUNT", 1, "UT Count", "unassigned.target.count.changed", 36932, PortfolioSummaryData.akpe);
+			FieldInfo.PortfolioTargetCountChanged = new FieldInfo("PORTFOLIO_TARGET_COUNT", 0, "#Targets", "portfolio.target.count.changed", 36931, PortfolioSummaryData.noDecimalFormat);
+			FieldInfo.UnassignedTargetCountChanged = new FieldInfo("UNASSIGNED_TARGET_COUNT", 1, "UT Count", "unassigned.target.count.changed", 36932, PortfolioSummaryData.noDecimalFormat);
 			// No format is given, so the shorter constructor stores null. getFormat returns null
 			// here, and for the portfolio ID, account and username constants as well.
 			FieldInfo.PortfolioNameChanged = new FieldInfo("szOE_TARGET_PORTFOLIO_NAME", 2, "Portfolio Name", "portfolio.name.changed", 717);
@@ -858,15 +858,15 @@ namespace com.telnenix.fa.data.oe.consolidator
 			// arguments. Whether the two results are one shared object depends on that method.
 			FieldInfo.PercentAdvChanged = new FieldInfo("dPORTFOLIO_PERCENT_ADV", 6, "%ADV", "percent.adv.changed", 36941, PortfolioSummaryData.getPercentInstance(2, 2));
 			FieldInfo.PercentErvChanged = new FieldInfo("dPORTFOLIO_PERCENT_ERV", 7, "%ERV", "percent.erv.changed", 36942, PortfolioSummaryData.getPercentInstance(2, 2));
-			FieldInfo.BuyQtyChanged = new FieldInfo("iPORTFOLIO_BUY_QTY", 8, "#Buy", "buy.qty.changed", 36961, PortfolioSummaryData.akpe);
-			FieldInfo.BuyCoverQtyChanged = new FieldInfo("iPORTFOLIO_BUY_COVER_QTY", 9, "#BuyCover", "buycover.qty.changed", 36962, PortfolioSummaryData.akpe);
-			FieldInfo.ShortQtyChanged = new FieldInfo("POS_SHORT_QTY", 10, "#Short", "short.qty.changed", 24840, PortfolioSummaryData.akpe);
-			FieldInfo.SellQtyChanged = new FieldInfo("POS_SELL_QTY", 11, "#Sell", "sell.qty.changed", 24841, PortfolioSummaryData.akpe);
-			FieldInfo.HeldQtyChanged = new FieldInfo("POS_HELD_QTY", 12, "#Paused", "held.qty.changed", 36951, PortfolioSummaryData.akpe);
+			FieldInfo.BuyQtyChanged = new FieldInfo("iPORTFOLIO_BUY_QTY", 8, "#Buy", "buy.qty.changed", 36961, PortfolioSummaryData.noDecimalFormat);
+			FieldInfo.BuyCoverQtyChanged = new FieldInfo("iPORTFOLIO_BUY_COVER_QTY", 9, "#BuyCover", "buycover.qty.changed", 36962, PortfolioSummaryData.noDecimalFormat);
+			FieldInfo.ShortQtyChanged = new FieldInfo("POS_SHORT_QTY", 10, "#Short", "short.qty.changed", 24840, PortfolioSummaryData.noDecimalFormat);
+			FieldInfo.SellQtyChanged = new FieldInfo("POS_SELL_QTY", 11, "#Sell", "sell.qty.changed", 24841, PortfolioSummaryData.noDecimalFormat);
+			FieldInfo.HeldQtyChanged = new FieldInfo("POS_HELD_QTY", 12, "#Paused", "held.qty.changed", 36951, PortfolioSummaryData.noDecimalFormat);
 			FieldInfo.NumOrdersChanged = new FieldInfo("iPORTFOLIO_NUM_ORDERS", 13, "#Orders", "num.orders.changed", 36936, NumberFormat.getInstance());
 			FieldInfo.NumPendingChanged = new FieldInfo("iPORTFOLIO_ORDERS_WSHARES_PENDING", 14, "Orders Pend", "num.pending.changed", 36937, NumberFormat.getInstance());
 			FieldInfo.SharesPendingChanged = new FieldInfo("iOE_CALCULATED_PENDING", 15, "Calc Pend", "shares.pending.changed", 36877, NumberFormat.getInstance());
-			FieldInfo.PercentCompleteChanged = new FieldInfo("POS_PERCENT_COMPLETE", 16, "%Complete", "percent.complete.changed", 24639, PortfolioSummaryData.akpe);
+			FieldInfo.PercentCompleteChanged = new FieldInfo("POS_PERCENT_COMPLETE", 16, "%Complete", "percent.complete.changed", 24639, PortfolioSummaryData.noDecimalFormat);
 			FieldInfo.AssignedQtyChanged = new FieldInfo("iOE_TARGET_ASSIGNED_QUANTITY", 17, "Assign Qty", "assigned.qty.changed", 36866, NumberFormat.getInstance());
 			// Prices, costs and average prices use strictFormatter. Market values and the leaves
 			// and total cost columns use configureFormatter. Moving a column between the two

@@ -1009,9 +1009,9 @@ namespace com.telnenix.fa.data.oe.consolidator
 		{
 			bool result = false;
 			// The whole array is scanned, with no early exit on a match.
-			for (int i = 0; i < OEMessageInfo.anec.Length; i++)
+			for (int i = 0; i < OEMessageInfo.customMsgArray.Length; i++)
 			{
-				if (OEMessageInfo.anec[i] == id)
+				if (OEMessageInfo.customMsgArray[i] == id)
 				{
 					result = true;
 				}
@@ -1161,7 +1161,7 @@ namespace com.telnenix.fa.data.oe.consolidator
 			if (SymbolDataUtil.isFuturesRelated(this.symbolData) && SymbolDataUtil.isSpreadOrMultiLegType(this.symbolData))
 			{
 				this.futuresSpreadSymbolDataList.clear();
-				global::java.lang.Iterable iterable = global::com.google.common.collect.Iterables.transform(this.@delegate.getSymbolKeys(AbstractCalculatorProvider.SymbolDomain.LegValue), CompleteSymbolKey.alga);
+				global::java.lang.Iterable iterable = global::com.google.common.collect.Iterables.transform(this.@delegate.getSymbolKeys(AbstractCalculatorProvider.SymbolDomain.LegValue), CompleteSymbolKey.TO_SYMBOL_DATA);
 				global::java.util.Iterator iterator = iterable.iterator();
 				while (iterator.hasNext())
 				{
@@ -1212,7 +1212,7 @@ namespace com.telnenix.fa.data.oe.consolidator
 			if (SymbolDataUtil.isFuturesRelated(this.symbolData) && SymbolDataUtil.isSpreadOrMultiLegType(this.symbolData))
 			{
 				this.futuresSpreadSymbolDataList.clear();
-				global::java.lang.Iterable iterable = global::com.google.common.collect.Iterables.transform(@delegate.getSymbolKeys(AbstractCalculatorProvider.SymbolDomain.LegValue), CompleteSymbolKey.alga);
+				global::java.lang.Iterable iterable = global::com.google.common.collect.Iterables.transform(@delegate.getSymbolKeys(AbstractCalculatorProvider.SymbolDomain.LegValue), CompleteSymbolKey.TO_SYMBOL_DATA);
 				global::java.util.Iterator iterator = iterable.iterator();
 				while (iterator.hasNext())
 				{

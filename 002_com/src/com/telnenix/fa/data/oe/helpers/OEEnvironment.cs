@@ -37,10 +37,6 @@ namespace com.telnenix.fa.data.oe.helpers
 			}
 		}
 
-		// Short names used by callers, in ordinal order (aicf = PRODUCTION, aicg = TEST).
-		public static OEEnvironment aicf { get { return PRODUCTION; } }
-		public static OEEnvironment aicg { get { return TEST; } }
-
 		[LineNumberTable(new byte[]
 		{
 			159, 149, 107, 101, 101, 101,

@@ -153,9 +153,6 @@ namespace com.telnenix.fa.data.tm.accounts
                 }
             }
 
-            // Short name used by AddRemoveListenerTask for REMOVE.
-            public static AddRemoveOp ajde { get { return REMOVE; } }
-            
 			private static AddRemoveOp[] allValues;
 
 			[IKVM.Attributes.HideFromJava]

@@ -59,7 +59,7 @@ namespace com.telnenix.fa.data.tm.accounts
 			}
 			try
 			{
-				array[Accounts.AddRemoveOp.ajde.ordinal()] = 2;
+				array[Accounts.AddRemoveOp.REMOVE.ordinal()] = 2;
 			}
 			catch (System.Exception ex)
 			{

@@ -77,8 +77,8 @@ namespace com.telnenix.fa.data.tm.actor
             targetDispatcher = getContext().actorOf(
                     akka.actor.Props.create(ikvm.@internal.ClassLiteral<TargetDispatcher>.Value, new object[0]),
                     ikvm.@internal.ClassLiteral<TargetDispatcher>.Value.getSimpleName());
-            // Name is joined with '.', e.g. PositionDispatcher plus basket aizk plus SUMMARY gives
-            // "PositionDispatcher.aizk.SUMMARY", assuming both enums print their plain names.
+            // Name is joined with '.', e.g. PositionDispatcher plus basket ORDERS plus SUMMARY gives
+            // "PositionDispatcher.ORDERS.SUMMARY", assuming both enums print their plain names.
             positionDispatcher = getContext().actorOf(
                     akka.actor.Props.create(ikvm.@internal.ClassLiteral<PositionDispatcher>.Value, new object[0]),
                     joiner.join(ikvm.@internal.ClassLiteral<PositionDispatcher>.Value.getSimpleName(), basketType, new object[]
@@ -293,13 +293,13 @@ namespace com.telnenix.fa.data.tm.actor
         }
 
         /// <summary>
-        /// Ordinary baskets get fields 36903 then 253; aizk and aizl baskets get 253 then 684. The
+        /// Ordinary baskets get fields 36903 then 253; ORDERS and POSITION baskets get 253 then 684. The
         /// order of fields in the list follows these add calls.
         /// </summary>
         public static java.util.List createDefaultDetailsRollupFields(BasketType basketType)
         {
             com.google.common.collect.ImmutableList.Builder builder = com.google.common.collect.ImmutableList.builder();
-            bool isSpecialBasket = basketType == BasketType.aizk || basketType == BasketType.aizl;
+            bool isSpecialBasket = basketType == BasketType.ORDERS || basketType == BasketType.POSITION;
             if (!isSpecialBasket)
             {
                 builder.add(new com.telnenix.fa.data.tm.field.RollupField(com.telnenix.fa.data.tm.field.CBFieldIDs.getCBFieldID(36903)));

@@ -55,7 +55,7 @@ namespace com.telnenix.fa.data.tm.calculator {
         
         /// <summary>
         /// Reads the status code from field 25. If that code is missing or unknown, or it maps to
-        /// aneo, the status is worked out from the fill percentage instead. So an aneo code never
+        /// CANCELED, the status is worked out from the fill percentage instead. So a CANCELED code never
         /// comes back unchanged.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ namespace com.telnenix.fa.data.tm.calculator {
             if ((object)orderStatus != null) {
                 global::com.telnenix.fa.data.oe.OrderStatus orderStatusByID = com.telnenix.fa.data.oe.OrderStatus.getOrderStatusByID(java.lang.Integer.valueOf(orderStatus.getInteger()));
                 if ((object)orderStatusByID != null) {
-                    if (orderStatusByID.getStatus().equals(global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aneo)) {
+                    if (orderStatusByID.getStatus().equals(global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCELED)) {
                         return filledOrderStatus(provider);
                     }
                     return orderStatusByID.getStatus();
@@ -124,33 +124,33 @@ namespace com.telnenix.fa.data.tm.calculator {
         }
         
         /// <summary>
-        /// The order of the checks decides the result. A fill of 100 or more always gives anej, and
-        /// a fill of 0 or less always gives aneo, before any futures rule is looked at. For
-        /// example, 100.0 gives anej even for a future that would match the canceled-partial rule.
+        /// The order of the checks decides the result. A fill of 100 or more always gives COMPLETE, and
+        /// a fill of 0 or less always gives CANCELED, before any futures rule is looked at. For
+        /// example, 100.0 gives COMPLETE even for a future that would match the canceled-partial rule.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 41, 141, 166, 137, 166, 136, 166, 136, 166, 136, 198})]
         internal static global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS filledOrderStatus(double percentFilled, global::com.telnenix.fa.data.oe.OrderMessage orderMessage) {
             if ((percentFilled >= 100.0)) {
-                return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anej;
+                return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.COMPLETE;
             }
             if ((percentFilled <= 0.0f)) {
-                return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aneo;
+                return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCELED;
             }
             // Between 0 and 100 exclusive, futures get extra rules, tried in order:
-            // canceled-partial gives anep, and multi-day complete gives anej. Any other future
-            // gives anei. Non-futures always fall to anep.
+            // canceled-partial gives CANCELED_PARTIAL, and multi-day complete gives COMPLETE. Any other future
+            // gives PARTIAL. Non-futures always fall to CANCELED_PARTIAL.
             if (isFutureCanceledPartial(orderMessage)) {
-                return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anep;
+                return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCELED_PARTIAL;
             }
             if (isFutureMultipleDayComplete(orderMessage)) {
-                return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anej;
+                return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.COMPLETE;
             }
             if (orderMessage.isFuture()) {
-                return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anei;
+                return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.PARTIAL;
             }
-            return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anep;
+            return global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCELED_PARTIAL;
         }
         
         /// <summary>
@@ -217,7 +217,7 @@ namespace com.telnenix.fa.data.tm.calculator {
         
         /// <summary>
         /// Uses field 24640 as it stands, or 0 when that field is missing, as the percentFilled
-        /// input. It does not go through TMPercentFilled. With no field, the input of 0 gives aneo.
+        /// input. It does not go through TMPercentFilled. With no field, the input of 0 gives CANCELED.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
@@ -252,15 +252,15 @@ namespace com.telnenix.fa.data.tm.calculator {
             // each check, not cached.
             com.google.common.collect.FluentIterable orderStatuses = providers.transform(ORDER_STATUS_FUN);
             // A single component matching PARTIAL_STATUS is enough to make the whole group report
-            // anei. That is why this check runs before the per-status scan and before the all-of
+            // PARTIAL. That is why this check runs before the per-status scan and before the all-of
             // checks.
             com.google.common.collect.FluentIterable partialStatuses = orderStatuses.filter(PARTIAL_STATUS);
             if (!partialStatuses.isEmpty()) {
-                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anei);
+                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.PARTIAL);
             }
             // The first status whose mapped ordinal is in the case list below wins outright, and
-            // it is reported as it stands. Going by GetStatusOrdinalMap, those statuses are anef,
-            // aneg, aneh, anem, anen, aneq, aner, anes, aneu, anew, anex and anfc. Any status not
+            // it is reported as it stands. Going by GetStatusOrdinalMap, those statuses are SENT,
+            // ACKNOWLEDGED, PENDING, CANCEL, CANCEL_PENDING, REPLACE_SENT, REPLACE_ACKNOWLEDGED, REPLACED, REJECTED_CANCEL, PENDING_TRIGGER, HELD and RESTATED. Any status not
             // placed in the map maps to 0 and falls through.
             java.util.Iterator orderStatusIt = orderStatuses.iterator();
             while (orderStatusIt.hasNext()) {
@@ -289,34 +289,34 @@ namespace com.telnenix.fa.data.tm.calculator {
             }
             // The checks from here on are all-of checks, each comparing a filtered count to the
             // full count. Their order matters. A group that is all complete or executed reports
-            // anej before the canceled-partial test can see it.
+            // COMPLETE before the canceled-partial test can see it.
             com.google.common.collect.FluentIterable completeExecuted = orderStatuses.filter(com.google.common.@base.Predicates.or(COMPLETE_STATUS, EXECUTED_STATUS));
             if ((completeExecuted.size() == orderStatuses.size())) {
-                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anej);
+                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.COMPLETE);
             }
-            // This returns anep only when every component is complete, executed, canceled or
+            // This returns CANCELED_PARTIAL only when every component is complete, executed, canceled or
             // canceled-partial, and at least one is canceled-partial. For example, two complete
-            // legs and one canceled-partial leg give anep. Three complete legs were already caught
+            // legs and one canceled-partial leg give CANCELED_PARTIAL. Three complete legs were already caught
             // above.
             com.google.common.collect.FluentIterable canceledPartialComponents = orderStatuses.filter(com.google.common.@base.Predicates.or((java.lang.Iterable)CANCELED_PARTIAL_COMPONENTS));
             com.google.common.collect.FluentIterable canceledPartial = orderStatuses.filter(CANCELED_PARTIAL_STATUS);
             if ((((canceledPartialComponents.size() == orderStatuses.size()) 
                         && (canceledPartial.size() > 0)))) {
-                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anep);
+                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCELED_PARTIAL);
             }
             com.google.common.collect.FluentIterable canceled = orderStatuses.filter(CANCELED_STATUS);
-            // Only canceled, or only rejected, gives aneo or anet. A mix of both falls through to
-            // the next check, which reports the mix as aneo, the same as all canceled.
+            // Only canceled, or only rejected, gives CANCELED or REJECTED. A mix of both falls through to
+            // the next check, which reports the mix as CANCELED, the same as all canceled.
             if ((canceled.size() == orderStatuses.size())) {
-                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aneo);
+                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCELED);
             }
             com.google.common.collect.FluentIterable rejected = orderStatuses.filter(REJECTED_STATUS);
             if ((rejected.size() == orderStatuses.size())) {
-                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anet);
+                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.REJECTED);
             }
             com.google.common.collect.FluentIterable canRej = orderStatuses.filter(com.google.common.@base.Predicates.or(CANCELED_STATUS, REJECTED_STATUS));
             if ((canRej.size() == orderStatuses.size())) {
-                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aneo);
+                return statusCalculatorValue(fid, global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCELED);
             }
             // Any other mix, for example complete legs alongside canceled legs with no
             // canceled-partial leg, gives no summary status.
@@ -348,7 +348,7 @@ namespace com.telnenix.fa.data.tm.calculator {
             global::com.telnenix.fa.data.tm.calculator.OrderStatusCalculator.CANCELED_PARTIAL_STATUS = new OrderStatusPredicateFive();
             global::com.telnenix.fa.data.tm.calculator.OrderStatusCalculator.REJECTED_STATUS = new OrderStatusPredicateSix();
             // The canceled-partial check in calculateMLS ORs over these four. Adding a predicate
-            // to this list widens which mixes of statuses can report anep.
+            // to this list widens which mixes of statuses can report CANCELED_PARTIAL.
             global::com.telnenix.fa.data.tm.calculator.OrderStatusCalculator.CANCELED_PARTIAL_COMPONENTS = com.google.common.collect.ImmutableList.of(global::com.telnenix.fa.data.tm.calculator.OrderStatusCalculator.COMPLETE_STATUS, global::com.telnenix.fa.data.tm.calculator.OrderStatusCalculator.EXECUTED_STATUS, global::com.telnenix.fa.data.tm.calculator.OrderStatusCalculator.CANCELED_STATUS, global::com.telnenix.fa.data.tm.calculator.OrderStatusCalculator.CANCELED_PARTIAL_STATUS);
         }
         
@@ -424,30 +424,30 @@ namespace com.telnenix.fa.data.tm.calculator {
             }
             // Entries not set here stay 0, and 0 matches no case in calculateMLS.
             int[] statusMap = new int[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.values().Length];
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aneg.ordinal()] = 2;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anem.ordinal()] = 8;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aneo.ordinal()] = 10;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anep.ordinal()] = 11;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anen.ordinal()] = 9;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anek.ordinal()] = 6;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anej.ordinal()] = 5;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anfa.ordinal()] = 22;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aney.ordinal()] = 20;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anel.ordinal()] = 7;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anex.ordinal()] = 19;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anei.ordinal()] = 4;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aneh.ordinal()] = 3;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anew.ordinal()] = 18;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anet.ordinal()] = 15;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aneu.ordinal()] = 16;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anev.ordinal()] = 17;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anes.ordinal()] = 14;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aner.ordinal()] = 13;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.aneq.ordinal()] = 12;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anfc.ordinal()] = 24;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anef.ordinal()] = 1;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anfb.ordinal()] = 23;
-            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anez.ordinal()] = 21;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.ACKNOWLEDGED.ordinal()] = 2;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCEL.ordinal()] = 8;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCELED.ordinal()] = 10;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCELED_PARTIAL.ordinal()] = 11;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CANCEL_PENDING.ordinal()] = 9;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CARRY.ordinal()] = 6;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.COMPLETE.ordinal()] = 5;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.CORRECTED.ordinal()] = 22;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.DONE_FOR_DAY.ordinal()] = 20;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.EXECUTED.ordinal()] = 7;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.HELD.ordinal()] = 19;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.PARTIAL.ordinal()] = 4;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.PENDING.ordinal()] = 3;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.PENDING_TRIGGER.ordinal()] = 18;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.REJECTED.ordinal()] = 15;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.REJECTED_CANCEL.ordinal()] = 16;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.REJECTED_REPLACE.ordinal()] = 17;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.REPLACED.ordinal()] = 14;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.REPLACE_ACKNOWLEDGED.ordinal()] = 13;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.REPLACE_SENT.ordinal()] = 12;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.RESTATED.ordinal()] = 24;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.SENT.ordinal()] = 1;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.TRADE.ordinal()] = 23;
+            statusMap[global::com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.TRADE_CANCELED.ordinal()] = 21;
             return (OrderStatusCalculator.statusOrdinalMap = statusMap);
         }
     }

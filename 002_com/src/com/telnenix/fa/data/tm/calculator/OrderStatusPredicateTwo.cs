@@ -1,7 +1,7 @@
 namespace com.telnenix.fa.data.tm.calculator
 {
 	/// <summary>
-	/// Guava Predicate that is true only when the status equals ORDER_STATUS.anej.
+	/// Guava Predicate that is true only when the status equals ORDER_STATUS.COMPLETE.
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] {
 		"com.google.common.base.Predicate"})]
@@ -18,7 +18,7 @@ namespace com.telnenix.fa.data.tm.calculator
 		{
 			// Calls equals on the status itself, so a null status throws instead of yielding
 			// false.
-			return status.equals((object)com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.anej);
+			return status.equals((object)com.telnenix.fa.data.oe.OrderStatus.ORDER_STATUS.COMPLETE);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

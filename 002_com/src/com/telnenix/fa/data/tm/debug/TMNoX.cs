@@ -109,7 +109,7 @@ namespace com.telnenix.fa.data.tm.debug
 			// A separate actor receives the calculation messages, while this actor handles only
 			// account messages.
 			this.subscriberQueryKeyRef = TMProviders.system().actorOf(Props.create(ClassLiteral<TMNoX.NoXSubscriberQueryKey>.Value, new object[0]));
-			this.parsedBasketType = new ParsedBasketType(BasketType.aizk);
+			this.parsedBasketType = new ParsedBasketType(BasketType.ORDERS);
 			// The listener targets this actor, so the completed account list arrives as
 			// ReceivedAccountsComplete in onReceive.
 			OEAccountCollection.OEAccountCollectionListener listener = OEAccountCollectionActor.createOEAccountCollectionListener(this.getSelf());
@@ -311,7 +311,7 @@ namespace com.telnenix.fa.data.tm.debug
 					// Values are requested converted to yen.
 					IdentityKey identityKey = IdentityKey.builder(this.getSelf()).toCurrency("JPY").isConvertCurrency(true).build();
 					sender.tell(new ActRegisterFields(TMView.ajas, TMNoX.TEST_FIELDS, identityKey), this.getSelf());
-					sender.tell(new ActSetRollupFields(this.getSelf(), DataAssembler.createDefaultDetailsRollupFields(BasketType.aizk)), this.getSelf());
+					sender.tell(new ActSetRollupFields(this.getSelf(), DataAssembler.createDefaultDetailsRollupFields(BasketType.ORDERS)), this.getSelf());
 				}
 				else
 				{

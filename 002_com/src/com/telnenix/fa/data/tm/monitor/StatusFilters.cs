@@ -89,25 +89,25 @@ namespace com.telnenix.fa.data.tm.monitor
 			// Statuses that count as finished or out; these same values must not also appear in
 			// the working set.
 			com.google.common.collect.ImmutableSet immutableSet = com.google.common.collect.ImmutableSet.builder()
-				.add(OrderStatus.ORDER_STATUS.anef)
-				.add(OrderStatus.ORDER_STATUS.anem)
-				.add(OrderStatus.ORDER_STATUS.aneq)
+				.add(OrderStatus.ORDER_STATUS.SENT)
+				.add(OrderStatus.ORDER_STATUS.CANCEL)
+				.add(OrderStatus.ORDER_STATUS.REPLACE_SENT)
 				.build();
 			StatusFilters.OutStatuses = immutableSet;
 			// Statuses that count as still working or in.
 			com.google.common.collect.ImmutableSet immutableSet2 = com.google.common.collect.ImmutableSet.builder()
-				.add(OrderStatus.ORDER_STATUS.aneg)
-				.add(OrderStatus.ORDER_STATUS.aneh)
-				.add(OrderStatus.ORDER_STATUS.anen)
-				.add(OrderStatus.ORDER_STATUS.aner)
-				.add(OrderStatus.ORDER_STATUS.anel)
-				.add(OrderStatus.ORDER_STATUS.anei)
-				.add(OrderStatus.ORDER_STATUS.anes)
-				.add(OrderStatus.ORDER_STATUS.aneo)
-				.add(OrderStatus.ORDER_STATUS.anet)
-				.add(OrderStatus.ORDER_STATUS.anex)
-				.add(OrderStatus.ORDER_STATUS.anfc)
-				.add(OrderStatus.ORDER_STATUS.aney)
+				.add(OrderStatus.ORDER_STATUS.ACKNOWLEDGED)
+				.add(OrderStatus.ORDER_STATUS.PENDING)
+				.add(OrderStatus.ORDER_STATUS.CANCEL_PENDING)
+				.add(OrderStatus.ORDER_STATUS.REPLACE_ACKNOWLEDGED)
+				.add(OrderStatus.ORDER_STATUS.EXECUTED)
+				.add(OrderStatus.ORDER_STATUS.PARTIAL)
+				.add(OrderStatus.ORDER_STATUS.REPLACED)
+				.add(OrderStatus.ORDER_STATUS.CANCELED)
+				.add(OrderStatus.ORDER_STATUS.REJECTED)
+				.add(OrderStatus.ORDER_STATUS.HELD)
+				.add(OrderStatus.ORDER_STATUS.RESTATED)
+				.add(OrderStatus.ORDER_STATUS.DONE_FOR_DAY)
 				.build();
 			StatusFilters.InStatuses = immutableSet2;
 			// Must run after both InStatuses and OutStatuses are assigned, because createAllStatus

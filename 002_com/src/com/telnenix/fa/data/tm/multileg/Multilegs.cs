@@ -367,10 +367,10 @@ namespace com.telnenix.fa.data.tm.multileg
             // and Functions.compose capture the current field values. Reordering these lines would
             // capture null.
             Multilegs.IS_FUTURE_OR_MULTILEG = Predicates.or(Multilegs.IS_FUTURE_ANY_TYPE, Multileg.MultilegAnyTypePredicate);
-            // Maps a symbol key to its underlier name by first applying CompleteSymbolKey.alga and
+            // Maps a symbol key to its underlier name by first applying CompleteSymbolKey.TO_SYMBOL_DATA and
             // then OPTION_UNDERLIER_FUN.
-            Multilegs.SymbolKeyUnderlierFunc = Functions.compose(Multilegs.OPTION_UNDERLIER_FUN, CompleteSymbolKey.alga);
-            Multilegs.SymbolKeyToOptionDataFunc = Functions.compose(Multilegs.OptionDataFunc, CompleteSymbolKey.alga);
+            Multilegs.SymbolKeyUnderlierFunc = Functions.compose(Multilegs.OPTION_UNDERLIER_FUN, CompleteSymbolKey.TO_SYMBOL_DATA);
+            Multilegs.SymbolKeyToOptionDataFunc = Functions.compose(Multilegs.OptionDataFunc, CompleteSymbolKey.TO_SYMBOL_DATA);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

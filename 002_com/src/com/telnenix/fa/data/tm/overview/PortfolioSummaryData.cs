@@ -317,11 +317,6 @@ namespace com.telnenix.fa.data.tm.overview
 			}
 		}
 
-		// Short name used by FieldInfo for noDecimalFormat.
-		public static NoDecimalFormat akpe { get { return noDecimalFormat; } }
-		
-		
-		
 		public static ConfigureDecimalFormat configureDecimalFormat
 		{
 			get

@@ -84,12 +84,12 @@ namespace com.telnenix.fa.data.tm.position
 		}
 
 		/// <summary>
-		/// Only basket type aizl maps to the targeted query type, and every other type maps to the
+		/// Only basket type POSITION maps to the targeted query type, and every other type maps to the
 		/// open query type.
 		/// </summary>
 		private static int positionQueryTargeted(BasketType p0)
 		{
-			int positionQuerytargeted = (p0 == BasketType.aizl) ? QUERY_TYPE_TARGETED : QUERY_TYPE_OPEN;
+			int positionQuerytargeted = (p0 == BasketType.POSITION) ? QUERY_TYPE_TARGETED : QUERY_TYPE_OPEN;
 			return positionQuerytargeted;
 		}
 
@@ -501,7 +501,7 @@ namespace com.telnenix.fa.data.tm.position
 
 			/// <summary>
 			/// The defaults are symbol query on, portfolios required, no account rollup, basket
-			/// type aizl, Details assembler and no history date. The order-id rollup modifier is
+			/// type POSITION, Details assembler and no history date. The order-id rollup modifier is
 			/// always present unless removeModifier takes it out.
 			/// </summary>
 			internal Builder()
@@ -518,9 +518,9 @@ namespace com.telnenix.fa.data.tm.position
 				useSymbolNotIssuerValue = java.lang.Boolean.TRUE;
 				portfoliosRequired = java.lang.Boolean.TRUE;
 				isRollupAccountsPL = java.lang.Boolean.FALSE;
-				basketTypeValue = BasketType.aizl;
+				basketTypeValue = BasketType.POSITION;
 				assemblerTypeValue = DataAssembler.AssemblerType.Details;
-				multilegSymbolTypeValue = MultilegSymbolType.aize;
+				multilegSymbolTypeValue = MultilegSymbolType.MULTILEG_SYMBOL_LEG;
 				addModifier(java.lang.Long.valueOf(POS_MOD_TH_ORDERID));
 			}
 
@@ -548,14 +548,14 @@ namespace com.telnenix.fa.data.tm.position
 			}
 
 			/// <summary>
-			/// Setting the basket type also resets portfoliosRequired: it becomes false for aizk
-			/// and aizl and true for any other type. Call requirePortfolios afterwards to override
+			/// Setting the basket type also resets portfoliosRequired: it becomes false for ORDERS
+			/// and POSITION and true for any other type. Call requirePortfolios afterwards to override
 			/// it.
 			/// </summary>
 			public virtual Builder basketType(BasketType basketType)
 			{
 				this.basketTypeValue = basketType;
-				bool result = basketType.equals(BasketType.aizk) || basketType.equals(BasketType.aizl) ? true : false;
+				bool result = basketType.equals(BasketType.ORDERS) || basketType.equals(BasketType.POSITION) ? true : false;
 				this.portfoliosRequired = java.lang.Boolean.valueOf(result == false);
 				return this;
 			}
@@ -624,7 +624,7 @@ namespace com.telnenix.fa.data.tm.position
 				{
 					if (assemblerTypeValue == DataAssembler.AssemblerType.Summary)
 					{
-						if (multilegSymbolTypeValue == MultilegSymbolType.aizd)
+						if (multilegSymbolTypeValue == MultilegSymbolType.MULTILEG_SYMBOL_HEAD)
 						{
 							this.addModifier(java.lang.Long.valueOf(POS_MOD_TH_PARENT_ONLY));
 						}

@@ -281,12 +281,6 @@ namespace com.telnenix.fa.data.tm.query
 				}
 			}
 
-			// Short names used by callers, in ordinal order (alem = QUERY_SUBSCRIBE ... alew = QUERY_EOL).
-			public static ActQuery.QueryInstruction alem { get { return QUERY_SUBSCRIBE; } }
-			public static ActQuery.QueryInstruction aler { get { return QUERY_SET_GLOBAL_FILTER; } }
-			public static ActQuery.QueryInstruction ales { get { return QUERY_SET_CUSTOM_FILTER; } }
-			public static ActQuery.QueryInstruction alev { get { return QUERY_SUMMARY_STATE; } }
-
 			// Names under which callers written against another version of this enum refer to the
 			// constants above; a position query is a subscription.
 			public static ActQuery.QueryInstruction POSITION_QUERY { get { return QUERY_SUBSCRIBE; } }

@@ -14,7 +14,7 @@ namespace com.telnenix.fa.data.tm.query
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 153, 110, 103, 103 })]
-		public CustomFilterActQuery(global::com.telnenix.fa.data.tm.query.QueryFilter customFilter, global::com.telnenix.fa.data.tm.query.ViewQueryKey viewQueryKey, global::com.telnenix.fa.data.tm.query.DataQueryKey dataQueryKey) : base(global::com.telnenix.fa.data.tm.query.ActQuery.QueryInstruction.ales, customFilter)
+		public CustomFilterActQuery(global::com.telnenix.fa.data.tm.query.QueryFilter customFilter, global::com.telnenix.fa.data.tm.query.ViewQueryKey viewQueryKey, global::com.telnenix.fa.data.tm.query.DataQueryKey dataQueryKey) : base(global::com.telnenix.fa.data.tm.query.ActQuery.QueryInstruction.QUERY_SET_CUSTOM_FILTER, customFilter)
 		{
 			// Both keys are stored as given and never checked for null.
 			this.viewQueryKey = viewQueryKey;

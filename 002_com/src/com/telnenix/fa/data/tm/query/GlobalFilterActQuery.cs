@@ -8,7 +8,7 @@ namespace com.telnenix.fa.data.tm.query
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 149, 110 })]
-		public GlobalFilterActQuery(global::com.telnenix.fa.data.tm.query.QueryFilter queryFilter) : base(global::com.telnenix.fa.data.tm.query.ActQuery.QueryInstruction.aler, queryFilter)
+		public GlobalFilterActQuery(global::com.telnenix.fa.data.tm.query.QueryFilter queryFilter) : base(global::com.telnenix.fa.data.tm.query.ActQuery.QueryInstruction.QUERY_SET_GLOBAL_FILTER, queryFilter)
 		{
 		}
 	}

@@ -131,9 +131,6 @@ namespace com.telnenix.fa.data.tm.query
 				}
 			}
 
-			// Short name used by QueryFilter for QUERY_ROLLUP_REF_ID.
-			public static PosQueryMod alch { get { return QUERY_ROLLUP_REF_ID; } }
-
 			[HideFromJava]
 			[Serializable]
 			public enum __Enum

@@ -475,7 +475,7 @@ namespace com.telnenix.fa.data.tm.query
                 {
                     positionRollupAccounts(isRollupAccounts.booleanValue());
                 }
-                global::java.lang.Boolean isRollupRef = (global::java.lang.Boolean)posQueryMods.get((object)com.telnenix.fa.data.tm.query.PositionActQuery.PosQueryMod.alch);
+                global::java.lang.Boolean isRollupRef = (global::java.lang.Boolean)posQueryMods.get((object)com.telnenix.fa.data.tm.query.PositionActQuery.PosQueryMod.QUERY_ROLLUP_REF_ID);
                 if (isRollupRef != null)
                 {
                     positionRollupRefId(isRollupRef.booleanValue());

@@ -21,7 +21,7 @@ namespace com.telnenix.fa.data.tm.query {
                 103,
                 103})]
         public SubscribeActQuery(ViewQueryKey queryProviderKey, DataQueryKey querySubscriberKey) : 
-                base(ActQuery.QueryInstruction.alem) {
+                base(ActQuery.QueryInstruction.QUERY_SUBSCRIBE) {
             SubscribeActQuery a = this;
             this.querySubscriberKey = querySubscriberKey;
             this.queryProviderKey = queryProviderKey;

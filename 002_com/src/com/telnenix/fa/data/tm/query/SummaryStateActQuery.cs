@@ -10,7 +10,7 @@ namespace com.telnenix.fa.data.tm.query
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 151, 109, 103 })]
-		public SummaryStateActQuery(global::java.lang.Boolean isQueryEnabled) : base(global::com.telnenix.fa.data.tm.query.ActQuery.QueryInstruction.alev)
+		public SummaryStateActQuery(global::java.lang.Boolean isQueryEnabled) : base(global::com.telnenix.fa.data.tm.query.ActQuery.QueryInstruction.QUERY_SUMMARY_STATE)
 		{
 			// A boxed Boolean, so the value may be null and callers unboxing it must allow for
 			// that.

@@ -147,9 +147,6 @@ namespace com.telnenix.fa.data.tm.symbol
 				return CompleteSymbolKey.toSymbolDataFunction;
 			}
 		}
-
-		// Short name used by callers for TO_SYMBOL_DATA.
-		public static Function alga { get { return TO_SYMBOL_DATA; } }
 	}
 
 	[Implements(new string[] { "com.google.common.base.Function" })]

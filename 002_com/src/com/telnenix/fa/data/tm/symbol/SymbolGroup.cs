@@ -440,9 +440,6 @@ namespace com.telnenix.fa.data.tm.symbol
 			}
 		}
 
-		// Short name used by AbstractCalculatorProvider for EMPTY_HEDGE_SYMBOL_KEY.
-		public static CompleteSymbolKey alfd { get { return EMPTY_HEDGE_SYMBOL_KEY; } }
-
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
 		public static CompleteSymbolKey EMPTY_LEG_SYMBOL_KEY
 		{

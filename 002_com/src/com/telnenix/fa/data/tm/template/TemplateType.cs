@@ -112,9 +112,9 @@ namespace com.telnenix.fa.data.tm.template
         /// </summary>
         static TemplateType()
         {
-            Targets = new TemplateType("TARGETS", 0, ImmutableSet.of((object)BasketType.TargetsType, (object)BasketType.aizi));
-            Orders = new TemplateType("ORDERS", 1, ImmutableSet.of((object)BasketType.aizk));
-            Position = new TemplateType("POSITION", 2, ImmutableSet.of((object)BasketType.aizl));
+            Targets = new TemplateType("TARGETS", 0, ImmutableSet.of((object)BasketType.TargetsType, (object)BasketType.PORTFOLIO));
+            Orders = new TemplateType("ORDERS", 1, ImmutableSet.of((object)BasketType.ORDERS));
+            Position = new TemplateType("POSITION", 2, ImmutableSet.of((object)BasketType.POSITION));
             Overview = new TemplateType("OVERVIEW", 3, ImmutableSet.of((object)BasketType.OverviewType));
             Nil = new TemplateType("NIL", 4, ImmutableSet.of());
             AllValues = __arraycreate();
@@ -123,23 +123,23 @@ namespace com.telnenix.fa.data.tm.template
 
 
         /// <summary>
-        /// First basket type in the set, or aizo when the set is empty, which is always the case
+        /// First basket type in the set, or NIL when the set is empty, which is always the case
         /// for Nil.
         /// </summary>
         public BasketType getDefaultBasketType()
         {
-            return (BasketType)Iterables.getFirst(basketTypes, BasketType.aizo);
+            return (BasketType)Iterables.getFirst(basketTypes, BasketType.NIL);
         }
 
         /// <summary>
-        /// Tries a basket type name first; only when that yields aizo does it compare the exact,
+        /// Tries a basket type name first; only when that yields NIL does it compare the exact,
         /// case-sensitive string against each layout id, e.g. "orders" gives Orders but "Orders"
         /// gives Nil.
         /// </summary>
         internal static TemplateType getTemplateTypeFromStringType(string basketTypeString)
         {
             BasketType basketType = BasketType.getBasketType(basketTypeString);
-            if (!basketType.equals((object)BasketType.aizo))
+            if (!basketType.equals((object)BasketType.NIL))
             {
                 return getTemplateTypeFromBasketType(basketType);
             }
@@ -167,10 +167,10 @@ namespace com.telnenix.fa.data.tm.template
         /// </param>
         public BasketType parseBasketType(string someString)
         {
-            // Null, empty or whitespace-only input yields aizo without scanning.
+            // Null, empty or whitespace-only input yields NIL without scanning.
             if (someString == null || someString.Trim().Length == 0)
             {
-                return BasketType.aizo;
+                return BasketType.NIL;
             }
             // Substring matching, so the first hit wins: template order, then set order, then
             // summary before details before name. A string holding text from two types returns
@@ -197,7 +197,7 @@ namespace com.telnenix.fa.data.tm.template
                     }
                 }
             }
-            return BasketType.aizo;
+            return BasketType.NIL;
         }
 
         public static TemplateType valueOf(string str)

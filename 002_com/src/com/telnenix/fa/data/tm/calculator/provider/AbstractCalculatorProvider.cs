@@ -166,10 +166,10 @@ namespace com.telnenix.fa.data.tm.calculator.provider {
             switch (AbstractCalculatorProvider.GetSymbolDomainOrdinals()[symbolDomain.ordinal()]) {
                 case 2: {
                     com.telnenix.fa.data.tm.symbol.CompleteSymbolKey hedgeKey = symbolGroup.getCompleteSymbolKey(AbstractCalculatorProvider.SymbolDomain.HedgeValue);
-                    // When the group's hedge key equals the SymbolGroup.alfd sentinel, the result
+                    // When the group's hedge key equals the SymbolGroup.EMPTY_HEDGE_SYMBOL_KEY sentinel, the result
                     // is an empty list rather than a list holding that sentinel, so callers
                     // iterating hedge keys see nothing.
-                    if (java.util.Objects.equals(hedgeKey, com.telnenix.fa.data.tm.symbol.SymbolGroup.alfd)) {
+                    if (java.util.Objects.equals(hedgeKey, com.telnenix.fa.data.tm.symbol.SymbolGroup.EMPTY_HEDGE_SYMBOL_KEY)) {
                         return ImmutableList.of();
                     }
 
