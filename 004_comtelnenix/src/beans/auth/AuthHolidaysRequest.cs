@@ -134,10 +134,5 @@ namespace com.telnenix.beans.auth
 				this.endYYYYMMDDValue = value;
 			}
 		}
-
-		// Short names used by the serializer, in field order (lj = exchangeId, lk = beginYYYYMMDD, ln = endYYYYMMDD).
-		public int lj { get { return exchangeId; } }
-		public int lk { get { return beginYYYYMMDD; } }
-		public int ln { get { return endYYYYMMDD; } }
 	}
 }

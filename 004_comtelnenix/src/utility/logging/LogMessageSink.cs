@@ -158,9 +158,6 @@ namespace com.telnenix.utility.logging
 					return global::com.telnenix.utility.logging.LogMessageSink.SinkType.fileValue;
 				}
 			}
-
-			// Short name used by StdoutSink.getSinkType() for STDOUT.
-			public static global::com.telnenix.utility.logging.LogMessageSink.SinkType gx { get { return STDOUT; } }
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace com.telnenix.utility.logging
 
         public override global::com.telnenix.utility.logging.LogMessageSink.SinkType getSinkType()
         {
-            return global::com.telnenix.utility.logging.LogMessageSink.SinkType.gx;
+            return global::com.telnenix.utility.logging.LogMessageSink.SinkType.STDOUT;
         }
 
         /// <summary>

@@ -80,7 +80,7 @@ namespace com.telnenix.beans.admin.jmx
 			int[] map = new int[ServiceStatusConstants.Action.values().Length];
 			try
 			{
-				map[ServiceStatusConstants.Action.kc.ordinal()] = 3;
+				map[ServiceStatusConstants.Action.JmxAttrSet.ordinal()] = 3;
 			}
 			catch (System.Exception ex)
 			{
@@ -91,7 +91,7 @@ namespace com.telnenix.beans.admin.jmx
 			}
 			try
 			{
-				map[ServiceStatusConstants.Action.kb.ordinal()] = 2;
+				map[ServiceStatusConstants.Action.JmxInvoke.ordinal()] = 2;
 			}
 			catch (System.Exception ex)
 			{
@@ -102,7 +102,7 @@ namespace com.telnenix.beans.admin.jmx
 			}
 			try
 			{
-				map[ServiceStatusConstants.Action.kd.ordinal()] = 4;
+				map[ServiceStatusConstants.Action.MdRequest.ordinal()] = 4;
 			}
 			catch (System.Exception ex)
 			{
@@ -113,7 +113,7 @@ namespace com.telnenix.beans.admin.jmx
 			}
 			try
 			{
-				map[ServiceStatusConstants.Action.ke.ordinal()] = 5;
+				map[ServiceStatusConstants.Action.OeRequest.ordinal()] = 5;
 			}
 			catch (System.Exception ex)
 			{
@@ -124,7 +124,7 @@ namespace com.telnenix.beans.admin.jmx
 			}
 			try
 			{
-				map[ServiceStatusConstants.Action.ka.ordinal()] = 1;
+				map[ServiceStatusConstants.Action.Status.ordinal()] = 1;
 			}
 			catch (System.Exception ex)
 			{

@@ -672,13 +672,6 @@ namespace com.telnenix.beans.admin.jmx
 					return global::com.telnenix.beans.admin.jmx.ServiceStatusConstants.Action.oeRequest;
 				}
 			}
-
-			// Short names used by callers, in ordinal order (ka = Status ... ke = OeRequest).
-			public static global::com.telnenix.beans.admin.jmx.ServiceStatusConstants.Action ka { get { return Status; } }
-			public static global::com.telnenix.beans.admin.jmx.ServiceStatusConstants.Action kb { get { return JmxInvoke; } }
-			public static global::com.telnenix.beans.admin.jmx.ServiceStatusConstants.Action kc { get { return JmxAttrSet; } }
-			public static global::com.telnenix.beans.admin.jmx.ServiceStatusConstants.Action kd { get { return MdRequest; } }
-			public static global::com.telnenix.beans.admin.jmx.ServiceStatusConstants.Action ke { get { return OeRequest; } }
 		}
 	}
 }

@@ -33,9 +33,9 @@ namespace com.telnenix.serialization.serializers.auth
 		{
 			AuthHolidaysRequest authHolidaysRequest = (AuthHolidaysRequest)fmMsg.getBean();
 			// The wire order is lj, lk, then ln.
-			buffer.putInt(authHolidaysRequest.lj);
-			buffer.putInt(authHolidaysRequest.lk);
-			buffer.putInt(authHolidaysRequest.ln);
+			buffer.putInt(authHolidaysRequest.exchangeId);
+			buffer.putInt(authHolidaysRequest.beginYYYYMMDD);
+			buffer.putInt(authHolidaysRequest.endYYYYMMDD);
 		}
 		
 		[Throws(new string[]

@@ -59,7 +59,7 @@ namespace com.telnenix.api.symbol
 			// Defaults are overwritten at once by setInternalField.
 			fieldInfo = null;
 			primaryKey = null;
-			fieldType = SymbolFieldTypeEnum.admy;
+			fieldType = SymbolFieldTypeEnum.UNKNOWN;
 			setInternalField(internalFieldInfo, null);
 		}
 
@@ -84,7 +84,7 @@ namespace com.telnenix.api.symbol
 		{
 			fieldInfo = null;
 			primaryKey = null;
-			this.fieldType = SymbolFieldTypeEnum.admy;
+			this.fieldType = SymbolFieldTypeEnum.UNKNOWN;
 			setInternalField(internalFieldInfo, fieldType);
 		}
 
@@ -183,7 +183,7 @@ namespace com.telnenix.api.symbol
 			/// <summary>
 			/// Parses the persistence form "id:TYPE", for example "42:NAME" gives id 42 and type
 			/// NAME. Input without exactly two parts, a non-numeric id or an unknown type name
-			/// gives id -1 with type admy instead of an exception.
+			/// gives id -1 with type UNKNOWN instead of an exception.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 160, 134, 136, 98, 162, 108, 133, 137, 101, 159, 6, 98, 130, 103, 98, 162, 131, 166, 103, 103 })]
@@ -216,7 +216,7 @@ namespace com.telnenix.api.symbol
 				}
 				if ((object)parsedType == null)
 				{
-					parsedType = SymbolFieldTypeEnum.admy;
+					parsedType = SymbolFieldTypeEnum.UNKNOWN;
 				}
 				id = parsedId;
 				type = parsedType;

@@ -158,9 +158,6 @@ namespace com.telnenix.api.symbol {
             }
         }
 
-        // Short name used by SymbolFieldDefRecord for UNKNOWN.
-        public static global::com.telnenix.api.symbol.SymbolFieldTypeEnum admy { get { return UNKNOWN; } }
-
         /// <summary>
         /// This mirrors the four constants in the same order, so each member's numeric value equals
         /// the ordinal of the matching constant.

@@ -64,15 +64,6 @@ namespace com.telnenix.fa.data.fields
 		}
 
 		/// <summary>
-		/// Short name the order-entry size column uses: whole quantities are right-aligned, as
-		/// the whole-amount analytics fields are, while prices take DECIMAL.
-		/// </summary>
-		public static AlignmentHint affx
-		{
-			get { return AlignmentHint.RightHint; }
-		}
-
-		/// <summary>
 		/// Unknown ids fall back to LEFT instead of failing.
 		/// </summary>
 		public static AlignmentHint getAlignmentFromID(int id)

@@ -312,9 +312,6 @@ namespace com.telnenix.fa.data.oe
 				return com.telnenix.fa.data.oe.OrderMessages.isDoneAway;
 			}
 		}
-
-		// Short name used by SelectedTMNodes.hasDoneAways for IS_DONE_AWAY.
-		public static com.google.common.@base.Predicate ancc { get { return IS_DONE_AWAY; } }
 	}
 
 }

@@ -84,9 +84,6 @@ namespace com.telnenix.fa.data.tm
 			}
 		}
 
-		// Short name used by callers for contextId.
-		public string aiza { get { return contextId; } }
-
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
 		public static PortfolioQueryId ERROR_QUERY_ID
 		{

@@ -65,8 +65,6 @@ namespace com.telnenix.serialization.serializers.header.poe41.util
 
 			public static readonly UnsignedVariableLengthWireField.WriteType UNSIGNED_INT;
 
-			// Short name used by POE53VariablePacketHeaderHelper for UNSIGNED_INT.
-
 			private static readonly UnsignedVariableLengthWireField.WriteType[] ALL_VALUES;
 
 			private readonly int bytes;

@@ -193,7 +193,7 @@ namespace com.telnenix.fa.data.oe.fields
             OELogViewItem.InitializeType();
             // The first two arguments differ for size (0xf122 and 0x16), while the other leg
             // columns repeat the same ID twice.
-            sizeSpinnerx = new OELogViewItem(0xf122, 0x16, OrderEntryStrings.afxm, "com.telnenix.fa.view.oe.renderers.StringOETableCellRenderer", "com.telnenix.fa.view.oe.editors.OESizeIncrementTableCellEditor", com.telnenix.fa.data.fields.AlignmentHint.affx);
+            sizeSpinnerx = new OELogViewItem(0xf122, 0x16, OrderEntryStrings.afxm, "com.telnenix.fa.view.oe.renderers.StringOETableCellRenderer", "com.telnenix.fa.view.oe.editors.OESizeIncrementTableCellEditor", com.telnenix.fa.data.fields.AlignmentHint.RIGHT);
             OELogViewItem.InitializeType();
             destinationx = new OELogViewItem(0x8e, 0x8e, OrderEntryStrings.afyo, "com.telnenix.fa.view.oe.renderers.StringOETableCellRenderer", "com.telnenix.fa.view.oe.editors.DestComboBoxTableCellEditor", com.telnenix.fa.data.fields.AlignmentHint.LeftHint);
             OELogViewItem.InitializeType();

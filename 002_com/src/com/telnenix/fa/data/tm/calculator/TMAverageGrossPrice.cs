@@ -97,7 +97,7 @@ namespace com.telnenix.fa.data.tm.calculator
             // Buys and sells are split by the two side filters; each side's total quantity and
             // total average price feed calculateAvgGrossPx.
             FluentIterable fluentIterable = com.google.common.collect.FluentIterable.from(orders).filter(TMCalendarFun.BuyPredicate);
-            FluentIterable fluentIterable2 = com.google.common.collect.FluentIterable.from(orders).filter(TMCalendarFun.ajow);
+            FluentIterable fluentIterable2 = com.google.common.collect.FluentIterable.from(orders).filter(TMCalendarFun.SELL);
             long num = TMSideCompQty.sumCompQtys(fluentIterable);
             long num2 = TMSideCompQty.sumCompQtys(fluentIterable2);
             double num3 = (double)AveragePriceCalculator.totalAveragePrice(fluentIterable);

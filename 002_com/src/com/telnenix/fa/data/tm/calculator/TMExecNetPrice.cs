@@ -36,7 +36,7 @@ namespace com.telnenix.fa.data.tm.calculator {
             // each average.
             bought = global::com.google.common.collect.FluentIterable.from(iw).filter(com.telnenix.fa.data.tm.calculator.calendar.TMCalendarFun.BuyPredicate);
             global::com.google.common.collect.FluentIterable sold = default(global::com.google.common.collect.FluentIterable);
-            sold = global::com.google.common.collect.FluentIterable.from(iw).filter(com.telnenix.fa.data.tm.calculator.calendar.TMCalendarFun.ajow);
+            sold = global::com.google.common.collect.FluentIterable.from(iw).filter(com.telnenix.fa.data.tm.calculator.calendar.TMCalendarFun.SELL);
             double botAvgPrc = (double)(com.telnenix.fa.data.tm.calculator.AveragePriceCalculator.totalAveragePrice(bought));
             double soldAvgPrc = (double)(com.telnenix.fa.data.tm.calculator.AveragePriceCalculator.totalAveragePrice(sold));
             // Example: sells averaging 10.50 and buys averaging 10.20 give 0.30. The symbol data

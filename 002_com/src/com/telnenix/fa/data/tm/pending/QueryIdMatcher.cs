@@ -7,7 +7,7 @@ using com.telnenix.fa.data.tm.query;
 namespace com.telnenix.fa.data.tm.pending
 {
     /// <summary>
-    /// Predicate for query ids whose alcl value equals the captured matchValue.
+    /// Predicate for query ids whose serverQueryId value equals the captured matchValue.
     /// </summary>
     [InnerClass(null, default(Modifiers)), Signature("Ljava/lang/Object;Lcom/google/common/base/Predicate<Lcom/telnenix/fa/data/tm/query/QueryId;>;"), EnclosingMethod("com.telnenix.fa.data.tm.pending.PendingMessageProvider", "resendQuery", "(Ljava.lang.Integer;)V"), SourceFile("PendingMessageProvider.java")]
     [Implements(new string[] { "com.google.common.base.Predicate" })]
@@ -27,16 +27,16 @@ namespace com.telnenix.fa.data.tm.pending
 		public bool apply(QueryId queryId)
 		{
 			// An id with either field null never matches, even if matchValue is null too.
-			if (queryId.alck == null)
+			if (queryId.clientQueryId == null)
 			{
 				return false;
 			}
-			if (queryId.alcl == null)
+			if (queryId.serverQueryId == null)
 			{
 				return false;
 			}
 			// Compared with equals, so Integer values match by value and not by reference.
-			return queryId.alcl.equals(matchValue);
+			return queryId.serverQueryId.equals(matchValue);
 		}
 
 		[LineNumberTable(new byte[]

@@ -74,15 +74,15 @@ namespace com.telnenix.fa.data.tm.portfolio
 		private void sendQueryClear(global::com.telnenix.fa.data.tm.PortfolioQueryId queryId)
 		{
 			global::com.telnenix.fa.data.oe.OrderMessage message;
-			if (queryId.aiza != null)
+			if (queryId.contextId != null)
 			{
-				message = global::com.telnenix.fa.data.tm.ordermessage.ImmutableOrderMessage.builder().setType(37645, queryId.alck.intValue()).setString(37635, queryId.aiza).setInteger(36920, queryId.alcl).build();
+				message = global::com.telnenix.fa.data.tm.ordermessage.ImmutableOrderMessage.builder().setType(37645, queryId.clientQueryId.intValue()).setString(37635, queryId.contextId).setInteger(36920, queryId.serverQueryId).build();
 				this.debugInfo(new global::java.lang.StringBuilder("SEND--> OVERVIEW_QUERY_CLEAR ").append(queryId.toString()).toString());
 				global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage(message, this.serviceId);
 			}
 			else
 			{
-				message = global::com.telnenix.fa.data.tm.ordermessage.ImmutableOrderMessage.builder().setType(36922, queryId.alck.intValue()).setInteger(36920, queryId.alcl).build();
+				message = global::com.telnenix.fa.data.tm.ordermessage.ImmutableOrderMessage.builder().setType(36922, queryId.clientQueryId.intValue()).setInteger(36920, queryId.serverQueryId).build();
 				this.debugInfo(new global::java.lang.StringBuilder("SEND--> PORTFOLIO_QUERY_CLEAR ").append(queryId.toString()).toString());
 				global::com.telnenix.fa.data.tm.TMProviders.fireSendMessage(message, this.serviceId);
 			}
@@ -276,8 +276,8 @@ namespace com.telnenix.fa.data.tm.portfolio
 		private void fireQueryStart(global::com.telnenix.fa.data.oe.OrderMessage message)
 		{
 			global::com.telnenix.fa.data.tm.PortfolioQueryId queryId = this.updateQueryIDs(message);
-			int clientQueryId = queryId.alck.intValue();
-			int serverQueryId = queryId.alcl.intValue();
+			int clientQueryId = queryId.clientQueryId.intValue();
+			int serverQueryId = queryId.serverQueryId.intValue();
 			global::com.telnenix.fa.data.tm.portfolio.PortfolioMessageListener listener = this.getListenerByClientId(global::java.lang.Integer.valueOf(clientQueryId));
 			if (listener != null)
 			{
@@ -646,7 +646,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 					if (!this.isQueryIdMatch(message))
 					{
 						global::com.telnenix.fa.data.tm.PortfolioQueryId queryId = this.createQueryId(message);
-						if (queryId.aiza != null && queryId != global::com.telnenix.fa.data.tm.PortfolioQueryId.errorQueryId2)
+						if (queryId.contextId != null && queryId != global::com.telnenix.fa.data.tm.PortfolioQueryId.errorQueryId2)
 						{
 							this.sendQueryClear(queryId);
 						}
@@ -669,7 +669,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 		private global::com.telnenix.fa.data.tm.PortfolioQueryId updateQueryIDs(global::com.telnenix.fa.data.oe.OrderMessage message)
 		{
 			global::com.telnenix.fa.data.tm.PortfolioQueryId queryId = this.createQueryId(message);
-			global::com.telnenix.fa.data.tm.PortfolioQueryId oldQueryId = (global::com.telnenix.fa.data.tm.PortfolioQueryId) (object) this.queryIDs.remove(queryId.alck);
+			global::com.telnenix.fa.data.tm.PortfolioQueryId oldQueryId = (global::com.telnenix.fa.data.tm.PortfolioQueryId) (object) this.queryIDs.remove(queryId.clientQueryId);
 			if (oldQueryId != null && !oldQueryId.equals(queryId))
 			{
 				this.debugWarn(new global::java.lang.StringBuilder("PortfolioQueryId collision. Old queryId=").append((object) oldQueryId).append(", new queryId=").append(queryId.toString()).toString());
@@ -677,9 +677,9 @@ namespace com.telnenix.fa.data.tm.portfolio
 			}
 			// The query is stored only when a listener still holds this client ID. This keeps
 			// queryIDs from growing with queries whose listener has already unsubscribed.
-			if (this.listeners.containsKey(queryId.alck))
+			if (this.listeners.containsKey(queryId.clientQueryId))
 			{
-				this.queryIDs.forcePut(queryId.alck, queryId);
+				this.queryIDs.forcePut(queryId.clientQueryId, queryId);
 				this.debugInfo(new global::java.lang.StringBuilder("Registered query. ").append(queryId.toString()).toString());
 			}
 			else
@@ -757,7 +757,7 @@ namespace com.telnenix.fa.data.tm.portfolio
 			}
 			// Objects.equal is used so the comparison still works when the stored server ID is
 			// null.
-			if (!global::com.google.common.@base.Objects.equal(serverQueryId, knownQueryId.alcl))
+			if (!global::com.google.common.@base.Objects.equal(serverQueryId, knownQueryId.serverQueryId))
 			{
 				global::java.lang.StringBuilder text = new global::java.lang.StringBuilder("Received serverQueryId=").append((object) serverQueryId).append(" but it does not match the expected QueryId=").append(knownQueryId.toString()).append(" for OrderMessage ID=").append(this.getDebugMessageId(message));
 				this.debugError(text.toString());
@@ -887,9 +887,9 @@ namespace com.telnenix.fa.data.tm.portfolio
 			for (global::java.util.Iterator iterator = queryIDs.iterator(); iterator.hasNext(); )
 			{
 				global::com.telnenix.fa.data.tm.PortfolioQueryId queryId = (global::com.telnenix.fa.data.tm.PortfolioQueryId) iterator.next();
-				if (queryId.aiza == null)
+				if (queryId.contextId == null)
 				{
-					string queryCheckValue = global::com.google.common.@base.Joiner.on('|').join((object) queryId.alcl, (object) queryId.alck, new object[0]);
+					string queryCheckValue = global::com.google.common.@base.Joiner.on('|').join((object) queryId.serverQueryId, (object) queryId.clientQueryId, new object[0]);
 					((global::com.telnenix.fa.data.tm.ordermessage.OrderMessageBuilder) (builder)).setString(24633, queryCheckValue);
 				}
 			}
@@ -907,9 +907,9 @@ namespace com.telnenix.fa.data.tm.portfolio
 			for (global::java.util.Iterator iterator = queryIds.iterator(); iterator.hasNext(); )
 			{
 				global::com.telnenix.fa.data.tm.PortfolioQueryId queryId = (global::com.telnenix.fa.data.tm.PortfolioQueryId) iterator.next();
-				if (queryId.alcl != null && queryId.aiza != null)
+				if (queryId.serverQueryId != null && queryId.contextId != null)
 				{
-					builder.add((object) global::com.telnenix.fa.data.tm.ordermessage.ImmutableOrderMessage.builder().setType(37656, queryId.alck.intValue()).setString(37635, queryId.aiza).setInteger(36920, queryId.alcl).build());
+					builder.add((object) global::com.telnenix.fa.data.tm.ordermessage.ImmutableOrderMessage.builder().setType(37656, queryId.clientQueryId.intValue()).setString(37635, queryId.contextId).setInteger(36920, queryId.serverQueryId).build());
 				}
 			}
 			

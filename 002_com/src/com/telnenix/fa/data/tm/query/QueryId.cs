@@ -120,10 +120,6 @@ namespace com.telnenix.fa.data.tm.query
 			}
 		}
 
-		// Short names used by callers: alck = clientQueryId, alcl = serverQueryId.
-		public Integer alck { get { return clientQueryId; } }
-		public Integer alcl { get { return serverQueryId; } }
-
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
 		public static QueryId ERROR_QUERY_ID
 		{

@@ -246,9 +246,9 @@ namespace com.telnenix.fa.data.tm.treetable
         [LineNumberTable(new byte[] { 160, 77, 112, 106, 10, 161 })]
         public static bool hasDoneAways(TMNode node)
         {
-            // True as soon as one order's message matches OrderMessages.ancc, because anyMatch
+            // True as soon as one order's message matches OrderMessages.IS_DONE_AWAY, because anyMatch
             // stops there. A node with no orders gives false.
-            return FluentIterable.from(node.getDataProvider().getOrders()).transform((Function) CalculatorProviders.ToOrderMessageMapping).anyMatch((Predicate) OrderMessages.ancc);
+            return FluentIterable.from(node.getDataProvider().getOrders()).transform((Function) CalculatorProviders.ToOrderMessageMapping).anyMatch((Predicate) OrderMessages.IS_DONE_AWAY);
         }
 
         /// <summary>

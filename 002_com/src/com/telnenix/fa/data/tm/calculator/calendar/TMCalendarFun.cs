@@ -91,9 +91,6 @@ namespace com.telnenix.fa.data.tm.calculator.calendar
 			}
 		}
 
-		// Short name used by callers for SELL (the sell-side filter paired with BuyPredicate).
-		public static  global::com.google.common.@base.Predicate ajow { get { return SELL; } }
-
 		public static  global::com.google.common.@base.Predicate OUTRIGHT_BUY
 		{
 			[IKVM.Attributes.HideFromJava]
