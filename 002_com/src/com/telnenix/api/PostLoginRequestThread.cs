@@ -38,8 +38,8 @@ namespace com.telnenix.api
 		{
 			// Settings are read before the field definitions request is sent; both calls run on
 			// this thread, and nothing here catches a failure, so an exception ends the thread.
-			SDKServiceFactory.adds(factory).readSettingList();
-			SDKServiceFactory.adds(factory).getCurrentServerConnection().sendGetFieldFields();
+			SDKServiceFactory.accessUserData(factory).readSettingList();
+			SDKServiceFactory.accessUserData(factory).getCurrentServerConnection().sendGetFieldFields();
 		}
 
 		[Modifiers(Modifiers.Final | Modifiers.Synthetic)]

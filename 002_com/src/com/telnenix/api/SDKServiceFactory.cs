@@ -98,7 +98,7 @@ namespace com.telnenix.api
 		private UserData userData = null;
 
 		// Short-named accessor PostLoginRequestThread uses to reach the private userData (javac access$ method).
-		internal static UserData adds(SDKServiceFactory factory) { return factory.userData; }
+		internal static UserData accessUserData(SDKServiceFactory factory) { return factory.userData; }
 		private atomic.AtomicBoolean exchangesComplete = new atomic.AtomicBoolean(false);
 		private atomic.AtomicBoolean oeLogonComplete = new atomic.AtomicBoolean(false);
 		private CopyOnWriteArrayList connectionListeners = new CopyOnWriteArrayList();

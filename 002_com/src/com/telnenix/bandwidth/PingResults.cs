@@ -21,7 +21,7 @@ public partial class PingResults : Object
     private static PingResults ERROR = new PingResults(100.0, -1.0);
 
     // Short-named accessor for the private ERROR result (javac access$ method).
-    internal static PingResults adpi() { return ERROR; }
+    internal static PingResults accessERROR() { return ERROR; }
 
     private double packetLoss;
 
@@ -126,7 +126,7 @@ public partial class PingResults : Object
             // lines cannot hold both.
             if (results.size() < 2)
             {
-                return adpi();
+                return accessERROR();
             }
             Double averagePing = this.getAveragePing((string)results.get(results.size() - 1));
             Double packetLoss = this.getPacketLoss((string)results.get(results.size() - 2));
@@ -136,7 +136,7 @@ public partial class PingResults : Object
             {
                 return new PingResults(packetLoss.doubleValue(), averagePing.doubleValue());
             }
-            return PingResults.adpi();
+            return PingResults.accessERROR();
         }
 
         internal LinuxResults(object synthetic) : this() { }
@@ -161,7 +161,7 @@ public partial class PingResults : Object
             // Windows puts the loss line three from the end and the average line last.
             if (results.size() < 3)
             {
-                return adpi();
+                return accessERROR();
             }
             Double averagePing = this.getAveragePing((string)results.get(results.size() - 1));
             Double packetLoss =
@@ -170,7 +170,7 @@ public partial class PingResults : Object
             {
                 return new PingResults(packetLoss.doubleValue(), averagePing.doubleValue());
             }
-            return PingResults.adpi();
+            return PingResults.accessERROR();
         }
 
         private Double getAveragePing(string @string)

@@ -53,22 +53,22 @@ namespace com.telnenix.util
         {
 			// A null result means the prompt was cancelled; the stored ids, the view and the file
 			// are then left untouched.
-			string ids = JOptionPane.showInputDialog("Edit Field Ids to Display", String.instancehelper_trim(OEUtil.OEDebugDialog.amuy(dialog)));
+			string ids = JOptionPane.showInputDialog("Edit Field Ids to Display", String.instancehelper_trim(OEUtil.OEDebugDialog.accessIds(dialog)));
 			if (ids == null)
 			{
 				return;
 			}
 			// The entry is trimmed and wrapped in single spaces, so a trimmed "1 2" is stored as "
 			// 1 2 "; leading and trailing spaces let whole ids be matched between spaces.
-			OEUtil.OEDebugDialog.amuz(dialog, new StringBuilder(" ").append(String.instancehelper_trim(Object.instancehelper_toString(ids))).append(" ").toString());
-			OEUtil.OEDebugDialog.amux(dialog);
+			OEUtil.OEDebugDialog.accessSetIds(dialog, new StringBuilder(" ").append(String.instancehelper_trim(Object.instancehelper_toString(ids))).append(" ").toString());
+			OEUtil.OEDebugDialog.accessDisplay(dialog);
 			try
 			{
 				// The file is overwritten with the padded list; any IOException is swallowed, so a
 				// failed save never disturbs the already refreshed view.
 				FileWriter fileWriter = new FileWriter(new File(HomeDirectoryUtil.findLogDirectory(), "debugOEFilterIds.txt"));
 				BufferedWriter writer = new BufferedWriter(fileWriter);
-				writer.write(OEUtil.OEDebugDialog.amuy(dialog));
+				writer.write(OEUtil.OEDebugDialog.accessIds(dialog));
 				writer.close();
 				fileWriter.close();
 			}

@@ -76,12 +76,12 @@ namespace com.telnenix.util
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public void actionPerformed(java.awt.@event.ActionEvent ev)
 		{
-			((javax.swing.text.JTextComponent) OEUtil.OEDebugDialog.amut(this.dialog)).copy();
+			((javax.swing.text.JTextComponent) OEUtil.OEDebugDialog.accessTxtField(this.dialog)).copy();
 		}
 	}
 
 	/// <summary>
-	/// Action button handler; it passes the dialog to OEDebugDialog.amuu.
+	/// Action button handler; it passes the dialog to OEDebugDialog.accessCopyMessageToClipBoard.
 	/// </summary>
 	[EnclosingMethod("com.telnenix.util.OEUtil$OEDebugDialog", "<init>", "(Ljava.awt.Component;Lcom.telnenix.fa.data.oe.OEMessage;)V"), Modifiers(Modifiers.Super), SourceFile("OEUtil.java")]
 	[InnerClass(null, 0), Implements(new System.String[]
@@ -112,7 +112,7 @@ namespace com.telnenix.util
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public void actionPerformed(java.awt.@event.ActionEvent e)
 		{
-			OEUtil.OEDebugDialog.amuu(this.dialog);
+			OEUtil.OEDebugDialog.accessCopyMessageToClipBoard(this.dialog);
 		}
 	}
 
@@ -149,9 +149,9 @@ namespace com.telnenix.util
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public void actionPerformed(java.awt.@event.ActionEvent ae)
 		{
-			// The flag is flipped first so that amux runs with the new filter state.
-			OEUtil.OEDebugDialog.SetUseFilter(this.dialog, !OEUtil.OEDebugDialog.amuv(this.dialog));
-			OEUtil.OEDebugDialog.amux(this.dialog);
+			// The flag is flipped first so that accessDisplay runs with the new filter state.
+			OEUtil.OEDebugDialog.SetUseFilter(this.dialog, !OEUtil.OEDebugDialog.accessUseFilter(this.dialog));
+			OEUtil.OEDebugDialog.accessDisplay(this.dialog);
 		}
 	}
 }

@@ -2160,12 +2160,12 @@ namespace com.telnenix.util
 			}
 
 			// Short-named accessors the dialog's listeners use to reach its private members (javac access$ methods).
-			internal static JTextArea amut(OEDebugDialog dialog) { return dialog.txtField; }
-			internal static void amuu(OEDebugDialog dialog) { dialog.copyMessageToClipBoard(); }
-			internal static bool amuv(OEDebugDialog dialog) { return dialog.useFilter; }
-			internal static void amux(OEDebugDialog dialog) { dialog.display(); }
-			internal static string amuy(OEDebugDialog dialog) { return dialog.ids; }
-			internal static void amuz(OEDebugDialog dialog, string ids) { dialog.ids = ids; }
+			internal static JTextArea accessTxtField(OEDebugDialog dialog) { return dialog.txtField; }
+			internal static void accessCopyMessageToClipBoard(OEDebugDialog dialog) { dialog.copyMessageToClipBoard(); }
+			internal static bool accessUseFilter(OEDebugDialog dialog) { return dialog.useFilter; }
+			internal static void accessDisplay(OEDebugDialog dialog) { dialog.display(); }
+			internal static string accessIds(OEDebugDialog dialog) { return dialog.ids; }
+			internal static void accessSetIds(OEDebugDialog dialog, string ids) { dialog.ids = ids; }
 
 			/// <summary>
 			/// The parent must be a JFrame or null, or the cast throws.

@@ -780,11 +780,11 @@ namespace com.telnenix.api.orders
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 72, 136, 107, 167, 136, 108, 135, 108, 167, 104 })]
 			// Short-named accessors SymbolTimeoutListener uses for the task's members (javac access$ methods).
-			internal static global::java.util.concurrent.atomic.AtomicBoolean adgk(NewOrderTask task) { return task.disposed; }
-			internal static OrderEventListener adgl(NewOrderTask task) { return task.listener; }
-			internal static NewOrderRecord adgm(NewOrderTask task) { return task.orderRecord; }
-			internal static void adgn(NewOrderTask task) { task.dispose(); }
-			internal static OrderEntryServiceImpl adgo(NewOrderTask task) { return task.Owner; }
+			internal static global::java.util.concurrent.atomic.AtomicBoolean accessDisposed(NewOrderTask task) { return task.disposed; }
+			internal static OrderEventListener accessListener(NewOrderTask task) { return task.listener; }
+			internal static NewOrderRecord accessOrderRecord(NewOrderTask task) { return task.orderRecord; }
+			internal static void accessDispose(NewOrderTask task) { task.dispose(); }
+			internal static OrderEntryServiceImpl accessOwner(NewOrderTask task) { return task.Owner; }
 
 			private void  unsubscribeSymbol()
 			{

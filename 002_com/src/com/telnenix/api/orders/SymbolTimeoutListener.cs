@@ -32,15 +32,15 @@ this.task = task;
 150, 108, 98, 98, 101, 98, 225, 59, 231, 71})]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public void actionPerformed(java.awt.@event.ActionEvent e) {
-// The error is raised only when the flag from adgk reads false. Once it is true, a later timer
+// The error is raised only when the flag from accessDisposed reads false. Once it is true, a later timer
 // tick does nothing.
-if (!OrderEntryServiceImpl.NewOrderTask.adgk(this.task).@get()) {
+if (!OrderEntryServiceImpl.NewOrderTask.accessDisposed(this.task).@get()) {
 OrderEventListener listener;
 NewOrderRecord order;
-// Listener and order are read before adgn runs on the task, so the error below still reaches them.
-listener = OrderEntryServiceImpl.NewOrderTask.adgl(this.task);
-order = OrderEntryServiceImpl.NewOrderTask.adgm(this.task);
-OrderEntryServiceImpl.NewOrderTask.adgn(this.task);
+// Listener and order are read before accessDispose runs on the task, so the error below still reaches them.
+listener = OrderEntryServiceImpl.NewOrderTask.accessListener(this.task);
+order = OrderEntryServiceImpl.NewOrderTask.accessOrderRecord(this.task);
+OrderEntryServiceImpl.NewOrderTask.accessDispose(this.task);
 // Stays empty when the order has no symbol info, so the message reads "[...] []" rather than
 // failing on null.
 string symbol = "";
@@ -49,7 +49,7 @@ symbolInfo = order.getSymbolInfo();
 if ((object) symbolInfo != null) {
 symbol = symbolInfo.getOriginalString();
 }
-OrderEntryServiceImpl service = OrderEntryServiceImpl.NewOrderTask.adgo(this.task);
+OrderEntryServiceImpl service = OrderEntryServiceImpl.NewOrderTask.accessOwner(this.task);
 string message = java.text.MessageFormat.format("Request for Symbol Data [{0}] from server timed out", new object[] { symbol });
 // The numeric arguments are passed through unchanged; their meaning lives in RaiseErrorEvent.
 OrderEntryServiceImpl.RaiseErrorEvent(service, listener, 1, order, 8L, -1003, message, true);

@@ -97,12 +97,12 @@ public partial class NTalrotroConnection : java.lang.Object
   }
 
   // Short-named accessors the session event thread uses for private members (javac access$ methods).
-  internal static Session adwj(NTalrotroConnection connection) { return connection.session; }
-  internal static void adwl(NTalrotroConnection connection) { connection.openServices(); }
-  internal static bool adwm(NTalrotroConnection connection) { return connection.connected; }
-  internal static bool adwn(NTalrotroConnection connection) { return connection.isReconnecting; }
-  internal static void adwp(NTalrotroConnection connection, Message message) { connection.processSubscriptionStatusMessage(message); }
-  internal static void adwq(NTalrotroConnection connection, Message message) { connection.processSubscriptionDataMessage(message); }
+  internal static Session accessSession(NTalrotroConnection connection) { return connection.session; }
+  internal static void accessOpenServices(NTalrotroConnection connection) { connection.openServices(); }
+  internal static bool accessConnected(NTalrotroConnection connection) { return connection.connected; }
+  internal static bool accessIsReconnecting(NTalrotroConnection connection) { return connection.isReconnecting; }
+  internal static void accessProcessSubscriptionStatusMessage(NTalrotroConnection connection, Message message) { connection.processSubscriptionStatusMessage(message); }
+  internal static void accessProcessSubscriptionDataMessage(NTalrotroConnection connection, Message message) { connection.processSubscriptionDataMessage(message); }
 
   public virtual void startBBCommProcess()
   {
@@ -1239,7 +1239,7 @@ public partial class NTalrotroConnection : java.lang.Object
           // by event type, so one event can carry several messages handled in turn. An
           // InterruptedException only restarts the loop, which exits once flushAndStop has set the
           // stopping flag.
-          Event eventObject = NTalrotroConnection.adwj(this.connection).nextEvent();
+          Event eventObject = NTalrotroConnection.accessSession(this.connection).nextEvent();
           MessageIterator messageIterator = eventObject.messageIterator();
           while (messageIterator.hasNext())
           {
@@ -1258,8 +1258,8 @@ public partial class NTalrotroConnection : java.lang.Object
                 EventRegistry.postEvent("ServerMessage", serverMessageEvent);
                 StringOut.println("Successfully connected to Talrotro Desktop");
                 NTalrotroConnection.SetConnected(this.connection, true);
-                NTalrotroConnection.adwl(this.connection);
-                TalrotroConnectedEvent talrotroConnectedEvent = new TalrotroConnectedEvent((object) this, NTalrotroConnection.adwm(this.connection), NTalrotroConnection.adwn(this.connection));
+                NTalrotroConnection.accessOpenServices(this.connection);
+                TalrotroConnectedEvent talrotroConnectedEvent = new TalrotroConnectedEvent((object) this, NTalrotroConnection.accessConnected(this.connection), NTalrotroConnection.accessIsReconnecting(this.connection));
                 EventRegistry.postEvent("TalrotroConnectedEvent", talrotroConnectedEvent);
                 NTalrotroConnection.SetReconnecting(this.connection, false);
               }
@@ -1279,9 +1279,9 @@ public partial class NTalrotroConnection : java.lang.Object
               }
             }
             else if (Event.EventType.rgg == eventObject.eventType())
-              NTalrotroConnection.adwp(this.connection, message);
+              NTalrotroConnection.accessProcessSubscriptionStatusMessage(this.connection, message);
             else if (Event.EventType.rgl == eventObject.eventType())
-              NTalrotroConnection.adwq(this.connection, message);
+              NTalrotroConnection.accessProcessSubscriptionDataMessage(this.connection, message);
             else if (Event.EventType.rgj == eventObject.eventType() || Event.EventType.rgk == eventObject.eventType())
               NTalrotroConnection.adwr(this.connection, message, eventObject);
             else

@@ -44,18 +44,18 @@ namespace com.telnenix.fa.data.alert
 
 			public override void run()
 			{
-				if (!AlertCollection.aemf().isEmpty())
+				if (!AlertCollection.accessAlertQueue().isEmpty())
 				{
 					ArrayList arrayList = new ArrayList();
 					// Takes at most 1000 alerts per run; any remainder stays queued for the next
 					// run, 900 ms later.
-					AlertCollection.aemf().drainTo(arrayList, 1000);
+					AlertCollection.accessAlertQueue().drainTo(arrayList, 1000);
 					// Size is checked again because another thread may have drained the queue
 					// between the isEmpty check and drainTo.
 					if (arrayList.size() > 0)
 					{
 						StringOut.println("Publishing " + arrayList.size() + " alerts");
-						AlertCollection.aemg(this.alertCollection, arrayList);
+						AlertCollection.accessFireAlertsAdded(this.alertCollection, arrayList);
 					}
 				}
 			}
@@ -70,7 +70,7 @@ namespace com.telnenix.fa.data.alert
 		private static BlockingQueue alertQueue;
 
 		// Short-named accessor the push timer task uses to reach the private alertQueue (javac access$ method).
-		internal static BlockingQueue aemf() { return alertQueue; }
+		internal static BlockingQueue accessAlertQueue() { return alertQueue; }
 
 		/// <summary>
 		/// Alerts keyed by id. Static, so every instance shares one map.
@@ -172,7 +172,7 @@ namespace com.telnenix.fa.data.alert
 		}
 
 		// Short-named accessor the push timer task uses to call the private fireAlertsAdded (javac access$ method).
-		internal static void aemg(AlertCollection collection, List alerts) { collection.fireAlertsAdded(alerts); }
+		internal static void accessFireAlertsAdded(AlertCollection collection, List alerts) { collection.fireAlertsAdded(alerts); }
 
 		private void fireAlertsAdded(List alerts)
 		{

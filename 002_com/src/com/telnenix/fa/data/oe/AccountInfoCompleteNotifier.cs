@@ -8,7 +8,7 @@ namespace com.telnenix.fa.data.oe
 {
 
 /// <summary>
-/// Hands the message once through the agtl exchanger, the one the account info waiter also uses,
+/// Hands the message once through the accessAccountListEndExchanger exchanger, the one the account info waiter also uses,
 /// with no retry.
 /// </summary>
 [Implements(new string[] { "java.lang.Runnable" })]
@@ -34,7 +34,7 @@ internal sealed class AccountInfoCompleteNotifier : java.lang.Object, java.lang.
   {
     try
     {
-      OEServerConnectionImpl.agtl().exchange(this.message, 1L, TimeUnit.MINUTES);
+      OEServerConnectionImpl.accessAccountListEndExchanger().exchange(this.message, 1L, TimeUnit.MINUTES);
     }
     catch (java.lang.InterruptedException)
     {

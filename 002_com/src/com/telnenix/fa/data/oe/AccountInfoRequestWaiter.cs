@@ -8,7 +8,7 @@ namespace com.telnenix.fa.data.oe
 {
 
 /// <summary>
-/// Runs on its own thread and passes the message through the exchanger from agtl, then starts the
+/// Runs on its own thread and passes the message through the exchanger from accessAccountListEndExchanger, then starts the
 /// destination info request.
 /// </summary>
 [Implements(new string[] { "java.lang.Runnable" })]
@@ -32,13 +32,13 @@ internal sealed class AccountInfoRequestWaiter : java.lang.Object, java.lang.Run
   [MethodImpl(MethodImplOptions.NoInlining)]
   public void run()
   {
-    // Each attempt blocks for up to two minutes, and the loop keeps retrying while agtm is true,
+    // Each attempt blocks for up to two minutes, and the loop keeps retrying while accessAllAccountsQueryStillBusy is true,
     // so failures never end it early.
     do
     {
       try
       {
-        OEServerConnectionImpl.agtl().exchange(this.message, 2L, TimeUnit.MINUTES);
+        OEServerConnectionImpl.accessAccountListEndExchanger().exchange(this.message, 2L, TimeUnit.MINUTES);
       }
       catch (java.lang.InterruptedException)
       {
@@ -51,7 +51,7 @@ internal sealed class AccountInfoRequestWaiter : java.lang.Object, java.lang.Run
         timeoutException.printStackTrace();
       }
     }
-    while (OEServerConnectionImpl.agtm());
+    while (OEServerConnectionImpl.accessAllAccountsQueryStillBusy());
     StringOut.println("ending wait thread:requestAllAccountInfo, sending request for all destination info");
     // Account info comes first; destination info is requested only after this wait has ended.
     OEServerConnectionImpl.requestAllDestinationInfo();

@@ -8,7 +8,7 @@ namespace com.telnenix.fa.data.oe
 
 /// <summary>
 /// Runs on its own thread and hands the message to whichever thread waits on the exchanger from
-/// agti, then asks for the additional info.
+/// accessDestinationListEndExchanger, then asks for the additional info.
 /// </summary>
 [Implements(new string[] { "java.lang.Runnable" })]
 [SourceFile("OEServerConnectionImpl.java")]
@@ -31,13 +31,13 @@ internal sealed class DestinationInfoRequestWaiter : java.lang.Object, java.lang
   [MethodImpl(MethodImplOptions.NoInlining)]
   public void run()
   {
-    // The exchange is repeated as long as agtj reports the connection still waiting, so an
+    // The exchange is repeated as long as accessActiveDestinationsQueryStillBusy reports the connection still waiting, so an
     // interrupt or a timeout only logs and tries again.
     do
     {
       try
       {
-        OEServerConnectionImpl.agti().exchange(this.message, 1L, TimeUnit.MINUTES);
+        OEServerConnectionImpl.accessDestinationListEndExchanger().exchange(this.message, 1L, TimeUnit.MINUTES);
       }
       catch (java.lang.InterruptedException)
       {
@@ -48,11 +48,11 @@ internal sealed class DestinationInfoRequestWaiter : java.lang.Object, java.lang
         StringOut.println("time out exception for request active destinations ");
       }
     }
-    while (OEServerConnectionImpl.agtj());
+    while (OEServerConnectionImpl.accessActiveDestinationsQueryStillBusy());
     StringOut.println("ending wait thread:requestAllDestinationInfo, sending request for all additional info");
-    // Reached only once agtj turns false; this chains the additional info request after the
+    // Reached only once accessActiveDestinationsQueryStillBusy turns false; this chains the additional info request after the
     // destination info.
-    OEServerConnectionImpl.agtk();
+    OEServerConnectionImpl.accessRequestAdditionalInformation();
   }
 }
 

@@ -70,11 +70,11 @@ namespace com.telnenix.fa.data.oe
         private static java.util.concurrent.Exchanger destinationListEndExchanger;
 
         // Short-named accessors other classes use to reach the private exchangers (javac access$ methods).
-        internal static java.util.concurrent.Exchanger agtl() { return accountListEndExchanger; }
-        internal static java.util.concurrent.Exchanger agti() { return destinationListEndExchanger; }
-        internal static bool agtj() { return activeDestinationsQueryStillBusy(); }
-        internal static void agtk() { requestAdditionalInformation(); }
-        internal static bool agtm() { return allAccountsQueryStillBusy(); }
+        internal static java.util.concurrent.Exchanger accessAccountListEndExchanger() { return accountListEndExchanger; }
+        internal static java.util.concurrent.Exchanger accessDestinationListEndExchanger() { return destinationListEndExchanger; }
+        internal static bool accessActiveDestinationsQueryStillBusy() { return activeDestinationsQueryStillBusy(); }
+        internal static void accessRequestAdditionalInformation() { requestAdditionalInformation(); }
+        internal static bool accessAllAccountsQueryStillBusy() { return allAccountsQueryStillBusy(); }
         private static OEConnectionProvider connectionProvider;
         private static com.telnenix.fa.data.oe.consolidator.DarkPools darkPools;
         private static object loginSyncObject =  new object();

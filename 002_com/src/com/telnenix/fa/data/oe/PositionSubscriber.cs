@@ -20,7 +20,7 @@ namespace com.telnenix.fa.data.oe
 		{
 			// The holder's static initialiser runs on first access, which creates the single
 			// instance lazily and once.
-			return PositionSubscriber.LazyInitializationHolder.agqh();
+			return PositionSubscriber.LazyInitializationHolder.accessSingleton();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -180,7 +180,7 @@ namespace com.telnenix.fa.data.oe
 			}
 
 			// Short-named accessor the outer class uses to read the private singleton (javac access$ method).
-			internal static PositionSubscriber agqh() { return singleton; }
+			internal static PositionSubscriber accessSingleton() { return singleton; }
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace com.telnenix.fa.data.oe
 {
 
 /// <summary>
-/// Hands the message once through the agti exchanger, the one the destination info waiter also
+/// Hands the message once through the accessDestinationListEndExchanger exchanger, the one the destination info waiter also
 /// uses, with no retry.
 /// </summary>
 [Implements(new string[] { "java.lang.Runnable" })]
@@ -34,7 +34,7 @@ internal sealed class ServiceConnectCompleteNotifier : java.lang.Object, java.la
   {
     try
     {
-      OEServerConnectionImpl.agti().exchange(this.message, 1L, TimeUnit.MINUTES);
+      OEServerConnectionImpl.accessDestinationListEndExchanger().exchange(this.message, 1L, TimeUnit.MINUTES);
     }
     catch (java.lang.InterruptedException)
     {

@@ -218,24 +218,24 @@ namespace com.telnenix.fa.data.preferences
 			}
 
 			// Accessors of the texts, in the order the constants use them.
-			internal static string aimj() { return NONE_NAME; }
-			internal static string aimk() { return NONE_DESCRIPTION; }
-			internal static string aiml() { return NFD_NAME; }
-			internal static string aimm() { return NFD_DESCRIPTION; }
-			internal static string aimn() { return NFD_TEMP_NAME; }
-			internal static string aimo() { return NFD_TEMP_DESCRIPTION; }
-			internal static string aimp() { return NPFD_NAME; }
-			internal static string aimq() { return NPFD_DESCRIPTION; }
-			internal static string aimr() { return NPFD_TEMP_NAME; }
-			internal static string aims() { return NPFD_TEMP_DESCRIPTION; }
-			internal static string aimt() { return DIRECTIONAL_NAME; }
-			internal static string aimu() { return DIRECTIONAL_DESCRIPTION; }
-			internal static string aimv() { return DIRECTIONAL_TEMP_NAME; }
-			internal static string aimw() { return DIRECTIONAL_TEMP_DESCRIPTION; }
-			internal static string aimx() { return PERCENTAGE_RANGES_NAME; }
-			internal static string aimy() { return PERCENTAGE_RANGES_DESCRIPTION; }
-			internal static string aimz() { return PERCENTAGE_VALUE_NAME; }
-			internal static string aina() { return PERCENTAGE_VALUE_DESCRIPTION; }
+			internal static string accessNONE_NAME() { return NONE_NAME; }
+			internal static string accessNONE_DESCRIPTION() { return NONE_DESCRIPTION; }
+			internal static string accessNFD_NAME() { return NFD_NAME; }
+			internal static string accessNFD_DESCRIPTION() { return NFD_DESCRIPTION; }
+			internal static string accessNFD_TEMP_NAME() { return NFD_TEMP_NAME; }
+			internal static string accessNFD_TEMP_DESCRIPTION() { return NFD_TEMP_DESCRIPTION; }
+			internal static string accessNPFD_NAME() { return NPFD_NAME; }
+			internal static string accessNPFD_DESCRIPTION() { return NPFD_DESCRIPTION; }
+			internal static string accessNPFD_TEMP_NAME() { return NPFD_TEMP_NAME; }
+			internal static string accessNPFD_TEMP_DESCRIPTION() { return NPFD_TEMP_DESCRIPTION; }
+			internal static string accessDIRECTIONAL_NAME() { return DIRECTIONAL_NAME; }
+			internal static string accessDIRECTIONAL_DESCRIPTION() { return DIRECTIONAL_DESCRIPTION; }
+			internal static string accessDIRECTIONAL_TEMP_NAME() { return DIRECTIONAL_TEMP_NAME; }
+			internal static string accessDIRECTIONAL_TEMP_DESCRIPTION() { return DIRECTIONAL_TEMP_DESCRIPTION; }
+			internal static string accessPERCENTAGE_RANGES_NAME() { return PERCENTAGE_RANGES_NAME; }
+			internal static string accessPERCENTAGE_RANGES_DESCRIPTION() { return PERCENTAGE_RANGES_DESCRIPTION; }
+			internal static string accessPERCENTAGE_VALUE_NAME() { return PERCENTAGE_VALUE_NAME; }
+			internal static string accessPERCENTAGE_VALUE_DESCRIPTION() { return PERCENTAGE_VALUE_DESCRIPTION; }
 		}
 
 		public static void EnsureInitialized()
@@ -273,15 +273,15 @@ namespace com.telnenix.fa.data.preferences
 		/// </summary>
 		static FieldColoringBehavior()
 		{
-			NoneInstance = new FieldColoringBehavior("NONE", 0, StringBundleHolder.aimj(), StringBundleHolder.aimk());
-			NetForDayInstance = new FieldColoringBehavior("NET_FOR_DAY", 1, StringBundleHolder.aiml(), StringBundleHolder.aimm());
-			NetForDayTemporaryInstance = new FieldColoringBehavior("NET_FOR_DAY_TEMPORARY", 2, StringBundleHolder.aimn(), StringBundleHolder.aimo());
-			NetPlusForDayInstance = new FieldColoringBehavior("NET_PLUS_FOR_DAY", 3, StringBundleHolder.aimp(), StringBundleHolder.aimq());
-			NetPlusForDayTemporaryInstance = new FieldColoringBehavior("NET_PLUS_FOR_DAY_TEMPORARY", 4, StringBundleHolder.aimr(), StringBundleHolder.aims());
-			DirectionalInstance = new FieldColoringBehavior("DIRECTIONAL", 5, StringBundleHolder.aimt(), StringBundleHolder.aimu());
-			DirectionalTemporaryInstance = new FieldColoringBehavior("DIRECTIONAL_TEMPORARY", 6, StringBundleHolder.aimv(), StringBundleHolder.aimw());
-			PercentageRangesInstance = new FieldColoringBehavior("PERCENTAGE_RANGES", 7, StringBundleHolder.aimx(), StringBundleHolder.aimy());
-			PercentageValueInstance = new FieldColoringBehavior("PERCENTAGE_VALUE", 8, StringBundleHolder.aimz(), StringBundleHolder.aina());
+			NoneInstance = new FieldColoringBehavior("NONE", 0, StringBundleHolder.accessNONE_NAME(), StringBundleHolder.accessNONE_DESCRIPTION());
+			NetForDayInstance = new FieldColoringBehavior("NET_FOR_DAY", 1, StringBundleHolder.accessNFD_NAME(), StringBundleHolder.accessNFD_DESCRIPTION());
+			NetForDayTemporaryInstance = new FieldColoringBehavior("NET_FOR_DAY_TEMPORARY", 2, StringBundleHolder.accessNFD_TEMP_NAME(), StringBundleHolder.accessNFD_TEMP_DESCRIPTION());
+			NetPlusForDayInstance = new FieldColoringBehavior("NET_PLUS_FOR_DAY", 3, StringBundleHolder.accessNPFD_NAME(), StringBundleHolder.accessNPFD_DESCRIPTION());
+			NetPlusForDayTemporaryInstance = new FieldColoringBehavior("NET_PLUS_FOR_DAY_TEMPORARY", 4, StringBundleHolder.accessNPFD_TEMP_NAME(), StringBundleHolder.accessNPFD_TEMP_DESCRIPTION());
+			DirectionalInstance = new FieldColoringBehavior("DIRECTIONAL", 5, StringBundleHolder.accessDIRECTIONAL_NAME(), StringBundleHolder.accessDIRECTIONAL_DESCRIPTION());
+			DirectionalTemporaryInstance = new FieldColoringBehavior("DIRECTIONAL_TEMPORARY", 6, StringBundleHolder.accessDIRECTIONAL_TEMP_NAME(), StringBundleHolder.accessDIRECTIONAL_TEMP_DESCRIPTION());
+			PercentageRangesInstance = new FieldColoringBehavior("PERCENTAGE_RANGES", 7, StringBundleHolder.accessPERCENTAGE_RANGES_NAME(), StringBundleHolder.accessPERCENTAGE_RANGES_DESCRIPTION());
+			PercentageValueInstance = new FieldColoringBehavior("PERCENTAGE_VALUE", 8, StringBundleHolder.accessPERCENTAGE_VALUE_NAME(), StringBundleHolder.accessPERCENTAGE_VALUE_DESCRIPTION());
 			// Constants named by FieldColoringDefaults (another version of this enum). The language
 			// bundle holds no texts for them, so their display name and description are the
 			// constant's own name.

@@ -139,9 +139,9 @@ namespace com.telnenix.fa.data.ranking {
         public void run() {
             // These two static helpers are called in this order on the engine. What they do is
             // defined in RankingEngine.
-            global::com.telnenix.fa.data.ranking.RankingEngine.aiqy(this.engine, this.dataList
+            global::com.telnenix.fa.data.ranking.RankingEngine.accessFireRankingChanged(this.engine, this.dataList
                 );
-            global::com.telnenix.fa.data.ranking.RankingEngine.aiqz(this.engine);
+            global::com.telnenix.fa.data.ranking.RankingEngine.accessFireRankingStatusUpdate(this.engine);
         }
     }
 }

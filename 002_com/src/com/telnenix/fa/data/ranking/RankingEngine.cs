@@ -197,8 +197,8 @@ namespace com.telnenix.fa.data.ranking {
             }
         }
         // Short-named accessors RankingEngineRunner uses to call the private notifiers (javac access$ methods).
-        internal static void aiqy(RankingEngine engine, global::java.util.List ranks) { engine.fireRankingChanged(ranks); }
-        internal static void aiqz(RankingEngine engine) { engine.fireRankingStatusUpdate(); }
+        internal static void accessFireRankingChanged(RankingEngine engine, global::java.util.List ranks) { engine.fireRankingChanged(ranks); }
+        internal static void accessFireRankingStatusUpdate(RankingEngine engine) { engine.fireRankingStatusUpdate(); }
 
         private void fireRankingStatusUpdate() {
             global::java.util.Iterator i = rankableListenerList.iterator();

@@ -24,7 +24,7 @@ namespace com.telnenix.fa.data.risk
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void run()
 		{
-			RiskControlDataModel.airi(RiskControlDataModel.ListenThread.airv(this.Thread));
+			RiskControlDataModel.accessFireNewPositionEvent(RiskControlDataModel.ListenThread.accessOwnerModel(this.Thread));
 		}
 		[LineNumberTable(new byte[]
 		{

@@ -408,7 +408,7 @@ namespace com.telnenix.fa.data.risk {
     /// listeners are called, so each listener receives the same batch.
     /// </summary>
     // Short-named accessor the listen thread's runner uses to call the private fireNewPositionEvent (javac access$ method).
-    internal static void airi(RiskControlDataModel model) { model.fireNewPositionEvent(); }
+    internal static void accessFireNewPositionEvent(RiskControlDataModel model) { model.fireNewPositionEvent(); }
 
     private void fireNewPositionEvent() {
       if (this.newPositions.size() == 0)
@@ -538,7 +538,7 @@ namespace com.telnenix.fa.data.risk {
       }
 
       // Short-named accessor for the owning model (javac access$ method).
-      internal static RiskControlDataModel airv(ListenThread thread) { return thread.OwnerModel; }
+      internal static RiskControlDataModel accessOwnerModel(ListenThread thread) { return thread.OwnerModel; }
 
       public ListenThread(RiskControlDataModel risk) {
         this.OwnerModel = risk;

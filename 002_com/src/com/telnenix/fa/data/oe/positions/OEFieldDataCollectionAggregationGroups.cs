@@ -46,7 +46,7 @@ namespace com.telnenix.fa.data.oe.positions
 		 
 		public static OEFieldDataCollectionAggregationGroups getInstance()
 		{
-			return OEFieldDataCollectionAggregationGroups.LazyInitializationHolder.aifh();
+			return OEFieldDataCollectionAggregationGroups.LazyInitializationHolder.accessDataCollection();
 		}
 
 		public virtual void subscribeSymbol(SymbolData symbol, OEFieldID fieldID)

@@ -19,7 +19,7 @@ namespace com.telnenix.fa.data.oe.positions
 			}
 
 			// Short-named accessor the outer class uses to read the private singleton (javac access$ method).
-			internal static OEFieldDataCollectionAggregationGroups aifh() { return dataCollection; }
+			internal static OEFieldDataCollectionAggregationGroups accessDataCollection() { return dataCollection; }
 		}
 	}
 }

@@ -66,28 +66,28 @@ namespace com.telnenix.fa.data.tm.mock
             // Each field is copied once from the builder, so later calls on the same builder do
             // not change a record already built. Values the builder never set arrive as the type's
             // default: null for strings, 0 for numbers and false for accepted.
-            this.symbol = MockPendingData.Builder.akfu(builder);
-            this.targetId = MockPendingData.Builder.akfv(builder);
-            this.accountId = MockPendingData.Builder.akfw(builder);
-            this.accountName = MockPendingData.Builder.akfx(builder);
-            this.assignedUser = MockPendingData.Builder.akfy(builder);
-            this.userName = MockPendingData.Builder.akfz(builder);
-            this.dateTime = MockPendingData.Builder.akga(builder);
-            this.companyName = MockPendingData.Builder.akgb(builder);
-            this.currency = MockPendingData.Builder.akgc(builder);
-            this.exchange = MockPendingData.Builder.akgd(builder);
-            this.hedgeSymbol = MockPendingData.Builder.akge(builder);
-            this.numOrders = MockPendingData.Builder.akgf(builder);
-            this.numOrdersHeld = MockPendingData.Builder.akgg(builder);
-            this.numPendingOrders = MockPendingData.Builder.akgh(builder);
-            this.oType = MockPendingData.Builder.akgi(builder);
-            this.tType = MockPendingData.Builder.akgj(builder);
-            this.price = MockPendingData.Builder.akgk(builder);
-            this.shares = MockPendingData.Builder.akgl(builder);
-            this.accepted = MockPendingData.Builder.akgm(builder);
-            this.portfolioName = MockPendingData.Builder.akgn(builder);
-            this.text = MockPendingData.Builder.akgo(builder);
-            this.sharesLeaves = MockPendingData.Builder.akgp(builder);
+            this.symbol = MockPendingData.Builder.accessSymbol(builder);
+            this.targetId = MockPendingData.Builder.accessTargetId(builder);
+            this.accountId = MockPendingData.Builder.accessAccountIdValue(builder);
+            this.accountName = MockPendingData.Builder.accessAccountNameValue(builder);
+            this.assignedUser = MockPendingData.Builder.accessAssignedUserValue(builder);
+            this.userName = MockPendingData.Builder.accessUserNameValue(builder);
+            this.dateTime = MockPendingData.Builder.accessDateTimeValue(builder);
+            this.companyName = MockPendingData.Builder.accessCompanyNameValue(builder);
+            this.currency = MockPendingData.Builder.accessCurrencyValue(builder);
+            this.exchange = MockPendingData.Builder.accessExchangeValue(builder);
+            this.hedgeSymbol = MockPendingData.Builder.accessHedgeSymbolValue(builder);
+            this.numOrders = MockPendingData.Builder.accessNumOrdersValue(builder);
+            this.numOrdersHeld = MockPendingData.Builder.accessNumOrdersHeldValue(builder);
+            this.numPendingOrders = MockPendingData.Builder.accessNumPendingOrdersValue(builder);
+            this.oType = MockPendingData.Builder.accessOrderTypeValue(builder);
+            this.tType = MockPendingData.Builder.accessTradeTypeValue(builder);
+            this.price = MockPendingData.Builder.accessPriceValue(builder);
+            this.shares = MockPendingData.Builder.accessSharesValue(builder);
+            this.accepted = MockPendingData.Builder.accessAcceptedValue(builder);
+            this.portfolioName = MockPendingData.Builder.accessPortfolioNameValue(builder);
+            this.text = MockPendingData.Builder.accessTextValue(builder);
+            this.sharesLeaves = MockPendingData.Builder.accessSharesLeavesValue(builder);
         }
 
         // Returns the value for one table column id. Only four ids are mapped, and any other id
@@ -436,28 +436,28 @@ namespace com.telnenix.fa.data.tm.mock
             }
 
             // Short-named static accessors MockPendingData's constructor uses to read the builder's fields (javac access$ methods).
-            internal static string akfu(MockPendingData.Builder b) { return b.symbol; }
-            internal static long akfv(MockPendingData.Builder b) { return b.targetId; }
-            internal static int akfw(MockPendingData.Builder b) { return b.accountIdValue; }
-            internal static string akfx(MockPendingData.Builder b) { return b.accountNameValue; }
-            internal static string akfy(MockPendingData.Builder b) { return b.assignedUserValue; }
-            internal static string akfz(MockPendingData.Builder b) { return b.userNameValue; }
-            internal static long akga(MockPendingData.Builder b) { return b.dateTimeValue; }
-            internal static string akgb(MockPendingData.Builder b) { return b.companyNameValue; }
-            internal static string akgc(MockPendingData.Builder b) { return b.currencyValue; }
-            internal static int akgd(MockPendingData.Builder b) { return b.exchangeValue; }
-            internal static string akge(MockPendingData.Builder b) { return b.hedgeSymbolValue; }
-            internal static int akgf(MockPendingData.Builder b) { return b.numOrdersValue; }
-            internal static int akgg(MockPendingData.Builder b) { return b.numOrdersHeldValue; }
-            internal static int akgh(MockPendingData.Builder b) { return b.numPendingOrdersValue; }
-            internal static int akgi(MockPendingData.Builder b) { return b.orderTypeValue; }
-            internal static int akgj(MockPendingData.Builder b) { return b.tradeTypeValue; }
-            internal static double akgk(MockPendingData.Builder b) { return b.priceValue; }
-            internal static int akgl(MockPendingData.Builder b) { return b.sharesValue; }
-            internal static bool akgm(MockPendingData.Builder b) { return b.acceptedValue; }
-            internal static string akgn(MockPendingData.Builder b) { return b.portfolioNameValue; }
-            internal static string akgo(MockPendingData.Builder b) { return b.textValue; }
-            internal static int akgp(MockPendingData.Builder b) { return b.sharesLeavesValue; }
+            internal static string accessSymbol(MockPendingData.Builder b) { return b.symbol; }
+            internal static long accessTargetId(MockPendingData.Builder b) { return b.targetId; }
+            internal static int accessAccountIdValue(MockPendingData.Builder b) { return b.accountIdValue; }
+            internal static string accessAccountNameValue(MockPendingData.Builder b) { return b.accountNameValue; }
+            internal static string accessAssignedUserValue(MockPendingData.Builder b) { return b.assignedUserValue; }
+            internal static string accessUserNameValue(MockPendingData.Builder b) { return b.userNameValue; }
+            internal static long accessDateTimeValue(MockPendingData.Builder b) { return b.dateTimeValue; }
+            internal static string accessCompanyNameValue(MockPendingData.Builder b) { return b.companyNameValue; }
+            internal static string accessCurrencyValue(MockPendingData.Builder b) { return b.currencyValue; }
+            internal static int accessExchangeValue(MockPendingData.Builder b) { return b.exchangeValue; }
+            internal static string accessHedgeSymbolValue(MockPendingData.Builder b) { return b.hedgeSymbolValue; }
+            internal static int accessNumOrdersValue(MockPendingData.Builder b) { return b.numOrdersValue; }
+            internal static int accessNumOrdersHeldValue(MockPendingData.Builder b) { return b.numOrdersHeldValue; }
+            internal static int accessNumPendingOrdersValue(MockPendingData.Builder b) { return b.numPendingOrdersValue; }
+            internal static int accessOrderTypeValue(MockPendingData.Builder b) { return b.orderTypeValue; }
+            internal static int accessTradeTypeValue(MockPendingData.Builder b) { return b.tradeTypeValue; }
+            internal static double accessPriceValue(MockPendingData.Builder b) { return b.priceValue; }
+            internal static int accessSharesValue(MockPendingData.Builder b) { return b.sharesValue; }
+            internal static bool accessAcceptedValue(MockPendingData.Builder b) { return b.acceptedValue; }
+            internal static string accessPortfolioNameValue(MockPendingData.Builder b) { return b.portfolioNameValue; }
+            internal static string accessTextValue(MockPendingData.Builder b) { return b.textValue; }
+            internal static int accessSharesLeavesValue(MockPendingData.Builder b) { return b.sharesLeavesValue; }
         }
     }
 }

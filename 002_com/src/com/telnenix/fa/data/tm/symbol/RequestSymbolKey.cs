@@ -20,7 +20,7 @@ namespace com.telnenix.fa.data.tm.symbol
 		static RequestSymbolKey()
 		{
 			// Built once through the builder, so every field holds the builder defaults: empty
-			// symbols, empty leg and field lists, and the exchange from alfr.
+			// symbols, empty leg and field lists, and the exchange from accessNO_EXCHANGE.
 			RequestSymbolKey.EmptySymbolKey = RequestSymbolKey.createEmpty();
 			RequestSymbolKey.NO_EXCHANGE = Integer.valueOf(0);
 		}
@@ -410,7 +410,7 @@ namespace com.telnenix.fa.data.tm.symbol
 		private static Integer NO_EXCHANGE;
 
 		// Short-named accessor the nested Builder uses to read the private NO_EXCHANGE (javac access$ method).
-		internal static Integer alfr() { return NO_EXCHANGE; }
+		internal static Integer accessNO_EXCHANGE() { return NO_EXCHANGE; }
 
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
 		private string primarySymbol;
@@ -490,7 +490,7 @@ namespace com.telnenix.fa.data.tm.symbol
 				this.mlsKeyValue = "";
 				this.legSymbolsValue = RequestSymbolKey.Builder.EMPTY_LEGS;
 				this.subscribeFieldsValue = RequestSymbolKey.Builder.EMPTY_FIELDS;
-				this.exchangeValue = RequestSymbolKey.alfr();
+				this.exchangeValue = RequestSymbolKey.accessNO_EXCHANGE();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining), Signature("(Ljava/lang/Iterable<Lcom/telnenix/fa/data/FieldID;>;)Lcom/telnenix/fa/data/tm/symbol/RequestSymbolKey$Builder;"), LineNumberTable(new byte[]

@@ -52,8 +52,8 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 		{
 			subscribeErrorFuture = executor.schedule((global::java.lang.Runnable)new SubscribeTimeoutTask(this), 60L, global::java.util.concurrent.TimeUnit.SECONDS);
 			com.telnenix.fa.@event.SymbologyInfo.TouchStaticInitializer();
-			com.telnenix.fa.@event.SymbologyInfo symbologyInfo = new com.telnenix.fa.@event.SymbologyInfo(PortfolioTargetCreate.Builder.akvw(targetBuilder));
-			int exchangeCode = ((PortfolioTargetCreate.Builder.akvx(targetBuilder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akvx(targetBuilder))) ? com.telnenix.util.ExchangeCode.getExchangeCode(PortfolioTargetCreate.Builder.akvx(targetBuilder)) : (-1));
+			com.telnenix.fa.@event.SymbologyInfo symbologyInfo = new com.telnenix.fa.@event.SymbologyInfo(PortfolioTargetCreate.Builder.accessSymbolText(targetBuilder));
+			int exchangeCode = ((PortfolioTargetCreate.Builder.accessExchange(targetBuilder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessExchange(targetBuilder))) ? com.telnenix.util.ExchangeCode.getExchangeCode(PortfolioTargetCreate.Builder.accessExchange(targetBuilder)) : (-1));
 			if (exchangeCode > -1)
 			{
 				symbologyInfo.setExchangeCode(exchangeCode);
@@ -80,70 +80,70 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 			targetBuilder = builder;
 			com.telnenix.fa.data.oe.OEFieldLong initialField = new com.telnenix.fa.data.oe.OEFieldLong(36897, 0);
 			message = com.telnenix.fa.data.oe.OEMessageFactory.createOEMessage((com.telnenix.fa.data.oe.OEField)initialField);
-			if (PortfolioTargetCreate.Builder.akvx(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akvx(builder)))
+			if (PortfolioTargetCreate.Builder.accessExchange(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessExchange(builder)))
 			{
-				int exchangeCode = com.telnenix.util.ExchangeCode.getExchangeCode(PortfolioTargetCreate.Builder.akvx(builder));
+				int exchangeCode = com.telnenix.util.ExchangeCode.getExchangeCode(PortfolioTargetCreate.Builder.accessExchange(builder));
 				message.addField((com.telnenix.fa.data.oe.OEField)new com.telnenix.fa.data.oe.OEFieldLong(29, exchangeCode));
 			}
-			message.setLong(26, PortfolioTargetCreate.Builder.akvy(builder));
-			message.setLong(60, (long)PortfolioTargetCreate.Builder.akvz(builder));
-			message.setDouble(61, PortfolioTargetCreate.Builder.akwa(builder));
-			message.setLong(22, PortfolioTargetCreate.Builder.akwb(builder));
-			message.setString(709, PortfolioTargetCreate.Builder.akwc(builder));
-			message.setString(45, PortfolioTargetCreate.Builder.akwd(builder));
-			message.setString(19, PortfolioTargetCreate.Builder.akvw(builder));
-			message.setLong(245, PortfolioTargetCreate.Builder.akwe(builder));
+			message.setLong(26, PortfolioTargetCreate.Builder.accessSideValue(builder));
+			message.setLong(60, (long)PortfolioTargetCreate.Builder.accessAccountId(builder));
+			message.setDouble(61, PortfolioTargetCreate.Builder.accessPriceValue(builder));
+			message.setLong(22, PortfolioTargetCreate.Builder.accessShareCount(builder));
+			message.setString(709, PortfolioTargetCreate.Builder.accessHedgeText(builder));
+			message.setString(45, PortfolioTargetCreate.Builder.accessTargetInfoText(builder));
+			message.setString(19, PortfolioTargetCreate.Builder.accessSymbolText(builder));
+			message.setLong(245, PortfolioTargetCreate.Builder.accessSecurityType(builder));
 			com.telnenix.util.OEUtil.addInstrumentType(message, symbolData);
-			if (PortfolioTargetCreate.Builder.akwe(builder) == 2 || PortfolioTargetCreate.Builder.akwe(builder) == 3)
+			if (PortfolioTargetCreate.Builder.accessSecurityType(builder) == 2 || PortfolioTargetCreate.Builder.accessSecurityType(builder) == 3)
 			{
-				message.setString(1321, PortfolioTargetCreate.Builder.akwf(builder));
+				message.setString(1321, PortfolioTargetCreate.Builder.accessExternalNotesText(builder));
 			}
 			else
 			{
-				message.setString(1320, PortfolioTargetCreate.Builder.akwf(builder));
+				message.setString(1320, PortfolioTargetCreate.Builder.accessExternalNotesText(builder));
 			}
-			string userName = PortfolioTargetCreate.Builder.akwg(builder);
+			string userName = PortfolioTargetCreate.Builder.accessUserNameText(builder);
 			if (userName == null || global::java.lang.String.instancehelper_isEmpty(global::java.lang.String.instancehelper_trim(userName)))
 			{
 				userName = com.telnenix.fa.data.oe.consolidator.TargetUtil.getLogonUserName();
 			}
 			message.setString(9, userName);
-			if (PortfolioTargetCreate.Builder.akwh(builder) != null)
+			if (PortfolioTargetCreate.Builder.accessTargetOptionValue(builder) != null)
 			{
-				message.setString(36944, PortfolioTargetCreate.Builder.akwh(builder).getText());
+				message.setString(36944, PortfolioTargetCreate.Builder.accessTargetOptionValue(builder).getText());
 			}
-			if (PortfolioTargetCreate.Builder.akwi(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akwi(builder)))
+			if (PortfolioTargetCreate.Builder.accessShortLocateText(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessShortLocateText(builder)))
 			{
-				message.setString(384, PortfolioTargetCreate.Builder.akwi(builder));
+				message.setString(384, PortfolioTargetCreate.Builder.accessShortLocateText(builder));
 			}
-			if (PortfolioTargetCreate.Builder.akwj(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akwj(builder)))
+			if (PortfolioTargetCreate.Builder.accessPortfolioNameText(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessPortfolioNameText(builder)))
 			{
-				message.setString(717, PortfolioTargetCreate.Builder.akwj(builder));
+				message.setString(717, PortfolioTargetCreate.Builder.accessPortfolioNameText(builder));
 			}
-			if (PortfolioTargetCreate.Builder.akwk(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akwk(builder)))
+			if (PortfolioTargetCreate.Builder.accessRefID(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessRefID(builder)))
 			{
-				message.setString(104, PortfolioTargetCreate.Builder.akwk(builder));
+				message.setString(104, PortfolioTargetCreate.Builder.accessRefID(builder));
 			}
-			if (PortfolioTargetCreate.Builder.akwl(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akwl(builder)))
+			if (PortfolioTargetCreate.Builder.accessExpire(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessExpire(builder)))
 			{
 				com.telnenix.fa.data.oe.OEMessage termMessage = message;
 				com.telnenix.fa.data.oe.OEFieldTerm.DoNothing();
-				termMessage.addField((com.telnenix.fa.data.oe.OEField)new com.telnenix.fa.data.oe.OEFieldTerm(PortfolioTargetCreate.Builder.akwl(builder)));
-				if (PortfolioTargetCreate.Builder.akwm(builder) != null && global::java.lang.String.instancehelper_equals(PortfolioTargetCreate.Builder.akwl(builder), (object)"GTD"))
+				termMessage.addField((com.telnenix.fa.data.oe.OEField)new com.telnenix.fa.data.oe.OEFieldTerm(PortfolioTargetCreate.Builder.accessExpire(builder)));
+				if (PortfolioTargetCreate.Builder.accessExpireDate(builder) != null && global::java.lang.String.instancehelper_equals(PortfolioTargetCreate.Builder.accessExpire(builder), (object)"GTD"))
 				{
 					com.telnenix.fa.data.oe.OEMessage expireMessage = message;
 					com.telnenix.fa.data.oe.OEFieldDateTime.PlaceholderNoOp();
-					expireMessage.addField((com.telnenix.fa.data.oe.OEField)new com.telnenix.fa.data.oe.OEFieldDateTime(111, PortfolioTargetCreate.Builder.akwm(builder)));
+					expireMessage.addField((com.telnenix.fa.data.oe.OEField)new com.telnenix.fa.data.oe.OEFieldDateTime(111, PortfolioTargetCreate.Builder.accessExpireDate(builder)));
 				}
 			}
-			if (PortfolioTargetCreate.Builder.akwn(builder) != null)
+			if (PortfolioTargetCreate.Builder.accessOptionData(builder) != null)
 			{
-				string rootText = PortfolioTargetCreate.Builder.akwo(builder);
+				string rootText = PortfolioTargetCreate.Builder.accessUnderlier(builder);
 				if (rootText != null && !global::java.lang.String.instancehelper_isEmpty(rootText))
 				{
 					message.addField((com.telnenix.fa.data.oe.OEField)new com.telnenix.fa.data.oe.OEFieldString(388, rootText));
 				}
-				string strikeText = PortfolioTargetCreate.Builder.akwp(builder);
+				string strikeText = PortfolioTargetCreate.Builder.accessStrikePrice(builder);
 				if (strikeText != null && !global::java.lang.String.instancehelper_isEmpty(strikeText))
 				{
 					com.telnenix.fa.data.oe.OEMessage strikeMessage = message;
@@ -153,15 +153,15 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 				string expireDay = "";
 				string expireMonth = "";
 				string expireDayOfMonth = "";
-				if (PortfolioTargetCreate.Builder.akwn(builder).isComplete())
+				if (PortfolioTargetCreate.Builder.accessOptionData(builder).isComplete())
 				{
-					expireDay = PortfolioTargetCreate.Builder.akwn(builder).getExpireDayOEString();
-					expireMonth = PortfolioTargetCreate.Builder.akwn(builder).getExpireMonthOEString();
+					expireDay = PortfolioTargetCreate.Builder.accessOptionData(builder).getExpireDayOEString();
+					expireMonth = PortfolioTargetCreate.Builder.accessOptionData(builder).getExpireMonthOEString();
 					expireDayOfMonth = global::java.lang.String.instancehelper_substring(expireDay, 6);
 				}
 				else
 				{
-					string expireMonthText = PortfolioTargetCreate.Builder.akwq(builder);
+					string expireMonthText = PortfolioTargetCreate.Builder.accessExpireMonth(builder);
 					if (expireMonthText != null && !global::java.lang.String.instancehelper_isEmpty(expireMonthText))
 					{
 						global::java.util.Date expMonthDate = builder.getExpMonthDate(expireMonthText);
@@ -173,10 +173,10 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 					}
 				}
 				int openClose = 0;
-				if (PortfolioTargetCreate.Builder.akwh(builder) != null)
+				if (PortfolioTargetCreate.Builder.accessTargetOptionValue(builder) != null)
 				{
 					int openCloseValue;
-					if (global::java.lang.String.instancehelper_equalsIgnoreCase(PortfolioTargetCreate.Builder.akwh(builder).getText(), "open"))
+					if (global::java.lang.String.instancehelper_equalsIgnoreCase(PortfolioTargetCreate.Builder.accessTargetOptionValue(builder).getText(), "open"))
 					{
 						openCloseValue = 0;
 					}
@@ -200,7 +200,7 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 					message.setLong(830, (long)global::java.lang.Integer.parseInt(expireDayOfMonth));
 				}
 				int callPutValue;
-				if (global::java.lang.String.instancehelper_equalsIgnoreCase(PortfolioTargetCreate.Builder.akwr(builder), "call"))
+				if (global::java.lang.String.instancehelper_equalsIgnoreCase(PortfolioTargetCreate.Builder.accessCallPut(builder), "call"))
 				{
 					callPutValue = 1;
 				}
@@ -210,45 +210,45 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 				}
 				message.setLong(378, (long)callPutValue);
 			}
-			if (PortfolioTargetCreate.Builder.akws(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akws(builder)))
+			if (PortfolioTargetCreate.Builder.accessUserNameRef(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessUserNameRef(builder)))
 			{
-				message.setString(891, PortfolioTargetCreate.Builder.akws(builder));
+				message.setString(891, PortfolioTargetCreate.Builder.accessUserNameRef(builder));
 			}
 			if (builder.Destination != null && !global::java.lang.String.instancehelper_isEmpty(builder.Destination))
 			{
 				message.setString(36969, builder.Destination);
 			}
-			if (PortfolioTargetCreate.Builder.akwt(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akwt(builder)))
+			if (PortfolioTargetCreate.Builder.accessBrokerInstructions(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessBrokerInstructions(builder)))
 			{
-				message.setString(1321, PortfolioTargetCreate.Builder.akwt(builder));
+				message.setString(1321, PortfolioTargetCreate.Builder.accessBrokerInstructions(builder));
 			}
-			if (PortfolioTargetCreate.Builder.akwu(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akwu(builder)))
+			if (PortfolioTargetCreate.Builder.accessStrategyRef(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessStrategyRef(builder)))
 			{
-				message.setString(1006, PortfolioTargetCreate.Builder.akwu(builder));
+				message.setString(1006, PortfolioTargetCreate.Builder.accessStrategyRef(builder));
 			}
-			if (PortfolioTargetCreate.Builder.akwv(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akwv(builder)))
+			if (PortfolioTargetCreate.Builder.accessCustomTargetField1(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessCustomTargetField1(builder)))
 			{
-				message.setString(280, PortfolioTargetCreate.Builder.akwv(builder));
+				message.setString(280, PortfolioTargetCreate.Builder.accessCustomTargetField1(builder));
 			}
-			if (PortfolioTargetCreate.Builder.akww(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akww(builder)))
+			if (PortfolioTargetCreate.Builder.accessCustomTargetField2(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessCustomTargetField2(builder)))
 			{
-				message.setString(283, PortfolioTargetCreate.Builder.akww(builder));
+				message.setString(283, PortfolioTargetCreate.Builder.accessCustomTargetField2(builder));
 			}
-			if (PortfolioTargetCreate.Builder.akwx(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akwx(builder)))
+			if (PortfolioTargetCreate.Builder.accessCustomTargetField3(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessCustomTargetField3(builder)))
 			{
-				message.setString(284, PortfolioTargetCreate.Builder.akwx(builder));
+				message.setString(284, PortfolioTargetCreate.Builder.accessCustomTargetField3(builder));
 			}
-			if (PortfolioTargetCreate.Builder.akwy(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akwy(builder)))
+			if (PortfolioTargetCreate.Builder.accessCustomTargetField4(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessCustomTargetField4(builder)))
 			{
-				message.setString(285, PortfolioTargetCreate.Builder.akwy(builder));
+				message.setString(285, PortfolioTargetCreate.Builder.accessCustomTargetField4(builder));
 			}
-			if (PortfolioTargetCreate.Builder.akwz(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akwz(builder)))
+			if (PortfolioTargetCreate.Builder.accessCustomTargetField5(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessCustomTargetField5(builder)))
 			{
-				message.setString(286, PortfolioTargetCreate.Builder.akwz(builder));
+				message.setString(286, PortfolioTargetCreate.Builder.accessCustomTargetField5(builder));
 			}
-			if (PortfolioTargetCreate.Builder.akxa(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.akxa(builder)))
+			if (PortfolioTargetCreate.Builder.accessZalvolor_target_state(builder) != null && !global::java.lang.String.instancehelper_isEmpty(PortfolioTargetCreate.Builder.accessZalvolor_target_state(builder)))
 			{
-				message.setString(36955, PortfolioTargetCreate.Builder.akxa(builder));
+				message.setString(36955, PortfolioTargetCreate.Builder.accessZalvolor_target_state(builder));
 			}
 			com.telnenix.fa.data.oe.consolidator.TargetUtil.setInitTime(message);
 		}
@@ -303,17 +303,17 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 			if (@event.getType() == 1 && symbolData.getSymbologyInfo().equals(symbologyInfo) && !orderSent.getAndSet(true))
 			{
 				message.setString(19, symbolData.getTelnenixSymbol());
-				com.telnenix.util.OEUtil.addCurrency(message, PortfolioTargetCreate.Builder.akxb(targetBuilder));
+				com.telnenix.util.OEUtil.addCurrency(message, PortfolioTargetCreate.Builder.accessCurrency(targetBuilder));
 				com.telnenix.util.OEUtil.addInstrumentType(message, symbolData);
 				com.telnenix.util.OEUtil.appendSymbology(symbolData, message);
-				if (PortfolioTargetCreate.Builder.akxc(targetBuilder) != null)
+				if (PortfolioTargetCreate.Builder.accessOatsCapture(targetBuilder) != null)
 				{
-					PortfolioTargetCreate.Builder.akxc(targetBuilder).modifyOATSFields(message);
+					PortfolioTargetCreate.Builder.accessOatsCapture(targetBuilder).modifyOATSFields(message);
 				}
 				int targetSecurityType = 2;
 				int securityType = com.telnenix.util.OEUtil.getSecurityType(symbolData);
 				int resolvedSecurityType;
-				if (PortfolioTargetCreate.Builder.akxd(targetBuilder) && securityType != 4)
+				if (PortfolioTargetCreate.Builder.accessIsOption(targetBuilder) && securityType != 4)
 				{
 					resolvedSecurityType = targetSecurityType;
 				}
@@ -702,40 +702,40 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 			}
 
 			// Short-named static accessors the outer class uses to read the builder's private fields (javac access$ methods).
-			internal static string akvw(Builder b) { return b.symbolText; }
-			internal static string akvx(Builder b) { return b.exchange; }
-			internal static int akvy(Builder b) { return b.sideValue; }
-			internal static int akvz(Builder b) { return b.accountId; }
-			internal static double akwa(Builder b) { return b.priceValue; }
-			internal static int akwb(Builder b) { return b.shareCount; }
-			internal static string akwc(Builder b) { return b.hedgeText; }
-			internal static string akwd(Builder b) { return b.targetInfoText; }
-			internal static int akwe(Builder b) { return b.securityType; }
-			internal static string akwf(Builder b) { return b.externalNotesText; }
-			internal static string akwg(Builder b) { return b.userNameText; }
-			internal static global::com.telnenix.fa.data.oe.consolidator.util.TargetOptionEditor.TargetOption akwh(Builder b) { return b.targetOptionValue; }
-			internal static string akwi(Builder b) { return b.shortLocateText; }
-			internal static string akwj(Builder b) { return b.portfolioNameText; }
-			internal static string akwk(Builder b) { return b.refID; }
-			internal static string akwl(Builder b) { return b.expire; }
-			internal static global::java.util.Date akwm(Builder b) { return b.expireDate; }
-			internal static global::com.telnenix.fa.data.oc.OptionData akwn(Builder b) { return b.optionData; }
-			internal static string akwo(Builder b) { return b.underlier; }
-			internal static string akwp(Builder b) { return b.strikePrice; }
-			internal static string akwq(Builder b) { return b.expireMonth; }
-			internal static string akwr(Builder b) { return b.callPut; }
-			internal static string akws(Builder b) { return b.userNameRef; }
-			internal static string akwt(Builder b) { return b.brokerInstructions; }
-			internal static string akwu(Builder b) { return b.strategyRef; }
-			internal static string akwv(Builder b) { return b.customTargetField1; }
-			internal static string akww(Builder b) { return b.customTargetField2; }
-			internal static string akwx(Builder b) { return b.customTargetField3; }
-			internal static string akwy(Builder b) { return b.customTargetField4; }
-			internal static string akwz(Builder b) { return b.customTargetField5; }
-			internal static string akxa(Builder b) { return b.zalvolor_target_state; }
-			internal static global::com.telnenix.fa.data.oe.currencies.Currency akxb(Builder b) { return b.currency; }
-			internal static global::com.telnenix.fa.data.oe.OatsOrderTimeCapture akxc(Builder b) { return b.oatsCapture; }
-			internal static bool akxd(Builder b) { return b.isOption; }
+			internal static string accessSymbolText(Builder b) { return b.symbolText; }
+			internal static string accessExchange(Builder b) { return b.exchange; }
+			internal static int accessSideValue(Builder b) { return b.sideValue; }
+			internal static int accessAccountId(Builder b) { return b.accountId; }
+			internal static double accessPriceValue(Builder b) { return b.priceValue; }
+			internal static int accessShareCount(Builder b) { return b.shareCount; }
+			internal static string accessHedgeText(Builder b) { return b.hedgeText; }
+			internal static string accessTargetInfoText(Builder b) { return b.targetInfoText; }
+			internal static int accessSecurityType(Builder b) { return b.securityType; }
+			internal static string accessExternalNotesText(Builder b) { return b.externalNotesText; }
+			internal static string accessUserNameText(Builder b) { return b.userNameText; }
+			internal static global::com.telnenix.fa.data.oe.consolidator.util.TargetOptionEditor.TargetOption accessTargetOptionValue(Builder b) { return b.targetOptionValue; }
+			internal static string accessShortLocateText(Builder b) { return b.shortLocateText; }
+			internal static string accessPortfolioNameText(Builder b) { return b.portfolioNameText; }
+			internal static string accessRefID(Builder b) { return b.refID; }
+			internal static string accessExpire(Builder b) { return b.expire; }
+			internal static global::java.util.Date accessExpireDate(Builder b) { return b.expireDate; }
+			internal static global::com.telnenix.fa.data.oc.OptionData accessOptionData(Builder b) { return b.optionData; }
+			internal static string accessUnderlier(Builder b) { return b.underlier; }
+			internal static string accessStrikePrice(Builder b) { return b.strikePrice; }
+			internal static string accessExpireMonth(Builder b) { return b.expireMonth; }
+			internal static string accessCallPut(Builder b) { return b.callPut; }
+			internal static string accessUserNameRef(Builder b) { return b.userNameRef; }
+			internal static string accessBrokerInstructions(Builder b) { return b.brokerInstructions; }
+			internal static string accessStrategyRef(Builder b) { return b.strategyRef; }
+			internal static string accessCustomTargetField1(Builder b) { return b.customTargetField1; }
+			internal static string accessCustomTargetField2(Builder b) { return b.customTargetField2; }
+			internal static string accessCustomTargetField3(Builder b) { return b.customTargetField3; }
+			internal static string accessCustomTargetField4(Builder b) { return b.customTargetField4; }
+			internal static string accessCustomTargetField5(Builder b) { return b.customTargetField5; }
+			internal static string accessZalvolor_target_state(Builder b) { return b.zalvolor_target_state; }
+			internal static global::com.telnenix.fa.data.oe.currencies.Currency accessCurrency(Builder b) { return b.currency; }
+			internal static global::com.telnenix.fa.data.oe.OatsOrderTimeCapture accessOatsCapture(Builder b) { return b.oatsCapture; }
+			internal static bool accessIsOption(Builder b) { return b.isOption; }
 		}
 
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
