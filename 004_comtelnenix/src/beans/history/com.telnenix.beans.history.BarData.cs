@@ -52,7 +52,7 @@ namespace com.telnenix.beans.history
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void ol()
+		public static void __clinit()
 		{
 		}
 

@@ -30,7 +30,7 @@ namespace com.telnenix.beans.jsfClient {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName()]
-        public static void oy() {
+        public static void __clinit() {
         }
 
         static JsfClientConstants() {

@@ -263,7 +263,7 @@ namespace com.telnenix.serialization.serializers
 			}
 		}
 
-		// Short name callers' static constructors use to run this class's static setup (and its base class's) first.
-		public static void zq() { zp(); }
+		// Callers' static constructors call this to run this class's static setup (and its base class's) first.
+		public static void __clinit() { AbstractSerializer.__clinit(); }
 	}
 }

@@ -172,7 +172,7 @@ namespace com.telnenix.serialization.serializers
 			logger = Logger.getLogger("Protocol");
 		}
 
-		// Short name callers' static constructors use to run this class's static setup first (IKVM's __<clinit> call).
-		public static void zp() { }
+		// Callers' static constructors call this to run this class's static setup first (IKVM's __<clinit> call).
+		public static void __clinit() { }
 	}
 }

@@ -189,8 +189,8 @@ public class Logger : java.lang.Object, com.telnenix.utility.logging.LoggerMBean
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
         private static readonly Logger.Level[] allValues;
 
-        // gi() is the empty static call nested level classes make to run this enum's static setup.
-        public static void gi() { }
+        // __clinit() is the empty static call nested level classes make to run this enum's static setup.
+        public static void __clinit() { }
     }
 
     [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]

@@ -91,7 +91,7 @@ namespace com.telnenix.utility.logging
         [HideFromJava]
         static ai() {
             // Runs the enclosing enum's static setup before this constant is used.
-            Logger.Level.gi();
+            Logger.Level.__clinit();
         }
     }
 }

@@ -92,7 +92,7 @@ namespace com.telnenix.utility.logging
         [HideFromJava]
         static aj() {
             // Forces the enclosing enum's static initialization first.
-            Logger.Level.gi();
+            Logger.Level.__clinit();
         }
     }
 }

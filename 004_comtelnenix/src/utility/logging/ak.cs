@@ -92,7 +92,7 @@ namespace com.telnenix.utility.logging
         [HideFromJava]
         static ak() {
             // Ensures the enclosing enum is initialized before this constant.
-            Logger.Level.gi();
+            Logger.Level.__clinit();
         }
     }
 }

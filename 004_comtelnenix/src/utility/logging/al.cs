@@ -33,7 +33,7 @@ namespace com.telnenix.utility.logging
         [HideFromJava]
         static al() {
             // Triggers the enclosing enum's static setup first.
-            Logger.Level.gi();
+            Logger.Level.__clinit();
         }
     }
 }

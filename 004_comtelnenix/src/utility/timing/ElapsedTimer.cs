@@ -20,7 +20,7 @@ namespace com.telnenix.utility.timing
 		private static long[] elapsed;
 		
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void ip()
+		public static void __clinit()
 		{
 		}
 		

@@ -26,7 +26,7 @@ namespace com.telnenix.util
         // runs this class's static constructor.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void ankc()
+        public static void __clinit()
         {
         }
 

@@ -11,7 +11,7 @@ namespace com.telnenix.beans.admin.proxy
 		public const int ErrorBase = 5100;
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void  lf()
+		public static void  __clinit()
 		{
 		}
 		

@@ -67,8 +67,8 @@ namespace org.apache.log4j
         /// </summary>
         protected internal static com.telnenix.utility.logging.Logger ERROR_LOGGER = com.telnenix.utility.logging.Logger.getLogger("Log4J Wrapper");
 
-        // Short name subclasses' static constructors call to run this class's static setup first (IKVM __<clinit> call).
-        public static void jj() { }
+        // Subclasses' static constructors call this to run this class's static setup first (IKVM's __<clinit> call).
+        public static void __clinit() { }
         protected internal com.telnenix.utility.logging.Logger telnenixLogger;
 
         /// <summary>

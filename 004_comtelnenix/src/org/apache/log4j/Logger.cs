@@ -79,14 +79,14 @@ namespace org.apache.log4j
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void it()
+		public static void __clinit()
 		{
 		}
 		
 		[HideFromJava]
 		static Logger()
 		{
-			Category.jj();
+			Category.__clinit();
 		}
 	}
 }

@@ -82,8 +82,8 @@ namespace com.telnenix.serialization.brokers.pmd40
         /// </summary>
         public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
         {
-            // Here num is the server type, read from wy, and msgId is the message code, read from
-            // wt. The upstream broker uses num for the code instead, so check the key before
+            // Here num is the server type, read from HDR_SOURCE_ADDR, and msgId is the message code, read from
+            // HDR_MSG_ID. The upstream broker uses num for the code instead, so check the key before
             // copying lines between the two files.
             int num = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);
             int msgId = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);

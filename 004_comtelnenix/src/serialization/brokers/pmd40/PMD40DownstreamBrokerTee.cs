@@ -23,7 +23,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 		public virtual FrameworkBeanSerializer getSerializer (
 			Cerealizable msg)
 		{
-			// The header's wt field selects the decoder; 5200 and 5201 each map to their own
+			// The header's HDR_MSG_ID field selects the decoder; 5200 and 5201 each map to their own
 			// instance.
 			int messageType = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
 			if (messageType == 5200)

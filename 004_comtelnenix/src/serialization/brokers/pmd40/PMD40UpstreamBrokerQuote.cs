@@ -119,12 +119,12 @@ namespace com.telnenix.serialization.brokers.pmd40
         }
 
         /// <summary>
-        /// Both header fields are read before the switch, so the header must carry wt and wy even
+        /// Both header fields are read before the switch, so the header must carry HDR_MSG_ID and HDR_SOURCE_ADDR even
         /// for codes that never use the server type.
         /// </summary>
         public virtual FrameworkBeanSerializer getSerializer(Cerealizable msg)
         {
-            // Here num is the message code, read from wt, and serverType is read from wy. The
+            // Here num is the message code, read from HDR_MSG_ID, and serverType is read from HDR_SOURCE_ADDR. The
             // downstream broker names these the other way round.
             int num = msg.getHeader().getInt(BrokerConst.HDR_MSG_ID);
             int serverType = msg.getHeader().getInt(BrokerConst.HDR_SOURCE_ADDR);

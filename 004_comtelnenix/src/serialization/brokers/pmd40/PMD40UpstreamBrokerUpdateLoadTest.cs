@@ -21,7 +21,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual com.telnenix.serialization.serializers.FrameworkBeanSerializer getSerializer(Cerealizable msg)
 		{
-			// The header's wt field picks the serializer; msg and its header must be non-null or
+			// The header's HDR_MSG_ID field picks the serializer; msg and its header must be non-null or
 			// this throws before any lookup.
 			int i = msg.getHeader().getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID);
 			switch (i)
@@ -32,7 +32,7 @@ namespace com.telnenix.serialization.brokers.pmd40
 					
 				default: 
 					com.telnenix.utility.logging.Logger.getLogger("Protocol").error(new java.lang.StringBuilder().append("Unable to locate a UpdateLoadTest serializer for message: ").append(i).toString());
-					// Callers get null for any wt other than 10 or 11 and must check for it; the
+					// Callers get null for any HDR_MSG_ID other than 10 or 11 and must check for it; the
 					// error is only logged, never thrown.
 					return null;
 					

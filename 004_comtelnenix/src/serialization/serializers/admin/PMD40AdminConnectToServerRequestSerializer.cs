@@ -66,7 +66,7 @@ namespace com.telnenix.serialization.serializers.admin
 		[HideFromJava]
 		static PMD40AdminConnectToServerRequestSerializer()
 		{
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 		}
 	}
 }

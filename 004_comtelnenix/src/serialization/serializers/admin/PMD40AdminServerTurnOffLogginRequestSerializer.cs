@@ -43,7 +43,7 @@ namespace com.telnenix.serialization.serializers.admin
 		[HideFromJava]
 		static PMD40AdminServerTurnOffLogginRequestSerializer()
 		{
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 		}
 	}
 }

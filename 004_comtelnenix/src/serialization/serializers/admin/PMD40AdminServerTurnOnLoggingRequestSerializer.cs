@@ -49,7 +49,7 @@ namespace com.telnenix.serialization.serializers.admin
 		[HideFromJava]
 		static PMD40AdminServerTurnOnLoggingRequestSerializer()
 		{
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 		}
 	}
 }

@@ -63,7 +63,7 @@ namespace com.telnenix.serialization.serializers.admin
 		[HideFromJava]
 		static PMD40AdminServerTurnOnLoggingResponseSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 		}
 	}
 }

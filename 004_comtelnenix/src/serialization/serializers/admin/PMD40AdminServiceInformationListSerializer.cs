@@ -241,7 +241,7 @@ namespace com.telnenix.serialization.serializers.admin
 		[HideFromJava]
 		static PMD40AdminServiceInformationListSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 		}
 	}
 }

@@ -50,7 +50,7 @@ namespace com.telnenix.serialization.serializers.admin
 		[HideFromJava]
 		static PMD40AdminUserDisconnectRequestSerializer()
 		{
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 		}
 	}
 }

@@ -59,7 +59,7 @@ namespace com.telnenix.serialization.serializers.admin
 		[HideFromJava]
 		static PMD40CanRspStopRequestSerializer()
 		{
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 		}
 	}
 }

@@ -64,7 +64,7 @@ namespace com.telnenix.serialization.serializers.admin
 		[HideFromJava]
 		static PMD40CanRspStopResponseSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 		}
 	}
 }

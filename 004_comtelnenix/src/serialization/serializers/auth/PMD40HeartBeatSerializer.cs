@@ -23,7 +23,7 @@ namespace com.telnenix.serialization.serializers.auth
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override void setHeaderValues(Cerealizable fmMsg)
 		{
-			// The tf and tk header bytes mark this message as a heartbeat for whatever reads the
+			// The TICK_HDR_TYPE and TICK_HDR_NUM_FIELDS header bytes mark this message as a heartbeat for whatever reads the
 			// header.
 			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_TYPE, 3);
 			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, 1);

@@ -21,7 +21,7 @@ namespace com.telnenix.allocationBunching.resources
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void addi() {
+		public static void __clinit() {
 		}
 
 		/// <summary>

@@ -125,7 +125,7 @@ namespace com.telnenix.api.symbol
 		[LineNumberTable(new byte[] { 117, 127, 29, 103 })]
 		public override object createCopy(bool deepCopy)
 		{
-			FieldID.adva();
+			FieldID.__clinit();
 			FieldID fieldID = new FieldID(fieldInfo.getStringID(), fieldInfo.getID(), fieldInfo.getTitle(), fieldInfo.getClassType().getName());
 			return (object)new SymbolFieldDefRecord((object)fieldID);
 		}

@@ -38,7 +38,7 @@ namespace com.telnenix.fa.data
 		private SymbolAttributeID symbolAttributeID;
 
 		/// <summary>Runs the class initialiser; nothing else.</summary>
-		public static void adva()
+		public static void __clinit()
 		{
 		}
 

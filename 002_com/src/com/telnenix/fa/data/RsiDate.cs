@@ -62,7 +62,7 @@ namespace com.telnenix.fa.data
 			})]
 		static RsiDate()
 		{
-			NCalendar.ankc();
+			NCalendar.__clinit();
 			Epoch1940 = new RsiDate(0);
 			STRING_FORMAT = new SimpleDateFormat("yyyy MMM dd HH:mm:ss.SSS");
 		}

@@ -3,7 +3,7 @@ namespace com.telnenix.serialization.serializers.fs.pmd40 {
         private static com.telnenix.serialization.serializers.fs.pmd40.PMD40FieldsRequestSerializer instance;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void agd() {
+        public static void __clinit() {
         }
 
         public static AbstractSerializer getInstance() {
@@ -17,7 +17,7 @@ namespace com.telnenix.serialization.serializers.fs.pmd40 {
 
         [global::IKVM.Attributes.LineNumberTableAttribute((ushort)35)]
         static PMD40FieldsRequestSerializer() {
-            AbstractSerializer.zp();
+            AbstractSerializer.__clinit();
             instance = new com.telnenix.serialization.serializers.fs.pmd40.PMD40FieldsRequestSerializer();
         }
 

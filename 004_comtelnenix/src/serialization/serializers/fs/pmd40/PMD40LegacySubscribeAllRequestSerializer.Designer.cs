@@ -3,7 +3,7 @@ namespace com.telnenix.serialization.serializers.fs.pmd40 {
         private static com.telnenix.serialization.serializers.fs.pmd40.PMD40LegacySubscribeAllRequestSerializer instance;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void agg() {
+        public static void __clinit() {
         }
         
         private static com.telnenix.serialization.serializers.field.pmd40.PMD40SymbolSerializer symbolSerializer;
@@ -19,7 +19,7 @@ namespace com.telnenix.serialization.serializers.fs.pmd40 {
 
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 128, 133, 106 })]
         static PMD40LegacySubscribeAllRequestSerializer() {
-            AbstractSerializer.zp();
+            AbstractSerializer.__clinit();
             instance = new com.telnenix.serialization.serializers.fs.pmd40.PMD40LegacySubscribeAllRequestSerializer();
             symbolSerializer = global::com.telnenix.serialization.serializers.field.pmd40.PMD40SymbolSerializer.getInstance();
         }

@@ -4,7 +4,7 @@ namespace com.telnenix.serialization.serializers.fs.pmd40 {
         private static com.telnenix.serialization.serializers.fs.pmd40.PMD40LegacySubscribeAllResponseSerializer instance;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void agf() {
+        public static void __clinit() {
         }
 
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
@@ -21,7 +21,7 @@ namespace com.telnenix.serialization.serializers.fs.pmd40 {
 
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 137, 69, 106 })]
         static PMD40LegacySubscribeAllResponseSerializer() {
-            AbstractSerializer.zp();
+            AbstractSerializer.__clinit();
             instance = new com.telnenix.serialization.serializers.fs.pmd40.PMD40LegacySubscribeAllResponseSerializer();
             symbolSerializer = global::com.telnenix.serialization.serializers.field.pmd40.PMD40SymbolSerializer.getInstance();
         }

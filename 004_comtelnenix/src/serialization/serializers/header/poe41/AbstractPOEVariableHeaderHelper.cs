@@ -58,8 +58,8 @@ namespace com.telnenix.serialization.serializers.header.poe41
 			protocolLogger = Logger.getLogger("Protocol");
 		}
 
-		// Short name subclasses' static constructors call to run this class's static setup first (IKVM __<clinit> call).
-		public static void ahr() { }
+		// Subclasses' static constructors call this to run this class's static setup first (IKVM's __<clinit> call).
+		public static void __clinit() { }
 
 		public AbstractPOEVariableHeaderHelper()
 		{

@@ -50,7 +50,7 @@ namespace com.telnenix.serialization.serializers.header.poe53
         static POE53VariablePacketHeaderHelper()
         {
             // Runs the base class's static setup before any instance registers fields.
-            AbstractPOEVariableHeaderHelper.ahr();
+            AbstractPOEVariableHeaderHelper.__clinit();
         }
     }
 }

@@ -26,8 +26,8 @@ namespace com.telnenix.serialization.serializers.history.pmd40
             symbolSerializer = PMD40SymbolSerializer.getInstance();
 		}
 
-		// Short name subclasses' static constructors call to run this class's static setup first (IKVM __<clinit> call).
-		public static void ail() { }
+		// Subclasses' static constructors call this to run this class's static setup first (IKVM's __<clinit> call).
+		public static void __clinit() { }
 
 		[LineNumberTable(new byte[] { 159, 161, 136 })]
 		public PMD40BarDataRequestSerializer()

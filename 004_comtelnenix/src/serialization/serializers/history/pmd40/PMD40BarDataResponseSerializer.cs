@@ -22,8 +22,8 @@ namespace com.telnenix.serialization.serializers.@history.pmd40
             barDataSerializer = PMD40BarDataSerializer.getInstance();
         }
 
-        // Short name subclasses' static constructors call to run this class's static setup first (IKVM __<clinit> call).
-        public static void aiq() { }
+        // Subclasses' static constructors call this to run this class's static setup first (IKVM's __<clinit> call).
+        public static void __clinit() { }
 
         protected internal override int getBeanSerializeSize(Cerealizable fmMsg)
         {

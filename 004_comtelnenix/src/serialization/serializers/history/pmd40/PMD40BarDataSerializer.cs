@@ -58,7 +58,7 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void ajg() { }
+		public static void __clinit() { }
 
 		[IKVM.Attributes.LineNumberTableAttribute(unchecked((ushort)50))]
 		static PMD40BarDataSerializer() 

@@ -19,13 +19,13 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void ajd() { }
+		public static void __clinit() { }
 
 		[IKVM.Attributes.HideFromJavaAttribute]
 		static PMD40DailyBarDataRequestSerializer() 
 		{
 			{
-				PMD40BarDataRequestSerializer.ail();
+				PMD40BarDataRequestSerializer.__clinit();
 			}
 		}
 	}

@@ -68,13 +68,13 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		protected internal static void aje() { }
+		protected internal static void __clinit() { }
 
 		[IKVM.Attributes.HideFromJavaAttribute]
 		static PMD40DeleteTickRequestSerializer() 
 		{
 			{
-				AbstractSerializer.zp();
+				AbstractSerializer.__clinit();
 			}
 		}
 

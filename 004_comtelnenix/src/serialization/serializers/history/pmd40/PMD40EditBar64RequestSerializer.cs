@@ -4,7 +4,7 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void aiz() { }
+		public static void __clinit() { }
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.LineNumberTableAttribute(unchecked((ushort)14))]
@@ -17,7 +17,7 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 		static PMD40EditBar64RequestSerializer() 
 		{
 			{
-				AbstractSerializer.zp();
+				AbstractSerializer.__clinit();
 				symbolSerializer = com.telnenix.serialization.serializers.field.pmd40.PMD40SymbolSerializer.getInstance();
 			}
 		}

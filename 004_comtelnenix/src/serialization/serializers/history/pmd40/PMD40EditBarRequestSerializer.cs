@@ -8,13 +8,13 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		protected internal static void aja() { }
+		protected internal static void __clinit() { }
 
 		[IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 136, 69, 106 })]
 		static PMD40EditBarRequestSerializer() 
 		{
 			{
-				AbstractSerializer.zp();
+				AbstractSerializer.__clinit();
 				// The symbol serializer is shared by every subclass because it is set once in the
 				// static constructor.
 				symbolSerializer = PMD40HistorySymbolSerializer.getInstance();

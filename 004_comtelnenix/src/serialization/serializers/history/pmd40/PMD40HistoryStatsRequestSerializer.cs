@@ -33,13 +33,13 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void ajb() { }
+		public static void __clinit() { }
 
 		[IKVM.Attributes.HideFromJavaAttribute]
 		static PMD40HistoryStatsRequestSerializer() 
 		{
 			{
-				AbstractSerializer.zp();
+				AbstractSerializer.__clinit();
 			}
 		}
 	}

@@ -21,13 +21,13 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void ajc() { }
+		public static void __clinit() { }
 
 		[IKVM.Attributes.HideFromJavaAttribute]
 		static PMD40IntraDayBarDataResponseSerializer() 
 		{
 			{
-				PMD40BarDataResponseSerializer.aiq();
+				PMD40BarDataResponseSerializer.__clinit();
 			}
 		}
 	}

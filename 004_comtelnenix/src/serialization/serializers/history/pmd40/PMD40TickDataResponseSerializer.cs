@@ -62,13 +62,13 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void ajf() { }
+		public static void __clinit() { }
 
 		[IKVM.Attributes.LineNumberTableAttribute(unchecked((ushort)15))]
 		static PMD40TickDataResponseSerializer() 
 		{
 			{
-				AbstractMDSerializer.zq();
+				AbstractMDSerializer.__clinit();
 				tickDataSerializer = PMD40TickDataSerializer.getInstance();
 			}
 		}

@@ -48,7 +48,7 @@ namespace com.telnenix.serialization.serializers.history.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void ajh() { }
+		public static void __clinit() { }
 
 		[IKVM.Attributes.LineNumberTableAttribute(unchecked((ushort)52))]
 		static PMD40TickDataSerializer() 

@@ -44,7 +44,7 @@ namespace com.telnenix.serialization.serializers.option.pmd40
         {
             OptionChainLookupResponse optReq = (OptionChainLookupResponse) fmMsg.getBean();
 
-            // serialize tk length of ticks
+            // serialize TICK_HDR_NUM_FIELDS length of ticks
             int tklen = getBeanSerializeSize(fmMsg);
             // The length written is the whole body size, including these 4 bytes themselves.
             buffer.putInt(tklen);

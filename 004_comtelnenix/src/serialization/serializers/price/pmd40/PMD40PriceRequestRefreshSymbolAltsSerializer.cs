@@ -176,12 +176,12 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[HideFromJava]
 		static PMD40PriceRequestRefreshSymbolAltsSerializer()
 		{
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void alj()
+		public static void __clinit()
 		{
 		}
 	}

@@ -17,7 +17,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public new static void amx()
+		public new static void __clinit()
 		{
 		}
 
@@ -75,7 +75,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[HideFromJava]
 		static PMD40PriceRequestResolveAllSymbolSerializer()
 		{
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 		}
 	}
 }

@@ -29,7 +29,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public new static void amm()
+		public new static void __clinit()
 		{
 		}
 
@@ -41,7 +41,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static PMD40PriceResponseAltSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 			// Shared field and tick-header serializers are fetched once, when the class is first
 			// used, and reused for every message.
 			PMD40PriceResponseAltSerializer.fieldSerializer = PMD40FieldSerializer.getInstance();
@@ -95,7 +95,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 			while (buffer.remaining() > 10)
 			{
 				HashedHeader header = PMD40PriceResponseAltSerializer.tickHeaderSerializer.deserialize(buffer);
-				// The header's tk byte holds the number of alternate IDs that follow it; a zero or
+				// The header's TICK_HDR_NUM_FIELDS byte holds the number of alternate IDs that follow it; a zero or
 				// negative count skips the inner loop and moves on to the next header.
 				sbyte noOfAltsIds = (sbyte)header.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 				for (int j = 0; j < (int)noOfAltsIds; j++)

@@ -21,7 +21,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public new static void amv()
+		public new static void __clinit()
 		{
 		}
 
@@ -35,7 +35,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[LineNumberTable(15), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static PMD40PriceResponseExchangeSymbolsSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 			PMD40PriceResponseExchangeSymbolsSerializer.symbolSerializer = PMD40SymbolSerializer.getInstance();
 		}
 

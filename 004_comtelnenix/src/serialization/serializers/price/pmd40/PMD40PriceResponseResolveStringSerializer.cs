@@ -22,7 +22,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public new static void ams()
+		public new static void __clinit()
 		{
 		}
 
@@ -30,7 +30,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[LineNumberTable(23), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static PMD40PriceResponseResolveStringSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 			PMD40PriceResponseResolveStringSerializer.symbolSerializer = PMD40SymbolSerializer.getInstance();
 		}
 
@@ -87,7 +87,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		})]
 		protected internal override void setHeaderValues(Cerealizable fmMsg)
 		{
-			// The tk byte counts symbols. It is filled in only when still zero, so a count the
+			// The TICK_HDR_NUM_FIELDS byte counts symbols. It is filled in only when still zero, so a count the
 			// caller has already set is kept.
 			sbyte count = (sbyte)fmMsg.getHeader().getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 			if (count == 0)

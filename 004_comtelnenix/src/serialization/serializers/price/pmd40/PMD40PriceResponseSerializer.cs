@@ -25,7 +25,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		
 		static PMD40PriceResponseSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 			fieldSerializer = PMD40FieldSerializer.getInstance();
 			tickHeaderSerializer = PMD40TickHeaderSerializer.getInstance();
 		}
@@ -37,7 +37,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		protected internal override void  setHeaderValues(Cerealizable fmMsg)
 		{
 			
-			// The field count is only computed when the tk byte is still 0, so a caller that has
+			// The field count is only computed when the TICK_HDR_NUM_FIELDS byte is still 0, so a caller that has
 			// already set a nonzero count keeps it. serializeBean clears the byte first so the
 			// count is always recomputed for a fresh write.
 			int tickType = (sbyte) fmMsg.getHeader().getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
@@ -162,10 +162,10 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		{
 			HashedHeader tickHeader = ObjectFactory.createHashedHeader();
 			tickHeader.setByte(TickHeaderConst.TICK_HDR_TYPE,(byte) '\f');
-			// The tg byte is the broker int minus 10, truncated to a signed byte. For example, 12
+			// The TICK_HDR_PAYLOAD_SIZE byte is the broker int minus 10, truncated to a signed byte. For example, 12
 			// becomes 2.
 			tickHeader.setByte(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE,(byte)(sbyte) (fmMsg.getHeader().getInt(BrokerConst.HDR_PAYLOAD_SIZE) - 10));
-			// The ti value is the current Unix time in whole seconds. The milliseconds are dropped
+			// The TICK_HDR_TIME value is the current Unix time in whole seconds. The milliseconds are dropped
 			// by integer division before the cast to int.
 			tickHeader.setInt(TickHeaderConst.TICK_HDR_TIME,(int) (java.lang.System.currentTimeMillis() / 1000L));
 			// This reset forces setHeaderValues to count the fields again instead of keeping a

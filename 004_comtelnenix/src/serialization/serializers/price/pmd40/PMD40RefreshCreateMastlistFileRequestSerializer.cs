@@ -19,7 +19,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public new static void amq()
+		public new static void __clinit()
 		{
 		}
 
@@ -61,7 +61,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[HideFromJava]
 		static PMD40RefreshCreateMastlistFileRequestSerializer()
 		{
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 		}
 	}
 }

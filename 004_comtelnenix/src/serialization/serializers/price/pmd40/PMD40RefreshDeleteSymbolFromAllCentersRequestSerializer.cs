@@ -78,12 +78,12 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[HideFromJava]
 		static PMD40RefreshDeleteSymbolFromAllCentersRequestSerializer()
 		{
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void all()
+		public static void __clinit()
 		{
 		}
 	}

@@ -69,12 +69,12 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[HideFromJava]
 		static PMD40RefreshDumpExchangeToTranslationRequestSerializer()
 		{
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void alm()
+		public static void __clinit()
 		{
 		}
 	}

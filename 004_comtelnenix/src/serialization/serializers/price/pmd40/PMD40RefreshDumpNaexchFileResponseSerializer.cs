@@ -16,7 +16,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public new static void amp()
+		public new static void __clinit()
 		{
 		}
 
@@ -61,7 +61,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[HideFromJava]
 		static PMD40RefreshDumpNaexchFileResponseSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 		}
 	}
 }

@@ -291,7 +291,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[HideFromJava]
 		static PMD40RefreshDumpSymbolResponseSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -303,7 +303,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void ali()
+		public static void __clinit()
 		{
 		}
 	}

@@ -20,7 +20,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public new static void amw()
+		public new static void __clinit()
 		{
 		}
 
@@ -86,7 +86,7 @@ namespace com.telnenix.serialization.serializers.price.pmd40
 		[HideFromJava]
 		static PMD40UpdateTaggedPriceInfoRequestSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 		}
 	}
 }

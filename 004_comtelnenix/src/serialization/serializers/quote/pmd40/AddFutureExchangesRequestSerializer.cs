@@ -33,7 +33,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40
 		static AddFutureExchangesRequestSerializer()
 		{
 			// Runs the base class hook before the shared instance is created.
-			AbstractSerializer.zp();
+			AbstractSerializer.__clinit();
 			instance = new AddFutureExchangesRequestSerializer();
 		}
 

@@ -118,7 +118,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40
 
         protected internal override void setHeaderValues(Cerealizable fmMsg)
         {
-            // tk is set to the total field count across all entries.
+            // TICK_HDR_NUM_FIELDS is set to the total field count across all entries.
             int numberOfFields = 0;
             AddExchangesUpdate req = (AddExchangesUpdate)fmMsg.getBean();
             java.util.List values = req.getValuesList();

@@ -32,7 +32,7 @@ namespace com.telnenix.serialization.serializers.quote.pmd40
 
         protected internal override void setHeaderValues(Cerealizable fmMsg)
         {
-            // The tk header byte is zero because the reply carries no fields.
+            // The TICK_HDR_NUM_FIELDS header byte is zero because the reply carries no fields.
             fmMsg.getHeader().setByte(com.telnenix.serialization.constants.TickHeaderConst.TICK_HDR_NUM_FIELDS, System.Convert.ToByte(0));
         }
 

@@ -53,7 +53,7 @@ namespace com.telnenix.serialization.serializers.requestLoadTest.pmd40
 		}
 
 		/// <summary>
-		/// Marks the header with tk set to 1 before sending; the body layout does not depend on it.
+		/// Marks the header with TICK_HDR_NUM_FIELDS set to 1 before sending; the body layout does not depend on it.
 		/// </summary>
 		[LineNumberTable(new byte[] {159, 180, 115})]
 		protected internal override void setHeaderValues(Cerealizable fmMsg)

@@ -52,7 +52,7 @@ namespace com.telnenix.serialization.serializers.requestLoadTest.pmd40
 		}
 
 		/// <summary>
-		/// Sets two header bytes, tk to 1 and tf to 34, whenever this update is sent.
+		/// Sets two header bytes, TICK_HDR_NUM_FIELDS to 1 and TICK_HDR_TYPE to 34, whenever this update is sent.
 		/// </summary>
 		[LineNumberTable(new byte[] {159, 181, 103, 108, 111})]
 		protected internal override void setHeaderValues(Cerealizable fmMsg)

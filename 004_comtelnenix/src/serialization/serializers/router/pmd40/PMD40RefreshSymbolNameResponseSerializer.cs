@@ -33,7 +33,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 			while (buffer.remaining() > 10)
 			{
 				HashedHeader tickHeader = tickHeaderSerializer.deserialize(buffer);
-				// The tk count is a signed byte. Values of 128 or more become negative, and no
+				// The TICK_HDR_NUM_FIELDS count is a signed byte. Values of 128 or more become negative, and no
 				// fields are then read for that block.
 				int tickCount = (sbyte)tickHeader.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 

@@ -34,7 +34,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 
 		protected internal override void setHeaderValues(com.telnenix.serialization.Cerealizable fmMsg)
 		{
-			// tk gives the number of records after the header. This reply always carries exactly
+			// TICK_HDR_NUM_FIELDS gives the number of records after the header. This reply always carries exactly
 			// one symbol.
 			fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)1);
 		}

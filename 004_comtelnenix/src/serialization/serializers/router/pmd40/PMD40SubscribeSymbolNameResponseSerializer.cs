@@ -10,7 +10,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 {
     /// <summary>
     /// Decodes a reply made of repeated blocks. Each block is a tick header followed by as many
-    /// field records as the header's tk byte gives. All of these records go into one PMD40Fields
+    /// field records as the header's TICK_HDR_NUM_FIELDS byte gives. All of these records go into one PMD40Fields
     /// object.
     /// </summary>
     public class PMD40SubscribeSymbolNameResponseSerializer : AbstractMDSerializer
@@ -34,7 +34,7 @@ namespace com.telnenix.serialization.serializers.router.pmd40
 			while (buffer.remaining() > 10)
 			{
 				HashedHeader tickHeader = tickHeaderSerializer.deserialize(buffer);
-				// The tk byte is read as signed. A value of 128 or more becomes negative, and then
+				// The TICK_HDR_NUM_FIELDS byte is read as signed. A value of 128 or more becomes negative, and then
 				// the inner loop reads no fields for that header.
 				int tickCount = (sbyte)tickHeader.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
 				for (int i = 0; i < tickCount; i++)

@@ -104,7 +104,7 @@ namespace com.telnenix.serialization.serializers.tee.pmd40
 		[HideFromJava]
 		static TeeErrorResponseSerializer()
 		{
-			AbstractMDSerializer.zq();
+			AbstractMDSerializer.__clinit();
 		}
 	}
 }

@@ -12,7 +12,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
 {
     /// <summary>
     /// Serializes a resolve-symbol response as one tick header followed by a field list whose count
-    /// the header carries in tk.
+    /// the header carries in TICK_HDR_NUM_FIELDS.
     /// </summary>
     public class PMD40TranslationResolveSymbolResponseSerializer : AbstractMDSerializer
     {
@@ -29,8 +29,8 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
         }
 
         /// <summary>
-        /// Counts the fields serializeBean will write and stores the count in tk. It runs only
-        /// while tk is 0, so a count that is already set is kept.
+        /// Counts the fields serializeBean will write and stores the count in TICK_HDR_NUM_FIELDS. It runs only
+        /// while TICK_HDR_NUM_FIELDS is 0, so a count that is already set is kept.
         /// </summary>
         [LineNumberTable(new byte[] { 160, 79, 150, 108, 130, 136, 164, 136, 164, 136, 164, 142, 136, 164, 136, 164, 132, 148 })]
         protected internal override void setHeaderValues(Cerealizable fmMsg)
@@ -90,11 +90,11 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             }
             HashedHeader hashedHeader = ObjectFactory.createHashedHeader();
             hashedHeader.setByte(TickHeaderConst.TICK_HDR_TYPE, (byte)12);
-            // tg is ten less than the wu value. For example, a wu of 42 gives 32.
+            // TICK_HDR_PAYLOAD_SIZE is ten less than the HDR_PAYLOAD_SIZE value. For example, a HDR_PAYLOAD_SIZE of 42 gives 32.
             hashedHeader.setByte(TickHeaderConst.TICK_HDR_PAYLOAD_SIZE, (byte)(fmMsg.getHeader().getInt(BrokerConst.HDR_PAYLOAD_SIZE) - 10));
             // The timestamp is in whole seconds, so sub-second precision is dropped.
             hashedHeader.setInt(TickHeaderConst.TICK_HDR_TIME, (int)(java.lang.System.currentTimeMillis() / 1000L));
-            // tk must be reset to 0 first, or setHeaderValues will skip the recount and reuse a
+            // TICK_HDR_NUM_FIELDS must be reset to 0 first, or setHeaderValues will skip the recount and reuse a
             // stale count.
             fmMsg.getHeader().setByte(TickHeaderConst.TICK_HDR_NUM_FIELDS, (byte)0);
             setHeaderValues(fmMsg);
@@ -169,7 +169,7 @@ namespace com.telnenix.serialization.serializers.translation.pmd40
             while (buffer.remaining() > 10)
             {
                 HashedHeader hashedHeader = tickHeaderSerializer.deserialize(buffer);
-                // tk holds the number of fields that follow this header.
+                // TICK_HDR_NUM_FIELDS holds the number of fields that follow this header.
                 int num = (sbyte)hashedHeader.getByte(TickHeaderConst.TICK_HDR_NUM_FIELDS);
                 for (int i = 0; i < num; i++)
                 {

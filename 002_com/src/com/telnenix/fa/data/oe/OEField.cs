@@ -37,7 +37,7 @@ namespace com.telnenix.fa.data.oe
 		}
 
 		/// <summary>Calling any of these runs the class initialiser; they do nothing else.</summary>
-		public static void ando()
+		public static void __clinit()
 		{
 		}
 

@@ -198,7 +198,7 @@ namespace com.telnenix.fa.data.oe
         static OEFieldLong()
         {
             // Base-class statics must be ready before this class's statics are built.
-            OEField.ando();
+            OEField.__clinit();
             NO_GROUP_NEGATIVE_AS_PAREN = "######;(######)";
             GROUP_NEGATIVE_AS_PAREN = "###,###;(###,###)";
             NO_GROUP_NEGATIVE_AS_MINUS = "######;-######";

@@ -117,7 +117,7 @@ namespace com.telnenix.fa.data.oe
 		static OEFieldString()
 		{
 			// Runs the OEField static setup before this class builds its own constants.
-			OEField.ando();
+			OEField.__clinit();
 			// A one-element byte array holds a single zero byte, the terminator.
 			nullByteArray = new byte[1];
 			// The terminator as a one-character string, ready to be appended to field text.

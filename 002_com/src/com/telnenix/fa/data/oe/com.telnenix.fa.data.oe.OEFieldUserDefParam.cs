@@ -81,7 +81,7 @@ namespace com.telnenix.fa.data.oe
 
         [LineNumberTable(24)]
         static OEFieldUserDefParam() {
-            OEField.ando();
+            OEField.__clinit();
             logger = org.slf4j.LoggerFactory.getLogger(ikvm.@internal.ClassLiteral<OEFieldUserDefParam>.Value);
         }
 

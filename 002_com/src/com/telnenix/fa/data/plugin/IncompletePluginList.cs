@@ -36,7 +36,7 @@ namespace com.telnenix.fa.data.plugin
 
 		/// <summary>Static-initialization trigger called by subclasses.</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void aiih()
+		public static void __clinit()
 		{
 		}
 

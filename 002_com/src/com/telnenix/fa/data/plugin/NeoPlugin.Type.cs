@@ -28,7 +28,7 @@ namespace com.telnenix.fa.data.plugin
 		private bool listening;
 
 		/// <summary>Static-initialization trigger called by subclasses.</summary>
-		public static void aijl()
+		public static void __clinit()
 		{
 		}
 

@@ -19,7 +19,7 @@ namespace com.telnenix.fa.data.plugin
 		private string summary;
 
 		/// <summary>Static-initialization trigger called before descriptions are made.</summary>
-		public static void aijh()
+		public static void __clinit()
 		{
 		}
 

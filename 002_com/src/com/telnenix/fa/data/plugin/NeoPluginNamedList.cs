@@ -313,7 +313,7 @@ namespace com.telnenix.fa.data.plugin
                 existing.removeFromStore();
             }
 
-            NeoPluginDescription.aijh();
+            NeoPluginDescription.__clinit();
             var description = new NeoPluginDescription(plugin, userDataSource, varietyClass, settingsTypeCode);
             namedListMap.put(id, description);
             postChangedEvent();
@@ -346,7 +346,7 @@ namespace com.telnenix.fa.data.plugin
                     plugin.setID(oldId);
                 }
 
-                NeoPluginDescription.aijh();
+                NeoPluginDescription.__clinit();
                 var description = new NeoPluginDescription(copy, userDataSource, varietyClass, settingsTypeCode);
                 description.setSummary(plugin.getSummary());
                 // The map is keyed by ID, so an entry with this ID is dropped before the put. With

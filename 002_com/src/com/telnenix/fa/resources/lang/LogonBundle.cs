@@ -18,7 +18,7 @@ namespace com.telnenix.fa.resources.lang
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [HideFromJava]
-        internal static void amdz()
+        internal static void __clinit()
         {
         }
 

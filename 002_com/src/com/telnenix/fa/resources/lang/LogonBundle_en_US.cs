@@ -33,7 +33,7 @@ namespace com.telnenix.fa.resources.lang
 		static LogonBundle_en_US()
 		{
 			// Runs the parent's static setup before this subclass is first used.
-			LogonBundle.amdz();
+			LogonBundle.__clinit();
 		}
 	}
 }

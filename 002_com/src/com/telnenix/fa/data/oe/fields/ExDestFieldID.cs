@@ -155,7 +155,7 @@ namespace com.telnenix.fa.data.oe.fields
 		[HideFromJava]
 		static ExDestFieldID()
 		{
-			FieldID.adva();
+			FieldID.__clinit();
 		}
 
 		[HideFromJava]

@@ -272,7 +272,7 @@ namespace com.telnenix.fa.data.oe.fields
         [HideFromJava]
         static OEFieldID()
         {
-            FieldID.adva();
+            FieldID.__clinit();
         }
 
         protected internal abstract int getDefaultFieldIDType();

@@ -43,7 +43,7 @@ namespace com.telnenix.fa.data.plugin.action
 		[HideFromJava]
 		static IncompleteAllocationActionList()
 		{
-			IncompletePluginList.aiih();
+			IncompletePluginList.__clinit();
 		}
 	}
 }

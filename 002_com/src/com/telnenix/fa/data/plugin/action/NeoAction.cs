@@ -40,7 +40,7 @@ namespace com.telnenix.fa.data.plugin.action
 		static NeoAction()
 		{
 			// Runs NeoPlugin's static setup before any NeoAction subtype is used.
-			NeoPlugin.aijl();
+			NeoPlugin.__clinit();
 		}
 	}
 }

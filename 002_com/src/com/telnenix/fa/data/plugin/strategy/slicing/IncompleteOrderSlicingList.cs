@@ -29,7 +29,7 @@ namespace com.telnenix.fa.data.plugin.strategy.slicing
         [HideFromJava]
         static IncompleteOrderSlicingList()
         {
-            IncompletePluginList.aiih();
+            IncompletePluginList.__clinit();
         }
 
         [LineNumberTable(new byte[] { 159, 172, 106 })]

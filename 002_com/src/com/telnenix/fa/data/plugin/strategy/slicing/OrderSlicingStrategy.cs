@@ -20,7 +20,7 @@ namespace com.telnenix.fa.data.plugin.strategy.slicing
         [HideFromJava]
         static OrderSlicingStrategy()
         {
-            NeoPlugin.aijl();
+            NeoPlugin.__clinit();
         }
 
         [LineNumberTable(new byte[] { 159, 164, 105 })]
