@@ -523,14 +523,14 @@ namespace com.telnenix.fa.data.algoGenetics
                         FieldNodeData fieldNode = (FieldNodeData)content;
                         fieldNode.setUserMacroMap(userMacroMap);
                         AGField agField = fieldNode.getFieldA();
-                        // For field nodes, only fields of type aern get symbol data; other field
+                        // For field nodes, only fields of type MarketValue get symbol data; other field
                         // types are not added here. Field strings are not added to the field list.
-                        if ((object)agField.getFieldType() == AGFieldType.aern)
+                        if ((object)agField.getFieldType() == AGFieldType.MarketValue)
                         {
                             putSymbolData(agField.getSymbol(), com.telnenix.fa.data.symbol.SymbolDataFactory.newInstance());
                         }
                         agField = fieldNode.getFieldB();
-                        if ((object)agField.getFieldType() == AGFieldType.aern)
+                        if ((object)agField.getFieldType() == AGFieldType.MarketValue)
                         {
                             putSymbolData(agField.getSymbol(), com.telnenix.fa.data.symbol.SymbolDataFactory.newInstance());
                         }

@@ -38,19 +38,6 @@ namespace com.telnenix.fa.data.algoGenetics
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
 		private static AGFieldType[] enumValues;
 
-		/// <summary>
-		/// Alias of MARKET under the name some callers use: the field type whose values belong to a
-		/// symbol, so those fields get symbol data.
-		/// </summary>
-		[HideFromJava]
-		internal static AGFieldType aern
-		{
-			get
-			{
-				return MarketValue;
-			}
-		}
-
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
 		public static void InitializeStatics()

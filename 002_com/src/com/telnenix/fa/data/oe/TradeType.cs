@@ -34,16 +34,6 @@ namespace com.telnenix.fa.data.oe
 			this.value = value;
 		}
 
-		/// <summary>The sell-plus constant (field name kept by callers).</summary>
-		public static TradeType agke
-		{
-			[HideFromJava]
-			get
-			{
-				return SellPlusValue;
-			}
-		}
-
 		public static void EnsureInitialized()
 		{
 		}

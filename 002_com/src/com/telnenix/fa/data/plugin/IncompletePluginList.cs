@@ -89,30 +89,12 @@ namespace com.telnenix.fa.data.plugin
 			return customPluginList;
 		}
 
-		protected internal NeoPluginNamedList aiid
-		{
-			[HideFromJava]
-			get
-			{
-				return pluginList;
-			}
-		}
-
 		protected internal NeoPluginNamedList pluginData
 		{
 			[HideFromJava]
 			get
 			{
 				return pluginList;
-			}
-		}
-
-		protected internal static ResourceHandler aiif
-		{
-			[HideFromJava]
-			get
-			{
-				return theStringBundle;
 			}
 		}
 	}

@@ -293,24 +293,6 @@ namespace com.telnenix.fa.data.properties
 				return ActionProperties.unknownHotkeyText;
 			}
 		}
-
-		// Accessors read by OrderAction.sendHotKeySystemMessage, which builds the same message as
-		// sendRemoteSystemMessage.
-		internal static string aipp
-		{
-			get
-			{
-				return ActionProperties.systemStatusText;
-			}
-		}
-
-		internal static string aipr
-		{
-			get
-			{
-				return ActionProperties.unknownHotkeyText;
-			}
-		}
 		
 		/// <summary>
 		/// Every key is lowercased, so "Buy" and "BUY" name the same entry. Keys must not be null,

@@ -23,9 +23,6 @@ namespace com.telnenix.fa.resources.oe
 		/// </summary>
 		public const string USD_USD_FOREX_SYMBOL = "USDUSD";
 
-		/// <summary>Alias of <see cref="USD_USD_FOREX_SYMBOL"/>.</summary>
-		public static readonly string anhj = USD_USD_FOREX_SYMBOL;
-
 		private const string KEY_SUFFIX = "_key";
 		private const string FULL = ".Full";
 		private const string ACTIVE = ".Active";

@@ -30,7 +30,7 @@ namespace com.telnenix.fa.tms.events
 
 		public ModifyEvent(object source) : base(source)
 		{
-			setEventType(EventType.ammi);
+			setEventType(EventType.MODIFY_DATA);
 		}
 
 		/// <summary>

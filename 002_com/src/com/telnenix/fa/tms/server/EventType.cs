@@ -305,16 +305,6 @@ namespace com.telnenix.fa.tms.server
             };
         }
 
-        /// <summary>Alias of MODIFY_DATA (the type ModifyEvent sets).</summary>
-        [HideFromJava]
-        public static EventType ammi
-        {
-            get
-            {
-                return EventType.ModifyDataType;
-            }
-        }
-
         /// <summary>Alias of NEW_EXECUTION (the type NewExecutionEvt sets).</summary>
         [HideFromJava]
         public static EventType ammo

@@ -206,27 +206,6 @@ namespace com.telnenix.fa.data.oe.basket
 		internal static OEBasketAttributeDataID LocateIdAttribute;
 
 		/// <summary>
-		/// Accessor alias of FilledQuantityAttribute (QuantityFilledOEBAD sums it over the levels).
-		/// </summary>
-		internal static OEBasketAttributeDataID ahrd
-		{
-			get
-			{
-				return FilledQuantityAttribute;
-			}
-		}
-		/// <summary>
-		/// Accessor alias of LimitPriceAttribute (PriceDifferenceOEBAD reads it where
-		/// BPSDifferenceOEBAD reads LimitPriceAttribute).
-		/// </summary>
-		internal static OEBasketAttributeDataID ahry
-		{
-			get
-			{
-				return LimitPriceAttribute;
-			}
-		}
-		/// <summary>
 		/// Accessor alias of CurrencyAttribute (the ID CurrencyOEBAD gets by default).
 		/// </summary>
 		internal static OEBasketAttributeDataID sVUnknown

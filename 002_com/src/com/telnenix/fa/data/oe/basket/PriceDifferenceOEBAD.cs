@@ -42,7 +42,7 @@ namespace com.telnenix.fa.data.oe.basket
 				// to match.
 				if (orderTypeString == "LMT")
 				{
-					double limitPrice = getSiblingValue(BasketConstants.ahry);
+					double limitPrice = getSiblingValue(BasketConstants.LimitPriceAttribute);
 					double price = getSiblingValue(BasketConstants.EntryPriceAttribute);
 					if (reverseSort)
 					{

@@ -28,7 +28,7 @@ namespace com.telnenix.fa.data.oe.basket
 				}
 				compShr = (int) orderQty - leavesQty;
 			}
-			double qtyFilled = sumAttributesAtLevel(BasketConstants.ahrd, 2);
+			double qtyFilled = sumAttributesAtLevel(BasketConstants.FilledQuantityAttribute, 2);
 			return (int) qtyFilled + compShr;
 		}
 

@@ -163,7 +163,7 @@ namespace com.telnenix.fa.data.oe.currencies
 					rate *= pegged;
 				}
 			}
-			else if (symbolData != null && CurrencyBundle.anhj.Equals(symbolData.getSymbologyInfo().getSymbologySymbolString()))
+			else if (symbolData != null && CurrencyBundle.USD_USD_FOREX_SYMBOL.Equals(symbolData.getSymbologyInfo().getSymbologySymbolString()))
 			{
 				rate *= pegged;
 			}

@@ -64,9 +64,9 @@ namespace com.telnenix.fa.data.oe.currencies
 		public virtual double getConversionRate(SymbologyInfo symbologyInfo, PriceAD attributeData)
 		{
 			double num = 1.0;
-			// Skips lookup when the subscribed string equals CurrencyBundle.anhj, so the rate
+			// Skips lookup when the subscribed string equals CurrencyBundle.USD_USD_FOREX_SYMBOL, so the rate
 			// before any dependent ratio stays 1.0.
-			if (!String.instancehelper_equals(symbologyInfo.getSubscribedString(), com.telnenix.fa.resources.oe.CurrencyBundle.anhj)) {
+			if (!String.instancehelper_equals(symbologyInfo.getSubscribedString(), com.telnenix.fa.resources.oe.CurrencyBundle.USD_USD_FOREX_SYMBOL)) {
 				double num2 = (double)attributeData.getDoubleValue();
 				string text = symbologyInfo.getSymbologySymbolString();
 				Forex forex = text != null ? this.getForexByForexSymbolString(text) : null;
@@ -207,7 +207,7 @@ namespace com.telnenix.fa.data.oe.currencies
 				str = getDependentCurrency();
 			}
 			string name;
-			if (isUSX() && String.instancehelper_equals(forexSymbolString, com.telnenix.fa.resources.oe.CurrencyBundle.anhj)) {
+			if (isUSX() && String.instancehelper_equals(forexSymbolString, com.telnenix.fa.resources.oe.CurrencyBundle.USD_USD_FOREX_SYMBOL)) {
 				name = com.telnenix.fa.resources.oe.CurrencyBundle.getCurrencyName("usd_key");
 			}
 			else {

@@ -27,16 +27,16 @@ namespace com.telnenix.fa.data.plugin.action
 		public override void createDefaultPlugins()
 		{
 			// The list is marked not completed before the default is added.
-			aiid.setCompletedPluginList(false);
+			pluginData.setCompletedPluginList(false);
 			// The default action groups allocations by the trading account name field.
 			string allocationKey = "TradingAccountName";
 			// The summary text is a localized resource looked up by key.
-			string text = IncompletePluginList.aiif.getString("AllocationAction_Summary");
+			string text = IncompletePluginList.theStringBundle.getString("AllocationAction_Summary");
 			MultiAllocationAction multiAllocationAction = new MultiAllocationAction(allocationKey);
 			// An ID is given before the action is added, so the description created by add sees
 			// it.
 			multiAllocationAction.generateUniqueID();
-			NeoPluginDescription neoPluginDescription = aiid.add(multiAllocationAction);
+			NeoPluginDescription neoPluginDescription = pluginData.add(multiAllocationAction);
 			neoPluginDescription.setSummary(text);
 		}
 

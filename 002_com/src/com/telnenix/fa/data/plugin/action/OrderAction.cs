@@ -495,11 +495,11 @@ namespace com.telnenix.fa.data.plugin.action
 			global::System.String symbolString = "";
 			if (symbolData != null)
 			{
-				patternString = com.telnenix.fa.data.properties.ActionProperties.aipp;
+				patternString = com.telnenix.fa.data.properties.ActionProperties.systemStatusText;
 				symbolString = symbolData.getDisplaySymbolString();
 			}
 			KeySequence keySequence = actionProperties.getKeySequence();
-			global::System.String keyString = com.telnenix.fa.data.properties.ActionProperties.aipr;
+			global::System.String keyString = com.telnenix.fa.data.properties.ActionProperties.unknownHotkeyText;
 			if (keySequence != null)
 			{
 				keyString = keySequence.toString();

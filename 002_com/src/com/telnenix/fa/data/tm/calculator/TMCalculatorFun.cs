@@ -102,7 +102,7 @@ namespace com.telnenix.fa.data.tm.calculator
                 numArray[TradeType.BuySpreadValue.ordinal()] = 5;
                 numArray[TradeType.NoneValue.ordinal()] = 1;
                 numArray[TradeType.SellValue.ordinal()] = 6;
-                numArray[TradeType.agke.ordinal()] = 7;
+                numArray[TradeType.SellPlusValue.ordinal()] = 7;
                 numArray[TradeType.SellShortValue.ordinal()] = 8;
                 numArray[TradeType.SellShortExemptValue.ordinal()] = 9;
                 numArray[TradeType.SellSpreadValue.ordinal()] = 10;

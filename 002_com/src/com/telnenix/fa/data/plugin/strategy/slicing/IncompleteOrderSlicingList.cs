@@ -13,7 +13,7 @@ namespace com.telnenix.fa.data.plugin.strategy.slicing
     public class IncompleteOrderSlicingList : IncompletePluginList
     {
         /// <summary>
-        /// These are resource keys, not display text. They are looked up through aiif when the list
+        /// These are resource keys, not display text. They are looked up through theStringBundle when the list
         /// is built, so the names and summaries follow the loaded language.
         /// </summary>
         private const string DEFAULT_SCHEDULED_STRATEGY_NAME = "OrderSlicingStrategy_Scheduled";
@@ -54,16 +54,16 @@ namespace com.telnenix.fa.data.plugin.strategy.slicing
 
         /// <summary>
         /// Builds the liquidity strategy, puts its preset sizing and price-crossing values into its
-        /// attribute map, and adds it to aiid with a localized summary.
+        /// attribute map, and adds it to pluginData with a localized summary.
         /// </summary>
         private void FirstBaseAttributeCreationInformation()
         {
             String v_DefaultLiquidityStrategyName =
-                IncompletePluginList.aiif.getString(DEFAULT_LIQUIDITY_STRATEGY_NAME);
+                IncompletePluginList.theStringBundle.getString(DEFAULT_LIQUIDITY_STRATEGY_NAME);
 
             // The list is marked as not completed before the new plugin is added to it.
-            aiid.setCompletedPluginList(false);
-            String v_defaultLiquidityStrategySummary = IncompletePluginList.aiif.getString(DEFAULT_LIQUIDITY_STRATEGY_SUMMARY);
+            pluginData.setCompletedPluginList(false);
+            String v_defaultLiquidityStrategySummary = IncompletePluginList.theStringBundle.getString(DEFAULT_LIQUIDITY_STRATEGY_SUMMARY);
             OrderSlicingStrategy v_defaultLiquidityStrategy = new LiquidityOrderSlicingStrategy(v_DefaultLiquidityStrategyName);
 
             // The strategy gets its own ID before it is added, so its entry can be told apart from
@@ -138,24 +138,24 @@ namespace com.telnenix.fa.data.plugin.strategy.slicing
 
             // add returns the description entry for the plugin. The summary is set on that entry,
             // not on the strategy itself.
-            NeoPluginDescription v_liquidityDescription = aiid.add(v_defaultLiquidityStrategy);
+            NeoPluginDescription v_liquidityDescription = pluginData.add(v_defaultLiquidityStrategy);
             v_liquidityDescription.setSummary(v_defaultLiquidityStrategySummary);
         }
 
         /// <summary>
         /// Builds the scheduled strategy under a localized name, gives it a unique ID and adds it to
-        /// aiid with a localized summary.
+        /// pluginData with a localized summary.
         /// </summary>
         private void SetDefaultScheduledSlicingStrategy()
         {
             String v_DefaultStrategyName =
-                IncompletePluginList.aiif.getString(DEFAULT_SCHEDULED_STRATEGY_NAME);
+                IncompletePluginList.theStringBundle.getString(DEFAULT_SCHEDULED_STRATEGY_NAME);
 
             String v_defaultScheduledStrategySummary =
-                IncompletePluginList.aiif.getString(DEFAULT_SCHEDULED_STRATEGY_SUMMARY);
+                IncompletePluginList.theStringBundle.getString(DEFAULT_SCHEDULED_STRATEGY_SUMMARY);
             OrderSlicingStrategy v_defaultStrategy = new ScheduledOrderSlicingStrategy(v_DefaultStrategyName);
             v_defaultStrategy.generateUniqueID();
-            NeoPluginDescription v_scheduledDescription = aiid.add(v_defaultStrategy);
+            NeoPluginDescription v_scheduledDescription = pluginData.add(v_defaultStrategy);
             v_scheduledDescription.setSummary(v_defaultScheduledStrategySummary);
         }
     }
