@@ -74,27 +74,27 @@ namespace com.telnenix.fa.data {
             // (NoSuchFieldError) only leaves that entry at 0 instead of aborting the whole table.
             var array = new int[CustomerFieldUsage.values().Length];
             try {
-                array[CustomerFieldUsage.adsp.ordinal()] = 3;
+                array[CustomerFieldUsage.AutoByField.ordinal()] = 3;
             } catch (NoSuchFieldError) {
             }
 
             try {
-                array[CustomerFieldUsage.adso.ordinal()] = 2;
+                array[CustomerFieldUsage.AutoBySymbol.ordinal()] = 2;
             } catch (NoSuchFieldError) {
             }
 
             try {
-                array[CustomerFieldUsage.adsr.ordinal()] = 5;
+                array[CustomerFieldUsage.AutoByUserField.ordinal()] = 5;
             } catch (NoSuchFieldError) {
             }
 
             try {
-                array[CustomerFieldUsage.adsq.ordinal()] = 4;
+                array[CustomerFieldUsage.ManualBySymbol.ordinal()] = 4;
             } catch (NoSuchFieldError) {
             }
 
             try {
-                array[CustomerFieldUsage.adsn.ordinal()] = 1;
+                array[CustomerFieldUsage.ValueNone.ordinal()] = 1;
             } catch (NoSuchFieldError) {
             }
 

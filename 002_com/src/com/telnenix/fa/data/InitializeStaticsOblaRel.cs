@@ -503,18 +503,6 @@ namespace com.telnenix.fa.data
 
 		}
 
-		// Short names of the five constants, in declaration order (used by CustomerFieldPortfolio's
-		// usage switch table).
-		public static global::com.telnenix.fa.data.CustomerFieldUsage adsn { get { return ValueNone; } }
-
-		public static global::com.telnenix.fa.data.CustomerFieldUsage adso { get { return AutoBySymbol; } }
-
-		public static global::com.telnenix.fa.data.CustomerFieldUsage adsp { get { return AutoByField; } }
-
-		public static global::com.telnenix.fa.data.CustomerFieldUsage adsq { get { return ManualBySymbol; } }
-
-		public static global::com.telnenix.fa.data.CustomerFieldUsage adsr { get { return AutoByUserField; } }
-
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 150, 127, 105, 170, 145, 23, 200 })]
 		static CustomerFieldUsage()
 		{

@@ -42,29 +42,6 @@ namespace com.telnenix.fa.data.algoGenetics
 		[ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static AGOrderAttribute DestinationValue = new AGOrderAttribute("DEST", 5, 42, com.telnenix.fa.data.oe.OrderEntryStrings.afyo);
 		
-		/// <summary>
-		/// Aliases under which some callers name two of the constants, following the declaration
-		/// order: aest is the first (ORDER_QUANTITY, the default field of a new order or field
-		/// node) and aesy the sixth (DEST, the one attribute whose field offers a lookup list).
-		/// </summary>
-		[HideFromJava]
-		internal static AGOrderAttribute aest
-		{
-			get
-			{
-				return OrderQuantityValue;
-			}
-		}
-
-		[HideFromJava]
-		internal static AGOrderAttribute aesy
-		{
-			get
-			{
-				return DestinationValue;
-			}
-		}
-
 		[ModifiersAttribute(Modifiers.Private | Modifiers.Final)]
 		private string attributeName;
 		

@@ -146,7 +146,7 @@ namespace com.telnenix.fa.data.algoGenetics
 			{
 				AGOrderAttribute attribute = attributes[i];
 				fieldArray[index] = new AGField(AGFieldType.OrderValue, attribute.getAttributeName(), attribute.getFieldId());
-				if (attribute.getFieldId() == AGOrderAttribute.aesy.getFieldId())
+				if (attribute.getFieldId() == AGOrderAttribute.DestinationValue.getFieldId())
 				{
 					fieldArray[index].lookupEnabled = true;
 				}
@@ -430,9 +430,9 @@ namespace com.telnenix.fa.data.algoGenetics
 		{
 			// Defaults make fieldA and fieldB equal with "=", so a new node passes the null checks
 			// in isMet.
-			fieldA = new AGField(AGFieldType.OrderValue, AGOrderAttribute.aest.getAttributeName(), AGOrderAttribute.aest.getFieldId());
+			fieldA = new AGField(AGFieldType.OrderValue, AGOrderAttribute.OrderQuantityValue.getAttributeName(), AGOrderAttribute.OrderQuantityValue.getFieldId());
 			logic = "=";
-			fieldB = new AGField(AGFieldType.OrderValue, AGOrderAttribute.aest.getAttributeName(), AGOrderAttribute.aest.getFieldId());
+			fieldB = new AGField(AGFieldType.OrderValue, AGOrderAttribute.OrderQuantityValue.getAttributeName(), AGOrderAttribute.OrderQuantityValue.getFieldId());
 			math = " ";
 			removingSide = false;
 			// Every construction triggers the shared array build; only the first call does work.

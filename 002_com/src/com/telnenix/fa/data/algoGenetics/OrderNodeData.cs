@@ -147,9 +147,9 @@ namespace com.telnenix.fa.data.algoGenetics
             : base("Order", com.telnenix.fa.data.algoGenetics.AGNodeType.ConditionInstance)
         {
             fieldType = AGDataNode.TypeNames[0];
-            field1 = AGOrderAttribute.aest.getAttributeName();
+            field1 = AGOrderAttribute.OrderQuantityValue.getAttributeName();
             logic = AGDataNode.LogicOperators[1];
-            field2 = AGOrderAttribute.aest.getAttributeName();
+            field2 = AGOrderAttribute.OrderQuantityValue.getAttributeName();
             value = "0";
             offset = "0";
         }

@@ -305,26 +305,6 @@ namespace com.telnenix.fa.tms.server
             };
         }
 
-        /// <summary>Alias of NEW_EXECUTION (the type NewExecutionEvt sets).</summary>
-        [HideFromJava]
-        public static EventType ammo
-        {
-            get
-            {
-                return EventType.NewExecutionType;
-            }
-        }
-
-        /// <summary>Alias of REQDONE (the type ReqDoneEvt sets).</summary>
-        [HideFromJava]
-        public static EventType amms
-        {
-            get
-            {
-                return EventType.ReqDoneType;
-            }
-        }
-
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
         private static EventType[] AllValues;
 

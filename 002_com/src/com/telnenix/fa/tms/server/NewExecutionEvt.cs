@@ -15,7 +15,7 @@ using IKVM.Attributes;
             // The event type is set after the base constructor runs, so listeners receive this
             // event already marked as a new execution. The execution is stored as given, with no
             // null check.
-            this.setEventType(global::com.telnenix.fa.tms.server.EventType.ammo);
+            this.setEventType(global::com.telnenix.fa.tms.server.EventType.NEW_EXECUTION);
             this.setExecution(execution);
         }
     }

@@ -21,7 +21,7 @@ namespace com.telnenix.fa.tms.server
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ReqDoneEvt(object source) : base(source)
 		{
-			this.setEventType(EventType.amms);
+			this.setEventType(EventType.REQDONE);
 		}
 		public override bool isValid()
 		{

@@ -206,17 +206,6 @@ namespace com.telnenix.fa.data.oe.basket
 		internal static OEBasketAttributeDataID LocateIdAttribute;
 
 		/// <summary>
-		/// Accessor alias of CurrencyAttribute (the ID CurrencyOEBAD gets by default).
-		/// </summary>
-		internal static OEBasketAttributeDataID sVUnknown
-		{
-			get
-			{
-				return CurrencyAttribute;
-			}
-		}
-
-		/// <summary>
 		/// Each property returns its backing field unchanged. The property names differ from the
 		/// field names in places (PCLOSE reads PriorClosePriceAttribute, REFERENCEID reads
 		/// ReferenceIdAttribute), so search by field name when tracing a value.

@@ -30,7 +30,7 @@ namespace com.telnenix.fa.data.oe.basket
 		private Currency currentValue;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public CurrencyOEBAD() : base(BasketConstants.sVUnknown)
+		public CurrencyOEBAD() : base(BasketConstants.CurrencyAttribute)
 		{
 		}
 
