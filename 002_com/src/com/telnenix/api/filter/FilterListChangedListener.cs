@@ -49,10 +49,10 @@ namespace com.telnenix.api.filter
 				com.telnenix.@event.EventRegistry.removeListener("FilterListChanged", this.target);
 				// The current filter list is read from the user data's FilterList subscriber at
 				// the moment the event arrives.
-				FilterServiceImpl.adfk(this.FilterService, (com.telnenix.fa.data.filter.FilterList)((com.telnenix.fa.data.UserData)FilterServiceImpl.adfj(this.FilterService).getUserData()).getSubscriber("FilterList"));
+				FilterServiceImpl.accessSetFilterList(this.FilterService, (com.telnenix.fa.data.filter.FilterList)((com.telnenix.fa.data.UserData)FilterServiceImpl.accessServiceFactory(this.FilterService).getUserData()).getSubscriber("FilterList"));
 				// The caller's listener is passed on only after the filter list has been handed
 				// over in the line above.
-				FilterServiceImpl.adfl(this.FilterService, this.listener);
+				FilterServiceImpl.accessFireFilterList(this.FilterService, this.listener);
 			}
 		}
 	}

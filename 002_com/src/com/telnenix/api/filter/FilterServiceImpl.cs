@@ -62,17 +62,17 @@ namespace com.telnenix.api.filter
 
 		 // Accessors for FilterListChangedListener (Java's synthetic access methods, under their
 		 // short names): the service's factory, setting the filter list, and firing the list.
-		 internal static SDKServiceFactory adfj(FilterServiceImpl service)
+		 internal static SDKServiceFactory accessServiceFactory(FilterServiceImpl service)
 		 {
 			 return service.serviceFactory;
 		 }
 
-		 internal static com.telnenix.fa.data.filter.FilterList adfk(FilterServiceImpl service, com.telnenix.fa.data.filter.FilterList filterList)
+		 internal static com.telnenix.fa.data.filter.FilterList accessSetFilterList(FilterServiceImpl service, com.telnenix.fa.data.filter.FilterList filterList)
 		 {
 			 return service.filterList = filterList;
 		 }
 
-		 internal static void adfl(FilterServiceImpl service, com.telnenix.api.filter.FilterListEventListener listener)
+		 internal static void accessFireFilterList(FilterServiceImpl service, com.telnenix.api.filter.FilterListEventListener listener)
 		 {
 			 service.fireFilterList(listener);
 		 }

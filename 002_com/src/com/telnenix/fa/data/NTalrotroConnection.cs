@@ -931,7 +931,7 @@ public partial class NTalrotroConnection : java.lang.Object
   }
 
   // Short-named accessor the session event handler uses to call the private processResponseMessage (javac access$ method).
-  internal static void adwr(NTalrotroConnection connection, Message message, Event eventObject)
+  internal static void accessProcessResponseMessage(NTalrotroConnection connection, Message message, Event eventObject)
   {
     connection.processResponseMessage(message, eventObject);
   }
@@ -1283,7 +1283,7 @@ public partial class NTalrotroConnection : java.lang.Object
             else if (Event.EventType.rgl == eventObject.eventType())
               NTalrotroConnection.accessProcessSubscriptionDataMessage(this.connection, message);
             else if (Event.EventType.rgj == eventObject.eventType() || Event.EventType.rgk == eventObject.eventType())
-              NTalrotroConnection.adwr(this.connection, message, eventObject);
+              NTalrotroConnection.accessProcessResponseMessage(this.connection, message, eventObject);
             else
               StringOut.println((object) message);
           }

@@ -275,7 +275,7 @@ namespace com.telnenix.fa.view.globalgroup {
     public override void run() {
       // The cast fails if the object given to the constructor is not an OEDataUpdateEvent.
       global::com.telnenix.fa.@event.oe.OEDataUpdateEvent updateEvent = (global::com.telnenix.fa.@event.oe.OEDataUpdateEvent)this.getObject();
-      com.telnenix.fa.view.globalgroup.GlobalGroup.amsv(globalGroup, updateEvent);
+      com.telnenix.fa.view.globalgroup.GlobalGroup.accessDataUpdateLater(globalGroup, updateEvent);
     }
     
   }

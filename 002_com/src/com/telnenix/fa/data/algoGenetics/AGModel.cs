@@ -911,7 +911,7 @@ namespace com.telnenix.fa.data.algoGenetics
         }
 
         // Short-named accessor other classes use to read the private log (javac access$ method).
-        internal static Logger aequ()
+        internal static Logger accessLog()
         {
             return log;
         }

@@ -39,8 +39,8 @@ namespace com.telnenix.fa.data.algoGenetics
 			SettingsData localSettingsData = settings.get(settingsKey);
 			string str1 = localSettingsData.get("Name");
 			string str2 = localSettingsData.get("dataModel");
-			AGModel.aequ().debug(new StringBuilder().append("Name: ").append(str1).toString());
-			AGModel.aequ().debug(new StringBuilder().append("dataModel: ").append(str2).toString());
+			AGModel.accessLog().debug(new StringBuilder().append("Name: ").append(str1).toString());
+			AGModel.accessLog().debug(new StringBuilder().append("dataModel: ").append(str2).toString());
 			// A missing dataModel is the only condition that sends an entry to deletion. The name
 			// is never checked, so it may be null when passed to AddStrategy.
 			try
@@ -52,7 +52,7 @@ namespace com.telnenix.fa.data.algoGenetics
 				}
 				else
 				{
-					AGModel.aequ().debug("throwing away layout without dataModel tag");
+					AGModel.accessLog().debug("throwing away layout without dataModel tag");
 					dataSource.deleteSetting(localSettingsData);
 				}
 			}

@@ -1263,7 +1263,7 @@ namespace com.telnenix.fa.data.ioi {
 		}
 		// Accessor for IoiCollectionInitThread: once the IOI connection is up, registers the
 		// collection's listener and asks for the first refresh.
-		internal static bool afhk(IOICollection collection)
+		internal static bool accessInitEventListeners(IOICollection collection)
 		{
 			return collection.initEventListeners();
 		}

@@ -36,7 +36,7 @@ namespace com.telnenix.fa.data.ioi
 					}
 				}
 			}
-			IOICollection.afhk(Collection);
+			IOICollection.accessInitEventListeners(Collection);
 		}
 	}
 }

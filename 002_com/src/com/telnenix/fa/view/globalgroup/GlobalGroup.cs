@@ -668,7 +668,7 @@ namespace com.telnenix.fa.view.globalgroup
 
 		// Accessor for DataUpdateInvoker: hands the update on to the owner's dataUpdateLater on the
 		// UI thread.
-		internal static void amsv(GlobalGroup group, OEDataUpdateEvent updateEvent)
+		internal static void accessDataUpdateLater(GlobalGroup group, OEDataUpdateEvent updateEvent)
 		{
 			group.dataUpdateLater(updateEvent);
 		}

@@ -288,7 +288,7 @@ using Integer = java.lang.Integer;
             internal HistoryCollectionImpl collection;
 
             /// <summary>Accessor of the listener's collection, used by its nested history listener.</summary>
-            internal static HistoryCollectionImpl afae(HistorySymbolChangedListener listener)
+            internal static HistoryCollectionImpl accessCollection(HistorySymbolChangedListener listener)
             {
                 return listener.collection;
             }
@@ -386,7 +386,7 @@ using Integer = java.lang.Integer;
                 {
                     // Unregisters the symbol-changed listener before forwarding, so later symbol
                     // events cannot start another request.
-                    HistoryCollectionImpl.HistorySymbolChangedListener.afae(parentListener).userData.getPortfolio().removeSymbolChangedListener(symbolData, symbolChangedListener);
+                    HistoryCollectionImpl.HistorySymbolChangedListener.accessCollection(parentListener).userData.getPortfolio().removeSymbolChangedListener(symbolData, symbolChangedListener);
                     realListener.historyReturned(symbologyInfo, nHistoryRequest, nHistoryReturnedEvent);
                 }
             }

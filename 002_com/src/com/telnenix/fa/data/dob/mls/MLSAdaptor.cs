@@ -142,7 +142,7 @@ namespace com.telnenix.fa.data.dob.mls
 		}
 		
 		// Short-named accessor the depth listener uses to call the private queueEntry (javac access$ method).
-		internal static void afet(MLSAdaptor adaptor, MLSDobEntry entry)
+		internal static void accessQueueEntry(MLSAdaptor adaptor, MLSDobEntry entry)
 		{
 			adaptor.queueEntry(entry);
 		}

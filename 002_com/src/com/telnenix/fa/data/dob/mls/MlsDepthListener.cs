@@ -62,7 +62,7 @@ namespace com.telnenix.fa.data.dob.mls
 					return;
 				}
 				MLSDobEntry mLSDobEntry = MLSDobEntry.buildFrom(primary.getDisplayString(), montageEntry);
-				MLSAdaptor.afet(this.Adaptor, mLSDobEntry);
+				MLSAdaptor.accessQueueEntry(this.Adaptor, mLSDobEntry);
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace com.telnenix.fa.data.dob.mls
 			lock (montageEntry)
 			{
 				MLSDobEntry mLSDobEntry = MLSDobEntry.buildRemoval(primary.getDisplayString(), montageEntry);
-				MLSAdaptor.afet(this.Adaptor, mLSDobEntry);
+				MLSAdaptor.accessQueueEntry(this.Adaptor, mLSDobEntry);
 			}
 		}
 	}

@@ -99,14 +99,14 @@ namespace com.telnenix.fa.data.oe.positions
 		/// The nested listener's and renew thread's way to set the cached default account list
 		/// (null makes getSelectedAccounts build it again).
 		/// </summary>
-		internal static HashSet aife(OEFieldDataCollectionAggregationGroups owner, HashSet accounts)
+		internal static HashSet accessSetAccountList(OEFieldDataCollectionAggregationGroups owner, HashSet accounts)
 		{
 			owner.accountList = accounts;
 			return accounts;
 		}
 
 		/// <summary>The nested listener's way to getDefaultAccountList.</summary>
-		internal static HashSet aiff(OEFieldDataCollectionAggregationGroups owner)
+		internal static HashSet accessGetDefaultAccountList(OEFieldDataCollectionAggregationGroups owner)
 		{
 			return owner.getDefaultAccountList();
 		}

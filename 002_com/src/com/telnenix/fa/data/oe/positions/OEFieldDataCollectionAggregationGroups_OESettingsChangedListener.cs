@@ -21,7 +21,7 @@ namespace com.telnenix.fa.data.oe.positions
 			{
 				// Runs again on every service-change event and passes the owner's own state back
 				// into it.
-				OEFieldDataCollectionAggregationGroups.aife(Owner, OEFieldDataCollectionAggregationGroups.aiff(Owner));
+				OEFieldDataCollectionAggregationGroups.accessSetAccountList(Owner, OEFieldDataCollectionAggregationGroups.accessGetDefaultAccountList(Owner));
 			}
 		}
 	}

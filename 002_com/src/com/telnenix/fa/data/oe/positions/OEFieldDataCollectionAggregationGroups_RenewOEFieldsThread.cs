@@ -49,7 +49,7 @@ namespace com.telnenix.fa.data.oe.positions
 				if (!stopRenew)
 				{
 					// The owner is refreshed first, then the master portfolio renews its fields.
-					OEFieldDataCollectionAggregationGroups.aife(Owner, null);
+					OEFieldDataCollectionAggregationGroups.accessSetAccountList(Owner, null);
 					PortfolioData masterPorfolio = UserData.getMasterUser().getPortfolio();
 					masterPorfolio.renewOEFields();
 				}

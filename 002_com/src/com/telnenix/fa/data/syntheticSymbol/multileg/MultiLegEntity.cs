@@ -1009,7 +1009,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 		/// <summary>
 		/// Accessor for ResetTimerTask: the market-data dirty flag that subscribers set.
 		/// </summary>
-		internal static AtomicBoolean aiwa(MultiLegEntity entity)
+		internal static AtomicBoolean accessIsMktDataDirty(MultiLegEntity entity)
 		{
 			return entity.isMktDataDirty;
 		}
@@ -1017,7 +1017,7 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
 		/// <summary>
 		/// Accessor for ResetTimerTask: recalculates the synthetic symbol's prices.
 		/// </summary>
-		internal static void aiwb(MultiLegEntity entity)
+		internal static void accessCalculateSyntheticSymbolDataAttributes(MultiLegEntity entity)
 		{
 			entity.calculateSyntheticSymbolDataAttributes();
 		}

@@ -567,10 +567,10 @@ namespace com.telnenix.fa.data.syntheticSymbol.multileg
                 // only if something changed since the last tick. Clearing it before recalculating
                 // means changes that arrive during the run set it again and are picked up on the
                 // next tick.
-                a = global::com.telnenix.fa.data.syntheticSymbol.multileg.MultiLegEntity.aiwa(this.entity).getAndSet(
+                a = global::com.telnenix.fa.data.syntheticSymbol.multileg.MultiLegEntity.accessIsMktDataDirty(this.entity).getAndSet(
                         false) ? 1 : 0;
                 if (a != 0) {
-                    global::com.telnenix.fa.data.syntheticSymbol.multileg.MultiLegEntity.aiwb(
+                    global::com.telnenix.fa.data.syntheticSymbol.multileg.MultiLegEntity.accessCalculateSyntheticSymbolDataAttributes(
                         this.entity);
                 }
             }

@@ -247,7 +247,7 @@ namespace com.telnenix.fa.data.tm.calculator
         }
 
         // Short-named accessor other classes use to call calculateAveragePriceRatio (javac access$ method).
-        internal static double ajkm(double ratio, double price)
+        internal static double accessCalculateAveragePriceRatio(double ratio, double price)
         {
             return calculateAveragePriceRatio(ratio, price);
         }

@@ -32,7 +32,7 @@ namespace com.telnenix.fa.data.tm.calculator
 
                 // The leg price is the average price scaled by the leg ratio, which defaults to 1
                 // when the message has no ratio.
-                double ratioPrice = com.telnenix.fa.data.tm.calculator.AveragePriceCalculator.ajkm(legRatio, averagePrice);
+                double ratioPrice = com.telnenix.fa.data.tm.calculator.AveragePriceCalculator.accessCalculateAveragePriceRatio(legRatio, averagePrice);
                 // Worked example: ratio 2, average price 1.5 and option multiplier 100 give 2 *
                 // 1.5 * 100 = 300.
                 return global::java.lang.Double.valueOf(((double)global::java.lang.Double.valueOf(ratioPrice).doubleValue() * multiplier));

@@ -157,7 +157,7 @@ namespace com.telnenix.fa.data.tm.pending
 		}
 
 		// Short-named accessor PositionFieldsCallback uses to reach the private positionOEFieldsRef (javac access$ method).
-		internal static ActorRef akuj(PendingMessageProvider provider)
+		internal static ActorRef accessPositionOEFieldsRef(PendingMessageProvider provider)
 		{
 			return provider.positionOEFieldsRef;
 		}

@@ -40,7 +40,7 @@ namespace com.telnenix.fa.data.tm.pending
 			{
 				// The captured sender goes along as the sender of the message, so replies go back
 				// to the original asker and not to this callback.
-				PendingMessageProvider.akuj(provider).tell(new PositionOEFieldsActor.PositionOEFieldEnvelope(request, listener, subscriptionState), sender);
+				PendingMessageProvider.accessPositionOEFieldsRef(provider).tell(new PositionOEFieldsActor.PositionOEFieldEnvelope(request, listener, subscriptionState), sender);
 			}
 		}
 

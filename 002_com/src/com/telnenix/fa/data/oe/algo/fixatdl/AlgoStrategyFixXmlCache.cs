@@ -35,7 +35,7 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl
 		/// <summary>
 		/// Accessor for XmlAlgoLoadTask (the loader task of loadAlgos): loadXmlAlgoMessagePrivate.
 		/// </summary>
-		internal static void agwl(OEMessage message, Map algoIdStrategyListMap)
+		internal static void accessLoadXmlAlgoMessagePrivate(OEMessage message, Map algoIdStrategyListMap)
 		{
 			loadXmlAlgoMessagePrivate(message, algoIdStrategyListMap);
 		}
@@ -43,7 +43,7 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl
 		/// <summary>
 		/// Accessor for XmlAlgoLoadTask: the cache's strategyListMap.
 		/// </summary>
-		internal static Map agwm(AlgoStrategyFixXmlCache cache)
+		internal static Map accessStrategyListMap(AlgoStrategyFixXmlCache cache)
 		{
 			return cache.strategyListMap;
 		}

@@ -30,11 +30,11 @@ namespace com.telnenix.fa.data.oe.algo.fixatdl
 			// Definitions are parsed into a fresh local map first, so the cache only receives them
 			// in one putAll after parsing ends.
 			global::java.util.HashMap algos = new global::java.util.HashMap();
-			// agwl fills algos from the message; if it throws, nothing is added to the cache.
-			global::com.telnenix.fa.data.oe.algo.fixatdl.AlgoStrategyFixXmlCache.agwl(message, algos);
+			// accessLoadXmlAlgoMessagePrivate fills algos from the message; if it throws, nothing is added to the cache.
+			global::com.telnenix.fa.data.oe.algo.fixatdl.AlgoStrategyFixXmlCache.accessLoadXmlAlgoMessagePrivate(message, algos);
 			// putAll replaces entries with the same key, so a reloaded strategy overwrites the
 			// cached one.
-			global::com.telnenix.fa.data.oe.algo.fixatdl.AlgoStrategyFixXmlCache.agwm(cache).putAll(algos);
+			global::com.telnenix.fa.data.oe.algo.fixatdl.AlgoStrategyFixXmlCache.accessStrategyListMap(cache).putAll(algos);
 		}
 	}
 }
