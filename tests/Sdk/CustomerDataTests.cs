@@ -352,12 +352,12 @@ namespace Security.Tests.Sdk
             {
                 this.bean = bean;
                 this.payload = payload;
-                foreach (int key in new[] { BrokerConst.wu, BrokerConst.wt, BrokerConst.HDR_REQUEST_ID, BrokerConst.HDR_CLIENT_ADDR, BrokerConst.HDR_CLIENT_PORT, FieldHeaderConst.tc, ResponseHeaderConst.za })
+                foreach (int key in new[] { BrokerConst.HDR_PAYLOAD_SIZE, BrokerConst.HDR_MSG_ID, BrokerConst.HDR_REQUEST_ID, BrokerConst.HDR_CLIENT_ADDR, BrokerConst.HDR_CLIENT_PORT, FieldHeaderConst.FIELD_TYPE, ResponseHeaderConst.RESP_HDR_ERROR_CODE })
                     header.setInt(key, 0);
             }
 
             public HashedHeader getHeader() => header;
-            public int getSerializeSize() => header.getInt(BrokerConst.wu);
+            public int getSerializeSize() => header.getInt(BrokerConst.HDR_PAYLOAD_SIZE);
             public ByteBuffer getPayload() => payload;
             public void setPayload(ByteBuffer bb) => payload = bb;
             public bool isPayloadNull() => payload == null;

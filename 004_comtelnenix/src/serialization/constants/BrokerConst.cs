@@ -490,9 +490,5 @@ namespace com.telnenix.serialization.constants
                 return BrokerConst.sessionId;
             }
         }
-
-        // Short names the tests use for two header keys.
-        public static int wt { get { return HDR_MSG_ID; } }
-        public static int wu { get { return HDR_PAYLOAD_SIZE; } }
     }
 }

@@ -43,8 +43,5 @@ namespace com.telnenix.serialization.constants {
                 return com.telnenix.serialization.constants.FieldHeaderConst.fieldSize;
             }
         }
-
-        // Short name the tests use for the field type key.
-        public static int tc { get { return FIELD_TYPE; } }
     }
 }

@@ -150,8 +150,5 @@ namespace com.telnenix.serialization.constants
         return ResponseHeaderConst.errorCode;
       }
     }
-
-    // Short name the tests use for the error code key.
-    public static int za { get { return RESP_HDR_ERROR_CODE; } }
   }
 }
