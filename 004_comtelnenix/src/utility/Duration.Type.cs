@@ -151,7 +151,7 @@ namespace com.telnenix.utility
 		{
 			public static readonly ValueFormat singleUnit = new SingleUnitValueFormat("singleUnit", 0);
 			public static readonly ValueFormat brokenDown = new BrokenDownValueFormat("brokenDown", 1);
-			public static readonly ValueFormat fractional = new ab("fractional", 2);
+			public static readonly ValueFormat fractional = new FractionalValueFormat("fractional", 2);
 
 			// The text put before each part of a broken-down value: nothing before the first, a
 			// comma before the others (one per unit, days down to nanoseconds).

@@ -11,11 +11,11 @@ namespace com.telnenix.utility
     [EnclosingMethod("com.telnenix.utility.Duration$ValueFormat", null, null)]
     [SourceFile("Duration.java")]
     [global::System.Serializable]
-    internal sealed class ab : Duration.ValueFormat
+    internal sealed class FractionalValueFormat : Duration.ValueFormat
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 162, 0xe7, 0xe9, 0x9c, 0xa8 })]
-        internal ab(string name, int ordinal) : base(name, ordinal, (Duration.ValueFormat) null)
+        internal FractionalValueFormat(string name, int ordinal) : base(name, ordinal, (Duration.ValueFormat) null)
         {
         }
 
