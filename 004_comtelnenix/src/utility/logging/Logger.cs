@@ -36,10 +36,10 @@ public class Logger : java.lang.Object, com.telnenix.utility.logging.LoggerMBean
             Level.off = new RejectingLevel("OFF", 0);
             Level.fatal = new LevelAllowingOne("FATAL", 1);
             Level.error = new LevelAllowingTwo("ERROR", 2);
-            Level.warn = new ai("WARN", 3);
-            Level.info = new aj("INFO", 4);
-            Level.debug = new ak("DEBUG", 5);
-            Level.all = new al("ALL", 6);
+            Level.warn = new LevelAllowingThree("WARN", 3);
+            Level.info = new LevelAllowingFour("INFO", 4);
+            Level.debug = new LevelAllowingFive("DEBUG", 5);
+            Level.all = new LevelAllowingAll("ALL", 6);
             Level.allValues = new Logger.Level[] {
 				Level.off,
 				Level.fatal,

@@ -7,14 +7,14 @@ namespace com.telnenix.utility.logging
 
     /// <summary>
     /// Constant-specific body of Logger.Level: a threshold that lets through message levels whose
-    /// switch-map key is 2 to 5, one more than ai.
+    /// switch-map key is 2 to 5, one more than LevelAllowingThree.
     /// </summary>
     [Modifiers(Modifiers.Super | Modifiers.Enum)]
     [EnclosingMethod("com.telnenix.utility.logging.Logger$Level", null, null)]
     [SourceFile("Logger.java")]
     [Serializable]
     [InnerClass(null, Modifiers.Enum)]
-    internal sealed class aj : Logger.Level {
+    internal sealed class LevelAllowingFour : Logger.Level {
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
         private static int[] switchMap;
@@ -22,7 +22,7 @@ namespace com.telnenix.utility.logging
         [LineNumberTable(new byte[] {
             38, 233, 159, 169})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal aj(string name, int ordinal) : 
+        internal LevelAllowingFour(string name, int ordinal) : 
                 base(name, ordinal, null) {
             GC.KeepAlive(this);
         }
@@ -77,8 +77,8 @@ namespace com.telnenix.utility.logging
             42, 255, 6, 70, 130})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool @allows(Logger.Level level) {
-            // Example: INFO maps to 5 and passes here but not in ai; DEBUG maps to 6 and is still
-            // rejected.
+            // Example: INFO maps to 5 and passes here but not in LevelAllowingThree; DEBUG maps to 6
+            // and is still rejected.
             switch (getSwitchMap()[level.ordinal()]) {
                 case 2:
                 case 3:
@@ -90,7 +90,7 @@ namespace com.telnenix.utility.logging
             }
         }
         [HideFromJava]
-        static aj() {
+        static LevelAllowingFour() {
             // Forces the enclosing enum's static initialization first.
             Logger.Level.__clinit();
         }

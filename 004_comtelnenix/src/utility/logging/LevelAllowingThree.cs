@@ -6,42 +6,42 @@ namespace com.telnenix.utility.logging
     using IKVM.Attributes;
 
     /// <summary>
-    /// Constant-specific body of Logger.Level: the widest keyed threshold, passing message levels
-    /// whose key is 2 to 6.
+    /// Constant-specific body of Logger.Level: a threshold that lets through only the message
+    /// levels whose switch-map key is 2, 3 or 4.
     /// </summary>
     [Modifiers(Modifiers.Super | Modifiers.Enum)]
     [EnclosingMethod("com.telnenix.utility.logging.Logger$Level", null, null)]
     [SourceFile("Logger.java")]
     [Serializable]
     [InnerClass(null, Modifiers.Enum)]
-    internal sealed class ak : Logger.Level {
+    internal sealed class LevelAllowingThree : Logger.Level {
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
         private static int[] switchMap;
         
         [LineNumberTable(new byte[] {
-            55, 233, 159, 152})]
+            22, 233, 159, 185})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal ak(string name, int ordinal) : 
+        internal LevelAllowingThree(string name, int ordinal) : 
                 base(name, ordinal, null) {
             GC.KeepAlive(this);
         }
         
-        [LineNumberTable(105)]
+        [LineNumberTable(72)]
         [Modifiers(Modifiers.Static | Modifiers.Synthetic)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int[] getSwitchMap() {
-            // Built once and reused; a race on first use produces equal maps, so either result is
-            // fine.
+            // Lazily built and cached; two threads racing here each build an identical map, so the
+            // unsynchronized write is harmless.
             int[] cached = switchMap;
             if (cached != null) {
                 return cached;
             }
-            // Array length follows values(), so indexing by any ordinal stays in range; unmapped
-            // levels read 0 and are refused.
+            // Sized from values() so every ordinal has a slot; a level not listed below keeps key
+            // 0 and is rejected.
             int[] map = new int[Logger.Level.values().Length];
-            // A missing constant raises NoSuchFieldError only for its own entry, which is then
-            // left at 0.
+            // Each assignment is guarded alone so a constant that no longer exists skips just its
+            // own entry instead of failing the whole map.
             try {
                 map[Logger.Level.ALL.ordinal()] = 7;
             } catch (java.lang.NoSuchFieldError) {
@@ -74,24 +74,23 @@ namespace com.telnenix.utility.logging
         }
         
         [LineNumberTable(new byte[] {
-            59, 255, 10, 71, 130})]
+            26, 255, 2, 69, 130})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool @allows(Logger.Level level) {
-            // Example: DEBUG maps to 6 and passes; OFF (1) and ALL (7) are rejected.
+            // Maps the level's ordinal to a fixed key so the result does not depend on declaration
+            // order. Example: FATAL maps to 2 and passes, OFF maps to 1 and is rejected.
             switch (getSwitchMap()[level.ordinal()]) {
                 case 2:
                 case 3:
                 case 4:
-                case 5:
-                case 6:
                     return true;
                 default:
                     return false;
             }
         }
         [HideFromJava]
-        static ak() {
-            // Ensures the enclosing enum is initialized before this constant.
+        static LevelAllowingThree() {
+            // Runs the enclosing enum's static setup before this constant is used.
             Logger.Level.__clinit();
         }
     }

@@ -14,12 +14,12 @@ namespace com.telnenix.utility.logging
     [SourceFile("Logger.java")]
     [Serializable]
     [InnerClass(null, Modifiers.Enum)]
-    internal sealed class al : Logger.Level {
+    internal sealed class LevelAllowingAll : Logger.Level {
         
         [LineNumberTable(new byte[] {
             73, 233, 159, 134})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal al(string name, int ordinal) : 
+        internal LevelAllowingAll(string name, int ordinal) : 
                 base(name, ordinal, null) {
             GC.KeepAlive(this);
         }
@@ -31,7 +31,7 @@ namespace com.telnenix.utility.logging
             return true;
         }
         [HideFromJava]
-        static al() {
+        static LevelAllowingAll() {
             // Triggers the enclosing enum's static setup first.
             Logger.Level.__clinit();
         }
