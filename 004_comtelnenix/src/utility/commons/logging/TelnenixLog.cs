@@ -12,7 +12,7 @@ namespace com.telnenix.utility.commons.logging
         // logger even if setFactory is never called.
         static TelnenixLog()
         {
-            setFactory(new ad());
+            setFactory(new DefaultLoggerFactory());
         }
 
         // The logger is fixed at construction; a later setFactory call does not affect instances

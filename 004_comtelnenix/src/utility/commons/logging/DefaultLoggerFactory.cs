@@ -7,10 +7,10 @@ namespace com.telnenix.utility.commons.logging
 
     [Modifiers(Modifiers.Super), InnerClass(null, 0), EnclosingMethod("com.telnenix.utility.commons.logging.TelnenixLog", null, null), SourceFile("TelnenixLog.java")]
     [Implements(new string[] { "com.telnenix.utility.commons.logging.LoggerFactory" })]
-    internal sealed class ad : java.lang.Object, LoggerFactory
+    internal sealed class DefaultLoggerFactory : java.lang.Object, LoggerFactory
     {
         [LineNumberTable(new byte[] { 0x9f, 0xa1, 0xe8, 0x2e }), MethodImpl(MethodImplOptions.NoInlining)]
-        internal ad()
+        internal DefaultLoggerFactory()
         {
         }
 
