@@ -141,8 +141,8 @@ namespace com.telnenix.fa.data
 			// Only the first debugCount and downloadCount entries are taken after sorting, so the
 			// order set by the comparators decides which files are "newest" for requests 1 and 2.
 			global::java.util.Collections
-				.sort(debugFiles, new global::com.telnenix.fa.data.dpy(this));
-			global::java.util.Collections.sort(downloadDebugFiles, new global::com.telnenix.fa.data.dpz(this));
+				.sort(debugFiles, new global::com.telnenix.fa.data.DebugFileComparator(this));
+			global::java.util.Collections.sort(downloadDebugFiles, new global::com.telnenix.fa.data.DownloadDebugFileComparator(this));
 			var debugCount = 0;
 			var downloadCount = 0;
 			printLine(new global::java.lang.StringBuilder().append("Request #").append(messageID).toString());

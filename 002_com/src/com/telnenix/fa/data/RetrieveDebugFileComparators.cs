@@ -6,11 +6,11 @@ namespace com.telnenix.fa.data
 	/// Orders "debug_*.txt" files newest first by the time stamp that ends their name (just before
 	/// ".txt"); a name without a readable stamp sorts by the file's modification time.
 	/// </summary>
-	internal sealed class dpy : java.lang.Object, java.util.Comparator
+	internal sealed class DebugFileComparator : java.lang.Object, java.util.Comparator
 	{
 		private readonly RetrieveDebugFile outer;
 
-		internal dpy(RetrieveDebugFile outer)
+		internal DebugFileComparator(RetrieveDebugFile outer)
 		{
 			this.outer = outer;
 		}
@@ -36,11 +36,11 @@ namespace com.telnenix.fa.data
 	/// underscore of their name; a name without a readable stamp sorts by the file's modification
 	/// time.
 	/// </summary>
-	internal sealed class dpz : java.lang.Object, java.util.Comparator
+	internal sealed class DownloadDebugFileComparator : java.lang.Object, java.util.Comparator
 	{
 		private readonly RetrieveDebugFile outer;
 
-		internal dpz(RetrieveDebugFile outer)
+		internal DownloadDebugFileComparator(RetrieveDebugFile outer)
 		{
 			this.outer = outer;
 		}
