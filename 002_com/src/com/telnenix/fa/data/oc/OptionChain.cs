@@ -1297,7 +1297,7 @@ namespace com.telnenix.fa.data.oc
 				{
 					num = 0;
 					conflictNotified = true;
-					SwingUtilities.invokeLater(new dsm(this));
+					SwingUtilities.invokeLater(new ConflictNotifier(this));
 				}
 			}
 			// The symbol listeners are registered only after the chains exist, because the trade

@@ -10,12 +10,12 @@ namespace com.telnenix.fa.data.oc
 	/// </summary>
 	[SourceFile("OptionChain.java")]
 	[Implements(new string[] { "java.lang.Runnable" })]
-	internal sealed class dsm : java.lang.Object, java.lang.Runnable
+	internal sealed class ConflictNotifier : java.lang.Object, java.lang.Runnable
 	{
 		private readonly OptionChain optionChain;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal dsm(OptionChain optionChain)
+		internal ConflictNotifier(OptionChain optionChain)
 		{
 			this.optionChain = optionChain;
 		}
