@@ -275,7 +275,7 @@ namespace org.jdom.output
         private readonly Format format;
 
         // The callers call it before making an outputter; it only makes sure the class is initialized.
-        public static void aaxx() { }
+        public static void __clinit() { }
 
         public XMLOutputter(Format format) { this.format = format; }
 

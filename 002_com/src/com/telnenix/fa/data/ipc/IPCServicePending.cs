@@ -455,7 +455,7 @@ namespace com.telnenix.fa.data.ipc
 			org.jdom.output.XMLOutputter outputter;
 			try
 			{
-				org.jdom.output.XMLOutputter.aaxx();
+				org.jdom.output.XMLOutputter.__clinit();
 				outputter = new org.jdom.output.XMLOutputter(org.jdom.output.Format.getPrettyFormat());
 				outputter.output(this.document, byteArrayOutputStream);
 			}
@@ -484,7 +484,7 @@ namespace com.telnenix.fa.data.ipc
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getString()
 		{
-			org.jdom.output.XMLOutputter.aaxx();
+			org.jdom.output.XMLOutputter.__clinit();
 			org.jdom.output.XMLOutputter outputter = new org.jdom.output.XMLOutputter(org.jdom.output.Format.getPrettyFormat());
 			return outputter.outputString(this.document);
 		}
