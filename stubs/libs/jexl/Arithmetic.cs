@@ -11,7 +11,7 @@ namespace org.apache.commons.jexl2
         public JexlArithmetic(bool lenient) { strict = !lenient; }
 
         // The callers run it to make sure the class is initialized.
-        public static void voz() { }
+        public static void __clinit() { }
 
         internal void setLenient(bool flag) { strict = !flag; }
 

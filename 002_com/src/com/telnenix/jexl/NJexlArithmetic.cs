@@ -321,7 +321,7 @@ namespace com.telnenix.jexl
 		[global::IKVM.Attributes.HideFromJava]
 		static NJexlArithmetic()
 		{
-			global::org.apache.commons.jexl2.JexlArithmetic.voz();
+			global::org.apache.commons.jexl2.JexlArithmetic.__clinit();
 		}
 	}
 }
