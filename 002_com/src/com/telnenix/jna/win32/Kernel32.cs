@@ -49,7 +49,7 @@ namespace com.telnenix.jna.win32
 			[global::IKVM.Attributes.HideFromJavaAttribute]
 			static MEMORYSTATUSEX()
 			{
-				com.sun.jna.Structure.abjf();
+				com.sun.jna.Structure.__clinit();
 			}
 		}
 

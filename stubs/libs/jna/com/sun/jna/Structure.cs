@@ -5,7 +5,7 @@ namespace com.sun.jna
 {
 	public abstract class Structure : global::java.lang.Object
 	{
-		public static void abjf() { }
+		public static void __clinit() { }
 
 		protected Structure() { }
 	}
