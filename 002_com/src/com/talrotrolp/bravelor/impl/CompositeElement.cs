@@ -885,7 +885,7 @@ namespace com.talrotrolp.bravelor.impl
 		}
 		static CompositeElement()
 		{
-			Element2.qtf();
+			Element2.__clinit();
 			// Set when assertions are disabled for this class, in which case the check in
 			// FindElementByName is skipped.
 			CompositeElement.assertionsDisabled = (!((ikvm.@internal.ClassLiteral<CompositeElement>.Value.desiredAssertionStatus()) ? true : false));

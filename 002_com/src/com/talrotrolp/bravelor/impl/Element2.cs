@@ -39,7 +39,7 @@ namespace com.talrotrolp.bravelor.impl
 		}
 
 		/// <summary>Class initialisation hook the subclasses call from their static constructors.</summary>
-		public static void qtf()
+		public static void __clinit()
 		{
 		}
 

@@ -1456,7 +1456,7 @@ namespace com.talrotrolp.bravelor.impl
 		})]
 		static ElementArray()
 		{
-			Element2.qtf();
+			Element2.__clinit();
 			// Zero is the default index given to the reader when it reads an enumerated string.
 			defaultEnumIndex = new Integer(0);
 			logger = ApiLogManager.GetLogger("bravelor.ElementImplArray");

@@ -383,7 +383,7 @@ namespace com.talrotrolp.bravelor.impl
 		[HideFromJava]
 		static Int32Element()
 		{
-			Element2.qtf();
+			Element2.__clinit();
 		}
 	}
 }

@@ -324,7 +324,7 @@ namespace com.talrotrolp.bravelor.impl
 		[HideFromJava]
 		static Int64Element()
 		{
-			Element2.qtf();
+			Element2.__clinit();
 		}
 	}
 }

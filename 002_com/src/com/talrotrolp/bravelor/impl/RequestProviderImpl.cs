@@ -11,7 +11,7 @@ namespace com.talrotrolp.bravelor.impl {
     [SourceFile("RequestProviderImpl.java")]
     public partial class RequestProviderImpl : RequestProvider {
         // Class initialisation hook called by SessionImpl before the provider is built.
-        public static void rct()
+        public static void __clinit()
         {
         }
 

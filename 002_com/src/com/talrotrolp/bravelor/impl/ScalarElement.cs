@@ -683,7 +683,7 @@ namespace com.talrotrolp.bravelor.impl
 		[HideFromJava]
 		static ScalarElement()
 		{
-			Element2.qtf();
+			Element2.__clinit();
 		}
 
 		internal object value;

@@ -503,7 +503,7 @@ namespace com.talrotrolp.bravelor.impl
 			this.eventManager = new SessionEventManager((this.eventHandler == null) ? null : new SessionImpl.EventHandlerAdapter(this), dispatcher, this.sessionOptions, this.GetMessageFactory(), this.sessionId);
 			this.eventPublisher = this.eventManager.GetEventSink();
 			this.routeTable = new ConnectionRouteTable();
-			RequestProviderImpl.rct();
+			RequestProviderImpl.__clinit();
 			this.transport = new RequestProviderImpl(this.channel, this.timerManager, this.routeTable, this.sessionId);
 			RequestManager.RunStaticInit();
 			this.serviceRegistry = new RequestManager(this.transport, this.GetMessageFactory(), this.eventPublisher, this.sessionId);
