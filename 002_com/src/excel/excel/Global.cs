@@ -41,7 +41,7 @@ namespace excel.excel
 		{
 			// Must run before the implementation is constructed, so its static setup is done
 			// first.
-			_GlobalImpl.umt();
+			_GlobalImpl.__clinit();
 			_GlobalImpl globalImpl = new _GlobalImpl(Global.GlobalClsid, cc);
 			// Puts the new object into the running state before it is handed back; without this
 			// step the object may not respond to calls yet.

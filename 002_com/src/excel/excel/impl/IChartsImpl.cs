@@ -22,7 +22,7 @@ namespace excel.excel.impl
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void tvt()
+		public static void __clinit()
 		{
 		}
 

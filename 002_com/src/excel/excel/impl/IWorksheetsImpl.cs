@@ -17,7 +17,7 @@ namespace excel.excel.impl
 		private static com.jniwrapper.win32.com.types.IID _iid;
 		[System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void ufi() {}
+		public static void __clinit() {}
 		[System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.jniwrapper.win32.com.ComException" })]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 183, 105 })]

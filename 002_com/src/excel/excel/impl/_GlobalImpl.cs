@@ -23,7 +23,7 @@ namespace excel.excel.impl
 		// keeps it apart from ordinary members.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void umt() {
+		public static void __clinit() {
 
 		}
 

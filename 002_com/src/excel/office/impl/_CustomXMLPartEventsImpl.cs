@@ -22,7 +22,7 @@ namespace excel.office.impl
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::System.Runtime.CompilerServices.SpecialName]
-    public static void tpi()
+    public static void __clinit()
     {
     }
 
