@@ -67,7 +67,7 @@ namespace com.jniwrapper {
 		/// </summary>
 		[HideFromJava]
 		static BufferFactory13() {
-			DataBufferFactory.abot();
+			DataBufferFactory.__clinit();
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace com.jniwrapper
 		static BufferFactory14Unsafe()
 		{
 			// Runs once before first use of the factory.
-			abot();
+			DataBufferFactory.__clinit();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

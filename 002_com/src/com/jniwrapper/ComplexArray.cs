@@ -500,7 +500,7 @@ namespace com.jniwrapper
 		[HideFromJava]
 		static ComplexArray()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

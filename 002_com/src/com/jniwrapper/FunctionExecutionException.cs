@@ -49,7 +49,7 @@ public class FunctionExecutionException : global::com.jniwrapper.JNIWrapperExcep
     [global::IKVM.Attributes.HideFromJava]
     static FunctionExecutionException()
     {
-        JNIWrapperException.abqh();
+        JNIWrapperException.__clinit();
     }
 }
 

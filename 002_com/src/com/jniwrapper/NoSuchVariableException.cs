@@ -19,7 +19,7 @@ namespace com.jniwrapper
 
 		static NoSuchVariableException()
 		{
-			JNIWrapperException.abqh();
+			JNIWrapperException.__clinit();
 		}
 	}
 }

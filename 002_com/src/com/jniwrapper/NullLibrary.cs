@@ -22,7 +22,7 @@ namespace com.jniwrapper {
 
     [IKVM.Attributes.HideFromJava]
     static NullLibrary() {
-      com.jniwrapper.Library.abol();
+      com.jniwrapper.Library.__clinit();
     }
   }
 }

@@ -91,7 +91,7 @@ namespace com.jniwrapper.jawt
 
 		static JAWT_DrawingSurface()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

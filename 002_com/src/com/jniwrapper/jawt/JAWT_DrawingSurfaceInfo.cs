@@ -102,7 +102,7 @@ namespace com.jniwrapper.jawt
 		[HideFromJava]
 		static JAWT_DrawingSurfaceInfo()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

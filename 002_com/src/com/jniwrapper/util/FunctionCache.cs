@@ -32,7 +32,7 @@ namespace com.jniwrapper.util {
                 string message = "Library name is not configured.";
                 throw new global::java.lang.IllegalStateException(message);
             }
-            com.jniwrapper.Library.abol();
+            com.jniwrapper.Library.__clinit();
             library = new com.jniwrapper.Library(this.libraryName);
             library.load();
         }

@@ -73,7 +73,7 @@ namespace com.jniwrapper.win32
 				{
 					try
 					{
-						Pointer.Void.ably();
+						Pointer.Void.__clinit();
 						FunctionCall.getSharedInstance().callVirtual(this.vtablePointer, this.releaseOffset, 2, null, new Parameter[]
 						{
 							new Pointer.Void(this.pointer)
@@ -93,7 +93,7 @@ namespace com.jniwrapper.win32
 				}
 				else
 				{
-					Pointer.Void.ably();
+					Pointer.Void.__clinit();
 					FunctionCall.getSharedInstance().callVirtual(this.vtablePointer, this.releaseOffset, 2, null, new Parameter[]
 					{
 						new Pointer.Void(this.pointer)

@@ -184,7 +184,7 @@ public class ICreateErrorInfoImpl : IUnknownImpl, ICreateErrorInfo, IUnknown, Au
         static ICreateErrorInfoImpl() {
             // The base type's statics are initialised before the IID is created from the interface
             // identifier above.
-            IUnknownImpl.ryk();
+            IUnknownImpl.__clinit();
             iid = IID.create("{22F03340-547D-101B-8E65-08002B2BD119}");
         }
     }
@@ -411,7 +411,7 @@ public class IMessageFilterVTBL : IUnknownVTBL {
             callParameters[2] = (Parameter)new UInt32();
             Parameter[] array2 = callParameters;
             int num2 = 3;
-            Pointer.Const.abvp();
+            Pointer.Const.__clinit();
             array2[num2] = (Parameter)new Pointer.Const((Parameter)new INTERFACEINFO());
             array[num] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)vtbl, "handleInComingCall", (Parameter)new UInt32(), callParameters);
             CoInterfaceVTBL.VirtualMethodCallback[] array3 = callbacks;
@@ -427,7 +427,7 @@ public class IMessageFilterVTBL : IUnknownVTBL {
 
         [HideFromJava]
         static IMessageFilterVTBL() {
-            IUnknownVTBL.rud();
+            IUnknownVTBL.__clinit();
         }
     }
 }

@@ -49,7 +49,7 @@ namespace com.jniwrapper.win32
 		[HideFromJava]
 		static RecordInfo()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -281,7 +281,7 @@ namespace com.jniwrapper.win32
 		[HideFromJava]
 		static Rect()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -117,7 +117,7 @@ namespace com.jniwrapper.win32
 		[HideFromJava]
 		static Size()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

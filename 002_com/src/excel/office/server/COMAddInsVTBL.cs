@@ -25,7 +25,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			global::com.jniwrapper.win32.HResult itemResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] itemParameters = new global::com.jniwrapper.Parameter[2];
-			global::com.jniwrapper.Pointer.Const.abvp();
+			global::com.jniwrapper.Pointer.Const.__clinit();
 			itemParameters[0] = new global::com.jniwrapper.Pointer.Const(new global::com.jniwrapper.win32.automation.types.Variant());
 			global::com.jniwrapper.Pointer.ablw();
 			itemParameters[1] = new global::com.jniwrapper.Pointer(new global::excel.office.impl.COMAddInImpl());

@@ -26,7 +26,7 @@ namespace excel.office.server {
             CoInterfaceVTBL.VirtualMethodCallback.rpe();
             HResult itemResult = new HResult();
             Parameter[] itemParameters = new Parameter[2];
-            Pointer.Const.abvp();
+            Pointer.Const.__clinit();
             // Input index comes first as a const Variant; the trailing argument 1 marks only the
             // last parameter, the item pointer, as the returned value.
             itemParameters[0] = new Pointer.Const(new Variant());

@@ -377,7 +377,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array66 = new com.jniwrapper.Parameter[4];
 			com.jniwrapper.Parameter[] array67 = array66;
 			int num49 = 0;
-			com.jniwrapper.Pointer.Const.abvp();
+			com.jniwrapper.Pointer.Const.__clinit();
 			// Pointer.Const marks the first argument as input only. Replacing it with a plain
 			// Pointer would treat it as writable.
 			array67[num49] = new com.jniwrapper.Pointer.Const(new com.jniwrapper.win32.automation.types.Variant());

@@ -67,7 +67,7 @@ namespace excel.vbide.impl
     static _CommandBarControlEventsImpl()
     {
       // Base initialisation for IUnknownImpl types, run before the IID is created.
-      IUnknownImpl.ryk();
+      IUnknownImpl.__clinit();
       _CommandBarControlEventsImpl._iid = IID.create("{0002E130-0000-0000-C000-000000000046}");
     }
 

@@ -80,7 +80,7 @@ namespace excel.vbide.impl
 		static _ReferencesEventsImpl()
 		{
 			// Base setup runs before the IID is created, matching the order in the other wrappers.
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			_iid = IID.create(INTERFACE_IDENTIFIER);
 		}
 	}

@@ -10,7 +10,7 @@ namespace com.jniwrapper
 		private Parameter returnValue;
 		private byte callingConvention = Function.STDCALL_CALLING_CONVENTION;
 
-		public static void abvg() { }
+		public static void __clinit() { }
 
 		protected Callback() : base(new SingleValueBuffer(), 0) { }
 

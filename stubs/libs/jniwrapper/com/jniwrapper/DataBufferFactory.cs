@@ -7,7 +7,7 @@ namespace com.jniwrapper
 	{
 		private static DataBufferFactory instance;
 
-		public static void abot() { }
+		public static void __clinit() { }
 
 		public static DataBufferFactory getInstance()
 		{

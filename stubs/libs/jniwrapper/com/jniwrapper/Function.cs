@@ -12,7 +12,7 @@ namespace com.jniwrapper
 		private readonly long handle;
 		private byte callingConvention = STDCALL_CALLING_CONVENTION;
 
-		public static void abuu() { }
+		public static void __clinit() { }
 
 		// Frees a function handle of a library: no native function was ever resolved here.
 		public static void unloadFunc(long libraryHandle, long functionHandle)

@@ -3,7 +3,7 @@ namespace com.jniwrapper
 {
 	public class JNIWrapperException : global::java.lang.RuntimeException
 	{
-		public static void abqh() { }
+		public static void __clinit() { }
 
 		// The Throwable-taking constructor exists on every runtime this code runs on.
 		public static bool isThrowableConstructorAvailable() { return true; }

@@ -14,7 +14,7 @@ namespace com.jniwrapper
 		private readonly string name;
 		private long handle;
 
-		public static void abol() { }
+		public static void __clinit() { }
 
 		// Frees the native handle of a library: nothing was ever loaded here, so a zero handle is
 		// all there can be.

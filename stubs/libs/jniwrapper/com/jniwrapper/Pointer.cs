@@ -152,7 +152,7 @@ namespace com.jniwrapper
 		/// <summary>A pointer whose pointee is passed in only; the callee must not change it.</summary>
 		public class Const : Pointer
 		{
-			public static void abvp() { }
+			public static void __clinit() { }
 			public Const(Parameter referencedObject) : base(referencedObject) { }
 			public Const(Parameter referencedObject, bool isNull) : base(referencedObject, isNull) { }
 			public override object clone() { return new Const(getReferencedObject() == null ? null : (Parameter)getReferencedObject().clone(), isNull()); }
@@ -161,7 +161,7 @@ namespace com.jniwrapper
 		/// <summary>A pointer whose pointee is written by the callee only.</summary>
 		public class OutOnly : Pointer
 		{
-			public static void abpm() { }
+			public static void __clinit() { }
 			public static void RunOutOnlyInit() { }
 			public OutOnly(Parameter referencedObject) : base(referencedObject) { }
 			public OutOnly(Parameter referencedObject, bool isNull) : base(referencedObject, isNull) { }
@@ -174,7 +174,7 @@ namespace com.jniwrapper
 		{
 			private long value;
 
-			public static void ably() { }
+			public static void __clinit() { }
 			public Void() : base(new SingleValueBuffer(), 0) { }
 			public Void(long value) : this() { this.value = value; }
 			/// <summary>A copy of another void pointer's address.</summary>

@@ -7,7 +7,7 @@ namespace com.jniwrapper
 		private Parameter elementPrototype;
 		private global::java.lang.Class entryClass;
 
-		public static void abss() { }
+		public static void __clinit() { }
 
 		public PrimitiveArray(Parameter prototype, int count)
 		{

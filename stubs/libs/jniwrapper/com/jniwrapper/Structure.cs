@@ -12,7 +12,7 @@ namespace com.jniwrapper
 		private int alignment = DEFAULT_ALIGNMENT;
 		private int length;
 
-		public static void abvy() { }
+		public static void __clinit() { }
 		public static void abjf() { }
 		public static void MarkStructureLoaded() { }
 		public static void StaticInitializer() { }

@@ -147,7 +147,7 @@ namespace com.jniwrapper.win32.com
 
         static CoAuthIdentity()
         {
-            Structure.abvy();
+            Structure.__clinit();
         }
     }
 }

@@ -86,7 +86,7 @@ namespace com.jniwrapper.win32.com
 		
 		static CoAuthInfo()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]

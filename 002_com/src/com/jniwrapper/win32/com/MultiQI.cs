@@ -84,7 +84,7 @@ namespace com.jniwrapper.win32.com
 		[HideFromJava]
 		static MultiQI()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -414,7 +414,7 @@ namespace com.jniwrapper.win32.gdi
                 // toImage.
                 if (bitmapInfoHeader.getBitCount() == 1L)
                 {
-                    PrimitiveArray.abss();
+                    PrimitiveArray.__clinit();
                     primitiveArray = new PrimitiveArray(new Parameter[]
                     {
                         new RGBQuad(0, 0, 0),

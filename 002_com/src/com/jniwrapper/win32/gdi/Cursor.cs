@@ -635,7 +635,7 @@ namespace com.jniwrapper.win32.gdi
 			Handle instance = hInstance;
 			// This call's result is not used; it comes before the Pointer.Void constructed on the
 			// next line.
-			Pointer.Void.ably();
+			Pointer.Void.__clinit();
 			// LoadCursorW fills this object with its result. The Handle passed as the instance is
 			// newly created and never given a value, and the resource argument is the kind's
 			// numeric value wrapped as a pointer, not a string.

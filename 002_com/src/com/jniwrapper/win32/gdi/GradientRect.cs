@@ -61,7 +61,7 @@ namespace com.jniwrapper.win32.gdi
 		
 		[global::IKVM.Attributes.HideFromJava]
 		static GradientRect() {
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -100,7 +100,7 @@ namespace com.jniwrapper.win32.gdi
 		[HideFromJava]
 		static IconDir()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -153,7 +153,7 @@ namespace com.jniwrapper.win32.gdi
 		[HideFromJava]
 		static IconDirEntry()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -148,7 +148,7 @@ namespace com.jniwrapper.win32.gdi
 		[HideFromJava]
 		static IconInfo()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

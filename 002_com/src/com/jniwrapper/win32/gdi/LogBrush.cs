@@ -136,7 +136,7 @@ namespace com.jniwrapper.win32.gdi
 		[HideFromJava]
 		static LogBrush()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -207,7 +207,7 @@ namespace com.jniwrapper.win32.gdi
 		[HideFromJava]
 		static LogFont()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -106,7 +106,7 @@ namespace com.jniwrapper.win32.gdi
 		[HideFromJava]
 		static LogPalette()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -117,7 +117,7 @@ namespace com.jniwrapper.win32.gdi
 		[HideFromJava]
 		static PaletteEntry()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

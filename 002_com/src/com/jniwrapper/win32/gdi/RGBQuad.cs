@@ -173,7 +173,7 @@ namespace com.jniwrapper.win32.gdi
 		[global::IKVM.Attributes.HideFromJava]
 		static RGBQuad()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 
 		private UInt8 _blue;

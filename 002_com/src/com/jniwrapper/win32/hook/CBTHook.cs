@@ -88,7 +88,7 @@ namespace com.jniwrapper.win32.hook
 		[HideFromJava]
 		static CBTHook()
 		{
-			Hook.baat();
+			Hook.__clinit();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -82,7 +82,7 @@ public override object clone() {
 
 [IKVM.Attributes.HideFromJava]
 static ProcessInformation() {
-    global::com.jniwrapper.Structure.abvy();
+    global::com.jniwrapper.Structure.__clinit();
 }
         
     }

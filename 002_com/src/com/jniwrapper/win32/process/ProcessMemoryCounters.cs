@@ -146,7 +146,7 @@ public override object clone() {
 
 [IKVM.Attributes.HideFromJava]
 static ProcessMemoryCounters() {
-    global::com.jniwrapper.Structure.abvy();
+    global::com.jniwrapper.Structure.__clinit();
 }
         
     }

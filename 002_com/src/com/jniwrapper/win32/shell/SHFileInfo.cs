@@ -113,7 +113,7 @@ namespace com.jniwrapper.win32.shell
 		static SHFileInfo()
 		{
 			{
-				global::com.jniwrapper.Structure.abvy();
+				global::com.jniwrapper.Structure.__clinit();
 			}
 			FUNCTION_GET_FILE_INFO = new global::com.jniwrapper.win32.FunctionName("SHGetFileInfo");
 		}

@@ -53,7 +53,7 @@ namespace com.jniwrapper.win32.tools
         public override void actionPerformed(java.awt.@event.ActionEvent e)
         {
             // This static call runs before the dialog is built.
-            AddFromCommonDialog.slb();
+            AddFromCommonDialog.__clinit();
             AddFromCommonDialog dialog = new AddFromCommonDialog(this.serverManager, true);
             dialog.setVisible(true);
         }

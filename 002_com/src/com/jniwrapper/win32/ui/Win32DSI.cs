@@ -63,7 +63,7 @@ namespace com.jniwrapper.win32.ui
         [IKVM.Attributes.HideFromJava]
         static Win32DSI()
         {
-            global::com.jniwrapper.Structure.abvy();
+            global::com.jniwrapper.Structure.__clinit();
         }
     }
 }

@@ -216,7 +216,7 @@ namespace com.jniwrapper.win32.ui
         [IKVM.Attributes.LineNumberTable(29)]
         static WindowProc()
         {
-            global::com.jniwrapper.Callback.abvg();
+            global::com.jniwrapper.Callback.__clinit();
             FUNCTION_DEF_WINDOW_PROC = new global::com.jniwrapper.win32.FunctionName((string) ("DefWindowProc"));
         }
     }

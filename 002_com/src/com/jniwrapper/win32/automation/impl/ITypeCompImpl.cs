@@ -17,7 +17,7 @@ namespace com.jniwrapper.win32.automation.impl
 		// The IID is built once here, so getIID always returns the same instance.
 		static ITypeCompImpl()
 		{
-			global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+			global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
 			global::com.jniwrapper.win32.automation.impl.ITypeCompImpl.iid = global::com.jniwrapper.win32.com.types.IID.create(INTERFACE_IDENTIFIER);
 		}
 		

@@ -340,7 +340,7 @@ namespace com.jniwrapper.win32.automation.impl
         {
             // This call must run before interfaceId is created, which is why it comes first in the
             // static constructor.
-            global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+            global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
             // The ID is parsed once from INTERFACE_IDENTIFIER and shared by every instance through
             // getIID.
             ITypeInfoImpl.interfaceId = global::com.jniwrapper.win32.com.types.IID.create(global::com.jniwrapper.win32.automation.impl.ITypeInfoImpl.INTERFACE_IDENTIFIER);

@@ -38,7 +38,7 @@ namespace com.jniwrapper.win32.automation.server
 			Parameter[] array3 = new Parameter[1];
 			Parameter[] array4 = array3;
 			int num2 = 0;
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			// Receives the count of type-info interfaces the server provides.
 			array4[num2] = new Pointer.OutOnly(new UInt());
 			array2[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL2, mname, retValue, array3, 0);
@@ -53,7 +53,7 @@ namespace com.jniwrapper.win32.automation.server
 			array6[1] = new global::com.jniwrapper.win32.com.types.LocaleID();
 			Parameter[] array7 = array6;
 			int num4 = 2;
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			array7[num4] = new Pointer.OutOnly(new global::com.jniwrapper.win32.automation.impl.ITypeInfoImpl());
 			// The trailing 2 is passed for getTypeInfo only, matching the position of its out
 			// ITypeInfo pointer in the parameter list.
@@ -67,11 +67,11 @@ namespace com.jniwrapper.win32.automation.server
 			Parameter[] array9 = new Parameter[5];
 			Parameter[] array10 = array9;
 			int num6 = 0;
-			Pointer.Const.abvp();
+			Pointer.Const.__clinit();
 			array10[num6] = new Pointer.Const(new global::com.jniwrapper.win32.com.types.IID());
 			Parameter[] array11 = array9;
 			int num7 = 1;
-			Pointer.Const.abvp();
+			Pointer.Const.__clinit();
 			ComplexArray.StaticInitializer();
 			// Caller-owned, read-only array of names; the one-element size is only the declared
 			// template.
@@ -81,7 +81,7 @@ namespace com.jniwrapper.win32.automation.server
 			array9[3] = new global::com.jniwrapper.win32.com.types.LocaleID();
 			Parameter[] array12 = array9;
 			int num8 = 4;
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			ComplexArray.StaticInitializer();
 			// Filled with one DispID per requested name.
 			array12[num8] = new Pointer.OutOnly(new ComplexArray((Parameter)new global::com.jniwrapper.win32.automation.types.DispID(), 1));
@@ -96,7 +96,7 @@ namespace com.jniwrapper.win32.automation.server
 			array14[0] = new global::com.jniwrapper.win32.automation.types.DispID();
 			Parameter[] array15 = array14;
 			int num10 = 1;
-			Pointer.Const.abvp();
+			Pointer.Const.__clinit();
 			array15[num10] = new Pointer.Const(new global::com.jniwrapper.win32.com.types.IID());
 			array14[2] = new global::com.jniwrapper.win32.com.types.LocaleID();
 			// Invocation kind flags, such as method call or property get and put.
@@ -112,12 +112,12 @@ namespace com.jniwrapper.win32.automation.server
 			array17[num12] = new Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			Parameter[] array18 = array14;
 			int num13 = 6;
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			// Filled with error details when the call fails with an exception.
 			array18[num13] = new Pointer.OutOnly(new global::com.jniwrapper.win32.automation.types.ExcepInfo());
 			Parameter[] array19 = array14;
 			int num14 = 7;
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			// Index of the argument that caused an error.
 			array19[num14] = new Pointer.OutOnly(new UInt());
 			array13[num9] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL5, mname4, retValue4, array14);
@@ -129,7 +129,7 @@ namespace com.jniwrapper.win32.automation.server
 		[HideFromJava]
 		static IDispatchVTBL()
 		{
-			global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+			global::com.jniwrapper.win32.com.server.IUnknownVTBL.__clinit();
 		}
 	}
 }

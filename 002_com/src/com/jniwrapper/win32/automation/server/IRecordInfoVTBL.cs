@@ -127,7 +127,7 @@ namespace com.jniwrapper.win32.automation.server
         [HideFromJava]
 		static IRecordInfoVTBL()
 		{
-			IUnknownVTBL.rud();
+			IUnknownVTBL.__clinit();
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -39,7 +39,7 @@ namespace com.jniwrapper.win32.automation.types {
 
         [global::IKVM.Attributes.HideFromJavaAttribute]
         static VariantArg() {
-            global::com.jniwrapper.win32.automation.types.Variant.sgb();
+            global::com.jniwrapper.win32.automation.types.Variant.__clinit();
         }
     }
 }

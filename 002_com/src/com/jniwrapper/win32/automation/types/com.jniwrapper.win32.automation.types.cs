@@ -75,7 +75,7 @@ namespace com.jniwrapper.win32.automation.types
 		[global::IKVM.Attributes.HideFromJava]
 		static ArrayDesc()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

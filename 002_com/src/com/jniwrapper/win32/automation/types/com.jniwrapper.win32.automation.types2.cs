@@ -64,7 +64,7 @@ namespace com.jniwrapper.win32.automation.types
 		[global::IKVM.Attributes.HideFromJava]
 		static ParamDesc()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

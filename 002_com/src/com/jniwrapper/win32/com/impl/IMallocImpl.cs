@@ -20,7 +20,7 @@ namespace  com.jniwrapper.win32.com.impl
         	IID local;
             // Must run before IID.create so that the base type is ready when the identifier is
             // built.
-            IUnknownImpl.ryk();
+            IUnknownImpl.__clinit();
             local = IID.create(INTERFACE_IDENTIFIER);
             interfaceId = local;
         }

@@ -22,7 +22,7 @@ namespace com.jniwrapper.win32.com.impl
 		{
 			// Runs the base class's static setup before the IID is created, so the library is
 			// ready first.
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			iid = global::com.jniwrapper.win32.com.types.IID.create("{00000016-0000-0000-C000-000000000046}");
 		}
 

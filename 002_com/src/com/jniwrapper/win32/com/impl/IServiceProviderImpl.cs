@@ -124,7 +124,7 @@ namespace com.jniwrapper.win32.com.impl
 		{
 			// Runs the base class static setup before interfaceId is assigned, so the base is
 			// ready when the ID is created.
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			global::com.jniwrapper.win32.com.impl.IServiceProviderImpl.interfaceId = IID.create("{6d5140c1-7436-11ce-8034-00aa006009fa}");
 		}
 

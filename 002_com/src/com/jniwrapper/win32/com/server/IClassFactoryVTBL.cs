@@ -11,7 +11,7 @@ namespace com.jniwrapper.win32.com.server
 	{
 		static IClassFactoryVTBL()
 		{
-			global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+			global::com.jniwrapper.win32.com.server.IUnknownVTBL.__clinit();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -47,7 +47,7 @@ namespace com.jniwrapper.win32.com.server
 		[global::IKVM.Attributes.HideFromJava]
 		static IMallocVTBL()
 		{
-			global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+			global::com.jniwrapper.win32.com.server.IUnknownVTBL.__clinit();
 		}
 	}
 }

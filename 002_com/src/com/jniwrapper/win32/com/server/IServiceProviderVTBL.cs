@@ -31,7 +31,7 @@ namespace com.jniwrapper.win32.com.server
 		[HideFromJava]
 		static IServiceProviderVTBL()
 		{
-			IUnknownVTBL.rud();
+			IUnknownVTBL.__clinit();
 		}
 	}
 }

@@ -37,7 +37,7 @@ namespace com.jniwrapper.win32.com.server
 		[HideFromJava]
 		static ISupportErrorInfoVTBL()
 		{
-			IUnknownVTBL.rud();
+			IUnknownVTBL.__clinit();
 		}
 	}
 }

@@ -39,7 +39,7 @@ namespace com.jniwrapper.win32.com.types
 		[LineNumberTable(22)]
 		static CLSID()
 		{
-			GUID.rok();
+			GUID.__clinit();
 			// All-zero identifier, built once after the base type is set up and shared through
 			// CLSID_NULL; callers must not modify it.
 			NullClsid = new CLSID(0, (short)0, (short)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0);

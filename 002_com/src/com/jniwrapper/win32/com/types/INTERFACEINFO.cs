@@ -86,7 +86,7 @@ namespace com.jniwrapper.win32.com.types
 		[HideFromJava]
 		static INTERFACEINFO()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -47,7 +47,7 @@ namespace com.jniwrapper.win32.com.types
 				throw new IllegalStateException(message);
 			}
 			// Void pointer state is prepared before a new instance is created.
-			Pointer.Void.ably();
+			Pointer.Void.__clinit();
             Pointer.Void pointer = new Pointer.Void(getValue());
 			IUnknownImpl unknown = new IUnknownImpl();
 			unknown.fromVoidPointer(pointer);
@@ -57,7 +57,7 @@ namespace com.jniwrapper.win32.com.types
 		[HideFromJava]
 		static LongPtr()
 		{
-			Pointer.Void.ably();
+			Pointer.Void.__clinit();
 		}
 	}
 }

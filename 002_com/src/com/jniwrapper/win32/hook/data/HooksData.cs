@@ -518,7 +518,7 @@ namespace com.jniwrapper.win32.hook.data {
         static HooksData()
         {
             // Runs the base Structure static setup before any reader is created.
-            Structure.abvy();
+            Structure.__clinit();
             // One reader instance per descriptor, shared by every HooksData instance.
             DESCRIPTOR2READER = new HashMap();
             DESCRIPTOR2READER.put((object) Hook.Descriptor.babh, 

@@ -739,7 +739,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 		static IDocHostUIHandler2Impl()
 		{
 			// Runs the base class's static setup before the IID is parsed.
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			IDocHostUIHandler2Impl.interfaceId = IID.create("{3050F6D0-98B5-11CF-BB82-00AA00BDCE0B}");
 		}
 	}

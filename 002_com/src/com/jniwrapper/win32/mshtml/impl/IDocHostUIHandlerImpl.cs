@@ -223,7 +223,7 @@ namespace com.jniwrapper.win32.mshtml.impl
 		{
 			// Runs before the IID is created, because interfaceId must be set before getIID is
 			// called on any instance.
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			interfaceId = IID.create(INTERFACE_IDENTIFIER);
 		}
 	}

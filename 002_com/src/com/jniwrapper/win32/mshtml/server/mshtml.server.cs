@@ -90,7 +90,7 @@ namespace com.jniwrapper.win32.mshtml.server {
             });
 
             VirtualMethodCallback.rpe();
-            Pointer.OutOnly.abpm();
+            Pointer.OutOnly.__clinit();
             // The trailing 1 matches the position of the out-only parameter, which is the second
             // parameter here.
             callbacks[11] = new VirtualMethodCallback(this, "getDropTarget", new HResult(), new Parameter[] {
@@ -99,7 +99,7 @@ namespace com.jniwrapper.win32.mshtml.server {
             }, 1);
 
             VirtualMethodCallback.rpe();
-            Pointer.OutOnly.abpm();
+            Pointer.OutOnly.__clinit();
             // The trailing 0 matches the position of the only parameter, which is out-only.
             callbacks[12] = new VirtualMethodCallback(this, "getExternal", new HResult(), new Parameter[] {
                 new Pointer.OutOnly(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl())
@@ -107,7 +107,7 @@ namespace com.jniwrapper.win32.mshtml.server {
 
             VirtualMethodCallback.rpe();
             Pointer.ablw();
-            Pointer.OutOnly.abpm();
+            Pointer.OutOnly.__clinit();
             // The third parameter is an out-only pointer to a string pointer, so the handler hands
             // back a new string through it.
             callbacks[13] = new VirtualMethodCallback(this, "translateUrl", new HResult(), new Parameter[] {
@@ -117,7 +117,7 @@ namespace com.jniwrapper.win32.mshtml.server {
             });
 
             VirtualMethodCallback.rpe();
-            Pointer.OutOnly.abpm();
+            Pointer.OutOnly.__clinit();
             // The trailing 1 matches the position of the out-only parameter, which is the second
             // parameter here.
             callbacks[14] = new VirtualMethodCallback(this, "filterDataObject", new HResult(), new Parameter[] {
@@ -135,7 +135,7 @@ namespace com.jniwrapper.win32.mshtml.server {
         /// before these callbacks are added after them.
         /// </summary>
         static IDocHostUIHandlerVTBL() {
-            global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+            global::com.jniwrapper.win32.com.server.IUnknownVTBL.__clinit();
         }
     }
 }
@@ -304,7 +304,7 @@ namespace com.jniwrapper.win32.com.server {
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[4];
 
             CoInterfaceVTBL.VirtualMethodCallback.rpe();
-            Pointer.OutOnly.abpm();
+            Pointer.OutOnly.__clinit();
             ComplexArray.StaticInitializer();
             // Unlike the other entries, this one declares a plain Int32 return rather than
             // HResult. The value is passed back to the caller as is, so the handler's return value
@@ -324,7 +324,7 @@ namespace com.jniwrapper.win32.com.server {
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "reset", new HResult(), new Parameter[0]);
 
             CoInterfaceVTBL.VirtualMethodCallback.rpe();
-            Pointer.OutOnly.abpm();
+            Pointer.OutOnly.__clinit();
             // The trailing 0 marks the first and only parameter as out-only, which receives the
             // new enumerator.
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "invokeClone", new HResult(), new Parameter[] {
@@ -338,7 +338,7 @@ namespace com.jniwrapper.win32.com.server {
         /// Runs the base IUnknown table's static setup before this table is built.
         /// </summary>
         static IEnumUnknownVTBL() {
-            IUnknownVTBL.rud();
+            IUnknownVTBL.__clinit();
         }
     }
 }

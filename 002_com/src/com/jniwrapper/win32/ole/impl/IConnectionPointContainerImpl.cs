@@ -163,7 +163,7 @@ namespace com.jniwrapper.win32.ole.impl
 		{
 			// Base-class static setup runs before the IID is created, so IUnknownImpl is ready
 			// before any IID work in this class.
-			global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+			global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
 			// Must stay equal to INTERFACE_IDENTIFIER; getIID and the constant are expected to
 			// agree.
 			global::com.jniwrapper.win32.ole.impl.IConnectionPointContainerImpl.interfaceIdentifier = global::com.jniwrapper.win32.com.types.IID.create("{B196B284-BAB4-101A-B69C-00AA00341D07}");

@@ -182,7 +182,7 @@ namespace com.jniwrapper.win32.ole.impl {
         [global::IKVM.Attributes.LineNumberTableAttribute((ushort)29)]
         static IEnumConnectionPointsImpl() {
             // Base static setup runs first, before this type's IID is built.
-            global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+            global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
             global::com.jniwrapper.win32.ole.impl.IEnumConnectionPointsImpl.interfaceId = global::com.jniwrapper.win32.com.types.IID.create("{B196B285-BAB4-101A-B69C-00AA00341D07}");
         }
     }

@@ -186,7 +186,7 @@ namespace com.jniwrapper.win32.ole.impl
 		static IEnumFormatEtcImpl()
 		{
 			// Base setup must run before the IID is created.
-			global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+			global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
 			// Must match INTERFACE_IDENTIFIER so getIID agrees with the public constant.
 			global::com.jniwrapper.win32.ole.impl.IEnumFormatEtcImpl.interfaceIdentifier = global::com.jniwrapper.win32.com.types.IID.create("{00000103-0000-0000-C000-000000000046}");
 		}

@@ -142,7 +142,7 @@ namespace com.jniwrapper.win32.ole.impl
 		[global::IKVM.Attributes.LineNumberTable(29)]
 		static IInPlacePrintPreviewImpl()
 		{
-			global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+			global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
 			global::com.jniwrapper.win32.ole.impl.IInPlacePrintPreviewImpl.InterfaceId = global::com.jniwrapper.win32.com.types.IID.create("{B722BCD4-4E68-101B-A2BC-00AA00404770}");
 		}
 	}

@@ -164,7 +164,7 @@ namespace com.jniwrapper.win32.ole.impl
 		[LineNumberTable(30)]
         static IOleCacheImpl()
 		{
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			interfaceId = IID.create(INTERFACE_IDENTIFIER);
 		}
     }

@@ -207,7 +207,7 @@ namespace com.jniwrapper.win32.ole.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(30)]
 		static IOleControlImpl()
 		{
-			global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+			global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
 			global::com.jniwrapper.win32.ole.impl.IOleControlImpl.interfaceId = global::com.jniwrapper.win32.com.types.IID.create(global::com.jniwrapper.win32.ole.impl.IOleControlImpl.INTERFACE_IDENTIFIER);
 		}
 		

@@ -212,7 +212,7 @@ namespace com.jniwrapper.win32.ole.impl
 		{
 			// The base class static setup must run before the identifier is built, so that the
 			// type system is ready when the iid is used.
-			impl.IUnknownImpl.ryk();
+			impl.IUnknownImpl.__clinit();
 			IOleDocumentViewImpl.iid = types.IID.create("{B722BCC6-4E68-101B-A2BC-00AA00404770}");
 		}
 

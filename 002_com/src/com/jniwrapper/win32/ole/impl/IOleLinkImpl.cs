@@ -240,7 +240,7 @@ public class IOleLinkImpl : global::com.jniwrapper.win32.com.impl.IUnknownImpl, 
     static IOleLinkImpl()
     {
         // Base type initialization runs first so the IID can be created below.
-        global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+        global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
         a = global::com.jniwrapper.win32.com.types.IID.create("{0000011D-0000-0000-C000-000000000046}");
     }
 }

@@ -16,7 +16,7 @@ namespace com.jniwrapper.win32.ole.impl
 		// The IID is built once here, so getIID always returns the same instance.
 		static IOleWindowImpl()
 		{
-			global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+			global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
 			global::com.jniwrapper.win32.ole.impl.IOleWindowImpl.iid = global::com.jniwrapper.win32.com.types.IID.create(INTERFACE_IDENTIFIER);
 		}
 		

@@ -110,7 +110,7 @@ namespace com.jniwrapper.win32.ole.impl
 		static IPropertyNotifySinkImpl()
 		{
 			// The base IUnknown initialization runs before this type's IID is created.
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			iid = IID.create(INTERFACE_IDENTIFIER);
 		}
 	}

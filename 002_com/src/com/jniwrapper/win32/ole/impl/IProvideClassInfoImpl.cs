@@ -95,7 +95,7 @@ namespace com.jniwrapper.win32.ole.impl
 		static IProvideClassInfoImpl()
 		{
 			// The base runtime setup runs before the IID is created, so creation happens after it.
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			interfaceId = IID.create(INTERFACE_IDENTIFIER);
 		}
 	}

@@ -357,7 +357,7 @@ namespace com.jniwrapper.win32.ole.impl
 			}
 			else
 			{
-                global::com.jniwrapper.Pointer.OutOnly.abpm();
+                global::com.jniwrapper.Pointer.OutOnly.__clinit();
 				input3 = new global::com.jniwrapper.Pointer.OutOnly((global::com.jniwrapper.Parameter)(object)ias);
 			}
 			global::com.jniwrapper.Parameter param3 = input3;
@@ -402,7 +402,7 @@ namespace com.jniwrapper.win32.ole.impl
 		static IViewObjectImpl()
 		{
 			// Base class static state is initialised before the interface id is created.
-			global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+			global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
 			global::com.jniwrapper.win32.ole.impl.IViewObjectImpl.interfaceId = global::com.jniwrapper.win32.com.types.IID.create(global::com.jniwrapper.win32.ole.impl.IViewObjectImpl.INTERFACE_IDENTIFIER);
 		}
 		

@@ -123,7 +123,7 @@ namespace com.jniwrapper.win32.ole.impl {
                 q = global::com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL;
             }
             else {
-                Pointer.OutOnly.abpm();
+                Pointer.OutOnly.__clinit();
                 q = new Pointer.OutOnly(((Parameter)(object)ieodv));
             }
             o[p] = q;
@@ -134,7 +134,7 @@ namespace com.jniwrapper.win32.ole.impl {
                 t = global::com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL;
             }
             else {
-                Pointer.OutOnly.abpm();
+                Pointer.OutOnly.__clinit();
                 t = new Pointer.OutOnly(((Parameter)(object)iodv));
             }
             r[s] = t;
@@ -166,7 +166,7 @@ namespace com.jniwrapper.win32.ole.impl {
         /// The base setup call runs before the interface identifier is created.
         /// </summary>
         static IOleDocumentImpl() {
-            global::com.jniwrapper.win32.com.impl.IUnknownImpl.ryk();
+            global::com.jniwrapper.win32.com.impl.IUnknownImpl.__clinit();
             interfaceId = global::com.jniwrapper.win32.com.types.IID.create(INTERFACE_IDENTIFIER);
         }
     }
@@ -257,7 +257,7 @@ namespace com.jniwrapper.win32.com.types {
         }
         
         static Currency2() {
-            Structure.abvy();
+            Structure.__clinit();
         }
     }
 }
@@ -438,7 +438,7 @@ namespace com.jniwrapper.win32.ole.types {
         }
         
         static PointF() {
-            Structure.abvy();
+            Structure.__clinit();
         }
     }
 }

@@ -147,7 +147,7 @@ namespace com.jniwrapper.win32.ole.impl
 		[LineNumberTable(24)]
 		static IEnumStatDataImpl()
 		{
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			// The IID is built once from the interface identifier string and shared by every
 			// instance.
 			IEnumStatDataImpl.iid = IID.create(INTERFACE_IDENTIFIER);

@@ -84,7 +84,7 @@ namespace com.jniwrapper.win32.ole.server
         static IBindCtxVTBL()
         {
             // Keep this before any construction of this type.
-            IUnknownVTBL.rud();
+            IUnknownVTBL.__clinit();
         }
     }
 }

@@ -42,7 +42,7 @@ namespace com.jniwrapper.win32.ole.server
 		[HideFromJava]
 		static IContinueCallbackVTBL()
 		{
-			IUnknownVTBL.rud();
+			IUnknownVTBL.__clinit();
 		}
 	}
 }

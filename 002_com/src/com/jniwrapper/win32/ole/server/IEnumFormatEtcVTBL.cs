@@ -42,7 +42,7 @@ namespace com.jniwrapper.win32.ole.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			vmc4[2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "reset", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
-			global::com.jniwrapper.Pointer.OutOnly.abpm();
+			global::com.jniwrapper.Pointer.OutOnly.__clinit();
 			// The clone is returned through an out-only pointer to an enumerator wrapper; the
 			// trailing 0 is passed to the callback as its last argument.
 			vmc4[3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "invokeClone", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
@@ -55,7 +55,7 @@ namespace com.jniwrapper.win32.ole.server
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static IEnumFormatEtcVTBL()
 		{
-			global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+			global::com.jniwrapper.win32.com.server.IUnknownVTBL.__clinit();
 		}
 	}
 }

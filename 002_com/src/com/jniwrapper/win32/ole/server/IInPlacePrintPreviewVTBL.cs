@@ -25,7 +25,7 @@ namespace com.jniwrapper.win32.ole.server
 			// Three entries follow IUnknown; their order in this array sets their slot positions.
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] vmc3 = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[3];
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
-			global::com.jniwrapper.Pointer.Const.abvp();
+			global::com.jniwrapper.Pointer.Const.__clinit();
 			// The parameter prototypes describe the native argument types in order, so the
 			// callback can unpack the incoming arguments.
 			vmc3[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "startPrintPreview", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
@@ -51,7 +51,7 @@ namespace com.jniwrapper.win32.ole.server
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static IInPlacePrintPreviewVTBL()
 		{
-			global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+			global::com.jniwrapper.win32.com.server.IUnknownVTBL.__clinit();
 		}
 	}
 }

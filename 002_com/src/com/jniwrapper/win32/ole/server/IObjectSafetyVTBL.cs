@@ -37,17 +37,17 @@ public class IObjectSafetyVTBL : global::com.jniwrapper.win32.com.server.IUnknow
         Parameter[] parameterArray = new Parameter[3];
         Parameter[] parameterArray1 = parameterArray;
         int num1 = 0;
-        Pointer.Const.abvp();
+        Pointer.Const.__clinit();
         // The getter takes the interface id by const pointer and returns two 32-bit values through
         // out pointers, matching the three-entry parameter list.
         parameterArray1[num1] = new Pointer.Const(new global::com.jniwrapper.win32.com.types.IID());
         Parameter[] parameterArray2 = parameterArray;
         int num2 = 1;
-        Pointer.OutOnly.abpm();
+        Pointer.OutOnly.__clinit();
         parameterArray2[num2] = new Pointer.OutOnly(new UInt32());
         Parameter[] parameterArray3 = parameterArray;
         int num3 = 2;
-        Pointer.OutOnly.abpm();
+        Pointer.OutOnly.__clinit();
         parameterArray3[num3] = new Pointer.OutOnly(new UInt32());
         virtualMethodCallbackArray1[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(objectSafetyVTBL1, str, hResult, parameterArray);
         global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray2 = virtualMethodCallbackArray;
@@ -59,7 +59,7 @@ public class IObjectSafetyVTBL : global::com.jniwrapper.win32.com.server.IUnknow
         Parameter[] parameterArray4 = new Parameter[3];
         Parameter[] parameterArray5 = parameterArray4;
         int num5 = 0;
-        Pointer.Const.abvp();
+        Pointer.Const.__clinit();
         parameterArray5[num5] = new Pointer.Const(new global::com.jniwrapper.win32.com.types.IID());
         // The setter takes its two 32-bit option values by value, not through pointers, which is
         // why these entries are not wrapped.
@@ -74,7 +74,7 @@ public class IObjectSafetyVTBL : global::com.jniwrapper.win32.com.server.IUnknow
     [HideFromJava]
     static IObjectSafetyVTBL()
     {
-        global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+        global::com.jniwrapper.win32.com.server.IUnknownVTBL.__clinit();
     }
 }
 }

@@ -43,7 +43,7 @@ namespace com.jniwrapper.win32.ole.server {
             array4[1] = new global::com.jniwrapper.win32.ole.types.OleWhichMk();
             global::com.jniwrapper.Parameter[] array5 = array4;
             int num3 = 2;
-            global::com.jniwrapper.Pointer.OutOnly.abpm();
+            global::com.jniwrapper.Pointer.OutOnly.__clinit();
             array5[num3] = new global::com.jniwrapper.Pointer.OutOnly((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.com.impl.IMonikerImpl());
             // The trailing 2 matches the position of the IMoniker out pointer in array4, just as 0
             // matches the container out pointer for getContainer. Keep the two in step if
@@ -58,7 +58,7 @@ namespace com.jniwrapper.win32.ole.server {
             global::com.jniwrapper.Parameter[] array7 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] array8 = array7;
             int num5 = 0;
-            global::com.jniwrapper.Pointer.OutOnly.abpm();
+            global::com.jniwrapper.Pointer.OutOnly.__clinit();
             array8[num5] = new global::com.jniwrapper.Pointer.OutOnly((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.ole.impl.IOleContainerImpl());
             array6[num4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)iOLEClientSiteVTBL3, text2, (global::com.jniwrapper.Parameter)hResult2, array7, 0);
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = array;
@@ -83,7 +83,7 @@ namespace com.jniwrapper.win32.ole.server {
 
         [global::IKVM.Attributes.HideFromJavaAttribute]
         static IOleClientSiteVTBL() {
-            global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+            global::com.jniwrapper.win32.com.server.IUnknownVTBL.__clinit();
         }
     }
 }

@@ -32,22 +32,22 @@ namespace com.jniwrapper.win32.ole.server
 			createViewParameters[0] = new IOleInPlaceSiteImpl();
 			createViewParameters[1] = new IStreamImpl();
 			createViewParameters[2] = new Int32();
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			// The last argument is an out pointer to a new view, which is why 3 is passed as the
 			// final index below.
 			createViewParameters[3] = new Pointer.OutOnly(new IOleDocumentViewImpl());
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "createView", new HResult(), createViewParameters, 3);
 
 			CoInterfaceVTBL.VirtualMethodCallback.rpe();
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			// The sole argument is an out-only integer, so the trailing index is 0.
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDocMiscStatus", new HResult(), new Parameter[] { new Pointer.OutOnly(new Int32()) }, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			Parameter[] enumViewsParameters = new Parameter[2];
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			enumViewsParameters[0] = new Pointer.OutOnly(new IEnumOleDocumentViewsImpl());
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			enumViewsParameters[1] = new Pointer.OutOnly(new IOleDocumentViewImpl());
 			// Both arguments are out pointers, yet unlike the other two entries no trailing index
 			// is passed.
@@ -59,7 +59,7 @@ namespace com.jniwrapper.win32.ole.server
 		[HideFromJava]
 		static IOleDocumentVTBL()
 		{
-			IUnknownVTBL.rud();
+			IUnknownVTBL.__clinit();
 		}
 	}
 }

@@ -26,8 +26,8 @@ namespace com.jniwrapper.win32.ole.server
 		{
 			// These types are prepared before any callback or pointer parameter below is built.
 			CoInterfaceVTBL.VirtualMethodCallback.rpe();
-			Pointer.OutOnly.abpm();
-			Pointer.Const.abvp();
+			Pointer.OutOnly.__clinit();
+			Pointer.Const.__clinit();
 			// The array order sets the vtable slot order and must match the interface. Each entry
 			// names the managed method, its HRESULT return and parameter prototypes. Getter
 			// entries pass out-only pointers plus a trailing 0.
@@ -81,7 +81,7 @@ namespace com.jniwrapper.win32.ole.server
 		[HideFromJava]
 		static IOleLinkVTBL()
 		{
-			IUnknownVTBL.rud();
+			IUnknownVTBL.__clinit();
 		}
 	}
 }

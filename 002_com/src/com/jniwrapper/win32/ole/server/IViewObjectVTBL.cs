@@ -58,7 +58,7 @@ namespace com.jniwrapper.win32.ole.server
         static IViewObjectVTBL()
         {
             // Must run before any constructor of this type appends members.
-            IUnknownVTBL.rud();
+            IUnknownVTBL.__clinit();
         }
     }
 }

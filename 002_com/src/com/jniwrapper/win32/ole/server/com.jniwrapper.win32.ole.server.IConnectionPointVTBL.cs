@@ -40,7 +40,7 @@ namespace com.jniwrapper.win32.ole.server
 			});
 
 			CoInterfaceVTBL.VirtualMethodCallback.rpe();
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			// The trailing 0 marks the first parameter as the returned value, so the container is
 			// written back through the out pointer.
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getConnectionPointContainer", new HResult(), new Parameter[]
@@ -51,7 +51,7 @@ namespace com.jniwrapper.win32.ole.server
 			CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			Parameter[] adviseParameters = new Parameter[2];
 			adviseParameters[0] = new IUnknownImpl();
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			adviseParameters[1] = new Pointer.OutOnly(new Int32());
 			// Here the trailing index is 1, so the cookie Int32 is the value handed back and the
 			// sink IUnknown is only an input.
@@ -62,7 +62,7 @@ namespace com.jniwrapper.win32.ole.server
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "unadvise", new HResult(), new Parameter[]{new Int32()});
 
 			CoInterfaceVTBL.VirtualMethodCallback.rpe();
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "enumConnections", new HResult(), new Parameter[]
 			{
 				new Pointer.OutOnly(new IEnumConnectionsImpl())
@@ -75,7 +75,7 @@ namespace com.jniwrapper.win32.ole.server
 		[HideFromJava]
 		static IConnectionPointVTBL()
 		{
-			IUnknownVTBL.rud();
+			IUnknownVTBL.__clinit();
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace com.jniwrapper.win32.ole.server
 		[global::IKVM.Attributes.HideFromJava]
 		static IProvideClassInfoVTBL()
 		{
-			IUnknownVTBL.rud();
+			IUnknownVTBL.__clinit();
 		}
 	}
 }

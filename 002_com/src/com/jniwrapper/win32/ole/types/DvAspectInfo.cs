@@ -77,7 +77,7 @@ namespace com.jniwrapper.win32.ole.types
 		[HideFromJava]
 		static DvAspectInfo()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

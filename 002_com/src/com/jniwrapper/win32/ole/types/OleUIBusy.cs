@@ -107,7 +107,7 @@ namespace  com.jniwrapper.win32.ole.types
 		[HideFromJava]
 		static   OleUIBusy()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -304,7 +304,7 @@ namespace  com.jniwrapper.win32.ole.types
 		[HideFromJava]
 		static   OleUIConvert()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -252,7 +252,7 @@ namespace com.jniwrapper.win32.ole.types
 		[HideFromJava]
 		static OleUIHdr()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -268,7 +268,7 @@ namespace com.jniwrapper.win32.ole.types
 		[global::IKVM.Attributes.HideFromJava]
 		static OleUIInsertObject()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

@@ -95,7 +95,7 @@ namespace com.jniwrapper.win32.ole.types
 
 		static StatData()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

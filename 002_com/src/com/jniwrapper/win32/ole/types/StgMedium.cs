@@ -14,7 +14,7 @@ namespace com.jniwrapper.win32.ole.types
 	{
 		static StgMedium()
 		{
-			global::com.jniwrapper.Structure.abvy();
+			global::com.jniwrapper.Structure.__clinit();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -68,7 +68,7 @@ namespace com.jniwrapper.win32.ole.types
 		[HideFromJava]
 		static OleMenuGroupWidths()
 		{
-			Structure.abvy();
+			Structure.__clinit();
 		}
 	}
 }

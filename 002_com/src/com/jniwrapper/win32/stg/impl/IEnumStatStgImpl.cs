@@ -164,7 +164,7 @@ namespace com.jniwrapper.win32.stg.impl
 		[LineNumberTable(24)]
 		static IEnumStatStgImpl()
 		{
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			// The ID is set once when the type is first used; it must stay equal to
 			// INTERFACE_IDENTIFIER.
 			global::com.jniwrapper.win32.stg.impl.IEnumStatStgImpl.interfaceId = IID.create("{0000000D-0000-0000-C000-000000000046}");

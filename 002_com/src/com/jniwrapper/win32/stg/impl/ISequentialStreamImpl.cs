@@ -122,7 +122,7 @@ namespace com.jniwrapper.win32.stg.impl
 		{
 			// Runs the base class's static setup before the IID is created, so any instance
 			// created later sees a ready interfaceId.
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			interfaceId = IID.create(INTERFACE_IDENTIFIER);
 		}
 	}

@@ -200,7 +200,7 @@ namespace com.jniwrapper.win32.stg.impl
 		[LineNumberTable(30)]
 		static ILockBytesImpl()
 		{
-			IUnknownImpl.ryk();
+			IUnknownImpl.__clinit();
 			// The interface identifier is parsed once and shared by every instance.
 			ILockBytesImpl.iid = IID.create(INTERFACE_IDENTIFIER);
 		}

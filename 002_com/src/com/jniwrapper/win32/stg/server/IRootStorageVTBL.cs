@@ -29,7 +29,7 @@ namespace com.jniwrapper.win32.stg.server
 		[global::IKVM.Attributes.HideFromJava]
 		static IRootStorageVTBL()
 		{
-			global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+			global::com.jniwrapper.win32.com.server.IUnknownVTBL.__clinit();
 		}
 	}
 }

@@ -21,12 +21,12 @@ namespace com.jniwrapper.win32.stg.server
 			Int32 nextResult = new Int32();
 			Parameter[] nextParameters = new Parameter[3];
 			nextParameters[0] = new Int32();
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			global::com.jniwrapper.ComplexArray.StaticInitializer();
 			// The second argument of next is an out pointer to an array typed as one StatStg
 			// element.
 			nextParameters[1] = new Pointer.OutOnly(new global::com.jniwrapper.ComplexArray(new global::com.jniwrapper.win32.stg.types.StatStg(), 1));
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			// The third argument of next is an out count.
 			nextParameters[2] = new Pointer.OutOnly(new Int32());
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "next", nextResult, nextParameters);
@@ -40,7 +40,7 @@ namespace com.jniwrapper.win32.stg.server
 			CoInterfaceVTBL.VirtualMethodCallback.rpe();
 			HResult cloneResult = new HResult();
 			Parameter[] cloneParameters = new Parameter[1];
-			Pointer.OutOnly.abpm();
+			Pointer.OutOnly.__clinit();
 			cloneParameters[0] = new Pointer.OutOnly(new global::com.jniwrapper.win32.stg.impl.IEnumStatStgImpl());
 			// The clone slot dispatches to the Java method named invokeClone, not clone.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "invokeClone", cloneResult, cloneParameters, 0);
@@ -51,7 +51,7 @@ namespace com.jniwrapper.win32.stg.server
 		[global::IKVM.Attributes.HideFromJava]
 		static IEnumStatStgVTBL()
 		{
-			global::com.jniwrapper.win32.com.server.IUnknownVTBL.rud();
+			global::com.jniwrapper.win32.com.server.IUnknownVTBL.__clinit();
 		}
 	}
 }

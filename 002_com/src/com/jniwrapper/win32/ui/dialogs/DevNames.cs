@@ -139,7 +139,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 		[global::IKVM.Attributes.HideFromJava]
 		static DevNames()
 		{
-			global::com.jniwrapper.Structure.abvy();
+			global::com.jniwrapper.Structure.__clinit();
 		}
 	}
 }

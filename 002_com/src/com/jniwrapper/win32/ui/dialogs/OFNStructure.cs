@@ -520,7 +520,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 		static OFNStructure()
 		{
 			// Static setup from the base structure runs before any instance is built.
-			global::com.jniwrapper.Structure.abvy();
+			global::com.jniwrapper.Structure.__clinit();
 		}
 	}
 }

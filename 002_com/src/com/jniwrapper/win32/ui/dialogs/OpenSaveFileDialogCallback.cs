@@ -36,7 +36,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 			// a single time.
 			if (message == 272)
 			{
-				Wnd.bayl();
+				Wnd.__clinit();
 				// Index -8 is GWL_HWNDPARENT, giving the dialog's parent window handle.
 				Wnd parentWindow = new Wnd(_wnd.getWindowLong(-8));
 				// There may be no parent window, so centring is skipped then.

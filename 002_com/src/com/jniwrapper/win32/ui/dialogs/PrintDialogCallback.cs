@@ -25,7 +25,7 @@ namespace com.jniwrapper.win32.ui.dialogs
 
         static PrintDialogCallback()
         {
-            Callback.abvg();
+            Callback.__clinit();
         }
 	}
 }

@@ -30,7 +30,7 @@ namespace com.telnenix.fa.data.rtd
         {
             // This is called before a new factory server is constructed and must stay ahead of the
             // constructor call.
-            com.jniwrapper.win32.com.server.IClassFactoryServer.rob();
+            com.jniwrapper.win32.com.server.IClassFactoryServer.__clinit();
             // Overwrites any factory server stored by an earlier run.
             com.telnenix.fa.data.rtd.NRTDServer.setClassFactoryServer(new com.jniwrapper.win32.com.server.IClassFactoryServer(com.telnenix.fa.data.rtd.NRTDServer.getComServer()));
             com.jniwrapper.win32.com.IClassFactory iClassFactory = com.telnenix.fa.data.rtd.NRTDServer.getClassFactoryServer().createIClassFactory();

@@ -3,7 +3,7 @@
 // it keeps its listeners and hands each event that HooksData reads for its kind to them. Installing
 // the hook (SetWindowsHookEx through JNIWrapper's hook library) needs the native library: without it
 // install fails with LibraryNotFoundException, as on a machine without it.
-// The obfuscated names the callers use (Descriptor.bab*, baan, baai, baat) are kept as aliases of the
+// The obfuscated names the callers use (Descriptor.bab*, baan, baai) are kept as aliases of the
 // named members; each one's meaning follows from the reader or listener the callers attach to it.
 namespace com.jniwrapper.win32.hook
 {
@@ -52,7 +52,7 @@ namespace com.jniwrapper.win32.hook
 		public static readonly Hook baan = MOUSE;
 		public static readonly Hook baai = KEYBOARD;
 
-		public static void baat() { }
+		public static void __clinit() { }
 
 		private readonly Descriptor descriptor;
 		private readonly global::java.util.List listeners = new global::java.util.LinkedList();

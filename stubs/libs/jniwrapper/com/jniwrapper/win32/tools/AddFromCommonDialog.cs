@@ -11,7 +11,7 @@ namespace com.jniwrapper.win32.tools
 {
 	public class AddFromCommonDialog : global::javax.swing.JDialog
 	{
-		public static void slb() { }
+		public static void __clinit() { }
 
 		private readonly ServerManager owner;
 		private readonly global::javax.swing.JList itemList = new global::javax.swing.JList(new global::javax.swing.DefaultListModel());

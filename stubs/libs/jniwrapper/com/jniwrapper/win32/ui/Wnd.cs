@@ -5,7 +5,7 @@ namespace com.jniwrapper.win32.ui
 {
 	public class Wnd : global::com.jniwrapper.win32.Handle
 	{
-		public static void bayl() { }
+		public static void __clinit() { }
 
 		public Wnd() { }
 		public Wnd(long handle) : base(handle) { }

@@ -18,7 +18,7 @@ namespace com.jniwrapper.win32.automation.types
 		// BSTR, IDispatch, IUnknown, SAFEARRAY, DECIMAL or by-reference pointer held by this VARIANT.
 		private P reference;
 
-		public static void sgb() { }
+		public static void __clinit() { }
 
 		/// <summary>A VARIANT for an optional argument left out: VT_ERROR with DISP_E_PARAMNOTFOUND.</summary>
 		public static Variant createUnspecifiedParameter()

@@ -19,7 +19,7 @@ namespace com.jniwrapper.win32.com.impl
 		private static global::com.jniwrapper.util.Logger logger;
 		private bool autoDelete = true;
 
-		public static void ryk() { }
+		public static void __clinit() { }
 		public static void EnsureLoaded() { }
 		public static void TouchStatics() { }
 		public static void StaticInitializer() { }

@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32.com.server
 	{
 		private readonly global::java.lang.Class serverClass;
 
-		public static void rob() { }
+		public static void __clinit() { }
 
 		public IClassFactoryServer(global::java.lang.Class serverClass)
 		{

@@ -4,7 +4,7 @@ namespace com.jniwrapper.win32.com.server
 {
 	public class IUnknownVTBL : CoInterfaceVTBL
 	{
-		public static void rud() { }
+		public static void __clinit() { }
 		public static void StaticInitializer() { }
 		public static void RunUnknownVtblInit() { }
 		public static void NoOpIUnknownInit() { }

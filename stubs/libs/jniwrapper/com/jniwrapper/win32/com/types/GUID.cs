@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32.com.types
 		private readonly global::com.jniwrapper.UInt16 data3 = new global::com.jniwrapper.UInt16();
 		private readonly global::com.jniwrapper.PrimitiveArray data4 = new global::com.jniwrapper.PrimitiveArray(new global::com.jniwrapper.UInt8(), 8);
 
-		public static void rok() { }
+		public static void __clinit() { }
 
 		public GUID()
 		{
