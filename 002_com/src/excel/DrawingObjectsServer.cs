@@ -1100,7 +1100,7 @@ namespace excel
 				{
 					// Runs the base type's static routine before any DrawingObjectsServer is
 					// constructed.
-					global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+					global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 				}
 			}
 		}

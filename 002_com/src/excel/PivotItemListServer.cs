@@ -118,9 +118,9 @@ namespace excel
 				[global::IKVM.Attributes.HideFromJava]
 				static PivotItemListServer()
 {
-					// The static constructor calls the base class's rmc before any instance is
+					// The static constructor calls the base class's __clinit before any instance is
 					// built, so it runs ahead of registerMethods in the constructor.
-					global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+					global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 }
 }
 		}

@@ -306,9 +306,9 @@ namespace excel
 				[global::IKVM.Attributes.HideFromJava]
 				static PivotItemServer()
 {
-					// This runs rmc on the base server class once per type, before the first
+					// This runs __clinit on the base server class once per type, before the first
 					// constructor call registers the method table.
-					global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+					global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 }
 }
 		}

@@ -110,9 +110,9 @@ namespace excel
 				[global::IKVM.Attributes.HideFromJava]
 				static PivotItemsServer()
 {
-					// The base class's rmc runs once when this type is first used, ahead of any
+					// The base class's __clinit runs once when this type is first used, ahead of any
 					// constructor.
-					global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+					global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 }
 }
 		}

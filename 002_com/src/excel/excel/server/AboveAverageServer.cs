@@ -213,7 +213,7 @@ namespace excel.excel.server
 		{
 			// The shared dispatch-server setup must finish before the constructor registers any
 			// methods.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

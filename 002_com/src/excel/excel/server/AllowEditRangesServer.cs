@@ -34,7 +34,7 @@ namespace excel.excel.server {
         [HideFromJava]
         static AllowEditRangesServer() {
             // Runs the base server's static setup once, before any instance is built.
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
         #endregion
         

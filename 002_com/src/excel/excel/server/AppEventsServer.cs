@@ -34,7 +34,7 @@ namespace excel.excel.server {
         [HideFromJava]
         static AppEventsServer() {
             // Static base-server setup that must run before the first instance is created.
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
         #endregion
         

@@ -460,7 +460,7 @@ namespace excel.excel.server
 
         static ArcServer()
         {
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

@@ -209,12 +209,12 @@ namespace excel.excel.server
 		{
 		}
 		
-		// Calls IDispatchServer.rmc once, when the type is first used, before any instance is
+		// Calls IDispatchServer.__clinit once, when the type is first used, before any instance is
 		// constructed. Every server class in this set does the same.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static AutoCorrectServer()
 		{
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -108,7 +108,7 @@ namespace excel.excel.server
 		{
 			// Same one-time static step as the other server classes, run before the first
 			// instance.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -104,7 +104,7 @@ namespace excel.excel.server
 		static AutoRecoverServer()
 		{
 			// Runs the shared static step once per type, before any constructor.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -118,7 +118,7 @@ namespace excel.excel.server
 		static AxesServer()
 		{
 			// Shared one-time static step, run before the first AxesServer is built.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

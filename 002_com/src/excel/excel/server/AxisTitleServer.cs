@@ -276,12 +276,12 @@ namespace excel.excel.server {
 			throw new ComException(i);
 		}
 
-		// Runs the shared IDispatchServer.rmc() once, before the first instance of this type is
+		// Runs the shared IDispatchServer.__clinit() once, before the first instance of this type is
 		// created.
 		[HideFromJava]
 		static AxisTitleServer()
 		{
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

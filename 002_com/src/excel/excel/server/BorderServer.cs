@@ -124,11 +124,11 @@ namespace excel.excel.server {
 		{
 		}
 
-		// Type initializer that runs IDispatchServer.rmc() once for this class.
+		// Type initializer that runs IDispatchServer.__clinit() once for this class.
 		[HideFromJava]
 		static BorderServer()
 		{
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -166,11 +166,11 @@ namespace excel.excel.server {
 		{
 		}
 
-		// Runs IDispatchServer.rmc() once, when the class is first used.
+		// Runs IDispatchServer.__clinit() once, when the class is first used.
 		[HideFromJava]
 		static BordersServer()
 		{
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

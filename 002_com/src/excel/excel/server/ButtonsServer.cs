@@ -673,7 +673,7 @@ namespace excel.excel.server
 			// A static constructor runs once, before the first instance is built or a static
 			// member is used. This call therefore always happens before the constructor's
 			// base(ccmi) and registerMethods run.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -101,7 +101,7 @@ namespace excel.excel.server {
 		}
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		 static CalculatedFieldsServer() {
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

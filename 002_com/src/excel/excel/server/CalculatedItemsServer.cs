@@ -100,7 +100,7 @@ namespace excel.excel.server {
 		}
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		 static CalculatedItemsServer() {
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

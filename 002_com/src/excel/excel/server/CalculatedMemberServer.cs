@@ -103,7 +103,7 @@ namespace excel.excel.server {
 		}
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		 static CalculatedMemberServer() {
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -98,7 +98,7 @@ namespace excel.excel.server {
 		}
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		 static CalculatedMembersServer() {
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

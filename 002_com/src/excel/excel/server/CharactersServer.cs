@@ -159,7 +159,7 @@ namespace excel.excel.server
 		{
 			// Runs once before the first instance is created, ahead of any registerMethods call in
 			// the constructor.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -266,7 +266,7 @@ namespace excel.excel.server
 		static ChartAreaServer()
 		{
 			// Called once per type before the first constructor runs.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

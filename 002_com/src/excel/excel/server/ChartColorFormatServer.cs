@@ -114,7 +114,7 @@ namespace excel.excel.server
 		static ChartColorFormatServer()
 		{
 			// One-time type setup before any instance registers its methods.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

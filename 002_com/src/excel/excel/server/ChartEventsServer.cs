@@ -100,7 +100,7 @@ namespace excel.excel.server
 		static ChartEventsServer()
 		{
 			// Runs once before the first sink is constructed.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -354,7 +354,7 @@ namespace excel.excel.server {
 		// The type initializer calls the base dispatch server's static routine once per AppDomain,
 		// before the first instance is created or any static member is used.
 		[global::IKVM.Attributes.HideFromJava]
-		static ChartGroupServer() { global::com.jniwrapper.win32.com.server.IDispatchServer.rmc(); }
+		static ChartGroupServer() { global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit(); }
 	}
 
 }

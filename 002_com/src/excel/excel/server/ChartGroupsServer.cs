@@ -87,7 +87,7 @@ namespace excel.excel.server {
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		static ChartGroupsServer() { global::com.jniwrapper.win32.com.server.IDispatchServer.rmc(); }
+		static ChartGroupsServer() { global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit(); }
 	}
 
 }

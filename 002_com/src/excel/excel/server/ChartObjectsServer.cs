@@ -399,7 +399,7 @@ namespace excel.excel.server
 		// The static constructor runs once, before any instance is created.
 		static ChartObjectsServer()
 		{
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 
 		[SpecialName]

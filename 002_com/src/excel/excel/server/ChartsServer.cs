@@ -230,7 +230,7 @@ namespace excel.excel.server
 		// The static constructor runs once for the class, before any instance is created.
 		static ChartsServer()
 		{
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 
 		[SpecialName]

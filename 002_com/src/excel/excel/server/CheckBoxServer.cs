@@ -970,7 +970,7 @@ namespace excel.excel.server
 			// This runs once, before the first instance is built or any static member is used.
 			// Every CheckBoxServer constructor therefore sees the base server's static setup
 			// already done.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -468,7 +468,7 @@ namespace excel.excel.server
         {
             // This is the only work done at type initialisation. It completes before the
             // constructor can register any methods.
-            global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

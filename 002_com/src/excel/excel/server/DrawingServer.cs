@@ -609,9 +609,9 @@ namespace excel.excel.server {
         [global::IKVM.Attributes.HideFromJavaAttribute]
         static DrawingServer() {
             // The static initializer runs once before the first instance is built. It calls the
-            // base server's rmc hook so the base class has done its own setup before any
+            // base server's __clinit hook so the base class has done its own setup before any
             // DrawingServer constructor registers methods.
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

@@ -667,7 +667,7 @@ namespace excel.excel.server
             // This runs once, before any DropDownServer is created or any static member is used.
             // The setup done by the base class's static routine is therefore in place before the
             // first instance is constructed.
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

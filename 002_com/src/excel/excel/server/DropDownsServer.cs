@@ -608,12 +608,12 @@ namespace excel.excel.server
 			throw new ComException(num);
 		}
 
-        // The type initializer runs IDispatchServer.rmc() once, before any instance is
+        // The type initializer runs IDispatchServer.__clinit() once, before any instance is
         // constructed. Keep it ahead of any other static use of this class.
         [HideFromJava]
         static DropDownsServer()
         {
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
 	}
 }

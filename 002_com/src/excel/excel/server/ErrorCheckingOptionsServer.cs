@@ -25,7 +25,7 @@ namespace excel.excel.server
         static ErrorCheckingOptionsServer() {
             // Runs once before the first instance is created, so the base server's one-time setup
             // is in place before any constructor calls registerMethods.
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc(); 
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit(); 
         }
         #endregion
         

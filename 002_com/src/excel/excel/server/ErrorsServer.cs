@@ -23,7 +23,7 @@ namespace excel.excel.server
         static ErrorsServer() {
             // One-time base server setup that must precede any instance and its registerMethods
             // call.
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc(); 
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit(); 
         }
         #endregion
         

@@ -236,7 +236,7 @@ namespace excel.excel.server
         static GraphicServer()
         {
             // Runs once before first use of the type, ahead of any constructor.
-            global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

@@ -122,7 +122,7 @@ namespace excel.excel.server
         static GridlinesServer()
         {
             // Runs once when the type is first used, before any instance is built.
-            global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

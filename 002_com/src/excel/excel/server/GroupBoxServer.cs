@@ -370,7 +370,7 @@ public class GroupBoxServer : IDispatchServer, GroupBox
     static GroupBoxServer()
     {
         // Runs once before first use of the type.
-        rmc();
+        IDispatchServer.__clinit();
     }
 }
 }

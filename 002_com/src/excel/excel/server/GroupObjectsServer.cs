@@ -557,7 +557,7 @@ namespace excel.excel.server
 		{
 			// Runs once before any instance exists, so the base server's static setup is complete
 			// before the first constructor call registers methods.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 
 		#endregion

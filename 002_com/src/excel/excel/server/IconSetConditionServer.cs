@@ -192,9 +192,9 @@ namespace excel.excel.server
 		[IKVM.Attributes.HideFromJava]
 		static IconSetConditionServer()
 		{
-			// The static constructor runs the base class's rmc before any instance exists, which
+			// The static constructor runs the base class's __clinit before any instance exists, which
 			// is before the instance constructor registers methods.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -86,7 +86,7 @@ namespace excel.excel.server
 		{
 			// This static setup runs once per type, before the first instance registers its
 			// methods.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

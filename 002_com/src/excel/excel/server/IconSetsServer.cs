@@ -76,8 +76,8 @@ namespace excel.excel.server
 		[IKVM.Attributes.HideFromJava]
 		static IconSetsServer()
 		{
-			// The base rmc call runs once per type, ahead of any instance construction.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			// The base __clinit call runs once per type, ahead of any instance construction.
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

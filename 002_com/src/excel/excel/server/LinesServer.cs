@@ -365,9 +365,9 @@ namespace excel.excel.server
 		[HideFromJava]
 		static LinesServer()
 		{
-			// Runs IDispatchServer.rmc() once for this type, before any instance registers its
+			// Runs IDispatchServer.__clinit() once for this type, before any instance registers its
 			// methods.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -85,7 +85,7 @@ namespace excel.excel.server
 		static LinkFormatServer()
 		{
 			// Runs once for this type, before any instance is created.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

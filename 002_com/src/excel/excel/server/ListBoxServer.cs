@@ -503,7 +503,7 @@ namespace excel.excel.server
 			// The static constructor runs the base server's static setup once, before any
 			// ListBoxServer instance exists, so the base class is ready when the constructor below
 			// hands it the metadata.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -563,7 +563,7 @@ namespace excel.excel.server
 		static ListBoxesServer()
 		{
 			// Runs once per type before first use, ahead of any instance constructor.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

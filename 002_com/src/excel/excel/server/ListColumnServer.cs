@@ -131,10 +131,10 @@ namespace excel.excel.server
         [HideFromJava]
         static ListColumnServer()
         {
-            // The static constructor calls the base class's rmc before any instance is built. This
+            // The static constructor calls the base class's __clinit before any instance is built. This
             // type is initialised before first use, and EnsureTypeInitialized can be called to
             // force that.
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

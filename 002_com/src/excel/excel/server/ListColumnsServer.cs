@@ -97,7 +97,7 @@ namespace excel.excel.server
         [HideFromJava]
         static ListColumnsServer()
         {
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

@@ -137,9 +137,9 @@ namespace excel.excel.server
         [HideFromJava]
         static ListDataFormatServer()
         {
-            // The static constructor runs the base class's rmc once, before the first instance or
+            // The static constructor runs the base class's __clinit once, before the first instance or
             // static access.
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

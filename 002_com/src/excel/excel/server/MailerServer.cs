@@ -162,12 +162,12 @@ namespace excel.excel.server
 		{
 		}
 
-		// Runs once, before the first instance or static access, so rmc is called ahead of method
+		// Runs once, before the first instance or static access, so __clinit is called ahead of method
 		// registration.
 		[HideFromJava]
 		static MailerServer()
 		{
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -112,12 +112,12 @@ namespace excel.excel.server
 			throw new ComException(hresult);
 		}
 
-		// Runs once, before the first instance or static access, so rmc is called before any
+		// Runs once, before the first instance or static access, so __clinit is called before any
 		// constructor.
 		[HideFromJava]
 		static MenuBarServer()
 		{
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -113,12 +113,12 @@ namespace excel.excel.server
 			throw new ComException(hresult);
 		}
 
-		// Runs once, before the first instance or static access, so rmc is called ahead of method
+		// Runs once, before the first instance or static access, so __clinit is called ahead of method
 		// registration.
 		[HideFromJava]
 		static MenuBarsServer()
 		{
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -125,7 +125,7 @@ namespace excel.excel.server
 	{
 		// Runs once, before any instance is created or any static member is used, so the base
 		// server's static setup always happens ahead of the first constructor call.
-		global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+		global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 	}
 	}
 }

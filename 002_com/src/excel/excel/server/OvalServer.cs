@@ -596,7 +596,7 @@ namespace excel.excel.server
             // The static constructor calls the base server's static hook before any instance
             // exists, so this type's setup runs once, ahead of the first constructor call. Keep it
             // as the only statement here, so no other static state can depend on it running later.
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

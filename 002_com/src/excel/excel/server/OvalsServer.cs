@@ -519,7 +519,7 @@ namespace excel.excel.server
         [IKVM.Attributes.HideFromJava]
         static OvalsServer()
         {
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

@@ -73,7 +73,7 @@ namespace excel.excel.server
         [IKVM.Attributes.HideFromJava]
         static PageServer()
         {
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

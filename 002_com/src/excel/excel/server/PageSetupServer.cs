@@ -27,7 +27,7 @@ namespace excel.excel.server
 		{
 			// Runs once before the first instance is built, so the bridge's shared setup is done
 			// before any server is constructed.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 		
 		[LineNumberTable(new byte[]

@@ -24,7 +24,7 @@ namespace excel.excel.server
 		static PagesServer()
 		{
 			// Runs once before the first instance, as in PageSetupServer.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 		
 		[LineNumberTable(new byte[]

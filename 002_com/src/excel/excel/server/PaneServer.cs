@@ -158,7 +158,7 @@ namespace excel.excel.server
 		{
 			// Runs once before the first instance is created, so dispatch setup is in place before
 			// any constructor registers methods.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 
 		[SpecialName]

@@ -74,7 +74,7 @@ namespace excel.excel.server
 		static PanesServer()
 		{
 			// Runs before the first instance is constructed.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -105,7 +105,7 @@ namespace excel.excel.server
 		static ParametersServer()
 		{
 			// Runs before the first instance is constructed.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -129,7 +129,7 @@ namespace excel.excel.server
 		static PhoneticServer()
 		{
 			// Runs before the first instance is constructed.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -215,7 +215,7 @@ namespace excel.excel.server
 		{
 			// Runs once per type, before the first instance is built, so the base dispatch server
 			// is prepared before any constructor registers methods.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

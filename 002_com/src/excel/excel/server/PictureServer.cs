@@ -391,9 +391,9 @@ namespace excel.excel.server
 		[HideFromJava]
 		static PictureServer()
 		{
-			// The static constructor runs the base class's rmc step before any PictureServer is
+			// The static constructor runs the base class's __clinit step before any PictureServer is
 			// created or used.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -355,7 +355,7 @@ namespace excel.excel.server
         static PicturesServer()
             {
             // Performs the base dispatch server's static setup before any instance is built.
-            global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

@@ -50,7 +50,7 @@ namespace excel.excel.server
         static PivotAxisServer()
             {
             // Runs the base dispatch server's static setup once, before any instance is created.
-            global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

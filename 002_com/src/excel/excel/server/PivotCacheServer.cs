@@ -399,7 +399,7 @@ namespace excel.excel.server
     /// </summary>
     static PivotCacheServer()
     {
-      IDispatchServer.rmc();
+      IDispatchServer.__clinit();
     }
   }
 }

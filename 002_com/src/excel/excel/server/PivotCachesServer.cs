@@ -114,7 +114,7 @@ namespace excel.excel.server
 
     static PivotCachesServer()
     {
-      IDispatchServer.rmc();
+      IDispatchServer.__clinit();
     }
   }
 }

@@ -35,7 +35,7 @@ namespace excel.excel.server
             // The static constructor runs once per AppDomain, before the first instance is created
             // or any static member is touched. So this call always happens before the instance
             // constructor's registerMethods.
-            global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -286,8 +286,8 @@ namespace excel.excel.server
 		static PivotLayoutServer()
 		{
 			// Runs once when the type is first used, before any instance exists, and calls the
-			// IDispatchServer base class's static rmc routine.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			// IDispatchServer base class's static __clinit routine.
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

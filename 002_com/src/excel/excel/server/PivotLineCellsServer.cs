@@ -118,9 +118,9 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static PivotLineCellsServer()
 		{
-			// Static initialisation that calls the base class's rmc routine once, before the first
+			// Static initialisation that calls the base class's __clinit routine once, before the first
 			// instance is created.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

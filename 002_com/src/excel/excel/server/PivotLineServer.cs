@@ -104,9 +104,9 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static PivotLineServer()
 		{
-			// Static initialisation that calls the base class's rmc routine when the type is first
+			// Static initialisation that calls the base class's __clinit routine when the type is first
 			// used.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -115,8 +115,8 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static PivotLinesServer()
 		{
-			// Runs once before the first instance and calls the base class's rmc routine.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			// Runs once before the first instance and calls the base class's __clinit routine.
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -258,7 +258,7 @@ namespace excel.excel.server
 		{
 			// Runs once per type, before the first instance is built, so the shared setup in
 			// IDispatchServer is done before any constructor registers methods.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -143,7 +143,7 @@ namespace excel.excel.server
 		{
 			// Runs once per type before the first instance is built, so the dispatch server setup
 			// precedes any constructor call.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

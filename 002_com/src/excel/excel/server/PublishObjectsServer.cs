@@ -138,7 +138,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static PublishObjectsServer()
 		{
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace excel.excel.server {
         }
 
         static QueryTablesServer() {
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 

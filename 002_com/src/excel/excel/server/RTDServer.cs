@@ -66,7 +66,7 @@ namespace excel.excel.server
         [HideFromJava]
         static RTDServer()
         {
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

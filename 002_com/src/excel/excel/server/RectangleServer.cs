@@ -504,7 +504,7 @@ namespace excel.excel.server
         {
             // This runs before any constructor, so base-class setup is already in place when
             // registerMethods is called.
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
 
     }

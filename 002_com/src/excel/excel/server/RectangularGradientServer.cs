@@ -137,7 +137,7 @@ namespace excel.excel.server
         {
             // Runs once per type, before the first instance or static member use. The same call
             // appears in every server class here.
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

@@ -52,7 +52,7 @@ namespace excel.excel.server
         [HideFromJava]
         static RefreshEventsServer()
         {
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

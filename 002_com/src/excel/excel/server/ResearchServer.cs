@@ -113,7 +113,7 @@ namespace excel.excel.server
         [HideFromJava]
         static ResearchServer()
         {
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

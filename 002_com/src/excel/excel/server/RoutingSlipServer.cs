@@ -178,7 +178,7 @@ namespace excel.excel.server
         [HideFromJava]
         static RoutingSlipServer()
         {
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

@@ -488,7 +488,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     {
         // The type initializer runs once, before the first instance or static member is used. This
         // call therefore happens before any constructor reaches registerMethods.
-        global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+        global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
     }
 }
 }

@@ -133,7 +133,7 @@ namespace excel.excel.server
         static SeriesLinesServer()
         {
             // Runs once, before the first instance is built or any static member is used.
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

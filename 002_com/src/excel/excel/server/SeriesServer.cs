@@ -747,7 +747,7 @@ namespace excel.excel.server
 			// Runs once before the first instance is created. It calls the base class's static
 			// setup, so the dispatch machinery is ready before any constructor calls
 			// registerMethods.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

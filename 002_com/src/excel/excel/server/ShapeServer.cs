@@ -34,10 +34,10 @@ namespace excel.excel.server
 		[HideFromJava]
 		static ShapeServer()
 		{
-			// The static constructor first calls the base server's rmc(), so base-class setup runs
+			// The static constructor first calls the base server's __clinit(), so base-class setup runs
 			// before any ShapeServer is built or registered. Keep this call first if more static
 			// setup is added.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]

@@ -80,7 +80,7 @@ namespace excel.excel.server
 
 		static SheetViewsServer()
 		{
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

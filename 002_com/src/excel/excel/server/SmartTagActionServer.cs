@@ -9,7 +9,7 @@ public class SmartTagActionServer : com.jniwrapper.win32.com.server.IDispatchSer
 /// A static constructor runs once per type, before the first instance or static member is used.
 /// That makes this bridge call precede registration in the instance constructor.
 /// </summary>
-static SmartTagActionServer() { com.jniwrapper.win32.com.server.IDispatchServer.rmc(); }
+static SmartTagActionServer() { com.jniwrapper.win32.com.server.IDispatchServer.__clinit(); }
 
 /// <summary>
 /// Calling this empty static method forces the static constructor above to run. NoInlining keeps

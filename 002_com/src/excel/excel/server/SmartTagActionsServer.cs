@@ -7,7 +7,7 @@ public class SmartTagActionsServer : com.jniwrapper.win32.com.server.IDispatchSe
 /// <summary>
 /// Runs once per type before first use, ahead of the method registration done in the constructor.
 /// </summary>
-static SmartTagActionsServer() { com.jniwrapper.win32.com.server.IDispatchServer.rmc(); }
+static SmartTagActionsServer() { com.jniwrapper.win32.com.server.IDispatchServer.__clinit(); }
 
 /// <summary>
 /// Calling this empty method only triggers the static constructor. NoInlining keeps the call in

@@ -7,7 +7,7 @@ public class SmartTagOptionsServer : com.jniwrapper.win32.com.server.IDispatchSe
 /// <summary>
 /// Runs once per type before first use, and so before the constructor registers methods.
 /// </summary>
-static SmartTagOptionsServer() { com.jniwrapper.win32.com.server.IDispatchServer.rmc(); }
+static SmartTagOptionsServer() { com.jniwrapper.win32.com.server.IDispatchServer.__clinit(); }
 
 /// <summary>
 /// This empty method exists only so a caller can force the static constructor to run.

@@ -7,7 +7,7 @@ public class SmartTagRecognizerServer : com.jniwrapper.win32.com.server.IDispatc
 /// <summary>
 /// Runs once per type before first use, and so before the constructor registers methods.
 /// </summary>
-static SmartTagRecognizerServer() { com.jniwrapper.win32.com.server.IDispatchServer.rmc(); }
+static SmartTagRecognizerServer() { com.jniwrapper.win32.com.server.IDispatchServer.__clinit(); }
 
 /// <summary>
 /// Calling this empty method only triggers the static constructor. NoInlining keeps the call in

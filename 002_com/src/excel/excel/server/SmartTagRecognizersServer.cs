@@ -7,7 +7,7 @@ public class SmartTagRecognizersServer : com.jniwrapper.win32.com.server.IDispat
 /// <summary>
 /// Runs once per type before first use, and so before the constructor registers methods.
 /// </summary>
-static SmartTagRecognizersServer() { com.jniwrapper.win32.com.server.IDispatchServer.rmc(); }
+static SmartTagRecognizersServer() { com.jniwrapper.win32.com.server.IDispatchServer.__clinit(); }
 
 /// <summary>
 /// This empty method exists only so a caller can force the static constructor to run.

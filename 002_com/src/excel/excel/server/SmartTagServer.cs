@@ -212,7 +212,7 @@ namespace excel.excel.server
 		static SmartTagServer() {
 			// The static constructor runs this base call once per type, before the first instance
 			// is built or any static member is used.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

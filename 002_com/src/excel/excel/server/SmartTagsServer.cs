@@ -153,7 +153,7 @@ namespace excel.excel.server
 		static SmartTagsServer() {
 			// Runs once before the first SmartTagsServer is created, in the same way as the other
 			// server classes.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

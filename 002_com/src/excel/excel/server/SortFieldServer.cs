@@ -240,7 +240,7 @@ namespace excel.excel.server
 		static SortFieldServer() {
 			// The static constructor runs once before the first SortFieldServer instance, as in
 			// the sibling servers.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -205,7 +205,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static SortFieldsServer() {
 			// Runs once before the first SortFieldsServer is constructed.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

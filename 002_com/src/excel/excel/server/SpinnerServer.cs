@@ -436,7 +436,7 @@ namespace excel.excel.server
 		{
 			// Runs the dispatch server's static setup before any instance exists, so it has
 			// happened before the constructor registers methods.
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

@@ -354,9 +354,9 @@ namespace excel.excel.server
         [IKVM.Attributes.HideFromJavaAttribute]
         static StyleServer()
         {
-            // Static initializer calls the IDispatchServer.rmc helper once, before any instance is
+            // Static initializer calls the IDispatchServer.__clinit helper once, before any instance is
             // built.
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

@@ -118,7 +118,7 @@ namespace excel.excel.server
         [IKVM.Attributes.HideFromJavaAttribute]
         static StylesServer()
         {
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
     }
 }

@@ -112,8 +112,8 @@ namespace excel.excel.server
         [IKVM.Attributes.HideFromJavaAttribute]
         static TableStyleElementServer()
         {
-            // Runs the IDispatchServer.rmc helper once per type load, before any instance exists.
-            IDispatchServer.rmc();
+            // Runs the IDispatchServer.__clinit helper once per type load, before any instance exists.
+            IDispatchServer.__clinit();
         }
     }
 }

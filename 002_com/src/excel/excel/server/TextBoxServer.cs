@@ -361,7 +361,7 @@ public class TextBoxServer : global::com.jniwrapper.win32.com.server.IDispatchSe
     /// dispatch server's static setup is done before registerMethods runs in the constructor.
     /// </summary>
     static TextBoxServer() {
-        global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+        global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
     }
 }
 }

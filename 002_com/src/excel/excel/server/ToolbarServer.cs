@@ -213,7 +213,7 @@ namespace excel.excel.server
 		{
 			// Runs the dispatch server's static setup once, before the first instance is created.
 			// Every server class in this namespace does the same.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -121,7 +121,7 @@ namespace excel.excel.server
 		static ToolbarsServer()
 		{
 			// One-time static setup of the dispatch server, done before any instance exists.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

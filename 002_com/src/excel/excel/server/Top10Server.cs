@@ -260,7 +260,7 @@ namespace excel.excel.server
 		static Top10Server()
 		{
 			// One-time static setup of the dispatch server, shared with the other server classes.
-			global::com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			global::com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

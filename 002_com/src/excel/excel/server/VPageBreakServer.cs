@@ -88,7 +88,7 @@ namespace excel.excel.server
 		/// </summary>
 		static VPageBreakServer()
 		{
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -134,7 +134,7 @@ namespace excel.excel.server
 
 		static WallsServer()
 		{
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -58,7 +58,7 @@ namespace excel.excel.server
 
 		static WatchServer()
 		{
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -89,7 +89,7 @@ namespace excel.excel.server
 
 		static WatchesServer()
 		{
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

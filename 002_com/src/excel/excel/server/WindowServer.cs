@@ -808,7 +808,7 @@ namespace excel.excel.server
 			// This static constructor runs once, before the first instance is created or any
 			// static member is used, so the base class setup it triggers is done before any
 			// constructor calls registerMethods.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

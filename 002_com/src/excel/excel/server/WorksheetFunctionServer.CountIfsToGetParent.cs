@@ -91,7 +91,7 @@ namespace excel.excel.server {
         /// every server class makes this base-class call ahead of any instance work.
         /// </summary>
         static WorksheetFunctionServer() {
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

@@ -108,7 +108,7 @@ namespace excel.excel.server {
 
         // The static constructor makes the same one-time base call as in the other server types.
         static WorksheetViewServer() {
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

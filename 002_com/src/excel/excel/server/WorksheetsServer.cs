@@ -194,7 +194,7 @@ namespace excel.excel.server {
         }
 
         static WorksheetsServer() {
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

@@ -77,7 +77,7 @@ namespace excel.excel.server {
         }
 
         static XmlDataBindingServer() {
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
     }
 }

@@ -549,7 +549,7 @@ namespace excel.excel.server
 		static OptionButtonServer()
 		{
 			{
-				com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+				com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 			}
 		}
 	}

@@ -592,9 +592,9 @@ namespace excel.excel.server
 		static TextBoxesServer()
 		{
 			// Runs once when the type is first used, before any instance exists. It calls the base
-			// dispatch server's static rmc hook, so the base type's setup comes before any
+			// dispatch server's static __clinit hook, so the base type's setup comes before any
 			// construction or registration.
-			com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+			com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -34,7 +34,7 @@ namespace excel.office.server
 		[global::IKVM.Attributes.HideFromJava]
 		static IMsoEnvelopeVBEventsServer()
 		{
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
 		}
 	}
 }

@@ -55,7 +55,7 @@ namespace excel.office.server
 		[HideFromJava]
 		static _CommandBarsEventsServer()
 		{
-			IDispatchServer.rmc();
+			IDispatchServer.__clinit();
 		}
 	}
 }

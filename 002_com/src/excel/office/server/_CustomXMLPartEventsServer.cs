@@ -28,7 +28,7 @@ namespace excel.office.server
         // Runs the base dispatch server's static setup before any instance is built.
         static _CustomXMLPartEventsServer()
         {
-            IDispatchServer.rmc();
+            IDispatchServer.__clinit();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

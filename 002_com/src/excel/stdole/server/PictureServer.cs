@@ -84,7 +84,7 @@ namespace excel.stdole.server {
         #pragma warning disable 1591
         [global::IKVM.Attributes.HideFromJavaAttribute]
         static PictureServer() {
-            com.jniwrapper.win32.com.server.IDispatchServer.rmc();
+            com.jniwrapper.win32.com.server.IDispatchServer.__clinit();
         }
         #pragma warning restore 1591
         #endregion

@@ -9,7 +9,7 @@ namespace com.jniwrapper.win32.com.server
 		private readonly global::java.util.Map dispIdByName = new global::java.util.HashMap();
 		private readonly global::java.util.List methodNames = new global::java.util.ArrayList();
 
-		public static void rmc() { }
+		public static void __clinit() { }
 		public static void NoOpIDispatchServerInit() { }
 		public static void EnsureLoaded() { }
 		public static void EmptyInitHook() { }
