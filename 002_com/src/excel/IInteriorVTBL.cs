@@ -30,7 +30,7 @@ namespace excel
 					com.jniwrapper.win32.HResult result;
 					com.jniwrapper.Parameter[] parameters;
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
@@ -40,7 +40,7 @@ namespace excel
 					parameters[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 					callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
@@ -49,7 +49,7 @@ namespace excel
 					parameters[0] = new com.jniwrapper.Pointer(new XlCreator());
 					callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
@@ -57,7 +57,7 @@ namespace excel
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 					callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
@@ -66,23 +66,23 @@ namespace excel
 					// automation type, not only an integer.
 					callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getColor", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					// Setters take the new value directly as a Variant rather than through a
 					// Pointer. They also use the constructor without the trailing index, because
 					// nothing is returned to the caller.
 					callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setColor", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant()});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getColorIndex", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setColorIndex", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant()});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
@@ -91,50 +91,50 @@ namespace excel
 					// still takes slots 7 and 8. Removing it would shift every later slot.
 					callbacks[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getInvertIfNegative", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setInvertIfNegative", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant()});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPattern", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setPattern", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant()});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPatternColor", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setPatternColor", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant()});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPatternColorIndex", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setPatternColorIndex", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant()});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getThemeColor", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setThemeColor", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant()});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
@@ -143,20 +143,20 @@ namespace excel
 					// colour properties.
 					callbacks[17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getTintAndShade", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[18] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setTintAndShade", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant()});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPatternThemeColor", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[20] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setPatternThemeColor", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant()});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
@@ -165,10 +165,10 @@ namespace excel
 					// slots 19 to 22.
 					callbacks[21] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPatternTintAndShade", result, parameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[22] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setPatternTintAndShade", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant()});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();

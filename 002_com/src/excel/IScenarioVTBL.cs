@@ -37,25 +37,25 @@ namespace excel
 					// one, here 16 + 1.
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[17];
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] applicationParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					applicationParameters[0] = new com.jniwrapper.Pointer(new _ApplicationImpl());
 					callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new com.jniwrapper.win32.HResult(), applicationParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] creatorParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					creatorParameters[0] = new com.jniwrapper.Pointer(new XlCreator());
 					callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new com.jniwrapper.win32.HResult(), creatorParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] parentParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					parentParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 					callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new com.jniwrapper.win32.HResult(), parentParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] changeScenarioParameters = new com.jniwrapper.Parameter[]
 					{
 						new com.jniwrapper.win32.automation.types.Variant(),
@@ -68,20 +68,20 @@ namespace excel
 					changeScenarioParameters[2] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "changeScenario", new com.jniwrapper.win32.HResult(), changeScenarioParameters, 2);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] changingCellsParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					changingCellsParameters[0] = new com.jniwrapper.Pointer(new RangeImpl());
 					// The changing cells are returned as a range object through an out pointer.
 					callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getChangingCells", new com.jniwrapper.win32.HResult(), changingCellsParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] commentParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					commentParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 					callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getComment", new com.jniwrapper.win32.HResult(), commentParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					// Setters pass their value by value with no pointer and use the constructor
 					// without a return index, because nothing is written back to the caller.
 					callbacks[6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setComment", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
@@ -89,7 +89,7 @@ namespace excel
 						new com.jniwrapper.win32.automation.types.BStr()
 					});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] deleteParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					deleteParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -97,7 +97,7 @@ namespace excel
 					// a return slot.
 					callbacks[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new com.jniwrapper.win32.HResult(), deleteParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] hiddenParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					// Flags use VariantBool, the automation boolean, rather than a plain integer,
@@ -105,51 +105,51 @@ namespace excel
 					hiddenParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 					callbacks[8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getHidden", new com.jniwrapper.win32.HResult(), hiddenParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setHidden", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 					{
 						new com.jniwrapper.win32.automation.types.VariantBool()
 					});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] indexParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					// getIndex returns a 32-bit integer position through the pointer.
 					indexParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 					callbacks[10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getIndex", new com.jniwrapper.win32.HResult(), indexParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] lockedParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					lockedParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 					callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getLocked", new com.jniwrapper.win32.HResult(), lockedParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLocked", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 					{
 						new com.jniwrapper.win32.automation.types.VariantBool()
 					});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] nameParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					nameParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 					callbacks[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getName", new com.jniwrapper.win32.HResult(), nameParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					callbacks[14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setName", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 					{
 						new com.jniwrapper.win32.automation.types.BStr()
 					});
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] showParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					showParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					// show returns a Variant through index 0 and takes no inputs.
 					callbacks[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "show", new com.jniwrapper.win32.HResult(), showParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] valuesParameters = new com.jniwrapper.Parameter[]
 					{
 						new com.jniwrapper.win32.automation.types.Variant(),

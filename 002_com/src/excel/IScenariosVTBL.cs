@@ -38,25 +38,25 @@ namespace excel
 					// assignments below, or addMembers receives an unfilled entry.
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[9];
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] applicationParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					applicationParameters[0] = new com.jniwrapper.Pointer(new _ApplicationImpl());
 					callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new com.jniwrapper.win32.HResult(), applicationParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] creatorParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					creatorParameters[0] = new com.jniwrapper.Pointer(new XlCreator());
 					callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new com.jniwrapper.win32.HResult(), creatorParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] parentParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					parentParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 					callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new com.jniwrapper.win32.HResult(), parentParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] addParameters = new com.jniwrapper.Parameter[]
 					{
 						new com.jniwrapper.win32.automation.types.BStr(),
@@ -76,13 +76,13 @@ namespace excel
 					// callback is bound to this table by name.
 					callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "add", new com.jniwrapper.win32.HResult(), addParameters, 6);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] countParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					countParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 					callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", new com.jniwrapper.win32.HResult(), countParameters, 0);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] summaryParameters = new com.jniwrapper.Parameter[]
 					{
 						new XlSummaryReportType(),
@@ -95,7 +95,7 @@ namespace excel
 					summaryParameters[2] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "createSummary", new com.jniwrapper.win32.HResult(), summaryParameters, 2);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] itemParameters = new com.jniwrapper.Parameter[]
 					{
 						new com.jniwrapper.win32.automation.types.Variant(),
@@ -107,7 +107,7 @@ namespace excel
 					itemParameters[1] = new com.jniwrapper.Pointer(new ScenarioImpl());
 					callbacks[6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "item", new com.jniwrapper.win32.HResult(), itemParameters, 1);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] mergeParameters = new com.jniwrapper.Parameter[]
 					{
 						new com.jniwrapper.win32.automation.types.Variant(),
@@ -117,7 +117,7 @@ namespace excel
 					mergeParameters[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "merge", new com.jniwrapper.win32.HResult(), mergeParameters, 1);
 
-					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] enumParameters = new com.jniwrapper.Parameter[1];
 					com.jniwrapper.Pointer.ablw();
 					enumParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl());

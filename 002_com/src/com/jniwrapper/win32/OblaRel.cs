@@ -401,7 +401,7 @@ public class IMessageFilterVTBL : IUnknownVTBL {
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[3];
             CoInterfaceVTBL.VirtualMethodCallback[] array = callbacks;
             int num = 0;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMessageFilterVTBL vtbl = this;
             // These four parameter types describe the native signature of handleInComingCall.
             // Their count and order must match what the caller pushes.
@@ -416,11 +416,11 @@ public class IMessageFilterVTBL : IUnknownVTBL {
             array[num] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)vtbl, "handleInComingCall", (Parameter)new UInt32(), callParameters);
             CoInterfaceVTBL.VirtualMethodCallback[] array3 = callbacks;
             int num3 = 1;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array3[num3] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "retryRejectedCall", (Parameter)new UInt32(), new Parameter[]{new Pointer.Void(), new UInt32(), new UInt32()});
             CoInterfaceVTBL.VirtualMethodCallback[] array4 = callbacks;
             int num4 = 2;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array4[num4] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "messagePending", (Parameter)new UInt32(), new Parameter[]{new Pointer.Void(), new UInt32(), new UInt32()});
             addMembers(callbacks);
         }

@@ -31,7 +31,7 @@ namespace excel.excel.server
 			int num = 0;
 			// This call is repeated before every slot is built. It is kept in the same position
 			// for each entry so that every callback is created under the same conditions.
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL2 = this;
 			// Getter pattern: there is exactly one parameter, a Pointer around a fresh value of
 			// the property's type. The callee writes the property value through that pointer, and
@@ -52,7 +52,7 @@ namespace excel.excel.server
 			array[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL2, name, result, obj2, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array3 = obj;
 			int num3 = 1;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL3 = this;
 			string name2 = "getCreator";
 			com.jniwrapper.win32.HResult result2 = new com.jniwrapper.win32.HResult();
@@ -66,7 +66,7 @@ namespace excel.excel.server
 			array3[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL3, name2, result2, obj3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = obj;
 			int num5 = 2;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL4 = this;
 			string name3 = "getParent";
 			com.jniwrapper.win32.HResult result3 = new com.jniwrapper.win32.HResult();
@@ -80,7 +80,7 @@ namespace excel.excel.server
 			array5[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL4, name3, result3, obj4, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj5 = obj;
 			int num7 = 3;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL5 = this;
 			string name4 = "getRelyOnCSS";
 			com.jniwrapper.win32.HResult result4 = new com.jniwrapper.win32.HResult();
@@ -96,7 +96,7 @@ namespace excel.excel.server
 			obj6, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = obj;
 			int num9 = 4;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setter pattern: the single parameter is the value itself, passed in and not wrapped
 			// in a Pointer. This is the mirror of the getter at the previous index, 3.
 			array8[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setRelyOnCSS",
@@ -106,7 +106,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj7 = obj;
 			int num10 = 5;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL6 = this;
 			string name5 = "getSaveHiddenData";
 			com.jniwrapper.win32.HResult result5 = new com.jniwrapper.win32.HResult();
@@ -118,7 +118,7 @@ namespace excel.excel.server
 			obj7[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL6, name5, result5, obj8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = obj;
 			int num12 = 6;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Paired with getSaveHiddenData at index 5. Every getter/setter pair sits on adjacent
 			// indices, with the getter first.
 			array10[num12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setSaveHiddenData",
@@ -128,7 +128,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj9 = obj;
 			int num13 = 7;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL7 = this;
 			string name6 = "getLoadPictures";
 			com.jniwrapper.win32.HResult result6 = new com.jniwrapper.win32.HResult();
@@ -140,7 +140,7 @@ namespace excel.excel.server
 			obj9[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL7, name6, result6, obj10, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array12 = obj;
 			int num15 = 8;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Paired with getLoadPictures at index 7.
 			array12[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLoadPictures",
 			new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
@@ -149,7 +149,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj12 = obj;
 			int num17 = 9;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL9 = this;
 			string name8 = "getOrganizeInFolder";
 			com.jniwrapper.win32.HResult result8 = new com.jniwrapper.win32.HResult();
@@ -161,7 +161,7 @@ namespace excel.excel.server
 			obj12[num17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL9, name8, result8, obj13, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array15 = obj;
 			int num19 = 10;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Paired with getOrganizeInFolder at index 9.
 			array15[num19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setOrganizeInFolder",
 			new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
@@ -170,7 +170,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj15 = obj;
 			int num21 = 11;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL11 = this;
 			string name10 = "getUpdateLinksOnSave";
 			com.jniwrapper.win32.HResult result10 = new com.jniwrapper.win32.HResult();
@@ -183,7 +183,7 @@ namespace excel.excel.server
 			result10, obj16, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj17 = obj;
 			int num23 = 12;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Paired with getUpdateLinksOnSave at index 11.
 			obj17[num23] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setUpdateLinksOnSave",
 			new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
@@ -192,7 +192,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj18 = obj;
 			int num24 = 13;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL12 = this;
 			string name11 = "getUseLongFileNames";
 			com.jniwrapper.win32.HResult result11 = new com.jniwrapper.win32.HResult();
@@ -205,7 +205,7 @@ namespace excel.excel.server
 			result11, obj19, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj20 = obj;
 			int num26 = 14;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Paired with getUseLongFileNames at index 13.
 			obj20[num26] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setUseLongFileNames",
 			new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
@@ -214,7 +214,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj21 = obj;
 			int num27 = 15;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL13 = this;
 			string name12 = "getCheckIfOfficeIsHTMLEditor";
 			com.jniwrapper.win32.HResult result12 = new com.jniwrapper.win32.HResult();
@@ -227,7 +227,7 @@ namespace excel.excel.server
 			result12, obj22, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj23 = obj;
 			int num29 = 16;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Paired with getCheckIfOfficeIsHTMLEditor at index 15.
 			obj23[num29] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setCheckIfOfficeIsHTMLEditor",
 			new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
@@ -236,7 +236,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj24 = obj;
 			int num30 = 17;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL14 = this;
 			string name13 = "getDownloadComponents";
 			com.jniwrapper.win32.HResult result13 = new com.jniwrapper.win32.HResult();
@@ -249,7 +249,7 @@ namespace excel.excel.server
 			result13, obj25, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj26 = obj;
 			int num32 = 18;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Paired with getDownloadComponents at index 17.
 			obj26[num32] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setDownloadComponents",
 			new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
@@ -258,7 +258,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj27 = obj;
 			int num33 = 19;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL15 = this;
 			string name14 = "getRelyOnVML";
 			com.jniwrapper.win32.HResult result14 = new com.jniwrapper.win32.HResult();
@@ -271,7 +271,7 @@ namespace excel.excel.server
 			result14, obj28, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj29 = obj;
 			int num35 = 20;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Paired with getRelyOnVML at index 19.
 			obj29[num35] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setRelyOnVML",
 			new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
@@ -280,7 +280,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj30 = obj;
 			int num36 = 21;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL16 = this;
 			string name15 = "getAllowPNG";
 			com.jniwrapper.win32.HResult result15 = new com.jniwrapper.win32.HResult();
@@ -293,7 +293,7 @@ namespace excel.excel.server
 			result15, obj31, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj32 = obj;
 			int num38 = 22;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Paired with getAllowPNG at index 21.
 			obj32[num38] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setAllowPNG",
 			new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
@@ -302,7 +302,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj33 = obj;
 			int num39 = 23;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL17 = this;
 			string name16 = "getScreenSize";
 			com.jniwrapper.win32.HResult result16 = new com.jniwrapper.win32.HResult();
@@ -317,7 +317,7 @@ namespace excel.excel.server
 			result16, obj34, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj35 = obj;
 			int num41 = 24;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			obj35[num41] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setScreenSize",
 			new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
@@ -325,7 +325,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj36 = obj;
 			int num42 = 25;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL18 = this;
 			string name17 = "getPixelsPerInch";
 			com.jniwrapper.win32.HResult result17 = new com.jniwrapper.win32.HResult();
@@ -340,7 +340,7 @@ namespace excel.excel.server
 			result17, obj37, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj38 = obj;
 			int num44 = 26;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Takes the Int32 by value and mirrors index 25.
 			obj38[num44] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setPixelsPerInch", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
@@ -348,7 +348,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj39 = obj;
 			int num45 = 27;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL19 = this;
 			string name18 = "getLocationOfComponents";
 			com.jniwrapper.win32.HResult result18 = new com.jniwrapper.win32.HResult();
@@ -363,14 +363,14 @@ namespace excel.excel.server
 			result18, obj40, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj41 = obj;
 			int num47 = 28;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			obj41[num47] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLocationOfComponents", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
 				new com.jniwrapper.win32.automation.types.BStr()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj42 = obj;
 			int num48 = 29;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL20 = this;
 			string name19 = "getEncoding";
 			com.jniwrapper.win32.HResult result19 = new com.jniwrapper.win32.HResult();
@@ -384,14 +384,14 @@ namespace excel.excel.server
 			result19, obj43, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj44 = obj;
 			int num50 = 30;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			obj44[num50] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setEncoding", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
 				new global::excel.office.MsoEncoding()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj45 = obj;
 			int num51 = 31;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL21 = this;
 			string name20 = "getAlwaysSaveInDefaultEncoding";
 			com.jniwrapper.win32.HResult result20 = new com.jniwrapper.win32.HResult();
@@ -404,7 +404,7 @@ namespace excel.excel.server
 			result20, obj46, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj47 = obj;
 			int num53 = 32;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Paired with getAlwaysSaveInDefaultEncoding at index 31.
 			obj47[num53] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setAlwaysSaveInDefaultEncoding", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
@@ -412,7 +412,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj48 = obj;
 			int num54 = 33;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL22 = this;
 			string name21 = "getFonts";
 			com.jniwrapper.win32.HResult result21 = new com.jniwrapper.win32.HResult();
@@ -427,7 +427,7 @@ namespace excel.excel.server
 			result21, obj49, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj50 = obj;
 			int num56 = 34;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL23 = this;
 			string name22 = "getFolderSuffix";
 			com.jniwrapper.win32.HResult result22 = new com.jniwrapper.win32.HResult();
@@ -442,7 +442,7 @@ namespace excel.excel.server
 			result22, obj51, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj52 = obj;
 			int num58 = 35;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL24 = this;
 			string name23 = "getTargetBrowser";
 			com.jniwrapper.win32.HResult result23 = new com.jniwrapper.win32.HResult();
@@ -456,14 +456,14 @@ namespace excel.excel.server
 			result23, obj53, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj54 = obj;
 			int num60 = 36;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			obj54[num60] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setTargetBrowser", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
 				new global::excel.office.MsoTargetBrowser()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] obj55 = obj;
 			int num61 = 37;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			DefaultWebOptionsVTBL defaultWebOptionsVTBL25 = this;
 			string name24 = "getSaveNewWebPagesAsWebArchives";
 			com.jniwrapper.win32.HResult result24 = new com.jniwrapper.win32.HResult();
@@ -476,7 +476,7 @@ namespace excel.excel.server
 			result24, obj56, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array32 = obj;
 			int num63 = 38;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// This is the last slot, index 38, so the array size at the top is 39. Any entry added
 			// after this one needs the size raised to match.
 			array32[num63] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setSaveNewWebPagesAsWebArchives", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]

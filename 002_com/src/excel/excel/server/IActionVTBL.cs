@@ -33,7 +33,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[9];
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionVTBL iactionVTBL2 = this;
 			// Each entry is index, name, HResult result and parameters. The index fixes the slot's
 			// position, so moving an entry shifts every later method.
@@ -48,7 +48,7 @@ namespace excel.excel.server
 			array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL2, name, result, array3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num3 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionVTBL iactionVTBL3 = this;
 			string name2 = "getCreator";
 			com.jniwrapper.win32.HResult result2 = new com.jniwrapper.win32.HResult();
@@ -60,7 +60,7 @@ namespace excel.excel.server
 			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL3, name2, result2, array6, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num5 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionVTBL iactionVTBL4 = this;
 			string name3 = "getParent";
 			com.jniwrapper.win32.HResult result3 = new com.jniwrapper.win32.HResult();
@@ -72,7 +72,7 @@ namespace excel.excel.server
 			array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL4, name3, result3, array9, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num7 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionVTBL iactionVTBL5 = this;
 			string name4 = "getName";
 			com.jniwrapper.win32.HResult result4 = new com.jniwrapper.win32.HResult();
@@ -86,7 +86,7 @@ namespace excel.excel.server
 			array11[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL5, name4, result4, array12, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num9 = 4;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionVTBL iactionVTBL6 = this;
 			string name5 = "getCaption";
 			com.jniwrapper.win32.HResult result5 = new com.jniwrapper.win32.HResult();
@@ -98,7 +98,7 @@ namespace excel.excel.server
 			array14[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL6, name5, result5, array15, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num11 = 5;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionVTBL iactionVTBL7 = this;
 			string name6 = "getType";
 			com.jniwrapper.win32.HResult result6 = new com.jniwrapper.win32.HResult();
@@ -111,7 +111,7 @@ namespace excel.excel.server
 			array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL7, name6, result6, array18, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
 			int num13 = 6;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionVTBL iactionVTBL8 = this;
 			string name7 = "getCoordinate";
 			com.jniwrapper.win32.HResult result7 = new com.jniwrapper.win32.HResult();
@@ -123,7 +123,7 @@ namespace excel.excel.server
 			array20[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL8, name7, result7, array21, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
 			int num15 = 7;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionVTBL iactionVTBL9 = this;
 			string name8 = "getContent";
 			com.jniwrapper.win32.HResult result8 = new com.jniwrapper.win32.HResult();
@@ -135,7 +135,7 @@ namespace excel.excel.server
 			array23[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL9, name8, result8, array24, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;
 			int num17 = 8;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// This slot uses the overload without an input count. With an empty parameter array it
 			// takes no arguments and returns only the HResult.
 			array26[num17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "execute", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);

@@ -36,7 +36,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[7];
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionsVTBL iactionsvtbl2 = this;
 			// Slot order is the interface layout, so a slot's index fixes its position after the
 			// dispatch members. Reordering entries changes which method a client reaches.
@@ -54,7 +54,7 @@ namespace excel.excel.server
 			array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionsvtbl2, name, result, array3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num3 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionsVTBL iactionsvtbl3 = this;
 			string name2 = "getCreator";
 			com.jniwrapper.win32.HResult result2 = new com.jniwrapper.win32.HResult();
@@ -66,7 +66,7 @@ namespace excel.excel.server
 			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionsvtbl3, name2, result2, array6, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num5 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionsVTBL iactionsvtbl4 = this;
 			string name3 = "getParent";
 			com.jniwrapper.win32.HResult result3 = new com.jniwrapper.win32.HResult();
@@ -78,7 +78,7 @@ namespace excel.excel.server
 			array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionsvtbl4, name3, result3, array9, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num7 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionsVTBL iactionsvtbl5 = this;
 			string name4 = "get_Default";
 			com.jniwrapper.win32.HResult result4 = new com.jniwrapper.win32.HResult();
@@ -94,7 +94,7 @@ namespace excel.excel.server
 			array11[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionsvtbl5, name4, result4, array12, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num9 = 4;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionsVTBL iactionsvtbl6 = this;
 			string name5 = "get_NewEnum";
 			com.jniwrapper.win32.HResult result5 = new com.jniwrapper.win32.HResult();
@@ -108,7 +108,7 @@ namespace excel.excel.server
 			array14[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionsvtbl6, name5, result5, array15, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num11 = 5;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionsVTBL iactionsvtbl7 = this;
 			string name6 = "getItem";
 			com.jniwrapper.win32.HResult result6 = new com.jniwrapper.win32.HResult();
@@ -122,7 +122,7 @@ namespace excel.excel.server
 			array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionsvtbl7, name6, result6, array18, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
 			int num13 = 6;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IActionsVTBL iactionsvtbl8 = this;
 			string name7 = "getCount";
 			com.jniwrapper.win32.HResult result7 = new com.jniwrapper.win32.HResult();

@@ -30,7 +30,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[15];
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_29 = array;
 			int expr_2B = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL2 = this;
 			// Property getters take a single parameter: a Pointer that wraps the value type
 			// written back to the caller.
@@ -47,7 +47,7 @@ namespace excel.excel.server
 			expr_29[expr_2B] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL2, name, expr_40, array2, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_5E = array;
 			int expr_60 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL3 = this;
 			string name2 = "getCreator";
 			HResult expr_75 = new HResult();
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			expr_5E[expr_60] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL3, name2, expr_75, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_93 = array;
 			int expr_95 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL4 = this;
 			string str = "getParent";
 			HResult _ = new HResult();
@@ -75,7 +75,7 @@ namespace excel.excel.server
 			expr_93[expr_95] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL4, str, _, array4, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_B1 = array;
 			int expr_B3 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL5 = this;
 			string str2 = "getAuthor";
 			HResult obj = new HResult();
@@ -89,7 +89,7 @@ namespace excel.excel.server
 			expr_B1[expr_B3] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL5, str2, obj, array5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_D0 = array;
 			int expr_D2 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL6 = this;
 			string str3 = "getComments";
 			HResult obj2 = new HResult();
@@ -101,7 +101,7 @@ namespace excel.excel.server
 			expr_D0[expr_D2] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL6, str3, obj2, array6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_EF = array;
 			int expr_F1 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL7 = this;
 			string str4 = "getFullName";
 			HResult obj3 = new HResult();
@@ -113,7 +113,7 @@ namespace excel.excel.server
 			expr_EF[expr_F1] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL7, str4, obj3, array7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_10E = array;
 			int expr_110 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL8 = this;
 			string str5 = "getInstalled";
 			HResult obj4 = new HResult();
@@ -127,7 +127,7 @@ namespace excel.excel.server
 			expr_10E[expr_110] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL8, str5, obj4, array8, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_12F = array;
 			int expr_131 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The setter passes the VariantBool directly, not through a Pointer, because it is an
 			// input. This constructor form takes no out-value index.
 			expr_12F[expr_131] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setInstalled", new HResult(), new Parameter[]
@@ -136,7 +136,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_149 = array;
 			int expr_14B = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL9 = this;
 			string str6 = "getKeywords";
 			HResult obj5 = new HResult();
@@ -148,7 +148,7 @@ namespace excel.excel.server
 			expr_149[expr_14B] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL9, str6, obj5, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_16A = array;
 			int expr_16C = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL10 = this;
 			string str7 = "getName";
 			HResult obj6 = new HResult();
@@ -160,7 +160,7 @@ namespace excel.excel.server
 			expr_16A[expr_16C] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL10, str7, obj6, array10, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_18B = array;
 			int expr_18D = 10;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL11 = this;
 			string str8 = "getPath";
 			HResult obj7 = new HResult();
@@ -172,7 +172,7 @@ namespace excel.excel.server
 			expr_18B[expr_18D] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL11, str8, obj7, array11, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_1AC = array;
 			int expr_1AE = 11;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL12 = this;
 			string str9 = "getSubject";
 			HResult obj8 = new HResult();
@@ -184,7 +184,7 @@ namespace excel.excel.server
 			expr_1AC[expr_1AE] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL12, str9, obj8, array12, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_1CD = array;
 			int expr_1CF = 12;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL13 = this;
 			string str10 = "getTitle";
 			HResult obj9 = new HResult();
@@ -196,7 +196,7 @@ namespace excel.excel.server
 			expr_1CD[expr_1CF] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL13, str10, obj9, array13, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_1EE = array;
 			int expr_1F0 = 13;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL14 = this;
 			string str11 = "getProgID";
 			HResult obj10 = new HResult();
@@ -208,7 +208,7 @@ namespace excel.excel.server
 			expr_1EE[expr_1F0] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL14, str11, obj10, array14, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_20F = array;
 			int expr_211 = 14;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAddInVTBL iAddInVTBL15 = this;
 			string str12 = "getCLSID";
 			HResult obj11 = new HResult();

@@ -36,7 +36,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[8];
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IAddInsVTBL iaddInsVTBL2 = this;
 			// Array index equals slot position after the dispatch members, so order matters more
 			// than the names.
@@ -52,7 +52,7 @@ namespace excel.excel.server
 			array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL2, name, result, array3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num3 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IAddInsVTBL iaddInsVTBL3 = this;
 			string name2 = "getCreator";
 			com.jniwrapper.win32.HResult result2 = new com.jniwrapper.win32.HResult();
@@ -64,7 +64,7 @@ namespace excel.excel.server
 			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL3, name2, result2, array6, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num5 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IAddInsVTBL iaddInsVTBL4 = this;
 			string name3 = "getParent";
 			com.jniwrapper.win32.HResult result3 = new com.jniwrapper.win32.HResult();
@@ -76,7 +76,7 @@ namespace excel.excel.server
 			array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL4, name3, result3, array9, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num7 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IAddInsVTBL iaddInsVTBL5 = this;
 			string name4 = "add";
 			com.jniwrapper.win32.HResult result4 = new com.jniwrapper.win32.HResult();
@@ -94,7 +94,7 @@ namespace excel.excel.server
 			array11[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL5, name4, result4, array12, 2);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num9 = 4;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IAddInsVTBL iaddInsVTBL6 = this;
 			string name5 = "getCount";
 			com.jniwrapper.win32.HResult result5 = new com.jniwrapper.win32.HResult();
@@ -107,7 +107,7 @@ namespace excel.excel.server
 			array14[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL6, name5, result5, array15, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num11 = 5;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IAddInsVTBL iaddInsVTBL7 = this;
 			string name6 = "getItem";
 			com.jniwrapper.win32.HResult result6 = new com.jniwrapper.win32.HResult();
@@ -121,7 +121,7 @@ namespace excel.excel.server
 			array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL7, name6, result6, array18, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
 			int num13 = 6;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IAddInsVTBL iaddInsVTBL8 = this;
 			string name7 = "get_NewEnum";
 			com.jniwrapper.win32.HResult result7 = new com.jniwrapper.win32.HResult();
@@ -135,7 +135,7 @@ namespace excel.excel.server
 			array20[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL8, name7, result7, array21, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
 			int num15 = 7;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IAddInsVTBL iaddInsVTBL9 = this;
 			// Takes the same parameters as getItem but occupies its own slot at index 7. The two
 			// entries are not interchangeable.

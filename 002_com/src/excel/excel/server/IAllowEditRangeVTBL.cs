@@ -27,7 +27,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[8];
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_25 = array;
 			int expr_27 = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAllowEditRangeVTBL iAllowEditRangeVTBL2 = this;
 			string name = "getTitle";
 			HResult expr_3C = new HResult();
@@ -39,7 +39,7 @@ namespace excel.excel.server
 			expr_25[expr_27] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangeVTBL2, name, expr_3C, array2, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_5A = array;
 			int expr_5C = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters pass their value directly and have no out Pointer, so they use the
 			// constructor without an out-value index.
 			expr_5A[expr_5C] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setTitle", new HResult(), new Parameter[]
@@ -48,7 +48,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_66 = array;
 			int expr_68 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAllowEditRangeVTBL iAllowEditRangeVTBL3 = this;
 			string str = "getRange";
 			HResult expr_7B = new HResult();
@@ -60,7 +60,7 @@ namespace excel.excel.server
 			expr_66[expr_68] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangeVTBL3, str, expr_7B, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_8F = array;
 			int expr_91 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// setRange takes the RangeImpl as an input, whereas getRange in slot 2 wraps one in a
 			// Pointer as output.
 			expr_8F[expr_91] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setRange", new HResult(), new Parameter[]
@@ -69,7 +69,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_A1 = array;
 			int expr_A3 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The new password is passed as a BStr. No result value is returned.
 			expr_A1[expr_A3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "changePassword", new HResult(), new Parameter[]
 			{
@@ -77,13 +77,13 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_AC = array;
 			int expr_AE = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// An empty parameter array means delete takes no arguments and reports only through
 			// its HResult.
 			expr_AC[expr_AE] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new HResult(), new Parameter[0]);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_B7 = array;
 			int expr_B9 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The unprotect argument is a Variant, so a caller may supply a value or leave it
 			// empty.
 			expr_B7[expr_B9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "unprotect", new HResult(), new Parameter[]
@@ -92,7 +92,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_C8 = array;
 			int expr_CA = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAllowEditRangeVTBL iAllowEditRangeVTBL4 = this;
 			string str2 = "getUsers";
 			HResult arg_DC_0 = new HResult();

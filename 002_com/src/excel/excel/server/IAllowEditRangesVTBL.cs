@@ -30,7 +30,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[5];
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_24 = array;
 			int expr_26 = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAllowEditRangesVTBL iAllowEditRangesVTBL2 = this;
 			string name = "getCount";
 			HResult expr_3B = new HResult();
@@ -43,7 +43,7 @@ namespace excel.excel.server
 			expr_24[expr_26] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangesVTBL2, name, expr_3B, array2, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_59 = array;
 			int expr_5B = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAllowEditRangesVTBL iAllowEditRangesVTBL3 = this;
 			string name2 = "getItem";
 			HResult expr_70 = new HResult();
@@ -60,7 +60,7 @@ namespace excel.excel.server
 			expr_59[expr_5B] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangesVTBL3, name2, expr_70, array3, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_8F = array;
 			int expr_91 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAllowEditRangesVTBL iAllowEditRangesVTBL4 = this;
 			string str = "add";
 			HResult expr_A6 = new HResult();
@@ -83,7 +83,7 @@ namespace excel.excel.server
 			expr_8F[expr_91] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangesVTBL4, str, expr_A6, array4, 3);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_E3 = array;
 			int expr_E5 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAllowEditRangesVTBL iAllowEditRangesVTBL5 = this;
 			// The default member has the same layout as getItem, with a Variant index and out
 			// AllowEditRangeImpl at index 1. Both must stay aligned.
@@ -98,7 +98,7 @@ namespace excel.excel.server
 			expr_E3[expr_E5] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangesVTBL5, name3, arg_109_0, array6, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_11D = array;
 			int expr_11F = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IAllowEditRangesVTBL iAllowEditRangesVTBL6 = this;
 			string name4 = "get_NewEnum";
 			HResult arg_135_0 = new HResult();

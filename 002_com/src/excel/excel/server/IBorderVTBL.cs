@@ -34,7 +34,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[15];
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] applicationCallbacks = callbacks;
 			int applicationSlot = 0;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL applicationTarget = this;
 			string applicationName = "getApplication";
 			global::com.jniwrapper.win32.HResult applicationResult = new global::com.jniwrapper.win32.HResult();
@@ -49,7 +49,7 @@ namespace excel.excel.server
 			applicationCallbacks[applicationSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(applicationTarget, applicationName, applicationResult, applicationParameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] creatorCallbacks = callbacks;
 			int creatorSlot = 1;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL creatorTarget = this;
 			string creatorName = "getCreator";
 			global::com.jniwrapper.win32.HResult creatorResult = new global::com.jniwrapper.win32.HResult();
@@ -63,7 +63,7 @@ namespace excel.excel.server
 			creatorCallbacks[creatorSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(creatorTarget, creatorName, creatorResult, creatorParameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] parentCallbacks = callbacks;
 			int parentSlot = 2;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL parentTarget = this;
 			string parentName = "getParent";
 			global::com.jniwrapper.win32.HResult parentResult = new global::com.jniwrapper.win32.HResult();
@@ -77,7 +77,7 @@ namespace excel.excel.server
 			parentCallbacks[parentSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(parentTarget, parentName, parentResult, parentParameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] colorCallbacks = callbacks;
 			int colorSlot = 3;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL colorTarget = this;
 			string colorName = "getColor";
 			global::com.jniwrapper.win32.HResult colorResult = new global::com.jniwrapper.win32.HResult();
@@ -91,7 +91,7 @@ namespace excel.excel.server
 			colorCallbacks[colorSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(colorTarget, colorName, colorResult, colorParameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setColorCallbacks = callbacks;
 			int setColorSlot = 4;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters pass the Variant itself, not a Pointer to it, as their single parameter; the
 			// name string must match the member the runtime looks up on this object.
 			setColorCallbacks[setColorSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setColor", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
@@ -100,7 +100,7 @@ namespace excel.excel.server
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] colorIndexCallbacks = callbacks;
 			int colorIndexSlot = 5;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL colorIndexTarget = this;
 			string colorIndexName = "getColorIndex";
 			global::com.jniwrapper.win32.HResult colorIndexResult = new global::com.jniwrapper.win32.HResult();
@@ -113,7 +113,7 @@ namespace excel.excel.server
 			colorIndexCallbacks[colorIndexSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(colorIndexTarget, colorIndexName, colorIndexResult, colorIndexParameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setColorIndexCallbacks = callbacks;
 			int setColorIndexSlot = 6;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Slot 6 pairs with the colour index getter in slot 5.
 			setColorIndexCallbacks[setColorIndexSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setColorIndex", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
 			{
@@ -121,7 +121,7 @@ namespace excel.excel.server
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] lineStyleCallbacks = callbacks;
 			int lineStyleSlot = 7;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL lineStyleTarget = this;
 			string lineStyleName = "getLineStyle";
 			global::com.jniwrapper.win32.HResult lineStyleResult = new global::com.jniwrapper.win32.HResult();
@@ -134,7 +134,7 @@ namespace excel.excel.server
 			lineStyleCallbacks[lineStyleSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(lineStyleTarget, lineStyleName, lineStyleResult, lineStyleParameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setLineStyleCallbacks = callbacks;
 			int setLineStyleSlot = 8;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Slot 8 pairs with the line style getter in slot 7.
 			setLineStyleCallbacks[setLineStyleSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLineStyle", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
 			{
@@ -142,7 +142,7 @@ namespace excel.excel.server
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] weightCallbacks = callbacks;
 			int weightSlot = 9;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL weightTarget = this;
 			string weightName = "getWeight";
 			global::com.jniwrapper.win32.HResult weightResult = new global::com.jniwrapper.win32.HResult();
@@ -155,7 +155,7 @@ namespace excel.excel.server
 			weightCallbacks[weightSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(weightTarget, weightName, weightResult, weightParameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setWeightCallbacks = callbacks;
 			int setWeightSlot = 10;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Slot 10 pairs with the weight getter in slot 9.
 			setWeightCallbacks[setWeightSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setWeight", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
 			{
@@ -163,7 +163,7 @@ namespace excel.excel.server
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] themeColorCallbacks = callbacks;
 			int themeColorSlot = 11;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL themeColorTarget = this;
 			string themeColorName = "getThemeColor";
 			global::com.jniwrapper.win32.HResult themeColorResult = new global::com.jniwrapper.win32.HResult();
@@ -176,7 +176,7 @@ namespace excel.excel.server
 			themeColorCallbacks[themeColorSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(themeColorTarget, themeColorName, themeColorResult, themeColorParameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setThemeColorCallbacks = callbacks;
 			int setThemeColorSlot = 12;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Slot 12 pairs with the theme colour getter in slot 11.
 			setThemeColorCallbacks[setThemeColorSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setThemeColor", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
 			{
@@ -184,7 +184,7 @@ namespace excel.excel.server
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tintAndShadeCallbacks = callbacks;
 			int tintAndShadeSlot = 13;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL tintAndShadeTarget = this;
 			string tintAndShadeName = "getTintAndShade";
 			global::com.jniwrapper.win32.HResult tintAndShadeResult = new global::com.jniwrapper.win32.HResult();
@@ -198,7 +198,7 @@ namespace excel.excel.server
 			tintAndShadeCallbacks[tintAndShadeSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(tintAndShadeTarget, tintAndShadeName, tintAndShadeResult, tintAndShadeParameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setTintAndShadeCallbacks = callbacks;
 			int setTintAndShadeSlot = 14;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Last index of the array; a new member would need the array length raised first or
 			// this assignment range would overflow it.
 			setTintAndShadeCallbacks[setTintAndShadeSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setTintAndShade", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]

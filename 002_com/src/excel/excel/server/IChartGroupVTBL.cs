@@ -40,7 +40,7 @@ namespace excel.excel.server
             VirtualMethodCallback[] virtualMethodCallback = new VirtualMethodCallback[51];
             object obj = virtualMethodCallback;
             int num = 0;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             // Each getter follows one shape: an HResult return, and a one-element parameter array
             // whose only entry is a Pointer around a fresh instance of the result type. The
@@ -59,7 +59,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj)[num] = new VirtualMethodCallback(this, text, returnType, (Parameter[])obj2, 0);
             object obj3 = virtualMethodCallback;
             int num3 = 1;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text2 = "getCreator";
             HResult returnType2 = new HResult();
@@ -73,7 +73,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj3)[num3] = new VirtualMethodCallback(this, text2, returnType2, (Parameter[])obj4, 0);
             object obj5 = virtualMethodCallback;
             int num5 = 2;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text3 = "getParent";
             HResult returnType3 = new HResult();
@@ -89,7 +89,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj5)[num5] = new VirtualMethodCallback(this, text3, returnType3, (Parameter[])obj6, 0);
             object obj7 = virtualMethodCallback;
             int num7 = 3;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text4 = "getAxisGroup";
             HResult returnType4 = new HResult();
@@ -103,7 +103,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj7)[num7] = new VirtualMethodCallback(this, text4, returnType4, (Parameter[])obj8, 0);
             object obj9 = virtualMethodCallback;
             int num9 = 4;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj9)[num9] = new VirtualMethodCallback(this, "setAxisGroup", new HResult(), new Parameter[]
             {
@@ -111,7 +111,7 @@ namespace excel.excel.server
             });
             object obj10 = virtualMethodCallback;
             int num10 = 5;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text5 = "getDoughnutHoleSize";
             HResult returnType5 = new HResult();
@@ -124,7 +124,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj10)[num10] = new VirtualMethodCallback(this, text5, returnType5, (Parameter[])obj11, 0);
             object obj12 = virtualMethodCallback;
             int num12 = 6;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj12)[num12] = new VirtualMethodCallback(this, "setDoughnutHoleSize", new HResult(), new Parameter[]
             {
@@ -132,7 +132,7 @@ namespace excel.excel.server
             });
             object obj13 = virtualMethodCallback;
             int num13 = 7;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text6 = "getDownBars";
             HResult returnType6 = new HResult();
@@ -149,7 +149,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj13)[num13] = new VirtualMethodCallback(this, text6, returnType6, (Parameter[])obj14, 0);
             object obj15 = virtualMethodCallback;
             int num15 = 8;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text7 = "getDropLines";
             HResult returnType7 = new HResult();
@@ -163,7 +163,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj15)[num15] = new VirtualMethodCallback(this, text7, returnType7, (Parameter[])obj16, 0);
             object obj17 = virtualMethodCallback;
             int num17 = 9;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text8 = "getFirstSliceAngle";
             HResult returnType8 = new HResult();
@@ -176,7 +176,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj17)[num17] = new VirtualMethodCallback(this, text8, returnType8, (Parameter[])obj18, 0);
             object obj19 = virtualMethodCallback;
             int num19 = 10;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj19)[num19] = new VirtualMethodCallback(this, "setFirstSliceAngle", new HResult(), new Parameter[]
             {
@@ -184,7 +184,7 @@ namespace excel.excel.server
             });
             object obj20 = virtualMethodCallback;
             int num20 = 11;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text9 = "getGapWidth";
             HResult returnType9 = new HResult();
@@ -197,7 +197,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj20)[num20] = new VirtualMethodCallback(this, text9, returnType9, (Parameter[])obj21, 0);
             object obj22 = virtualMethodCallback;
             int num22 = 12;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj22)[num22] = new VirtualMethodCallback(this, "setGapWidth", new HResult(), new Parameter[]
             {
@@ -205,7 +205,7 @@ namespace excel.excel.server
             });
             object obj23 = virtualMethodCallback;
             int num23 = 13;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text10 = "getHasDropLines";
             HResult returnType10 = new HResult();
@@ -221,7 +221,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj23)[num23] = new VirtualMethodCallback(this, text10, returnType10, (Parameter[])obj24, 0);
             object obj25 = virtualMethodCallback;
             int num25 = 14;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj25)[num25] = new VirtualMethodCallback(this, "setHasDropLines", new HResult(), new Parameter[]
             {
@@ -229,7 +229,7 @@ namespace excel.excel.server
             });
             object obj26 = virtualMethodCallback;
             int num26 = 15;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text11 = "getHasHiLoLines";
             HResult returnType11 = new HResult();
@@ -242,7 +242,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj26)[num26] = new VirtualMethodCallback(this, text11, returnType11, (Parameter[])obj27, 0);
             object obj28 = virtualMethodCallback;
             int num28 = 16;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj28)[num28] = new VirtualMethodCallback(this, "setHasHiLoLines", new HResult(), new Parameter[]
             {
@@ -250,7 +250,7 @@ namespace excel.excel.server
             });
             object obj29 = virtualMethodCallback;
             int num29 = 17;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text12 = "getHasRadarAxisLabels";
             HResult returnType12 = new HResult();
@@ -263,7 +263,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj29)[num29] = new VirtualMethodCallback(this, text12, returnType12, (Parameter[])obj30, 0);
             object obj31 = virtualMethodCallback;
             int num31 = 18;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj31)[num31] = new VirtualMethodCallback(this, "setHasRadarAxisLabels", new HResult(), new Parameter[]
             {
@@ -271,7 +271,7 @@ namespace excel.excel.server
             });
             object obj32 = virtualMethodCallback;
             int num32 = 19;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text13 = "getHasSeriesLines";
             HResult returnType13 = new HResult();
@@ -284,7 +284,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj32)[num32] = new VirtualMethodCallback(this, text13, returnType13, (Parameter[])obj33, 0);
             object obj34 = virtualMethodCallback;
             int num34 = 20;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj34)[num34] = new VirtualMethodCallback(this, "setHasSeriesLines", new HResult(), new Parameter[]
             {
@@ -292,7 +292,7 @@ namespace excel.excel.server
             });
             object obj35 = virtualMethodCallback;
             int num35 = 21;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text14 = "getHasUpDownBars";
             HResult returnType14 = new HResult();
@@ -305,7 +305,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj35)[num35] = new VirtualMethodCallback(this, text14, returnType14, (Parameter[])obj36, 0);
             object obj37 = virtualMethodCallback;
             int num37 = 22;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj37)[num37] = new VirtualMethodCallback(this, "setHasUpDownBars", new HResult(), new Parameter[]
             {
@@ -313,7 +313,7 @@ namespace excel.excel.server
             });
             object obj38 = virtualMethodCallback;
             int num38 = 23;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text15 = "getHiLoLines";
             HResult returnType15 = new HResult();
@@ -326,7 +326,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj38)[num38] = new VirtualMethodCallback(this, text15, returnType15, (Parameter[])obj39, 0);
             object obj40 = virtualMethodCallback;
             int num40 = 24;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             // The index is read-only and sits alone in slot 24, so the overlap getter follows
             // directly at 25.
@@ -341,7 +341,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj40)[num40] = new VirtualMethodCallback(this, text16, returnType16, (Parameter[])obj41, 0);
             object obj42 = virtualMethodCallback;
             int num42 = 25;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text17 = "getOverlap";
             HResult returnType17 = new HResult();
@@ -354,7 +354,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj42)[num42] = new VirtualMethodCallback(this, text17, returnType17, (Parameter[])obj43, 0);
             object obj44 = virtualMethodCallback;
             int num44 = 26;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj44)[num44] = new VirtualMethodCallback(this, "setOverlap", new HResult(), new Parameter[]
             {
@@ -362,7 +362,7 @@ namespace excel.excel.server
             });
             object obj45 = virtualMethodCallback;
             int num45 = 27;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text18 = "getRadarAxisLabels";
             HResult returnType18 = new HResult();
@@ -375,7 +375,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj45)[num45] = new VirtualMethodCallback(this, text18, returnType18, (Parameter[])obj46, 0);
             object obj47 = virtualMethodCallback;
             int num47 = 28;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             // The only callback with an input. Slot 0 is a Variant index chosen by the caller, and
             // slot 1 is the pointer that receives the result. The trailing 1 passed below names
@@ -397,7 +397,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj47)[num47] = new VirtualMethodCallback(this, text19, returnType19, (Parameter[])obj48, 1);
             object obj49 = virtualMethodCallback;
             int num49 = 29;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text20 = "getSeriesLines";
             HResult returnType20 = new HResult();
@@ -410,7 +410,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj49)[num49] = new VirtualMethodCallback(this, text20, returnType20, (Parameter[])obj50, 0);
             object obj51 = virtualMethodCallback;
             int num51 = 30;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text21 = "getSubType";
             HResult returnType21 = new HResult();
@@ -423,7 +423,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj51)[num51] = new VirtualMethodCallback(this, text21, returnType21, (Parameter[])obj52, 0);
             object obj53 = virtualMethodCallback;
             int num53 = 31;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj53)[num53] = new VirtualMethodCallback(this, "setSubType", new HResult(), new Parameter[]
             {
@@ -431,7 +431,7 @@ namespace excel.excel.server
             });
             object obj54 = virtualMethodCallback;
             int num54 = 32;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text22 = "getType";
             HResult returnType22 = new HResult();
@@ -444,7 +444,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj54)[num54] = new VirtualMethodCallback(this, text22, returnType22, (Parameter[])obj55, 0);
             object obj56 = virtualMethodCallback;
             int num56 = 33;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj56)[num56] = new VirtualMethodCallback(this, "setType", new HResult(), new Parameter[]
             {
@@ -452,7 +452,7 @@ namespace excel.excel.server
             });
             object obj57 = virtualMethodCallback;
             int num57 = 34;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text23 = "getUpBars";
             HResult returnType23 = new HResult();
@@ -465,7 +465,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj57)[num57] = new VirtualMethodCallback(this, text23, returnType23, (Parameter[])obj58, 0);
             object obj59 = virtualMethodCallback;
             int num59 = 35;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text24 = "getVaryByCategories";
             HResult returnType24 = new HResult();
@@ -478,7 +478,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj59)[num59] = new VirtualMethodCallback(this, text24, returnType24, (Parameter[])obj60, 0);
             object obj61 = virtualMethodCallback;
             int num61 = 36;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj61)[num61] = new VirtualMethodCallback(this, "setVaryByCategories", new HResult(), new Parameter[]
             {
@@ -486,7 +486,7 @@ namespace excel.excel.server
             });
             object obj62 = virtualMethodCallback;
             int num62 = 37;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text25 = "getSizeRepresents";
             HResult returnType25 = new HResult();
@@ -502,7 +502,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj62)[num62] = new VirtualMethodCallback(this, text25, returnType25, (Parameter[])obj63, 0);
             object obj64 = virtualMethodCallback;
             int num64 = 38;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj64)[num64] = new VirtualMethodCallback(this, "setSizeRepresents", new HResult(), new Parameter[]
             {
@@ -510,7 +510,7 @@ namespace excel.excel.server
             });
             object obj65 = virtualMethodCallback;
             int num65 = 39;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text26 = "getBubbleScale";
             HResult returnType26 = new HResult();
@@ -523,7 +523,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj65)[num65] = new VirtualMethodCallback(this, text26, returnType26, (Parameter[])obj66, 0);
             object obj67 = virtualMethodCallback;
             int num67 = 40;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj67)[num67] = new VirtualMethodCallback(this, "setBubbleScale", new HResult(), new Parameter[]
             {
@@ -531,7 +531,7 @@ namespace excel.excel.server
             });
             object obj68 = virtualMethodCallback;
             int num68 = 41;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text27 = "getShowNegativeBubbles";
             HResult returnType27 = new HResult();
@@ -544,7 +544,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj68)[num68] = new VirtualMethodCallback(this, text27, returnType27, (Parameter[])obj69, 0);
             object obj70 = virtualMethodCallback;
             int num70 = 42;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj70)[num70] = new VirtualMethodCallback(this, "setShowNegativeBubbles", new HResult(), new Parameter[]
             {
@@ -552,7 +552,7 @@ namespace excel.excel.server
             });
             object obj71 = virtualMethodCallback;
             int num71 = 43;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text28 = "getSplitType";
             HResult returnType28 = new HResult();
@@ -565,7 +565,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj71)[num71] = new VirtualMethodCallback(this, text28, returnType28, (Parameter[])obj72, 0);
             object obj73 = virtualMethodCallback;
             int num73 = 44;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj73)[num73] = new VirtualMethodCallback(this, "setSplitType", new HResult(), new Parameter[]
             {
@@ -573,7 +573,7 @@ namespace excel.excel.server
             });
             object obj74 = virtualMethodCallback;
             int num74 = 45;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text29 = "getSplitValue";
             HResult returnType29 = new HResult();
@@ -588,7 +588,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj74)[num74] = new VirtualMethodCallback(this, text29, returnType29, (Parameter[])obj75, 0);
             object obj76 = virtualMethodCallback;
             int num76 = 46;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj76)[num76] = new VirtualMethodCallback(this, "setSplitValue", new HResult(), new Parameter[]
             {
@@ -596,7 +596,7 @@ namespace excel.excel.server
             });
             object obj77 = virtualMethodCallback;
             int num77 = 47;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text30 = "getSecondPlotSize";
             HResult returnType30 = new HResult();
@@ -609,7 +609,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj77)[num77] = new VirtualMethodCallback(this, text30, returnType30, (Parameter[])obj78, 0);
             object obj79 = virtualMethodCallback;
             int num79 = 48;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj79)[num79] = new VirtualMethodCallback(this, "setSecondPlotSize", new HResult(), new Parameter[]
             {
@@ -617,7 +617,7 @@ namespace excel.excel.server
             });
             object obj80 = virtualMethodCallback;
             int num80 = 49;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             string text31 = "getHas3DShading";
             HResult returnType31 = new HResult();
@@ -630,7 +630,7 @@ namespace excel.excel.server
             ((VirtualMethodCallback[])obj80)[num80] = new VirtualMethodCallback(this, text31, returnType31, (Parameter[])obj81, 0);
             object obj82 = virtualMethodCallback;
             int num82 = 50;
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             
             ((VirtualMethodCallback[])obj82)[num82] = new VirtualMethodCallback(this, "setHas3DShading", new HResult(), new Parameter[]
             {

@@ -19,7 +19,7 @@ namespace excel.excel.server
 			// reordering entries or resizing this array changes which native slot calls which
 			// method. The length must equal the number of entries filled below.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[4];
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			// Count is written through the pointer argument. The trailing 0 matches the position
 			// of that pointer, the only parameter.
@@ -27,7 +27,7 @@ namespace excel.excel.server
 			{
 				new com.jniwrapper.Pointer(new com.jniwrapper.Int32())
 			}, 0);
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			// The Variant input comes first and the output pointer second, which is why the
 			// trailing number here is 1 rather than 0.
@@ -36,14 +36,14 @@ namespace excel.excel.server
 				new com.jniwrapper.win32.automation.types.Variant(),
 				new com.jniwrapper.Pointer(new global::excel.excel.impl.ColorScaleCriterionImpl())
 			}, 1);
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			// The enumerator is handed back as a bare IUnknown pointer.
 			callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl())
 			}, 0);
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			// This has the same shape as get_Default: a Variant index at position 0 and the
 			// criterion output at position 1.

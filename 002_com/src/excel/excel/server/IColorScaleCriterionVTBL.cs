@@ -19,7 +19,7 @@ namespace excel.excel.server
 			// Index and FormatColor have no setter. The array length must stay equal to the number
 			// of entries.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[6];
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			// The index is returned through the pointer at position 0. No setter is registered, so
 			// callers can only read it.
@@ -27,7 +27,7 @@ namespace excel.excel.server
 			{
 				new com.jniwrapper.Pointer(new com.jniwrapper.Int32())
 			}, 0);
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			// The getter receives a pointer to the enum slot. The matching setter at slot 2
 			// receives the enum by value.
@@ -35,14 +35,14 @@ namespace excel.excel.server
 			{
 				new com.jniwrapper.Pointer(new XlConditionValueTypes())
 			}, 0);
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters pass their value directly and use the constructor overload without a
 			// trailing position, because nothing is written back.
 			callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setType", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new XlConditionValueTypes()
 			});
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			// The value is returned as a pointer to a Variant, so the implementation fills
 			// caller-owned storage instead of returning a new object.
@@ -50,14 +50,14 @@ namespace excel.excel.server
 			{
 				new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant())
 			}, 0);
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// It takes the Variant by value, matching getValue above. Swapping this with slot 3
 			// would pair the getter's pointer signature with the setter's name.
 			callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setValue", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.win32.automation.types.Variant()
 			});
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			// The colour object comes back through a pointer at position 0. No setter exists, so
 			// changes go through the returned object.

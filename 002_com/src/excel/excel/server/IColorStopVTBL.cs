@@ -25,7 +25,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[12];
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
             int num = 0;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopVTBL iColorStopVTBL2 = this;
             string text = "getApplication";
             com.jniwrapper.win32.HResult result = new com.jniwrapper.win32.HResult();
@@ -39,7 +39,7 @@ namespace excel.excel.server {
             array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopVTBL2, text, (com.jniwrapper.Parameter)result, array3, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
             int num3 = 1;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopVTBL iColorStopVTBL3 = this;
             string text2 = "getCreator";
             com.jniwrapper.win32.HResult result2 = new com.jniwrapper.win32.HResult();
@@ -52,7 +52,7 @@ namespace excel.excel.server {
             array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopVTBL3, text2, (com.jniwrapper.Parameter)result2, array6, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
             int num5 = 2;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopVTBL iColorStopVTBL4 = this;
             string text3 = "getParent";
             com.jniwrapper.win32.HResult result3 = new com.jniwrapper.win32.HResult();
@@ -64,12 +64,12 @@ namespace excel.excel.server {
             array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopVTBL4, text3, (com.jniwrapper.Parameter)result3, array9, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
             int num7 = 3;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // delete takes no arguments and reports only through its HResult.
             array11[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "delete", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array12 = array;
             int num8 = 4;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopVTBL iColorStopVTBL5 = this;
             string text4 = "getColor";
             com.jniwrapper.win32.HResult result4 = new com.jniwrapper.win32.HResult();
@@ -83,13 +83,13 @@ namespace excel.excel.server {
             array12[num8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopVTBL5, text4, (com.jniwrapper.Parameter)result4, array13, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array15 = array;
             int num10 = 5;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Setters take their single value by direct instance with no pointer wrapper, and they
             // use the overload without an output index.
             array15[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setColor", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{ new com.jniwrapper.win32.automation.types.Variant() });
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
             int num11 = 6;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopVTBL iColorStopVTBL6 = this;
             string text5 = "getThemeColor";
             com.jniwrapper.win32.HResult result5 = new com.jniwrapper.win32.HResult();
@@ -103,11 +103,11 @@ namespace excel.excel.server {
             array16[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopVTBL6, text5, (com.jniwrapper.Parameter)result5, array17, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
             int num13 = 7;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array19[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setThemeColor", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{ new com.jniwrapper.Int32() });
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
             int num14 = 8;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopVTBL iColorStopVTBL7 = this;
             string text6 = "getTintAndShade";
             com.jniwrapper.win32.HResult result6 = new com.jniwrapper.win32.HResult();
@@ -120,11 +120,11 @@ namespace excel.excel.server {
             array20[num14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopVTBL7, text6, (com.jniwrapper.Parameter)result6, array21, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
             int num16 = 9;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array23[num16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setTintAndShade", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{ new com.jniwrapper.win32.automation.types.Variant() });
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array24 = array;
             int num17 = 10;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopVTBL iColorStopVTBL8 = this;
             string text7 = "getPosition";
             com.jniwrapper.win32.HResult result7 = new com.jniwrapper.win32.HResult();
@@ -138,7 +138,7 @@ namespace excel.excel.server {
             array24[num17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopVTBL8, text7, (com.jniwrapper.Parameter)result7, array25, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array27 = array;
             int num19 = 11;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // The setter takes a bare DoubleFloat, matching the type returned by getPosition.
             array27[num19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setPosition", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{ new com.jniwrapper.DoubleFloat() });
             // Getters are placed directly before their setters. Existing callers depend on slot

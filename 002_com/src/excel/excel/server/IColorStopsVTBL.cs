@@ -28,7 +28,7 @@ namespace excel.excel.server {
             int num = 0;
             // This call comes before every VirtualMethodCallback construction in this file. Keep
             // the same pairing when you add a member.
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopsVTBL iColorStopsVTBL2 = this;
             string text = "getApplication";
             com.jniwrapper.win32.HResult result = new com.jniwrapper.win32.HResult();
@@ -44,7 +44,7 @@ namespace excel.excel.server {
             array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL2, text, (com.jniwrapper.Parameter)result, array3, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
             int num3 = 1;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopsVTBL iColorStopsVTBL3 = this;
             string text2 = "getCreator";
             com.jniwrapper.win32.HResult result2 = new com.jniwrapper.win32.HResult();
@@ -58,7 +58,7 @@ namespace excel.excel.server {
             array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL3, text2, (com.jniwrapper.Parameter)result2, array6, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
             int num5 = 2;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopsVTBL iColorStopsVTBL4 = this;
             string text3 = "getParent";
             com.jniwrapper.win32.HResult result3 = new com.jniwrapper.win32.HResult();
@@ -72,7 +72,7 @@ namespace excel.excel.server {
             array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL4, text3, (com.jniwrapper.Parameter)result3, array9, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
             int num7 = 3;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopsVTBL iColorStopsVTBL5 = this;
             string text4 = "getCount";
             com.jniwrapper.win32.HResult result4 = new com.jniwrapper.win32.HResult();
@@ -85,7 +85,7 @@ namespace excel.excel.server {
             array11[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL5, text4, (com.jniwrapper.Parameter)result4, array12, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
             int num9 = 4;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopsVTBL iColorStopsVTBL6 = this;
             string text5 = "add";
             com.jniwrapper.win32.HResult result5 = new com.jniwrapper.win32.HResult();
@@ -102,7 +102,7 @@ namespace excel.excel.server {
             array14[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL6, text5, (com.jniwrapper.Parameter)result5, array15, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
             int num11 = 5;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopsVTBL iColorStopsVTBL7 = this;
             string text6 = "item";
             com.jniwrapper.win32.HResult result6 = new com.jniwrapper.win32.HResult();
@@ -118,7 +118,7 @@ namespace excel.excel.server {
             array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL7, text6, (com.jniwrapper.Parameter)result6, array18, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
             int num13 = 6;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopsVTBL iColorStopsVTBL8 = this;
             // get_Default has the same signature as item, a Variant in and a ColorStopImpl out.
             // Keep the two in step if either changes.
@@ -133,7 +133,7 @@ namespace excel.excel.server {
             array20[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL8, text7, (com.jniwrapper.Parameter)result7, array21, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
             int num15 = 7;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IColorStopsVTBL iColorStopsVTBL9 = this;
             string text8 = "get_NewEnum";
             com.jniwrapper.win32.HResult result8 = new com.jniwrapper.win32.HResult();
@@ -147,7 +147,7 @@ namespace excel.excel.server {
             array23[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL9, text8, (com.jniwrapper.Parameter)result8, array24, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;
             int num17 = 8;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // clear takes no parameters and returns only an HResult. This overload omits the
             // trailing index argument, because there is no output pointer.
             array26[num17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "clear", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);

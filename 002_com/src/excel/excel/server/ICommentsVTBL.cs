@@ -23,7 +23,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[7];
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
             int num = 0;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ICommentsVTBL iCommentsVTBL2 = this;
             string text = "getApplication";
             com.jniwrapper.win32.HResult result = new com.jniwrapper.win32.HResult();
@@ -35,7 +35,7 @@ namespace excel.excel.server {
             array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL2, text, (com.jniwrapper.Parameter)result, array3, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
             int num3 = 1;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ICommentsVTBL iCommentsVTBL3 = this;
             string text2 = "getCreator";
             com.jniwrapper.win32.HResult result2 = new com.jniwrapper.win32.HResult();
@@ -47,7 +47,7 @@ namespace excel.excel.server {
             array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL3, text2, (com.jniwrapper.Parameter)result2, array6, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
             int num5 = 2;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ICommentsVTBL iCommentsVTBL4 = this;
             string text3 = "getParent";
             com.jniwrapper.win32.HResult result3 = new com.jniwrapper.win32.HResult();
@@ -59,7 +59,7 @@ namespace excel.excel.server {
             array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL4, text3, (com.jniwrapper.Parameter)result3, array9, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
             int num7 = 3;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ICommentsVTBL iCommentsVTBL5 = this;
             string text4 = "getCount";
             com.jniwrapper.win32.HResult result4 = new com.jniwrapper.win32.HResult();
@@ -72,7 +72,7 @@ namespace excel.excel.server {
             array11[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL5, text4, (com.jniwrapper.Parameter)result4, array12, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
             int num9 = 4;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ICommentsVTBL iCommentsVTBL6 = this;
             string text5 = "item";
             com.jniwrapper.win32.HResult result5 = new com.jniwrapper.win32.HResult();
@@ -89,7 +89,7 @@ namespace excel.excel.server {
             array14[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL6, text5, (com.jniwrapper.Parameter)result5, array15, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
             int num11 = 5;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ICommentsVTBL iCommentsVTBL7 = this;
             string text6 = "get_Default";
             com.jniwrapper.win32.HResult result6 = new com.jniwrapper.win32.HResult();
@@ -103,7 +103,7 @@ namespace excel.excel.server {
             array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL7, text6, (com.jniwrapper.Parameter)result6, array18, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
             int num13 = 6;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ICommentsVTBL iCommentsVTBL8 = this;
             string text7 = "get_NewEnum";
             com.jniwrapper.win32.HResult result7 = new com.jniwrapper.win32.HResult();

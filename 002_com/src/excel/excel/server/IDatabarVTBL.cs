@@ -28,109 +28,109 @@ namespace excel.excel.server
 			// interface's declared order.
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[26];
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// A getter's single parameter is wrapped in a Pointer because the value is returned
 			// through an out argument, and the trailing 0 marks that argument's index as the one
 			// to return.
 			callbacks[0] = new VirtualMethodCallback(this, "getApplication", new HResult(), new Parameter[] { new Pointer(new global::excel.excel.impl._ApplicationImpl()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[1] = new VirtualMethodCallback(this, "getCreator", new HResult(), new Parameter[] { new Pointer(new XlCreator()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[2] = new VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[] { new Pointer(new IDispatchImpl()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[3] = new VirtualMethodCallback(this, "getPriority", new HResult(), new Parameter[] { new Pointer(new Int32()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			// A setter takes its value directly, so no Pointer wrapper or returned-argument index
 			// is given.
 			callbacks[4] = new VirtualMethodCallback(this, "setPriority", new HResult(), new Parameter[] { new Int32() });
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[5] = new VirtualMethodCallback(this, "getStopIfTrue", new HResult(), new Parameter[] { new Pointer(new VariantBool()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[6] = new VirtualMethodCallback(this, "getAppliesTo", new HResult(), new Parameter[] { new Pointer(new global::excel.excel.impl.RangeImpl()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[7] = new VirtualMethodCallback(this, "getMinPoint", new HResult(), new Parameter[] { new Pointer(new global::excel.excel.impl.ConditionValueImpl()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[8] = new VirtualMethodCallback(this, "getMaxPoint", new HResult(), new Parameter[] { new Pointer(new global::excel.excel.impl.ConditionValueImpl()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[9] = new VirtualMethodCallback(this, "getPercentMin", new HResult(), new Parameter[] { new Pointer(new Int32()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			callbacks[10] = new VirtualMethodCallback(this, "setPercentMin", new HResult(), new Parameter[] { new Int32() });
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[11] = new VirtualMethodCallback(this, "getPercentMax", new HResult(), new Parameter[] { new Pointer(new Int32()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			callbacks[12] = new VirtualMethodCallback(this, "setPercentMax", new HResult(), new Parameter[] { new Int32() });
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[13] = new VirtualMethodCallback(this, "getBarColor", new HResult(), new Parameter[] { new Pointer(new IDispatchImpl()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[14] = new VirtualMethodCallback(this, "getShowValue", new HResult(), new Parameter[] { new Pointer(new VariantBool()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			callbacks[15] = new VirtualMethodCallback(this, "setShowValue", new HResult(), new Parameter[] { new VariantBool() });
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[16] = new VirtualMethodCallback(this, "getFormula", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			callbacks[17] = new VirtualMethodCallback(this, "setFormula", new HResult(), new Parameter[] { new BStr() });
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[18] = new VirtualMethodCallback(this, "getType", new HResult(), new Parameter[] { new Pointer(new Int32()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			// These three take no arguments and only return an HResult, so they get an empty
 			// parameter array.
 			callbacks[19] = new VirtualMethodCallback(this, "setFirstPriority", new HResult(), new Parameter[0]);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			callbacks[20] = new VirtualMethodCallback(this, "setLastPriority", new HResult(), new Parameter[0]);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			callbacks[21] = new VirtualMethodCallback(this, "delete", new HResult(), new Parameter[0]);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			// The range is passed in directly rather than through a Pointer, so it is an input
 			// argument and no returned-argument index follows.
 			callbacks[22] = new VirtualMethodCallback(this, "modifyAppliesToRange", new HResult(), new Parameter[] { new global::excel.excel.impl.RangeImpl() });
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[23] = new VirtualMethodCallback(this, "getPTCondition", new HResult(), new Parameter[] { new Pointer(new VariantBool()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// The scope uses the same XlPivotConditionScope type for both getter and setter, so
 			// the two stay consistent when marshalled.
 			callbacks[24] = new VirtualMethodCallback(this, "getScopeType", new HResult(), new Parameter[] { new Pointer(new XlPivotConditionScope()) }, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			callbacks[25] = new VirtualMethodCallback(this, "setScopeType", new HResult(), new Parameter[] { new XlPivotConditionScope() });
 
 			// Appends these slots after the IDispatch entries set up by the base class, so the

@@ -21,7 +21,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[4];
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = virtualMethodCallbackArray;
 			int num = 0;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogVTBL defaultIDialogVTBL2 = this;
 			global::System.String text = "getApplication";
 			com.jniwrapper.win32.HResult hResult = new com.jniwrapper.win32.HResult();
@@ -33,7 +33,7 @@ namespace excel.excel.server
 			array[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogVTBL2, text, hResult, array2, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array4 = virtualMethodCallbackArray;
 			int num3 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogVTBL defaultIDialogVTBL3 = this;
 			global::System.String text2 = "getCreator";
 			com.jniwrapper.win32.HResult hResult2 = new com.jniwrapper.win32.HResult();
@@ -45,7 +45,7 @@ namespace excel.excel.server
 			array4[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogVTBL3, text2, hResult2, array5, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array7 = virtualMethodCallbackArray;
 			int num5 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogVTBL defaultIDialogVTBL4 = this;
 			global::System.String text3 = "getParent";
 			com.jniwrapper.win32.HResult hResult3 = new com.jniwrapper.win32.HResult();
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			array7[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogVTBL4, text3, hResult3, array8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = virtualMethodCallbackArray;
 			int num7 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogVTBL defaultIDialogVTBL5 = this;
 			global::System.String text4 = "show";
 			com.jniwrapper.win32.HResult hResult4 = new com.jniwrapper.win32.HResult();

@@ -19,7 +19,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[7];
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = virtualMethodCallbackArray;
 			int num = 0;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogsVTBL defaultIDialogsVTBL2 = this;
 			global::System.String text = "getApplication";
 			com.jniwrapper.win32.HResult hResult = new com.jniwrapper.win32.HResult();
@@ -33,7 +33,7 @@ namespace excel.excel.server
 			array[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogsVTBL2, text, hResult, array2, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array4 = virtualMethodCallbackArray;
 			int num3 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogsVTBL defaultIDialogsVTBL3 = this;
 			global::System.String text2 = "getCreator";
 			com.jniwrapper.win32.HResult hResult2 = new com.jniwrapper.win32.HResult();
@@ -47,7 +47,7 @@ namespace excel.excel.server
 			array4[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogsVTBL3, text2, hResult2, array5, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array7 = virtualMethodCallbackArray;
 			int num5 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogsVTBL defaultIDialogsVTBL4 = this;
 			global::System.String text3 = "getParent";
 			com.jniwrapper.win32.HResult hResult3 = new com.jniwrapper.win32.HResult();
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			array7[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogsVTBL4, text3, hResult3, array8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = virtualMethodCallbackArray;
 			int num7 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogsVTBL defaultIDialogsVTBL5 = this;
 			global::System.String text4 = "getCount";
 			com.jniwrapper.win32.HResult hResult4 = new com.jniwrapper.win32.HResult();
@@ -75,7 +75,7 @@ namespace excel.excel.server
 			array10[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogsVTBL5, text4, hResult4, array11, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = virtualMethodCallbackArray;
 			int num9 = 4;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogsVTBL defaultIDialogsVTBL6 = this;
 			global::System.String text5 = "getItem";
 			com.jniwrapper.win32.HResult hResult5 = new com.jniwrapper.win32.HResult();
@@ -92,7 +92,7 @@ namespace excel.excel.server
 			array13[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogsVTBL6, text5, hResult5, array14, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array16 = virtualMethodCallbackArray;
 			int num11 = 5;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogsVTBL defaultIDialogsVTBL7 = this;
 			// Same signature as getItem, so the default member resolves a key exactly as the item
 			// lookup does.
@@ -107,7 +107,7 @@ namespace excel.excel.server
 			array16[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogsVTBL7, text6, hResult6, array17, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array19 = virtualMethodCallbackArray;
 			int num13 = 6;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDialogsVTBL defaultIDialogsVTBL8 = this;
 			global::System.String text7 = "get_NewEnum";
 			com.jniwrapper.win32.HResult hResult7 = new com.jniwrapper.win32.HResult();

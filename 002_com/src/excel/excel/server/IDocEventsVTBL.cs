@@ -24,7 +24,7 @@ namespace excel.excel.server {
         /// after the IDispatch members; reordering entries changes which method a slot invokes.
         /// </summary>
         public IDocEventsVTBL(CoClassMetaInfo ccmi) : base(ccmi) {
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // Events with a Pointer to VariantBool let the handler write back through the pointer;
             // the others receive only the object argument or nothing.

@@ -23,7 +23,7 @@ namespace excel.excel.server {
         /// Entries pass 0 as the trailing argument, unlike the event table, which omits it.
         /// </summary>
         public IDownBarsVTBL(CoClassMetaInfo ccmi) : base(ccmi) {
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // Slot order follows the array, so getters and actions must stay in this sequence for
             // calls to reach the right method.

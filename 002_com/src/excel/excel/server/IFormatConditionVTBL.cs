@@ -33,7 +33,7 @@ namespace excel.excel.server
 			// inserting or removing entries shifts every later method, so clients bound to the old
 			// positions would call the wrong one.
 			int num = 0;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL2 = this;
 			string text = "getApplication";
 			// Every callback returns an HResult, which is the status code a COM caller checks.
@@ -50,7 +50,7 @@ namespace excel.excel.server
 			prototypeMethods[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL2, text, (com.jniwrapper.Parameter)returnValue, array, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array3 = prototypeMethods;
 			int num3 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL3 = this;
 			string text2 = "getCreator";
 			com.jniwrapper.win32.HResult returnValue2 = new com.jniwrapper.win32.HResult();
@@ -64,7 +64,7 @@ namespace excel.excel.server
 			array3[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL3, text2, (com.jniwrapper.Parameter)returnValue2, array4, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array6 = prototypeMethods;
 			int num5 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL4 = this;
 			string text3 = "getParent";
 			com.jniwrapper.win32.HResult returnValue3 = new com.jniwrapper.win32.HResult();
@@ -78,7 +78,7 @@ namespace excel.excel.server
 			array6[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL4, text3, (com.jniwrapper.Parameter)returnValue3, array7, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = prototypeMethods;
 			int num7 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Slot 3 takes the condition type and three Variants by value. It differs from
 			// "modify" in slot 12 only by having two fewer Variant arguments, so keep the two
 			// argument lists distinct when editing either one.
@@ -91,7 +91,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = prototypeMethods;
 			int num8 = 4;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL5 = this;
 			string text4 = "getType";
 			com.jniwrapper.win32.HResult returnValue4 = new com.jniwrapper.win32.HResult();
@@ -106,7 +106,7 @@ namespace excel.excel.server
 			array10[num8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL5, text4, (com.jniwrapper.Parameter)returnValue4, array11, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = prototypeMethods;
 			int num10 = 5;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL6 = this;
 			string text5 = "getOperator";
 			com.jniwrapper.win32.HResult returnValue5 = new com.jniwrapper.win32.HResult();
@@ -118,7 +118,7 @@ namespace excel.excel.server
 			array13[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL6, text5, (com.jniwrapper.Parameter)returnValue5, array14, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array16 = prototypeMethods;
 			int num12 = 6;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL7 = this;
 			string text6 = "getFormula1";
 			com.jniwrapper.win32.HResult returnValue6 = new com.jniwrapper.win32.HResult();
@@ -132,7 +132,7 @@ namespace excel.excel.server
 			array16[num12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL7, text6, (com.jniwrapper.Parameter)returnValue6, array17, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array19 = prototypeMethods;
 			int num14 = 7;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL8 = this;
 			string text7 = "getFormula2";
 			com.jniwrapper.win32.HResult returnValue7 = new com.jniwrapper.win32.HResult();
@@ -144,7 +144,7 @@ namespace excel.excel.server
 			array19[num14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL8, text7, (com.jniwrapper.Parameter)returnValue7, array20, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array22 = prototypeMethods;
 			int num16 = 8;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL9 = this;
 			string text8 = "getInterior";
 			com.jniwrapper.win32.HResult returnValue8 = new com.jniwrapper.win32.HResult();
@@ -156,7 +156,7 @@ namespace excel.excel.server
 			array22[num16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL9, text8, (com.jniwrapper.Parameter)returnValue8, array23, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array25 = prototypeMethods;
 			int num18 = 9;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL10 = this;
 			string text9 = "getBorders";
 			com.jniwrapper.win32.HResult returnValue9 = new com.jniwrapper.win32.HResult();
@@ -168,7 +168,7 @@ namespace excel.excel.server
 			array25[num18] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL10, text9, (com.jniwrapper.Parameter)returnValue9, array26, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array28 = prototypeMethods;
 			int num20 = 10;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL11 = this;
 			string text10 = "getFont";
 			com.jniwrapper.win32.HResult returnValue10 = new com.jniwrapper.win32.HResult();
@@ -180,12 +180,12 @@ namespace excel.excel.server
 			array28[num20] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL11, text10, (com.jniwrapper.Parameter)returnValue10, array29, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array31 = prototypeMethods;
 			int num22 = 11;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Delete takes no arguments and reports its result only through the HResult.
 			array31[num22] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "delete", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array32 = prototypeMethods;
 			int num23 = 12;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Slot 12 takes the condition type followed by five Variants. The order of these
 			// prototypes must match the order in which the Java method receives its arguments.
 			array32[num23] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "modify", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[6]
@@ -199,7 +199,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array33 = prototypeMethods;
 			int num24 = 13;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL12 = this;
 			string text11 = "getText";
 			com.jniwrapper.win32.HResult returnValue11 = new com.jniwrapper.win32.HResult();
@@ -211,13 +211,13 @@ namespace excel.excel.server
 			array33[num24] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL12, text11, (com.jniwrapper.Parameter)returnValue11, array34, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array36 = prototypeMethods;
 			int num26 = 14;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters take the new value directly as their only parameter, with no Pointer
 			// wrapper. That is the reverse of the matching getter in the slot just before it.
 			array36[num26] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setText", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1] { new com.jniwrapper.win32.automation.types.BStr() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array37 = prototypeMethods;
 			int num27 = 15;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL13 = this;
 			string text12 = "getTextOperator";
 			com.jniwrapper.win32.HResult returnValue12 = new com.jniwrapper.win32.HResult();
@@ -232,14 +232,14 @@ namespace excel.excel.server
 			array37[num27] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL13, text12, (com.jniwrapper.Parameter)returnValue12, array38, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array40 = prototypeMethods;
 			int num29 = 16;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array40[num29] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setTextOperator", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
 				new XlContainsOperator()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array41 = prototypeMethods;
 			int num30 = 17;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL14 = this;
 			string text13 = "getDateOperator";
 			com.jniwrapper.win32.HResult returnValue13 = new com.jniwrapper.win32.HResult();
@@ -253,14 +253,14 @@ namespace excel.excel.server
 			array41[num30] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL14, text13, (com.jniwrapper.Parameter)returnValue13, array42, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array44 = prototypeMethods;
 			int num32 = 18;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array44[num32] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setDateOperator", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
 				new XlTimePeriods()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array45 = prototypeMethods;
 			int num33 = 19;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL15 = this;
 			string text14 = "getNumberFormat";
 			com.jniwrapper.win32.HResult returnValue14 = new com.jniwrapper.win32.HResult();
@@ -274,11 +274,11 @@ namespace excel.excel.server
 			array45[num33] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL15, text14, (com.jniwrapper.Parameter)returnValue14, array46, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array48 = prototypeMethods;
 			int num35 = 20;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array48[num35] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setNumberFormat", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1] { new com.jniwrapper.win32.automation.types.Variant() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array49 = prototypeMethods;
 			int num36 = 21;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL16 = this;
 			string text15 = "getPriority";
 			com.jniwrapper.win32.HResult returnValue15 = new com.jniwrapper.win32.HResult();
@@ -291,14 +291,14 @@ namespace excel.excel.server
 			array49[num36] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL16, text15, (com.jniwrapper.Parameter)returnValue15, array50, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array52 = prototypeMethods;
 			int num38 = 22;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array52[num38] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setPriority", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
 				new com.jniwrapper.Int32()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array53 = prototypeMethods;
 			int num39 = 23;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL17 = this;
 			string text16 = "getStopIfTrue";
 			com.jniwrapper.win32.HResult returnValue16 = new com.jniwrapper.win32.HResult();
@@ -312,14 +312,14 @@ namespace excel.excel.server
 			array53[num39] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL17, text16, (com.jniwrapper.Parameter)returnValue16, array54, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array56 = prototypeMethods;
 			int num41 = 24;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array56[num41] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setStopIfTrue", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
 				new com.jniwrapper.win32.automation.types.VariantBool()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array57 = prototypeMethods;
 			int num42 = 25;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL18 = this;
 			string text17 = "getAppliesTo";
 			com.jniwrapper.win32.HResult returnValue17 = new com.jniwrapper.win32.HResult();
@@ -333,7 +333,7 @@ namespace excel.excel.server
 			array57[num42] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL18, text17, (com.jniwrapper.Parameter)returnValue17, array58, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array60 = prototypeMethods;
 			int num44 = 26;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The replacement range is passed directly as a RangeImpl with no Pointer wrapper,
 			// unlike the getter in slot 25.
 			array60[num44] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "modifyAppliesToRange", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
@@ -342,16 +342,16 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array61 = prototypeMethods;
 			int num45 = 27;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Slots 27 and 28 take no arguments and return only an HResult.
 			array61[num45] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setFirstPriority", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array62 = prototypeMethods;
 			int num46 = 28;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array62[num46] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setLastPriority", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array63 = prototypeMethods;
 			int num47 = 29;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL19 = this;
 			string text18 = "getPTCondition";
 			com.jniwrapper.win32.HResult returnValue18 = new com.jniwrapper.win32.HResult();
@@ -364,7 +364,7 @@ namespace excel.excel.server
 			array63[num47] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL19, text18, (com.jniwrapper.Parameter)returnValue18, array64, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array66 = prototypeMethods;
 			int num49 = 30;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IFormatConditionVTBL iFormatConditionVTBL20 = this;
 			string text19 = "getScopeType";
 			com.jniwrapper.win32.HResult returnValue19 = new com.jniwrapper.win32.HResult();
@@ -377,7 +377,7 @@ namespace excel.excel.server
 			array66[num49] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL20, text19, (com.jniwrapper.Parameter)returnValue19, array67, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array69 = prototypeMethods;
 			int num51 = 31;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array69[num51] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setScopeType", (com.jniwrapper.Parameter)new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1]
 			{
 				new XlPivotConditionScope()

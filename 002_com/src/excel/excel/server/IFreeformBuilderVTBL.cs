@@ -25,7 +25,7 @@ namespace excel.excel.server
 
 			// Every slot starts with this call before its parameters are built. Keep the pairing
 			// when adding or reordering slots.
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
 			// Getters take one parameter: a pointer to the result type, so the value is written
@@ -33,19 +33,19 @@ namespace excel.excel.server
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl._ApplicationImpl());
 			callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new com.jniwrapper.win32.HResult(), parameters, 0);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlCreator());
 			callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new com.jniwrapper.win32.HResult(), parameters, 0);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new com.jniwrapper.win32.HResult(), parameters, 0);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// addNodes takes its arguments by value. The four Variant parameters follow the
 			// segment type, editing type and two single-precision coordinates, in that order.
 			callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addNodes", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
@@ -60,7 +60,7 @@ namespace excel.excel.server
 					new com.jniwrapper.win32.automation.types.Variant()
 				});
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());

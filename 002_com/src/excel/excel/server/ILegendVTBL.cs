@@ -32,7 +32,7 @@ namespace excel.excel.server
 			// assignment.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] vtbl = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[29];
 			int num = 0;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL2 = this;
 			string methodName = "getApplication";
 			com.jniwrapper.win32.HResult return_value = new com.jniwrapper.win32.HResult();
@@ -47,7 +47,7 @@ namespace excel.excel.server
 			// parameters is read as input.
 			vtbl[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL2, methodName, return_value, array, 0);
 			int num3 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL3 = this;
 			string methodName2 = "getCreator";
 			com.jniwrapper.win32.HResult return_value2 = new com.jniwrapper.win32.HResult();
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			array2[num4] = new com.jniwrapper.Pointer(new global::excel.excel.XlCreator());
 			vtbl[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL3, methodName2, return_value2, array2, 0);
 			int num5 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL4 = this;
 			string methodName3 = "getParent";
 			com.jniwrapper.win32.HResult return_value3 = new com.jniwrapper.win32.HResult();
@@ -67,7 +67,7 @@ namespace excel.excel.server
 			array3[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			vtbl[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL4, methodName3, return_value3, array3, 0);
 			int num7 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL5 = this;
 			string methodName4 = "getName";
 			com.jniwrapper.win32.HResult return_value4 = new com.jniwrapper.win32.HResult();
@@ -77,7 +77,7 @@ namespace excel.excel.server
 			array4[num8] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			vtbl[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL5, methodName4, return_value4, array4, 0);
 			int num9 = 4;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL6 = this;
 			string methodName5 = "select";
 			com.jniwrapper.win32.HResult return_value5 = new com.jniwrapper.win32.HResult();
@@ -89,7 +89,7 @@ namespace excel.excel.server
 			array5[num10] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			vtbl[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL6, methodName5, return_value5, array5, 0);
 			int num11 = 5;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL7 = this;
 			string methodName6 = "getBorder";
 			com.jniwrapper.win32.HResult return_value6 = new com.jniwrapper.win32.HResult();
@@ -99,7 +99,7 @@ namespace excel.excel.server
 			array6[num12] = new com.jniwrapper.Pointer(new global::excel.excel.impl.BorderImpl());
 			vtbl[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL7, methodName6, return_value6, array6, 0);
 			int num13 = 6;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL8 = this;
 			string methodName7 = "delete";
 			com.jniwrapper.win32.HResult return_value7 = new com.jniwrapper.win32.HResult();
@@ -109,7 +109,7 @@ namespace excel.excel.server
 			array7[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			vtbl[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL8, methodName7, return_value7, array7, 0);
 			int num15 = 7;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL9 = this;
 			string methodName8 = "getFont";
 			com.jniwrapper.win32.HResult return_value8 = new com.jniwrapper.win32.HResult();
@@ -119,7 +119,7 @@ namespace excel.excel.server
 			array8[num16] = new com.jniwrapper.Pointer(new global::excel.excel.impl.FontImpl());
 			vtbl[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL9, methodName8, return_value8, array8, 0);
 			int num17 = 8;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL10 = this;
 			string methodName9 = "legendEntries";
 			com.jniwrapper.win32.HResult return_value9 = new com.jniwrapper.win32.HResult();
@@ -134,7 +134,7 @@ namespace excel.excel.server
 			// changing the array would misalign the arguments.
 			vtbl[num17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL10, methodName9, return_value9, array9, 1);
 			int num19 = 9;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL11 = this;
 			string methodName10 = "getPosition";
 			com.jniwrapper.win32.HResult return_value10 = new com.jniwrapper.win32.HResult();
@@ -146,7 +146,7 @@ namespace excel.excel.server
 			// legend position type, so a value read back can be written again unchanged.
 			vtbl[num19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL11, methodName10, return_value10, array10, 0);
 			int num21 = 10;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// A setter takes its new value directly rather than through a pointer, so its
 			// parameter array holds the bare value type. This overload passes no count of inputs,
 			// unlike the getters.
@@ -155,7 +155,7 @@ namespace excel.excel.server
 				new global::excel.office.XlLegendPosition()
 			});
 			int num22 = 11;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL12 = this;
 			string methodName11 = "getShadow";
 			com.jniwrapper.win32.HResult return_value11 = new com.jniwrapper.win32.HResult();
@@ -168,13 +168,13 @@ namespace excel.excel.server
 			array11[num23] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			vtbl[num22] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL12, methodName11, return_value11, array11, 0);
 			int num24 = 12;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vtbl[num24] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setShadow", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.win32.automation.types.VariantBool()
 			});
 			int num25 = 13;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL13 = this;
 			string methodName12 = "clear";
 			com.jniwrapper.win32.HResult return_value12 = new com.jniwrapper.win32.HResult();
@@ -184,7 +184,7 @@ namespace excel.excel.server
 			array12[num26] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			vtbl[num25] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL13, methodName12, return_value12, array12, 0);
 			int num27 = 14;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL14 = this;
 			string methodName13 = "getHeight";
 			com.jniwrapper.win32.HResult return_value13 = new com.jniwrapper.win32.HResult();
@@ -197,13 +197,13 @@ namespace excel.excel.server
 			array13[num28] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
 			vtbl[num27] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL14, methodName13, return_value13, array13, 0);
 			int num29 = 15;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vtbl[num29] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setHeight", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.DoubleFloat()
 			});
 			int num30 = 16;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL15 = this;
 			string methodName14 = "getInterior";
 			com.jniwrapper.win32.HResult return_value14 = new com.jniwrapper.win32.HResult();
@@ -213,7 +213,7 @@ namespace excel.excel.server
 			array14[num31] = new com.jniwrapper.Pointer(new global::excel.excel.impl.InteriorImpl());
 			vtbl[num30] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL15, methodName14, return_value14, array14, 0);
 			int num32 = 17;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL16 = this;
 			string methodName15 = "getFill";
 			com.jniwrapper.win32.HResult return_value15 = new com.jniwrapper.win32.HResult();
@@ -223,7 +223,7 @@ namespace excel.excel.server
 			array15[num33] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ChartFillFormatImpl());
 			vtbl[num32] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL16, methodName15, return_value15, array15, 0);
 			int num34 = 18;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL17 = this;
 			string methodName16 = "getLeft";
 			com.jniwrapper.win32.HResult return_value16 = new com.jniwrapper.win32.HResult();
@@ -233,13 +233,13 @@ namespace excel.excel.server
 			array16[num35] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
 			vtbl[num34] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL17, methodName16, return_value16, array16, 0);
 			int num36 = 19;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vtbl[num36] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLeft", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.DoubleFloat()
 			});
 			int num37 = 20;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL18 = this;
 			string methodName17 = "getTop";
 			com.jniwrapper.win32.HResult return_value17 = new com.jniwrapper.win32.HResult();
@@ -249,13 +249,13 @@ namespace excel.excel.server
 			array17[num38] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
 			vtbl[num37] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL18, methodName17, return_value17, array17, 0);
 			int num39 = 21;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vtbl[num39] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setTop", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.DoubleFloat()
 			});
 			int num40 = 22;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL19 = this;
 			string methodName18 = "getWidth";
 			com.jniwrapper.win32.HResult return_value18 = new com.jniwrapper.win32.HResult();
@@ -265,13 +265,13 @@ namespace excel.excel.server
 			array18[num41] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
 			vtbl[num40] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL19, methodName18, return_value18, array18, 0);
 			int num42 = 23;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vtbl[num42] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setWidth", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.DoubleFloat()
 			});
 			int num43 = 24;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL20 = this;
 			string methodName19 = "getAutoScaleFont";
 			com.jniwrapper.win32.HResult return_value19 = new com.jniwrapper.win32.HResult();
@@ -283,13 +283,13 @@ namespace excel.excel.server
 			array19[num44] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			vtbl[num43] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL20, methodName19, return_value19, array19, 0);
 			int num45 = 25;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vtbl[num45] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setAutoScaleFont", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.win32.automation.types.Variant()
 			});
 			int num46 = 26;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL21 = this;
 			string methodName20 = "getIncludeInLayout";
 			com.jniwrapper.win32.HResult return_value20 = new com.jniwrapper.win32.HResult();
@@ -299,13 +299,13 @@ namespace excel.excel.server
 			array20[num47] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			vtbl[num46] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL21, methodName20, return_value20, array20, 0);
 			int num48 = 27;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vtbl[num48] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setIncludeInLayout", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.win32.automation.types.VariantBool()
 			});
 			int num49 = 28;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILegendVTBL ILegendVTBL22 = this;
 			string methodName21 = "getFormat";
 			com.jniwrapper.win32.HResult return_value21 = new com.jniwrapper.win32.HResult();

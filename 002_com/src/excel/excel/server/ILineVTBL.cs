@@ -31,10 +31,10 @@ namespace excel.excel.server
 			// while the object is being constructed.
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods = new CoInterfaceVTBL.VirtualMethodCallback[45];
 			int num = 0;
-			// rpe is called before every callback is constructed, and Pointer.ablw before every
+			// VirtualMethodCallback.__clinit is called before every callback is constructed, and Pointer.ablw before every
 			// Pointer is created. The same order holds for all 45 slots and should be kept in any
 			// slot that is added.
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL2 = this;
 			string methodName = "getApplication";
 			HResult hResult = new HResult();
@@ -54,7 +54,7 @@ namespace excel.excel.server
 			virtualMethods[num] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL2, methodName, hResult, array, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods2 = virtualMethods;
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL3 = this;
 			string methodName2 = "getCreator";
 			HResult hResult2 = new HResult();
@@ -66,7 +66,7 @@ namespace excel.excel.server
 			virtualMethods2[num3] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL3, methodName2, hResult2, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods3 = virtualMethods;
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL4 = this;
 			string methodName3 = "getParent";
 			HResult hResult3 = new HResult();
@@ -78,7 +78,7 @@ namespace excel.excel.server
 			virtualMethods3[num5] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL4, methodName3, hResult3, array5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods4 = virtualMethods;
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL5 = this;
 			string methodName4 = "getBottomRightCell";
 			HResult hResult4 = new HResult();
@@ -92,7 +92,7 @@ namespace excel.excel.server
 			virtualMethods4[num7] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL5, methodName4, hResult4, array7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods5 = virtualMethods;
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL6 = this;
 			string methodName5 = "bringToFront";
 			HResult hResult5 = new HResult();
@@ -107,7 +107,7 @@ namespace excel.excel.server
 			virtualMethods5[num9] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL6, methodName5, hResult5, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods6 = virtualMethods;
 			int num11 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL7 = this;
 			string methodName6 = "copy";
 			HResult hResult6 = new HResult();
@@ -119,7 +119,7 @@ namespace excel.excel.server
 			virtualMethods6[num11] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL7, methodName6, hResult6, array11, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods7 = virtualMethods;
 			int num13 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL8 = this;
 			string methodName7 = "copyPicture";
 			HResult hResult7 = new HResult();
@@ -137,7 +137,7 @@ namespace excel.excel.server
 			virtualMethods7[num13] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL8, methodName7, hResult7, array13, 2);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods8 = virtualMethods;
 			int num15 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL9 = this;
 			string methodName8 = "cut";
 			HResult hResult8 = new HResult();
@@ -149,7 +149,7 @@ namespace excel.excel.server
 			virtualMethods8[num15] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL9, methodName8, hResult8, array15, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods9 = virtualMethods;
 			int num17 = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL10 = this;
 			string methodName9 = "delete";
 			HResult hResult9 = new HResult();
@@ -161,7 +161,7 @@ namespace excel.excel.server
 			virtualMethods9[num17] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL10, methodName9, hResult9, array17, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods10 = virtualMethods;
 			int num19 = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL11 = this;
 			string methodName10 = "duplicate";
 			HResult hResult10 = new HResult();
@@ -175,7 +175,7 @@ namespace excel.excel.server
 			virtualMethods10[num19] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL11, methodName10, hResult10, array19, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods11 = virtualMethods;
 			int num21 = 10;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL12 = this;
 			string methodName11 = "getEnabled";
 			HResult hResult11 = new HResult();
@@ -188,7 +188,7 @@ namespace excel.excel.server
 			virtualMethods11[num21] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL12, methodName11, hResult11, array21, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods12 = virtualMethods;
 			int num23 = 11;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters are built with the four-argument constructor, which takes no trailing index.
 			// Their lone parameter is the bare value type, not a Pointer, so they pass a value in
 			// and return nothing but the HResult. The same shape repeats for every set* entry
@@ -198,7 +198,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods13 = virtualMethods;
 			int num24 = 12;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL13 = this;
 			string methodName12 = "getHeight";
 			HResult hResult12 = new HResult();
@@ -212,13 +212,13 @@ namespace excel.excel.server
 			virtualMethods13[num24] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL13, methodName12, hResult12, array23, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods14 = virtualMethods;
 			int num26 = 13;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods14[num26] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setHeight", new HResult(), new Parameter[] {
 				new DoubleFloat()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods15 = virtualMethods;
 			int num27 = 14;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL14 = this;
 			string methodName13 = "getIndex";
 			HResult hResult13 = new HResult();
@@ -231,7 +231,7 @@ namespace excel.excel.server
 			virtualMethods15[num27] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL14, methodName13, hResult13, array25, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods16 = virtualMethods;
 			int num29 = 15;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL15 = this;
 			string methodName14 = "getLeft";
 			HResult hResult14 = new HResult();
@@ -243,13 +243,13 @@ namespace excel.excel.server
 			virtualMethods16[num29] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL15, methodName14, hResult14, array27, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods17 = virtualMethods;
 			int num31 = 16;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods17[num31] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLeft", new HResult(), new Parameter[] {
 				new DoubleFloat()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods18 = virtualMethods;
 			int num32 = 17;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL16 = this;
 			string methodName15 = "getLocked";
 			HResult hResult15 = new HResult();
@@ -261,13 +261,13 @@ namespace excel.excel.server
 			virtualMethods18[num32] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL16, methodName15, hResult15, array29, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods19 = virtualMethods;
 			int num34 = 18;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods19[num34] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLocked", new HResult(), new Parameter[] {
 				new com.jniwrapper.win32.automation.types.VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods20 = virtualMethods;
 			int num35 = 19;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL17 = this;
 			string methodName16 = "getName";
 			HResult hResult16 = new HResult();
@@ -281,13 +281,13 @@ namespace excel.excel.server
 			virtualMethods20[num35] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL17, methodName16, hResult16, array31, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods21 = virtualMethods;
 			int num37 = 20;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods21[num37] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setName", new HResult(), new Parameter[] {
 				new BStr()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods22 = virtualMethods;
 			int num38 = 21;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL18 = this;
 			string methodName17 = "getOnAction";
 			HResult hResult17 = new HResult();
@@ -299,13 +299,13 @@ namespace excel.excel.server
 			virtualMethods22[num38] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL18, methodName17, hResult17, array33, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods23 = virtualMethods;
 			int num40 = 22;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods23[num40] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setOnAction", new HResult(), new Parameter[] {
 				new BStr()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods24 = virtualMethods;
 			int num41 = 23;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL19 = this;
 			string methodName18 = "getPlacement";
 			HResult hResult18 = new HResult();
@@ -319,13 +319,13 @@ namespace excel.excel.server
 			virtualMethods24[num41] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL19, methodName18, hResult18, array35, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods25 = virtualMethods;
 			int num43 = 24;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods25[num43] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPlacement", new HResult(), new Parameter[] {
 				new com.jniwrapper.win32.automation.types.Variant()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods26 = virtualMethods;
 			int num44 = 25;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL20 = this;
 			string methodName19 = "getPrintObject";
 			HResult hResult19 = new HResult();
@@ -337,13 +337,13 @@ namespace excel.excel.server
 			virtualMethods26[num44] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL20, methodName19, hResult19, array37, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods27 = virtualMethods;
 			int num46 = 26;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods27[num46] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintObject", new HResult(), new Parameter[] {
 				new com.jniwrapper.win32.automation.types.VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods28 = virtualMethods;
 			int num47 = 27;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL21 = this;
 			string methodName20 = "select";
 			HResult hResult20 = new HResult();
@@ -359,7 +359,7 @@ namespace excel.excel.server
 			virtualMethods28[num47] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL21, methodName20, hResult20, array39, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods29 = virtualMethods;
 			int num49 = 28;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL22 = this;
 			string methodName21 = "sendToBack";
 			HResult hResult21 = new HResult();
@@ -371,7 +371,7 @@ namespace excel.excel.server
 			virtualMethods29[num49] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL22, methodName21, hResult21, array41, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods30 = virtualMethods;
 			int num51 = 29;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL23 = this;
 			string methodName22 = "getTop";
 			HResult hResult22 = new HResult();
@@ -383,13 +383,13 @@ namespace excel.excel.server
 			virtualMethods30[num51] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL23, methodName22, hResult22, array43, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods31 = virtualMethods;
 			int num53 = 30;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods31[num53] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setTop", new HResult(), new Parameter[] {
 				new DoubleFloat()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods32 = virtualMethods;
 			int num54 = 31;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL24 = this;
 			string methodName23 = "getTopLeftCell";
 			HResult hResult23 = new HResult();
@@ -401,7 +401,7 @@ namespace excel.excel.server
 			virtualMethods32[num54] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL24, methodName23, hResult23, array45, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods33 = virtualMethods;
 			int num56 = 32;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL25 = this;
 			string methodName24 = "getVisible";
 			HResult hResult24 = new HResult();
@@ -413,13 +413,13 @@ namespace excel.excel.server
 			virtualMethods33[num56] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL25, methodName24, hResult24, array47, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods34 = virtualMethods;
 			int num58 = 33;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods34[num58] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setVisible", new HResult(), new Parameter[] {
 				new com.jniwrapper.win32.automation.types.VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods35 = virtualMethods;
 			int num59 = 34;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL26 = this;
 			string methodName25 = "getWidth";
 			HResult hResult25 = new HResult();
@@ -431,13 +431,13 @@ namespace excel.excel.server
 			virtualMethods35[num59] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL26, methodName25, hResult25, array49, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods36 = virtualMethods;
 			int num61 = 35;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods36[num61] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setWidth", new HResult(), new Parameter[] {
 				new DoubleFloat()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods37 = virtualMethods;
 			int num62 = 36;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL27 = this;
 			string methodName26 = "getZOrder";
 			HResult hResult26 = new HResult();
@@ -449,7 +449,7 @@ namespace excel.excel.server
 			virtualMethods37[num62] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL27, methodName26, hResult26, array51, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods38 = virtualMethods;
 			int num64 = 37;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL28 = this;
 			string methodName27 = "getShapeRange";
 			HResult hResult27 = new HResult();
@@ -462,7 +462,7 @@ namespace excel.excel.server
 			virtualMethods38[num64] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL28, methodName27, hResult27, array53, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods39 = virtualMethods;
 			int num66 = 38;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL29 = this;
 			string methodName28 = "getArrowHeadLength";
 			HResult hResult28 = new HResult();
@@ -474,13 +474,13 @@ namespace excel.excel.server
 			virtualMethods39[num66] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL29, methodName28, hResult28, array55, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods40 = virtualMethods;
 			int num68 = 39;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods40[num68] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setArrowHeadLength", new HResult(), new Parameter[] {
 				new com.jniwrapper.win32.automation.types.Variant()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods41 = virtualMethods;
 			int num69 = 40;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL30 = this;
 			string methodName29 = "getArrowHeadStyle";
 			HResult hResult29 = new HResult();
@@ -492,13 +492,13 @@ namespace excel.excel.server
 			virtualMethods41[num69] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL30, methodName29, hResult29, array57, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods42 = virtualMethods;
 			int num71 = 41;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods42[num71] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setArrowHeadStyle", new HResult(), new Parameter[] {
 				new com.jniwrapper.win32.automation.types.Variant()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods43 = virtualMethods;
 			int num72 = 42;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL31 = this;
 			string methodName30 = "getArrowHeadWidth";
 			HResult hResult30 = new HResult();
@@ -510,13 +510,13 @@ namespace excel.excel.server
 			virtualMethods43[num72] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL31, methodName30, hResult30, array59, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods44 = virtualMethods;
 			int num74 = 43;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethods44[num74] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setArrowHeadWidth", new HResult(), new Parameter[] {
 				new com.jniwrapper.win32.automation.types.Variant()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods45 = virtualMethods;
 			int num75 = 44;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ILineVTBL vTBL32 = this;
 			string methodName31 = "getBorder";
 			HResult hResult31 = new HResult();

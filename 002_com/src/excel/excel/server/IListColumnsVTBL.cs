@@ -24,22 +24,22 @@ namespace excel.excel.server
 		[MethodImpl(MethodImplOptions.NoInlining)] [LineNumberTable(new byte[]{159, 178, 137, 255, 161, 79, 160, 71})] public IListColumnsVTBL(CoClassMetaInfo ccmi) : base(ccmi){VirtualMethodCallback[] array = new VirtualMethodCallback[8];
 			VirtualMethodCallback[] obj = array;
 			int num = 0;
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			obj[num] = new VirtualMethodCallback(this, "getApplication", (Parameter)new HResult(), new Parameter[1] { new Pointer((Parameter)new _ApplicationImpl()) }, 0);
 			VirtualMethodCallback[] obj2 = array;
 			int num2 = 1;
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			obj2[num2] = new VirtualMethodCallback(this, "getCreator", (Parameter)new HResult(), new Parameter[1] { new Pointer((Parameter)new XlCreator()) }, 0);
 			VirtualMethodCallback[] obj3 = array;
 			int num3 = 2;
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			obj3[num3] = new VirtualMethodCallback(this, "getParent", (Parameter)new HResult(), new Parameter[1] { new Pointer((Parameter)new IDispatchImpl()) }, 0);
 			VirtualMethodCallback[] obj4 = array;
 			int num4 = 3;
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// The final argument 1 marks one leading input parameter (the Variant) ahead of the
 			// out pointer; the getters pass 0 because they have only the out pointer.
@@ -50,7 +50,7 @@ namespace excel.excel.server
 			}, 1);
 			VirtualMethodCallback[] obj5 = array;
 			int num5 = 4;
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Same signature as add and getItem: a Variant selector in, a list column out through
 			// the pointer.
@@ -61,13 +61,13 @@ namespace excel.excel.server
 			}, 1);
 			VirtualMethodCallback[] obj6 = array;
 			int num6 = 5;
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Returns a bare IUnknown, so the enumerator is obtained without a typed wrapper.
 			obj6[num6] = new VirtualMethodCallback(this, "get_NewEnum", (Parameter)new HResult(), new Parameter[1] { new Pointer((Parameter)new IUnknownImpl()) }, 0);
 			VirtualMethodCallback[] obj7 = array;
 			int num7 = 6;
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			obj7[num7] = new VirtualMethodCallback(this, "getItem", (Parameter)new HResult(), new Parameter[2]
 			{
@@ -76,7 +76,7 @@ namespace excel.excel.server
 			}, 1);
 			VirtualMethodCallback[] obj8 = array;
 			int num8 = 7;
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			obj8[num8] = new VirtualMethodCallback(this, "getCount", (Parameter)new HResult(), new Parameter[1] { new Pointer((Parameter)new Int32()) }, 0);
 			// Registers all eight callbacks at once; every array slot has to be filled before this

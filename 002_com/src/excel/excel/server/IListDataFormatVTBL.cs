@@ -35,7 +35,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[16];
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_ = callbacks;
 			int ref__ = 0;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _164 = this;
 			// Slot 0. The out parameter is a pointer to an application object, so the callee's
 			// result is marshalled back as an interface pointer rather than by value.
@@ -52,7 +52,7 @@ namespace excel.excel.server
 			ref_[ref__] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_164, method, (global::com.jniwrapper.Parameter)returnType_, parameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_0 = callbacks;
 			int ref__0 = 1;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _167 = this;
 			// Slot 1 returns an enumeration value through a pointer, so the caller gets the enum,
 			// not an interface.
@@ -66,7 +66,7 @@ namespace excel.excel.server
 			ref_0[ref__0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_167, method_0, (global::com.jniwrapper.Parameter)returnType__0, parameters_0, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_1 = callbacks;
 			int ref__1 = 2;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _168 = this;
 			// Slot 2 returns the parent as a plain dispatch interface, since the parent's concrete
 			// type is not fixed here.
@@ -80,7 +80,7 @@ namespace excel.excel.server
 			ref_1[ref__1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_168, method_1, (global::com.jniwrapper.Parameter)returnType__1, parameters_1, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_2 = callbacks;
 			int ref__2 = 3;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _169 = this;
 			// Slot 3 is the default member. It returns the same list data type enumeration as
 			// getType in slot 13, so the two slots share a parameter type but remain separate
@@ -95,7 +95,7 @@ namespace excel.excel.server
 			ref_2[ref__2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_169, method_2, (global::com.jniwrapper.Parameter)returnType__2, parameters_2, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_3 = callbacks;
 			int ref__3 = 4;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _170 = this;
 			// Choices, default value and the numeric limits are returned as Variants. A Variant
 			// allows an empty value or a value of differing type without a separate signature for
@@ -110,7 +110,7 @@ namespace excel.excel.server
 			ref_3[ref__3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_170, method_3, (global::com.jniwrapper.Parameter)returnType__3, parameters_3, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_4 = callbacks;
 			int ref__4 = 5;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _171 = this;
 			// Slot 5. The count is a 32-bit integer written through the out pointer.
 			string method_4 = "getDecimalPlaces";
@@ -123,7 +123,7 @@ namespace excel.excel.server
 			ref_4[ref__4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_171, method_4, (global::com.jniwrapper.Parameter)returnType__4, parameters_4, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_5 = callbacks;
 			int ref__5 = 6;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _172 = this;
 			string method_5 = "getDefaultValue";
 			global::com.jniwrapper.win32.HResult returnType__5 = new global::com.jniwrapper.win32.HResult();
@@ -135,7 +135,7 @@ namespace excel.excel.server
 			ref_5[ref__5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_172, method_5, (global::com.jniwrapper.Parameter)returnType__5, parameters_5, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_6 = callbacks;
 			int ref__6 = 7;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _173 = this;
 			// Flags in this table, such as percent, required, read-only and fill-in, use
 			// VariantBool. This is the automation boolean type, not a native one, so callers see
@@ -150,7 +150,7 @@ namespace excel.excel.server
 			ref_6[ref__6] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_173, method_6, (global::com.jniwrapper.Parameter)returnType__6, parameters_6, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_7 = callbacks;
 			int ref__7 = 8;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _174 = this;
 			// Slot 8 returns the locale identifier as a 32-bit integer.
 			string method_7 = "getLcid";
@@ -163,7 +163,7 @@ namespace excel.excel.server
 			ref_7[ref__7] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_174, method_7, (global::com.jniwrapper.Parameter)returnType__7, parameters_7, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_8 = callbacks;
 			int ref__8 = 9;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _175 = this;
 			// Slot 9 returns the character limit as a 32-bit integer, unlike the numeric limits
 			// that follow, which are Variants.
@@ -177,7 +177,7 @@ namespace excel.excel.server
 			ref_8[ref__8] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_175, method_8, (global::com.jniwrapper.Parameter)returnType__8, parameters_8, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_9 = callbacks;
 			int ref__9 = 10;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _176 = this;
 			// Slots 10 and 11 return the upper and lower numeric bounds as Variants, so each bound
 			// can carry a value of any automation type, or none.
@@ -191,7 +191,7 @@ namespace excel.excel.server
 			ref_9[ref__9] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_176, method_9, (global::com.jniwrapper.Parameter)returnType__9, parameters_9, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_10 = callbacks;
 			int ref__10 = 11;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _177 = this;
 			string method_10 = "getMinNumber";
 			global::com.jniwrapper.win32.HResult returnType__10 = new global::com.jniwrapper.win32.HResult();
@@ -203,7 +203,7 @@ namespace excel.excel.server
 			ref_10[ref__10] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_177, method_10, (global::com.jniwrapper.Parameter)returnType__10, parameters_10, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_11 = callbacks;
 			int ref__11 = 12;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _178 = this;
 			// Slot 12 is the first of the boolean flags that follow the limits. Its position must
 			// stay ahead of getType in slot 13.
@@ -217,7 +217,7 @@ namespace excel.excel.server
 			ref_11[ref__11] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_178, method_11, (global::com.jniwrapper.Parameter)returnType__11, parameters_11, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_12 = callbacks;
 			int ref__12 = 13;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _179 = this;
 			// Slot 13 returns the column's data type through the same enumeration used by the
 			// default member in slot 3.
@@ -231,7 +231,7 @@ namespace excel.excel.server
 			ref_12[ref__12] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_179, method_12, (global::com.jniwrapper.Parameter)returnType__12, parameters_12, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_13 = callbacks;
 			int ref__13 = 14;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _180 = this;
 			string method_13 = "getReadOnly";
 			global::com.jniwrapper.win32.HResult returnType__13 = new global::com.jniwrapper.win32.HResult();
@@ -243,7 +243,7 @@ namespace excel.excel.server
 			ref_13[ref__13] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_180, method_13, (global::com.jniwrapper.Parameter)returnType__13, parameters_13, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_14 = callbacks;
 			int ref__14 = 15;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListDataFormatVTBL _181 = this;
 			// Slot 14 is the last filled entry. The final constructor argument stays 0, as for
 			// every single-parameter getter in this table.

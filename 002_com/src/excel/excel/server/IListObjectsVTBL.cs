@@ -31,7 +31,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[9];
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_ = callbacks;
 			int ref__ = 0;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListObjectsVTBL _186 = this;
 			// Slots 0 to 2 match the shared application, creator and parent layout used by the
 			// data format table.
@@ -45,7 +45,7 @@ namespace excel.excel.server
 			ref_[ref__] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_186, method, (global::com.jniwrapper.Parameter)returnType_, parameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_0 = callbacks;
 			int ref__0 = 1;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListObjectsVTBL _189 = this;
 			string method_0 = "getCreator";
 			global::com.jniwrapper.win32.HResult returnType__0 = new global::com.jniwrapper.win32.HResult();
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			ref_0[ref__0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_189, method_0, (global::com.jniwrapper.Parameter)returnType__0, parameters_0, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_1 = callbacks;
 			int ref__1 = 2;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListObjectsVTBL _190 = this;
 			string method_1 = "getParent";
 			global::com.jniwrapper.win32.HResult returnType__1 = new global::com.jniwrapper.win32.HResult();
@@ -69,7 +69,7 @@ namespace excel.excel.server
 			ref_1[ref__1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_190, method_1, (global::com.jniwrapper.Parameter)returnType__1, parameters_1, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_2 = callbacks;
 			int ref__2 = 3;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListObjectsVTBL _191 = this;
 			// Slot 3. This is the older add form, with five input parameters: source type, two
 			// Variants, a yes/no/guess header flag, and one more Variant. A pointer to the new
@@ -93,7 +93,7 @@ namespace excel.excel.server
 			ref_2[ref__2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_191, method_2, (global::com.jniwrapper.Parameter)returnType__2, parameters_2, 5);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_3 = callbacks;
 			int ref__3 = 4;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListObjectsVTBL _202 = this;
 			// Slot 4 is the default member. It takes a Variant index, so a lookup can use either a
 			// number or a name, and it returns a table object pointer at index 1.
@@ -110,7 +110,7 @@ namespace excel.excel.server
 			ref_3[ref__3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_202, method_3, (global::com.jniwrapper.Parameter)returnType__3, parameters_3, 1);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_4 = callbacks;
 			int ref__4 = 5;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListObjectsVTBL _205 = this;
 			// Slot 5 returns a bare IUnknown pointer, used for enumeration. It takes no inputs, so
 			// the result index is 0.
@@ -124,7 +124,7 @@ namespace excel.excel.server
 			ref_4[ref__4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_205, method_4, (global::com.jniwrapper.Parameter)returnType__4, parameters_4, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_5 = callbacks;
 			int ref__5 = 6;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListObjectsVTBL _206 = this;
 			// Slot 6 has the same shape as the default member in slot 4: a Variant index in, a
 			// table object out at index 1. Both must stay in step if the lookup signature changes.
@@ -139,7 +139,7 @@ namespace excel.excel.server
 			ref_5[ref__5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_206, method_5, (global::com.jniwrapper.Parameter)returnType__5, parameters_5, 1);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_6 = callbacks;
 			int ref__6 = 7;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListObjectsVTBL _209 = this;
 			// Slot 7 returns the number of tables as a 32-bit integer through the single out
 			// pointer.
@@ -153,7 +153,7 @@ namespace excel.excel.server
 			ref_6[ref__6] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_209, method_6, (global::com.jniwrapper.Parameter)returnType__6, parameters_6, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_7 = callbacks;
 			int ref__7 = 8;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IListObjectsVTBL _210 = this;
 			// Slot 8 is the newer add form. It has the same first five inputs as _Add in slot 3,
 			// plus one extra Variant at index 5, which moves the result pointer to index 6.

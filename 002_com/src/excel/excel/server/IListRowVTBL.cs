@@ -24,32 +24,32 @@ namespace excel.excel.server
 			// Seven slots. Callers bind by position, so the order below is part of the interface.
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[7];
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult applicationResult = new HResult();
 			Parameter[] applicationParameters = new Parameter[1];
 			Pointer.ablw();
 			applicationParameters[0] = new Pointer((Parameter) new global::excel.excel.impl._ApplicationImpl());
 			callbacks[0] = new VirtualMethodCallback(this, "getApplication", applicationResult, applicationParameters, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult creatorResult = new HResult();
 			Parameter[] creatorParameters = new Parameter[1];
 			Pointer.ablw();
 			creatorParameters[0] = new Pointer((Parameter) new global::excel.excel.XlCreator());
 			callbacks[1] = new VirtualMethodCallback(this, "getCreator", creatorResult, creatorParameters, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult parentResult = new HResult();
 			Parameter[] parentParameters = new Parameter[1];
 			Pointer.ablw();
 			parentParameters[0] = new Pointer((Parameter) new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new VirtualMethodCallback(this, "getParent", parentResult, parentParameters, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			// Delete takes no parameters and reports only its HResult, so no input count is given.
 			callbacks[3] = new VirtualMethodCallback(this, "delete", new HResult(), new Parameter[0]);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult indexResult = new HResult();
 			Parameter[] indexParameters = new Parameter[1];
 			Pointer.ablw();
@@ -58,7 +58,7 @@ namespace excel.excel.server
 			// inputs.
 			callbacks[4] = new VirtualMethodCallback(this, "getIndex", indexResult, indexParameters, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult invalidDataResult = new HResult();
 			Parameter[] invalidDataParameters = new Parameter[1];
 			Pointer.ablw();
@@ -66,7 +66,7 @@ namespace excel.excel.server
 			// Returns a VARIANT_BOOL through the out pointer, not a .NET bool.
 			callbacks[5] = new VirtualMethodCallback(this, "getInvalidData", invalidDataResult, invalidDataParameters, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult rangeResult = new HResult();
 			Parameter[] rangeParameters = new Parameter[1];
 			Pointer.ablw();

@@ -26,7 +26,7 @@ namespace excel.excel.server
 			// or inserting entries shifts every later slot.
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[9];
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult applicationResult = new HResult();
 			Parameter[] applicationParameters = new Parameter[1];
 			Pointer.ablw();
@@ -35,21 +35,21 @@ namespace excel.excel.server
 			// means the single pointer is only an out value receiving the application object.
 			callbacks[0] = new VirtualMethodCallback(this, "getApplication", applicationResult, applicationParameters, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult creatorResult = new HResult();
 			Parameter[] creatorParameters = new Parameter[1];
 			Pointer.ablw();
 			creatorParameters[0] = new Pointer((Parameter) new global::excel.excel.XlCreator());
 			callbacks[1] = new VirtualMethodCallback(this, "getCreator", creatorResult, creatorParameters, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult parentResult = new HResult();
 			Parameter[] parentParameters = new Parameter[1];
 			Pointer.ablw();
 			parentParameters[0] = new Pointer((Parameter) new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new VirtualMethodCallback(this, "getParent", parentResult, parentParameters, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult hiddenAddResult = new HResult();
 			Parameter[] hiddenAddParameters = new Parameter[2];
 			hiddenAddParameters[0] = new Variant();
@@ -59,7 +59,7 @@ namespace excel.excel.server
 			// 1.
 			callbacks[3] = new VirtualMethodCallback(this, "_Add", hiddenAddResult, hiddenAddParameters, 1);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult defaultResult = new HResult();
 			Parameter[] defaultParameters = new Parameter[2];
 			defaultParameters[0] = new Variant();
@@ -69,7 +69,7 @@ namespace excel.excel.server
 			// trailing pointer.
 			callbacks[4] = new VirtualMethodCallback(this, "get_Default", defaultResult, defaultParameters, 1);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult newEnumResult = new HResult();
 			Parameter[] newEnumParameters = new Parameter[1];
 			Pointer.ablw();
@@ -77,7 +77,7 @@ namespace excel.excel.server
 			// Returns an IUnknown enumerator through the out pointer, with no inputs.
 			callbacks[5] = new VirtualMethodCallback(this, "get_NewEnum", newEnumResult, newEnumParameters, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult itemResult = new HResult();
 			Parameter[] itemParameters = new Parameter[2];
 			itemParameters[0] = new Variant();
@@ -85,7 +85,7 @@ namespace excel.excel.server
 			itemParameters[1] = new Pointer((Parameter) new global::excel.excel.impl.ListRowImpl());
 			callbacks[6] = new VirtualMethodCallback(this, "getItem", itemResult, itemParameters, 1);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult countResult = new HResult();
 			Parameter[] countParameters = new Parameter[1];
 			Pointer.ablw();
@@ -94,7 +94,7 @@ namespace excel.excel.server
 			// value, since the return slot holds the HResult.
 			callbacks[7] = new VirtualMethodCallback(this, "getCount", countResult, countParameters, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			HResult addResult = new HResult();
 			Parameter[] addParameters = new Parameter[3];
 			addParameters[0] = new Variant();

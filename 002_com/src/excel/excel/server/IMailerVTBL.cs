@@ -61,7 +61,7 @@ namespace excel.excel.server
             // Called before every callback is created, and matched by Pointer.ablw before every
             // out-parameter pointer. Keep this pairing when adding an entry, so each new entry
             // follows the same sequence as its neighbours.
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val2 = this;
             string text = "getApplication";
             HResult val3 = new HResult();
@@ -77,7 +77,7 @@ namespace excel.excel.server
             array2[num] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val2, text, (Parameter)val3, array3, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
             int num3 = 1;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val4 = this;
             string text2 = "getCreator";
             HResult val5 = new HResult();
@@ -90,7 +90,7 @@ namespace excel.excel.server
             array5[num3] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val4, text2, (Parameter)val5, array6, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
             int num5 = 2;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val6 = this;
             string text3 = "getParent";
             HResult val7 = new HResult();
@@ -103,7 +103,7 @@ namespace excel.excel.server
             array8[num5] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val6, text3, (Parameter)val7, array9, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
             int num7 = 3;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val8 = this;
             string text4 = "getBCCRecipients";
             HResult val9 = new HResult();
@@ -117,7 +117,7 @@ namespace excel.excel.server
             array11[num7] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val8, text4, (Parameter)val9, array12, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
             int num9 = 4;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Setters take the value itself rather than a Pointer, so no Pointer.ablw call
             // precedes them. Each setter sits in the slot directly after its getter, here 3 and 4.
             // That keeps each get/set pair adjacent in the table.
@@ -127,7 +127,7 @@ namespace excel.excel.server
             });
             CoInterfaceVTBL.VirtualMethodCallback[] array15 = array;
             int num10 = 5;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val10 = this;
             string text5 = "getCCRecipients";
             HResult val11 = new HResult();
@@ -139,7 +139,7 @@ namespace excel.excel.server
             array15[num10] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val10, text5, (Parameter)val11, array16, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
             int num12 = 6;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Pairs with getCCRecipients in slot 5. Both use the Variant type, which must stay the
             // same across the pair.
             array18[num12] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "setCCRecipients", (Parameter)new HResult(), new Parameter[1]
@@ -148,7 +148,7 @@ namespace excel.excel.server
             });
             CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
             int num13 = 7;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val12 = this;
             string text6 = "getEnclosures";
             HResult val13 = new HResult();
@@ -160,7 +160,7 @@ namespace excel.excel.server
             array19[num13] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val12, text6, (Parameter)val13, array20, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;
             int num15 = 8;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Pairs with getEnclosures in slot 7. getEnclosures has no gap before this setter.
             array22[num15] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "setEnclosures", (Parameter)new HResult(), new Parameter[1]
             {
@@ -168,7 +168,7 @@ namespace excel.excel.server
             });
             CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
             int num16 = 9;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val14 = this;
             string text7 = "getReceived";
             HResult val15 = new HResult();
@@ -181,7 +181,7 @@ namespace excel.excel.server
             array23[num16] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val14, text7, (Parameter)val15, array24, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;
             int num18 = 10;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val16 = this;
             string text8 = "getSendDateTime";
             HResult val17 = new HResult();
@@ -195,7 +195,7 @@ namespace excel.excel.server
             array26[num18] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val16, text8, (Parameter)val17, array27, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array29 = array;
             int num20 = 11;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val18 = this;
             string text9 = "getSender";
             HResult val19 = new HResult();
@@ -208,7 +208,7 @@ namespace excel.excel.server
             array29[num20] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val18, text9, (Parameter)val19, array30, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array32 = array;
             int num22 = 12;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val20 = this;
             string text10 = "getSubject";
             HResult val21 = new HResult();
@@ -220,7 +220,7 @@ namespace excel.excel.server
             array32[num22] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val20, text10, (Parameter)val21, array33, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array35 = array;
             int num24 = 13;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // The subject uses BStr on both sides, unlike the recipient properties, which use
             // Variant.
             array35[num24] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "setSubject", (Parameter)new HResult(), new Parameter[1]
@@ -229,7 +229,7 @@ namespace excel.excel.server
             });
             CoInterfaceVTBL.VirtualMethodCallback[] array36 = array;
             int num25 = 14;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val22 = this;
             string text11 = "getToRecipients";
             HResult val23 = new HResult();
@@ -241,7 +241,7 @@ namespace excel.excel.server
             array36[num25] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val22, text11, (Parameter)val23, array37, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array39 = array;
             int num27 = 15;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Pairs with getToRecipients in slot 14.
             array39[num27] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "setToRecipients", (Parameter)new HResult(), new Parameter[1]
             {
@@ -249,7 +249,7 @@ namespace excel.excel.server
             });
             CoInterfaceVTBL.VirtualMethodCallback[] array40 = array;
             int num28 = 16;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMailerVTBL val24 = this;
             string text12 = "getWhichAddress";
             HResult val25 = new HResult();
@@ -261,7 +261,7 @@ namespace excel.excel.server
             array40[num28] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val24, text12, (Parameter)val25, array41, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array43 = array;
             int num30 = 17;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Slot 17 is the last index that fits the 18-element array. Adding a member means
             // enlarging the array at its creation.
             array43[num30] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "setWhichAddress", (Parameter)new HResult(), new Parameter[1]

@@ -53,7 +53,7 @@ namespace excel.excel.server
             CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[8];
             CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
             int num = 0;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMenuBarsVTBL val2 = this;
             string text = "getApplication";
             HResult val3 = new HResult();
@@ -65,7 +65,7 @@ namespace excel.excel.server
             array2[num] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val2, text, (Parameter)val3, array3, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
             int num3 = 1;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMenuBarsVTBL val4 = this;
             string text2 = "getCreator";
             HResult val5 = new HResult();
@@ -77,7 +77,7 @@ namespace excel.excel.server
             array5[num3] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val4, text2, (Parameter)val5, array6, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
             int num5 = 2;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMenuBarsVTBL val6 = this;
             string text3 = "getParent";
             HResult val7 = new HResult();
@@ -89,7 +89,7 @@ namespace excel.excel.server
             array8[num5] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val6, text3, (Parameter)val7, array9, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
             int num7 = 3;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMenuBarsVTBL val8 = this;
             string text4 = "add";
             HResult val9 = new HResult();
@@ -107,7 +107,7 @@ namespace excel.excel.server
             array11[num7] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val8, text4, (Parameter)val9, array12, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
             int num9 = 4;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMenuBarsVTBL val10 = this;
             string text5 = "getCount";
             HResult val11 = new HResult();
@@ -120,7 +120,7 @@ namespace excel.excel.server
             array14[num9] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val10, text5, (Parameter)val11, array15, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
             int num11 = 5;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMenuBarsVTBL val12 = this;
             // The default member takes the same Variant key as getItem and returns a MenuBarImpl.
             // It is registered as a separate slot.
@@ -136,7 +136,7 @@ namespace excel.excel.server
             array17[num11] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val12, text6, (Parameter)val13, array18, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
             int num13 = 6;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMenuBarsVTBL val14 = this;
             string text7 = "getItem";
             HResult val15 = new HResult();
@@ -149,7 +149,7 @@ namespace excel.excel.server
             array20[num13] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val14, text7, (Parameter)val15, array21, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
             int num15 = 7;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IMenuBarsVTBL val16 = this;
             // The enumerator is returned as a plain IUnknownImpl pointer rather than a typed
             // enumerator.

@@ -25,7 +25,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
 
         // The same call precedes every slot's construction, and getters also call Pointer.ablw
         // before building their out pointer. Keep this per-slot pattern when adding members.
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult applicationResult = new HResult();
         Parameter[] applicationArgs = new Parameter[1];
         Pointer.ablw();
@@ -35,38 +35,38 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         applicationArgs[0] = new Pointer(new global::excel.excel.impl._ApplicationImpl());
         callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", applicationResult, applicationArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult creatorResult = new HResult();
         Parameter[] creatorArgs = new Parameter[1];
         Pointer.ablw();
         creatorArgs[0] = new Pointer(new XlCreator());
         callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult parentResult = new HResult();
         Parameter[] parentArgs = new Parameter[1];
         Pointer.ablw();
         parentArgs[0] = new Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
         callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult backgroundQueryResult = new HResult();
         Parameter[] backgroundQueryArgs = new Parameter[1];
         Pointer.ablw();
         backgroundQueryArgs[0] = new Pointer(new VariantBool());
         callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBackgroundQuery", backgroundQueryResult, backgroundQueryArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         // Setter pattern: the value instance is passed directly rather than through a Pointer, and
         // no trailing index is given. Each setter shares its getter's type, here VariantBool.
         callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setBackgroundQuery", new HResult(), new Parameter[] {new VariantBool()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         // Methods without arguments, such as cancelRefresh and refresh, take an empty parameter
         // array, not null.
         callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "cancelRefresh", new HResult(), new Parameter[0]);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult commandTextResult = new HResult();
         Parameter[] commandTextArgs = new Parameter[1];
         Pointer.ablw();
@@ -75,10 +75,10 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         commandTextArgs[0] = new Pointer(new Variant());
         callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCommandText", commandTextResult, commandTextArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setCommandText", new HResult(), new Parameter[] {new Variant()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult commandTypeResult = new HResult();
         Parameter[] commandTypeArgs = new Parameter[1];
         Pointer.ablw();
@@ -88,35 +88,35 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         commandTypeArgs[0] = new Pointer(new XlCmdType());
         callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCommandType", commandTypeResult, commandTypeArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setCommandType", new HResult(), new Parameter[] {new XlCmdType()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult connectionResult = new HResult();
         Parameter[] connectionArgs = new Parameter[1];
         Pointer.ablw();
         connectionArgs[0] = new Pointer(new Variant());
         callbacks[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getConnection", connectionResult, connectionArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[11] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setConnection", new HResult(), new Parameter[] {new Variant()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult enableRefreshResult = new HResult();
         Parameter[] enableRefreshArgs = new Parameter[1];
         Pointer.ablw();
         enableRefreshArgs[0] = new Pointer(new VariantBool());
         callbacks[12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEnableRefresh", enableRefreshResult, enableRefreshArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[13] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setEnableRefresh", new HResult(), new Parameter[] {new VariantBool()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         // The method name string is matched against a method on this object. A typo would break
         // the binding without any compile-time error.
         callbacks[14] = new CoInterfaceVTBL.VirtualMethodCallback(this, "refresh", new HResult(), new Parameter[0]);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult refreshDateResult = new HResult();
         Parameter[] refreshDateArgs = new Parameter[1];
         Pointer.ablw();
@@ -125,7 +125,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         refreshDateArgs[0] = new Pointer(new com.jniwrapper.win32.com.types.Date());
         callbacks[15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRefreshDate", refreshDateResult, refreshDateArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult refreshingResult = new HResult();
         Parameter[] refreshingArgs = new Parameter[1];
         Pointer.ablw();
@@ -133,17 +133,17 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         refreshingArgs[0] = new Pointer(new VariantBool());
         callbacks[16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRefreshing", refreshingResult, refreshingArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult refreshOnFileOpenResult = new HResult();
         Parameter[] refreshOnFileOpenArgs = new Parameter[1];
         Pointer.ablw();
         refreshOnFileOpenArgs[0] = new Pointer(new VariantBool());
         callbacks[17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRefreshOnFileOpen", refreshOnFileOpenResult, refreshOnFileOpenArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setRefreshOnFileOpen", new HResult(), new Parameter[] {new VariantBool()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult refreshPeriodResult = new HResult();
         Parameter[] refreshPeriodArgs = new Parameter[1];
         Pointer.ablw();
@@ -152,76 +152,76 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         refreshPeriodArgs[0] = new Pointer(new com.jniwrapper.Int32());
         callbacks[19] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRefreshPeriod", refreshPeriodResult, refreshPeriodArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[20] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setRefreshPeriod", new HResult(), new Parameter[] {new com.jniwrapper.Int32()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult robustConnectResult = new HResult();
         Parameter[] robustConnectArgs = new Parameter[1];
         Pointer.ablw();
         robustConnectArgs[0] = new Pointer(new XlRobustConnect());
         callbacks[21] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRobustConnect", robustConnectResult, robustConnectArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[22] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setRobustConnect", new HResult(), new Parameter[] {new XlRobustConnect()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         // saveAsODC takes one BStr followed by two Variant arguments, passed by value, and has no
         // out parameter.
         callbacks[23] = new CoInterfaceVTBL.VirtualMethodCallback(this, "saveAsODC", new HResult(), 
             new Parameter[] {new BStr(), new Variant(), new Variant()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult savePasswordResult = new HResult();
         Parameter[] savePasswordArgs = new Parameter[1];
         Pointer.ablw();
         savePasswordArgs[0] = new Pointer(new VariantBool());
         callbacks[24] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSavePassword", savePasswordResult, savePasswordArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[25] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSavePassword", new HResult(), new Parameter[] {new VariantBool()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult sourceConnectionFileResult = new HResult();
         Parameter[] sourceConnectionFileArgs = new Parameter[1];
         Pointer.ablw();
         sourceConnectionFileArgs[0] = new Pointer(new BStr());
         callbacks[26] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSourceConnectionFile", sourceConnectionFileResult, sourceConnectionFileArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[27] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSourceConnectionFile", new HResult(), new Parameter[] {new BStr()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult sourceDataResult = new HResult();
         Parameter[] sourceDataArgs = new Parameter[1];
         Pointer.ablw();
         sourceDataArgs[0] = new Pointer(new Variant());
         callbacks[28] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSourceData", sourceDataResult, sourceDataArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[29] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSourceData", new HResult(), new Parameter[] {new Variant()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult sourceDataFileResult = new HResult();
         Parameter[] sourceDataFileArgs = new Parameter[1];
         Pointer.ablw();
         sourceDataFileArgs[0] = new Pointer(new BStr());
         callbacks[30] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSourceDataFile", sourceDataFileResult, sourceDataFileArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[31] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSourceDataFile", new HResult(), new Parameter[] {new BStr()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult serverCredentialsMethodResult = new HResult();
         Parameter[] serverCredentialsMethodArgs = new Parameter[1];
         Pointer.ablw();
         serverCredentialsMethodArgs[0] = new Pointer(new XlCredentialsMethod());
         callbacks[32] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getServerCredentialsMethod", serverCredentialsMethodResult, serverCredentialsMethodArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[33] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setServerCredentialsMethod", new HResult(), new Parameter[] {new XlCredentialsMethod()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult serverSsoApplicationIdResult = new HResult();
         Parameter[] serverSsoApplicationIdArgs = new Parameter[1];
         Pointer.ablw();
@@ -230,17 +230,17 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         // though the local variable names differ.
         callbacks[34] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getServerSSOApplicationID", serverSsoApplicationIdResult, serverSsoApplicationIdArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[35] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setServerSSOApplicationID", new HResult(), new Parameter[] {new BStr()});
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult alwaysUseConnectionFileResult = new HResult();
         Parameter[] alwaysUseConnectionFileArgs = new Parameter[1];
         Pointer.ablw();
         alwaysUseConnectionFileArgs[0] = new Pointer(new VariantBool());
         callbacks[36] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAlwaysUseConnectionFile", alwaysUseConnectionFileResult, alwaysUseConnectionFileArgs, 0);
 
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         callbacks[37] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setAlwaysUseConnectionFile", new HResult(), new Parameter[] {new VariantBool()});
 
         // Registers the slots only after all of them are built. The array must have no null

@@ -21,7 +21,7 @@ namespace excel.excel.server
 			// Array size must equal the five entries filled below.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[5];
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult applicationResult = new HResult();
 			Parameter[] applicationParameters = new Parameter[1];
 			Pointer.ablw();
@@ -30,21 +30,21 @@ namespace excel.excel.server
 			// the last flag.
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", applicationResult, applicationParameters, false);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult creatorResult = new HResult();
 			Parameter[] creatorParameters = new Parameter[1];
 			Pointer.ablw();
 			creatorParameters[0] = new Pointer((Parameter)new XlCreator());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorParameters, false);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult parentResult = new HResult();
 			Parameter[] parentParameters = new Parameter[1];
 			Pointer.ablw();
 			parentParameters[0] = new Pointer((Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParameters, false);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult sqlStateResult = new HResult();
 			Parameter[] sqlStateParameters = new Parameter[1];
 			Pointer.ablw();
@@ -52,7 +52,7 @@ namespace excel.excel.server
 			// The SQL state comes back as a BStr through the pointer.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSqlState", sqlStateResult, sqlStateParameters, false);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult errorStringResult = new HResult();
 			Parameter[] errorStringParameters = new Parameter[1];
 			Pointer.ablw();

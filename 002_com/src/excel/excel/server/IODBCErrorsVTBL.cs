@@ -22,7 +22,7 @@ namespace excel.excel.server
 			// passed on as null.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[7];
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult applicationResult = new HResult();
 			Parameter[] applicationParameters = new Parameter[1];
 			Pointer.ablw();
@@ -31,21 +31,21 @@ namespace excel.excel.server
 			// written through.
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", applicationResult, applicationParameters, false);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult creatorResult = new HResult();
 			Parameter[] creatorParameters = new Parameter[1];
 			Pointer.ablw();
 			creatorParameters[0] = new Pointer((Parameter)new XlCreator());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorParameters, false);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult parentResult = new HResult();
 			Parameter[] parentParameters = new Parameter[1];
 			Pointer.ablw();
 			parentParameters[0] = new Pointer((Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParameters, false);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult countResult = new HResult();
 			Parameter[] countParameters = new Parameter[1];
 			Pointer.ablw();
@@ -53,7 +53,7 @@ namespace excel.excel.server
 			// The count comes back through a pointer to a 32-bit integer.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", countResult, countParameters, false);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult itemResult = new HResult();
 			Parameter[] itemParameters = new Parameter[2];
 			// The 32-bit index is passed in by value, ahead of the pointer to the returned error
@@ -65,7 +65,7 @@ namespace excel.excel.server
 			// the last flag.
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "item", itemResult, itemParameters, true);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult defaultResult = new HResult();
 			Parameter[] defaultParameters = new Parameter[2];
 			defaultParameters[0] = new Int32();
@@ -74,7 +74,7 @@ namespace excel.excel.server
 			// Same signature as item: an index in and an error object out.
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_Default", defaultResult, defaultParameters, true);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult enumResult = new HResult();
 			Parameter[] enumParameters = new Parameter[1];
 			Pointer.ablw();

@@ -24,15 +24,15 @@ namespace excel.excel.server
 			// IndexOutOfRangeException. If the array is grown without filling the new slot, a null
 			// entry is handed to addMembers.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[58];
-			// Every slot uses the same steps: an alias of the array, an index, a call to rpe, then
-			// the store. When inserting a slot, keep the rpe call just before the callback it
+			// Every slot uses the same steps: an alias of the array, an index, a call to VirtualMethodCallback.__clinit, then
+			// the store. When inserting a slot, keep the VirtualMethodCallback.__clinit call just before the callback it
 			// precedes.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
 			// Slot order is the COM method order, so callers reach a method by its position and
 			// not by its name. Moving or removing an entry shifts every later method onto the
 			// wrong callback.
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL2 = this;
 			string name = "getApplication";
 			com.jniwrapper.win32.HResult hResult = new com.jniwrapper.win32.HResult();
@@ -50,7 +50,7 @@ namespace excel.excel.server
 			array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL2, name, hResult, array3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num3 = 1;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL3 = this;
 			string name2 = "getCreator";
 			com.jniwrapper.win32.HResult hResult2 = new com.jniwrapper.win32.HResult();
@@ -63,7 +63,7 @@ namespace excel.excel.server
 			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL3, name2, hResult2, array6, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num5 = 2;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL4 = this;
 			string name3 = "getParent";
 			com.jniwrapper.win32.HResult hResult3 = new com.jniwrapper.win32.HResult();
@@ -77,7 +77,7 @@ namespace excel.excel.server
 			array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL4, name3, hResult3, array9, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num7 = 3;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL5 = this;
 			string name4 = "getADOConnection";
 			com.jniwrapper.win32.HResult hResult4 = new com.jniwrapper.win32.HResult();
@@ -89,7 +89,7 @@ namespace excel.excel.server
 			array11[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL5, name4, hResult4, array12, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num9 = 4;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL6 = this;
 			string name5 = "getBackgroundQuery";
 			com.jniwrapper.win32.HResult hResult5 = new com.jniwrapper.win32.HResult();
@@ -101,19 +101,19 @@ namespace excel.excel.server
 			array14[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL6, name5, hResult5, array15, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num11 = 5;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters pass the value type directly, with no Pointer, because the new value comes
 			// in by value. BackgroundQuery is read at slot 4 and written at slot 5 with the same
 			// VariantBool type.
 			array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setBackgroundQuery", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
 			int num12 = 6;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// CancelRefresh takes no parameters, so only the HResult return type is given.
 			array18[num12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "cancelRefresh", new com.jniwrapper.win32.HResult());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
 			int num13 = 7;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL7 = this;
 			string name6 = "getCommandText";
 			com.jniwrapper.win32.HResult hResult6 = new com.jniwrapper.win32.HResult();
@@ -127,11 +127,11 @@ namespace excel.excel.server
 			array19[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL7, name6, hResult6, array20, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;
 			int num15 = 8;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array22[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setCommandText", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.Variant());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
 			int num16 = 9;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL8 = this;
 			string name7 = "getCommandType";
 			com.jniwrapper.win32.HResult hResult7 = new com.jniwrapper.win32.HResult();
@@ -145,11 +145,11 @@ namespace excel.excel.server
 			array23[num16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL8, name7, hResult7, array24, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;
 			int num18 = 10;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array26[num18] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setCommandType", new com.jniwrapper.win32.HResult(), new XlCmdType());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array27 = array;
 			int num19 = 11;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL9 = this;
 			string name8 = "getConnection";
 			com.jniwrapper.win32.HResult hResult8 = new com.jniwrapper.win32.HResult();
@@ -163,11 +163,11 @@ namespace excel.excel.server
 			array27[num19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL9, name8, hResult8, array28, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array30 = array;
 			int num21 = 12;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array30[num21] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setConnection", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.Variant());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array31 = array;
 			int num22 = 13;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL10 = this;
 			string name9 = "getEnableRefresh";
 			com.jniwrapper.win32.HResult hResult9 = new com.jniwrapper.win32.HResult();
@@ -179,11 +179,11 @@ namespace excel.excel.server
 			array31[num22] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL10, name9, hResult9, array32, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array34 = array;
 			int num24 = 14;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array34[num24] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setEnableRefresh", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array35 = array;
 			int num25 = 15;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL11 = this;
 			string name10 = "getLocalConnection";
 			com.jniwrapper.win32.HResult hResult10 = new com.jniwrapper.win32.HResult();
@@ -195,11 +195,11 @@ namespace excel.excel.server
 			array35[num25] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL11, name10, hResult10, array36, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array38 = array;
 			int num27 = 16;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array38[num27] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLocalConnection", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.Variant());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array39 = array;
 			int num28 = 17;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL12 = this;
 			string name11 = "getMaintainConnection";
 			com.jniwrapper.win32.HResult hResult11 = new com.jniwrapper.win32.HResult();
@@ -211,21 +211,21 @@ namespace excel.excel.server
 			array39[num28] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL12, name11, hResult11, array40, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array42 = array;
 			int num30 = 18;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array42[num30] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setMaintainConnection", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array43 = array;
 			int num31 = 19;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// MakeConnection at slot 19 and Refresh at slot 20 are parameterless actions. Their
 			// only result is the HResult.
 			array43[num31] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "makeConnection", new com.jniwrapper.win32.HResult());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array44 = array;
 			int num32 = 20;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array44[num32] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "refresh", new com.jniwrapper.win32.HResult());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array45 = array;
 			int num33 = 21;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL13 = this;
 			string name12 = "getRefreshDate";
 			com.jniwrapper.win32.HResult hResult12 = new com.jniwrapper.win32.HResult();
@@ -239,7 +239,7 @@ namespace excel.excel.server
 			array45[num33] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL13, name12, hResult12, array46, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array48 = array;
 			int num35 = 22;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL14 = this;
 			string name13 = "getRefreshing";
 			com.jniwrapper.win32.HResult hResult13 = new com.jniwrapper.win32.HResult();
@@ -252,7 +252,7 @@ namespace excel.excel.server
 			array48[num35] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL14, name13, hResult13, array49, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array51 = array;
 			int num37 = 23;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL15 = this;
 			string name14 = "getRefreshOnFileOpen";
 			com.jniwrapper.win32.HResult hResult14 = new com.jniwrapper.win32.HResult();
@@ -264,11 +264,11 @@ namespace excel.excel.server
 			array51[num37] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL15, name14, hResult14, array52, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array54 = array;
 			int num39 = 24;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array54[num39] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setRefreshOnFileOpen", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array55 = array;
 			int num40 = 25;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL16 = this;
 			string name15 = "getRefreshPeriod";
 			com.jniwrapper.win32.HResult hResult15 = new com.jniwrapper.win32.HResult();
@@ -281,11 +281,11 @@ namespace excel.excel.server
 			array55[num40] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL16, name15, hResult15, array56, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array58 = array;
 			int num42 = 26;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array58[num42] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setRefreshPeriod", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Int32());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array59 = array;
 			int num43 = 27;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL17 = this;
 			string name16 = "getRobustConnect";
 			com.jniwrapper.win32.HResult hResult16 = new com.jniwrapper.win32.HResult();
@@ -299,17 +299,17 @@ namespace excel.excel.server
 			array59[num43] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL17, name16, hResult16, array60, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array62 = array;
 			int num45 = 28;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array62[num45] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setRobustConnect", new com.jniwrapper.win32.HResult(), new XlRobustConnect());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array63 = array;
 			int num46 = 29;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// SaveAsODC takes three inputs in this order: a BStr followed by two Variants. Callers
 			// bind by position, so reordering these types changes how every argument is read.
 			array63[num46] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "saveAsODC", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.BStr(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array64 = array;
 			int num47 = 30;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL18 = this;
 			string name17 = "getSavePassword";
 			com.jniwrapper.win32.HResult hResult17 = new com.jniwrapper.win32.HResult();
@@ -322,11 +322,11 @@ namespace excel.excel.server
 			array64[num47] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL18, name17, hResult17, array65, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array67 = array;
 			int num49 = 31;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array67[num49] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setSavePassword", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array68 = array;
 			int num50 = 32;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL19 = this;
 			string name18 = "getSourceConnectionFile";
 			com.jniwrapper.win32.HResult hResult18 = new com.jniwrapper.win32.HResult();
@@ -340,11 +340,11 @@ namespace excel.excel.server
 			array68[num50] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL19, name18, hResult18, array69, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array71 = array;
 			int num52 = 33;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array71[num52] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setSourceConnectionFile", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.BStr());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array72 = array;
 			int num53 = 34;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL20 = this;
 			string name19 = "getSourceDataFile";
 			com.jniwrapper.win32.HResult hResult19 = new com.jniwrapper.win32.HResult();
@@ -356,11 +356,11 @@ namespace excel.excel.server
 			array72[num53] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL20, name19, hResult19, array73, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array75 = array;
 			int num55 = 35;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array75[num55] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setSourceDataFile", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.BStr());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array76 = array;
 			int num56 = 36;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL21 = this;
 			string name20 = "getOLAP";
 			com.jniwrapper.win32.HResult hResult20 = new com.jniwrapper.win32.HResult();
@@ -373,7 +373,7 @@ namespace excel.excel.server
 			array76[num56] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL21, name20, hResult20, array77, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array79 = array;
 			int num58 = 37;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL22 = this;
 			string name21 = "getUseLocalConnection";
 			com.jniwrapper.win32.HResult hResult21 = new com.jniwrapper.win32.HResult();
@@ -385,11 +385,11 @@ namespace excel.excel.server
 			array79[num58] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL22, name21, hResult21, array80, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array82 = array;
 			int num60 = 38;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array82[num60] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setUseLocalConnection", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array83 = array;
 			int num61 = 39;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL23 = this;
 			string name22 = "getMaxDrillthroughRecords";
 			com.jniwrapper.win32.HResult hResult22 = new com.jniwrapper.win32.HResult();
@@ -402,11 +402,11 @@ namespace excel.excel.server
 			array83[num61] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL23, name22, hResult22, array84, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array86 = array;
 			int num63 = 40;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array86[num63] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setMaxDrillthroughRecords", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Int32());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array87 = array;
 			int num64 = 41;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL24 = this;
 			string name23 = "getIsConnected";
 			com.jniwrapper.win32.HResult hResult23 = new com.jniwrapper.win32.HResult();
@@ -419,7 +419,7 @@ namespace excel.excel.server
 			array87[num64] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL24, name23, hResult23, array88, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array90 = array;
 			int num66 = 42;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL25 = this;
 			string name24 = "getServerCredentialsMethod";
 			com.jniwrapper.win32.HResult hResult24 = new com.jniwrapper.win32.HResult();
@@ -433,11 +433,11 @@ namespace excel.excel.server
 			array90[num66] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL25, name24, hResult24, array91, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array93 = array;
 			int num68 = 43;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array93[num68] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setServerCredentialsMethod", new com.jniwrapper.win32.HResult(), new XlCredentialsMethod());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array94 = array;
 			int num69 = 44;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL26 = this;
 			string name25 = "getServerSSOApplicationID";
 			com.jniwrapper.win32.HResult hResult25 = new com.jniwrapper.win32.HResult();
@@ -450,11 +450,11 @@ namespace excel.excel.server
 			array94[num69] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL26, name25, hResult25, array95, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array97 = array;
 			int num71 = 45;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array97[num71] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setServerSSOApplicationID", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.BStr());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array98 = array;
 			int num72 = 46;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL27 = this;
 			string name26 = "getAlwaysUseConnectionFile";
 			com.jniwrapper.win32.HResult hResult26 = new com.jniwrapper.win32.HResult();
@@ -466,11 +466,11 @@ namespace excel.excel.server
 			array98[num72] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL27, name26, hResult26, array99, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array101 = array;
 			int num74 = 47;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array101[num74] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setAlwaysUseConnectionFile", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array102 = array;
 			int num75 = 48;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL28 = this;
 			string name27 = "getServerFillColor";
 			com.jniwrapper.win32.HResult hResult27 = new com.jniwrapper.win32.HResult();
@@ -484,11 +484,11 @@ namespace excel.excel.server
 			array102[num75] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL28, name27, hResult27, array103, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array105 = array;
 			int num77 = 49;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array105[num77] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setServerFillColor", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array106 = array;
 			int num78 = 50;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL29 = this;
 			string name28 = "getServerFontStyle";
 			com.jniwrapper.win32.HResult hResult28 = new com.jniwrapper.win32.HResult();
@@ -500,11 +500,11 @@ namespace excel.excel.server
 			array106[num78] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL29, name28, hResult28, array107, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array109 = array;
 			int num80 = 51;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array109[num80] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setServerFontStyle", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array110 = array;
 			int num81 = 52;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL30 = this;
 			string name29 = "getServerNumberFormat";
 			com.jniwrapper.win32.HResult hResult29 = new com.jniwrapper.win32.HResult();
@@ -516,11 +516,11 @@ namespace excel.excel.server
 			array110[num81] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL30, name29, hResult29, array111, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array113 = array;
 			int num83 = 53;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array113[num83] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setServerNumberFormat", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array114 = array;
 			int num84 = 54;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL31 = this;
 			string name30 = "getServerTextColor";
 			com.jniwrapper.win32.HResult hResult30 = new com.jniwrapper.win32.HResult();
@@ -532,11 +532,11 @@ namespace excel.excel.server
 			array114[num84] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL31, name30, hResult30, array115, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array117 = array;
 			int num86 = 55;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array117[num86] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setServerTextColor", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array118 = array;
 			int num87 = 56;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IOLEDBConnectionVTBL iOLEDBConnectionVTBL32 = this;
 			string name31 = "getRetrieveInOfficeUILang";
 			com.jniwrapper.win32.HResult hResult31 = new com.jniwrapper.win32.HResult();
@@ -550,7 +550,7 @@ namespace excel.excel.server
 			array118[num87] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL32, name31, hResult31, array119, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array121 = array;
 			int num89 = 57;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array121[num89] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setRetrieveInOfficeUILang", new com.jniwrapper.win32.HResult(), new com.jniwrapper.win32.automation.types.VariantBool());
 			// The table is registered only after every slot is filled. This hands the base class a
 			// complete array in slot order.

@@ -40,7 +40,7 @@ namespace excel.excel.server
                var callbacks = new CoInterfaceVTBL.VirtualMethodCallback[86];
                var slots0 = callbacks;
                var index0 = 0;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner0 = this;
                var name0 = "getApplication";
                var result0 = new global::com.jniwrapper.win32.HResult();
@@ -58,7 +58,7 @@ namespace excel.excel.server
                slots0[index0] = new CoInterfaceVTBL.VirtualMethodCallback(owner0, name0, result0, parameters0, 0);
                var slots1 = callbacks;
                var index1 = 1;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner1 = this;
                var name1 = "getCreator";
                var result1 = new global::com.jniwrapper.win32.HResult();
@@ -70,7 +70,7 @@ namespace excel.excel.server
                slots1[index1] = new CoInterfaceVTBL.VirtualMethodCallback(owner1, name1, result1, parameters1, 0);
                var slots2 = callbacks;
                var index2 = 2;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner2 = this;
                var name2 = "getParent";
                var result2 = new global::com.jniwrapper.win32.HResult();
@@ -84,7 +84,7 @@ namespace excel.excel.server
                slots2[index2] = new CoInterfaceVTBL.VirtualMethodCallback(owner2, name2, result2, parameters2, 0);
                var slots3 = callbacks;
                var index3 = 3;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner3 = this;
                var name3 = "getBlackAndWhite";
                var result3 = new global::com.jniwrapper.win32.HResult();
@@ -96,7 +96,7 @@ namespace excel.excel.server
                slots3[index3] = new CoInterfaceVTBL.VirtualMethodCallback(owner3, name3, result3, parameters3, 0);
                var slots4 = callbacks;
                var index4 = 4;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                // Setters take the value itself, not a Pointer to it. Its type matches the getter
                // in the slot just before, so a getter and setter pair always reads and writes the
                // same representation.
@@ -106,7 +106,7 @@ namespace excel.excel.server
                });
                var slots5 = callbacks;
                var index5 = 5;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner5 = this;
                var name5 = "getBottomMargin";
                var result5 = new global::com.jniwrapper.win32.HResult();
@@ -120,14 +120,14 @@ namespace excel.excel.server
                slots5[index5] = new CoInterfaceVTBL.VirtualMethodCallback(owner5, name5, result5, parameters5, 0);
                var slots6 = callbacks;
                var index6 = 6;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots6[index6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setBottomMargin", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.DoubleFloat()
                });
                var slots7 = callbacks;
                var index7 = 7;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner7 = this;
                var name7 = "getCenterFooter";
                var result7 = new global::com.jniwrapper.win32.HResult();
@@ -141,14 +141,14 @@ namespace excel.excel.server
                slots7[index7] = new CoInterfaceVTBL.VirtualMethodCallback(owner7, name7, result7, parameters7, 0);
                var slots8 = callbacks;
                var index8 = 8;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots8[index8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setCenterFooter", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.BStr()
                });
                var slots9 = callbacks;
                var index9 = 9;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner9 = this;
                var name9 = "getCenterHeader";
                var result9 = new global::com.jniwrapper.win32.HResult();
@@ -160,14 +160,14 @@ namespace excel.excel.server
                slots9[index9] = new CoInterfaceVTBL.VirtualMethodCallback(owner9, name9, result9, parameters9, 0);
                var slots10 = callbacks;
                var index10 = 10;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots10[index10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setCenterHeader", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.BStr()
                });
                var slots11 = callbacks;
                var index11 = 11;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner11 = this;
                var name11 = "getCenterHorizontally";
                var result11 = new global::com.jniwrapper.win32.HResult();
@@ -179,14 +179,14 @@ namespace excel.excel.server
                slots11[index11] = new CoInterfaceVTBL.VirtualMethodCallback(owner11, name11, result11, parameters11, 0);
                var slots12 = callbacks;
                var index12 = 12;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots12[index12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setCenterHorizontally", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.VariantBool()
                });
                var slots13 = callbacks;
                var index13 = 13;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner13 = this;
                var name13 = "getCenterVertically";
                var result13 = new global::com.jniwrapper.win32.HResult();
@@ -198,14 +198,14 @@ namespace excel.excel.server
                slots13[index13] = new CoInterfaceVTBL.VirtualMethodCallback(owner13, name13, result13, parameters13, 0);
                var slots14 = callbacks;
                var index14 = 14;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots14[index14] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setCenterVertically", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.VariantBool()
                });
                var slots15 = callbacks;
                var index15 = 15;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner15 = this;
                var name15 = "getChartSize";
                var result15 = new global::com.jniwrapper.win32.HResult();
@@ -220,14 +220,14 @@ namespace excel.excel.server
                slots15[index15] = new CoInterfaceVTBL.VirtualMethodCallback(owner15, name15, result15, parameters15, 0);
                var slots16 = callbacks;
                var index16 = 16;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots16[index16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setChartSize", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new XlObjectSize()
                });
                var slots17 = callbacks;
                var index17 = 17;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner17 = this;
                var name17 = "getDraft";
                var result17 = new global::com.jniwrapper.win32.HResult();
@@ -239,14 +239,14 @@ namespace excel.excel.server
                slots17[index17] = new CoInterfaceVTBL.VirtualMethodCallback(owner17, name17, result17, parameters17, 0);
                var slots18 = callbacks;
                var index18 = 18;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots18[index18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setDraft", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.VariantBool()
                });
                var slots19 = callbacks;
                var index19 = 19;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner19 = this;
                var name19 = "getFirstPageNumber";
                var result19 = new global::com.jniwrapper.win32.HResult();
@@ -259,14 +259,14 @@ namespace excel.excel.server
                slots19[index19] = new CoInterfaceVTBL.VirtualMethodCallback(owner19, name19, result19, parameters19, 0);
                var slots20 = callbacks;
                var index20 = 20;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots20[index20] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setFirstPageNumber", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.Int32()
                });
                var slots21 = callbacks;
                var index21 = 21;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner21 = this;
                var name21 = "getFitToPagesTall";
                var result21 = new global::com.jniwrapper.win32.HResult();
@@ -281,14 +281,14 @@ namespace excel.excel.server
                slots21[index21] = new CoInterfaceVTBL.VirtualMethodCallback(owner21, name21, result21, parameters21, 0);
                var slots22 = callbacks;
                var index22 = 22;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots22[index22] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setFitToPagesTall", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.Variant()
                });
                var slots23 = callbacks;
                var index23 = 23;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner23 = this;
                var name23 = "getFitToPagesWide";
                var result23 = new global::com.jniwrapper.win32.HResult();
@@ -300,14 +300,14 @@ namespace excel.excel.server
                slots23[index23] = new CoInterfaceVTBL.VirtualMethodCallback(owner23, name23, result23, parameters23, 0);
                var slots24 = callbacks;
                var index24 = 24;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots24[index24] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setFitToPagesWide", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.Variant()
                });
                var slots25 = callbacks;
                var index25 = 25;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner25 = this;
                var name25 = "getFooterMargin";
                var result25 = new global::com.jniwrapper.win32.HResult();
@@ -319,14 +319,14 @@ namespace excel.excel.server
                slots25[index25] = new CoInterfaceVTBL.VirtualMethodCallback(owner25, name25, result25, parameters25, 0);
                var slots26 = callbacks;
                var index26 = 26;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots26[index26] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setFooterMargin", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.DoubleFloat()
                });
                var slots27 = callbacks;
                var index27 = 27;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner27 = this;
                var name27 = "getHeaderMargin";
                var result27 = new global::com.jniwrapper.win32.HResult();
@@ -338,14 +338,14 @@ namespace excel.excel.server
                slots27[index27] = new CoInterfaceVTBL.VirtualMethodCallback(owner27, name27, result27, parameters27, 0);
                var slots28 = callbacks;
                var index28 = 28;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots28[index28] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setHeaderMargin", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.DoubleFloat()
                });
                var slots29 = callbacks;
                var index29 = 29;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner29 = this;
                var name29 = "getLeftFooter";
                var result29 = new global::com.jniwrapper.win32.HResult();
@@ -357,14 +357,14 @@ namespace excel.excel.server
                slots29[index29] = new CoInterfaceVTBL.VirtualMethodCallback(owner29, name29, result29, parameters29, 0);
                var slots30 = callbacks;
                var index30 = 30;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots30[index30] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLeftFooter", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.BStr()
                });
                var slots31 = callbacks;
                var index31 = 31;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner31 = this;
                var name31 = "getLeftHeader";
                var result31 = new global::com.jniwrapper.win32.HResult();
@@ -376,14 +376,14 @@ namespace excel.excel.server
                slots31[index31] = new CoInterfaceVTBL.VirtualMethodCallback(owner31, name31, result31, parameters31, 0);
                var slots32 = callbacks;
                var index32 = 32;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots32[index32] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLeftHeader", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.BStr()
                });
                var slots33 = callbacks;
                var index33 = 33;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner33 = this;
                var name33 = "getLeftMargin";
                var result33 = new global::com.jniwrapper.win32.HResult();
@@ -395,14 +395,14 @@ namespace excel.excel.server
                slots33[index33] = new CoInterfaceVTBL.VirtualMethodCallback(owner33, name33, result33, parameters33, 0);
                var slots34 = callbacks;
                var index34 = 34;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots34[index34] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLeftMargin", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.DoubleFloat()
                });
                var slots35 = callbacks;
                var index35 = 35;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner35 = this;
                var name35 = "getOrder";
                var result35 = new global::com.jniwrapper.win32.HResult();
@@ -414,14 +414,14 @@ namespace excel.excel.server
                slots35[index35] = new CoInterfaceVTBL.VirtualMethodCallback(owner35, name35, result35, parameters35, 0);
                var slots36 = callbacks;
                var index36 = 36;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots36[index36] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setOrder", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new XlOrder()
                });
                var slots37 = callbacks;
                var index37 = 37;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner37 = this;
                var name37 = "getOrientation";
                var result37 = new global::com.jniwrapper.win32.HResult();
@@ -433,14 +433,14 @@ namespace excel.excel.server
                slots37[index37] = new CoInterfaceVTBL.VirtualMethodCallback(owner37, name37, result37, parameters37, 0);
                var slots38 = callbacks;
                var index38 = 38;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots38[index38] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setOrientation", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new XlPageOrientation()
                });
                var slots39 = callbacks;
                var index39 = 39;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner39 = this;
                var name39 = "getPaperSize";
                var result39 = new global::com.jniwrapper.win32.HResult();
@@ -452,14 +452,14 @@ namespace excel.excel.server
                slots39[index39] = new CoInterfaceVTBL.VirtualMethodCallback(owner39, name39, result39, parameters39, 0);
                var slots40 = callbacks;
                var index40 = 40;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots40[index40] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPaperSize", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new XlPaperSize()
                });
                var slots41 = callbacks;
                var index41 = 41;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner41 = this;
                var name41 = "getPrintArea";
                var result41 = new global::com.jniwrapper.win32.HResult();
@@ -471,14 +471,14 @@ namespace excel.excel.server
                slots41[index41] = new CoInterfaceVTBL.VirtualMethodCallback(owner41, name41, result41, parameters41, 0);
                var slots42 = callbacks;
                var index42 = 42;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots42[index42] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintArea", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.BStr()
                });
                var slots43 = callbacks;
                var index43 = 43;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner43 = this;
                var name43 = "getPrintGridlines";
                var result43 = new global::com.jniwrapper.win32.HResult();
@@ -490,14 +490,14 @@ namespace excel.excel.server
                slots43[index43] = new CoInterfaceVTBL.VirtualMethodCallback(owner43, name43, result43, parameters43, 0);
                var slots44 = callbacks;
                var index44 = 44;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots44[index44] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintGridlines", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.VariantBool()
                });
                var slots45 = callbacks;
                var index45 = 45;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner45 = this;
                var name45 = "getPrintHeadings";
                var result45 = new global::com.jniwrapper.win32.HResult();
@@ -509,14 +509,14 @@ namespace excel.excel.server
                slots45[index45] = new CoInterfaceVTBL.VirtualMethodCallback(owner45, name45, result45, parameters45, 0);
                var slots46 = callbacks;
                var index46 = 46;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots46[index46] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintHeadings", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.VariantBool()
                });
                var slots47 = callbacks;
                var index47 = 47;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner47 = this;
                var name47 = "getPrintNotes";
                var result47 = new global::com.jniwrapper.win32.HResult();
@@ -528,14 +528,14 @@ namespace excel.excel.server
                slots47[index47] = new CoInterfaceVTBL.VirtualMethodCallback(owner47, name47, result47, parameters47, 0);
                var slots48 = callbacks;
                var index48 = 48;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots48[index48] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintNotes", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.VariantBool()
                });
                var slots49 = callbacks;
                var index49 = 49;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner49 = this;
                var name49 = "getPrintQuality";
                var result49 = new global::com.jniwrapper.win32.HResult();
@@ -556,7 +556,7 @@ namespace excel.excel.server
                slots49[index49] = new CoInterfaceVTBL.VirtualMethodCallback(owner49, name49, result49, parameters49, 1);
                var slots50 = callbacks;
                var index50 = 50;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                // The setter mirrors the getter's two-Variant shape: the same leading argument,
                // then the new value. It does not take a pointer.
                slots50[index50] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintQuality", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
@@ -566,7 +566,7 @@ namespace excel.excel.server
                });
                var slots51 = callbacks;
                var index51 = 51;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner51 = this;
                var name51 = "getPrintTitleColumns";
                var result51 = new global::com.jniwrapper.win32.HResult();
@@ -578,14 +578,14 @@ namespace excel.excel.server
                slots51[index51] = new CoInterfaceVTBL.VirtualMethodCallback(owner51, name51, result51, parameters51, 0);
                var slots52 = callbacks;
                var index52 = 52;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots52[index52] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintTitleColumns", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.BStr()
                });
                var slots53 = callbacks;
                var index53 = 53;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner53 = this;
                var name53 = "getPrintTitleRows";
                var result53 = new global::com.jniwrapper.win32.HResult();
@@ -597,14 +597,14 @@ namespace excel.excel.server
                slots53[index53] = new CoInterfaceVTBL.VirtualMethodCallback(owner53, name53, result53, parameters53, 0);
                var slots54 = callbacks;
                var index54 = 54;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots54[index54] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintTitleRows", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.BStr()
                });
                var slots55 = callbacks;
                var index55 = 55;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner55 = this;
                var name55 = "getRightFooter";
                var result55 = new global::com.jniwrapper.win32.HResult();
@@ -616,14 +616,14 @@ namespace excel.excel.server
                slots55[index55] = new CoInterfaceVTBL.VirtualMethodCallback(owner55, name55, result55, parameters55, 0);
                var slots56 = callbacks;
                var index56 = 56;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots56[index56] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setRightFooter", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.BStr()
                });
                var slots57 = callbacks;
                var index57 = 57;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner57 = this;
                var name57 = "getRightHeader";
                var result57 = new global::com.jniwrapper.win32.HResult();
@@ -635,14 +635,14 @@ namespace excel.excel.server
                slots57[index57] = new CoInterfaceVTBL.VirtualMethodCallback(owner57, name57, result57, parameters57, 0);
                var slots58 = callbacks;
                var index58 = 58;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots58[index58] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setRightHeader", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.BStr()
                });
                var slots59 = callbacks;
                var index59 = 59;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner59 = this;
                var name59 = "getRightMargin";
                var result59 = new global::com.jniwrapper.win32.HResult();
@@ -654,14 +654,14 @@ namespace excel.excel.server
                slots59[index59] = new CoInterfaceVTBL.VirtualMethodCallback(owner59, name59, result59, parameters59, 0);
                var slots60 = callbacks;
                var index60 = 60;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots60[index60] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setRightMargin", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.DoubleFloat()
                });
                var slots61 = callbacks;
                var index61 = 61;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner61 = this;
                var name61 = "getTopMargin";
                var result61 = new global::com.jniwrapper.win32.HResult();
@@ -673,14 +673,14 @@ namespace excel.excel.server
                slots61[index61] = new CoInterfaceVTBL.VirtualMethodCallback(owner61, name61, result61, parameters61, 0);
                var slots62 = callbacks;
                var index62 = 62;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots62[index62] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setTopMargin", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.DoubleFloat()
                });
                var slots63 = callbacks;
                var index63 = 63;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner63 = this;
                var name63 = "getZoom";
                var result63 = new global::com.jniwrapper.win32.HResult();
@@ -692,14 +692,14 @@ namespace excel.excel.server
                slots63[index63] = new CoInterfaceVTBL.VirtualMethodCallback(owner63, name63, result63, parameters63, 0);
                var slots64 = callbacks;
                var index64 = 64;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots64[index64] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setZoom", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.Variant()
                });
                var slots65 = callbacks;
                var index65 = 65;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner65 = this;
                var name65 = "getPrintComments";
                var result65 = new global::com.jniwrapper.win32.HResult();
@@ -711,14 +711,14 @@ namespace excel.excel.server
                slots65[index65] = new CoInterfaceVTBL.VirtualMethodCallback(owner65, name65, result65, parameters65, 0);
                var slots66 = callbacks;
                var index66 = 66;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots66[index66] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintComments", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new XlPrintLocation()
                });
                var slots67 = callbacks;
                var index67 = 67;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner67 = this;
                var name67 = "getPrintErrors";
                var result67 = new global::com.jniwrapper.win32.HResult();
@@ -730,14 +730,14 @@ namespace excel.excel.server
                slots67[index67] = new CoInterfaceVTBL.VirtualMethodCallback(owner67, name67, result67, parameters67, 0);
                var slots68 = callbacks;
                var index68 = 68;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots68[index68] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintErrors", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new XlPrintErrors()
                });
                var slots69 = callbacks;
                var index69 = 69;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner69 = this;
                var name69 = "getCenterHeaderPicture";
                var result69 = new global::com.jniwrapper.win32.HResult();
@@ -752,7 +752,7 @@ namespace excel.excel.server
                slots69[index69] = new CoInterfaceVTBL.VirtualMethodCallback(owner69, name69, result69, parameters69, 0);
                var slots70 = callbacks;
                var index70 = 70;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner70 = this;
                var name70 = "getCenterFooterPicture";
                var result70 = new global::com.jniwrapper.win32.HResult();
@@ -764,7 +764,7 @@ namespace excel.excel.server
                slots70[index70] = new CoInterfaceVTBL.VirtualMethodCallback(owner70, name70, result70, parameters70, 0);
                var slots71 = callbacks;
                var index71 = 71;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner71 = this;
                var name71 = "getLeftHeaderPicture";
                var result71 = new global::com.jniwrapper.win32.HResult();
@@ -776,7 +776,7 @@ namespace excel.excel.server
                slots71[index71] = new CoInterfaceVTBL.VirtualMethodCallback(owner71, name71, result71, parameters71, 0);
                var slots72 = callbacks;
                var index72 = 72;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner72 = this;
                var name72 = "getLeftFooterPicture";
                var result72 = new global::com.jniwrapper.win32.HResult();
@@ -788,7 +788,7 @@ namespace excel.excel.server
                slots72[index72] = new CoInterfaceVTBL.VirtualMethodCallback(owner72, name72, result72, parameters72, 0);
                var slots73 = callbacks;
                var index73 = 73;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner73 = this;
                var name73 = "getRightHeaderPicture";
                var result73 = new global::com.jniwrapper.win32.HResult();
@@ -800,7 +800,7 @@ namespace excel.excel.server
                slots73[index73] = new CoInterfaceVTBL.VirtualMethodCallback(owner73, name73, result73, parameters73, 0);
                var slots74 = callbacks;
                var index74 = 74;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner74 = this;
                var name74 = "getRightFooterPicture";
                var result74 = new global::com.jniwrapper.win32.HResult();
@@ -812,7 +812,7 @@ namespace excel.excel.server
                slots74[index74] = new CoInterfaceVTBL.VirtualMethodCallback(owner74, name74, result74, parameters74, 0);
                var slots75 = callbacks;
                var index75 = 75;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner75 = this;
                var name75 = "getOddAndEvenPagesHeaderFooter";
                var result75 = new global::com.jniwrapper.win32.HResult();
@@ -826,14 +826,14 @@ namespace excel.excel.server
                slots75[index75] = new CoInterfaceVTBL.VirtualMethodCallback(owner75, name75, result75, parameters75, 0);
                var slots76 = callbacks;
                var index76 = 76;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots76[index76] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setOddAndEvenPagesHeaderFooter", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.VariantBool()
                });
                var slots77 = callbacks;
                var index77 = 77;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner77 = this;
                var name77 = "getDifferentFirstPageHeaderFooter";
                var result77 = new global::com.jniwrapper.win32.HResult();
@@ -845,14 +845,14 @@ namespace excel.excel.server
                slots77[index77] = new CoInterfaceVTBL.VirtualMethodCallback(owner77, name77, result77, parameters77, 0);
                var slots78 = callbacks;
                var index78 = 78;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots78[index78] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setDifferentFirstPageHeaderFooter", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.VariantBool()
                });
                var slots79 = callbacks;
                var index79 = 79;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner79 = this;
                var name79 = "getScaleWithDocHeaderFooter";
                var result79 = new global::com.jniwrapper.win32.HResult();
@@ -864,14 +864,14 @@ namespace excel.excel.server
                slots79[index79] = new CoInterfaceVTBL.VirtualMethodCallback(owner79, name79, result79, parameters79, 0);
                var slots80 = callbacks;
                var index80 = 80;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots80[index80] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setScaleWithDocHeaderFooter", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.VariantBool()
                });
                var slots81 = callbacks;
                var index81 = 81;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner81 = this;
                var name81 = "getAlignMarginsHeaderFooter";
                var result81 = new global::com.jniwrapper.win32.HResult();
@@ -883,14 +883,14 @@ namespace excel.excel.server
                slots81[index81] = new CoInterfaceVTBL.VirtualMethodCallback(owner81, name81, result81, parameters81, 0);
                var slots82 = callbacks;
                var index82 = 82;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                slots82[index82] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setAlignMarginsHeaderFooter", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
                {
                     new global::com.jniwrapper.win32.automation.types.VariantBool()
                });
                var slots83 = callbacks;
                var index83 = 83;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner83 = this;
                var name83 = "getPages";
                var result83 = new global::com.jniwrapper.win32.HResult();
@@ -905,7 +905,7 @@ namespace excel.excel.server
                slots83[index83] = new CoInterfaceVTBL.VirtualMethodCallback(owner83, name83, result83, parameters83, 0);
                var slots84 = callbacks;
                var index84 = 84;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner84 = this;
                var name84 = "getEvenPage";
                var result84 = new global::com.jniwrapper.win32.HResult();
@@ -917,7 +917,7 @@ namespace excel.excel.server
                slots84[index84] = new CoInterfaceVTBL.VirtualMethodCallback(owner84, name84, result84, parameters84, 0);
                var slots85 = callbacks;
                var index85 = 85;
-               CoInterfaceVTBL.VirtualMethodCallback.rpe();
+               CoInterfaceVTBL.VirtualMethodCallback.__clinit();
                var owner85 = this;
                var name85 = "getFirstPage";
                var result85 = new global::com.jniwrapper.win32.HResult();

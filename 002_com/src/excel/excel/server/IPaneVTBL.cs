@@ -33,7 +33,7 @@ namespace excel.excel.server
 			// size as well, or addMembers gets a null entry or an index runs past the end.
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[15];
 			int num = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL2 = this;
 			string text = "getApplication";
 			HResult hResult = new HResult();
@@ -46,7 +46,7 @@ namespace excel.excel.server
 			// means the only parameter is the output pointer.
 			array[num] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL2, text, hResult, array2, 0);
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL3 = this;
 			string text2 = "getCreator";
 			HResult hResult2 = new HResult();
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			array3[num4] = new Pointer(xlCreator2);
 			array[num3] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL3, text2, hResult2, array3, 0);
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL4 = this;
 			string text3 = "getParent";
 			HResult hResult3 = new HResult();
@@ -67,7 +67,7 @@ namespace excel.excel.server
 			array4[num6] = new Pointer(new IDispatchImpl());
 			array[num5] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL4, text3, hResult3, array4, 0);
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL5 = this;
 			string text4 = "activate";
 			HResult hResult4 = new HResult();
@@ -77,7 +77,7 @@ namespace excel.excel.server
 			array5[num8] = new Pointer(new VariantBool());
 			array[num7] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL5, text4, hResult4, array5, 0);
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL6 = this;
 			string text5 = "getIndex";
 			HResult hResult5 = new HResult();
@@ -87,7 +87,7 @@ namespace excel.excel.server
 			array6[num10] = new Pointer(new Int32());
 			array[num9] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL6, text5, hResult5, array6, 0);
 			int num11 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL7 = this;
 			string text6 = "largeScroll";
 			HResult hResult6 = new HResult();
@@ -108,7 +108,7 @@ namespace excel.excel.server
 			// before it, that is index 4.
 			array[num11] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL7, text6, hResult6, obj, 4);
 			int num13 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL8 = this;
 			string text7 = "getScrollColumn";
 			HResult hResult7 = new HResult();
@@ -118,7 +118,7 @@ namespace excel.excel.server
 			array7[num14] = new Pointer(new Int32());
 			array[num13] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL8, text7, hResult7, array7, 0);
 			int num15 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters carry a single input value and no output pointer, so this constructor
 			// overload takes no return index.
 			array[num15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setScrollColumn", new HResult(), new Parameter[]
@@ -126,7 +126,7 @@ namespace excel.excel.server
 				new Int32()
 			});
 			int num16 = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL9 = this;
 			string text8 = "getScrollRow";
 			HResult hResult8 = new HResult();
@@ -136,13 +136,13 @@ namespace excel.excel.server
 			array8[num17] = new Pointer(new Int32());
 			array[num16] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL9, text8, hResult8, array8, 0);
 			int num18 = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array[num18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setScrollRow", new HResult(), new Parameter[]
 			{
 				new Int32()
 			});
 			int num19 = 10;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL10 = this;
 			string text9 = "smallScroll";
 			HResult hResult9 = new HResult();
@@ -159,7 +159,7 @@ namespace excel.excel.server
 			obj2[num20] = new Pointer(new Variant());
 			array[num19] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL10, text9, hResult9, obj2, 4);
 			int num21 = 11;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL11 = this;
 			string text10 = "getVisibleRange";
 			HResult hResult10 = new HResult();
@@ -169,7 +169,7 @@ namespace excel.excel.server
 			array9[num22] = new Pointer(new RangeImpl());
 			array[num21] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL11, text10, hResult10, array9, 0);
 			int num23 = 12;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Five inputs and no returned value; the four Int32 values are followed by one
 			// Variant.
 			array[num23] = new CoInterfaceVTBL.VirtualMethodCallback(this, "scrollIntoView", new HResult(), new Parameter[]
@@ -181,7 +181,7 @@ namespace excel.excel.server
 				new Variant()
 			});
 			int num24 = 13;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL12 = this;
 			string text11 = "pointsToScreenPixelsX";
 			HResult hResult11 = new HResult();
@@ -197,7 +197,7 @@ namespace excel.excel.server
 			obj3[num25] = new Pointer(new Int32());
 			array[num24] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL12, text11, hResult11, obj3, 1);
 			int num26 = 14;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPaneVTBL iPaneVTBL13 = this;
 			string text12 = "pointsToScreenPixelsY";
 			HResult hResult12 = new HResult();

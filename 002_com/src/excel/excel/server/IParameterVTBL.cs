@@ -29,7 +29,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[14];
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParameterVTBL _2 = this;
 			global::System.String name = "getApplication";
 			com.jniwrapper.win32.HResult result = new com.jniwrapper.win32.HResult();
@@ -44,7 +44,7 @@ namespace excel.excel.server
 			array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_2, name, result, android, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num3 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParameterVTBL _3 = this;
 			global::System.String name2 = "getCreator";
 			com.jniwrapper.win32.HResult result2 = new com.jniwrapper.win32.HResult();
@@ -59,7 +59,7 @@ namespace excel.excel.server
 			array4[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_3, name2, result2, android2, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num5 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParameterVTBL _4 = this;
 			global::System.String name3 = "getParent";
 			com.jniwrapper.win32.HResult result3 = new com.jniwrapper.win32.HResult();
@@ -71,7 +71,7 @@ namespace excel.excel.server
 			array6[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_4, name3, result3, android3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num7 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParameterVTBL _5 = this;
 			global::System.String name4 = "getDataType";
 			com.jniwrapper.win32.HResult result4 = new com.jniwrapper.win32.HResult();
@@ -83,14 +83,14 @@ namespace excel.excel.server
 			array8[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_5, name4, result4, android4, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
 			int num9 = 4;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters pass the value type directly instead of a Pointer, since the argument
 			// travels in from the caller and nothing is written back; these calls omit the
 			// trailing integer the getters pass.
 			array10[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setDataType", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1] { new XlParameterDataType() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num10 = 5;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParameterVTBL _6 = this;
 			global::System.String name5 = "getType";
 			com.jniwrapper.win32.HResult result5 = new com.jniwrapper.win32.HResult();
@@ -102,7 +102,7 @@ namespace excel.excel.server
 			array11[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_6, name5, result5, android5, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
 			int num12 = 6;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParameterVTBL _7 = this;
 			global::System.String name6 = "getPromptString";
 			com.jniwrapper.win32.HResult result6 = new com.jniwrapper.win32.HResult();
@@ -116,7 +116,7 @@ namespace excel.excel.server
 			array13[num12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_7, name6, result6, android6, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array15 = array;
 			int num14 = 7;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParameterVTBL _8 = this;
 			global::System.String name7 = "getValue";
 			com.jniwrapper.win32.HResult result7 = new com.jniwrapper.win32.HResult();
@@ -130,7 +130,7 @@ namespace excel.excel.server
 			array15[num14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_8, name7, result7, android7, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num16 = 8;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParameterVTBL _9 = this;
 			global::System.String name8 = "getSourceRange";
 			com.jniwrapper.win32.HResult result8 = new com.jniwrapper.win32.HResult();
@@ -142,7 +142,7 @@ namespace excel.excel.server
 			array17[num16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_9, name8, result8, android8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
 			int num18 = 9;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParameterVTBL _10 = this;
 			global::System.String name9 = "getName";
 			com.jniwrapper.win32.HResult result9 = new com.jniwrapper.win32.HResult();
@@ -154,11 +154,11 @@ namespace excel.excel.server
 			array19[num18] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_10, name9, result9, android9, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array21 = array;
 			int num20 = 10;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array21[num20] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setName", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1] { new com.jniwrapper.win32.automation.types.BStr() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;
 			int num21 = 11;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The order here is fixed: the first argument is the parameter type and the second the
 			// Variant value, so a caller's arguments bind positionally to these two slots.
 			array22[num21] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setParam", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[2]
@@ -168,7 +168,7 @@ namespace excel.excel.server
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
 			int num22 = 12;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParameterVTBL _11 = this;
 			global::System.String name10 = "getRefreshOnChange";
 			com.jniwrapper.win32.HResult result10 = new com.jniwrapper.win32.HResult();
@@ -182,7 +182,7 @@ namespace excel.excel.server
 			array23[num22] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_11, name10, result10, android10, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array25 = array;
 			int num24 = 13;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array25[num24] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setRefreshOnChange", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[1] { new com.jniwrapper.win32.automation.types.VariantBool() });
 			// Members are registered in array order; slot positions must stay aligned with the
 			// interface layout clients expect, so inserting or reordering entries shifts every

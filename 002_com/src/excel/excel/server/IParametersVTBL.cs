@@ -33,7 +33,7 @@ namespace excel.excel.server
 			// Nine slots, one per method below; keep this count in step with the entries.
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[9];
 			int num = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParametersVTBL iParametersVTBL2 = this;
 			string text = "getApplication";
 			HResult hResult = new HResult();
@@ -44,7 +44,7 @@ namespace excel.excel.server
 			array2[num2] = new Pointer(@object);
 			array[num] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL2, text, hResult, array2, 0);
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParametersVTBL iParametersVTBL3 = this;
 			string text2 = "getCreator";
 			HResult hResult2 = new HResult();
@@ -55,7 +55,7 @@ namespace excel.excel.server
 			array3[num4] = new Pointer(xlCreator);
 			array[num3] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL3, text2, hResult2, array3, 0);
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParametersVTBL iParametersVTBL4 = this;
 			string text3 = "getParent";
 			HResult hResult3 = new HResult();
@@ -65,7 +65,7 @@ namespace excel.excel.server
 			array4[num6] = new Pointer(new IDispatchImpl());
 			array[num5] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL4, text3, hResult3, array4, 0);
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParametersVTBL iParametersVTBL5 = this;
 			string text4 = "add";
 			HResult hResult4 = new HResult();
@@ -82,7 +82,7 @@ namespace excel.excel.server
 			obj[num8] = new Pointer(new ParameterImpl());
 			array[num7] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL5, text4, hResult4, obj, 2);
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParametersVTBL iParametersVTBL6 = this;
 			string text5 = "getCount";
 			HResult hResult5 = new HResult();
@@ -92,7 +92,7 @@ namespace excel.excel.server
 			array5[num10] = new Pointer(new Int32());
 			array[num9] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL6, text5, hResult5, array5, 0);
 			int num11 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParametersVTBL iParametersVTBL7 = this;
 			string text6 = "item";
 			HResult hResult6 = new HResult();
@@ -108,7 +108,7 @@ namespace excel.excel.server
 			obj2[num12] = new Pointer(new ParameterImpl());
 			array[num11] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL7, text6, hResult6, obj2, 1);
 			int num13 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParametersVTBL iParametersVTBL8 = this;
 			string text7 = "get_Default";
 			HResult hResult7 = new HResult();
@@ -122,12 +122,12 @@ namespace excel.excel.server
 			obj3[num14] = new Pointer(new ParameterImpl());
 			array[num13] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL8, text7, hResult7, obj3, 1);
 			int num15 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// delete takes no arguments and returns only the result code, so an empty parameter
 			// array is passed.
 			array[num15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new HResult(), new Parameter[0]);
 			int num16 = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IParametersVTBL iParametersVTBL9 = this;
 			string text8 = "_NewEnum";
 			HResult hResult8 = new HResult();

@@ -45,7 +45,7 @@ namespace excel.excel.server
 			int num = 0;
 			// Called before each callback is built, matching the pattern used for every slot in
 			// this table.
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL = this;
 			string name = "getApplication";
 			HResult res = new HResult();
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL, name, (Parameter)res, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL2 = this;
 			string name2 = "getCreator";
 			HResult res2 = new HResult();
@@ -75,7 +75,7 @@ namespace excel.excel.server
 			array5[num3] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL2, name2, (Parameter)res2, array6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL3 = this;
 			string name3 = "getParent";
 			HResult res3 = new HResult();
@@ -89,7 +89,7 @@ namespace excel.excel.server
 			array8[num5] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL3, name3, (Parameter)res3, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL4 = this;
 			string name4 = "getPivotCellType";
 			HResult res4 = new HResult();
@@ -101,7 +101,7 @@ namespace excel.excel.server
 			array11[num7] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL4, name4, (Parameter)res4, array12, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL5 = this;
 			string name5 = "getPivotTable";
 			HResult res5 = new HResult();
@@ -113,7 +113,7 @@ namespace excel.excel.server
 			array14[num9] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL5, name5, (Parameter)res5, array15, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num11 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL6 = this;
 			string name6 = "getDataField";
 			HResult res6 = new HResult();
@@ -127,7 +127,7 @@ namespace excel.excel.server
 			array17[num11] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL6, name6, (Parameter)res6, array18, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
 			int num13 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL7 = this;
 			string name7 = "getPivotField";
 			HResult res7 = new HResult();
@@ -139,7 +139,7 @@ namespace excel.excel.server
 			array20[num13] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL7, name7, (Parameter)res7, array21, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
 			int num15 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL8 = this;
 			string name8 = "getPivotItem";
 			HResult res8 = new HResult();
@@ -151,7 +151,7 @@ namespace excel.excel.server
 			array23[num15] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL8, name8, (Parameter)res8, array24, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;
 			int num17 = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL9 = this;
 			string name9 = "getRowItems";
 			HResult res9 = new HResult();
@@ -164,7 +164,7 @@ namespace excel.excel.server
 			array26[num17] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL9, name9, (Parameter)res9, array27, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array29 = array;
 			int num19 = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL10 = this;
 			string name10 = "getColumnItems";
 			HResult res10 = new HResult();
@@ -176,7 +176,7 @@ namespace excel.excel.server
 			array29[num19] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL10, name10, (Parameter)res10, array30, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array32 = array;
 			int num21 = 10;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL11 = this;
 			string name11 = "getRange";
 			HResult res11 = new HResult();
@@ -188,7 +188,7 @@ namespace excel.excel.server
 			array32[num21] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL11, name11, (Parameter)res11, array33, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array35 = array;
 			int num23 = 11;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL12 = this;
 			// This slot is kept under its own name with a BStr out value. Its position holds later
 			// methods at their vtable offsets, so it must not be removed or reordered.
@@ -202,7 +202,7 @@ namespace excel.excel.server
 			array35[num23] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL12, name12, (Parameter)res12, array36, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array38 = array;
 			int num25 = 12;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL13 = this;
 			string name13 = "getCustomSubtotalFunction";
 			HResult res13 = new HResult();
@@ -214,7 +214,7 @@ namespace excel.excel.server
 			array38[num25] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL13, name13, (Parameter)res13, array39, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array41 = array;
 			int num27 = 13;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL14 = this;
 			string name14 = "getPivotRowLine";
 			HResult res14 = new HResult();
@@ -227,7 +227,7 @@ namespace excel.excel.server
 			array41[num27] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL14, name14, (Parameter)res14, array42, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array44 = array;
 			int num29 = 14;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotCellVTBL iPivotCellVTBL15 = this;
 			string name15 = "getPivotColumnLine";
 			HResult res15 = new HResult();

@@ -37,7 +37,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[6];
 			CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotFieldsVTBL iPivotFieldsVTBL = this;
 			string name = "getApplication";
 			HResult res = new HResult();
@@ -49,7 +49,7 @@ namespace excel.excel.server
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotFieldsVTBL, name, (Parameter)res, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotFieldsVTBL iPivotFieldsVTBL2 = this;
 			string name2 = "getCreator";
 			HResult res2 = new HResult();
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			array5[num3] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotFieldsVTBL2, name2, (Parameter)res2, array6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotFieldsVTBL iPivotFieldsVTBL3 = this;
 			string name3 = "getParent";
 			HResult res3 = new HResult();
@@ -75,7 +75,7 @@ namespace excel.excel.server
 			array8[num5] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotFieldsVTBL3, name3, (Parameter)res3, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotFieldsVTBL iPivotFieldsVTBL4 = this;
 			string name4 = "getCount";
 			HResult res4 = new HResult();
@@ -88,7 +88,7 @@ namespace excel.excel.server
 			array11[num7] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotFieldsVTBL4, name4, (Parameter)res4, array12, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotFieldsVTBL iPivotFieldsVTBL5 = this;
 			string name5 = "item";
 			HResult res5 = new HResult();
@@ -105,7 +105,7 @@ namespace excel.excel.server
 			array14[num9] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotFieldsVTBL5, name5, (Parameter)res5, array15, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num11 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IPivotFieldsVTBL iPivotFieldsVTBL6 = this;
 			string name6 = "_NewEnum";
 			HResult res6 = new HResult();

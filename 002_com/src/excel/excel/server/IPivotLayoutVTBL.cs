@@ -23,7 +23,7 @@ namespace excel.excel.server
 			// Each entry follows the same pattern: a result holder, a parameter array whose last
 			// element describes the returned value, and the callback binding a method name on this
 			// object to that signature.
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult applicationResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] applicationParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
@@ -32,7 +32,7 @@ namespace excel.excel.server
 			applicationParams[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 			callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", applicationResult, applicationParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult creatorResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] creatorParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
@@ -41,7 +41,7 @@ namespace excel.excel.server
 			creatorParams[0] = new com.jniwrapper.Pointer(new XlCreator());
 			callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult parentResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] parentParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
@@ -50,7 +50,7 @@ namespace excel.excel.server
 			parentParams[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult columnFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] columnFieldsParams = new com.jniwrapper.Parameter[2];
 			// The first parameter is a Variant index, which lets a caller ask for the whole field
@@ -63,7 +63,7 @@ namespace excel.excel.server
 			// parameter.
 			callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getColumnFields", columnFieldsResult, columnFieldsParams, 1);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult dataFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] dataFieldsParams = new com.jniwrapper.Parameter[2];
 			dataFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
@@ -71,7 +71,7 @@ namespace excel.excel.server
 			dataFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getDataFields", dataFieldsResult, dataFieldsParams, 1);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult pageFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] pageFieldsParams = new com.jniwrapper.Parameter[2];
 			pageFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
@@ -79,7 +79,7 @@ namespace excel.excel.server
 			pageFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPageFields", pageFieldsResult, pageFieldsParams, 1);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult rowFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] rowFieldsParams = new com.jniwrapper.Parameter[2];
 			rowFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
@@ -87,7 +87,7 @@ namespace excel.excel.server
 			rowFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getRowFields", rowFieldsResult, rowFieldsParams, 1);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult hiddenFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] hiddenFieldsParams = new com.jniwrapper.Parameter[2];
 			hiddenFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
@@ -95,7 +95,7 @@ namespace excel.excel.server
 			hiddenFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getHiddenFields", hiddenFieldsResult, hiddenFieldsParams, 1);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult visibleFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] visibleFieldsParams = new com.jniwrapper.Parameter[2];
 			visibleFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
@@ -103,7 +103,7 @@ namespace excel.excel.server
 			visibleFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getVisibleFields", visibleFieldsResult, visibleFieldsParams, 1);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult pivotFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] pivotFieldsParams = new com.jniwrapper.Parameter[2];
 			pivotFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
@@ -111,7 +111,7 @@ namespace excel.excel.server
 			pivotFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPivotFields", pivotFieldsResult, pivotFieldsParams, 1);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult cubeFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] cubeFieldsParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
@@ -120,21 +120,21 @@ namespace excel.excel.server
 			cubeFieldsParams[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl.CubeFieldsImpl());
 			callbacks[10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCubeFields", cubeFieldsResult, cubeFieldsParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult pivotCacheResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] pivotCacheParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
 			pivotCacheParams[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl.PivotCacheImpl());
 			callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPivotCache", pivotCacheResult, pivotCacheParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult pivotTableResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] pivotTableParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
 			pivotTableParams[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl.PivotTableImpl());
 			callbacks[12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPivotTable", pivotTableResult, pivotTableParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult innerDetailResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] innerDetailParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
@@ -142,7 +142,7 @@ namespace excel.excel.server
 			innerDetailParams[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			callbacks[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getInnerDetail", innerDetailResult, innerDetailParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The setter takes the BStr by value and has no out pointer, so its parameter array
 			// holds only the input.
 			callbacks[14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setInnerDetail", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
@@ -150,7 +150,7 @@ namespace excel.excel.server
 				new com.jniwrapper.win32.automation.types.BStr()
 			});
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// addFields takes four Variant inputs and returns only the HRESULT. Any of the four
 			// may be an empty Variant when the caller omits it.
 			callbacks[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addFields", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]

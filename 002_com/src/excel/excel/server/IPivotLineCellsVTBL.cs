@@ -20,28 +20,28 @@ namespace excel.excel.server
 			// additions must go at the end.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[7];
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult applicationResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] applicationParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
 			applicationParams[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 			callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", applicationResult, applicationParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult creatorResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] creatorParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
 			creatorParams[0] = new com.jniwrapper.Pointer(new XlCreator());
 			callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult parentResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] parentParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
 			parentParams[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult defaultResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] defaultParams = new com.jniwrapper.Parameter[2];
 			// The default member and getItem share one signature: a Variant index in, a PivotCell
@@ -52,7 +52,7 @@ namespace excel.excel.server
 			defaultParams[1] = new com.jniwrapper.Pointer(new global::excel.excel.impl.PivotCellImpl());
 			callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "get_Default", defaultResult, defaultParams, 1);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult newEnumResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] newEnumParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			newEnumParams[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl());
 			callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", newEnumResult, newEnumParams);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult itemResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] itemParams = new com.jniwrapper.Parameter[2];
 			itemParams[0] = new com.jniwrapper.win32.automation.types.Variant();
@@ -69,7 +69,7 @@ namespace excel.excel.server
 			itemParams[1] = new com.jniwrapper.Pointer(new global::excel.excel.impl.PivotCellImpl());
 			callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getItem", itemResult, itemParams, 1);
 
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult countResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] countParams = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();

@@ -254,7 +254,7 @@ public partial class IRangeVTBL : IDispatchVTBL {
     /// last tells the callback where the inputs end and the output begins.
     /// </summary>
     private CoInterfaceVTBL.VirtualMethodCallback CreateFunction(string name, Parameter result, params Parameter[] arguments) {
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         // One extra slot is reserved for the output pointer; with no arguments the array holds
         // only that pointer.
         Parameter[] parameters = new Parameter[arguments.Length + 1];
@@ -278,7 +278,7 @@ public partial class IRangeVTBL : IDispatchVTBL {
     /// nothing beyond the interface pointer.
     /// </summary>
     private CoInterfaceVTBL.VirtualMethodCallback CreateProcedure(string name, params Parameter[] arguments) {
-        CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         return new CoInterfaceVTBL.VirtualMethodCallback(this, name, new HResult(), arguments);
     }
 

@@ -17,7 +17,7 @@ public class IRectangularGradientVTBL : global::com.jniwrapper.win32.automation.
         // for each of the four rectangle edges. Growing the interface means resizing this array as
         // well as filling the new slot.
         global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[12];
-        global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         global::com.jniwrapper.Pointer.ablw();
         // The trailing 0 marks parameter 0, the pointer, as the value handed back to the caller;
         // getters that return through a pointer all pass it.

@@ -14,7 +14,7 @@ public class IRefreshEventsVTBL : global::com.jniwrapper.win32.automation.server
         // Only two slots, and the before call must stay at index 0 for callers to reach the right
         // handler.
         global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[2];
-        global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         global::com.jniwrapper.Pointer.ablw();
         // The before call gets a pointer to a boolean, so the handler can write a value back to
         // the caller; the after call below only receives a boolean by value.

@@ -27,7 +27,7 @@ namespace excel.excel.server
 			// slots, and a smaller one throws on the last assignment.
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[19];
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Slot order is the vtable order, so reordering or inserting entries shifts every
 			// later method to the wrong callback name.
@@ -36,33 +36,33 @@ namespace excel.excel.server
 				new Pointer(new _ApplicationImpl())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new HResult(), new Parameter[]
 			{
 				new Pointer(new XlCreator())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[]
 			{
 				new Pointer(new IDispatchImpl())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getName", new HResult(), new Parameter[]
 			{
 				new Pointer(new BStr())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// execute takes no parameters, so it passes an empty array and, unlike the getters, no
 			// trailing 0 argument.
 			array[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "execute", new HResult(), new Parameter[0]);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Getters return their value through a Pointer-wrapped out parameter and pass a
 			// trailing 0. The matching setters take the bare value and omit that argument.
@@ -71,62 +71,62 @@ namespace excel.excel.server
 				new Pointer(new BStr())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getType", new HResult(), new Parameter[]
 			{
 				new Pointer(new XlSmartTagControlType())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPresentInPane", new HResult(), new Parameter[]
 			{
 				new Pointer(new VariantBool())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getExpandHelp", new HResult(), new Parameter[]
 			{
 				new Pointer(new VariantBool())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setter for the flag read in slot 8. It keeps the same VariantBool type, unwrapped.
 			array[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setExpandHelp", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCheckboxState", new HResult(), new Parameter[]
 			{
 				new Pointer(new VariantBool())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array[11] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setCheckboxState", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getTextboxText", new HResult(), new Parameter[]
 			{
 				new Pointer(new BStr())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Takes the BStr by value, while slot 12 returns one through a Pointer.
 			array[13] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setTextboxText", new HResult(), new Parameter[]
 			{
 				new BStr()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// List and radio-group selections are plain Int32 values in both directions.
 			array[14] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getListSelection", new HResult(), new Parameter[]
@@ -134,26 +134,26 @@ namespace excel.excel.server
 				new Pointer(new Int32())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array[15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setListSelection", new HResult(), new Parameter[]
 			{
 				new Int32()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRadioGroupSelection", new HResult(), new Parameter[]
 			{
 				new Pointer(new Int32())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array[17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setRadioGroupSelection", new HResult(), new Parameter[]
 			{
 				new Int32()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getActiveXControl", new HResult(), new Parameter[]
 			{

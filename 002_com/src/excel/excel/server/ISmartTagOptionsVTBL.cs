@@ -27,28 +27,28 @@ namespace excel.excel.server
 			// other.
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[7];
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new HResult(), new Parameter[]
 			{
 				new Pointer(new _ApplicationImpl())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new HResult(), new Parameter[]
 			{
 				new Pointer(new XlCreator())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[]
 			{
 				new Pointer(new IDispatchImpl())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Get and set for one property sit in adjacent slots, with the getter first. Swapping
 			// them would route calls to the wrong method.
@@ -57,7 +57,7 @@ namespace excel.excel.server
 				new Pointer(new XlSmartTagDisplayMode())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Takes the display mode by value, while the getter in slot 3 returns it through a
 			// Pointer.
 			array[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setDisplaySmartTags", new HResult(), new Parameter[]
@@ -65,14 +65,14 @@ namespace excel.excel.server
 				new XlSmartTagDisplayMode()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			array[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEmbedSmartTags", new HResult(), new Parameter[]
 			{
 				new Pointer(new VariantBool())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setEmbedSmartTags", new HResult(), new Parameter[]
 			{
 				new VariantBool()

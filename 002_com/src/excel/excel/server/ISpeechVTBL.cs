@@ -36,7 +36,7 @@ namespace excel.excel.server
         {
             // Size must equal the five callbacks assigned below.
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[5];
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // This entry takes only inputs, one BStr and three Variants, and has no out-pointer,
             // so no result index is passed.
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "speak", new HResult(), new Parameter[] {
@@ -44,21 +44,21 @@ namespace excel.excel.server
                         new Variant(), 
                         new Variant(), 
                         new Variant()});
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // The getter returns through a pointer at index 0, while the matching setter takes the
             // plain value.
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDirection", new HResult(), new Parameter[] {
                         new Pointer((Parameter) new XlSpeakDirection())}, 0);
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Setters pass the value directly, so no Pointer.ablw call precedes them.
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setDirection", new HResult(), new Parameter[] {
                         new XlSpeakDirection()});
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSpeakCellOnEnter", new HResult(), new Parameter[] {
                         new Pointer((Parameter) new VariantBool())}, 0);
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSpeakCellOnEnter", new HResult(), new Parameter[] {
                         new VariantBool()});
             // Registers the members in array order, so getter and setter pairs keep their relative

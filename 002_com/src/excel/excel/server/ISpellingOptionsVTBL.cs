@@ -27,7 +27,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[24];
 			CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl = this;
 			string name = "getDictLang";
 			HResult returnParm = new HResult();
@@ -45,7 +45,7 @@ namespace excel.excel.server
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl, name, returnParm, args, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// A setter always sits at the odd index right after its getter. The pair shares one
 			// value type, here Int32, for the dictionary language.
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setDictLang", new HResult(), new Parameter[]
@@ -54,7 +54,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num4 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl2 = this;
 			string name2 = "getUserDict";
 			HResult returnParm2 = new HResult();
@@ -67,14 +67,14 @@ namespace excel.excel.server
 			array5[num4] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl2, name2, returnParm2, args2, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array7 = array;
 			int num6 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array7[num6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setUserDict", new HResult(), new Parameter[]
 			{
 				new BStr()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num7 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl3 = this;
 			string name3 = "getIgnoreCaps";
 			HResult returnParm3 = new HResult();
@@ -88,14 +88,14 @@ namespace excel.excel.server
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl3, name3, returnParm3, args3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
 			int num9 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array10[num9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setIgnoreCaps", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num10 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl4 = this;
 			string name4 = "getSuggestMainOnly";
 			HResult returnParm4 = new HResult();
@@ -107,14 +107,14 @@ namespace excel.excel.server
 			array11[num10] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl4, name4, returnParm4, args4, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
 			int num12 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array13[num12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSuggestMainOnly", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num13 = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl5 = this;
 			string name5 = "getIgnoreMixedDigits";
 			HResult returnParm5 = new HResult();
@@ -126,14 +126,14 @@ namespace excel.excel.server
 			array14[num13] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl5, name5, returnParm5, args5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
 			int num15 = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array16[num15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setIgnoreMixedDigits", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num16 = 10;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl6 = this;
 			string name6 = "getIgnoreFileNames";
 			HResult returnParm6 = new HResult();
@@ -145,14 +145,14 @@ namespace excel.excel.server
 			array17[num16] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl6, name6, returnParm6, args6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
 			int num18 = 11;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array19[num18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setIgnoreFileNames", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
 			int num19 = 12;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl7 = this;
 			string name7 = "getGermanPostReform";
 			HResult returnParm7 = new HResult();
@@ -164,14 +164,14 @@ namespace excel.excel.server
 			array20[num19] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl7, name7, returnParm7, args7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;
 			int num21 = 13;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array22[num21] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setGermanPostReform", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
 			int num22 = 14;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl8 = this;
 			string name8 = "getKoreanCombineAux";
 			HResult returnParm8 = new HResult();
@@ -183,14 +183,14 @@ namespace excel.excel.server
 			array23[num22] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl8, name8, returnParm8, args8, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array25 = array;
 			int num24 = 15;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array25[num24] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setKoreanCombineAux", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;
 			int num25 = 16;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl9 = this;
 			string name9 = "getKoreanUseAutoChangeList";
 			HResult returnParm9 = new HResult();
@@ -202,14 +202,14 @@ namespace excel.excel.server
 			array26[num25] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl9, name9, returnParm9, args9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array28 = array;
 			int num27 = 17;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array28[num27] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setKoreanUseAutoChangeList", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array29 = array;
 			int num28 = 18;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl10 = this;
 			string name10 = "getKoreanProcessCompound";
 			HResult returnParm10 = new HResult();
@@ -221,14 +221,14 @@ namespace excel.excel.server
 			array29[num28] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl10, name10, returnParm10, args10, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array31 = array;
 			int num30 = 19;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array31[num30] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setKoreanProcessCompound", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array32 = array;
 			int num31 = 20;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl11 = this;
 			string name11 = "getHebrewModes";
 			HResult returnParm11 = new HResult();
@@ -242,14 +242,14 @@ namespace excel.excel.server
 			array32[num31] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl11, name11, returnParm11, args11, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array34 = array;
 			int num33 = 21;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array34[num33] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setHebrewModes", new HResult(), new Parameter[]
 			{
 				new XlHebrewModes()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array35 = array;
 			int num34 = 22;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ISpellingOptionsVTBL vtbl12 = this;
 			string name12 = "getArabicModes";
 			HResult returnParm12 = new HResult();
@@ -261,7 +261,7 @@ namespace excel.excel.server
 			array35[num34] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl12, name12, returnParm12, args12, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array37 = array;
 			int num36 = 23;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// This is the last slot, index 23. Any new entry would need index 24 and a larger
 			// array.
 			array37[num36] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setArabicModes", new HResult(), new Parameter[]

@@ -38,7 +38,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[11];
 			CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITabVTBL tabVTBL2 = this;
 			string name = "getApplication";
 			HResult returnValue = new HResult();
@@ -50,7 +50,7 @@ namespace excel.excel.server
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL2, name, returnValue, parameters, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITabVTBL tabVTBL3 = this;
 			string name2 = "getCreator";
 			HResult returnValue2 = new HResult();
@@ -62,7 +62,7 @@ namespace excel.excel.server
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL3, name2, returnValue2, parameters2, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITabVTBL tabVTBL4 = this;
 			string name3 = "getParent";
 			HResult returnValue3 = new HResult();
@@ -74,7 +74,7 @@ namespace excel.excel.server
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL4, name3, returnValue3, parameters3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITabVTBL tabVTBL5 = this;
 			string name4 = "getColor";
 			HResult returnValue4 = new HResult();
@@ -88,7 +88,7 @@ namespace excel.excel.server
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL5, name4, returnValue4, parameters4, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Each setter directly follows its getter. Property get/put pairs keep that adjacency,
 			// and the slot positions depend on it.
 			array10[num9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setColor", new HResult(), new Parameter[]
@@ -97,7 +97,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num10 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITabVTBL tabVTBL6 = this;
 			string name5 = "getColorIndex";
 			HResult returnValue5 = new HResult();
@@ -111,14 +111,14 @@ namespace excel.excel.server
 			array11[num10] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL6, name5, returnValue5, parameters5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
 			int num12 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array13[num12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setColorIndex", new HResult(), new Parameter[]
 			{
 				new XlColorIndex()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num13 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITabVTBL tabVTBL7 = this;
 			string name6 = "getThemeColor";
 			HResult returnValue6 = new HResult();
@@ -130,14 +130,14 @@ namespace excel.excel.server
 			array14[num13] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL7, name6, returnValue6, parameters6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
 			int num15 = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array16[num15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setThemeColor", new HResult(), new Parameter[]
 			{
 				new XlThemeColor()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num16 = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITabVTBL tabVTBL8 = this;
 			string name7 = "getTintAndShade";
 			HResult returnValue7 = new HResult();
@@ -149,7 +149,7 @@ namespace excel.excel.server
 			array17[num16] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL8, name7, returnValue7, parameters7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
 			int num18 = 10;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The last slot, at index 10. Adding another member means growing the array and
 			// appending the entry here to keep earlier slot positions stable.
 			array19[num18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setTintAndShade", new HResult(), new Parameter[]

@@ -48,7 +48,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[10];
 			CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementVTBL tableStyleElementVTBL2 = this;
 			string text = "getApplication";
 			HResult retValType = new HResult();
@@ -60,7 +60,7 @@ namespace excel.excel.server
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL2, text, retValType, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementVTBL tableStyleElementVTBL3 = this;
 			string text2 = "getCreator";
 			HResult retValType2 = new HResult();
@@ -72,7 +72,7 @@ namespace excel.excel.server
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL3, text2, retValType2, array5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementVTBL tableStyleElementVTBL4 = this;
 			string text3 = "getParent";
 			HResult retValType3 = new HResult();
@@ -84,7 +84,7 @@ namespace excel.excel.server
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL4, text3, retValType3, array7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementVTBL tableStyleElementVTBL5 = this;
 			string text4 = "getHasFormat";
 			HResult retValType4 = new HResult();
@@ -97,7 +97,7 @@ namespace excel.excel.server
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL5, text4, retValType4, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementVTBL tableStyleElementVTBL6 = this;
 			string text5 = "getInterior";
 			HResult retValType5 = new HResult();
@@ -111,7 +111,7 @@ namespace excel.excel.server
 			array10[num9] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL6, text5, retValType5, array11, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array12 = array;
 			int num11 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementVTBL tableStyleElementVTBL7 = this;
 			string text6 = "getBorders";
 			HResult retValType6 = new HResult();
@@ -123,7 +123,7 @@ namespace excel.excel.server
 			array12[num11] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL7, text6, retValType6, array13, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num13 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementVTBL tableStyleElementVTBL8 = this;
 			string text7 = "getFont";
 			HResult retValType7 = new HResult();
@@ -135,7 +135,7 @@ namespace excel.excel.server
 			array14[num13] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL8, text7, retValType7, array15, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
 			int num15 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementVTBL tableStyleElementVTBL9 = this;
 			string text8 = "getStripeSize";
 			HResult retValType8 = new HResult();
@@ -149,7 +149,7 @@ namespace excel.excel.server
 			array16[num15] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL9, text8, retValType8, array17, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
 			int num17 = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// This entry uses the constructor without the count argument. Its only parameter is
 			// the new stripe size, and the call returns nothing beyond the HResult.
 			array18[num17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setStripeSize", new HResult(), new Parameter[]
@@ -158,7 +158,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
 			int num18 = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// clear takes no parameters, so an empty array is passed here rather than null.
 			array19[num18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "clear", new HResult(), new Parameter[0]);
 			// Registers all ten slots at once, so the array must be fully filled before this call.

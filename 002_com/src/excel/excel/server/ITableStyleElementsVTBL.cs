@@ -47,7 +47,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[7];
 			CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementsVTBL tableStyleElementsVTBL2 = this;
 			string text = "getApplication";
 			HResult retValType = new HResult();
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementsVTBL2, text, retValType, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementsVTBL tableStyleElementsVTBL3 = this;
 			string text2 = "getCreator";
 			HResult retValType2 = new HResult();
@@ -73,7 +73,7 @@ namespace excel.excel.server
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementsVTBL3, text2, retValType2, array5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementsVTBL tableStyleElementsVTBL4 = this;
 			string text3 = "getParent";
 			HResult retValType3 = new HResult();
@@ -85,7 +85,7 @@ namespace excel.excel.server
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementsVTBL4, text3, retValType3, array7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementsVTBL tableStyleElementsVTBL5 = this;
 			string text4 = "getCount";
 			HResult retValType4 = new HResult();
@@ -97,7 +97,7 @@ namespace excel.excel.server
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementsVTBL5, text4, retValType4, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementsVTBL tableStyleElementsVTBL6 = this;
 			string text5 = "item";
 			HResult retValType5 = new HResult();
@@ -114,7 +114,7 @@ namespace excel.excel.server
 			array10[num9] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementsVTBL6, text5, retValType5, array11, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array12 = array;
 			int num10 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementsVTBL tableStyleElementsVTBL7 = this;
 			string text6 = "get_Default";
 			HResult retValType6 = new HResult();
@@ -129,7 +129,7 @@ namespace excel.excel.server
 			array12[num10] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementsVTBL7, text6, retValType6, array13, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num11 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleElementsVTBL tableStyleElementsVTBL8 = this;
 			string text7 = "get_NewEnum";
 			HResult retValType7 = new HResult();

@@ -41,7 +41,7 @@ namespace excel.excel.server
 			int num = 0;
 			// Called before every callback is built. It is repeated per slot rather than hoisted,
 			// so the set of calls stays the same even if slots are reordered or removed.
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL2 = this;
 			string name = "getApplication";
 			HResult returnValue = new HResult();
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL2, name, returnValue, parameters, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL3 = this;
 			string name2 = "getCreator";
 			HResult returnValue2 = new HResult();
@@ -69,7 +69,7 @@ namespace excel.excel.server
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL3, name2, returnValue2, parameters2, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL4 = this;
 			string name3 = "getParent";
 			HResult returnValue3 = new HResult();
@@ -81,7 +81,7 @@ namespace excel.excel.server
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL4, name3, returnValue3, parameters3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL5 = this;
 			// The name differs in style from the other getters here. The callback is bound by this
 			// string, so it must stay exactly "get_Default" and not be normalized to match the
@@ -96,7 +96,7 @@ namespace excel.excel.server
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL5, name4, returnValue4, parameters4, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL6 = this;
 			string name5 = "getName";
 			HResult returnValue5 = new HResult();
@@ -108,7 +108,7 @@ namespace excel.excel.server
 			array10[num9] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL6, name5, returnValue5, parameters5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array12 = array;
 			int num11 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL7 = this;
 			string name6 = "getNameLocal";
 			HResult returnValue6 = new HResult();
@@ -120,7 +120,7 @@ namespace excel.excel.server
 			array12[num11] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL7, name6, returnValue6, parameters6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num13 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL8 = this;
 			string name7 = "getBuiltIn";
 			HResult returnValue7 = new HResult();
@@ -132,7 +132,7 @@ namespace excel.excel.server
 			array14[num13] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL8, name7, returnValue7, parameters7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
 			int num15 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL9 = this;
 			string name8 = "getTableStyleElements";
 			HResult returnValue8 = new HResult();
@@ -144,7 +144,7 @@ namespace excel.excel.server
 			array16[num15] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL9, name8, returnValue8, parameters8, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
 			int num17 = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL10 = this;
 			string name9 = "getShowAsAvailableTableStyle";
 			HResult returnValue9 = new HResult();
@@ -156,7 +156,7 @@ namespace excel.excel.server
 			array18[num17] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL10, name9, returnValue9, parameters9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
 			int num19 = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters pass the new value directly, not through a pointer. They use the constructor
 			// without a return index because they produce only the HResult.
 			array20[num19] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setShowAsAvailableTableStyle", new HResult(), new Parameter[]
@@ -165,7 +165,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array21 = array;
 			int num20 = 10;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL11 = this;
 			string name10 = "getShowAsAvailablePivotTableStyle";
 			HResult returnValue10 = new HResult();
@@ -177,20 +177,20 @@ namespace excel.excel.server
 			array21[num20] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL11, name10, returnValue10, parameters10, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
 			int num22 = 11;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array23[num22] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setShowAsAvailablePivotTableStyle", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array24 = array;
 			int num23 = 12;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Takes no parameters, so the empty array is required. The callback returns only the
 			// HResult.
 			array24[num23] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new HResult(), new Parameter[0]);
 			CoInterfaceVTBL.VirtualMethodCallback[] array25 = array;
 			int num24 = 13;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStyleVTBL tableStyleVTBL12 = this;
 			string name11 = "duplicate";
 			HResult returnValue11 = new HResult();

@@ -48,7 +48,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[8];
 			CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStylesVTBL tableStylesVTBL2 = this;
 			string text = "getApplication";
 			HResult retValType = new HResult();
@@ -60,7 +60,7 @@ namespace excel.excel.server
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL2, text, retValType, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStylesVTBL tableStylesVTBL3 = this;
 			string text2 = "getCreator";
 			HResult retValType2 = new HResult();
@@ -72,7 +72,7 @@ namespace excel.excel.server
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL3, text2, retValType2, array5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStylesVTBL tableStylesVTBL4 = this;
 			string text3 = "getParent";
 			HResult retValType3 = new HResult();
@@ -84,7 +84,7 @@ namespace excel.excel.server
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL4, text3, retValType3, array7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStylesVTBL tableStylesVTBL5 = this;
 			string text4 = "getCount";
 			HResult retValType4 = new HResult();
@@ -96,7 +96,7 @@ namespace excel.excel.server
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL5, text4, retValType4, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStylesVTBL tableStylesVTBL6 = this;
 			string text5 = "add";
 			HResult retValType5 = new HResult();
@@ -113,7 +113,7 @@ namespace excel.excel.server
 			array10[num9] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL6, text5, retValType5, array11, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array12 = array;
 			int num10 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStylesVTBL tableStylesVTBL7 = this;
 			string text6 = "item";
 			HResult retValType6 = new HResult();
@@ -128,7 +128,7 @@ namespace excel.excel.server
 			array12[num10] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL7, text6, retValType6, array13, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num12 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStylesVTBL tableStylesVTBL8 = this;
 			string text7 = "get_Default";
 			HResult retValType7 = new HResult();
@@ -143,7 +143,7 @@ namespace excel.excel.server
 			array14[num12] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL8, text7, retValType7, array15, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
 			int num13 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ITableStylesVTBL tableStylesVTBL9 = this;
 			string text8 = "get_NewEnum";
 			HResult retValType8 = new HResult();

@@ -39,7 +39,7 @@ namespace excel.excel.server
 			HResult result;
 			Parameter[] parameters;
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
@@ -48,28 +48,28 @@ namespace excel.excel.server
 			// caller.
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new XlCreator());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getName", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
@@ -78,14 +78,14 @@ namespace excel.excel.server
 			// output.
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "select", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new global::excel.excel.impl.BorderImpl());
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBorder", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
@@ -93,21 +93,21 @@ namespace excel.excel.server
 			// Like select, delete reports back through a Variant out pointer.
 			callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new global::excel.excel.impl.InteriorImpl());
 			callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getInterior", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new global::excel.excel.impl.ChartFillFormatImpl());
 			callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFill", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();

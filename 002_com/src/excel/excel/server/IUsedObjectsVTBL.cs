@@ -37,35 +37,35 @@ namespace excel.excel.server
 			HResult result;
 			Parameter[] parameters;
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new global::excel.excel.impl._ApplicationImpl());
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new XlCreator());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new com.jniwrapper.Int32());
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
@@ -73,7 +73,7 @@ namespace excel.excel.server
 			// The enumerator is returned as a plain IUnknown pointer, not IDispatch.
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[2];
 			// Index argument is an input Variant passed by value, so it is not wrapped in a
@@ -85,7 +85,7 @@ namespace excel.excel.server
 			// the input key.
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_Default", result, parameters, 1);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[2];
 			parameters[0] = new com.jniwrapper.win32.automation.types.Variant();

@@ -36,14 +36,14 @@ namespace excel.excel.server
 			HResult result;
 			Parameter[] parameters;
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new com.jniwrapper.Int32());
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[2];
 			parameters[0] = new com.jniwrapper.win32.automation.types.Variant();
@@ -52,7 +52,7 @@ namespace excel.excel.server
 			// Out index 1 is the returned entry; parameter 0 is the Variant key.
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getItem", result, parameters, 1);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[3];
 			parameters[0] = new com.jniwrapper.win32.automation.types.BStr();
@@ -63,12 +63,12 @@ namespace excel.excel.server
 			// after both inputs.
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "add", result, parameters, 2);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Takes no parameters and uses the constructor without an out index, so nothing is
 			// returned beyond the HResult.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "deleteAll", new HResult(), new Parameter[0]);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[2];
 			parameters[0] = new com.jniwrapper.win32.automation.types.Variant();
@@ -77,7 +77,7 @@ namespace excel.excel.server
 			// Same shape as getItem: Variant key in, entry out at index 1.
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_Default", result, parameters, 1);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();

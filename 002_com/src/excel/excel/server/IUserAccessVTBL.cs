@@ -36,21 +36,21 @@ namespace excel.excel.server
 			HResult result;
 			Parameter[] parameters;
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getName", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAllowEdit", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The setter's VariantBool is an input only, so no out index is given, unlike the
 			// getter above, which returns the same type through a Pointer.
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setAllowEdit", new HResult(), new Parameter[]
@@ -58,7 +58,7 @@ namespace excel.excel.server
 				new com.jniwrapper.win32.automation.types.VariantBool()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Delete takes no arguments and returns only its HResult.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new HResult(), new Parameter[0]);
 

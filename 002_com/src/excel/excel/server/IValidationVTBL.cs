@@ -29,7 +29,7 @@ namespace excel.excel.server {
             var applicationPosition = 0;
             var applicationSlots = applicationTable;
             int applicationSlot = applicationPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL applicationOwner = this;
             string applicationName = "getApplication";
             com.jniwrapper.win32.HResult applicationReturnType = new com.jniwrapper.win32.HResult();
@@ -51,7 +51,7 @@ namespace excel.excel.server {
             var creatorPosition = 1;
             var creatorSlots = creatorTable;
             int creatorSlot = creatorPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL creatorOwner = this;
             string creatorName = "getCreator";
             com.jniwrapper.win32.HResult creatorReturnType = new com.jniwrapper.win32.HResult();
@@ -69,7 +69,7 @@ namespace excel.excel.server {
             var parentPosition = 2;
             var parentSlots = parentTable;
             int parentSlot = parentPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL parentOwner = this;
             string parentName = "getParent";
             com.jniwrapper.win32.HResult parentReturnType = new com.jniwrapper.win32.HResult();
@@ -87,7 +87,7 @@ namespace excel.excel.server {
             var addPosition = 3;
             var addSlots = addTable;
             int addSlot = addPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // "add" takes five arguments in this order: one XlDVType, then four Variants. Callers
             // push arguments by position, so the types and their order must stay aligned with the
             // spreadsheet's Add signature. It has no out pointer, and its outcome is only the
@@ -97,7 +97,7 @@ namespace excel.excel.server {
             var alertStylePosition = 4;
             var alertStyleSlots = alertStyleTable;
             int alertStyleSlot = alertStylePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL alertStyleOwner = this;
             string alertStyleName = "getAlertStyle";
             com.jniwrapper.win32.HResult alertStyleReturnType = new com.jniwrapper.win32.HResult();
@@ -113,7 +113,7 @@ namespace excel.excel.server {
             var ignoreBlankPosition = 5;
             var ignoreBlankSlots = ignoreBlankTable;
             int ignoreBlankSlot = ignoreBlankPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL ignoreBlankOwner = this;
             string ignoreBlankName = "getIgnoreBlank";
             com.jniwrapper.win32.HResult ignoreBlankReturnType = new com.jniwrapper.win32.HResult();
@@ -131,7 +131,7 @@ namespace excel.excel.server {
             var setIgnoreBlankPosition = 6;
             var setIgnoreBlankSlots = setIgnoreBlankTable;
             int setIgnoreBlankSlot = setIgnoreBlankPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Setter shape shared by every "set" slot. The new value is passed directly, not
             // through a Pointer, and the method reports only an HResult. Each setter sits at the
             // index right after its getter, here 6 after 5, and that pairing has to be preserved.
@@ -140,7 +140,7 @@ namespace excel.excel.server {
             var imeModePosition = 7;
             var imeModeSlots = imeModeTable;
             int imeModeSlot = imeModePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL imeModeOwner = this;
             string imeModeName = "getIMEMode";
             com.jniwrapper.win32.HResult imeModeReturnType = new com.jniwrapper.win32.HResult();
@@ -156,13 +156,13 @@ namespace excel.excel.server {
             var setImeModePosition = 8;
             var setImeModeSlots = setImeModeTable;
             int setImeModeSlot = setImeModePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             setImeModeSlots[setImeModeSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setIMEMode", (com.jniwrapper.Parameter) new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { (com.jniwrapper.Parameter) new com.jniwrapper.Int32()}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] inCellDropdownTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
             var inCellDropdownPosition = 9;
             var inCellDropdownSlots = inCellDropdownTable;
             int inCellDropdownSlot = inCellDropdownPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL inCellDropdownOwner = this;
             string inCellDropdownName = "getInCellDropdown";
             com.jniwrapper.win32.HResult inCellDropdownReturnType = new com.jniwrapper.win32.HResult();
@@ -178,13 +178,13 @@ namespace excel.excel.server {
             var setInCellDropdownPosition = 10;
             var setInCellDropdownSlots = setInCellDropdownTable;
             int setInCellDropdownSlot = setInCellDropdownPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             setInCellDropdownSlots[setInCellDropdownSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setInCellDropdown", (com.jniwrapper.Parameter) new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { (com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.VariantBool()}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] deleteTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
             var deletePosition = 11;
             var deleteSlots = deleteTable;
             int deleteSlot = deletePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // "delete" takes no arguments. The empty parameter array is still required, because
             // the callback is built with an explicit parameter list.
             deleteSlots[deleteSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "delete", (com.jniwrapper.Parameter) new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {}, 0);
@@ -192,7 +192,7 @@ namespace excel.excel.server {
             var errorMessagePosition = 12;
             var errorMessageSlots = errorMessageTable;
             int errorMessageSlot = errorMessagePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL errorMessageOwner = this;
             string errorMessageName = "getErrorMessage";
             com.jniwrapper.win32.HResult errorMessageReturnType = new com.jniwrapper.win32.HResult();
@@ -211,13 +211,13 @@ namespace excel.excel.server {
             var setErrorMessagePosition = 13;
             var setErrorMessageSlots = setErrorMessageTable;
             int setErrorMessageSlot = setErrorMessagePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             setErrorMessageSlots[setErrorMessageSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setErrorMessage", (com.jniwrapper.Parameter) new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { (com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.BStr()}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] errorTitleTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
             var errorTitlePosition = 14;
             var errorTitleSlots = errorTitleTable;
             int errorTitleSlot = errorTitlePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL errorTitleOwner = this;
             string errorTitleName = "getErrorTitle";
             com.jniwrapper.win32.HResult errorTitleReturnType = new com.jniwrapper.win32.HResult();
@@ -233,13 +233,13 @@ namespace excel.excel.server {
             var setErrorTitlePosition = 15;
             var setErrorTitleSlots = setErrorTitleTable;
             int setErrorTitleSlot = setErrorTitlePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             setErrorTitleSlots[setErrorTitleSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setErrorTitle", (com.jniwrapper.Parameter) new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { (com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.BStr()}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] inputMessageTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
             var inputMessagePosition = 16;
             var inputMessageSlots = inputMessageTable;
             int inputMessageSlot = inputMessagePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL inputMessageOwner = this;
             string inputMessageName = "getInputMessage";
             com.jniwrapper.win32.HResult inputMessageReturnType = new com.jniwrapper.win32.HResult();
@@ -255,13 +255,13 @@ namespace excel.excel.server {
             var setInputMessagePosition = 17;
             var setInputMessageSlots = setInputMessageTable;
             int setInputMessageSlot = setInputMessagePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             setInputMessageSlots[setInputMessageSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setInputMessage", (com.jniwrapper.Parameter) new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { (com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.BStr()}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] inputTitleTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
             var inputTitlePosition = 18;
             var inputTitleSlots = inputTitleTable;
             int inputTitleSlot = inputTitlePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL inputTitleOwner = this;
             string inputTitleName = "getInputTitle";
             com.jniwrapper.win32.HResult inputTitleReturnType = new com.jniwrapper.win32.HResult();
@@ -277,13 +277,13 @@ namespace excel.excel.server {
             var setInputTitlePosition = 19;
             var setInputTitleSlots = setInputTitleTable;
             int setInputTitleSlot = setInputTitlePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             setInputTitleSlots[setInputTitleSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setInputTitle", (com.jniwrapper.Parameter) new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { (com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.BStr()}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] formula1Table = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
             var formula1Position = 20;
             var formula1Slots = formula1Table;
             int formula1Slot = formula1Position;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL formula1Owner = this;
             string formula1Name = "getFormula1";
             com.jniwrapper.win32.HResult formula1ReturnType = new com.jniwrapper.win32.HResult();
@@ -301,7 +301,7 @@ namespace excel.excel.server {
             var formula2Position = 21;
             var formula2Slots = formula2Table;
             int formula2Slot = formula2Position;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL formula2Owner = this;
             string formula2Name = "getFormula2";
             com.jniwrapper.win32.HResult formula2ReturnType = new com.jniwrapper.win32.HResult();
@@ -317,7 +317,7 @@ namespace excel.excel.server {
             var modifyPosition = 22;
             var modifySlots = modifyTable;
             int modifySlot = modifyPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // "modify" mirrors "add" but takes five Variants, so the first argument is passed as a
             // Variant here rather than as XlDVType. Keep the count at five and the order fixed for
             // the same positional reason as "add".
@@ -326,7 +326,7 @@ namespace excel.excel.server {
             var operatorPosition = 23;
             var operatorSlots = operatorTable;
             int operatorSlot = operatorPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL operatorOwner = this;
             string operatorName = "getOperator";
             com.jniwrapper.win32.HResult operatorReturnType = new com.jniwrapper.win32.HResult();
@@ -345,7 +345,7 @@ namespace excel.excel.server {
             var showErrorPosition = 24;
             var showErrorSlots = showErrorTable;
             int showErrorSlot = showErrorPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL showErrorOwner = this;
             string showErrorName = "getShowError";
             com.jniwrapper.win32.HResult showErrorReturnType = new com.jniwrapper.win32.HResult();
@@ -361,13 +361,13 @@ namespace excel.excel.server {
             var setShowErrorPosition = 25;
             var setShowErrorSlots = setShowErrorTable;
             int setShowErrorSlot = setShowErrorPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             setShowErrorSlots[setShowErrorSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setShowError", (com.jniwrapper.Parameter) new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { (com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.VariantBool()}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] showInputTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
             var showInputPosition = 26;
             var showInputSlots = showInputTable;
             int showInputSlot = showInputPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL showInputOwner = this;
             string showInputName = "getShowInput";
             com.jniwrapper.win32.HResult showInputReturnType = new com.jniwrapper.win32.HResult();
@@ -383,7 +383,7 @@ namespace excel.excel.server {
             var setShowInputPosition = 27;
             var setShowInputSlots = setShowInputTable;
             int setShowInputSlot = setShowInputPosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             setShowInputSlots[setShowInputSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setShowInput", (com.jniwrapper.Parameter) new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { (com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.VariantBool()}, 0);
             // The type and value getters close the table at 28 and 29. Any new method appended
             // after them takes index 30 and needs a larger array.
@@ -391,7 +391,7 @@ namespace excel.excel.server {
             var typePosition = 28;
             var typeSlots = typeTable;
             int typeSlot = typePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL typeOwner = this;
             string typeName = "getType";
             com.jniwrapper.win32.HResult typeReturnType = new com.jniwrapper.win32.HResult();
@@ -407,7 +407,7 @@ namespace excel.excel.server {
             var valuePosition = 29;
             var valueSlots = valueTable;
             int valueSlot = valuePosition;
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             IValidationVTBL valueOwner = this;
             string valueName = "getValue";
             com.jniwrapper.win32.HResult valueReturnType = new com.jniwrapper.win32.HResult();

@@ -45,7 +45,7 @@ namespace excel.excel.server{
       CoInterfaceVTBL.VirtualMethodCallback[] members = new CoInterfaceVTBL.VirtualMethodCallback[15];
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray1 = members;
       int index1 = 0;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       IWorkbookConnectionVTBL workbookConnectionVtbl = this;
       string name1 = "getApplication";
       HResult hresult1 = new HResult();
@@ -66,7 +66,7 @@ namespace excel.excel.server{
       virtualMethodCallbackArray1[index1] = new CoInterfaceVTBL.VirtualMethodCallback(workbookConnectionVtbl, name1, (Parameter) hresult1, parameterArray1, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray2 = members;
       int index3 = 1;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       IWorkbookConnectionVTBL connectionVtbl1 = this;
       string name2 = "getCreator";
       HResult hresult2 = new HResult();
@@ -78,7 +78,7 @@ namespace excel.excel.server{
       virtualMethodCallbackArray2[index3] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl1, name2, (Parameter) hresult2, parameterArray3, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray3 = members;
       int index5 = 2;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       IWorkbookConnectionVTBL connectionVtbl2 = this;
       string name3 = "getParent";
       HResult hresult3 = new HResult();
@@ -90,7 +90,7 @@ namespace excel.excel.server{
       virtualMethodCallbackArray3[index5] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl2, name3, (Parameter) hresult3, parameterArray5, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray4 = members;
       int index7 = 3;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       IWorkbookConnectionVTBL connectionVtbl3 = this;
       string name4 = "getName";
       HResult hresult4 = new HResult();
@@ -102,7 +102,7 @@ namespace excel.excel.server{
       virtualMethodCallbackArray4[index7] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl3, name4, (Parameter) hresult4, parameterArray7, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray5 = members;
       int index9 = 4;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       // Setters take their value directly as a BStr, not through a Pointer, because the caller
       // supplies the string as input.
       virtualMethodCallbackArray5[index9] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) this, "setName", (Parameter) new HResult(), new Parameter[1]
@@ -111,7 +111,7 @@ namespace excel.excel.server{
       });
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray6 = members;
       int index10 = 5;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       IWorkbookConnectionVTBL connectionVtbl4 = this;
       string name5 = "getDescription";
       HResult hresult5 = new HResult();
@@ -123,14 +123,14 @@ namespace excel.excel.server{
       virtualMethodCallbackArray6[index10] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl4, name5, (Parameter) hresult5, parameterArray9, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray7 = members;
       int index12 = 6;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       virtualMethodCallbackArray7[index12] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) this, "setDescription", (Parameter) new HResult(), new Parameter[1]
       {
 (Parameter) new BStr()
       });
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray8 = members;
       int index13 = 7;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       IWorkbookConnectionVTBL connectionVtbl5 = this;
       // The name is get_Default/set_Default rather than the getX/setX form used by the other
       // properties. The entries are matched by this string, so keep it as written.
@@ -144,14 +144,14 @@ namespace excel.excel.server{
       virtualMethodCallbackArray8[index13] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl5, name6, (Parameter) hresult6, parameterArray11, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray9 = members;
       int index15 = 8;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       virtualMethodCallbackArray9[index15] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) this, "set_Default", (Parameter) new HResult(), new Parameter[1]
       {
 (Parameter) new BStr()
       });
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray10 = members;
       int index16 = 9;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       IWorkbookConnectionVTBL connectionVtbl6 = this;
       string name7 = "getType";
       HResult hresult7 = new HResult();
@@ -163,7 +163,7 @@ namespace excel.excel.server{
       virtualMethodCallbackArray10[index16] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl6, name7, (Parameter) hresult7, parameterArray13, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray11 = members;
       int index18 = 10;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       IWorkbookConnectionVTBL connectionVtbl7 = this;
       string name8 = "getOLEDBConnection";
       HResult hresult8 = new HResult();
@@ -175,7 +175,7 @@ namespace excel.excel.server{
       virtualMethodCallbackArray11[index18] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl7, name8, (Parameter) hresult8, parameterArray15, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray12 = members;
       int index20 = 11;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       IWorkbookConnectionVTBL connectionVtbl8 = this;
       string name9 = "getODBCConnection";
       HResult hresult9 = new HResult();
@@ -187,7 +187,7 @@ namespace excel.excel.server{
       virtualMethodCallbackArray12[index20] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl8, name9, (Parameter) hresult9, parameterArray17, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray13 = members;
       int index22 = 12;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       IWorkbookConnectionVTBL connectionVtbl9 = this;
       string name10 = "getRanges";
       HResult hresult10 = new HResult();
@@ -199,12 +199,12 @@ namespace excel.excel.server{
       virtualMethodCallbackArray13[index22] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl9, name10, (Parameter) hresult10, parameterArray19, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray14 = members;
       int index24 = 13;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       // delete and refresh take no parameters and report their outcome only through the HResult.
       virtualMethodCallbackArray14[index24] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) this, "delete", (Parameter) new HResult(), new Parameter[0]);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray15 = members;
       int index25 = 14;
-      CoInterfaceVTBL.VirtualMethodCallback.rpe();
+      CoInterfaceVTBL.VirtualMethodCallback.__clinit();
       virtualMethodCallbackArray15[index25] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) this, "refresh", (Parameter) new HResult(), new Parameter[0]);
       // Registration happens only after every slot is filled, so the whole table is added in one
       // call. Slot order here is the order of the interface's methods after the inherited

@@ -31,7 +31,7 @@ public class IXPathVTBL : IDispatchVTBL {
     CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray = new CoInterfaceVTBL.VirtualMethodCallback[9];
     CoInterfaceVTBL.VirtualMethodCallback[] methods1 = virtualMethodCallbackArray;
     int index1 = 0;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXPathVTBL ixPathVtbl1 = this;
     string methodName1 = "getApplication";
     HResult hresult1 = new HResult();
@@ -46,7 +46,7 @@ public class IXPathVTBL : IDispatchVTBL {
     methods1[index1] = virtualMethodCallback1;
     CoInterfaceVTBL.VirtualMethodCallback[] methods2 = virtualMethodCallbackArray;
     int index3 = 1;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXPathVTBL ixPathVtbl2 = this;
     string methodName2 = "getCreator";
     HResult hresult2 = new HResult();
@@ -61,7 +61,7 @@ public class IXPathVTBL : IDispatchVTBL {
     methods2[index3] = virtualMethodCallback2;
     CoInterfaceVTBL.VirtualMethodCallback[] methods3 = virtualMethodCallbackArray;
     int index5 = 2;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXPathVTBL ixPathVtbl3 = this;
     string methodName3 = "getParent";
     HResult hresult3 = new HResult();
@@ -76,7 +76,7 @@ public class IXPathVTBL : IDispatchVTBL {
     methods3[index5] = virtualMethodCallback3;
     CoInterfaceVTBL.VirtualMethodCallback[] methods4 = virtualMethodCallbackArray;
     int index7 = 3;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXPathVTBL ixPathVtbl4 = this;
     // Unlike the other getters, this name uses an underscore form. It must match the member it is
     // bound to exactly, so it is kept as written.
@@ -93,7 +93,7 @@ public class IXPathVTBL : IDispatchVTBL {
     methods4[index7] = virtualMethodCallback4;
     CoInterfaceVTBL.VirtualMethodCallback[] methods5 = virtualMethodCallbackArray;
     int index9 = 4;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXPathVTBL ixPathVtbl5 = this;
     // Both this entry and get_Default return text through a pointer-wrapped BStr.
     string methodName5 = "getValue";
@@ -109,7 +109,7 @@ public class IXPathVTBL : IDispatchVTBL {
     methods5[index9] = virtualMethodCallback5;
     CoInterfaceVTBL.VirtualMethodCallback[] methods6 = virtualMethodCallbackArray;
     int index11 = 5;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXPathVTBL ixPathVtbl6 = this;
     string methodName6 = "getMap";
     HResult hresult6 = new HResult();
@@ -126,7 +126,7 @@ public class IXPathVTBL : IDispatchVTBL {
     methods6[index11] = virtualMethodCallback6;
     CoInterfaceVTBL.VirtualMethodCallback[] methods7 = virtualMethodCallbackArray;
     int index13 = 6;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     // setValue takes four inputs in this order: the map object, a BStr, then two Variants. Unlike
     // the getters, none is wrapped in a Pointer, because they are passed in rather than returned.
     Parameter[] parameterArray7 = new Parameter[4];
@@ -160,7 +160,7 @@ public class IXPathVTBL : IDispatchVTBL {
     methods7[index13] = virtualMethodCallback7;
     CoInterfaceVTBL.VirtualMethodCallback[] methods8 = virtualMethodCallbackArray;
     int index18 = 7;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     // clear takes no arguments, so it gets an empty array rather than null. Its only result is the
     // HResult.
     Parameter[] parameterArray9 = new Parameter[0];
@@ -173,7 +173,7 @@ public class IXPathVTBL : IDispatchVTBL {
     methods8[index18] = virtualMethodCallback8;
     CoInterfaceVTBL.VirtualMethodCallback[] methods9 = virtualMethodCallbackArray;
     int index19 = 8;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXPathVTBL ixPathVtbl9 = this;
     string methodName9 = "getRepeating";
     HResult hresult9 = new HResult();

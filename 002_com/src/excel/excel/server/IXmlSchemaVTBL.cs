@@ -31,7 +31,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray = new CoInterfaceVTBL.VirtualMethodCallback[6];
     CoInterfaceVTBL.VirtualMethodCallback[] methods1 = virtualMethodCallbackArray;
     int index1 = 0;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXmlSchemaVTBL ixmlSchemaVtbl1 = this;
     // The name string identifies the member this entry serves. The array position fixes the order
     // in which entries reach addMembers.
@@ -52,7 +52,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     methods1[index1] = virtualMethodCallback1;
     CoInterfaceVTBL.VirtualMethodCallback[] methods2 = virtualMethodCallbackArray;
     int index3 = 1;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXmlSchemaVTBL ixmlSchemaVtbl2 = this;
     string methodName2 = "getCreator";
     HResult hresult2 = new HResult();
@@ -67,7 +67,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     methods2[index3] = virtualMethodCallback2;
     CoInterfaceVTBL.VirtualMethodCallback[] methods3 = virtualMethodCallbackArray;
     int index5 = 2;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXmlSchemaVTBL ixmlSchemaVtbl3 = this;
     string methodName3 = "getParent";
     HResult hresult3 = new HResult();
@@ -82,7 +82,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     methods3[index5] = virtualMethodCallback3;
     CoInterfaceVTBL.VirtualMethodCallback[] methods4 = virtualMethodCallbackArray;
     int index7 = 3;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXmlSchemaVTBL ixmlSchemaVtbl4 = this;
     string methodName4 = "getNamespace";
     HResult hresult4 = new HResult();
@@ -99,7 +99,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     methods4[index7] = virtualMethodCallback4;
     CoInterfaceVTBL.VirtualMethodCallback[] methods5 = virtualMethodCallbackArray;
     int index9 = 4;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXmlSchemaVTBL ixmlSchemaVtbl5 = this;
     string methodName5 = "getXML";
     HResult hresult5 = new HResult();
@@ -115,7 +115,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     methods5[index9] = virtualMethodCallback5;
     CoInterfaceVTBL.VirtualMethodCallback[] methods6 = virtualMethodCallbackArray;
     int index11 = 5;
-    CoInterfaceVTBL.VirtualMethodCallback.rpe();
+    CoInterfaceVTBL.VirtualMethodCallback.__clinit();
     IXmlSchemaVTBL ixmlSchemaVtbl6 = this;
     string methodName6 = "getName";
     HResult hresult6 = new HResult();

@@ -28,7 +28,7 @@ namespace excel.excel.server
 			// Sized for 29 slots, one parent getter plus 14 getter/setter pairs; adding or
 			// removing a property means changing this size and renumbering every later slot.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[29];
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Getters pass their result through a Pointer to an out parameter and carry a trailing
 			// 0 argument, which setters never take; the parameter type must match what the
@@ -37,20 +37,20 @@ namespace excel.excel.server
 			{
 				new Pointer(new IDispatchImpl())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBackColor", new HResult(), new Parameter[]
 			{
 				new Pointer(new ColorFormatImpl())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Each setter directly follows its getter, so a property at getter index n has its
 			// setter at n + 1, for example BackColor at 1 and 2.
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setBackColor", new HResult(), new Parameter[]
 			{
 				new ColorFormatImpl()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Begin arrowhead length, style and width take slots 3 to 8, and the end arrowhead
 			// repeats the same three types in the same order at slots 11 to 16.
@@ -58,34 +58,34 @@ namespace excel.excel.server
 			{
 				new Pointer(new MsoArrowheadLength())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setBeginArrowheadLength", new HResult(), new Parameter[]
 			{
 				new MsoArrowheadLength()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBeginArrowheadStyle", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoArrowheadStyle())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setBeginArrowheadStyle", new HResult(), new Parameter[]
 			{
 				new MsoArrowheadStyle()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBeginArrowheadWidth", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoArrowheadWidth())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setBeginArrowheadWidth", new HResult(), new Parameter[]
 			{
 				new MsoArrowheadWidth()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// DashStyle sits between the begin and end arrowhead groups; moving it would shift
 			// every end arrowhead slot.
@@ -93,78 +93,78 @@ namespace excel.excel.server
 			{
 				new Pointer(new MsoLineDashStyle())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setDashStyle", new HResult(), new Parameter[]
 			{
 				new MsoLineDashStyle()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[11] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEndArrowheadLength", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoArrowheadLength())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setEndArrowheadLength", new HResult(), new Parameter[]
 			{
 				new MsoArrowheadLength()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[13] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEndArrowheadStyle", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoArrowheadStyle())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[14] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setEndArrowheadStyle", new HResult(), new Parameter[]
 			{
 				new MsoArrowheadStyle()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEndArrowheadWidth", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoArrowheadWidth())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setEndArrowheadWidth", new HResult(), new Parameter[]
 			{
 				new MsoArrowheadWidth()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getForeColor", new HResult(), new Parameter[]
 			{
 				new Pointer(new ColorFormatImpl())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setForeColor", new HResult(), new Parameter[]
 			{
 				new ColorFormatImpl()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[19] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPattern", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoPatternType())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[20] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPattern", new HResult(), new Parameter[]
 			{
 				new MsoPatternType()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[21] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getStyle", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoLineStyle())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[22] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setStyle", new HResult(), new Parameter[]
 			{
 				new MsoLineStyle()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Transparency and Weight both travel as SingleFloat, so a swap of their names would
 			// still register without a type mismatch.
@@ -172,12 +172,12 @@ namespace excel.excel.server
 			{
 				new Pointer(new SingleFloat())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[24] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setTransparency", new HResult(), new Parameter[]
 			{
 				new SingleFloat()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Visible uses MsoTriState rather than a plain boolean for both the getter and the
 			// setter.
@@ -185,18 +185,18 @@ namespace excel.excel.server
 			{
 				new Pointer(new MsoTriState())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[26] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setVisible", new HResult(), new Parameter[]
 			{
 				new MsoTriState()
 			});
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[27] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWeight", new HResult(), new Parameter[]
 			{
 				new Pointer(new SingleFloat())
 			}, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[28] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setWeight", new HResult(), new Parameter[]
 			{
 				new SingleFloat()

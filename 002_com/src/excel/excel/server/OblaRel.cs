@@ -21,7 +21,7 @@ namespace excel.excel.server {
 			// One slot per callback; the array size must match the number of entries filled below,
 			// or addMembers receives a null slot.
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[8];
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Callbacks are added in this order after the IDispatch members, so reordering them
 			// changes which method each vtable slot calls.
@@ -61,7 +61,7 @@ namespace excel.excel.server {
 		}
 		public IRangesVTBL(CoClassMetaInfo ccmi) : base(ccmi) {
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[7];
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[0] = new VirtualMethodCallback(this, "getApplication", new HResult(),
 				new Parameter[] { new Pointer(new _ApplicationImpl()) }, 0);

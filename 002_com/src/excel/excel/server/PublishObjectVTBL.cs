@@ -32,76 +32,76 @@ namespace excel.excel.server
 			// addMembers receives a null slot.
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray = new CoInterfaceVTBL.VirtualMethodCallback[17];
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			// Property getters take a single out parameter wrapped in a Pointer, the callee writes
 			// through it, and the call returns an HResult. The trailing 0 marks that pointer
 			// argument's position.
 			virtualMethodCallbackArray[0] = new VirtualMethodCallback(this, "getApplication", new HResult(), new Parameter[] { new Pointer((Parameter)new _ApplicationImpl()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			virtualMethodCallbackArray[1] = new VirtualMethodCallback(this, "getCreator", new HResult(), new Parameter[] { new Pointer((Parameter)new XlCreator()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			virtualMethodCallbackArray[2] = new VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[] { new Pointer((Parameter)new IDispatchImpl()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// delete takes no arguments, so its parameter array is empty rather than null.
 			virtualMethodCallbackArray[3] = new VirtualMethodCallback(this, "delete", new HResult(),new Parameter[0]);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// publish takes one by-value Variant, not a pointer, matching an optional argument
 			// passed in.
 			virtualMethodCallbackArray[4] = new VirtualMethodCallback(this, "publish", new HResult(),new Parameter[]{new Variant()});
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			virtualMethodCallbackArray[5] = new VirtualMethodCallback(this, "getDivID", new HResult(), new Parameter[] { new Pointer((Parameter)new BStr()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			virtualMethodCallbackArray[6] = new VirtualMethodCallback(this, "getSheet", new HResult(), new Parameter[] { new Pointer((Parameter)new BStr()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			virtualMethodCallbackArray[7] = new VirtualMethodCallback(this, "getSourceType", new HResult(), new Parameter[] { new Pointer((Parameter)new XlSourceType()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			virtualMethodCallbackArray[8] = new VirtualMethodCallback(this, "getSource", new HResult(), new Parameter[] { new Pointer((Parameter)new BStr()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			virtualMethodCallbackArray[9] = new VirtualMethodCallback(this, "getHtmlType", new HResult(), new Parameter[] { new Pointer((Parameter)new XlHtmlType()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters pass the new value by value with no Pointer wrapper and no index argument.
 			// Only getters write back through a pointer.
 			virtualMethodCallbackArray[10] = new VirtualMethodCallback(this, "setHtmlType", new HResult(),new Parameter[]{new XlHtmlType()});
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			virtualMethodCallbackArray[11] = new VirtualMethodCallback(this, "getTitle", new HResult(), new Parameter[] { new Pointer((Parameter)new BStr()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethodCallbackArray[12] = new VirtualMethodCallback(this, "setTitle", new HResult(),new Parameter[]{new BStr()});
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			virtualMethodCallbackArray[13] = new VirtualMethodCallback(this, "getFilename", new HResult(), new Parameter[] { new Pointer((Parameter)new BStr()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethodCallbackArray[14] = new VirtualMethodCallback(this, "setFilename", new HResult(),new Parameter[]{new BStr()});
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.Pointer.ablw();
 			// Getter then setter for each property occupy adjacent slots, as with HtmlType, Title
 			// and Filename above. The pair order must stay get-before-set.
 			virtualMethodCallbackArray[15] = new VirtualMethodCallback(this, "getAutoRepublish", new HResult(), new Parameter[] { new Pointer((Parameter)new VariantBool()) }, 0);
 			
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethodCallbackArray[16] = new VirtualMethodCallback(this, "setAutoRepublish", new HResult(),new Parameter[]{new VariantBool()});
 			
 			// Registers all 17 callbacks in array order. This must come after every slot is

@@ -19,7 +19,7 @@ namespace excel.excel.server
 			// Four slots, kept in the order passed to addMembers.
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[4];
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// Each getter has a single Pointer parameter, so its trailing index is 0.
 			callbacks[0] = new VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[]
@@ -27,21 +27,21 @@ namespace excel.excel.server
 				new Pointer(new IDispatchImpl())
 			}, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[1] = new VirtualMethodCallback(this, "getEditingType", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoEditingType())
 			}, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[2] = new VirtualMethodCallback(this, "getPoints", new HResult(), new Parameter[]
 			{
 				new Pointer(new Variant())
 			}, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[3] = new VirtualMethodCallback(this, "getSegmentType", new HResult(), new Parameter[]
 			{

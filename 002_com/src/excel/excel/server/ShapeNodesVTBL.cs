@@ -22,21 +22,21 @@ namespace excel.excel.server
 			// addMembers, so keep it when adding or moving entries.
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[9];
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[0] = new VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[]
 			{
 				new Pointer(new IDispatchImpl())
 			}, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[1] = new VirtualMethodCallback(this, "getCount", new HResult(), new Parameter[]
 			{
 				new Pointer(new PlatformInt())
 			}, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// The trailing 1 matches the position of the Pointer parameter in this list (second,
 			// after the Variant). In the other calls it is 0 because the Pointer comes first.
@@ -46,14 +46,14 @@ namespace excel.excel.server
 				new Pointer(new ShapeNodeImpl())
 			}, 1);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[3] = new VirtualMethodCallback(this, "get_NewEnum", new HResult(), new Parameter[]
 			{
 				new Pointer(new IUnknownImpl())
 			}, 0);
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			// Calls whose parameters are all passed by value take no trailing index and no
 			// Pointer.ablw step.
 			callbacks[4] = new VirtualMethodCallback(this, "delete", new HResult(), new Parameter[]
@@ -61,7 +61,7 @@ namespace excel.excel.server
 				new PlatformInt()
 			});
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			// The six SingleFloat entries must stay in this order and count to line up with the
 			// incoming arguments.
 			callbacks[5] = new VirtualMethodCallback(this, "insert", new HResult(), new Parameter[]
@@ -77,14 +77,14 @@ namespace excel.excel.server
 				new SingleFloat()
 			});
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			callbacks[6] = new VirtualMethodCallback(this, "setEditingType", new HResult(), new Parameter[]
 			{
 				new PlatformInt(),
 				new MsoEditingType()
 			});
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			callbacks[7] = new VirtualMethodCallback(this, "setPosition", new HResult(), new Parameter[]
 			{
 				new PlatformInt(),
@@ -92,7 +92,7 @@ namespace excel.excel.server
 				new SingleFloat()
 			});
 
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 			callbacks[8] = new VirtualMethodCallback(this, "setSegmentType", new HResult(), new Parameter[]
 			{
 				new PlatformInt(),

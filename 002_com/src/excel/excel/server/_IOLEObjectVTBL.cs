@@ -47,10 +47,10 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[60];
 			CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			// The rpe and ablw calls before each construction do not depend on their entry's
+			// The VirtualMethodCallback.__clinit and ablw calls before each construction do not depend on their entry's
 			// values and are repeated identically for every slot. Keep them in place when adding
 			// entries so that the pattern stays uniform.
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL2 = this;
 			string getApplication = "getApplication";
 			HResult hresult = new HResult();
@@ -67,7 +67,7 @@ namespace excel.excel.server
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL2, getApplication, hresult, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num3 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL3 = this;
 			string getCreator = "getCreator";
 			HResult hresult2 = new HResult();
@@ -79,7 +79,7 @@ namespace excel.excel.server
 			array5[num3] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL3, getCreator, hresult2, array6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num5 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL4 = this;
 			string getParent = "getParent";
 			HResult hresult3 = new HResult();
@@ -93,7 +93,7 @@ namespace excel.excel.server
 			array8[num5] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL4, getParent, hresult3, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num7 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL5 = this;
 			string getBottomRightCell = "getBottomRightCell";
 			HResult hresult4 = new HResult();
@@ -105,7 +105,7 @@ namespace excel.excel.server
 			array11[num7] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL5, getBottomRightCell, hresult4, array12, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num9 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL6 = this;
 			string bringToFront = "bringToFront";
 			HResult hresult5 = new HResult();
@@ -120,7 +120,7 @@ namespace excel.excel.server
 			array14[num9] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL6, bringToFront, hresult5, array15, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num11 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL7 = this;
 			string copy = "copy";
 			HResult hresult6 = new HResult();
@@ -132,7 +132,7 @@ namespace excel.excel.server
 			array17[num11] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL7, copy, hresult6, array18, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
 			int num13 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL8 = this;
 			string copyPicture = "copyPicture";
 			HResult hresult7 = new HResult();
@@ -152,7 +152,7 @@ namespace excel.excel.server
 			array20[num13] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL8, copyPicture, hresult7, array22, 2);
 			CoInterfaceVTBL.VirtualMethodCallback[] array24 = array;
 			int num15 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL9 = this;
 			string cut = "cut";
 			HResult hresult8 = new HResult();
@@ -164,7 +164,7 @@ namespace excel.excel.server
 			array24[num15] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL9, cut, hresult8, array25, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array27 = array;
 			int num17 = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL10 = this;
 			string delete = "delete";
 			HResult hresult9 = new HResult();
@@ -176,7 +176,7 @@ namespace excel.excel.server
 			array27[num17] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL10, delete, hresult9, array28, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array30 = array;
 			int num19 = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL11 = this;
 			string duplicate = "duplicate";
 			HResult hresult10 = new HResult();
@@ -188,7 +188,7 @@ namespace excel.excel.server
 			array30[num19] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL11, duplicate, hresult10, array31, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array33 = array;
 			int num21 = 10;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL12 = this;
 			string getEnabled = "getEnabled";
 			HResult hresult11 = new HResult();
@@ -200,7 +200,7 @@ namespace excel.excel.server
 			array33[num21] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL12, getEnabled, hresult11, array34, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array36 = array;
 			int num23 = 11;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters use the shorter constructor with one input parameter and no return index, so
 			// nothing is written back beyond the HResult. The input type must match the paired
 			// getter, VariantBool here, or the property would read and write in different types.
@@ -210,7 +210,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array37 = array;
 			int num24 = 12;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL13 = this;
 			string getHeight = "getHeight";
 			HResult hresult12 = new HResult();
@@ -222,7 +222,7 @@ namespace excel.excel.server
 			array37[num24] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL13, getHeight, hresult12, array38, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array40 = array;
 			int num26 = 13;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Height, left, top and width are passed as DoubleFloat in both directions, so
 			// positions and sizes keep fractional values instead of being rounded to whole
 			// numbers.
@@ -232,7 +232,7 @@ namespace excel.excel.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array41 = array;
 			int num27 = 14;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL14 = this;
 			string getIndex = "getIndex";
 			HResult hresult13 = new HResult();
@@ -246,7 +246,7 @@ namespace excel.excel.server
 			array41[num27] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL14, getIndex, hresult13, array42, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array44 = array;
 			int num29 = 15;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL15 = this;
 			string getLeft = "getLeft";
 			HResult hresult14 = new HResult();
@@ -258,14 +258,14 @@ namespace excel.excel.server
 			array44[num29] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL15, getLeft, hresult14, array45, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array47 = array;
 			int num31 = 16;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array47[num31] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLeft", new HResult(), new Parameter[]
 			{
 				new DoubleFloat()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array48 = array;
 			int num32 = 17;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL16 = this;
 			string getLocked = "getLocked";
 			HResult hresult15 = new HResult();
@@ -277,14 +277,14 @@ namespace excel.excel.server
 			array48[num32] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL16, getLocked, hresult15, array49, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array51 = array;
 			int num34 = 18;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array51[num34] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLocked", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array52 = array;
 			int num35 = 19;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL17 = this;
 			string getName = "getName";
 			HResult hresult16 = new HResult();
@@ -299,14 +299,14 @@ namespace excel.excel.server
 			array52[num35] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL17, getName, hresult16, array53, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array55 = array;
 			int num37 = 20;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array55[num37] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setName", new HResult(), new Parameter[]
 			{
 				new BStr()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array56 = array;
 			int num38 = 21;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL18 = this;
 			string getOnAction = "getOnAction";
 			HResult hresult17 = new HResult();
@@ -318,14 +318,14 @@ namespace excel.excel.server
 			array56[num38] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL18, getOnAction, hresult17, array57, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array59 = array;
 			int num40 = 22;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array59[num40] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setOnAction", new HResult(), new Parameter[]
 			{
 				new BStr()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array60 = array;
 			int num41 = 23;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL19 = this;
 			string getPlacement = "getPlacement";
 			HResult hresult18 = new HResult();
@@ -339,14 +339,14 @@ namespace excel.excel.server
 			array60[num41] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL19, getPlacement, hresult18, array61, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array63 = array;
 			int num43 = 24;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array63[num43] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPlacement", new HResult(), new Parameter[]
 			{
 				new Variant()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array64 = array;
 			int num44 = 25;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL20 = this;
 			string getPrintObject = "getPrintObject";
 			HResult hresult19 = new HResult();
@@ -358,14 +358,14 @@ namespace excel.excel.server
 			array64[num44] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL20, getPrintObject, hresult19, array65, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array67 = array;
 			int num46 = 26;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array67[num46] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPrintObject", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array68 = array;
 			int num47 = 27;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL21 = this;
 			string select = "select";
 			HResult hresult20 = new HResult();
@@ -381,7 +381,7 @@ namespace excel.excel.server
 			array68[num47] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL21, select, hresult20, array69, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array71 = array;
 			int num49 = 28;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL22 = this;
 			string sendToBack = "sendToBack";
 			HResult hresult21 = new HResult();
@@ -393,7 +393,7 @@ namespace excel.excel.server
 			array71[num49] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL22, sendToBack, hresult21, array72, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array74 = array;
 			int num51 = 29;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL23 = this;
 			string getTop = "getTop";
 			HResult hresult22 = new HResult();
@@ -405,14 +405,14 @@ namespace excel.excel.server
 			array74[num51] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL23, getTop, hresult22, array75, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array77 = array;
 			int num53 = 30;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array77[num53] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setTop", new HResult(), new Parameter[]
 			{
 				new DoubleFloat()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array78 = array;
 			int num54 = 31;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL24 = this;
 			string getTopLeftCell = "getTopLeftCell";
 			HResult hresult23 = new HResult();
@@ -426,7 +426,7 @@ namespace excel.excel.server
 			array78[num54] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL24, getTopLeftCell, hresult23, array79, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array81 = array;
 			int num56 = 32;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL25 = this;
 			string getVisible = "getVisible";
 			HResult hresult24 = new HResult();
@@ -438,14 +438,14 @@ namespace excel.excel.server
 			array81[num56] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL25, getVisible, hresult24, array82, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array84 = array;
 			int num58 = 33;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array84[num58] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setVisible", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array85 = array;
 			int num59 = 34;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL26 = this;
 			string getWidth = "getWidth";
 			HResult hresult25 = new HResult();
@@ -457,14 +457,14 @@ namespace excel.excel.server
 			array85[num59] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL26, getWidth, hresult25, array86, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array88 = array;
 			int num61 = 35;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array88[num61] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setWidth", new HResult(), new Parameter[]
 			{
 				new DoubleFloat()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array89 = array;
 			int num62 = 36;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL27 = this;
 			string getZOrder = "getZOrder";
 			HResult hresult26 = new HResult();
@@ -476,7 +476,7 @@ namespace excel.excel.server
 			array89[num62] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL27, getZOrder, hresult26, array90, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array92 = array;
 			int num64 = 37;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL28 = this;
 			string getShapeRange = "getShapeRange";
 			HResult hresult27 = new HResult();
@@ -490,7 +490,7 @@ namespace excel.excel.server
 			array92[num64] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL28, getShapeRange, hresult27, array93, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array95 = array;
 			int num66 = 38;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL29 = this;
 			string getBorder = "getBorder";
 			HResult hresult28 = new HResult();
@@ -502,7 +502,7 @@ namespace excel.excel.server
 			array95[num66] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL29, getBorder, hresult28, array96, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array98 = array;
 			int num68 = 39;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL30 = this;
 			string getInterior = "getInterior";
 			HResult hresult29 = new HResult();
@@ -514,7 +514,7 @@ namespace excel.excel.server
 			array98[num68] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL30, getInterior, hresult29, array99, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array101 = array;
 			int num70 = 40;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL31 = this;
 			string getShadow = "getShadow";
 			HResult hresult30 = new HResult();
@@ -528,14 +528,14 @@ namespace excel.excel.server
 			array101[num70] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL31, getShadow, hresult30, array102, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array104 = array;
 			int num72 = 41;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array104[num72] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setShadow", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array105 = array;
 			int num73 = 42;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL32 = this;
 			string activate = "activate";
 			HResult hresult31 = new HResult();
@@ -547,7 +547,7 @@ namespace excel.excel.server
 			array105[num73] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL32, activate, hresult31, array106, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array108 = array;
 			int num75 = 43;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL33 = this;
 			string getAutoLoad = "getAutoLoad";
 			HResult hresult32 = new HResult();
@@ -559,14 +559,14 @@ namespace excel.excel.server
 			array108[num75] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL33, getAutoLoad, hresult32, array109, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array111 = array;
 			int num77 = 44;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array111[num77] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setAutoLoad", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array112 = array;
 			int num78 = 45;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL34 = this;
 			string getAutoUpdate = "getAutoUpdate";
 			HResult hresult33 = new HResult();
@@ -578,14 +578,14 @@ namespace excel.excel.server
 			array112[num78] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL34, getAutoUpdate, hresult33, array113, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array115 = array;
 			int num80 = 46;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array115[num80] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setAutoUpdate", new HResult(), new Parameter[]
 			{
 				new VariantBool()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array116 = array;
 			int num81 = 47;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL35 = this;
 			string getObject = "getObject";
 			HResult hresult34 = new HResult();
@@ -597,7 +597,7 @@ namespace excel.excel.server
 			array116[num81] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL35, getObject, hresult34, array117, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array119 = array;
 			int num83 = 48;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL36 = this;
 			string getOLEType = "getOLEType";
 			HResult hresult35 = new HResult();
@@ -609,7 +609,7 @@ namespace excel.excel.server
 			array119[num83] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL36, getOLEType, hresult35, array120, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array122 = array;
 			int num85 = 49;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL37 = this;
 			string getSourceName = "getSourceName";
 			HResult hresult36 = new HResult();
@@ -621,14 +621,14 @@ namespace excel.excel.server
 			array122[num85] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL37, getSourceName, hresult36, array123, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array125 = array;
 			int num87 = 50;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array125[num87] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSourceName", new HResult(), new Parameter[]
 			{
 				new BStr()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array126 = array;
 			int num88 = 51;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL38 = this;
 			string update = "update";
 			HResult hresult37 = new HResult();
@@ -640,7 +640,7 @@ namespace excel.excel.server
 			array126[num88] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL38, update, hresult37, array127, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array129 = array;
 			int num90 = 52;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL39 = this;
 			string verb = "verb";
 			HResult hresult38 = new HResult();
@@ -656,7 +656,7 @@ namespace excel.excel.server
 			array129[num90] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL39, verb, hresult38, array130, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array132 = array;
 			int num92 = 53;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL40 = this;
 			string getLinkedCell = "getLinkedCell";
 			HResult hresult39 = new HResult();
@@ -670,14 +670,14 @@ namespace excel.excel.server
 			array132[num92] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL40, getLinkedCell, hresult39, array133, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array135 = array;
 			int num94 = 54;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array135[num94] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLinkedCell", new HResult(), new Parameter[]
 			{
 				new BStr()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array136 = array;
 			int num95 = 55;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL41 = this;
 			string getListFillRange = "getListFillRange";
 			HResult hresult40 = new HResult();
@@ -689,14 +689,14 @@ namespace excel.excel.server
 			array136[num95] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL41, getListFillRange, hresult40, array137, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array139 = array;
 			int num97 = 56;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array139[num97] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setListFillRange", new HResult(), new Parameter[]
 			{
 				new BStr()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array140 = array;
 			int num98 = 57;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL42 = this;
 			string getProgID = "getProgID";
 			HResult hresult41 = new HResult();
@@ -708,7 +708,7 @@ namespace excel.excel.server
 			array140[num98] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL42, getProgID, hresult41, array141, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array143 = array;
 			int num100 = 58;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			_IOLEObjectVTBL _IOLEObjectVTBL43 = this;
 			string getAltHTML = "getAltHTML";
 			HResult hresult42 = new HResult();
@@ -720,7 +720,7 @@ namespace excel.excel.server
 			array143[num100] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL43, getAltHTML, hresult42, array144, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array146 = array;
 			int num102 = 59;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Slot 59 is the last index that fits in the 60-element array. A new method must raise
 			// the array size as well as take index 60.
 			array146[num102] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setAltHTML", new HResult(), new Parameter[]

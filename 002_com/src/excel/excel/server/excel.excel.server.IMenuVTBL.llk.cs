@@ -32,7 +32,7 @@ namespace excel.excel.server
 			
 			// This call comes before every callback in the table. Keep the pairing when slots are
 			// added or moved.
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IMenuVTBL vtbl_4 = this;
 			string text_0 = "getApplication";
 			global::com.jniwrapper.win32.HResult result_0 = new global::com.jniwrapper.win32.HResult();
@@ -53,7 +53,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback3 = arrayOfVirtualMethodCallback1;
 			int index_2 = 1;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IMenuVTBL vtbl_5 = this;
 			string text_1 = "getCreator";
 			global::com.jniwrapper.win32.HResult result_1 = new global::com.jniwrapper.win32.HResult();
@@ -68,7 +68,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback4 = arrayOfVirtualMethodCallback1;
 			int index_4 = 2;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IMenuVTBL vtbl_6 = this;
 			string text_2 = "getParent";
 			global::com.jniwrapper.win32.HResult result_2 = new global::com.jniwrapper.win32.HResult();
@@ -84,7 +84,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback5 = arrayOfVirtualMethodCallback1;
 			int index_6 = 3;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IMenuVTBL vtbl_7 = this;
 			string text_3 = "getCaption";
 			global::com.jniwrapper.win32.HResult result_3 = new global::com.jniwrapper.win32.HResult();
@@ -99,20 +99,20 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback6 = arrayOfVirtualMethodCallback1;
 			int index_8 = 4;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters pass their value directly instead of through a pointer. They use the
 			// constructor without a trailing index, because nothing is returned.
 			arrayOfVirtualMethodCallback6[index_8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setCaption", new global::com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new global::com.jniwrapper.win32.automation.types.BStr() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback7 = arrayOfVirtualMethodCallback1;
 			int index_9 = 5;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Takes no arguments, yet still reports an HResult.
 			arrayOfVirtualMethodCallback7[index_9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback8 = arrayOfVirtualMethodCallback1;
 			int index_10 = 6;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IMenuVTBL vtbl_8 = this;
 			string text_4 = "getEnabled";
 			global::com.jniwrapper.win32.HResult result_4 = new global::com.jniwrapper.win32.HResult();
@@ -127,14 +127,14 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback9 = arrayOfVirtualMethodCallback1;
 			int index_12 = 7;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Must stay right after getEnabled so that the getter and setter keep their adjacent
 			// slots (6 and 7).
 			arrayOfVirtualMethodCallback9[index_12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setEnabled", new global::com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new global::com.jniwrapper.win32.automation.types.VariantBool() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback10 = arrayOfVirtualMethodCallback1;
 			int index_13 = 8;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IMenuVTBL vtbl_9 = this;
 			string text_5 = "getIndex";
 			global::com.jniwrapper.win32.HResult result_5 = new global::com.jniwrapper.win32.HResult();
@@ -149,7 +149,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback11 = arrayOfVirtualMethodCallback1;
 			int index_15 = 9;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IMenuVTBL vtbl_10 = this;
 			string text_6 = "getMenuItems";
 			global::com.jniwrapper.win32.HResult result_6 = new global::com.jniwrapper.win32.HResult();

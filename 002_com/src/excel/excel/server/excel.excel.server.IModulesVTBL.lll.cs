@@ -27,7 +27,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback2 = arrayOfVirtualMethodCallback1;
 			int index_0 = 0;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_4 = this;
 			string text_0 = "getApplication";
 			global::com.jniwrapper.win32.HResult result_0 = new global::com.jniwrapper.win32.HResult();
@@ -41,7 +41,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback3 = arrayOfVirtualMethodCallback1;
 			int index_2 = 1;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_5 = this;
 			string text_1 = "getCreator";
 			global::com.jniwrapper.win32.HResult result_1 = new global::com.jniwrapper.win32.HResult();
@@ -55,7 +55,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback4 = arrayOfVirtualMethodCallback1;
 			int index_4 = 2;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_6 = this;
 			string text_2 = "getParent";
 			global::com.jniwrapper.win32.HResult result_2 = new global::com.jniwrapper.win32.HResult();
@@ -69,7 +69,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback5 = arrayOfVirtualMethodCallback1;
 			int index_6 = 3;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_7 = this;
 			string text_3 = "add";
 			global::com.jniwrapper.win32.HResult result_3 = new global::com.jniwrapper.win32.HResult();
@@ -90,14 +90,14 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback6 = arrayOfVirtualMethodCallback1;
 			int index_8 = 4;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Callbacks built without a trailing index have no return slot. copy takes two
 			// Variants and then a 32-bit integer.
 			arrayOfVirtualMethodCallback6[index_8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "copy", new global::com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.Int32() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback7 = arrayOfVirtualMethodCallback1;
 			int index_9 = 5;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_8 = this;
 			string text_4 = "getCount";
 			global::com.jniwrapper.win32.HResult result_4 = new global::com.jniwrapper.win32.HResult();
@@ -113,20 +113,20 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback8 = arrayOfVirtualMethodCallback1;
 			int index_11 = 6;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Unlike the menu's delete, this one takes one 32-bit integer argument.
 			arrayOfVirtualMethodCallback8[index_11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new global::com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new global::com.jniwrapper.Int32() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback9 = arrayOfVirtualMethodCallback1;
 			int index_12 = 7;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// A placeholder slot passed a null HResult and no parameters. It keeps its position so
 			// that getItem stays at index 8.
 			arrayOfVirtualMethodCallback9[index_12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "_Dummy7", null, new global::com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback10 = arrayOfVirtualMethodCallback1;
 			int index_13 = 8;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_9 = this;
 			string text_5 = "getItem";
 			global::com.jniwrapper.win32.HResult result_5 = new global::com.jniwrapper.win32.HResult();
@@ -144,13 +144,13 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback11 = arrayOfVirtualMethodCallback1;
 			int index_15 = 9;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// move has the same parameter shape as copy: two Variants and then a 32-bit integer.
 			arrayOfVirtualMethodCallback11[index_15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "move", new global::com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.Int32() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback12 = arrayOfVirtualMethodCallback1;
 			int index_16 = 10;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_10 = this;
 			string text_6 = "get_NewEnum";
 			global::com.jniwrapper.win32.HResult result_6 = new global::com.jniwrapper.win32.HResult();
@@ -166,7 +166,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback13 = arrayOfVirtualMethodCallback1;
 			int index_18 = 11;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// This is one of three print-out entries. This one has seven Variants followed by an
 			// integer, while the later two have eight and nine Variants. Each must stay at its own
 			// index (11, 19 and 20).
@@ -174,21 +174,21 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback14 = arrayOfVirtualMethodCallback1;
 			int index_19 = 12;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The second placeholder slot, also with a null HResult. It holds index 12 so that
 			// select lands at 13.
 			arrayOfVirtualMethodCallback14[index_19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "_Dummy12", null, new global::com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback15 = arrayOfVirtualMethodCallback1;
 			int index_20 = 13;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// select takes one Variant and then a 32-bit integer, and returns nothing through a
 			// pointer.
 			arrayOfVirtualMethodCallback15[index_20] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "select", new global::com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.Int32() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback16 = arrayOfVirtualMethodCallback1;
 			int index_21 = 14;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_11 = this;
 			string text_7 = "getHPageBreaks";
 			global::com.jniwrapper.win32.HResult result_7 = new global::com.jniwrapper.win32.HResult();
@@ -203,7 +203,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback17 = arrayOfVirtualMethodCallback1;
 			int index_23 = 15;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_12 = this;
 			string text_8 = "getVPageBreaks";
 			global::com.jniwrapper.win32.HResult result_8 = new global::com.jniwrapper.win32.HResult();
@@ -217,7 +217,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback18 = arrayOfVirtualMethodCallback1;
 			int index_25 = 16;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_13 = this;
 			string text_9 = "getVisible";
 			global::com.jniwrapper.win32.HResult result_9 = new global::com.jniwrapper.win32.HResult();
@@ -236,14 +236,14 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback19 = arrayOfVirtualMethodCallback1;
 			int index_27 = 17;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// setVisible mirrors getVisible's leading integer, followed by the Variant value to
 			// set.
 			arrayOfVirtualMethodCallback19[index_27] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setVisible", new global::com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new global::com.jniwrapper.Int32(), new global::com.jniwrapper.win32.automation.types.Variant() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback20 = arrayOfVirtualMethodCallback1;
 			int index_28 = 18;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.excel.server.IModulesVTBL vtbl_14 = this;
 			string text_10 = "get_Default";
 			global::com.jniwrapper.win32.HResult result_10 = new global::com.jniwrapper.win32.HResult();
@@ -260,14 +260,14 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback21 = arrayOfVirtualMethodCallback1;
 			int index_30 = 19;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Eight Variants followed by an integer. The parameter count must stay exactly as
 			// shown, since it is part of how the slot's parameters are described.
 			arrayOfVirtualMethodCallback21[index_30] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "_PrintOut", new global::com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.Int32() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback22 = arrayOfVirtualMethodCallback1;
 			int index_31 = 20;
 			
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The last slot (20). Ten parameters: nine Variants followed by a 32-bit integer.
 			arrayOfVirtualMethodCallback22[index_31] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "printOut", new global::com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.win32.automation.types.Variant(), new global::com.jniwrapper.Int32() });
 			// Registration must come after all twenty-one slots are assigned.

@@ -40,7 +40,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getParentSlots = callbacks;
 			int getParentIndex = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getParentOwner = this;
 			string getParentName = "getParent";
 			HResult getParentResult = new HResult();
@@ -58,7 +58,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getCharacterSlots = callbacks;
 			int getCharacterIndex = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getCharacterOwner = this;
 			string getCharacterName = "getCharacter";
 			HResult getCharacterResult = new HResult();
@@ -71,7 +71,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] setCharacterSlots = callbacks;
 			int setCharacterIndex = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters take the value directly with no pointer wrapper, unlike the paired getter at
 			// index 1 which returns through a pointer.
 			setCharacterSlots[setCharacterIndex] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setCharacter", new HResult(), new Parameter[]
@@ -81,7 +81,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getFontSlots = callbacks;
 			int getFontIndex = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getFontOwner = this;
 			string getFontName = "getFont";
 			HResult getFontResult = new HResult();
@@ -96,7 +96,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getNumberSlots = callbacks;
 			int getNumberIndex = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getNumberOwner = this;
 			string getNumberName = "getNumber";
 			HResult getNumberResult = new HResult();
@@ -109,7 +109,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] pictureSlots = callbacks;
 			int pictureIndex = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Index 5 is registered as "picture" with a BStr argument, with no getter or setter
 			// prefix and no return marker; the name must match the Java-side method exactly for
 			// dispatch to find it.
@@ -120,7 +120,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getRelativeSizeSlots = callbacks;
 			int getRelativeSizeIndex = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getRelativeSizeOwner = this;
 			string getRelativeSizeName = "getRelativeSize";
 			HResult getRelativeSizeResult = new HResult();
@@ -135,7 +135,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] setRelativeSizeSlots = callbacks;
 			int setRelativeSizeIndex = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			setRelativeSizeSlots[setRelativeSizeIndex] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setRelativeSize", new HResult(), new Parameter[]
 			{
 				new SingleFloat()
@@ -143,7 +143,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getStartValueSlots = callbacks;
 			int getStartValueIndex = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getStartValueOwner = this;
 			string getStartValueName = "getStartValue";
 			HResult getStartValueResult = new HResult();
@@ -156,7 +156,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] setStartValueSlots = callbacks;
 			int setStartValueIndex = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			setStartValueSlots[setStartValueIndex] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setStartValue", new HResult(), new Parameter[]
 			{
 				new PlatformInt()
@@ -164,7 +164,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getStyleSlots = callbacks;
 			int getStyleIndex = 10;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getStyleOwner = this;
 			string getStyleName = "getStyle";
 			HResult getStyleResult = new HResult();
@@ -179,7 +179,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] setStyleSlots = callbacks;
 			int setStyleIndex = 11;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			setStyleSlots[setStyleIndex] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setStyle", new HResult(), new Parameter[]
 			{
 				new MsoNumberedBulletStyle()
@@ -187,7 +187,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getTypeSlots = callbacks;
 			int getTypeIndex = 12;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getTypeOwner = this;
 			string getTypeName = "getType";
 			HResult getTypeResult = new HResult();
@@ -201,7 +201,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] setTypeSlots = callbacks;
 			int setTypeIndex = 13;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			setTypeSlots[setTypeIndex] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setType", new HResult(), new Parameter[]
 			{
 				new MsoBulletType()
@@ -209,7 +209,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getUseTextColorSlots = callbacks;
 			int getUseTextColorIndex = 14;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getUseTextColorOwner = this;
 			string getUseTextColorName = "getUseTextColor";
 			HResult getUseTextColorResult = new HResult();
@@ -225,7 +225,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] setUseTextColorSlots = callbacks;
 			int setUseTextColorIndex = 15;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			setUseTextColorSlots[setUseTextColorIndex] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setUseTextColor", new HResult(), new Parameter[]
 			{
 				new MsoTriState()
@@ -233,7 +233,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getUseTextFontSlots = callbacks;
 			int getUseTextFontIndex = 16;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getUseTextFontOwner = this;
 			string getUseTextFontName = "getUseTextFont";
 			HResult getUseTextFontResult = new HResult();
@@ -246,7 +246,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] setUseTextFontSlots = callbacks;
 			int setUseTextFontIndex = 17;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			setUseTextFontSlots[setUseTextFontIndex] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setUseTextFont", new HResult(), new Parameter[]
 			{
 				new MsoTriState()
@@ -254,7 +254,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] getVisibleSlots = callbacks;
 			int getVisibleIndex = 18;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			BulletFormat2VTBL getVisibleOwner = this;
 			string getVisibleName = "getVisible";
 			HResult getVisibleResult = new HResult();
@@ -267,7 +267,7 @@ namespace excel.office.server
 
 			CoInterfaceVTBL.VirtualMethodCallback[] setVisibleSlots = callbacks;
 			int setVisibleIndex = 19;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			setVisibleSlots[setVisibleIndex] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setVisible", new HResult(), new Parameter[]
 			{
 				new MsoTriState()

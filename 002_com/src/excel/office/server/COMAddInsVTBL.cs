@@ -22,7 +22,7 @@ namespace excel.office.server
 
 			// item takes a constant pointer to a Variant index and writes the found add-in through
 			// its second pointer; the final 1 marks that second parameter, the out value.
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult itemResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] itemParameters = new global::com.jniwrapper.Parameter[2];
 			global::com.jniwrapper.Pointer.Const.__clinit();
@@ -31,7 +31,7 @@ namespace excel.office.server
 			itemParameters[1] = new global::com.jniwrapper.Pointer(new global::excel.office.impl.COMAddInImpl());
 			callbacks[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "item", itemResult, itemParameters, 1);
 
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getCountResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getCountParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Pointer.ablw();
@@ -39,7 +39,7 @@ namespace excel.office.server
 			getCountParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.Int32());
 			callbacks[1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", getCountResult, getCountParameters, 0);
 
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult newEnumResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] newEnumParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Pointer.ablw();
@@ -48,18 +48,18 @@ namespace excel.office.server
 			// clients iterate the collection.
 			callbacks[2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", newEnumResult, newEnumParameters, 0);
 
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// update takes no parameters and reports only through its HResult.
 			callbacks[3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "update", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
 
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getParentResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getParentParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Pointer.ablw();
 			getParentParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", getParentResult, getParentParameters, 0);
 
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// setAppModal takes a VariantBool, not a plain Variant, so callers must pass the
 			// automation boolean type.
 			callbacks[5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setAppModal", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]

@@ -71,13 +71,13 @@ namespace excel.office.server
 
 		private CoInterfaceVTBL.VirtualMethodCallback CreateCallback(string name, Parameter[] parameters)
 		{
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			return new CoInterfaceVTBL.VirtualMethodCallback(this, name, new HResult(), parameters);
 		}
 
 		private CoInterfaceVTBL.VirtualMethodCallback CreateCallback(string name, Parameter[] parameters, int returnValueIndex)
 		{
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			return new CoInterfaceVTBL.VirtualMethodCallback(this, name, new HResult(), parameters, returnValueIndex);
 		}
 

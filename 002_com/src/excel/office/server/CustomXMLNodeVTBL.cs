@@ -42,9 +42,9 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[30];
 			CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			// rpe() is called before each callback is constructed. Every entry repeats this call,
+			// VirtualMethodCallback.__clinit() is called before each callback is constructed. Every entry repeats this call,
 			// so any new entry should follow the same pattern.
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Getter pattern: the only parameter is a Pointer wrapping the result type, and the
 			// trailing 0 gives the index of that out parameter within the Parameter array. The
 			// HResult is the COM return status.
@@ -55,7 +55,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array3 = array;
 			int num2 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array3[num2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAttributes",
 				new HResult(), new Parameter[1]
 			{
@@ -63,7 +63,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num3 = 2;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBaseName",
 				new HResult(), new Parameter[1]
 			{
@@ -71,7 +71,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num4 = 3;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array5[num4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getChildNodes",
 				new HResult(), new Parameter[1]
 			{
@@ -79,7 +79,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num5 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFirstChild",
 				new HResult(), new Parameter[1]
 			{
@@ -87,7 +87,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array7 = array;
 			int num6 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array7[num6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLastChild",
 				new HResult(), new Parameter[1]
 			{
@@ -95,7 +95,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num7 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getNamespaceURI",
 				new HResult(), new Parameter[1]
 			{
@@ -103,7 +103,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array9 = array;
 			int num8 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array9[num8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getNextSibling",
 				new HResult(), new Parameter[1]
 			{
@@ -111,7 +111,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
 			int num9 = 8;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array10[num9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getNodeType",
 				new HResult(), new Parameter[1]
 			{
@@ -119,7 +119,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
 			int num10 = 9;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array11[num10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getNodeValue",
 				new HResult(), new Parameter[1]
 			{
@@ -127,7 +127,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array12 = array;
 			int num11 = 10;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters pass the value directly, with no Pointer. They use the constructor without
 			// an out-parameter index, because nothing is returned beyond the HResult.
 			array12[num11] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setNodeValue", new HResult(), new Parameter[1]
@@ -136,7 +136,7 @@ namespace excel.office.server
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
 			int num12 = 11;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array13[num12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getOwnerDocument",
 				new HResult(), new Parameter[1]
 			{
@@ -144,7 +144,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num13 = 12;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array14[num13] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getOwnerPart",
 				new HResult(), new Parameter[1]
 			{
@@ -152,7 +152,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array15 = array;
 			int num14 = 13;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array15[num14] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPreviousSibling",
 				new HResult(), new Parameter[1]
 			{
@@ -160,7 +160,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
 			int num15 = 14;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array16[num15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParentNode",
 				new HResult(), new Parameter[1]
 			{
@@ -168,35 +168,35 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num16 = 15;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array17[num16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getText", new HResult(), new Parameter[1]
 			{
 				new Pointer(new BStr())
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
 			int num17 = 16;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array18[num17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setText", new HResult(), new Parameter[1]
 			{
 				new BStr()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
 			int num18 = 17;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array19[num18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getXPath", new HResult(), new Parameter[1]
 			{
 				new Pointer(new BStr())
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
 			int num19 = 18;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array20[num19] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getXML", new HResult(), new Parameter[1]
 			{
 				new Pointer(new BStr())
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array21 = array;
 			int num20 = 19;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The four parameters are passed by value in this order: two strings, a node type, and
 			// another string. Their order must match the COM signature exactly, because the
 			// marshaller reads arguments by position.
@@ -210,7 +210,7 @@ namespace excel.office.server
 				});
 			CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;
 			int num21 = 20;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array22[num21] = new CoInterfaceVTBL.VirtualMethodCallback(this, "appendChildSubtree",
 				new HResult(), new Parameter[1]
 				{
@@ -218,13 +218,13 @@ namespace excel.office.server
 				});
 			CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
 			int num22 = 21;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// delete takes no arguments, so it is given an empty Parameter array rather than null,
 			// and returns only the HResult.
 			array23[num22] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new HResult(), new Parameter[0]);
 			CoInterfaceVTBL.VirtualMethodCallback[] array24 = array;
 			int num23 = 22;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array24[num23] = new CoInterfaceVTBL.VirtualMethodCallback(this, "hasChildNodes",
 				new HResult(), new Parameter[1]
 			{
@@ -232,7 +232,7 @@ namespace excel.office.server
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array25 = array;
 			int num24 = 23;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The same four values as appendChildNode, followed by the reference node. Keeping the
 			// shared prefix identical means the two signatures differ only in that trailing node
 			// argument.
@@ -247,7 +247,7 @@ namespace excel.office.server
 				});
 			CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;
 			int num25 = 24;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array26[num25] = new CoInterfaceVTBL.VirtualMethodCallback(this, "insertSubtreeBefore",
 				new HResult(), new Parameter[2]
 				{
@@ -256,7 +256,7 @@ namespace excel.office.server
 				});
 			CoInterfaceVTBL.VirtualMethodCallback[] array27 = array;
 			int num26 = 25;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array27[num26] = new CoInterfaceVTBL.VirtualMethodCallback(this, "removeChild",
 				new HResult(), new Parameter[1]
 				{
@@ -264,7 +264,7 @@ namespace excel.office.server
 				});
 			CoInterfaceVTBL.VirtualMethodCallback[] array28 = array;
 			int num27 = 26;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Unlike insertNodeBefore, the node argument comes first here, so the order of these
 			// parameters cannot be copied from the insert signatures.
 			array28[num27] = new CoInterfaceVTBL.VirtualMethodCallback(this, "replaceChildNode",
@@ -278,7 +278,7 @@ namespace excel.office.server
 				});
 			CoInterfaceVTBL.VirtualMethodCallback[] array29 = array;
 			int num28 = 27;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array29[num28] = new CoInterfaceVTBL.VirtualMethodCallback(this, "replaceChildSubtree",
 				new HResult(), new Parameter[2]
 				{
@@ -287,7 +287,7 @@ namespace excel.office.server
 				});
 			CoInterfaceVTBL.VirtualMethodCallback[] array30 = array;
 			int num29 = 28;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The trailing 1 differs from the 0 on the getters because here the out pointer is the
 			// second parameter (index 1), after the XPath string. If a parameter is added before
 			// the out pointer, this index must move with it.
@@ -299,7 +299,7 @@ namespace excel.office.server
 				}, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array31 = array;
 			int num30 = 29;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array31[num30] = new CoInterfaceVTBL.VirtualMethodCallback(this, "selectSingleNode",
 				new HResult(), new Parameter[2]
 				{

@@ -51,7 +51,7 @@ namespace excel.office.server
 
 		private CoInterfaceVTBL.VirtualMethodCallback CreateCallback(string name, Parameter[] parameters, int returnValueIndex)
 		{
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			return new CoInterfaceVTBL.VirtualMethodCallback(this, name, new HResult(), parameters, returnValueIndex);
 		}
 

@@ -30,7 +30,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[24];
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL2 = this;
 			string name = "getSearchSubFolders";
 			global::com.jniwrapper.win32.HResult returnParameter = new global::com.jniwrapper.win32.HResult();
@@ -46,7 +46,7 @@ namespace excel.office.server
 			array2[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL2, name, (global::com.jniwrapper.Parameter)returnParameter, array3, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num3 = 1;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters use the shorter constructor with no result index, because none of their
 			// parameters is a pointer that writes back.
 			array5[num3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setSearchSubFolders", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
@@ -55,7 +55,7 @@ namespace excel.office.server
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num4 = 2;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL3 = this;
 			string name2 = "getMatchTextExactly";
 			global::com.jniwrapper.win32.HResult returnParameter2 = new global::com.jniwrapper.win32.HResult();
@@ -67,14 +67,14 @@ namespace excel.office.server
 			array6[num4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL3, name2, (global::com.jniwrapper.Parameter)returnParameter2, array7, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = array;
 			int num6 = 3;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array9[num6] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setMatchTextExactly", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
 			{
 				new global::com.jniwrapper.win32.automation.types.VariantBool()
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
 			int num7 = 4;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL4 = this;
 			string name3 = "getMatchAllWordForms";
 			global::com.jniwrapper.win32.HResult returnParameter3 = new global::com.jniwrapper.win32.HResult();
@@ -86,14 +86,14 @@ namespace excel.office.server
 			array10[num7] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL4, name3, (global::com.jniwrapper.Parameter)returnParameter3, array11, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
 			int num9 = 5;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array13[num9] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setMatchAllWordForms", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
 			{
 				new global::com.jniwrapper.win32.automation.types.VariantBool()
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
 			int num10 = 6;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL5 = this;
 			string name4 = "getFileName";
 			global::com.jniwrapper.win32.HResult returnParameter4 = new global::com.jniwrapper.win32.HResult();
@@ -107,14 +107,14 @@ namespace excel.office.server
 			array14[num10] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL5, name4, (global::com.jniwrapper.Parameter)returnParameter4, array15, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
 			int num12 = 7;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array17[num12] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setFileName", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
 			{
 				new global::com.jniwrapper.win32.automation.types.BStr()
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
 			int num13 = 8;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL6 = this;
 			string name5 = "getFileType";
 			global::com.jniwrapper.win32.HResult returnParameter5 = new global::com.jniwrapper.win32.HResult();
@@ -128,14 +128,14 @@ namespace excel.office.server
 			array18[num13] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL6, name5, (global::com.jniwrapper.Parameter)returnParameter5, array19, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array21 = array;
 			int num15 = 9;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array21[num15] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setFileType", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
 			{
 				new global::excel.office.MsoFileType()
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;
 			int num16 = 10;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL7 = this;
 			string name6 = "getLastModified";
 			global::com.jniwrapper.win32.HResult returnParameter6 = new global::com.jniwrapper.win32.HResult();
@@ -147,14 +147,14 @@ namespace excel.office.server
 			array22[num16] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL7, name6, (global::com.jniwrapper.Parameter)returnParameter6, array23, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array25 = array;
 			int num18 = 11;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array25[num18] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setLastModified", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
 			{
 				new global::excel.office.MsoLastModified()
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;
 			int num19 = 12;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL8 = this;
 			string name7 = "getTextOrProperty";
 			global::com.jniwrapper.win32.HResult returnParameter7 = new global::com.jniwrapper.win32.HResult();
@@ -166,14 +166,14 @@ namespace excel.office.server
 			array26[num19] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL8, name7, (global::com.jniwrapper.Parameter)returnParameter7, array27, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array29 = array;
 			int num21 = 13;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array29[num21] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setTextOrProperty", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
 			{
 				new global::com.jniwrapper.win32.automation.types.BStr()
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array30 = array;
 			int num22 = 14;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL9 = this;
 			string name8 = "getLookIn";
 			global::com.jniwrapper.win32.HResult returnParameter8 = new global::com.jniwrapper.win32.HResult();
@@ -185,14 +185,14 @@ namespace excel.office.server
 			array30[num22] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL9, name8, (global::com.jniwrapper.Parameter)returnParameter8, array31, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array33 = array;
 			int num24 = 15;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array33[num24] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "setLookIn", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[1]
 			{
 				new global::com.jniwrapper.win32.automation.types.BStr()
 			});
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array34 = array;
 			int num25 = 16;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL10 = this;
 			string name9 = "execute";
 			global::com.jniwrapper.win32.HResult returnParameter9 = new global::com.jniwrapper.win32.HResult();
@@ -217,13 +217,13 @@ namespace excel.office.server
 			array34[num25] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL10, name9, (global::com.jniwrapper.Parameter)returnParameter9, array35, 3);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array37 = array;
 			int num27 = 17;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// An empty parameter array registers a method with no arguments apart from the HResult
 			// it returns.
 			array37[num27] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "newSearch", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array38 = array;
 			int num28 = 18;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL11 = this;
 			string name10 = "getFoundFiles";
 			global::com.jniwrapper.win32.HResult returnParameter10 = new global::com.jniwrapper.win32.HResult();
@@ -237,7 +237,7 @@ namespace excel.office.server
 			array38[num28] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL11, name10, (global::com.jniwrapper.Parameter)returnParameter10, array39, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array41 = array;
 			int num30 = 19;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL12 = this;
 			string name11 = "getPropertyTests";
 			global::com.jniwrapper.win32.HResult returnParameter11 = new global::com.jniwrapper.win32.HResult();
@@ -249,7 +249,7 @@ namespace excel.office.server
 			array41[num30] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL12, name11, (global::com.jniwrapper.Parameter)returnParameter11, array42, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array44 = array;
 			int num32 = 20;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL13 = this;
 			string name12 = "getSearchScopes";
 			global::com.jniwrapper.win32.HResult returnParameter12 = new global::com.jniwrapper.win32.HResult();
@@ -261,7 +261,7 @@ namespace excel.office.server
 			array44[num32] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL13, name12, (global::com.jniwrapper.Parameter)returnParameter12, array45, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array47 = array;
 			int num34 = 21;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL14 = this;
 			string name13 = "getSearchFolders";
 			global::com.jniwrapper.win32.HResult returnParameter13 = new global::com.jniwrapper.win32.HResult();
@@ -273,7 +273,7 @@ namespace excel.office.server
 			array47[num34] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL14, name13, (global::com.jniwrapper.Parameter)returnParameter13, array48, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array50 = array;
 			int num36 = 22;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			FileSearchVTBL fileSearchVTBL15 = this;
 			string name14 = "getFileTypes";
 			global::com.jniwrapper.win32.HResult returnParameter14 = new global::com.jniwrapper.win32.HResult();
@@ -285,7 +285,7 @@ namespace excel.office.server
 			array50[num36] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL15, name14, (global::com.jniwrapper.Parameter)returnParameter14, array51, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array53 = array;
 			int num38 = 23;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array53[num38] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "refreshScopes", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
 			// Registration happens only here, after the table is complete. Entries added to the
 			// array after this call are not part of the table.

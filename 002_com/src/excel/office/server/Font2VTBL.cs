@@ -99,7 +99,7 @@ namespace excel.office.server
 		/// </summary>
 		private void AddGetter(CoInterfaceVTBL.VirtualMethodCallback[] callbacks, int index, string methodName, Parameter value)
 		{
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult returnParameter = new HResult();
 			Pointer.ablw();
 			callbacks[index] = new CoInterfaceVTBL.VirtualMethodCallback(this, methodName, returnParameter, new Parameter[]
@@ -113,7 +113,7 @@ namespace excel.office.server
 		/// </summary>
 		private void AddSetter(CoInterfaceVTBL.VirtualMethodCallback[] callbacks, int index, string methodName, Parameter value)
 		{
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[index] = new CoInterfaceVTBL.VirtualMethodCallback(this, methodName, new HResult(), new Parameter[]
 			{
 				value

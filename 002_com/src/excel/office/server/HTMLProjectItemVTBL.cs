@@ -21,7 +21,7 @@ namespace excel.office.server {
             // stays null.
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[8];
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult nameResult = new HResult();
             Parameter[] nameParameters = new Parameter[1];
             Pointer.ablw();
@@ -30,27 +30,27 @@ namespace excel.office.server {
             // result.
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getName", nameResult, nameParameters, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult isOpenResult = new HResult();
             Parameter[] isOpenParameters = new Parameter[1];
             Pointer.ablw();
             isOpenParameters[0] = new Pointer(new VariantBool());
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsOpen", isOpenResult, isOpenParameters, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Methods that only take input pass their values directly with no return-index
             // argument, so only the HResult comes back.
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "loadFromFile", new HResult(), new Parameter[] { new BStr() });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // The open mode travels as an MsoHTMLProjectOpen value, the same parameter type the
             // project table uses for its own open.
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "open", new HResult(), new Parameter[] { new MsoHTMLProjectOpen() });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "saveCopyAs", new HResult(), new Parameter[] { new BStr() });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult textResult = new HResult();
             Parameter[] textParameters = new Parameter[1];
             Pointer.ablw();
@@ -59,10 +59,10 @@ namespace excel.office.server {
             // pointer while the setter takes the BStr by value.
             callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getText", textResult, textParameters, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setText", new HResult(), new Parameter[] { new BStr() });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult parentResult = new HResult();
             Parameter[] parentParameters = new Parameter[1];
             Pointer.ablw();

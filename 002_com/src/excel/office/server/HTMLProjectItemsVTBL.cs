@@ -23,7 +23,7 @@ namespace excel.office.server {
             // would reach addMembers as null.
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[4];
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult itemResult = new HResult();
             Parameter[] itemParameters = new Parameter[2];
             Pointer.Const.__clinit();
@@ -34,7 +34,7 @@ namespace excel.office.server {
             itemParameters[1] = new Pointer(new HTMLProjectItemImpl());
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "item", itemResult, itemParameters, 1);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult countResult = new HResult();
             Parameter[] countParameters = new Parameter[1];
             Pointer.ablw();
@@ -43,7 +43,7 @@ namespace excel.office.server {
             // the caller.
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", countResult, countParameters, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult enumResult = new HResult();
             Parameter[] enumParameters = new Parameter[1];
             Pointer.ablw();
@@ -52,7 +52,7 @@ namespace excel.office.server {
             // the interface they need.
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", enumResult, enumParameters, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult parentResult = new HResult();
             Parameter[] parentParameters = new Parameter[1];
             Pointer.ablw();

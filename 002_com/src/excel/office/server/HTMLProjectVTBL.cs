@@ -21,7 +21,7 @@ namespace excel.office.server {
             // The array size must match the six slots filled below.
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[6];
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult stateResult = new HResult();
             Parameter[] stateParameters = new Parameter[1];
             Pointer.ablw();
@@ -30,14 +30,14 @@ namespace excel.office.server {
             stateParameters[0] = new Pointer(new MsoHTMLProjectState());
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getState", stateResult, stateParameters, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Both refresh methods take one VariantBool by value and return only an HResult.
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "refreshProject", new HResult(), new Parameter[] { new VariantBool() });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "refreshDocument", new HResult(), new Parameter[] { new VariantBool() });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult itemsResult = new HResult();
             Parameter[] itemsParameters = new Parameter[1];
             Pointer.ablw();
@@ -46,14 +46,14 @@ namespace excel.office.server {
             itemsParameters[0] = new Pointer(new HTMLProjectItemsImpl());
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getHTMLProjectItems", itemsResult, itemsParameters, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult parentResult = new HResult();
             Parameter[] parentParameters = new Parameter[1];
             Pointer.ablw();
             parentParameters[0] = new Pointer(new IDispatchImpl());
             callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParameters, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // open comes last although it is listed apart from the getters; moving it would shift
             // its slot for existing clients.
             callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "open", new HResult(), new Parameter[] { new MsoHTMLProjectOpen() });

@@ -27,7 +27,7 @@ namespace excel.office.server
             // this order.
             CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[3];
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Parameter[] itemParameters = new Parameter[2];
             itemParameters[0] = new PlatformInt();
             Pointer.ablw();
@@ -36,14 +36,14 @@ namespace excel.office.server
             // index; getCount and get_NewEnum pass 0.
             array[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getItem", new HResult(), itemParameters, 1);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             array[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", new HResult(), new Parameter[]
             {
                 new Pointer(new PlatformInt())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // The result is returned through a pointer to an IUnknownImpl.
             array[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", new HResult(), new Parameter[]

@@ -26,7 +26,7 @@ namespace excel.office.server
             // Weight; slot order is the member order.
             CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[8];
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Setters take the Variant by value and are built without a trailing count argument,
             // unlike the getters.
             array[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setColor", new HResult(), new Parameter[]
@@ -34,7 +34,7 @@ namespace excel.office.server
                 new Variant()
             });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // Getters write into a Variant pointer, and the trailing 0 is passed with that single
             // pointer parameter.
@@ -43,39 +43,39 @@ namespace excel.office.server
                 new Pointer(new Variant())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setColorIndex", new HResult(), new Parameter[]
             {
                 new Variant()
             });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             array[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getColorIndex", new HResult(), new Parameter[]
             {
                 new Pointer(new Variant())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLineStyle", new HResult(), new Parameter[]
             {
                 new Variant()
             });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             array[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLineStyle", new HResult(), new Parameter[]
             {
                 new Pointer(new Variant())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setWeight", new HResult(), new Parameter[]
             {
                 new Variant()
             });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             array[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWeight", new HResult(), new Parameter[]
             {

@@ -29,27 +29,27 @@ namespace excel.office.server
             // PhoneticCharacters, and that order is the member order.
             CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[11];
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             array[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[]
             {
                 new Pointer(new IDispatchImpl())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             array[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCaption", new HResult(), new Parameter[]
             {
                 new Pointer(new BStr())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setCaption", new HResult(), new Parameter[]
             {
                 new BStr()
             });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // Count is returned as an Int32 here, while the found-files table uses PlatformInt for
             // its count.
@@ -58,7 +58,7 @@ namespace excel.office.server
                 new Pointer(new Int32())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // delete returns its result through a Variant pointer, so it is declared like a getter
             // with trailing 0.
@@ -67,7 +67,7 @@ namespace excel.office.server
                 new Pointer(new Variant())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // The font is returned as a ChartFontImpl pointer from excel.office.impl.
             array[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFont", new HResult(), new Parameter[]
@@ -75,7 +75,7 @@ namespace excel.office.server
                 new Pointer(new ChartFontImpl())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Parameter[] insertParameters = new Parameter[2];
             insertParameters[0] = new BStr();
             Pointer.ablw();
@@ -84,27 +84,27 @@ namespace excel.office.server
             // Variant pointer that follows it.
             array[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "insert", new HResult(), insertParameters, 1);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             array[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getText", new HResult(), new Parameter[]
             {
                 new Pointer(new BStr())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setText", new HResult(), new Parameter[]
             {
                 new BStr()
             });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             array[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPhoneticCharacters", new HResult(), new Parameter[]
             {
                 new Pointer(new BStr())
             }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPhoneticCharacters", new HResult(), new Parameter[]
             {
                 new BStr()

@@ -37,7 +37,7 @@ namespace excel.office.server
 
 			// Each callback creation is preceded by this static call, and every block keeps the
 			// pattern. Keep it in place when adding a slot.
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
@@ -47,14 +47,14 @@ namespace excel.office.server
 			parameters[0] = new Pointer(new IDispatchImpl());
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new MsoParagraphAlignment());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAlignment", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setter callbacks take the bare value with no Pointer and no index argument, because
 			// the client passes the new value in and nothing comes back except the HResult.
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setAlignment", new HResult(), new Parameter[]
@@ -62,14 +62,14 @@ namespace excel.office.server
 				new MsoParagraphAlignment()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new MsoBaselineAlignment());
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBaselineAlignment", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setBaselineAlignment", new HResult(), new Parameter[]
 			{
 				new MsoBaselineAlignment()
@@ -77,47 +77,47 @@ namespace excel.office.server
 
 			// Bullet has only a getter. The client receives a BulletFormat2Impl object and changes
 			// bullets through it, so there is no setBullet slot.
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new BulletFormat2Impl());
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBullet", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFarEastLineBreakLevel", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setFarEastLineBreakLevel", new HResult(), new Parameter[]
 			{
 				new MsoTriState()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFirstLineIndent", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setFirstLineIndent", new HResult(), new Parameter[]
 			{
 				new SingleFloat()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getHangingPunctuation", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[11] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setHangingPunctuation", new HResult(), new Parameter[]
 			{
 				new MsoTriState()
@@ -126,118 +126,118 @@ namespace excel.office.server
 			// Indent level is an integer (PlatformInt). The indents and spacings below are
 			// SingleFloat, and the on/off style settings are MsoTriState. The wrapper type must
 			// match the native parameter width, or the marshalled value is read wrongly.
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new PlatformInt());
 			callbacks[12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIndentLevel", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[13] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setIndentLevel", new HResult(), new Parameter[]
 			{
 				new PlatformInt()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[14] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLeftIndent", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLeftIndent", new HResult(), new Parameter[]
 			{
 				new SingleFloat()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLineRuleAfter", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLineRuleAfter", new HResult(), new Parameter[]
 			{
 				new MsoTriState()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLineRuleBefore", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[19] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLineRuleBefore", new HResult(), new Parameter[]
 			{
 				new MsoTriState()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[20] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLineRuleWithin", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[21] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setLineRuleWithin", new HResult(), new Parameter[]
 			{
 				new MsoTriState()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[22] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRightIndent", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[23] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setRightIndent", new HResult(), new Parameter[]
 			{
 				new SingleFloat()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[24] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSpaceAfter", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[25] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSpaceAfter", new HResult(), new Parameter[]
 			{
 				new SingleFloat()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[26] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSpaceBefore", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[27] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSpaceBefore", new HResult(), new Parameter[]
 			{
 				new SingleFloat()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[28] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSpaceWithin", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[29] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSpaceWithin", new HResult(), new Parameter[]
 			{
 				new SingleFloat()
@@ -245,34 +245,34 @@ namespace excel.office.server
 
 			// Tab stops, like Bullet, are read-only here and return a TabStops2Impl collection.
 			// Getter and setter pairs resume with TextDirection at slot 31.
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new TabStops2Impl());
 			callbacks[30] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getTabStops", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new MsoTextDirection());
 			callbacks[31] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getTextDirection", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[32] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setTextDirection", new HResult(), new Parameter[]
 			{
 				new MsoTextDirection()
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
 			Pointer.ablw();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[33] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWordWrap", result, parameters, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[34] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setWordWrap", new HResult(), new Parameter[]
 			{
 				new MsoTriState()

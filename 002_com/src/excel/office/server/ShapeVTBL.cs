@@ -32,7 +32,7 @@ namespace excel.office.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[83]; com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = members; int num = 0;
 			// This call comes before every callback construction in this constructor. Keep the
 			// same pattern when adding an entry.
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL2 = this;
 			// Getter entries share one shape. They return an HResult, take a single Pointer around
 			// a value of the result type, and pass a trailing 0 to the callback constructor.
@@ -49,16 +49,16 @@ namespace excel.office.server
 			array2[num2] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL2, methodName, returnParameter, parameters, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array3 = members; int num3 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// An empty parameter array marks an operation that takes no arguments and reports only
 			// through its HResult. The same applies to delete, pickUp, rerouteConnections,
 			// setShapesDefaultProperties, cut and copy.
 			array3[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "apply", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array4 = members; int num4 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array4[num4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array6 = members; int num6 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL3 = this;
 			string methodName2 = "duplicate";
 			com.jniwrapper.win32.HResult returnParameter2 = new com.jniwrapper.win32.HResult();
@@ -69,47 +69,47 @@ namespace excel.office.server
 			array5[num5] = new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl());
 			array6[num6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL3, methodName2, returnParameter2, parameters2, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array7 = members; int num7 = 4;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Flip takes a single MsoFlipCmd value by value, not through a pointer, because the
 			// caller supplies it as input.
 			array7[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "flip", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new MsoFlipCmd() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = members; int num8 = 5;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The three increment entries at slots 5 to 7 each take one SingleFloat delta. They
 			// are registered separately from the absolute setters setLeft, setTop and setRotation
 			// further down.
 			array8[num8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "incrementLeft", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = members; int num9 = 6;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array9[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "incrementRotation", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = members; int num10 = 7;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array10[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "incrementTop", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = members; int num11 = 8;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array11[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "pickUp", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array12 = members; int num12 = 9;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array12[num12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "rerouteConnections", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = members; int num13 = 10;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Both scale entries (slots 10 and 11) take the same three arguments in this order: a
 			// SingleFloat factor, an MsoTriState and an MsoScaleFrom. The native caller pushes
 			// them in this order, so the two lists must stay aligned with the interface.
 			array13[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "scaleHeight", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat(), new MsoTriState(), new MsoScaleFrom() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array14 = members; int num14 = 11;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array14[num14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "scaleWidth", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat(), new MsoTriState(), new MsoScaleFrom() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array15 = members; int num15 = 12;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Select takes its argument as a Variant, so the caller may pass a value of any
 			// automation type, including an empty one.
 			array15[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "select", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.win32.automation.types.Variant() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array16 = members; int num16 = 13;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array16[num16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setShapesDefaultProperties", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = members; int num17 = 14;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Ungroup returns a range of shapes (ShapeRangeImpl) rather than a single shape.
 			ShapeVTBL shapeVTBL4 = this;
 			string methodName3 = "ungroup";
@@ -119,12 +119,12 @@ namespace excel.office.server
 			array18[num18] = new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeRangeImpl());
 			array17[num17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL4, methodName3, returnParameter3, parameters3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array19 = members; int num19 = 15;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// This is the only entry registered with an initial capital letter. The name string is
 			// kept exactly as it stands.
 			array19[num19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "ZOrder", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new MsoZOrderCmd() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array21 = members; int num21 = 16;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL5 = this;
 			string methodName4 = "getAdjustments";
 			com.jniwrapper.win32.HResult returnParameter4 = new com.jniwrapper.win32.HResult();
@@ -133,7 +133,7 @@ namespace excel.office.server
 			array20[num20] = new com.jniwrapper.Pointer(new global::excel.excel.impl.AdjustmentsImpl());
 			array21[num21] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL5, methodName4, returnParameter4, parameters4, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array23 = members; int num23 = 17;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL6 = this;
 			string methodName5 = "getAutoShapeType";
 			com.jniwrapper.win32.HResult returnParameter5 = new com.jniwrapper.win32.HResult();
@@ -148,10 +148,10 @@ namespace excel.office.server
 			// 19/20, Height 27/28, Left 30/31 and LockAspectRatio 33/34. Separating a pair shifts
 			// every later index.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array24 = members; int num24 = 18;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array24[num24] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setAutoShapeType", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new MsoAutoShapeType() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array26 = members; int num26 = 19;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL7 = this;
 			string methodName6 = "getBlackWhiteMode";
 			com.jniwrapper.win32.HResult returnParameter6 = new com.jniwrapper.win32.HResult();
@@ -160,10 +160,10 @@ namespace excel.office.server
 			array25[num25] = new com.jniwrapper.Pointer(new MsoBlackWhiteMode());
 			array26[num26] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL7, methodName6, returnParameter6, parameters6, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array27 = members; int num27 = 20;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array27[num27] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setBlackWhiteMode", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new MsoBlackWhiteMode() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array29 = members; int num29 = 21;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL8 = this;
 			string methodName7 = "getCallout";
 			com.jniwrapper.win32.HResult returnParameter7 = new com.jniwrapper.win32.HResult();
@@ -172,7 +172,7 @@ namespace excel.office.server
 			array28[num28] = new com.jniwrapper.Pointer(new global::excel.excel.impl.CalloutFormatImpl());
 			array29[num29] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL8, methodName7, returnParameter7, parameters7, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array31 = members; int num31 = 22;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL9 = this;
 			string methodName8 = "getConnectionSiteCount";
 			com.jniwrapper.win32.HResult returnParameter8 = new com.jniwrapper.win32.HResult();
@@ -183,7 +183,7 @@ namespace excel.office.server
 			array30[num30] = new com.jniwrapper.Pointer(new com.jniwrapper.PlatformInt());
 			array31[num31] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL9, methodName8, returnParameter8, parameters8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array33 = members; int num33 = 23;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL10 = this;
 			string methodName9 = "getConnector";
 			com.jniwrapper.win32.HResult returnParameter9 = new com.jniwrapper.win32.HResult();
@@ -194,7 +194,7 @@ namespace excel.office.server
 			array32[num32] = new com.jniwrapper.Pointer(new MsoTriState());
 			array33[num33] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL10, methodName9, returnParameter9, parameters9, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array35 = members; int num35 = 24;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL11 = this;
 			string methodName10 = "getConnectorFormat";
 			com.jniwrapper.win32.HResult returnParameter10 = new com.jniwrapper.win32.HResult();
@@ -203,7 +203,7 @@ namespace excel.office.server
 			array34[num34] = new com.jniwrapper.Pointer(new global::excel.office.impl.ConnectorFormatImpl());
 			array35[num35] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL11, methodName10, returnParameter10, parameters10, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array37 = members; int num37 = 25;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL12 = this;
 			string methodName11 = "getFill";
 			com.jniwrapper.win32.HResult returnParameter11 = new com.jniwrapper.win32.HResult();
@@ -212,7 +212,7 @@ namespace excel.office.server
 			array36[num36] = new com.jniwrapper.Pointer(new global::excel.excel.impl.FillFormatImpl());
 			array37[num37] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL12, methodName11, returnParameter11, parameters11, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array39 = members; int num39 = 26;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL13 = this;
 			string methodName12 = "getGroupItems";
 			com.jniwrapper.win32.HResult returnParameter12 = new com.jniwrapper.win32.HResult();
@@ -221,7 +221,7 @@ namespace excel.office.server
 			array38[num38] = new com.jniwrapper.Pointer(new global::excel.office.impl.GroupShapesImpl());
 			array39[num39] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL13, methodName12, returnParameter12, parameters12, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array41 = members; int num41 = 27;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL14 = this;
 			string methodName13 = "getHeight";
 			com.jniwrapper.win32.HResult returnParameter13 = new com.jniwrapper.win32.HResult();
@@ -230,10 +230,10 @@ namespace excel.office.server
 			array40[num40] = new com.jniwrapper.Pointer(new com.jniwrapper.SingleFloat());
 			array41[num41] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL14, methodName13, returnParameter13, parameters13, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array42 = members; int num42 = 28;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array42[num42] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setHeight", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array44 = members; int num44 = 29;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL15 = this;
 			string methodName14 = "getHorizontalFlip";
 			com.jniwrapper.win32.HResult returnParameter14 = new com.jniwrapper.win32.HResult();
@@ -242,7 +242,7 @@ namespace excel.office.server
 			array43[num43] = new com.jniwrapper.Pointer(new MsoTriState());
 			array44[num44] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL15, methodName14, returnParameter14, parameters14, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array46 = members; int num46 = 30;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL16 = this;
 			string methodName15 = "getLeft";
 			com.jniwrapper.win32.HResult returnParameter15 = new com.jniwrapper.win32.HResult();
@@ -251,10 +251,10 @@ namespace excel.office.server
 			array45[num45] = new com.jniwrapper.Pointer(new com.jniwrapper.SingleFloat());
 			array46[num46] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL16, methodName15, returnParameter15, parameters15, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array47 = members; int num47 = 31;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array47[num47] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLeft", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array49 = members; int num49 = 32;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL17 = this;
 			string methodName16 = "getLine";
 			com.jniwrapper.win32.HResult returnParameter16 = new com.jniwrapper.win32.HResult();
@@ -263,7 +263,7 @@ namespace excel.office.server
 			array48[num48] = new com.jniwrapper.Pointer(new global::excel.excel.impl.LineFormatImpl());
 			array49[num49] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL17, methodName16, returnParameter16, parameters16, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array51 = members; int num51 = 33;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL18 = this;
 			string methodName17 = "getLockAspectRatio";
 			com.jniwrapper.win32.HResult returnParameter17 = new com.jniwrapper.win32.HResult();
@@ -272,10 +272,10 @@ namespace excel.office.server
 			array50[num50] = new com.jniwrapper.Pointer(new MsoTriState());
 			array51[num51] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL18, methodName17, returnParameter17, parameters17, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array52 = members; int num52 = 34;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array52[num52] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setLockAspectRatio", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new MsoTriState() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array54 = members; int num54 = 35;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL19 = this;
 			string methodName18 = "getName";
 			com.jniwrapper.win32.HResult returnParameter18 = new com.jniwrapper.win32.HResult();
@@ -286,10 +286,10 @@ namespace excel.office.server
 			array53[num53] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array54[num54] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL19, methodName18, returnParameter18, parameters18, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array55 = members; int num55 = 36;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array55[num55] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setName", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.win32.automation.types.BStr() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array57 = members; int num57 = 37;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL20 = this;
 			string methodName19 = "getNodes";
 			com.jniwrapper.win32.HResult returnParameter19 = new com.jniwrapper.win32.HResult();
@@ -298,7 +298,7 @@ namespace excel.office.server
 			array56[num56] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ShapeNodesImpl());
 			array57[num57] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL20, methodName19, returnParameter19, parameters19, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array59 = members; int num59 = 38;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL21 = this;
 			string methodName20 = "getRotation";
 			com.jniwrapper.win32.HResult returnParameter20 = new com.jniwrapper.win32.HResult();
@@ -307,10 +307,10 @@ namespace excel.office.server
 			array58[num58] = new com.jniwrapper.Pointer(new com.jniwrapper.SingleFloat());
 			array59[num59] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL21, methodName20, returnParameter20, parameters20, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array60 = members; int num60 = 39;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array60[num60] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setRotation", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array62 = members; int num62 = 40;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL22 = this;
 			string methodName21 = "getPictureFormat";
 			com.jniwrapper.win32.HResult returnParameter21 = new com.jniwrapper.win32.HResult();
@@ -319,7 +319,7 @@ namespace excel.office.server
 			array61[num61] = new com.jniwrapper.Pointer(new global::excel.excel.impl.PictureFormatImpl());
 			array62[num62] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL22, methodName21, returnParameter21, parameters21, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array64 = members; int num64 = 41;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL23 = this;
 			string methodName22 = "getShadow";
 			com.jniwrapper.win32.HResult returnParameter22 = new com.jniwrapper.win32.HResult();
@@ -328,7 +328,7 @@ namespace excel.office.server
 			array63[num63] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ShadowFormatImpl());
 			array64[num64] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL23, methodName22, returnParameter22, parameters22, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array66 = members; int num66 = 42;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL24 = this;
 			string methodName23 = "getTextEffect";
 			com.jniwrapper.win32.HResult returnParameter23 = new com.jniwrapper.win32.HResult();
@@ -337,7 +337,7 @@ namespace excel.office.server
 			array65[num65] = new com.jniwrapper.Pointer(new global::excel.excel.impl.TextEffectFormatImpl());
 			array66[num66] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL24, methodName23, returnParameter23, parameters23, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array68 = members; int num68 = 43;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL25 = this;
 			string methodName24 = "getTextFrame";
 			com.jniwrapper.win32.HResult returnParameter24 = new com.jniwrapper.win32.HResult();
@@ -346,7 +346,7 @@ namespace excel.office.server
 			array67[num67] = new com.jniwrapper.Pointer(new global::excel.office.impl.TextFrameImpl());
 			array68[num68] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL25, methodName24, returnParameter24, parameters24, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array70 = members; int num70 = 44;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL26 = this;
 			string methodName25 = "getThreeD";
 			com.jniwrapper.win32.HResult returnParameter25 = new com.jniwrapper.win32.HResult();
@@ -355,7 +355,7 @@ namespace excel.office.server
 			array69[num69] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ThreeDFormatImpl());
 			array70[num70] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL26, methodName25, returnParameter25, parameters25, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array72 = members; int num72 = 45;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL27 = this;
 			string methodName26 = "getTop";
 			com.jniwrapper.win32.HResult returnParameter26 = new com.jniwrapper.win32.HResult();
@@ -364,10 +364,10 @@ namespace excel.office.server
 			array71[num71] = new com.jniwrapper.Pointer(new com.jniwrapper.SingleFloat());
 			array72[num72] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL27, methodName26, returnParameter26, parameters26, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array73 = members; int num73 = 46;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array73[num73] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setTop", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array75 = members; int num75 = 47;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL28 = this;
 			string methodName27 = "getType";
 			com.jniwrapper.win32.HResult returnParameter27 = new com.jniwrapper.win32.HResult();
@@ -376,7 +376,7 @@ namespace excel.office.server
 			array74[num74] = new com.jniwrapper.Pointer(new MsoShapeType());
 			array75[num75] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL28, methodName27, returnParameter27, parameters27, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array77 = members; int num77 = 48;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL29 = this;
 			string methodName28 = "getVerticalFlip";
 			com.jniwrapper.win32.HResult returnParameter28 = new com.jniwrapper.win32.HResult();
@@ -385,7 +385,7 @@ namespace excel.office.server
 			array76[num76] = new com.jniwrapper.Pointer(new MsoTriState());
 			array77[num77] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL29, methodName28, returnParameter28, parameters28, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array79 = members; int num79 = 49;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL30 = this;
 			string methodName29 = "getVertices";
 			com.jniwrapper.win32.HResult returnParameter29 = new com.jniwrapper.win32.HResult();
@@ -396,7 +396,7 @@ namespace excel.office.server
 			array78[num78] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			array79[num79] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL30, methodName29, returnParameter29, parameters29, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array81 = members; int num81 = 50;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL31 = this;
 			string methodName30 = "getVisible";
 			com.jniwrapper.win32.HResult returnParameter30 = new com.jniwrapper.win32.HResult();
@@ -405,10 +405,10 @@ namespace excel.office.server
 			array80[num80] = new com.jniwrapper.Pointer(new MsoTriState());
 			array81[num81] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL31, methodName30, returnParameter30, parameters30, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array82 = members; int num82 = 51;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array82[num82] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setVisible", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new MsoTriState() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array84 = members; int num84 = 52;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL32 = this;
 			string methodName31 = "getWidth";
 			com.jniwrapper.win32.HResult returnParameter31 = new com.jniwrapper.win32.HResult();
@@ -417,10 +417,10 @@ namespace excel.office.server
 			array83[num83] = new com.jniwrapper.Pointer(new com.jniwrapper.SingleFloat());
 			array84[num84] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL32, methodName31, returnParameter31, parameters31, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array85 = members; int num85 = 53;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array85[num85] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setWidth", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array87 = members; int num87 = 54;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL33 = this;
 			string methodName32 = "getZOrderPosition";
 			com.jniwrapper.win32.HResult returnParameter32 = new com.jniwrapper.win32.HResult();
@@ -429,7 +429,7 @@ namespace excel.office.server
 			array86[num86] = new com.jniwrapper.Pointer(new com.jniwrapper.PlatformInt());
 			array87[num87] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL33, methodName32, returnParameter32, parameters32, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array89 = members; int num89 = 55;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL34 = this;
 			string methodName33 = "getScript";
 			com.jniwrapper.win32.HResult returnParameter33 = new com.jniwrapper.win32.HResult();
@@ -438,7 +438,7 @@ namespace excel.office.server
 			array88[num88] = new com.jniwrapper.Pointer(new global::excel.office.impl.ScriptImpl());
 			array89[num89] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL34, methodName33, returnParameter33, parameters33, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array91 = members; int num91 = 56;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL35 = this;
 			string methodName34 = "getAlternativeText";
 			com.jniwrapper.win32.HResult returnParameter34 = new com.jniwrapper.win32.HResult();
@@ -447,10 +447,10 @@ namespace excel.office.server
 			array90[num90] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array91[num91] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL35, methodName34, returnParameter34, parameters34, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array92 = members; int num92 = 57;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array92[num92] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setAlternativeText", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.win32.automation.types.BStr() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array94 = members; int num94 = 58;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL36 = this;
 			string methodName35 = "getHasDiagram";
 			com.jniwrapper.win32.HResult returnParameter35 = new com.jniwrapper.win32.HResult();
@@ -459,7 +459,7 @@ namespace excel.office.server
 			array93[num93] = new com.jniwrapper.Pointer(new MsoTriState());
 			array94[num94] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL36, methodName35, returnParameter35, parameters35, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array96 = members; int num96 = 59;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL37 = this;
 			string methodName36 = "getDiagram";
 			com.jniwrapper.win32.HResult returnParameter36 = new com.jniwrapper.win32.HResult();
@@ -468,7 +468,7 @@ namespace excel.office.server
 			array95[num95] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoDiagramImpl());
 			array96[num96] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL37, methodName36, returnParameter36, parameters36, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array98 = members; int num98 = 60;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL38 = this;
 			string methodName37 = "getHasDiagramNode";
 			com.jniwrapper.win32.HResult returnParameter37 = new com.jniwrapper.win32.HResult();
@@ -477,7 +477,7 @@ namespace excel.office.server
 			array97[num97] = new com.jniwrapper.Pointer(new MsoTriState());
 			array98[num98] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL38, methodName37, returnParameter37, parameters37, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array100 = members; int num100 = 61;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL39 = this;
 			string methodName38 = "getDiagramNode";
 			com.jniwrapper.win32.HResult returnParameter38 = new com.jniwrapper.win32.HResult();
@@ -486,7 +486,7 @@ namespace excel.office.server
 			array99[num99] = new com.jniwrapper.Pointer(new global::excel.excel.impl.DiagramNodeImpl());
 			array100[num100] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL39, methodName38, returnParameter38, parameters38, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array102 = members; int num102 = 62;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL40 = this;
 			string methodName39 = "getChild";
 			com.jniwrapper.win32.HResult returnParameter39 = new com.jniwrapper.win32.HResult();
@@ -495,7 +495,7 @@ namespace excel.office.server
 			array101[num101] = new com.jniwrapper.Pointer(new MsoTriState());
 			array102[num102] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL40, methodName39, returnParameter39, parameters39, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array104 = members; int num104 = 63;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL41 = this;
 			string methodName40 = "getParentGroup";
 			com.jniwrapper.win32.HResult returnParameter40 = new com.jniwrapper.win32.HResult();
@@ -504,7 +504,7 @@ namespace excel.office.server
 			array103[num103] = new com.jniwrapper.Pointer(new global::excel.office.impl.ShapeImpl());
 			array104[num104] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL41, methodName40, returnParameter40, parameters40, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array106 = members; int num106 = 64;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL42 = this;
 			string methodName41 = "getCanvasItems";
 			com.jniwrapper.win32.HResult returnParameter41 = new com.jniwrapper.win32.HResult();
@@ -513,7 +513,7 @@ namespace excel.office.server
 			array105[num105] = new com.jniwrapper.Pointer(new global::excel.office.impl.CanvasShapesImpl());
 			array106[num106] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL42, methodName41, returnParameter41, parameters41, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array108 = members; int num108 = 65;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL43 = this;
 			string methodName42 = "getId";
 			com.jniwrapper.win32.HResult returnParameter42 = new com.jniwrapper.win32.HResult();
@@ -522,26 +522,26 @@ namespace excel.office.server
 			array107[num107] = new com.jniwrapper.Pointer(new com.jniwrapper.PlatformInt());
 			array108[num108] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL43, methodName42, returnParameter42, parameters42, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array109 = members; int num109 = 66;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The four canvas crop entries at slots 66 to 69 each take a single SingleFloat and
 			// have no getter counterpart.
 			array109[num109] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "canvasCropLeft", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array110 = members; int num110 = 67;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array110[num110] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "canvasCropTop", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array111 = members; int num111 = 68;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array111[num111] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "canvasCropRight", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array112 = members; int num112 = 69;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array112[num112] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "canvasCropBottom", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.SingleFloat() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array113 = members; int num113 = 70;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// setRTF is write-only here. It has no matching getter slot, so it stands alone
 			// between the canvas entries and getTextFrame2.
 			array113[num113] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setRTF", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new com.jniwrapper.win32.automation.types.BStr() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array115 = members; int num115 = 71;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL44 = this;
 			// getTextFrame2 is a separate slot from getTextFrame at slot 43 and has its own result
 			// type, TextFrame2Impl. The two are not interchangeable.
@@ -552,13 +552,13 @@ namespace excel.office.server
 			array114[num114] = new com.jniwrapper.Pointer(new global::excel.office.impl.TextFrame2Impl());
 			array115[num115] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL44, methodName43, returnParameter43, parameters43, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array116 = members; int num116 = 72;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array116[num116] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "cut", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array117 = members; int num117 = 73;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array117[num117] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "copy", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array119 = members; int num119 = 74;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL45 = this;
 			string methodName44 = "getHasChart";
 			com.jniwrapper.win32.HResult returnParameter44 = new com.jniwrapper.win32.HResult();
@@ -567,7 +567,7 @@ namespace excel.office.server
 			array118[num118] = new com.jniwrapper.Pointer(new MsoTriState());
 			array119[num119] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL45, methodName44, returnParameter44, parameters44, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array121 = members; int num121 = 75;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL46 = this;
 			string methodName45 = "getChart";
 			com.jniwrapper.win32.HResult returnParameter45 = new com.jniwrapper.win32.HResult();
@@ -576,7 +576,7 @@ namespace excel.office.server
 			array120[num120] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoChartImpl());
 			array121[num121] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL46, methodName45, returnParameter45, parameters45, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array123 = members; int num123 = 76;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL47 = this;
 			string methodName46 = "getShapeStyle";
 			com.jniwrapper.win32.HResult returnParameter46 = new com.jniwrapper.win32.HResult();
@@ -587,10 +587,10 @@ namespace excel.office.server
 			array122[num122] = new com.jniwrapper.Pointer(new MsoShapeStyleIndex());
 			array123[num123] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL47, methodName46, returnParameter46, parameters46, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array124 = members; int num124 = 77;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array124[num124] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setShapeStyle", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new MsoShapeStyleIndex() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array126 = members; int num126 = 78;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL48 = this;
 			string methodName47 = "getBackgroundStyle";
 			com.jniwrapper.win32.HResult returnParameter47 = new com.jniwrapper.win32.HResult();
@@ -599,10 +599,10 @@ namespace excel.office.server
 			array125[num125] = new com.jniwrapper.Pointer(new MsoBackgroundStyleIndex());
 			array126[num126] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL48, methodName47, returnParameter47, parameters47, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array127 = members; int num127 = 79;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array127[num127] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setBackgroundStyle", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] { new MsoBackgroundStyleIndex() });
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array129 = members; int num129 = 80;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL49 = this;
 			string methodName48 = "getSoftEdge";
 			com.jniwrapper.win32.HResult returnParameter48 = new com.jniwrapper.win32.HResult();
@@ -611,7 +611,7 @@ namespace excel.office.server
 			array128[num128] = new com.jniwrapper.Pointer(new global::excel.office.impl.SoftEdgeFormatImpl());
 			array129[num129] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(shapeVTBL49, methodName48, returnParameter48, parameters48, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array131 = members; int num131 = 81;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL50 = this;
 			string methodName49 = "getGlow";
 			com.jniwrapper.win32.HResult returnParameter49 = new com.jniwrapper.win32.HResult();
@@ -622,7 +622,7 @@ namespace excel.office.server
 			// Slot 82 is the last index that fits the 83-element array. Any new entry must grow
 			// the array first.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array133 = members; int num133 = 82;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			ShapeVTBL shapeVTBL51 = this;
 			string methodName50 = "getReflection";
 			com.jniwrapper.win32.HResult returnParameter50 = new com.jniwrapper.win32.HResult();

@@ -26,7 +26,7 @@ namespace excel.office.server
 			// the base table.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[19];
 			callbacks[0] = this.CreateGetter("getTitle", new com.jniwrapper.win32.automation.types.BStr());
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters take the value directly rather than through a pointer and return only an
 			// HResult.
 			callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setTitle", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
@@ -34,31 +34,31 @@ namespace excel.office.server
 				new com.jniwrapper.win32.automation.types.BStr()
 			});
 			callbacks[2] = this.CreateGetter("getAssignedTo", new com.jniwrapper.win32.automation.types.BStr());
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setAssignedTo", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.win32.automation.types.BStr()
 			});
 			callbacks[4] = this.CreateGetter("getStatus", new MsoSharedWorkspaceTaskStatus());
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setStatus", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new MsoSharedWorkspaceTaskStatus()
 			});
 			callbacks[6] = this.CreateGetter("getPriority", new MsoSharedWorkspaceTaskPriority());
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setPriority", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new MsoSharedWorkspaceTaskPriority()
 			});
 			callbacks[8] = this.CreateGetter("getDescription", new com.jniwrapper.win32.automation.types.BStr());
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setDescription", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.win32.automation.types.BStr()
 			});
 			callbacks[10] = this.CreateGetter("getDueDate", new com.jniwrapper.win32.automation.types.Variant());
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setDueDate", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
 			{
 				new com.jniwrapper.win32.automation.types.Variant()
@@ -69,11 +69,11 @@ namespace excel.office.server
 			callbacks[13] = this.CreateGetter("getCreatedDate", new com.jniwrapper.win32.automation.types.Variant());
 			callbacks[14] = this.CreateGetter("getModifiedBy", new com.jniwrapper.win32.automation.types.BStr());
 			callbacks[15] = this.CreateGetter("getModifiedDate", new com.jniwrapper.win32.automation.types.Variant());
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Save and delete take no arguments; their outcome is reported solely through the
 			// HResult.
 			callbacks[16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "save", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
 			// The parent is returned as an IDispatch so callers can reach it through late binding.
 			callbacks[18] = this.CreateGetter("getParent", new com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -85,7 +85,7 @@ namespace excel.office.server
 		/// </summary>
 		private com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback CreateGetter(string name, com.jniwrapper.Parameter value)
 		{
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult result = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Pointer.ablw();

@@ -19,7 +19,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks =
                 new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[18];
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getNameResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getNameParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -33,14 +33,14 @@ namespace excel.office.server
             callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getName", (com.jniwrapper.Parameter)getNameResult, getNameParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Setters take the value directly rather than through a Pointer, and their HResult is
             // created inline because nothing else refers to it.
             callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                 this, "setName", (com.jniwrapper.Parameter)(new com.jniwrapper.win32.HResult()),
                 new com.jniwrapper.Parameter[]{(com.jniwrapper.Parameter)(new com.jniwrapper.win32.automation.types.BStr())});
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getMembersResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getMembersParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -52,7 +52,7 @@ namespace excel.office.server
             callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getMembers", (com.jniwrapper.Parameter)getMembersResult, getMembersParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getTasksResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getTasksParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -61,7 +61,7 @@ namespace excel.office.server
             callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getTasks", (com.jniwrapper.Parameter)getTasksResult, getTasksParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getFilesResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getFilesParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -70,7 +70,7 @@ namespace excel.office.server
             callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getFiles", (com.jniwrapper.Parameter)getFilesResult, getFilesParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getFoldersResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getFoldersParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -79,7 +79,7 @@ namespace excel.office.server
             callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getFolders", (com.jniwrapper.Parameter)getFoldersResult, getFoldersParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getLinksResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getLinksParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -88,12 +88,12 @@ namespace excel.office.server
             callbacks[6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getLinks", (com.jniwrapper.Parameter)getLinksResult, getLinksParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Refresh takes no arguments, so it gets an empty parameter array rather than null.
             callbacks[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "refresh", (com.jniwrapper.Parameter)(new com.jniwrapper.win32.HResult()), new com.jniwrapper.Parameter[0]);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Both arguments of createNew are Variants, so a caller can pass any automation type
             // or leave a value unset. The order of the two entries must match the interface's
             // parameter order.
@@ -103,13 +103,13 @@ namespace excel.office.server
                                (com.jniwrapper.Parameter)(new com.jniwrapper.win32.automation.types.Variant())
                            });
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Delete, removeDocument and disconnect also take no arguments and return only the
             // HResult.
             callbacks[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "delete", (com.jniwrapper.Parameter)(new com.jniwrapper.win32.HResult()), new com.jniwrapper.Parameter[0]);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getParentResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getParentParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -119,7 +119,7 @@ namespace excel.office.server
             callbacks[10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getParent", (com.jniwrapper.Parameter)getParentResult, getParentParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getUrlResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getUrlParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -128,7 +128,7 @@ namespace excel.office.server
             callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "getURL", (com.jniwrapper.Parameter)getUrlResult, getUrlParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getConnectedResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getConnectedParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -139,7 +139,7 @@ namespace excel.office.server
             callbacks[12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                             this, "getConnected", (com.jniwrapper.Parameter)getConnectedResult, getConnectedParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getLastRefreshedResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getLastRefreshedParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -150,7 +150,7 @@ namespace excel.office.server
             callbacks[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                             this, "getLastRefreshed", (com.jniwrapper.Parameter)getLastRefreshedResult, getLastRefreshedParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getSourceUrlResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getSourceUrlParameters = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Pointer.ablw();
@@ -159,16 +159,16 @@ namespace excel.office.server
             callbacks[14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                             this, "getSourceURL", (com.jniwrapper.Parameter)getSourceUrlResult, getSourceUrlParameters, 0);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                             this, "setSourceURL", (com.jniwrapper.Parameter)(new com.jniwrapper.win32.HResult()),
                             new com.jniwrapper.Parameter[]{(com.jniwrapper.Parameter)(new com.jniwrapper.win32.automation.types.BStr())});
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                             this, "removeDocument", (com.jniwrapper.Parameter)(new com.jniwrapper.win32.HResult()), new com.jniwrapper.Parameter[0]);
 
-            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
                            this, "disconnect", (com.jniwrapper.Parameter)(new com.jniwrapper.win32.HResult()), new com.jniwrapper.Parameter[0]);
 

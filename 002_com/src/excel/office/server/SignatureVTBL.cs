@@ -32,7 +32,7 @@ namespace excel.office.server
 			// filled below, because addMembers receives the whole array.
 			CoInterfaceVTBL.VirtualMethodCallback[] vmcs = new CoInterfaceVTBL.VirtualMethodCallback[20];
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult signerResult = new HResult();
 			Parameter[] signerParams = new Parameter[1];
 			Pointer.ablw();
@@ -41,14 +41,14 @@ namespace excel.office.server
 			// passed to the callback. getSigner returns its string as a BSTR through that pointer.
 			vmcs[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSigner", signerResult, signerParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult issuerResult = new HResult();
 			Parameter[] issuerParams = new Parameter[1];
 			Pointer.ablw();
 			issuerParams[0] = new Pointer(new BStr());
 			vmcs[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIssuer", issuerResult, issuerParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult expireDateResult = new HResult();
 			Parameter[] expireDateParams = new Parameter[1];
 			Pointer.ablw();
@@ -57,31 +57,31 @@ namespace excel.office.server
 			expireDateParams[0] = new Pointer(new Variant());
 			vmcs[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getExpireDate", expireDateResult, expireDateParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult isValidResult = new HResult();
 			Parameter[] isValidParams = new Parameter[1];
 			Pointer.ablw();
 			isValidParams[0] = new Pointer(new VariantBool());
 			vmcs[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsValid", isValidResult, isValidParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult attachCertificateResult = new HResult();
 			Parameter[] attachCertificateParams = new Parameter[1];
 			Pointer.ablw();
 			attachCertificateParams[0] = new Pointer(new VariantBool());
 			vmcs[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAttachCertificate", attachCertificateResult, attachCertificateParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setters pass the value directly, with no Pointer and no trailing index. A setter is
 			// the slot just after its getter, so getAttachCertificate is 4 and
 			// setAttachCertificate is 5.
 			vmcs[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setAttachCertificate", new HResult(), new Parameter[]{new VariantBool()});
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Method with no arguments: an empty parameter array, returning only an HResult.
 			vmcs[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new HResult(), new Parameter[0]);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult parentResult = new HResult();
 			Parameter[] parentParams = new Parameter[1];
 			Pointer.ablw();
@@ -90,40 +90,40 @@ namespace excel.office.server
 			parentParams[0] = new Pointer(new IDispatchImpl());
 			vmcs[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult certificateExpiredResult = new HResult();
 			Parameter[] certificateExpiredParams = new Parameter[1];
 			Pointer.ablw();
 			certificateExpiredParams[0] = new Pointer(new VariantBool());
 			vmcs[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsCertificateExpired", certificateExpiredResult, certificateExpiredParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult certificateRevokedResult = new HResult();
 			Parameter[] certificateRevokedParams = new Parameter[1];
 			Pointer.ablw();
 			certificateRevokedParams[0] = new Pointer(new VariantBool());
 			vmcs[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsCertificateRevoked", certificateRevokedResult, certificateRevokedParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult signDateResult = new HResult();
 			Parameter[] signDateParams = new Parameter[1];
 			Pointer.ablw();
 			signDateParams[0] = new Pointer(new Variant());
 			vmcs[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSignDate", signDateResult, signDateParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult isSignedResult = new HResult();
 			Parameter[] isSignedParams = new Parameter[1];
 			Pointer.ablw();
 			isSignedParams[0] = new Pointer(new VariantBool());
 			vmcs[11] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsSigned", isSignedResult, isSignedParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// sign takes four Variant arguments by value, so callers may pass any automation type
 			// in each position.
 			vmcs[12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "sign", new HResult(), new Parameter[]{new Variant(), new Variant(), new Variant(), new Variant()});
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult detailsResult = new HResult();
 			Parameter[] detailsParams = new Parameter[1];
 			Pointer.ablw();
@@ -132,38 +132,38 @@ namespace excel.office.server
 			detailsParams[0] = new Pointer(new SignatureInfoImpl());
 			vmcs[13] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDetails", detailsResult, detailsParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vmcs[14] = new CoInterfaceVTBL.VirtualMethodCallback(this, "showDetails", new HResult(), new Parameter[0]);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult canSetupResult = new HResult();
 			Parameter[] canSetupParams = new Parameter[1];
 			Pointer.ablw();
 			canSetupParams[0] = new Pointer(new VariantBool());
 			vmcs[15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCanSetup", canSetupResult, canSetupParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult setupResult = new HResult();
 			Parameter[] setupParams = new Parameter[1];
 			Pointer.ablw();
 			setupParams[0] = new Pointer(new SignatureSetupImpl());
 			vmcs[16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSetup", setupResult, setupParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult isSignatureLineResult = new HResult();
 			Parameter[] isSignatureLineParams = new Parameter[1];
 			Pointer.ablw();
 			isSignatureLineParams[0] = new Pointer(new VariantBool());
 			vmcs[17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsSignatureLine", isSignatureLineResult, isSignatureLineParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult signatureLineShapeResult = new HResult();
 			Parameter[] signatureLineShapeParams = new Parameter[1];
 			Pointer.ablw();
 			signatureLineShapeParams[0] = new Pointer(new IDispatchImpl());
 			vmcs[18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSignatureLineShape", signatureLineShapeResult, signatureLineShapeParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult sortHintResult = new HResult();
 			Parameter[] sortHintParams = new Parameter[1];
 			Pointer.ablw();

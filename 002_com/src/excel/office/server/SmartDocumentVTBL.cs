@@ -28,33 +28,33 @@ namespace excel.office.server
 			// Six slots: two getter/setter pairs, then two methods.
 			CoInterfaceVTBL.VirtualMethodCallback[] vmcs = new CoInterfaceVTBL.VirtualMethodCallback[6];
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult solutionIdResult = new HResult();
 			Parameter[] solutionIdParams = new Parameter[1];
 			Pointer.ablw();
 			solutionIdParams[0] = new Pointer(new BStr());
 			vmcs[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSolutionID", solutionIdResult, solutionIdParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// A setter takes its BSTR by value, directly after the getter that returns one through
 			// a Pointer.
 			vmcs[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSolutionID", new HResult(), new Parameter[]{new BStr()});
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult solutionUrlResult = new HResult();
 			Parameter[] solutionUrlParams = new Parameter[1];
 			Pointer.ablw();
 			solutionUrlParams[0] = new Pointer(new BStr());
 			vmcs[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSolutionURL", solutionUrlResult, solutionUrlParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vmcs[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSolutionURL", new HResult(), new Parameter[]{new BStr()});
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// pickSolution takes a single VariantBool by value and returns only an HResult.
 			vmcs[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "pickSolution", new HResult(), new Parameter[]{new VariantBool()});
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vmcs[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "refreshPane", new HResult(), new Parameter[0]);
 			// Every slot from 0 to 5 must be set before registration.
 			addMembers(vmcs);

@@ -27,7 +27,7 @@ namespace excel.office.server
 		{
 			CoInterfaceVTBL.VirtualMethodCallback[] vmcs = new CoInterfaceVTBL.VirtualMethodCallback[2];
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult typeResult = new HResult();
 			Parameter[] typeParams = new Parameter[1];
 			Pointer.ablw();
@@ -36,7 +36,7 @@ namespace excel.office.server
 			typeParams[0] = new Pointer(new MsoSoftEdgeType());
 			vmcs[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getType", typeResult, typeParams, 0);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vmcs[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setType", new HResult(), new Parameter[]{new MsoSoftEdgeType()});
 			// Both slots are registered in order, getter first.
 			addMembers(vmcs);

@@ -24,45 +24,45 @@ namespace excel.office.server
         {
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[10];
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // Out-parameters are wrapped in a Pointer and the trailing 0 marks argument index 0 as
             // the returned value; entries without a Pointer pass that trailing argument not at
             // all.
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getStatus", new HResult(), new Parameter[] { new Pointer(new MsoSyncStatusType()) }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWorkspaceLastChangedBy", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLastSyncTime", new HResult(), new Parameter[] { new Pointer(new Variant()) }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getErrorType", new HResult(), new Parameter[] { new Pointer(new MsoSyncErrorType()) }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // getUpdate and putUpdate take no parameters, so Parameter[0] is passed and no Pointer
             // preload is needed before them.
             callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getUpdate", new HResult(), new Parameter[0]);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "putUpdate", new HResult(), new Parameter[0]);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // openVersion and resolveConflict take their enum by value, not through a Pointer, so
             // no return index is given.
             callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "openVersion", new HResult(), new Parameter[] { new MsoSyncVersionType() });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "resolveConflict", new HResult(), new Parameter[] { new MsoSyncConflictResolutionType() });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "unsuspend", new HResult(), new Parameter[0]);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // The parent comes back as an IDispatch through a pointer, at argument index 0.
             callbacks[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[] { new Pointer(new IDispatchImpl()) }, 0);

@@ -22,30 +22,30 @@ namespace excel.office.server
         {
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[6];
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // The column count travels as a PlatformInt; the getter returns it through a Pointer
             // at index 0.
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getNumber", new HResult(), new Parameter[] { new Pointer(new PlatformInt()) }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // The setter takes the same PlatformInt by value, with no Pointer and no return index.
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setNumber", new HResult(), new Parameter[] { new PlatformInt() });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSpacing", new HResult(), new Parameter[] { new Pointer(new SingleFloat()) }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSpacing", new HResult(), new Parameter[] { new SingleFloat() });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.ablw();
             // Text direction uses the MsoTextDirection type in both directions, so getter and
             // setter agree on its encoding.
             callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getTextDirection", new HResult(), new Parameter[] { new Pointer(new MsoTextDirection()) }, 0);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setTextDirection", new HResult(), new Parameter[] { new MsoTextDirection() });
 
             // Registers the six callbacks together once the array is fully populated.

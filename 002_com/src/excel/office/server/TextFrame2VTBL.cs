@@ -26,7 +26,7 @@ namespace excel.office.server {
 			int num2 = num;
 			// This static call comes before every callback construction in this constructor, and
 			// the pattern repeats for all 31 entries. Keep it in place when adding a slot.
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL2 = this;
 			string functionName = "getParent";
 			// Each slot gets its own HResult instance rather than sharing one across callbacks.
@@ -44,7 +44,7 @@ namespace excel.office.server {
 			array2[num2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL2, functionName, result, array3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num4 = 1;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL3 = this;
 			string functionName2 = "getMarginBottom";
 			com.jniwrapper.win32.HResult result2 = new com.jniwrapper.win32.HResult();
@@ -57,7 +57,7 @@ namespace excel.office.server {
 			array4[num4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL3, functionName2, result2, array5, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num6 = 2;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Setter slots take the new value directly, not wrapped in a Pointer, and use the
 			// shorter constructor without the trailing 0. The parameter type must match the paired
 			// getter, here SingleFloat.
@@ -66,7 +66,7 @@ namespace excel.office.server {
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array7 = array;
 			int num7 = 3;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL4 = this;
 			string functionName3 = "getMarginLeft";
 			com.jniwrapper.win32.HResult result3 = new com.jniwrapper.win32.HResult();
@@ -77,13 +77,13 @@ namespace excel.office.server {
 			array7[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL4, functionName3, result3, array8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = array;
 			int num9 = 4;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array9[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setMarginLeft", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new com.jniwrapper.SingleFloat()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
 			int num10 = 5;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL5 = this;
 			string functionName4 = "getMarginRight";
 			com.jniwrapper.win32.HResult result4 = new com.jniwrapper.win32.HResult();
@@ -94,13 +94,13 @@ namespace excel.office.server {
 			array10[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL5, functionName4, result4, array11, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array12 = array;
 			int num12 = 6;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array12[num12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setMarginRight", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new com.jniwrapper.SingleFloat()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
 			int num13 = 7;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL6 = this;
 			string functionName5 = "getMarginTop";
 			com.jniwrapper.win32.HResult result5 = new com.jniwrapper.win32.HResult();
@@ -111,13 +111,13 @@ namespace excel.office.server {
 			array13[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL6, functionName5, result5, array14, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array15 = array;
 			int num15 = 8;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array15[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setMarginTop", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new com.jniwrapper.SingleFloat()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
 			int num16 = 9;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL7 = this;
 			string functionName6 = "getOrientation";
 			com.jniwrapper.win32.HResult result6 = new com.jniwrapper.win32.HResult();
@@ -130,13 +130,13 @@ namespace excel.office.server {
 			array16[num16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL7, functionName6, result6, array17, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
 			int num18 = 10;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array18[num18] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setOrientation", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new MsoTextOrientation()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
 			int num19 = 11;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL8 = this;
 			string functionName7 = "getHorizontalAnchor";
 			com.jniwrapper.win32.HResult result7 = new com.jniwrapper.win32.HResult();
@@ -147,13 +147,13 @@ namespace excel.office.server {
 			array19[num19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL8, functionName7, result7, array20, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array21 = array;
 			int num21 = 12;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array21[num21] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setHorizontalAnchor", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new MsoHorizontalAnchor()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;
 			int num22 = 13;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL9 = this;
 			string functionName8 = "getVerticalAnchor";
 			com.jniwrapper.win32.HResult result8 = new com.jniwrapper.win32.HResult();
@@ -164,13 +164,13 @@ namespace excel.office.server {
 			array22[num22] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL9, functionName8, result8, array23, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array24 = array;
 			int num24 = 14;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array24[num24] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setVerticalAnchor", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new MsoVerticalAnchor()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array25 = array;
 			int num25 = 15;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL10 = this;
 			string functionName9 = "getPathFormat";
 			com.jniwrapper.win32.HResult result9 = new com.jniwrapper.win32.HResult();
@@ -181,13 +181,13 @@ namespace excel.office.server {
 			array25[num25] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL10, functionName9, result9, array26, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array27 = array;
 			int num27 = 16;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array27[num27] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setPathFormat", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new MsoPathFormat()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array28 = array;
 			int num28 = 17;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL11 = this;
 			string functionName10 = "getWarpFormat";
 			com.jniwrapper.win32.HResult result10 = new com.jniwrapper.win32.HResult();
@@ -198,13 +198,13 @@ namespace excel.office.server {
 			array28[num28] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL11, functionName10, result10, array29, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array30 = array;
 			int num30 = 18;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array30[num30] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setWarpFormat", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new MsoWarpFormat()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array31 = array;
 			int num31 = 19;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL12 = this;
 			// The lower-case "f" in "getWordArtformat" and "setWordArtformat" is part of the
 			// method name this callback is bound to. Changing the case would bind to a different
@@ -220,13 +220,13 @@ namespace excel.office.server {
 			array31[num31] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL12, functionName11, result11, array32, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array33 = array;
 			int num33 = 20;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array33[num33] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setWordArtformat", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new MsoPresetTextEffect()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array34 = array;
 			int num34 = 21;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL13 = this;
 			string functionName12 = "getWordWrap";
 			com.jniwrapper.win32.HResult result12 = new com.jniwrapper.win32.HResult();
@@ -239,13 +239,13 @@ namespace excel.office.server {
 			array34[num34] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL13, functionName12, result12, array35, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array36 = array;
 			int num36 = 22;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array36[num36] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setWordWrap", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new MsoTriState()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array37 = array;
 			int num37 = 23;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL14 = this;
 			string functionName13 = "getAutoSize";
 			com.jniwrapper.win32.HResult result13 = new com.jniwrapper.win32.HResult();
@@ -256,7 +256,7 @@ namespace excel.office.server {
 			array37[num37] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL14, functionName13, result13, array38, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array39 = array;
 			int num39 = 24;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array39[num39] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setAutoSize", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
 				new MsoAutoSize()
 			});
@@ -266,7 +266,7 @@ namespace excel.office.server {
 			// later index.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array40 = array;
 			int num40 = 25;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL15 = this;
 			string functionName14 = "getThreeD";
 			com.jniwrapper.win32.HResult result14 = new com.jniwrapper.win32.HResult();
@@ -279,7 +279,7 @@ namespace excel.office.server {
 			array40[num40] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL15, functionName14, result14, array41, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array42 = array;
 			int num42 = 26;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL16 = this;
 			string functionName15 = "getHasText";
 			com.jniwrapper.win32.HResult result15 = new com.jniwrapper.win32.HResult();
@@ -292,7 +292,7 @@ namespace excel.office.server {
 			array42[num42] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL16, functionName15, result15, array43, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array44 = array;
 			int num44 = 27;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL17 = this;
 			string functionName16 = "getTextRange";
 			com.jniwrapper.win32.HResult result16 = new com.jniwrapper.win32.HResult();
@@ -303,7 +303,7 @@ namespace excel.office.server {
 			array44[num44] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL17, functionName16, result16, array45, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array46 = array;
 			int num46 = 28;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL18 = this;
 			string functionName17 = "getColumn";
 			com.jniwrapper.win32.HResult result17 = new com.jniwrapper.win32.HResult();
@@ -314,7 +314,7 @@ namespace excel.office.server {
 			array46[num46] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL18, functionName17, result17, array47, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array48 = array;
 			int num48 = 29;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			TextFrame2VTBL textFrame2VTBL19 = this;
 			string functionName18 = "getRuler";
 			com.jniwrapper.win32.HResult result18 = new com.jniwrapper.win32.HResult();
@@ -325,7 +325,7 @@ namespace excel.office.server {
 			array48[num48] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL19, functionName18, result18, array49, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array50 = array;
 			int num50 = 30;
-			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// deleteText is the last slot and takes no parameters at all, so it passes an empty
 			// Parameter array rather than null.
 			array50[num50] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "deleteText", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);

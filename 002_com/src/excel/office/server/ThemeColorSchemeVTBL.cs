@@ -33,7 +33,7 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback[] k = new CoInterfaceVTBL.VirtualMethodCallback[7];
             CoInterfaceVTBL.VirtualMethodCallback[] n = k;
             int q = 0;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeColorSchemeVTBL r = this;
             string s = "getParent";
             HResult t = new HResult();
@@ -47,7 +47,7 @@ namespace excel.office.server
             n[q] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) r, s, (Parameter) t, u, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] x = k;
             int y = 1;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeColorSchemeVTBL z = this;
             string aa = "getCount";
             HResult ab = new HResult();
@@ -59,7 +59,7 @@ namespace excel.office.server
             x[y] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) z, aa, (Parameter) ab, ac, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] af = k;
             int ag = 2;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeColorSchemeVTBL ah = this;
             string ai = "colors";
             HResult aj = new HResult();
@@ -75,7 +75,7 @@ namespace excel.office.server
             af[ag] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) ah, ai, (Parameter) aj, ak, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] an = k;
             int ao = 3;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeColorSchemeVTBL ap = this;
             string aq = "get_NewEnum";
             HResult ar = new HResult();
@@ -87,19 +87,19 @@ namespace excel.office.server
             an[ao] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) ap, aq, (Parameter) ar, @as, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] av = k;
             int aw = 4;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // This call passes no trailing index, and its only parameter is a plain BStr rather
             // than a Pointer, so the string is an input and nothing comes back but the HResult.
             av[aw] = new CoInterfaceVTBL.VirtualMethodCallback(this, "load", (Parameter) new HResult(), new Parameter[] {
                         new BStr()});
             CoInterfaceVTBL.VirtualMethodCallback[] ax = k;
             int ay = 5;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ax[ay] = new CoInterfaceVTBL.VirtualMethodCallback(this, "save", (Parameter) new HResult(), new Parameter[] {
                         new BStr()});
             CoInterfaceVTBL.VirtualMethodCallback[] az = k;
             int ba = 6;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeColorSchemeVTBL bb = this;
             string bc = "getCustomColor";
             HResult bd = new HResult();

@@ -29,7 +29,7 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback[] k = new CoInterfaceVTBL.VirtualMethodCallback[4];
             CoInterfaceVTBL.VirtualMethodCallback[] n = k;
             int q = 0;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeColorVTBL r = this;
             string s = "getRGB";
             HResult t = new HResult();
@@ -41,7 +41,7 @@ namespace excel.office.server
             n[q] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) r, s, (Parameter) t, u, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] x = k;
             int y = 1;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // The setter passes its MsoRGBType by value and gives no trailing index, which marks
             // it as having no out parameter, unlike getRGB, which writes through a pointer at
             // index 0.
@@ -49,7 +49,7 @@ namespace excel.office.server
                         new MsoRGBType()});
             CoInterfaceVTBL.VirtualMethodCallback[] z = k;
             int aa = 2;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeColorVTBL ab = this;
             string ac = "getParent";
             HResult ad = new HResult();
@@ -61,7 +61,7 @@ namespace excel.office.server
             z[aa] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) ab, ac, (Parameter) ad, ae, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] ah = k;
             int ai = 3;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeColorVTBL aj = this;
             string ak = "getThemeColorSchemeIndex";
             HResult al = new HResult();

@@ -28,7 +28,7 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback[] k = new CoInterfaceVTBL.VirtualMethodCallback[2];
             CoInterfaceVTBL.VirtualMethodCallback[] n = k;
             int q = 0;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeEffectSchemeVTBL r = this;
             string s = "getParent";
             HResult t = new HResult();
@@ -40,7 +40,7 @@ namespace excel.office.server
             n[q] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) r, s, (Parameter) t, u, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] x = k;
             int y = 1;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // It has no save entry, unlike the colour and font schemes, so only load is declared
             // here.
             x[y] = new CoInterfaceVTBL.VirtualMethodCallback(this, "load", (Parameter) new HResult(), new Parameter[] {

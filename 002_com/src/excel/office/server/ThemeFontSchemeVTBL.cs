@@ -30,7 +30,7 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback[] k = new CoInterfaceVTBL.VirtualMethodCallback[5];
             CoInterfaceVTBL.VirtualMethodCallback[] n = k;
             int q = 0;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeFontSchemeVTBL r = this;
             string s = "getParent";
             HResult t = new HResult();
@@ -42,17 +42,17 @@ namespace excel.office.server
             n[q] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) r, s, (Parameter) t, u, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] x = k;
             int y = 1;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             x[y] = new CoInterfaceVTBL.VirtualMethodCallback(this, "load", (Parameter) new HResult(), new Parameter[] {
                         new BStr()});
             CoInterfaceVTBL.VirtualMethodCallback[] z = k;
             int aa = 2;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             z[aa] = new CoInterfaceVTBL.VirtualMethodCallback(this, "save", (Parameter) new HResult(), new Parameter[] {
                         new BStr()});
             CoInterfaceVTBL.VirtualMethodCallback[] ab = k;
             int ac = 3;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeFontSchemeVTBL ad = this;
             // Both font getters return a ThemeFonts object through the out pointer at index 0;
             // only the name string tells the two apart.
@@ -66,7 +66,7 @@ namespace excel.office.server
             ab[ac] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) ad, ae, (Parameter) af, ag, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] aj = k;
             int ak = 4;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeFontSchemeVTBL al = this;
             string am = "getMajorFont";
             HResult an = new HResult();

@@ -27,7 +27,7 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback[] k = new CoInterfaceVTBL.VirtualMethodCallback[3];
             CoInterfaceVTBL.VirtualMethodCallback[] n = k;
             int q = 0;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeFontVTBL r = this;
             string s = "getName";
             HResult t = new HResult();
@@ -41,12 +41,12 @@ namespace excel.office.server
             n[q] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) r, s, (Parameter) t, u, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] x = k;
             int y = 1;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             x[y] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setName", (Parameter) new HResult(), new Parameter[] {
                         new BStr()});
             CoInterfaceVTBL.VirtualMethodCallback[] z = k;
             int aa = 2;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeFontVTBL ab = this;
             string ac = "getParent";
             HResult ad = new HResult();

@@ -28,7 +28,7 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback[] k = new CoInterfaceVTBL.VirtualMethodCallback[4];
             CoInterfaceVTBL.VirtualMethodCallback[] n = k;
             int q = 0;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeFontsVTBL r = this;
             string s = "getParent";
             HResult t = new HResult();
@@ -40,7 +40,7 @@ namespace excel.office.server
             n[q] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) r, s, (Parameter) t, u, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] x = k;
             int y = 1;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeFontsVTBL z = this;
             string aa = "getCount";
             HResult ab = new HResult();
@@ -53,7 +53,7 @@ namespace excel.office.server
             x[y] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) z, aa, (Parameter) ab, ac, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] af = k;
             int ag = 2;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeFontsVTBL ah = this;
             string ai = "item";
             HResult aj = new HResult();
@@ -68,7 +68,7 @@ namespace excel.office.server
             af[ag] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) ah, ai, (Parameter) aj, ak, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] an = k;
             int ao = 3;
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             ThemeFontsVTBL ap = this;
             string aq = "get_NewEnum";
             HResult ar = new HResult();

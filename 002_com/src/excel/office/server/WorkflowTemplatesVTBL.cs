@@ -39,15 +39,15 @@ namespace excel.office.server
 		public WorkflowTemplatesVTBL(CoClassMetaInfo ccmi) : base(ccmi)
 		{
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[3];
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// getItem takes an Int32 index by value followed by the output template pointer; the
 			// trailing 1 differs from the other entries, which pass 0.
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getItem", new HResult(), new Parameter[] { new Int32(), new Pointer(new WorkflowTemplateImpl()) }, 1);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", new HResult(), new Parameter[] { new Pointer(new Int32()) }, 0);
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			// get_NewEnum hands back an IUnknown for enumerating the collection.
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", new HResult(), new Parameter[] { new Pointer(new IUnknownImpl()) }, 0);

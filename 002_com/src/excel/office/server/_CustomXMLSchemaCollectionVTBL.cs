@@ -34,7 +34,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[8];
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.office.server._CustomXMLSchemaCollectionVTBL _CustomXMLSchemaCollectionVTBL2 = this;
 			// Slot order is the order the host sees, so inserting or moving an entry shifts every
 			// later slot.
@@ -48,7 +48,7 @@ namespace excel.office.server
 			array2[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL2, name, returnParameter, parameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array3 = array;
 			int num2 = 1;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.office.server._CustomXMLSchemaCollectionVTBL _CustomXMLSchemaCollectionVTBL3 = this;
 			string name2 = "getCount";
 			global::com.jniwrapper.win32.HResult returnParameter2 = new global::com.jniwrapper.win32.HResult();
@@ -58,7 +58,7 @@ namespace excel.office.server
 			array3[num2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL3, name2, returnParameter2, parameters2, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num3 = 2;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.office.server._CustomXMLSchemaCollectionVTBL _CustomXMLSchemaCollectionVTBL4 = this;
 			// getItem takes one Variant index and returns the schema through the trailing pointer,
 			// so the count is 1.
@@ -72,7 +72,7 @@ namespace excel.office.server
 			array4[num3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL4, name3, returnParameter3, parameters3, 1);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num5 = 3;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.office.server._CustomXMLSchemaCollectionVTBL _CustomXMLSchemaCollectionVTBL5 = this;
 			// getNamespaceURI takes an Int32 index and writes the namespace into a BStr out
 			// pointer.
@@ -86,7 +86,7 @@ namespace excel.office.server
 			array5[num5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL5, name4, returnParameter4, parameters4, 1);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num7 = 4;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.office.server._CustomXMLSchemaCollectionVTBL _CustomXMLSchemaCollectionVTBL6 = this;
 			// add takes three BStr arguments and a VariantBool, then returns the new schema
 			// through a pointer, so the count is 4.
@@ -103,13 +103,13 @@ namespace excel.office.server
 			array6[num7] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL6, name5, returnParameter5, parameters5, 4);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array7 = array;
 			int num9 = 5;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// addCollection has no out pointer, so this entry uses the shorter constructor without
 			// a count.
 			array7[num9] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "addCollection", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[] { new global::excel.office.impl._CustomXMLSchemaCollectionImpl() });
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num10 = 6;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.office.server._CustomXMLSchemaCollectionVTBL _CustomXMLSchemaCollectionVTBL7 = this;
 			string name6 = "validate";
 			global::com.jniwrapper.win32.HResult returnParameter6 = new global::com.jniwrapper.win32.HResult();
@@ -119,7 +119,7 @@ namespace excel.office.server
 			array8[num10] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL7, name6, returnParameter6, parameters6, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = array;
 			int num11 = 7;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::excel.office.server._CustomXMLSchemaCollectionVTBL _CustomXMLSchemaCollectionVTBL8 = this;
 			// get_NewEnum hands back an IUnknown pointer, which the host can use to enumerate the
 			// collection.

@@ -19,33 +19,33 @@ namespace excel.vbide.server
 		{
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[7];
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(),
 				new Parameter[] { OutPointer(new global::excel.vbide.impl.VBEImpl()) }, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getVBE", new HResult(),
 				new Parameter[] { OutPointer(new global::excel.vbide.impl.VBEImpl()) }, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Index 1 makes the pane pointer the result; the Variant selects the item.
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "item", new HResult(),
 				new Parameter[] { new Variant(), OutPointer(new global::excel.vbide.impl._CodePaneImpl()) }, 1);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", new HResult(),
 				new Parameter[] { OutPointer(new Int32()) }, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Returns an enumerator as a plain IUnknown pointer, per the collection convention.
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "_NewEnum", new HResult(),
 				new Parameter[] { OutPointer(new IUnknownImpl()) }, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCurrent", new HResult(),
 				new Parameter[] { OutPointer(new global::excel.vbide.impl._CodePaneImpl()) }, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The new current pane is passed directly as an input, so no output index is given.
 			callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setCurrent", new HResult(),
 				new Parameter[] { new global::excel.vbide.impl._CodePaneImpl() });

@@ -36,14 +36,14 @@ namespace com.jniwrapper.win32.automation.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[8];
 			CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The trailing argument 2 appears on callbacks that end in an out-only result. It
 			// matches the zero-based index of the last parameter where it is given: 2 here, 1 for
 			// getMemberName, 0 for getNameSpaceParent.
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDispID", new HResult(), new Parameter[] { new BStr(), new UInt32(), new Pointer.OutOnly(new DispID()) }, 2);
 			CoInterfaceVTBL.VirtualMethodCallback[] array3 = array;
 			int num2 = 1;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array3[num2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "invokeEx", new HResult(), new Parameter[]
 			{
 				new DispID(),
@@ -60,7 +60,7 @@ namespace com.jniwrapper.win32.automation.server
 			array[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "deleteMemberByDispID", new HResult(), new Parameter[] { new DispID() });
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
 			int num3 = 4;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getMemberProperties", new HResult(), new Parameter[]
 			{
 				new DispID(),
@@ -69,7 +69,7 @@ namespace com.jniwrapper.win32.automation.server
 			}, 2);
 			CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num4 = 5;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array5[num4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getMemberName", new HResult(), new Parameter[]
 			{
 				new DispID(),
@@ -77,7 +77,7 @@ namespace com.jniwrapper.win32.automation.server
 			}, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
 			int num5 = 6;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getNextDispID", new HResult(), new Parameter[]
 			{
 				new UInt32(),
@@ -86,7 +86,7 @@ namespace com.jniwrapper.win32.automation.server
 			}, 2);
 			CoInterfaceVTBL.VirtualMethodCallback[] array7 = array;
 			int num6 = 7;
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			array7[num6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getNameSpaceParent", new HResult(), new Parameter[]
 			{
 				new Pointer.OutOnly(new IUnknownImpl())

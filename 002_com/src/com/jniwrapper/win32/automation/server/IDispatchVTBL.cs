@@ -31,7 +31,7 @@ namespace com.jniwrapper.win32.automation.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[4];
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDispatchVTBL dispatchVTBL2 = this;
 			string mname = "getTypeInfoCount";
 			HResult retValue = new HResult();
@@ -44,7 +44,7 @@ namespace com.jniwrapper.win32.automation.server
 			array2[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL2, mname, retValue, array3, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
 			int num3 = 1;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDispatchVTBL dispatchVTBL3 = this;
 			string mname2 = "getTypeInfo";
 			HResult retValue2 = new HResult();
@@ -60,7 +60,7 @@ namespace com.jniwrapper.win32.automation.server
 			array5[num3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL3, mname2, retValue2, array6, 2);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
 			int num5 = 2;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDispatchVTBL dispatchVTBL4 = this;
 			string mname3 = "getIDsOfNames";
 			HResult retValue3 = new HResult();
@@ -88,7 +88,7 @@ namespace com.jniwrapper.win32.automation.server
 			array8[num5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(dispatchVTBL4, mname3, retValue3, array9);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
 			int num9 = 3;
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			IDispatchVTBL dispatchVTBL5 = this;
 			string mname4 = "invoke";
 			HResult retValue4 = new HResult();

@@ -21,7 +21,7 @@ namespace com.jniwrapper.win32.mshtml.server {
         public IDocHostUIHandlerVTBL(global::com.jniwrapper.win32.com.server.CoClassMetaInfo ccmi) : base(ccmi) {
             VirtualMethodCallback[] callbacks = new VirtualMethodCallback[15];
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             Pointer.ablw();
             callbacks[0] = new VirtualMethodCallback(this, "showContextMenu", new HResult(), new Parameter[] {
                 new global::com.jniwrapper.win32.mshtml.types.ContextMenuTarget(),
@@ -30,13 +30,13 @@ namespace com.jniwrapper.win32.mshtml.server {
                 new global::com.jniwrapper.win32.automation.impl.IDispatchImpl()
             });
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             Pointer.ablw();
             callbacks[1] = new VirtualMethodCallback(this, "getHostInfo", new HResult(), new Parameter[] {
                 new Pointer(new global::com.jniwrapper.win32.mshtml.types.DocHostUIInfo())
             });
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             callbacks[2] = new VirtualMethodCallback(this, "showUI", new HResult(), new Parameter[] {
                 new Int32(),
                 new global::com.jniwrapper.win32.ole.impl.IOleInPlaceActiveObjectImpl(),
@@ -45,28 +45,28 @@ namespace com.jniwrapper.win32.mshtml.server {
                 new global::com.jniwrapper.win32.ole.impl.IOleInPlaceUIWindowImpl()
             });
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             callbacks[3] = new VirtualMethodCallback(this, "hideUI", new HResult(), new Parameter[0]);
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             callbacks[4] = new VirtualMethodCallback(this, "updateUI", new HResult(), new Parameter[0]);
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             callbacks[5] = new VirtualMethodCallback(this, "enableModeless", new HResult(), new Parameter[] {
                 new global::com.jniwrapper.win32.automation.types.VariantBool()
             });
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             callbacks[6] = new VirtualMethodCallback(this, "onDocWindowActivate", new HResult(), new Parameter[] {
                 new global::com.jniwrapper.win32.automation.types.VariantBool()
             });
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             callbacks[7] = new VirtualMethodCallback(this, "onFrameWindowActivate", new HResult(), new Parameter[] {
                 new global::com.jniwrapper.win32.automation.types.VariantBool()
             });
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             Pointer.ablw();
             callbacks[8] = new VirtualMethodCallback(this, "resizeBorder", new HResult(), new Parameter[] {
                 new Pointer(new Rect()),
@@ -74,7 +74,7 @@ namespace com.jniwrapper.win32.mshtml.server {
                 new global::com.jniwrapper.win32.automation.types.VariantBool()
             });
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             Pointer.ablw();
             callbacks[9] = new VirtualMethodCallback(this, "translateAccelerator", new HResult(), new Parameter[] {
                 new Pointer(new Msg()),
@@ -82,14 +82,14 @@ namespace com.jniwrapper.win32.mshtml.server {
                 new Int32()
             });
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             Pointer.ablw();
             callbacks[10] = new VirtualMethodCallback(this, "getOptionKeyPath", new HResult(), new Parameter[] {
                 new Pointer(new Int32()),
                 new Int32()
             });
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             Pointer.OutOnly.__clinit();
             // The trailing 1 matches the position of the out-only parameter, which is the second
             // parameter here.
@@ -98,14 +98,14 @@ namespace com.jniwrapper.win32.mshtml.server {
                 new Pointer.OutOnly(new global::com.jniwrapper.win32.ole.impl.IDropTargetImpl())
             }, 1);
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             Pointer.OutOnly.__clinit();
             // The trailing 0 matches the position of the only parameter, which is out-only.
             callbacks[12] = new VirtualMethodCallback(this, "getExternal", new HResult(), new Parameter[] {
                 new Pointer.OutOnly(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl())
             }, 0);
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             Pointer.ablw();
             Pointer.OutOnly.__clinit();
             // The third parameter is an out-only pointer to a string pointer, so the handler hands
@@ -116,7 +116,7 @@ namespace com.jniwrapper.win32.mshtml.server {
                 new Pointer.OutOnly(new Pointer(new global::com.jniwrapper.win32.automation.OleStr()))
             });
 
-            VirtualMethodCallback.rpe();
+            VirtualMethodCallback.__clinit();
             Pointer.OutOnly.__clinit();
             // The trailing 1 matches the position of the out-only parameter, which is the second
             // parameter here.
@@ -303,7 +303,7 @@ namespace com.jniwrapper.win32.com.server {
         public IEnumUnknownVTBL(CoClassMetaInfo ccmi) : base(ccmi) {
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[4];
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.OutOnly.__clinit();
             ComplexArray.StaticInitializer();
             // Unlike the other entries, this one declares a plain Int32 return rather than
@@ -315,15 +315,15 @@ namespace com.jniwrapper.win32.com.server {
                 new Pointer.OutOnly(new Int32())
             });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "skip", new HResult(), new Parameter[] {
                 new Int32()
             });
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "reset", new HResult(), new Parameter[0]);
 
-            CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Pointer.OutOnly.__clinit();
             // The trailing 0 marks the first and only parameter as out-only, which receives the
             // new enumerator.

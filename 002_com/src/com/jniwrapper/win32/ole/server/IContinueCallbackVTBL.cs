@@ -25,7 +25,7 @@ namespace com.jniwrapper.win32.ole.server
 		})]
 		public IContinueCallbackVTBL(CoClassMetaInfo ccmi) : base(ccmi)
 		{
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[]
 			{
 				new CoInterfaceVTBL.VirtualMethodCallback(this, "fContinue", new HResult(), new Parameter[0]),

@@ -27,7 +27,7 @@ namespace com.jniwrapper.win32.ole.server
 			// Exactly two entries; their order must match queryContinueDrag then giveFeedback in
 			// the native table.
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[2];
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 
 			// Receives the escape-key state as a VariantBool and the key and mouse-button state as
 			// an unsigned 32-bit value.

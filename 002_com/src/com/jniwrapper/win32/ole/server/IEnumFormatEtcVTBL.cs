@@ -23,7 +23,7 @@ namespace com.jniwrapper.win32.ole.server
 				base(ccmi)
 		{
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] vmc4 = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[4];
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.Pointer.ablw();
 			global::com.jniwrapper.ComplexArray.StaticInitializer();
 			// "next" reports HResult and receives a count, a pointer to a FormatEtc array (the
@@ -34,14 +34,14 @@ namespace com.jniwrapper.win32.ole.server
 					new global::com.jniwrapper.Pointer(new global::com.jniwrapper.ComplexArray(new global::com.jniwrapper.win32.ole.types.FormatEtc(), 1)),
 					new global::com.jniwrapper.Pointer(new global::com.jniwrapper.Int32())
 				});
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vmc4[1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "skip", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
 				{
 					new global::com.jniwrapper.Int32()
 				});
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vmc4[2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "reset", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.Pointer.OutOnly.__clinit();
 			// The clone is returned through an out-only pointer to an enumerator wrapper; the
 			// trailing 0 is passed to the callback as its last argument.

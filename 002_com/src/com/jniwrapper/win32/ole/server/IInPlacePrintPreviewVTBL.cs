@@ -24,7 +24,7 @@ namespace com.jniwrapper.win32.ole.server
 		{
 			// Three entries follow IUnknown; their order in this array sets their slot positions.
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] vmc3 = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[3];
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.Pointer.Const.__clinit();
 			// The parameter prototypes describe the native argument types in order, so the
 			// callback can unpack the incoming arguments.
@@ -35,14 +35,14 @@ namespace com.jniwrapper.win32.ole.server
 					new global::com.jniwrapper.win32.ole.impl.IPreviewCallbackImpl(),
 					new global::com.jniwrapper.Int32()
 				});
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Bound to the name "endPrintPreview", with one VariantBool
 			// argument; the name decides which managed method receives the call.
 			vmc3[1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "endPrintPreview", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]
 				{
 					new global::com.jniwrapper.win32.automation.types.VariantBool()
 				});
-			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// No parameters; the slot takes only the implicit interface pointer.
 			vmc3[2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "queryStatus", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
 			addMembers(vmc3);

@@ -30,7 +30,7 @@ public class IObjectSafetyVTBL : global::com.jniwrapper.win32.com.server.IUnknow
         global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[2];
         global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray1 = virtualMethodCallbackArray;
         int num = 0;
-        global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         IObjectSafetyVTBL objectSafetyVTBL1 = this;
         string str = "getInterfaceSafetyOptions";
         HResult hResult = new HResult();
@@ -52,7 +52,7 @@ public class IObjectSafetyVTBL : global::com.jniwrapper.win32.com.server.IUnknow
         virtualMethodCallbackArray1[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(objectSafetyVTBL1, str, hResult, parameterArray);
         global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray2 = virtualMethodCallbackArray;
         int num4 = 1;
-        global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+        global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         IObjectSafetyVTBL objectSafetyVTBL2 = this;
         string str1 = "setInterfaceSafetyOptions";
         HResult hResult1 = new HResult();

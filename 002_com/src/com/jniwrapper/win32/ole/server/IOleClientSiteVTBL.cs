@@ -28,12 +28,12 @@ namespace com.jniwrapper.win32.ole.server {
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[6];
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
             int num = 0;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // Each entry gives the name, an HResult return and the parameter list for one slot.
             array2[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "saveObject", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array3 = array;
             int num2 = 1;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             global::com.jniwrapper.win32.ole.server.IOleClientSiteVTBL iOLEClientSiteVTBL2 = this;
             string text = "getMoniker";
             global::com.jniwrapper.win32.HResult hResult = new global::com.jniwrapper.win32.HResult();
@@ -51,7 +51,7 @@ namespace com.jniwrapper.win32.ole.server {
             array3[num2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)iOLEClientSiteVTBL2, text, (global::com.jniwrapper.Parameter)hResult, array4, 2);
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
             int num4 = 2;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             global::com.jniwrapper.win32.ole.server.IOleClientSiteVTBL iOLEClientSiteVTBL3 = this;
             string text2 = "getContainer";
             global::com.jniwrapper.win32.HResult hResult2 = new global::com.jniwrapper.win32.HResult();
@@ -63,11 +63,11 @@ namespace com.jniwrapper.win32.ole.server {
             array6[num4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)iOLEClientSiteVTBL3, text2, (global::com.jniwrapper.Parameter)hResult2, array7, 0);
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = array;
             int num6 = 3;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array9[num6] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "showObject", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
             int num7 = 4;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // A single VariantBool argument saying whether the object's window is being shown or
             // hidden.
             array10[num7] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "onShowWindow", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[] {
@@ -75,7 +75,7 @@ namespace com.jniwrapper.win32.ole.server {
             });
             global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
             int num8 = 5;
-            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.rpe();
+            global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             array11[num8] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)this, "requestNewObjectLayout", (global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[0]);
             // Registered only after all six entries are built.
             this.addMembers(array);

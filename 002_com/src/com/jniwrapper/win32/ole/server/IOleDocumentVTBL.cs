@@ -25,7 +25,7 @@ namespace com.jniwrapper.win32.ole.server
 			// the vtable order.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[3];
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// The parameter prototypes describe the native signature; their order must match the
 			// COM method's argument order.
 			Parameter[] createViewParameters = new Parameter[4];
@@ -38,12 +38,12 @@ namespace com.jniwrapper.win32.ole.server
 			createViewParameters[3] = new Pointer.OutOnly(new IOleDocumentViewImpl());
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "createView", new HResult(), createViewParameters, 3);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.OutOnly.__clinit();
 			// The sole argument is an out-only integer, so the trailing index is 0.
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDocMiscStatus", new HResult(), new Parameter[] { new Pointer.OutOnly(new Int32()) }, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Parameter[] enumViewsParameters = new Parameter[2];
 			Pointer.OutOnly.__clinit();
 			enumViewsParameters[0] = new Pointer.OutOnly(new IEnumOleDocumentViewsImpl());

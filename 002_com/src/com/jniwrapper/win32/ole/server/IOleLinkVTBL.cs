@@ -25,7 +25,7 @@ namespace com.jniwrapper.win32.ole.server
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 159, 167, 137, 255, 161, 138, 160, 85 })] public IOleLinkVTBL(CoClassMetaInfo ccmi) : base(ccmi)
 		{
 			// These types are prepared before any callback or pointer parameter below is built.
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.OutOnly.__clinit();
 			Pointer.Const.__clinit();
 			// The array order sets the vtable slot order and must match the interface. Each entry

@@ -46,7 +46,7 @@ namespace com.jniwrapper.win32.ole.server
 			// Twenty-one entries, one per IOleObject method after the three IUnknown slots;
 			// resizing this array without adding or removing a method shifts every later slot.
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[21];
-			VirtualMethodCallback.rpe();
+			VirtualMethodCallback.__clinit();
 
 			// Each callback binds a slot to the named method on this object; a misspelt name or a
 			// parameter list that disagrees with the native signature breaks only that call.

@@ -32,14 +32,14 @@ namespace com.jniwrapper.win32.ole.server
 			// reordering the array changes which native slot calls which method.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[5];
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.ablw();
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getConnectionInterface", new HResult(), new Parameter[]
 			{
 				new Pointer(new IID())
 			});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.OutOnly.__clinit();
 			// The trailing 0 marks the first parameter as the returned value, so the container is
 			// written back through the out pointer.
@@ -48,7 +48,7 @@ namespace com.jniwrapper.win32.ole.server
 				new Pointer.OutOnly(new IConnectionPointContainerImpl())
 			}, 0);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Parameter[] adviseParameters = new Parameter[2];
 			adviseParameters[0] = new IUnknownImpl();
 			Pointer.OutOnly.__clinit();
@@ -57,11 +57,11 @@ namespace com.jniwrapper.win32.ole.server
 			// sink IUnknown is only an input.
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "advise", new HResult(), adviseParameters, 1);
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			// Unadvise takes the cookie returned by advise, passed by value.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "unadvise", new HResult(), new Parameter[]{new Int32()});
 
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Pointer.OutOnly.__clinit();
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "enumConnections", new HResult(), new Parameter[]
 			{

@@ -17,7 +17,7 @@ namespace com.jniwrapper.win32.ole.server
 		{
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[1];
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult result = new HResult();
 			Parameter[] parameters = new Parameter[1];
 			Pointer.ablw();

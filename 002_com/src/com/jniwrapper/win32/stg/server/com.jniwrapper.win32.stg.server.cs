@@ -17,7 +17,7 @@ namespace com.jniwrapper.win32.stg.server
 			// callbacks changes which native slot maps to which method.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[4];
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			Int32 nextResult = new Int32();
 			Parameter[] nextParameters = new Parameter[3];
 			nextParameters[0] = new Int32();
@@ -31,13 +31,13 @@ namespace com.jniwrapper.win32.stg.server
 			nextParameters[2] = new Pointer.OutOnly(new Int32());
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "next", nextResult, nextParameters);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "skip", new HResult(), new Parameter[]{new Int32()});
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "reset", new HResult(), new Parameter[0]);
 			
-			CoInterfaceVTBL.VirtualMethodCallback.rpe();
+			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult cloneResult = new HResult();
 			Parameter[] cloneParameters = new Parameter[1];
 			Pointer.OutOnly.__clinit();

@@ -31,7 +31,7 @@ namespace com.jniwrapper.win32.com.server
 			private readonly string methodName;
 			private readonly int returnArgumentIndex;
 
-			public static void rpe() { }
+			public static void __clinit() { }
 			public static void NoOpVirtualMethodCallbackInit() { }
 			public static void EnsureInitialized() { }
 			public static void SetStatefulFirst() { }
