@@ -33,7 +33,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// Each getter takes a single parameter, a Pointer around an object of the type
 					// being returned. The wrapped object shows the result's type; the trailing
 					// argument 0 in the callback constructor refers to parameters[0].
@@ -43,7 +43,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// The creator getter returns an XlCreator value, while Application and Parent
 					// return interface implementations.
 					parameters[0] = new com.jniwrapper.Pointer(new XlCreator());
@@ -52,7 +52,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// Parent is exposed through a plain IDispatch, not a specific interface type.
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 					callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", result, parameters, 0);
@@ -60,7 +60,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					// Colour-related getters return a Variant. A caller may therefore receive any
 					// automation type, not only an integer.
@@ -75,7 +75,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getColorIndex", result, parameters, 0);
 
@@ -85,7 +85,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					// The InvertIfNegative pair is not in the list of fill properties, but it
 					// still takes slots 7 and 8. Removing it would shift every later slot.
@@ -97,7 +97,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPattern", result, parameters, 0);
 
@@ -107,7 +107,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPatternColor", result, parameters, 0);
 
@@ -117,7 +117,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPatternColorIndex", result, parameters, 0);
 
@@ -127,7 +127,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getThemeColor", result, parameters, 0);
 
@@ -137,7 +137,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					// TintAndShade follows the same Variant getter and setter pattern as the
 					// colour properties.
@@ -149,7 +149,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPatternThemeColor", result, parameters, 0);
 
@@ -159,7 +159,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					// The pattern variants of theme colour and tint come after the plain ones, in
 					// slots 19 to 22.
@@ -171,7 +171,7 @@ namespace excel
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					result = new com.jniwrapper.win32.HResult();
 					parameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// Gradient is read-only. It has a getter in the last slot and no setter, which
 					// is why the table ends at index 23.
 					parameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());

@@ -39,19 +39,19 @@ namespace excel
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] applicationParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					applicationParameters[0] = new com.jniwrapper.Pointer(new _ApplicationImpl());
 					callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new com.jniwrapper.win32.HResult(), applicationParameters, 0);
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] creatorParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					creatorParameters[0] = new com.jniwrapper.Pointer(new XlCreator());
 					callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new com.jniwrapper.win32.HResult(), creatorParameters, 0);
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] parentParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parentParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 					callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new com.jniwrapper.win32.HResult(), parentParameters, 0);
 
@@ -62,7 +62,7 @@ namespace excel
 						new com.jniwrapper.win32.automation.types.Variant(),
 						null
 					};
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// changeScenario takes two Variant inputs and returns a Variant through the
 					// pointer at index 2, so the return index given must stay at 2.
 					changeScenarioParameters[2] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -70,14 +70,14 @@ namespace excel
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] changingCellsParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					changingCellsParameters[0] = new com.jniwrapper.Pointer(new RangeImpl());
 					// The changing cells are returned as a range object through an out pointer.
 					callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getChangingCells", new com.jniwrapper.win32.HResult(), changingCellsParameters, 0);
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] commentParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					commentParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 					callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getComment", new com.jniwrapper.win32.HResult(), commentParameters, 0);
 
@@ -91,7 +91,7 @@ namespace excel
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] deleteParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					deleteParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					// delete still takes an out Variant at index 0, so even this action registers
 					// a return slot.
@@ -99,7 +99,7 @@ namespace excel
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] hiddenParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// Flags use VariantBool, the automation boolean, rather than a plain integer,
 					// so the caller's true and false values marshal correctly.
 					hiddenParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
@@ -113,14 +113,14 @@ namespace excel
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] indexParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// getIndex returns a 32-bit integer position through the pointer.
 					indexParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 					callbacks[10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getIndex", new com.jniwrapper.win32.HResult(), indexParameters, 0);
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] lockedParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					lockedParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 					callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getLocked", new com.jniwrapper.win32.HResult(), lockedParameters, 0);
 
@@ -132,7 +132,7 @@ namespace excel
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] nameParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					nameParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 					callbacks[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getName", new com.jniwrapper.win32.HResult(), nameParameters, 0);
 
@@ -144,7 +144,7 @@ namespace excel
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] showParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					showParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					// show returns a Variant through index 0 and takes no inputs.
 					callbacks[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "show", new com.jniwrapper.win32.HResult(), showParameters, 0);
@@ -155,7 +155,7 @@ namespace excel
 						new com.jniwrapper.win32.automation.types.Variant(),
 						null
 					};
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// getValues takes a Variant argument, allowing an optional selector, and
 					// returns its result through index 1.
 					valuesParameters[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());

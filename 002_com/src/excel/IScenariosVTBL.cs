@@ -40,19 +40,19 @@ namespace excel
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] applicationParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					applicationParameters[0] = new com.jniwrapper.Pointer(new _ApplicationImpl());
 					callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new com.jniwrapper.win32.HResult(), applicationParameters, 0);
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] creatorParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					creatorParameters[0] = new com.jniwrapper.Pointer(new XlCreator());
 					callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new com.jniwrapper.win32.HResult(), creatorParameters, 0);
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] parentParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					parentParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 					callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new com.jniwrapper.win32.HResult(), parentParameters, 0);
 
@@ -67,7 +67,7 @@ namespace excel
 						new com.jniwrapper.win32.automation.types.Variant(),
 						null
 					};
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// The last parameter of add is an out pointer to the new scenario. The
 					// trailing 6 marks that index as the return slot, so the five Variants before
 					// it are the caller's optional inputs.
@@ -78,7 +78,7 @@ namespace excel
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] countParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					countParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 					callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", new com.jniwrapper.win32.HResult(), countParameters, 0);
 
@@ -89,7 +89,7 @@ namespace excel
 						new com.jniwrapper.win32.automation.types.Variant(),
 						null
 					};
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// createSummary takes a report type and a Variant and returns a Variant
 					// through the pointer at index 2.
 					summaryParameters[2] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -101,7 +101,7 @@ namespace excel
 						new com.jniwrapper.win32.automation.types.Variant(),
 						null
 					};
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					// item looks up a scenario by a Variant key, so callers can pass either an
 					// index or a name, and it writes the result through the pointer at index 1.
 					itemParameters[1] = new com.jniwrapper.Pointer(new ScenarioImpl());
@@ -113,13 +113,13 @@ namespace excel
 						new com.jniwrapper.win32.automation.types.Variant(),
 						null
 					};
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					mergeParameters[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 					callbacks[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "merge", new com.jniwrapper.win32.HResult(), mergeParameters, 1);
 
 					com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 					com.jniwrapper.Parameter[] enumParameters = new com.jniwrapper.Parameter[1];
-					com.jniwrapper.Pointer.ablw();
+					com.jniwrapper.Pointer.__clinit();
 					enumParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl());
 					// _NewEnum hands back an IUnknown enumerator, which lets automation clients
 					// iterate the collection with for-each.

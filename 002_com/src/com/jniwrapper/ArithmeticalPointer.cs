@@ -78,7 +78,7 @@ namespace com.jniwrapper
 		[HideFromJava]
 		static ArithmeticalPointer()
 		{
-			Pointer.ablw();
+			Pointer.__clinit();
 		}
 	}
 }

@@ -99,7 +99,7 @@ namespace com.jniwrapper
         [IKVM.Attributes.HideFromJavaAttribute]
         static ResizingPointer()
         {
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
         }
     }
 }

@@ -24,7 +24,7 @@ namespace com.jniwrapper.win32
 		public RecordInfo()
 		{
 			voidPointer = new Pointer.Void();
-			Pointer.ablw();
+			Pointer.__clinit();
 			recordInfoPointer = new Pointer(new IRecordInfoImpl());
 			// Field order here fixes the memory layout, so it must not be changed; 8 is the
 			// structure alignment.

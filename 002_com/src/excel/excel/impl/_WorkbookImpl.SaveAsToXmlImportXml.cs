@@ -429,7 +429,7 @@ namespace excel.excel.impl
 			}
 			else
 			{
-				Pointer.ablw();
+				Pointer.__clinit();
 				// The map goes by pointer rather than by value, and a null map becomes a null
 				// pointer in slot 1 instead of an unspecified Variant.
 				pointer1 = new Pointer((Parameter)xm);
@@ -490,7 +490,7 @@ namespace excel.excel.impl
 			}
 			else
 			{
-				Pointer.ablw();
+				Pointer.__clinit();
 				pointer1 = new Pointer((Parameter)xm);
 			}
 			parameterArr2[i3] = pointer1;
@@ -544,7 +544,7 @@ namespace excel.excel.impl
 			}
 			else
 			{
-				Pointer.ablw();
+				Pointer.__clinit();
 				pointer1 = new Pointer((Parameter)xm);
 			}
 			parameterArr2[i3] = pointer1;
@@ -600,7 +600,7 @@ namespace excel.excel.impl
 			}
 			else
 			{
-				Pointer.ablw();
+				Pointer.__clinit();
 				pointer1 = new Pointer((Parameter)xm);
 			}
 			parameterArr2[i3] = pointer1;

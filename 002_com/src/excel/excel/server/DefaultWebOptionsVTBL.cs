@@ -43,7 +43,7 @@ namespace excel.excel.server
 			int num2 = 0;
 			// This call precedes every Pointer construction in this constructor and is kept paired
 			// with it.
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The object wrapped here only fixes the type and size of the out value. Its own
 			// contents are never read in this constructor.
 			array2[num2] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
@@ -59,7 +59,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj3 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array4 = obj3;
 			int num4 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// getCreator has no setter entry, so through this table the creator value can be read
 			// but never written.
 			array4[num4] = new com.jniwrapper.Pointer(new XlCreator());
@@ -73,7 +73,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj4 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array6 = obj4;
 			int num6 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Parent is typed as a plain IDispatch and not as a concrete interface, so any
 			// dispatch object fits this out slot.
 			array6[num6] = new com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -87,7 +87,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj6 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array7 = obj6;
 			int num8 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Boolean properties travel as VariantBool in both directions, never as a native bool.
 			// A getter and its setter must keep the same type, or the value read back will not
 			// match the value written.
@@ -113,7 +113,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj8 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array9 = obj8;
 			int num11 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array9[num11] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj7[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL6, name5, result5, obj8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = obj;
@@ -135,7 +135,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj10 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array11 = obj10;
 			int num14 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array11[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj9[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL7, name6, result6, obj10, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array12 = obj;
@@ -156,7 +156,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj13 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array14 = obj13;
 			int num18 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array14[num18] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj12[num17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL9, name8, result8, obj13, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array15 = obj;
@@ -177,7 +177,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj16 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array17 = obj16;
 			int num22 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array17[num22] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj15[num21] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL11, name10,
 			result10, obj16, 0);
@@ -199,7 +199,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj19 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array18 = obj19;
 			int num25 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array18[num25] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj18[num24] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL12, name11,
 			result11, obj19, 0);
@@ -221,7 +221,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj22 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array19 = obj22;
 			int num28 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array19[num28] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj21[num27] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL13, name12,
 			result12, obj22, 0);
@@ -243,7 +243,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj25 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array20 = obj25;
 			int num31 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array20[num31] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj24[num30] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL14, name13,
 			result13, obj25, 0);
@@ -265,7 +265,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj28 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array21 = obj28;
 			int num34 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array21[num34] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj27[num33] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL15, name14,
 			result14, obj28, 0);
@@ -287,7 +287,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj31 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array22 = obj31;
 			int num37 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array22[num37] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj30[num36] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL16, name15,
 			result15, obj31, 0);
@@ -309,7 +309,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj34 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array23 = obj34;
 			int num40 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Enumerated settings use their own wrapper type, here MsoScreenSize, rather than a
 			// raw integer. The setter at index 24 must use the same type.
 			array23[num40] = new com.jniwrapper.Pointer(new global::excel.office.MsoScreenSize());
@@ -332,7 +332,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj37 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array24 = obj37;
 			int num43 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Pixels per inch is a 32-bit signed integer. The table itself applies no range check,
 			// so zero or negative values pass through unchanged to whatever implements the setter.
 			array24[num43] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
@@ -355,7 +355,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj40 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array25 = obj40;
 			int num46 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// String properties travel as BStr. The getter receives the string through the
 			// pointer, while the setter at index 28 takes a BStr directly.
 			array25[num46] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
@@ -377,7 +377,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj43 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array26 = obj43;
 			int num49 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Paired with setEncoding at index 30. Both use the MsoEncoding wrapper.
 			array26[num49] = new com.jniwrapper.Pointer(new global::excel.office.MsoEncoding());
 			obj42[num48] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL20, name19,
@@ -398,7 +398,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj46 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array27 = obj46;
 			int num52 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array27[num52] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj45[num51] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL21, name20,
 			result20, obj46, 0);
@@ -419,7 +419,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj49 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array28 = obj49;
 			int num55 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// getFonts is read-only here, since no setter follows it. The out value is an
 			// interface object, not a scalar.
 			array28[num55] = new com.jniwrapper.Pointer(new global::excel.office.impl.WebPageFontsImpl());
@@ -434,7 +434,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj51 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array29 = obj51;
 			int num57 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// getFolderSuffix is also read-only: index 35 begins the next property and contains no
 			// setter for this one.
 			array29[num57] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
@@ -449,7 +449,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj53 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array30 = obj53;
 			int num59 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Paired with setTargetBrowser at index 36. Both use MsoTargetBrowser.
 			array30[num59] = new com.jniwrapper.Pointer(new global::excel.office.MsoTargetBrowser());
 			obj52[num58] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL24, name23,
@@ -470,7 +470,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] obj56 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array31 = obj56;
 			int num62 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array31[num62] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			obj55[num61] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultWebOptionsVTBL25, name24,
 			result24, obj56, 0);

@@ -42,7 +42,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array4 = array3;
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array4[num2] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 			// 0 input parameters, so the single pointer parameter is the output value.
 			array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL2, name, result, array3, 0);
@@ -55,7 +55,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array6 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array7 = array6;
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array7[num4] = new com.jniwrapper.Pointer(new XlCreator());
 			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL3, name2, result2, array6, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -67,7 +67,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array10 = array9;
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array10[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL4, name3, result3, array9, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
@@ -79,7 +79,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array12 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array13 = array12;
 			int num8 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The name is returned through a pointer to a BStr. Caption, coordinate and content
 			// below use the same string shape.
 			array13[num8] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
@@ -93,7 +93,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array15 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array16 = array15;
 			int num10 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array16[num10] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array14[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL6, name5, result5, array15, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
@@ -105,7 +105,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array18 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array19 = array18;
 			int num12 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The type comes back as an XlActionType value behind a pointer, not as a string.
 			array19[num12] = new com.jniwrapper.Pointer(new XlActionType());
 			array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL7, name6, result6, array18, 0);
@@ -118,7 +118,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array21 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array22 = array21;
 			int num14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array22[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array20[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL8, name7, result7, array21, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
@@ -130,7 +130,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array24 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array25 = array24;
 			int num16 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array25[num16] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array23[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionVTBL9, name8, result8, array24, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;

@@ -45,7 +45,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array4 = array3;
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The pointer's target type says what kind of value the slot hands back, here an
 			// application object. The instance only sets the type.
 			array4[num2] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array6 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array7 = array6;
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array7[num4] = new com.jniwrapper.Pointer(new XlCreator());
 			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionsvtbl3, name2, result2, array6, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -73,7 +73,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array10 = array9;
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array10[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionsvtbl4, name3, result3, array9, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
@@ -87,7 +87,7 @@ namespace excel.excel.server
 			array12[0] = new com.jniwrapper.win32.automation.types.Variant();
 			com.jniwrapper.Parameter[] array13 = array12;
 			int num8 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array13[num8] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ActionImpl());
 			// The value 1 marks the first parameter as input. With [Variant, Pointer], the pointer
 			// is the result.
@@ -101,7 +101,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array15 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array16 = array15;
 			int num10 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The enumerator comes back as a bare IUnknown. Callers must query it for the
 			// interface they need.
 			array16[num10] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl());
@@ -117,7 +117,7 @@ namespace excel.excel.server
 			array18[0] = new com.jniwrapper.win32.automation.types.Variant();
 			com.jniwrapper.Parameter[] array19 = array18;
 			int num12 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array19[num12] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ActionImpl());
 			array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iactionsvtbl7, name6, result6, array18, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
@@ -129,7 +129,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array21 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array22 = array21;
 			int num14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The count is returned through a pointer to a 32-bit integer, not as the call's
 			// return value.
 			array22[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());

@@ -39,7 +39,7 @@ namespace excel.excel.server
 			Parameter[] array2 = new Parameter[1];
 			Parameter[] arg_3D_0 = array2;
 			int expr_4E = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The wrapped _ApplicationImpl only fixes the type of the out value. No application
 			// object is looked up here.
 			arg_3D_0[expr_4E] = new Pointer(new _ApplicationImpl());
@@ -54,7 +54,7 @@ namespace excel.excel.server
 			Parameter[] array3 = new Parameter[1];
 			Parameter[] arg_72_0 = array3;
 			int expr_83 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// XlCreator is the declared type of the creator value. This slot carries no other
 			// information.
 			arg_72_0[expr_83] = new Pointer(new XlCreator());
@@ -68,7 +68,7 @@ namespace excel.excel.server
 			Parameter[] array4 = new Parameter[1];
 			Parameter[] arg_92_0 = array4;
 			int expr_A1 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The parent is exposed as a plain IDispatchImpl rather than a specific interface
 			// type.
 			arg_92_0[expr_A1] = new Pointer(new IDispatchImpl());
@@ -82,7 +82,7 @@ namespace excel.excel.server
 			Parameter[] array5 = new Parameter[1];
 			Parameter[] arg_AD_0 = array5;
 			int expr_C0 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The string properties from slot 3 onward all share this layout: one Pointer to a
 			// BStr at index 0.
 			arg_AD_0[expr_C0] = new Pointer(new BStr());
@@ -96,7 +96,7 @@ namespace excel.excel.server
 			Parameter[] array6 = new Parameter[1];
 			Parameter[] arg_CC_0 = array6;
 			int expr_DF = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_CC_0[expr_DF] = new Pointer(new BStr());
 			expr_D0[expr_D2] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL6, str3, obj2, array6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_EF = array;
@@ -108,7 +108,7 @@ namespace excel.excel.server
 			Parameter[] array7 = new Parameter[1];
 			Parameter[] arg_EB_0 = array7;
 			int expr_FE = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_EB_0[expr_FE] = new Pointer(new BStr());
 			expr_EF[expr_F1] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL7, str4, obj3, array7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_10E = array;
@@ -120,7 +120,7 @@ namespace excel.excel.server
 			Parameter[] array8 = new Parameter[1];
 			Parameter[] arg_10C_0 = array8;
 			int expr_11F = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The installed state is a VariantBool here and in the setter in slot 7. The two slots
 			// must keep the same type.
 			arg_10C_0[expr_11F] = new Pointer(new VariantBool());
@@ -143,7 +143,7 @@ namespace excel.excel.server
 			Parameter[] array9 = new Parameter[1];
 			Parameter[] arg_147_0 = array9;
 			int expr_15A = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_147_0[expr_15A] = new Pointer(new BStr());
 			expr_149[expr_14B] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL9, str6, obj5, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_16A = array;
@@ -155,7 +155,7 @@ namespace excel.excel.server
 			Parameter[] array10 = new Parameter[1];
 			Parameter[] arg_168_0 = array10;
 			int expr_17B = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_168_0[expr_17B] = new Pointer(new BStr());
 			expr_16A[expr_16C] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL10, str7, obj6, array10, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_18B = array;
@@ -167,7 +167,7 @@ namespace excel.excel.server
 			Parameter[] array11 = new Parameter[1];
 			Parameter[] arg_189_0 = array11;
 			int expr_19C = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_189_0[expr_19C] = new Pointer(new BStr());
 			expr_18B[expr_18D] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL11, str8, obj7, array11, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_1AC = array;
@@ -179,7 +179,7 @@ namespace excel.excel.server
 			Parameter[] array12 = new Parameter[1];
 			Parameter[] arg_1AA_0 = array12;
 			int expr_1BD = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_1AA_0[expr_1BD] = new Pointer(new BStr());
 			expr_1AC[expr_1AE] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL12, str9, obj8, array12, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_1CD = array;
@@ -191,7 +191,7 @@ namespace excel.excel.server
 			Parameter[] array13 = new Parameter[1];
 			Parameter[] arg_1CB_0 = array13;
 			int expr_1DE = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_1CB_0[expr_1DE] = new Pointer(new BStr());
 			expr_1CD[expr_1CF] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL13, str10, obj9, array13, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_1EE = array;
@@ -203,7 +203,7 @@ namespace excel.excel.server
 			Parameter[] array14 = new Parameter[1];
 			Parameter[] arg_1EC_0 = array14;
 			int expr_1FF = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_1EC_0[expr_1FF] = new Pointer(new BStr());
 			expr_1EE[expr_1F0] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL14, str11, obj10, array14, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_20F = array;
@@ -215,7 +215,7 @@ namespace excel.excel.server
 			Parameter[] array15 = new Parameter[1];
 			Parameter[] arg_20D_0 = array15;
 			int expr_220 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The CLSID is declared as a BStr, so it is exchanged as text.
 			arg_20D_0[expr_220] = new Pointer(new BStr());
 			expr_20F[expr_211] = new CoInterfaceVTBL.VirtualMethodCallback(iAddInVTBL15, str12, obj11, array15, 0);

@@ -45,7 +45,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array4 = array3;
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array4[num2] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 			// The trailing 0 says no parameter is input. The lone pointer receives the application
 			// object.
@@ -59,7 +59,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array6 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array7 = array6;
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array7[num4] = new com.jniwrapper.Pointer(new XlCreator());
 			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL3, name2, result2, array6, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -71,7 +71,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array10 = array9;
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array10[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL4, name3, result3, array9, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
@@ -87,7 +87,7 @@ namespace excel.excel.server
 			array12[1] = new com.jniwrapper.win32.automation.types.Variant();
 			com.jniwrapper.Parameter[] array13 = array12;
 			int num8 = 2;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array13[num8] = new com.jniwrapper.Pointer(new global::excel.excel.impl.AddInImpl());
 			// The value 2 marks the first two parameters as inputs. It must equal the count of
 			// parameters placed before the output pointer.
@@ -101,7 +101,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array15 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array16 = array15;
 			int num10 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The count comes back through an Int32 pointer.
 			array16[num10] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 			array14[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL6, name5, result5, array15, 0);
@@ -116,7 +116,7 @@ namespace excel.excel.server
 			array18[0] = new com.jniwrapper.win32.automation.types.Variant();
 			com.jniwrapper.Parameter[] array19 = array18;
 			int num12 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array19[num12] = new com.jniwrapper.Pointer(new global::excel.excel.impl.AddInImpl());
 			array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL7, name6, result6, array18, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
@@ -128,7 +128,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array21 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array22 = array21;
 			int num14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The enumerator is handed back as IUnknown, and callers query it for the enumeration
 			// interface.
 			array22[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl());
@@ -145,7 +145,7 @@ namespace excel.excel.server
 			array24[0] = new com.jniwrapper.win32.automation.types.Variant();
 			com.jniwrapper.Parameter[] array25 = array24;
 			int num16 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array25[num16] = new com.jniwrapper.Pointer(new global::excel.excel.impl.AddInImpl());
 			array23[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iaddInsVTBL9, name8, result8, array24, 1);
 			// Adds the eight slots in array order after the inherited dispatch members.

@@ -34,7 +34,7 @@ namespace excel.excel.server
 			Parameter[] array2 = new Parameter[1];
 			Parameter[] arg_39_0 = array2;
 			int expr_4A = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_39_0[expr_4A] = new Pointer(new BStr());
 			expr_25[expr_27] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangeVTBL2, name, expr_3C, array2, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_5A = array;
@@ -55,7 +55,7 @@ namespace excel.excel.server
 			Parameter[] array3 = new Parameter[1];
 			Parameter[] arg_78_0 = array3;
 			int expr_89 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_78_0[expr_89] = new Pointer(new RangeImpl());
 			expr_66[expr_68] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangeVTBL3, str, expr_7B, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_8F = array;
@@ -99,7 +99,7 @@ namespace excel.excel.server
 			Parameter[] array4 = new Parameter[1];
 			Parameter[] arg_DB_0 = array4;
 			int arg_DB_1 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The user list comes back as a UserAccessListImpl through a Pointer at index 0.
 			arg_DB_0[arg_DB_1] = new Pointer(new UserAccessListImpl());
 			expr_C8[expr_CA] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangeVTBL4, str2, arg_DC_0, array4, 0);

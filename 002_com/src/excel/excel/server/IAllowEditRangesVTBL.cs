@@ -37,7 +37,7 @@ namespace excel.excel.server
 			Parameter[] array2 = new Parameter[1];
 			Parameter[] arg_38_0 = array2;
 			int expr_49 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Count is returned as a 32-bit integer through a Pointer.
 			arg_38_0[expr_49] = new Pointer(new com.jniwrapper.Int32());
 			expr_24[expr_26] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangesVTBL2, name, expr_3B, array2, 0);
@@ -53,7 +53,7 @@ namespace excel.excel.server
 			array3[0] = new Variant();
 			Parameter[] arg_6D_0 = array3;
 			int expr_7F = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_6D_0[expr_7F] = new Pointer(new AllowEditRangeImpl());
 			// The last argument is 1 because the out value sits at index 1, after the Variant
 			// input. It must follow the Pointer if parameters are reordered.
@@ -78,7 +78,7 @@ namespace excel.excel.server
 			arg_A3_0[expr_B7] = variant;
 			Parameter[] arg_BB_0 = array4;
 			int expr_D3 = 3;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_BB_0[expr_D3] = new Pointer(new AllowEditRangeImpl());
 			expr_8F[expr_91] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangesVTBL4, str, expr_A6, array4, 3);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_E3 = array;
@@ -93,7 +93,7 @@ namespace excel.excel.server
 			array6[0] = new Variant();
 			Parameter[] arg_108_0 = array6;
 			int arg_108_1 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			arg_108_0[arg_108_1] = new Pointer(new AllowEditRangeImpl());
 			expr_E3[expr_E5] = new CoInterfaceVTBL.VirtualMethodCallback(iAllowEditRangesVTBL5, name3, arg_109_0, array6, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] expr_11D = array;
@@ -105,7 +105,7 @@ namespace excel.excel.server
 			Parameter[] array7 = new Parameter[1];
 			Parameter[] arg_132_0 = array7;
 			int expr_143 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The enumerator is returned as a bare IUnknownImpl, through which callers iterate the
 			// collection.
 			arg_132_0[expr_143] = new Pointer(new IUnknownImpl());

@@ -45,7 +45,7 @@ public class IAppEventsVTBL : com.jniwrapper.win32.automation.server.IDispatchVT
         com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         // Paired with VirtualMethodCallback.__clinit() before every entry that builds a Pointer parameter; entries with no
         // Pointer call only VirtualMethodCallback.__clinit(). Keep the pairing when adding a slot that takes a pointer.
-        com.jniwrapper.Pointer.ablw();
+        com.jniwrapper.Pointer.__clinit();
         // The Pointer around a VariantBool makes the last argument an out value the handler can
         // set before the call returns. Handlers for the other "before" events below receive the
         // same kind of trailing pointer.
@@ -55,7 +55,7 @@ public class IAppEventsVTBL : com.jniwrapper.win32.automation.server.IDispatchVT
                     new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool())});
 
         com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-        com.jniwrapper.Pointer.ablw();
+        com.jniwrapper.Pointer.__clinit();
         callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "sheetBeforeRightClick", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                     new com.jniwrapper.win32.automation.impl.IDispatchImpl(), 
                     new global::excel.excel.impl.RangeImpl(), 
@@ -91,13 +91,13 @@ public class IAppEventsVTBL : com.jniwrapper.win32.automation.server.IDispatchVT
                     new global::excel.excel.impl._WorkbookImpl()});
 
         com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-        com.jniwrapper.Pointer.ablw();
+        com.jniwrapper.Pointer.__clinit();
         callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "workbookBeforeClose", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                     new global::excel.excel.impl._WorkbookImpl(), 
                     new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool())});
 
         com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-        com.jniwrapper.Pointer.ablw();
+        com.jniwrapper.Pointer.__clinit();
         // The plain VariantBool is passed by value and arrives as input only, while the trailing
         // Pointer wraps a VariantBool the handler can write to, so the host reads a value back
         // after the call. Swapping the two would change the call's stack layout.
@@ -107,7 +107,7 @@ public class IAppEventsVTBL : com.jniwrapper.win32.automation.server.IDispatchVT
                     new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool())});
 
         com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-        com.jniwrapper.Pointer.ablw();
+        com.jniwrapper.Pointer.__clinit();
         callbacks[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "workbookBeforePrint", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                     new global::excel.excel.impl._WorkbookImpl(), 
                     new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool())});
@@ -166,7 +166,7 @@ public class IAppEventsVTBL : com.jniwrapper.win32.automation.server.IDispatchVT
                     new global::excel.office.MsoSyncEventType()});
 
         com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-        com.jniwrapper.Pointer.ablw();
+        com.jniwrapper.Pointer.__clinit();
         // Five parameters in this order: workbook, map, a BStr, a VariantBool passed by value, and
         // a trailing writable VariantBool pointer. The declared types fix how many bytes are read
         // per argument, so each must match the interface signature exactly.
@@ -187,7 +187,7 @@ public class IAppEventsVTBL : com.jniwrapper.win32.automation.server.IDispatchVT
                     new global::excel.excel.XlXmlImportResult()});
 
         com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-        com.jniwrapper.Pointer.ablw();
+        com.jniwrapper.Pointer.__clinit();
         // Four parameters here, one fewer than the import counterpart: there is no by-value
         // VariantBool between the BStr and the trailing pointer.
         callbacks[27] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "workbookBeforeXmlExport", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {

@@ -48,7 +48,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             // The pointer wraps an instance of the expected result type so that the outgoing value
             // can be marshalled as that interface. The same pattern is used by every getter that
             // returns an object.
@@ -60,13 +60,13 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new XlCreator());
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new HResult(), parameters, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new IDispatchImpl());
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), parameters, 0);
 
@@ -78,13 +78,13 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Variant());
             callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "bringToFront", new HResult(), parameters, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Variant());
             callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "copy", new HResult(), parameters, 0);
 
@@ -94,7 +94,7 @@ namespace excel.excel.server
             // That is why this callback's final argument is 2.
             parameters[0] = new XlPictureAppearance();
             parameters[1] = new XlCopyPictureFormat();
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[2] = new Pointer(new Variant());
             // The result index 2 matches the position of the Pointer in this list. If parameters
             // are added or reordered, this index must change to match.
@@ -102,25 +102,25 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Variant());
             callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "cut", new HResult(), parameters, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Variant());
             callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new HResult(), parameters, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new IDispatchImpl());
             callbacks[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "duplicate", new HResult(), parameters, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             // VariantBool is used here instead of a plain bool, so the value crosses as an
             // automation boolean. The matching setter at slot 11 must use the same type.
             parameters[0] = new Pointer(new VariantBool());
@@ -137,7 +137,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             // Position and size members (Height, Left, Top, Width) use DoubleFloat. The getter in
             // each pair writes through a pointer, and the setter receives the value directly.
             parameters[0] = new Pointer(new DoubleFloat());
@@ -154,7 +154,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new DoubleFloat());
             callbacks[15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLeft", new HResult(), parameters, 0);
 
@@ -166,7 +166,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new VariantBool());
             callbacks[17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLocked", new HResult(), parameters, 0);
 
@@ -181,7 +181,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new BStr());
             callbacks[20] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getOnAction", new HResult(), parameters, 0);
 
@@ -193,7 +193,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Variant());
             // Placement is carried as a Variant in both directions. That allows different value
             // kinds to be passed through the same slot.
@@ -207,7 +207,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new VariantBool());
             callbacks[24] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPrintObject", new HResult(), parameters, 0);
 
@@ -222,19 +222,19 @@ namespace excel.excel.server
             // The first Variant is an input argument. The pointer at index 1 carries the result,
             // so the final argument is 1.
             parameters[0] = new Variant();
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[1] = new Pointer(new Variant());
             callbacks[26] = new CoInterfaceVTBL.VirtualMethodCallback(this, "select", new HResult(), parameters, 1);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Variant());
             callbacks[27] = new CoInterfaceVTBL.VirtualMethodCallback(this, "sendToBack", new HResult(), parameters, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new DoubleFloat());
             callbacks[28] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getTop", new HResult(), parameters, 0);
 
@@ -249,7 +249,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new VariantBool());
             callbacks[31] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getVisible", new HResult(), parameters, 0);
 
@@ -261,7 +261,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new DoubleFloat());
             callbacks[33] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWidth", new HResult(), parameters, 0);
 
@@ -273,7 +273,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             // The z-order is returned as a 32-bit integer through the pointer. This slot has no
             // setter, so the next slot moves straight on to another member.
             parameters[0] = new Pointer(new Int32());
@@ -281,7 +281,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             // ShapeRange is read-only here. Only a getter is registered for it, and no setter slot
             // follows.
             parameters[0] = new Pointer(new ShapeRangeImpl());
@@ -289,7 +289,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new VariantBool());
             callbacks[37] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAddIndent", new HResult(), parameters, 0);
 
@@ -301,7 +301,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Variant());
             callbacks[39] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAutoScaleFont", new HResult(), parameters, 0);
 
@@ -313,7 +313,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new VariantBool());
             callbacks[41] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAutoSize", new HResult(), parameters, 0);
 
@@ -325,7 +325,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new BStr());
             callbacks[43] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCaption", new HResult(), parameters, 0);
 
@@ -342,7 +342,7 @@ namespace excel.excel.server
             parameters = new Parameter[3];
             parameters[0] = new Variant();
             parameters[1] = new Variant();
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[2] = new Pointer(new CharactersImpl());
             callbacks[45] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCharacters", new HResult(), parameters, 2);
 
@@ -354,19 +354,19 @@ namespace excel.excel.server
             parameters[1] = new Variant();
             parameters[2] = new Variant();
             parameters[3] = new Variant();
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[4] = new Pointer(new Variant());
             callbacks[46] = new CoInterfaceVTBL.VirtualMethodCallback(this, "checkSpelling", new HResult(), parameters, 4);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new FontImpl());
             callbacks[47] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFont", new HResult(), parameters, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new BStr());
             callbacks[48] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFormula", new HResult(), parameters, 0);
 
@@ -378,7 +378,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Variant());
             callbacks[50] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getHorizontalAlignment", new HResult(), parameters, 0);
 
@@ -390,7 +390,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new VariantBool());
             callbacks[52] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLockedText", new HResult(), parameters, 0);
 
@@ -402,7 +402,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Variant());
             callbacks[54] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getOrientation", new HResult(), parameters, 0);
 
@@ -414,7 +414,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new BStr());
             callbacks[56] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getText", new HResult(), parameters, 0);
 
@@ -426,7 +426,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Variant());
             callbacks[58] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getVerticalAlignment", new HResult(), parameters, 0);
 
@@ -438,7 +438,7 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Int32());
             // ReadingOrder uses Int32 both when read and when written. The getter and setter types
             // must stay alike.
@@ -452,13 +452,13 @@ namespace excel.excel.server
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new BorderImpl());
             callbacks[62] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBorder", new HResult(), parameters, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new InteriorImpl());
             callbacks[63] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getInterior", new HResult(), parameters, 0);
 
@@ -474,20 +474,20 @@ namespace excel.excel.server
             parameters[1] = new DoubleFloat();
             parameters[2] = new DoubleFloat();
             parameters[3] = new DoubleFloat();
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[4] = new Pointer(new ArcImpl());
             callbacks[65] = new CoInterfaceVTBL.VirtualMethodCallback(this, "add", new HResult(), parameters, 4);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new Int32());
             // The count is returned as a 32-bit integer through the pointer at index 0.
             callbacks[66] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", new HResult(), parameters, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[0] = new Pointer(new GroupObjectImpl());
             callbacks[67] = new CoInterfaceVTBL.VirtualMethodCallback(this, "group", new HResult(), parameters, 0);
 
@@ -496,13 +496,13 @@ namespace excel.excel.server
             // generic dispatch object rather than as a typed arc.
             parameters = new Parameter[2];
             parameters[0] = new Variant();
-            Pointer.ablw();
+            Pointer.__clinit();
             parameters[1] = new Pointer(new IDispatchImpl());
             callbacks[68] = new CoInterfaceVTBL.VirtualMethodCallback(this, "item", new HResult(), parameters, 1);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             parameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             // This slot hands out an enumerator as an IUnknown pointer. It is the last slot, so
             // new members would go after it.
             parameters[0] = new Pointer(new IUnknownImpl());

@@ -41,7 +41,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] applicationParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] applicationParameterArray = applicationParameters;
 			int applicationParameterSlot = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			applicationParameterArray[applicationParameterSlot] = new global::com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 			// Getter form: one Pointer parameter wrapping an instance of the returned type, plus a
 			// trailing 0 argument. The setters below are built with the four-argument constructor
@@ -56,7 +56,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] creatorParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] creatorParameterArray = creatorParameters;
 			int creatorParameterSlot = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Creator is returned through a pointer to an XlCreator value, not a Variant like the
 			// other property getters.
 			creatorParameterArray[creatorParameterSlot] = new global::com.jniwrapper.Pointer(new XlCreator());
@@ -70,7 +70,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parentParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] parentParameterArray = parentParameters;
 			int parentParameterSlot = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Parent is typed only as a generic IDispatch implementation, so callers receive a
 			// dispatch interface rather than a concrete spreadsheet type.
 			parentParameterArray[parentParameterSlot] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -84,7 +84,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] colorParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] colorParameterArray = colorParameters;
 			int colorParameterSlot = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Colour travels as a Variant in both directions; slot 3 reads it and slot 4 writes
 			// it.
 			colorParameterArray[colorParameterSlot] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
@@ -107,7 +107,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] colorIndexParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] colorIndexParameterArray = colorIndexParameters;
 			int colorIndexParameterSlot = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Colour index shares the Variant shape of colour but has its own slot pair, 5 and 6.
 			colorIndexParameterArray[colorIndexParameterSlot] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			colorIndexCallbacks[colorIndexSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(colorIndexTarget, colorIndexName, colorIndexResult, colorIndexParameters, 0);
@@ -128,7 +128,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] lineStyleParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] lineStyleParameterArray = lineStyleParameters;
 			int lineStyleParameterSlot = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Line style read, slot 7; its setter must stay directly after it in slot 8.
 			lineStyleParameterArray[lineStyleParameterSlot] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			lineStyleCallbacks[lineStyleSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(lineStyleTarget, lineStyleName, lineStyleResult, lineStyleParameters, 0);
@@ -149,7 +149,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] weightParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] weightParameterArray = weightParameters;
 			int weightParameterSlot = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Weight read, slot 9, paired with the setter in slot 10.
 			weightParameterArray[weightParameterSlot] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			weightCallbacks[weightSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(weightTarget, weightName, weightResult, weightParameters, 0);
@@ -170,7 +170,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] themeColorParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] themeColorParameterArray = themeColorParameters;
 			int themeColorParameterSlot = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Theme colour read, slot 11, paired with the setter in slot 12.
 			themeColorParameterArray[themeColorParameterSlot] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			themeColorCallbacks[themeColorSlot] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(themeColorTarget, themeColorName, themeColorResult, themeColorParameters, 0);
@@ -191,7 +191,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] tintAndShadeParameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] tintAndShadeParameterArray = tintAndShadeParameters;
 			int tintAndShadeParameterSlot = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Tint and shade read, slot 13; with its setter in slot 14 this closes the table,
 			// which is why the array holds 15 entries.
 			tintAndShadeParameterArray[tintAndShadeParameterSlot] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());

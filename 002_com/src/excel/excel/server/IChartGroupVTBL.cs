@@ -53,7 +53,7 @@ namespace excel.excel.server
             object obj2 = array;
 
             int num2 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array[num2] = new Pointer(new global::excel.excel.impl._ApplicationImpl());
             
             ((VirtualMethodCallback[])obj)[num] = new VirtualMethodCallback(this, text, returnType, (Parameter[])obj2, 0);
@@ -67,7 +67,7 @@ namespace excel.excel.server
             object obj4 = array2;
 
             int num4 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array2[num4] = new Pointer(new XlCreator());
             
             ((VirtualMethodCallback[])obj3)[num3] = new VirtualMethodCallback(this, text2, returnType2, (Parameter[])obj4, 0);
@@ -81,7 +81,7 @@ namespace excel.excel.server
             object obj6 = array3;
 
             int num6 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             
             // The parent comes back as a generic dispatch object rather than a concrete chart
             // type, so callers must query it for the interface they need.
@@ -97,7 +97,7 @@ namespace excel.excel.server
             object obj8 = array4;
 
             int num8 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             
             array4[num8] = new Pointer(new global::excel.office.XlAxisGroup());
             ((VirtualMethodCallback[])obj7)[num7] = new VirtualMethodCallback(this, text4, returnType4, (Parameter[])obj8, 0);
@@ -119,7 +119,7 @@ namespace excel.excel.server
             object obj11 = array5;
 
             int num11 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array5[num11] = new Pointer(new Int32());
             ((VirtualMethodCallback[])obj10)[num10] = new VirtualMethodCallback(this, text5, returnType5, (Parameter[])obj11, 0);
             object obj12 = virtualMethodCallback;
@@ -140,7 +140,7 @@ namespace excel.excel.server
             object obj14 = array6;
 
             int num14 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             
             // Down bars, drop lines, high-low lines, radar axis labels, series lines and up bars
             // each return a wrapped object, not a scalar. They have no setters; their settings are
@@ -157,7 +157,7 @@ namespace excel.excel.server
             object obj16 = array7;
 
             int num16 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             
             array7[num16] = new Pointer(new DropLinesImpl());
             ((VirtualMethodCallback[])obj15)[num15] = new VirtualMethodCallback(this, text7, returnType7, (Parameter[])obj16, 0);
@@ -171,7 +171,7 @@ namespace excel.excel.server
             object obj18 = array8;
 
             int num18 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array8[num18] = new Pointer(new Int32());
             ((VirtualMethodCallback[])obj17)[num17] = new VirtualMethodCallback(this, text8, returnType8, (Parameter[])obj18, 0);
             object obj19 = virtualMethodCallback;
@@ -192,7 +192,7 @@ namespace excel.excel.server
             object obj21 = array9;
 
             int num21 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array9[num21] = new Pointer(new Int32());
             ((VirtualMethodCallback[])obj20)[num20] = new VirtualMethodCallback(this, text9, returnType9, (Parameter[])obj21, 0);
             object obj22 = virtualMethodCallback;
@@ -213,7 +213,7 @@ namespace excel.excel.server
             object obj24 = array10;
 
             int num24 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // True and false settings marshal as VariantBool rather than a .NET bool, so the value
             // crosses the boundary in automation boolean form. Getter and setter pairs must keep
             // that same type.
@@ -237,7 +237,7 @@ namespace excel.excel.server
             object obj27 = array11;
 
             int num27 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array11[num27] = new Pointer(new VariantBool());
             ((VirtualMethodCallback[])obj26)[num26] = new VirtualMethodCallback(this, text11, returnType11, (Parameter[])obj27, 0);
             object obj28 = virtualMethodCallback;
@@ -258,7 +258,7 @@ namespace excel.excel.server
             object obj30 = array12;
 
             int num30 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array12[num30] = new Pointer(new VariantBool());
             ((VirtualMethodCallback[])obj29)[num29] = new VirtualMethodCallback(this, text12, returnType12, (Parameter[])obj30, 0);
             object obj31 = virtualMethodCallback;
@@ -279,7 +279,7 @@ namespace excel.excel.server
             object obj33 = array13;
 
             int num33 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array13[num33] = new Pointer(new VariantBool());
             ((VirtualMethodCallback[])obj32)[num32] = new VirtualMethodCallback(this, text13, returnType13, (Parameter[])obj33, 0);
             object obj34 = virtualMethodCallback;
@@ -300,7 +300,7 @@ namespace excel.excel.server
             object obj36 = array14;
 
             int num36 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array14[num36] = new Pointer(new VariantBool());
             ((VirtualMethodCallback[])obj35)[num35] = new VirtualMethodCallback(this, text14, returnType14, (Parameter[])obj36, 0);
             object obj37 = virtualMethodCallback;
@@ -321,7 +321,7 @@ namespace excel.excel.server
             object obj39 = array15;
 
             int num39 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array15[num39] = new Pointer(new HiLoLinesImpl());
             ((VirtualMethodCallback[])obj38)[num38] = new VirtualMethodCallback(this, text15, returnType15, (Parameter[])obj39, 0);
             object obj40 = virtualMethodCallback;
@@ -336,7 +336,7 @@ namespace excel.excel.server
             object obj41 = array16;
 
             int num41 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array16[num41] = new Pointer(new Int32());
             ((VirtualMethodCallback[])obj40)[num40] = new VirtualMethodCallback(this, text16, returnType16, (Parameter[])obj41, 0);
             object obj42 = virtualMethodCallback;
@@ -349,7 +349,7 @@ namespace excel.excel.server
             object obj43 = array17;
 
             int num43 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array17[num43] = new Pointer(new Int32());
             ((VirtualMethodCallback[])obj42)[num42] = new VirtualMethodCallback(this, text17, returnType17, (Parameter[])obj43, 0);
             object obj44 = virtualMethodCallback;
@@ -370,7 +370,7 @@ namespace excel.excel.server
             object obj46 = array18;
 
             int num46 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array18[num46] = new Pointer(new TickLabelsImpl());
             ((VirtualMethodCallback[])obj45)[num45] = new VirtualMethodCallback(this, text18, returnType18, (Parameter[])obj46, 0);
             object obj47 = virtualMethodCallback;
@@ -392,7 +392,7 @@ namespace excel.excel.server
             object obj48 = array19;
 
             int num48 = 1;
-            Pointer.ablw();
+            Pointer.__clinit();
             array19[num48] = new Pointer(new IDispatchImpl());
             ((VirtualMethodCallback[])obj47)[num47] = new VirtualMethodCallback(this, text19, returnType19, (Parameter[])obj48, 1);
             object obj49 = virtualMethodCallback;
@@ -405,7 +405,7 @@ namespace excel.excel.server
             object obj50 = array20;
 
             int num50 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array20[num50] = new Pointer(new SeriesLinesImpl());
             ((VirtualMethodCallback[])obj49)[num49] = new VirtualMethodCallback(this, text20, returnType20, (Parameter[])obj50, 0);
             object obj51 = virtualMethodCallback;
@@ -418,7 +418,7 @@ namespace excel.excel.server
             object obj52 = array21;
 
             int num52 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array21[num52] = new Pointer(new Int32());
             ((VirtualMethodCallback[])obj51)[num51] = new VirtualMethodCallback(this, text21, returnType21, (Parameter[])obj52, 0);
             object obj53 = virtualMethodCallback;
@@ -439,7 +439,7 @@ namespace excel.excel.server
             object obj55 = array22;
 
             int num55 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array22[num55] = new Pointer(new Int32());
             ((VirtualMethodCallback[])obj54)[num54] = new VirtualMethodCallback(this, text22, returnType22, (Parameter[])obj55, 0);
             object obj56 = virtualMethodCallback;
@@ -460,7 +460,7 @@ namespace excel.excel.server
             object obj58 = array23;
 
             int num58 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array23[num58] = new Pointer(new UpBarsImpl());
             ((VirtualMethodCallback[])obj57)[num57] = new VirtualMethodCallback(this, text23, returnType23, (Parameter[])obj58, 0);
             object obj59 = virtualMethodCallback;
@@ -473,7 +473,7 @@ namespace excel.excel.server
             object obj60 = array24;
 
             int num60 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array24[num60] = new Pointer(new VariantBool());
             ((VirtualMethodCallback[])obj59)[num59] = new VirtualMethodCallback(this, text24, returnType24, (Parameter[])obj60, 0);
             object obj61 = virtualMethodCallback;
@@ -494,7 +494,7 @@ namespace excel.excel.server
             object obj63 = array25;
 
             int num63 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // The size-represents, split-type and axis-group members carry their own enumeration
             // types rather than Int32. Swapping one for Int32 would change the declared parameter
             // type even though the wire value is an integer.
@@ -518,7 +518,7 @@ namespace excel.excel.server
             object obj66 = array26;
 
             int num66 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array26[num66] = new Pointer(new Int32());
             ((VirtualMethodCallback[])obj65)[num65] = new VirtualMethodCallback(this, text26, returnType26, (Parameter[])obj66, 0);
             object obj67 = virtualMethodCallback;
@@ -539,7 +539,7 @@ namespace excel.excel.server
             object obj69 = array27;
 
             int num69 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array27[num69] = new Pointer(new VariantBool());
             ((VirtualMethodCallback[])obj68)[num68] = new VirtualMethodCallback(this, text27, returnType27, (Parameter[])obj69, 0);
             object obj70 = virtualMethodCallback;
@@ -560,7 +560,7 @@ namespace excel.excel.server
             object obj72 = array28;
 
             int num72 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array28[num72] = new Pointer(new XlChartSplitType());
             ((VirtualMethodCallback[])obj71)[num71] = new VirtualMethodCallback(this, text28, returnType28, (Parameter[])obj72, 0);
             object obj73 = virtualMethodCallback;
@@ -581,7 +581,7 @@ namespace excel.excel.server
             object obj75 = array29;
 
             int num75 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // The split value is a Variant because it is not fixed to one numeric type. Its setter
             // in slot 46 must accept a Variant as well.
             array29[num75] = new Pointer(new Variant());
@@ -604,7 +604,7 @@ namespace excel.excel.server
             object obj78 = array30;
 
             int num78 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array30[num78] = new Pointer(new Int32());
             ((VirtualMethodCallback[])obj77)[num77] = new VirtualMethodCallback(this, text30, returnType30, (Parameter[])obj78, 0);
             object obj79 = virtualMethodCallback;
@@ -625,7 +625,7 @@ namespace excel.excel.server
             object obj81 = array31;
 
             int num81 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array31[num81] = new Pointer(new VariantBool());
             ((VirtualMethodCallback[])obj80)[num80] = new VirtualMethodCallback(this, text31, returnType31, (Parameter[])obj81, 0);
             object obj82 = virtualMethodCallback;

@@ -20,7 +20,7 @@ namespace excel.excel.server
 			// of entries.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[6];
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The index is returned through the pointer at position 0. No setter is registered, so
 			// callers can only read it.
 			callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getIndex", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
@@ -28,7 +28,7 @@ namespace excel.excel.server
 				new com.jniwrapper.Pointer(new com.jniwrapper.Int32())
 			}, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The getter receives a pointer to the enum slot. The matching setter at slot 2
 			// receives the enum by value.
 			callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getType", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
@@ -43,7 +43,7 @@ namespace excel.excel.server
 				new XlConditionValueTypes()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The value is returned as a pointer to a Variant, so the implementation fills
 			// caller-owned storage instead of returning a new object.
 			callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getValue", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]
@@ -58,7 +58,7 @@ namespace excel.excel.server
 				new com.jniwrapper.win32.automation.types.Variant()
 			});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The colour object comes back through a pointer at position 0. No setter exists, so
 			// changes go through the returned object.
 			callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getFormatColor", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]

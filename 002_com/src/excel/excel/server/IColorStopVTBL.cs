@@ -32,7 +32,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array4 = array3;
             int num2 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Every file here begins with the same three accessors, Application, Creator and
             // Parent, in slots 0 to 2.
             array4[num2] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new _ApplicationImpl());
@@ -46,7 +46,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array6 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array7 = array6;
             int num4 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             array7[num4] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlCreator());
             // The final 0 matches the output pointer at index 0 of the one-element array.
             array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopVTBL3, text2, (com.jniwrapper.Parameter)result2, array6, 0);
@@ -59,7 +59,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array10 = array9;
             int num6 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             array10[num6] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
             array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopVTBL4, text3, (com.jniwrapper.Parameter)result3, array9, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
@@ -76,7 +76,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array13 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array14 = array13;
             int num9 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The colour is read as a Variant, not as an integer. The setter in slot 5 takes a
             // Variant too, so values round-trip in the same form.
             array14[num9] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.Variant());
@@ -96,7 +96,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array17 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array18 = array17;
             int num12 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The theme colour is a 32-bit integer in both directions. Compare slot 7, which takes
             // an Int32 by value.
             array18[num12] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.Int32());
@@ -114,7 +114,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array21 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array22 = array21;
             int num15 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Tint and shade travel as a Variant both when read and when written in slot 9.
             array22[num15] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.Variant());
             array20[num14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopVTBL7, text6, (com.jniwrapper.Parameter)result6, array21, 0);
@@ -131,7 +131,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array25 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array26 = array25;
             int num18 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Position is a double, and the pointer wraps the DoubleFloat so the value can be
             // written back to the caller.
             array26[num18] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());

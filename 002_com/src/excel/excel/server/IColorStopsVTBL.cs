@@ -35,7 +35,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array4 = array3;
             int num2 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The output is a pointer to an _ApplicationImpl. Its template type tells the bridge
             // what kind of value is written back to the caller.
             array4[num2] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new _ApplicationImpl());
@@ -51,7 +51,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array6 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array7 = array6;
             int num4 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The output is a pointer to an XlCreator value rather than an interface
             // implementation.
             array7[num4] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlCreator());
@@ -65,7 +65,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array10 = array9;
             int num6 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Parent is typed as a plain IDispatchImpl, so no particular parent interface is
             // promised to callers.
             array10[num6] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -79,7 +79,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array12 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array13 = array12;
             int num8 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Count is returned through a pointer to a 32-bit integer.
             array13[num8] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.Int32());
             array11[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL5, text4, (com.jniwrapper.Parameter)result4, array12, 0);
@@ -95,7 +95,7 @@ namespace excel.excel.server {
             array15[0] = new com.jniwrapper.DoubleFloat();
             com.jniwrapper.Parameter[] array16 = array15;
             int num10 = 1;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             array16[num10] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new ColorStopImpl());
             // The final argument is 1 here because the returned pointer sits at index 1, after the
             // double input. If inputs are inserted before it, this number must move with it.
@@ -112,7 +112,7 @@ namespace excel.excel.server {
             array18[0] = new com.jniwrapper.win32.automation.types.Variant();
             com.jniwrapper.Parameter[] array19 = array18;
             int num12 = 1;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             array19[num12] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new ColorStopImpl());
             // As with add, the final 1 matches the position of the ColorStopImpl pointer.
             array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL7, text6, (com.jniwrapper.Parameter)result6, array18, 1);
@@ -128,7 +128,7 @@ namespace excel.excel.server {
             array21[0] = new com.jniwrapper.win32.automation.types.Variant();
             com.jniwrapper.Parameter[] array22 = array21;
             int num14 = 1;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             array22[num14] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new ColorStopImpl());
             array20[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iColorStopsVTBL8, text7, (com.jniwrapper.Parameter)result7, array21, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
@@ -140,7 +140,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array24 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array25 = array24;
             int num16 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The enumerator is returned as a bare IUnknownImpl pointer. The caller is expected to
             // query it for the enumeration interface it needs.
             array25[num16] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.com.impl.IUnknownImpl());

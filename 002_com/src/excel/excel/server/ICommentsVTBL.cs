@@ -30,7 +30,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array4 = array3;
             int num2 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             array4[num2] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new _ApplicationImpl());
             array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL2, text, (com.jniwrapper.Parameter)result, array3, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
@@ -42,7 +42,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array6 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array7 = array6;
             int num4 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             array7[num4] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlCreator());
             array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL3, text2, (com.jniwrapper.Parameter)result2, array6, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -54,7 +54,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array10 = array9;
             int num6 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             array10[num6] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
             array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL4, text3, (com.jniwrapper.Parameter)result3, array9, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
@@ -66,7 +66,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array12 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array13 = array12;
             int num8 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Count is a 32-bit integer written through the pointer.
             array13[num8] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.Int32());
             array11[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL5, text4, (com.jniwrapper.Parameter)result4, array12, 0);
@@ -82,7 +82,7 @@ namespace excel.excel.server {
             array15[0] = new com.jniwrapper.Int32();
             com.jniwrapper.Parameter[] array16 = array15;
             int num10 = 1;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             array16[num10] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new CommentImpl());
             // The final 1 points at the CommentImpl output pointer, which follows the integer
             // input.
@@ -98,7 +98,7 @@ namespace excel.excel.server {
             array18[0] = new com.jniwrapper.Int32();
             com.jniwrapper.Parameter[] array19 = array18;
             int num12 = 1;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             array19[num12] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new CommentImpl());
             array17[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iCommentsVTBL7, text6, (com.jniwrapper.Parameter)result6, array18, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
@@ -110,7 +110,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] array21 = new com.jniwrapper.Parameter[1];
             com.jniwrapper.Parameter[] array22 = array21;
             int num14 = 0;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The enumerator is exposed as an IUnknownImpl pointer, as in the colour-stops
             // collection.
             array22[num14] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.com.impl.IUnknownImpl());

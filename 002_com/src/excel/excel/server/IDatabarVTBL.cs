@@ -29,22 +29,22 @@ namespace excel.excel.server
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[26];
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// A getter's single parameter is wrapped in a Pointer because the value is returned
 			// through an out argument, and the trailing 0 marks that argument's index as the one
 			// to return.
 			callbacks[0] = new VirtualMethodCallback(this, "getApplication", new HResult(), new Parameter[] { new Pointer(new global::excel.excel.impl._ApplicationImpl()) }, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[1] = new VirtualMethodCallback(this, "getCreator", new HResult(), new Parameter[] { new Pointer(new XlCreator()) }, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[2] = new VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[] { new Pointer(new IDispatchImpl()) }, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[3] = new VirtualMethodCallback(this, "getPriority", new HResult(), new Parameter[] { new Pointer(new Int32()) }, 0);
 
 			VirtualMethodCallback.__clinit();
@@ -53,55 +53,55 @@ namespace excel.excel.server
 			callbacks[4] = new VirtualMethodCallback(this, "setPriority", new HResult(), new Parameter[] { new Int32() });
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[5] = new VirtualMethodCallback(this, "getStopIfTrue", new HResult(), new Parameter[] { new Pointer(new VariantBool()) }, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[6] = new VirtualMethodCallback(this, "getAppliesTo", new HResult(), new Parameter[] { new Pointer(new global::excel.excel.impl.RangeImpl()) }, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[7] = new VirtualMethodCallback(this, "getMinPoint", new HResult(), new Parameter[] { new Pointer(new global::excel.excel.impl.ConditionValueImpl()) }, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[8] = new VirtualMethodCallback(this, "getMaxPoint", new HResult(), new Parameter[] { new Pointer(new global::excel.excel.impl.ConditionValueImpl()) }, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[9] = new VirtualMethodCallback(this, "getPercentMin", new HResult(), new Parameter[] { new Pointer(new Int32()) }, 0);
 
 			VirtualMethodCallback.__clinit();
 			callbacks[10] = new VirtualMethodCallback(this, "setPercentMin", new HResult(), new Parameter[] { new Int32() });
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[11] = new VirtualMethodCallback(this, "getPercentMax", new HResult(), new Parameter[] { new Pointer(new Int32()) }, 0);
 
 			VirtualMethodCallback.__clinit();
 			callbacks[12] = new VirtualMethodCallback(this, "setPercentMax", new HResult(), new Parameter[] { new Int32() });
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[13] = new VirtualMethodCallback(this, "getBarColor", new HResult(), new Parameter[] { new Pointer(new IDispatchImpl()) }, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[14] = new VirtualMethodCallback(this, "getShowValue", new HResult(), new Parameter[] { new Pointer(new VariantBool()) }, 0);
 
 			VirtualMethodCallback.__clinit();
 			callbacks[15] = new VirtualMethodCallback(this, "setShowValue", new HResult(), new Parameter[] { new VariantBool() });
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[16] = new VirtualMethodCallback(this, "getFormula", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 
 			VirtualMethodCallback.__clinit();
 			callbacks[17] = new VirtualMethodCallback(this, "setFormula", new HResult(), new Parameter[] { new BStr() });
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[18] = new VirtualMethodCallback(this, "getType", new HResult(), new Parameter[] { new Pointer(new Int32()) }, 0);
 
 			VirtualMethodCallback.__clinit();
@@ -121,11 +121,11 @@ namespace excel.excel.server
 			callbacks[22] = new VirtualMethodCallback(this, "modifyAppliesToRange", new HResult(), new Parameter[] { new global::excel.excel.impl.RangeImpl() });
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[23] = new VirtualMethodCallback(this, "getPTCondition", new HResult(), new Parameter[] { new Pointer(new VariantBool()) }, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The scope uses the same XlPivotConditionScope type for both getter and setter, so
 			// the two stay consistent when marshalled.
 			callbacks[24] = new VirtualMethodCallback(this, "getScopeType", new HResult(), new Parameter[] { new Pointer(new XlPivotConditionScope()) }, 0);

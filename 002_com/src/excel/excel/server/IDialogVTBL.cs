@@ -28,7 +28,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array2 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array3 = array2;
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array3[num2] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 			array[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogVTBL2, text, hResult, array2, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array4 = virtualMethodCallbackArray;
@@ -40,7 +40,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array5 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array6 = array5;
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array6[num4] = new com.jniwrapper.Pointer(new global::excel.excel.XlCreator());
 			array4[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogVTBL3, text2, hResult2, array5, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array7 = virtualMethodCallbackArray;
@@ -52,7 +52,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array8 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array9 = array8;
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array9[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array7[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogVTBL4, text3, hResult3, array8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = virtualMethodCallbackArray;
@@ -99,7 +99,7 @@ namespace excel.excel.server
 			array11[29] = new com.jniwrapper.win32.automation.types.Variant();
 			com.jniwrapper.Parameter[] array12 = array11;
 			int num8 = 30;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The result is a VariantBool, which comes back through a pointer in the last slot.
 			array12[num8] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			// The return index is 30, the position right after the thirty Variant arguments. If

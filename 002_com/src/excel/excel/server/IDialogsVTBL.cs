@@ -26,7 +26,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array2 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array3 = array2;
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array3[num2] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 			// The trailing 0 is the index of the return-value parameter in the parameter array.
 			// Here it is the only parameter, a pointer that receives the application object.
@@ -40,7 +40,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array5 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array6 = array5;
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The creator value is returned through a pointer to an XlCreator rather than as a
 			// plain integer.
 			array6[num4] = new com.jniwrapper.Pointer(new global::excel.excel.XlCreator());
@@ -54,7 +54,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array8 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array9 = array8;
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The parent is handed back as a generic IDispatch pointer, so callers get no typed
 			// object for it.
 			array9[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -68,7 +68,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array11 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array12 = array11;
 			int num8 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The count is returned through a pointer to a 32-bit integer, the only out value of
 			// this method.
 			array12[num8] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
@@ -85,7 +85,7 @@ namespace excel.excel.server
 			array14[0] = new global::excel.excel.XlBuiltInDialog();
 			com.jniwrapper.Parameter[] array15 = array14;
 			int num10 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array15[num10] = new com.jniwrapper.Pointer(new global::excel.excel.impl.DialogImpl());
 			// The return index is 1 because the key takes slot 0. If an input parameter is added,
 			// this index has to move with the out pointer.
@@ -102,7 +102,7 @@ namespace excel.excel.server
 			array17[0] = new global::excel.excel.XlBuiltInDialog();
 			com.jniwrapper.Parameter[] array18 = array17;
 			int num12 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array18[num12] = new com.jniwrapper.Pointer(new global::excel.excel.impl.DialogImpl());
 			array16[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(defaultIDialogsVTBL7, text6, hResult6, array17, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array19 = virtualMethodCallbackArray;
@@ -114,7 +114,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array20 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array21 = array20;
 			int num14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Enumeration is returned as a bare IUnknown, so the caller has to query it for the
 			// enumerator interface it needs.
 			array21[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl());

@@ -25,7 +25,7 @@ namespace excel.excel.server {
         /// </summary>
         public IDocEventsVTBL(CoClassMetaInfo ccmi) : base(ccmi) {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // Events with a Pointer to VariantBool let the handler write back through the pointer;
             // the others receive only the object argument or nothing.
             addMembers(new CoInterfaceVTBL.VirtualMethodCallback[] {

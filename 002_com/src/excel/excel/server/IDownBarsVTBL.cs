@@ -24,7 +24,7 @@ namespace excel.excel.server {
         /// </summary>
         public IDownBarsVTBL(CoClassMetaInfo ccmi) : base(ccmi) {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // Slot order follows the array, so getters and actions must stay in this sequence for
             // calls to reach the right method.
             addMembers(new CoInterfaceVTBL.VirtualMethodCallback[] {

@@ -42,7 +42,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array2 = array;
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Getters declare a single Pointer parameter wrapping an instance of the result type.
 			// That instance is only a prototype for marshalling the out value; it does not hold
 			// data for any caller.
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array4 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array5 = array4;
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The creator is marshalled as an XlCreator value behind a pointer, not as a plain
 			// integer.
 			array5[num4] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlCreator());
@@ -71,7 +71,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array7 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array8 = array7;
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The parent is typed only as IDispatch, so callers get a generic automation object
 			// and must query it for a more specific interface.
 			array8[num6] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -98,7 +98,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array11 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array12 = array11;
 			int num9 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Type and operator are exchanged as raw Int32 values, while other enumerated members
 			// use their own Xl types. Changing these prototypes changes the marshalled width and
 			// representation.
@@ -113,7 +113,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array14 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array15 = array14;
 			int num11 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array15[num11] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.Int32());
 			array13[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL6, text5, (com.jniwrapper.Parameter)returnValue5, array14, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array16 = prototypeMethods;
@@ -125,7 +125,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array17 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array18 = array17;
 			int num13 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Formula1, Formula2 and Text are BStr out values. BStr is the length-prefixed COM
 			// string, so strings cross as BSTRs rather than as .NET or Java strings.
 			array18[num13] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.BStr());
@@ -139,7 +139,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array20 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array21 = array20;
 			int num15 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array21[num15] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.BStr());
 			array19[num14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL8, text7, (com.jniwrapper.Parameter)returnValue7, array20, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array22 = prototypeMethods;
@@ -151,7 +151,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array23 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array24 = array23;
 			int num17 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array24[num17] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.InteriorImpl());
 			array22[num16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL9, text8, (com.jniwrapper.Parameter)returnValue8, array23, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array25 = prototypeMethods;
@@ -163,7 +163,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array26 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array27 = array26;
 			int num19 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array27[num19] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.BordersImpl());
 			array25[num18] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL10, text9, (com.jniwrapper.Parameter)returnValue9, array26, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array28 = prototypeMethods;
@@ -175,7 +175,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array29 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array30 = array29;
 			int num21 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array30[num21] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.FontImpl());
 			array28[num20] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL11, text10, (com.jniwrapper.Parameter)returnValue10, array29, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array31 = prototypeMethods;
@@ -206,7 +206,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array34 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array35 = array34;
 			int num25 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array35[num25] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.BStr());
 			array33[num24] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL12, text11, (com.jniwrapper.Parameter)returnValue11, array34, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array36 = prototypeMethods;
@@ -224,7 +224,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array38 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array39 = array38;
 			int num28 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The text operator uses XlContainsOperator in both its getter and its setter. Keep
 			// the two prototypes of the same type, or a value read back could differ in form from
 			// the one written.
@@ -246,7 +246,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array42 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array43 = array42;
 			int num31 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The date operator is marshalled as XlTimePeriods, which is shared by slots 17 and
 			// 18.
 			array43[num31] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlTimePeriods());
@@ -267,7 +267,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array46 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array47 = array46;
 			int num34 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The number format is a Variant in both directions, so callers can pass any
 			// automation value here, not only a string.
 			array47[num34] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.Variant());
@@ -285,7 +285,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array50 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array51 = array50;
 			int num37 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Priority is an Int32 in both directions, in slots 21 and 22.
 			array51[num37] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.Int32());
 			array49[num36] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL16, text15, (com.jniwrapper.Parameter)returnValue15, array50, 0);
@@ -305,7 +305,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array54 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array55 = array54;
 			int num40 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// StopIfTrue and PTCondition use VariantBool, the COM boolean form, rather than a .NET
 			// bool.
 			array55[num40] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.VariantBool());
@@ -326,7 +326,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array58 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array59 = array58;
 			int num43 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The range this condition applies to is returned through a pointer to a RangeImpl
 			// prototype.
 			array59[num43] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.RangeImpl());
@@ -358,7 +358,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array64 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array65 = array64;
 			int num48 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// PTCondition has only a getter. No slot sets it.
 			array65[num48] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.VariantBool());
 			array63[num47] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL19, text18, (com.jniwrapper.Parameter)returnValue18, array64, 0);
@@ -371,7 +371,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array67 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array68 = array67;
 			int num50 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Scope type is read and written as XlPivotConditionScope, in slots 30 and 31.
 			array68[num50] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlPivotConditionScope());
 			array66[num49] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)iFormatConditionVTBL20, text19, (com.jniwrapper.Parameter)returnValue19, array67, 0);

@@ -27,7 +27,7 @@ namespace excel.excel.server
 			// when adding or reordering slots.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Getters take one parameter: a pointer to the result type, so the value is written
 			// back through it. Each getter here follows this pattern.
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl._ApplicationImpl());
@@ -35,13 +35,13 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlCreator());
 			callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new com.jniwrapper.win32.HResult(), parameters, 0);
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new com.jniwrapper.win32.HResult(), parameters, 0);
 
@@ -62,7 +62,7 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 			callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "convertToShape", new com.jniwrapper.win32.HResult(), parameters, 0);
 

@@ -28,7 +28,7 @@ namespace excel.excel.server
 			// for any new slot.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// A getter's single parameter is a pointer that wraps the result type. The callee
 			// writes the property value through that pointer instead of returning it.
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl._ApplicationImpl());
@@ -36,19 +36,19 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlCreator());
 			callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new com.jniwrapper.win32.HResult(), parameters, 0);
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new com.jniwrapper.win32.HResult(), parameters, 0);
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.SingleFloat());
 			callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getBrightness", new com.jniwrapper.win32.HResult(), parameters, 0);
 
@@ -63,7 +63,7 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The colour type uses the MsoPictureColorType enumeration, both here and in the
 			// setter that follows.
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.office.MsoPictureColorType());
@@ -77,7 +77,7 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.SingleFloat());
 			callbacks[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getContrast", new com.jniwrapper.win32.HResult(), parameters, 0);
 
@@ -91,7 +91,7 @@ namespace excel.excel.server
 			// are registered in that alphabetical order, as are the other properties.
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.SingleFloat());
 			callbacks[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCropBottom", new com.jniwrapper.win32.HResult(), parameters, 0);
 
@@ -103,7 +103,7 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.SingleFloat());
 			callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCropLeft", new com.jniwrapper.win32.HResult(), parameters, 0);
 
@@ -115,7 +115,7 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.SingleFloat());
 			callbacks[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCropRight", new com.jniwrapper.win32.HResult(), parameters, 0);
 
@@ -127,7 +127,7 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.SingleFloat());
 			callbacks[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCropTop", new com.jniwrapper.win32.HResult(), parameters, 0);
 
@@ -139,7 +139,7 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The file name crosses the boundary as a BStr, both when read and when written.
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.BStr());
 			callbacks[17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getFilename", new com.jniwrapper.win32.HResult(), parameters, 0);
@@ -152,7 +152,7 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.SingleFloat());
 			callbacks[19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getHeight", new com.jniwrapper.win32.HResult(), parameters, 0);
 
@@ -164,7 +164,7 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The aspect-ratio lock uses MsoTriState rather than a plain boolean, both for reading
 			// and for writing.
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.office.MsoTriState());
@@ -178,7 +178,7 @@ namespace excel.excel.server
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.SingleFloat());
 			callbacks[23] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getWidth", new com.jniwrapper.win32.HResult(), parameters, 0);
 

@@ -38,7 +38,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array = new com.jniwrapper.Parameter[1];
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The objects placed inside the pointers only give the type of the value to marshal.
 			// They are new, empty instances, and no state is shared between calls through them.
 			array[num2] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
@@ -53,7 +53,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value2 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array2 = new com.jniwrapper.Parameter[1];
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array2[num4] = new com.jniwrapper.Pointer(new global::excel.excel.XlCreator());
 			vtbl[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL3, methodName2, return_value2, array2, 0);
 			int num5 = 2;
@@ -63,7 +63,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value3 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array3[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			vtbl[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL4, methodName3, return_value3, array3, 0);
 			int num7 = 3;
@@ -73,7 +73,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value4 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array4 = new com.jniwrapper.Parameter[1];
 			int num8 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array4[num8] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			vtbl[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL5, methodName4, return_value4, array4, 0);
 			int num9 = 4;
@@ -83,7 +83,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value5 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array5 = new com.jniwrapper.Parameter[1];
 			int num10 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The select, delete and clear entries return their result through a Variant pointer
 			// rather than having no output, so each still needs an output slot.
 			array5[num10] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -95,7 +95,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value6 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array6 = new com.jniwrapper.Parameter[1];
 			int num12 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array6[num12] = new com.jniwrapper.Pointer(new global::excel.excel.impl.BorderImpl());
 			vtbl[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL7, methodName6, return_value6, array6, 0);
 			int num13 = 6;
@@ -105,7 +105,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value7 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array7 = new com.jniwrapper.Parameter[1];
 			int num14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array7[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			vtbl[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL8, methodName7, return_value7, array7, 0);
 			int num15 = 7;
@@ -115,7 +115,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value8 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array8 = new com.jniwrapper.Parameter[1];
 			int num16 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array8[num16] = new com.jniwrapper.Pointer(new global::excel.excel.impl.FontImpl());
 			vtbl[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL9, methodName8, return_value8, array8, 0);
 			int num17 = 8;
@@ -126,7 +126,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[2];
 			array9[0] = new com.jniwrapper.win32.automation.types.Variant();
 			int num18 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array9[num18] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			// This is the only entry with an input argument. The Variant in position 0 is passed
 			// in by the caller, the pointer in position 1 receives the result, and the final 1
@@ -140,7 +140,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value10 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array10 = new com.jniwrapper.Parameter[1];
 			int num20 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array10[num20] = new com.jniwrapper.Pointer(new global::excel.office.XlLegendPosition());
 			// The getter's pointer type must match the setter at slot 10, which takes the same
 			// legend position type, so a value read back can be written again unchanged.
@@ -161,7 +161,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value11 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array11 = new com.jniwrapper.Parameter[1];
 			int num23 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The shadow flag uses the automation boolean type rather than a plain bool, and slot
 			// 12 takes the same type. The getter and setter for layout inclusion at slots 26 and
 			// 27 follow the same pattern.
@@ -180,7 +180,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value12 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array12 = new com.jniwrapper.Parameter[1];
 			int num26 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array12[num26] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			vtbl[num25] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL13, methodName12, return_value12, array12, 0);
 			int num27 = 14;
@@ -190,7 +190,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value13 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array13 = new com.jniwrapper.Parameter[1];
 			int num28 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Height, left, top and width are all exchanged as double precision values. Every
 			// getter has its matching setter in the slot directly after it, 14 with 15, 18 with
 			// 19, 20 with 21, and 22 with 23.
@@ -209,7 +209,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value14 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array14 = new com.jniwrapper.Parameter[1];
 			int num31 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array14[num31] = new com.jniwrapper.Pointer(new global::excel.excel.impl.InteriorImpl());
 			vtbl[num30] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL15, methodName14, return_value14, array14, 0);
 			int num32 = 17;
@@ -219,7 +219,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value15 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array15 = new com.jniwrapper.Parameter[1];
 			int num33 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array15[num33] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ChartFillFormatImpl());
 			vtbl[num32] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL16, methodName15, return_value15, array15, 0);
 			int num34 = 18;
@@ -229,7 +229,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value16 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array16 = new com.jniwrapper.Parameter[1];
 			int num35 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array16[num35] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
 			vtbl[num34] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL17, methodName16, return_value16, array16, 0);
 			int num36 = 19;
@@ -245,7 +245,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value17 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array17 = new com.jniwrapper.Parameter[1];
 			int num38 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array17[num38] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
 			vtbl[num37] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL18, methodName17, return_value17, array17, 0);
 			int num39 = 21;
@@ -261,7 +261,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value18 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array18 = new com.jniwrapper.Parameter[1];
 			int num41 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array18[num41] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
 			vtbl[num40] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL19, methodName18, return_value18, array18, 0);
 			int num42 = 23;
@@ -277,7 +277,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value19 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array19 = new com.jniwrapper.Parameter[1];
 			int num44 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The auto scale font value travels as a Variant in both directions, slots 24 and 25,
 			// instead of as a boolean, so any automation value can be carried here.
 			array19[num44] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -295,7 +295,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value20 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array20 = new com.jniwrapper.Parameter[1];
 			int num47 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array20[num47] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			vtbl[num46] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL21, methodName20, return_value20, array20, 0);
 			int num48 = 27;
@@ -311,7 +311,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult return_value21 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array21 = new com.jniwrapper.Parameter[1];
 			int num50 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array21[num50] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ChartFormatImpl());
 			vtbl[num49] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(ILegendVTBL22, methodName21, return_value21, array21, 0);
 			// The table is registered only after every slot has been filled. Members added after

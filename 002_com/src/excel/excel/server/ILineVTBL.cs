@@ -31,7 +31,7 @@ namespace excel.excel.server
 			// while the object is being constructed.
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods = new CoInterfaceVTBL.VirtualMethodCallback[45];
 			int num = 0;
-			// VirtualMethodCallback.__clinit is called before every callback is constructed, and Pointer.ablw before every
+			// VirtualMethodCallback.__clinit is called before every callback is constructed, and Pointer.__clinit before every
 			// Pointer is created. The same order holds for all 45 slots and should be kept in any
 			// slot that is added.
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -41,7 +41,7 @@ namespace excel.excel.server
 			Parameter[] array = new Parameter[1];
 			Parameter[] array2 = array;
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// A getter's single parameter is a Pointer wrapping a fresh value of the result type,
 			// and the trailing 0 matches that pointer's position in the array. The wrapped type
 			// decides how the result is marshalled. Here it is an _ApplicationImpl, while other
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			Parameter[] array3 = new Parameter[1];
 			Parameter[] array4 = array3;
 			int num4 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array4[num4] = new Pointer(new XlCreator());
 			virtualMethods2[num3] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL3, methodName2, hResult2, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods3 = virtualMethods;
@@ -73,7 +73,7 @@ namespace excel.excel.server
 			Parameter[] array5 = new Parameter[1];
 			Parameter[] array6 = array5;
 			int num6 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array6[num6] = new Pointer(new IDispatchImpl());
 			virtualMethods3[num5] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL4, methodName3, hResult3, array5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods4 = virtualMethods;
@@ -85,7 +85,7 @@ namespace excel.excel.server
 			Parameter[] array7 = new Parameter[1];
 			Parameter[] array8 = array7;
 			int num8 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// getBottomRightCell and getTopLeftCell both return a RangeImpl through the out
 			// pointer.
 			array8[num8] = new Pointer(new RangeImpl());
@@ -99,7 +99,7 @@ namespace excel.excel.server
 			Parameter[] array9 = new Parameter[1];
 			Parameter[] array10 = array9;
 			int num10 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// bringToFront, copy, cut, delete and sendToBack all return through a Variant out
 			// pointer, not through the HResult alone, so each of them keeps a Pointer parameter
 			// like the getters do.
@@ -114,7 +114,7 @@ namespace excel.excel.server
 			Parameter[] array11 = new Parameter[1];
 			Parameter[] array12 = array11;
 			int num12 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array12[num12] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			virtualMethods6[num11] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL7, methodName6, hResult6, array11, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods7 = virtualMethods;
@@ -128,7 +128,7 @@ namespace excel.excel.server
 			array13[1] = new XlCopyPictureFormat();
 			Parameter[] array14 = array13;
 			int num14 = 2;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array14[num14] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			// copyPicture is the only entry with three parameters: two input values, then the out
 			// pointer at index 2. The final argument 2 matches that pointer's position, just as 0
@@ -144,7 +144,7 @@ namespace excel.excel.server
 			Parameter[] array15 = new Parameter[1];
 			Parameter[] array16 = array15;
 			int num16 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array16[num16] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			virtualMethods8[num15] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL9, methodName8, hResult8, array15, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods9 = virtualMethods;
@@ -156,7 +156,7 @@ namespace excel.excel.server
 			Parameter[] array17 = new Parameter[1];
 			Parameter[] array18 = array17;
 			int num18 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array18[num18] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			virtualMethods9[num17] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL10, methodName9, hResult9, array17, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods10 = virtualMethods;
@@ -168,7 +168,7 @@ namespace excel.excel.server
 			Parameter[] array19 = new Parameter[1];
 			Parameter[] array20 = array19;
 			int num20 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// duplicate returns its result as an IDispatchImpl, the same out type getParent uses,
 			// rather than as a Variant like the other actions.
 			array20[num20] = new Pointer(new IDispatchImpl());
@@ -182,7 +182,7 @@ namespace excel.excel.server
 			Parameter[] array21 = new Parameter[1];
 			Parameter[] array22 = array21;
 			int num22 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Enabled, Locked, PrintObject and Visible use VariantBool for both getter and setter.
 			array22[num22] = new Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			virtualMethods11[num21] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL12, methodName11, hResult11, array21, 0);
@@ -205,7 +205,7 @@ namespace excel.excel.server
 			Parameter[] array23 = new Parameter[1];
 			Parameter[] array24 = array23;
 			int num25 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Height, left, top and width are exchanged as DoubleFloat in both directions. A
 			// getter and its setter should keep the same value type.
 			array24[num25] = new Pointer(new DoubleFloat());
@@ -225,7 +225,7 @@ namespace excel.excel.server
 			Parameter[] array25 = new Parameter[1];
 			Parameter[] array26 = array25;
 			int num28 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// getIndex and getZOrder return Int32, and neither has a setter entry in this table.
 			array26[num28] = new Pointer(new com.jniwrapper.Int32());
 			virtualMethods15[num27] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL14, methodName13, hResult13, array25, 0);
@@ -238,7 +238,7 @@ namespace excel.excel.server
 			Parameter[] array27 = new Parameter[1];
 			Parameter[] array28 = array27;
 			int num30 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array28[num30] = new Pointer(new DoubleFloat());
 			virtualMethods16[num29] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL15, methodName14, hResult14, array27, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods17 = virtualMethods;
@@ -256,7 +256,7 @@ namespace excel.excel.server
 			Parameter[] array29 = new Parameter[1];
 			Parameter[] array30 = array29;
 			int num33 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array30[num33] = new Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			virtualMethods18[num32] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL16, methodName15, hResult15, array29, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods19 = virtualMethods;
@@ -274,7 +274,7 @@ namespace excel.excel.server
 			Parameter[] array31 = new Parameter[1];
 			Parameter[] array32 = array31;
 			int num36 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Name and OnAction are passed as BStr both ways. The getters receive the string
 			// through an out pointer, and the setters take it directly.
 			array32[num36] = new Pointer(new BStr());
@@ -294,7 +294,7 @@ namespace excel.excel.server
 			Parameter[] array33 = new Parameter[1];
 			Parameter[] array34 = array33;
 			int num39 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array34[num39] = new Pointer(new BStr());
 			virtualMethods22[num38] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL18, methodName17, hResult17, array33, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods23 = virtualMethods;
@@ -312,7 +312,7 @@ namespace excel.excel.server
 			Parameter[] array35 = new Parameter[1];
 			Parameter[] array36 = array35;
 			int num42 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Placement and the three arrow-head properties travel as Variant in both directions,
 			// so no narrower type is declared for their values here.
 			array36[num42] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -332,7 +332,7 @@ namespace excel.excel.server
 			Parameter[] array37 = new Parameter[1];
 			Parameter[] array38 = array37;
 			int num45 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array38[num45] = new Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			virtualMethods26[num44] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL20, methodName19, hResult19, array37, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods27 = virtualMethods;
@@ -351,7 +351,7 @@ namespace excel.excel.server
 			array39[0] = new com.jniwrapper.win32.automation.types.Variant();
 			Parameter[] array40 = array39;
 			int num48 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array40[num48] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			// select takes one input Variant at index 0 and returns through the pointer at index
 			// 1. The trailing 1 matches that position, so both must change together if the
@@ -366,7 +366,7 @@ namespace excel.excel.server
 			Parameter[] array41 = new Parameter[1];
 			Parameter[] array42 = array41;
 			int num50 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array42[num50] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			virtualMethods29[num49] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL22, methodName21, hResult21, array41, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods30 = virtualMethods;
@@ -378,7 +378,7 @@ namespace excel.excel.server
 			Parameter[] array43 = new Parameter[1];
 			Parameter[] array44 = array43;
 			int num52 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array44[num52] = new Pointer(new DoubleFloat());
 			virtualMethods30[num51] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL23, methodName22, hResult22, array43, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods31 = virtualMethods;
@@ -396,7 +396,7 @@ namespace excel.excel.server
 			Parameter[] array45 = new Parameter[1];
 			Parameter[] array46 = array45;
 			int num55 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array46[num55] = new Pointer(new RangeImpl());
 			virtualMethods32[num54] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL24, methodName23, hResult23, array45, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods33 = virtualMethods;
@@ -408,7 +408,7 @@ namespace excel.excel.server
 			Parameter[] array47 = new Parameter[1];
 			Parameter[] array48 = array47;
 			int num57 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array48[num57] = new Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			virtualMethods33[num56] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL25, methodName24, hResult24, array47, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods34 = virtualMethods;
@@ -426,7 +426,7 @@ namespace excel.excel.server
 			Parameter[] array49 = new Parameter[1];
 			Parameter[] array50 = array49;
 			int num60 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array50[num60] = new Pointer(new DoubleFloat());
 			virtualMethods35[num59] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL26, methodName25, hResult25, array49, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods36 = virtualMethods;
@@ -444,7 +444,7 @@ namespace excel.excel.server
 			Parameter[] array51 = new Parameter[1];
 			Parameter[] array52 = array51;
 			int num63 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array52[num63] = new Pointer(new com.jniwrapper.Int32());
 			virtualMethods37[num62] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL27, methodName26, hResult26, array51, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods38 = virtualMethods;
@@ -456,7 +456,7 @@ namespace excel.excel.server
 			Parameter[] array53 = new Parameter[1];
 			Parameter[] array54 = array53;
 			int num65 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// getShapeRange returns a ShapeRangeImpl and has no setter entry.
 			array54[num65] = new Pointer(new ShapeRangeImpl());
 			virtualMethods38[num64] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL28, methodName27, hResult27, array53, 0);
@@ -469,7 +469,7 @@ namespace excel.excel.server
 			Parameter[] array55 = new Parameter[1];
 			Parameter[] array56 = array55;
 			int num67 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array56[num67] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			virtualMethods39[num66] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL29, methodName28, hResult28, array55, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods40 = virtualMethods;
@@ -487,7 +487,7 @@ namespace excel.excel.server
 			Parameter[] array57 = new Parameter[1];
 			Parameter[] array58 = array57;
 			int num70 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array58[num70] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			virtualMethods41[num69] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL30, methodName29, hResult29, array57, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods42 = virtualMethods;
@@ -505,7 +505,7 @@ namespace excel.excel.server
 			Parameter[] array59 = new Parameter[1];
 			Parameter[] array60 = array59;
 			int num73 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array60[num73] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			virtualMethods43[num72] = new CoInterfaceVTBL.VirtualMethodCallback(vTBL31, methodName30, hResult30, array59, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethods44 = virtualMethods;
@@ -523,7 +523,7 @@ namespace excel.excel.server
 			Parameter[] array61 = new Parameter[1];
 			Parameter[] array62 = array61;
 			int num76 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// getBorder is the last slot, at index 44, and is read-only. Any entry appended after
 			// it needs the array length raised to match.
 			array62[num76] = new Pointer(new BorderImpl());

@@ -25,22 +25,22 @@ namespace excel.excel.server
 			VirtualMethodCallback[] obj = array;
 			int num = 0;
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj[num] = new VirtualMethodCallback(this, "getApplication", (Parameter)new HResult(), new Parameter[1] { new Pointer((Parameter)new _ApplicationImpl()) }, 0);
 			VirtualMethodCallback[] obj2 = array;
 			int num2 = 1;
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj2[num2] = new VirtualMethodCallback(this, "getCreator", (Parameter)new HResult(), new Parameter[1] { new Pointer((Parameter)new XlCreator()) }, 0);
 			VirtualMethodCallback[] obj3 = array;
 			int num3 = 2;
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj3[num3] = new VirtualMethodCallback(this, "getParent", (Parameter)new HResult(), new Parameter[1] { new Pointer((Parameter)new IDispatchImpl()) }, 0);
 			VirtualMethodCallback[] obj4 = array;
 			int num4 = 3;
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The final argument 1 marks one leading input parameter (the Variant) ahead of the
 			// out pointer; the getters pass 0 because they have only the out pointer.
 			obj4[num4] = new VirtualMethodCallback(this, "add", (Parameter)new HResult(), new Parameter[2]
@@ -51,7 +51,7 @@ namespace excel.excel.server
 			VirtualMethodCallback[] obj5 = array;
 			int num5 = 4;
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Same signature as add and getItem: a Variant selector in, a list column out through
 			// the pointer.
 			obj5[num5] = new VirtualMethodCallback(this, "get_Default", (Parameter)new HResult(), new Parameter[2]
@@ -62,13 +62,13 @@ namespace excel.excel.server
 			VirtualMethodCallback[] obj6 = array;
 			int num6 = 5;
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Returns a bare IUnknown, so the enumerator is obtained without a typed wrapper.
 			obj6[num6] = new VirtualMethodCallback(this, "get_NewEnum", (Parameter)new HResult(), new Parameter[1] { new Pointer((Parameter)new IUnknownImpl()) }, 0);
 			VirtualMethodCallback[] obj7 = array;
 			int num7 = 6;
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj7[num7] = new VirtualMethodCallback(this, "getItem", (Parameter)new HResult(), new Parameter[2]
 			{
 					new Variant(),
@@ -77,7 +77,7 @@ namespace excel.excel.server
 			VirtualMethodCallback[] obj8 = array;
 			int num8 = 7;
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj8[num8] = new VirtualMethodCallback(this, "getCount", (Parameter)new HResult(), new Parameter[1] { new Pointer((Parameter)new Int32()) }, 0);
 			// Registers all eight callbacks at once; every array slot has to be filled before this
 			// call.

@@ -44,7 +44,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165 = parameters;
 			int _166 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The object created here only fixes the type the pointer carries for marshalling. The
 			// last constructor argument, 0, marks parameter 0 as the one that carries the result
 			// back to the caller.
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_0 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_0 = parameters_0;
 			int _166_0 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_0[_166_0] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.excel.XlCreator());
 			ref_0[ref__0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_167, method_0, (global::com.jniwrapper.Parameter)returnType__0, parameters_0, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_1 = callbacks;
@@ -75,7 +75,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_1 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_1 = parameters_1;
 			int _166_1 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_1[_166_1] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			ref_1[ref__1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_168, method_1, (global::com.jniwrapper.Parameter)returnType__1, parameters_1, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_2 = callbacks;
@@ -90,7 +90,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_2 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_2 = parameters_2;
 			int _166_2 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_2[_166_2] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.excel.XlListDataType());
 			ref_2[ref__2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_169, method_2, (global::com.jniwrapper.Parameter)returnType__2, parameters_2, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_3 = callbacks;
@@ -105,7 +105,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_3 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_3 = parameters_3;
 			int _166_3 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_3[_166_3] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.Variant());
 			ref_3[ref__3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_170, method_3, (global::com.jniwrapper.Parameter)returnType__3, parameters_3, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_4 = callbacks;
@@ -118,7 +118,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_4 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_4 = parameters_4;
 			int _166_4 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_4[_166_4] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.Int32());
 			ref_4[ref__4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_171, method_4, (global::com.jniwrapper.Parameter)returnType__4, parameters_4, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_5 = callbacks;
@@ -130,7 +130,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_5 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_5 = parameters_5;
 			int _166_5 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_5[_166_5] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.Variant());
 			ref_5[ref__5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_172, method_5, (global::com.jniwrapper.Parameter)returnType__5, parameters_5, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_6 = callbacks;
@@ -145,7 +145,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_6 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_6 = parameters_6;
 			int _166_6 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_6[_166_6] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.VariantBool());
 			ref_6[ref__6] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_173, method_6, (global::com.jniwrapper.Parameter)returnType__6, parameters_6, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_7 = callbacks;
@@ -158,7 +158,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_7 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_7 = parameters_7;
 			int _166_7 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_7[_166_7] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.Int32());
 			ref_7[ref__7] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_174, method_7, (global::com.jniwrapper.Parameter)returnType__7, parameters_7, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_8 = callbacks;
@@ -172,7 +172,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_8 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_8 = parameters_8;
 			int _166_8 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_8[_166_8] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.Int32());
 			ref_8[ref__8] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_175, method_8, (global::com.jniwrapper.Parameter)returnType__8, parameters_8, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_9 = callbacks;
@@ -186,7 +186,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_9 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_9 = parameters_9;
 			int _166_9 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_9[_166_9] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.Variant());
 			ref_9[ref__9] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_176, method_9, (global::com.jniwrapper.Parameter)returnType__9, parameters_9, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_10 = callbacks;
@@ -198,7 +198,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_10 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_10 = parameters_10;
 			int _166_10 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_10[_166_10] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.Variant());
 			ref_10[ref__10] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_177, method_10, (global::com.jniwrapper.Parameter)returnType__10, parameters_10, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_11 = callbacks;
@@ -212,7 +212,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_11 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_11 = parameters_11;
 			int _166_11 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_11[_166_11] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.VariantBool());
 			ref_11[ref__11] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_178, method_11, (global::com.jniwrapper.Parameter)returnType__11, parameters_11, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_12 = callbacks;
@@ -226,7 +226,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_12 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_12 = parameters_12;
 			int _166_12 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_12[_166_12] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.excel.XlListDataType());
 			ref_12[ref__12] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_179, method_12, (global::com.jniwrapper.Parameter)returnType__12, parameters_12, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_13 = callbacks;
@@ -238,7 +238,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_13 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_13 = parameters_13;
 			int _166_13 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_13[_166_13] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.VariantBool());
 			ref_13[ref__13] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_180, method_13, (global::com.jniwrapper.Parameter)returnType__13, parameters_13, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_14 = callbacks;
@@ -252,7 +252,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_14 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _165_14 = parameters_14;
 			int _166_14 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_165_14[_166_14] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.VariantBool());
 			ref_14[ref__14] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_181, method_14, (global::com.jniwrapper.Parameter)returnType__14, parameters_14, 0);
 			// Registers all slots at once. Everything must be fully assigned before this call,

@@ -40,7 +40,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _187 = parameters;
 			int _188 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_187[_188] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.excel.impl._ApplicationImpl());
 			ref_[ref__] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_186, method, (global::com.jniwrapper.Parameter)returnType_, parameters, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_0 = callbacks;
@@ -52,7 +52,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_0 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _187_0 = parameters_0;
 			int _188_0 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_187_0[_188_0] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.excel.XlCreator());
 			ref_0[ref__0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_189, method_0, (global::com.jniwrapper.Parameter)returnType__0, parameters_0, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_1 = callbacks;
@@ -64,7 +64,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_1 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _187_1 = parameters_1;
 			int _188_1 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_187_1[_188_1] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			ref_1[ref__1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_190, method_1, (global::com.jniwrapper.Parameter)returnType__1, parameters_1, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_2 = callbacks;
@@ -86,7 +86,7 @@ namespace excel.excel.server
 			parameters_2[4] = new global::com.jniwrapper.win32.automation.types.Variant();
 			global::com.jniwrapper.Parameter[] _200 = parameters_2;
 			int _201 = 5;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_200[_201] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.excel.impl.ListObjectImpl());
 			// The 5 here must equal the index of the result pointer in parameters_2. With six
 			// parameters, indices 0 to 4 are inputs and 5 is the out pointer.
@@ -103,7 +103,7 @@ namespace excel.excel.server
 			parameters_3[0] = new global::com.jniwrapper.win32.automation.types.Variant();
 			global::com.jniwrapper.Parameter[] _203 = parameters_3;
 			int _204 = 1;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_203[_204] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.excel.impl.ListObjectImpl());
 			// Result index 1 matches a two-parameter array: one Variant input followed by the out
 			// pointer.
@@ -119,7 +119,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_4 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _187_4 = parameters_4;
 			int _188_4 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_187_4[_188_4] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.com.impl.IUnknownImpl());
 			ref_4[ref__4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_205, method_4, (global::com.jniwrapper.Parameter)returnType__4, parameters_4, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_5 = callbacks;
@@ -134,7 +134,7 @@ namespace excel.excel.server
 			parameters_5[0] = new global::com.jniwrapper.win32.automation.types.Variant();
 			global::com.jniwrapper.Parameter[] _207 = parameters_5;
 			int _208 = 1;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_207[_208] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.excel.impl.ListObjectImpl());
 			ref_5[ref__5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_206, method_5, (global::com.jniwrapper.Parameter)returnType__5, parameters_5, 1);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_6 = callbacks;
@@ -148,7 +148,7 @@ namespace excel.excel.server
 			global::com.jniwrapper.Parameter[] parameters_6 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] _187_6 = parameters_6;
 			int _188_6 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_187_6[_188_6] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.Int32());
 			ref_6[ref__6] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)_209, method_6, (global::com.jniwrapper.Parameter)returnType__6, parameters_6, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ref_7 = callbacks;
@@ -168,7 +168,7 @@ namespace excel.excel.server
 			parameters_7[5] = new global::com.jniwrapper.win32.automation.types.Variant();
 			global::com.jniwrapper.Parameter[] _221 = parameters_7;
 			int _222 = 6;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			_221[_222] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.excel.impl.ListObjectImpl());
 			// Result index 6 follows from seven parameters. Adding or removing an input to either
 			// add form means updating both that form's array size and its result index.

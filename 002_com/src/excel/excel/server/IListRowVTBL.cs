@@ -27,21 +27,21 @@ namespace excel.excel.server
 			VirtualMethodCallback.__clinit();
 			HResult applicationResult = new HResult();
 			Parameter[] applicationParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			applicationParameters[0] = new Pointer((Parameter) new global::excel.excel.impl._ApplicationImpl());
 			callbacks[0] = new VirtualMethodCallback(this, "getApplication", applicationResult, applicationParameters, 0);
 
 			VirtualMethodCallback.__clinit();
 			HResult creatorResult = new HResult();
 			Parameter[] creatorParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			creatorParameters[0] = new Pointer((Parameter) new global::excel.excel.XlCreator());
 			callbacks[1] = new VirtualMethodCallback(this, "getCreator", creatorResult, creatorParameters, 0);
 
 			VirtualMethodCallback.__clinit();
 			HResult parentResult = new HResult();
 			Parameter[] parentParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parentParameters[0] = new Pointer((Parameter) new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new VirtualMethodCallback(this, "getParent", parentResult, parentParameters, 0);
 
@@ -52,7 +52,7 @@ namespace excel.excel.server
 			VirtualMethodCallback.__clinit();
 			HResult indexResult = new HResult();
 			Parameter[] indexParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			indexParameters[0] = new Pointer((Parameter) new com.jniwrapper.Int32());
 			// The row's index is written through a pointer to a 32-bit integer. The method has no
 			// inputs.
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			VirtualMethodCallback.__clinit();
 			HResult invalidDataResult = new HResult();
 			Parameter[] invalidDataParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			invalidDataParameters[0] = new Pointer((Parameter) new com.jniwrapper.win32.automation.types.VariantBool());
 			// Returns a VARIANT_BOOL through the out pointer, not a .NET bool.
 			callbacks[5] = new VirtualMethodCallback(this, "getInvalidData", invalidDataResult, invalidDataParameters, 0);
@@ -69,7 +69,7 @@ namespace excel.excel.server
 			VirtualMethodCallback.__clinit();
 			HResult rangeResult = new HResult();
 			Parameter[] rangeParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			rangeParameters[0] = new Pointer((Parameter) new global::excel.excel.impl.RangeImpl());
 			// Returns the row's range through an out pointer to a Range object.
 			callbacks[6] = new VirtualMethodCallback(this, "getRange", rangeResult, rangeParameters, 0);

@@ -29,7 +29,7 @@ namespace excel.excel.server
 			VirtualMethodCallback.__clinit();
 			HResult applicationResult = new HResult();
 			Parameter[] applicationParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			applicationParameters[0] = new Pointer((Parameter) new global::excel.excel.impl._ApplicationImpl());
 			// The last constructor argument counts the leading parameters that are inputs. Zero
 			// means the single pointer is only an out value receiving the application object.
@@ -38,14 +38,14 @@ namespace excel.excel.server
 			VirtualMethodCallback.__clinit();
 			HResult creatorResult = new HResult();
 			Parameter[] creatorParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			creatorParameters[0] = new Pointer((Parameter) new global::excel.excel.XlCreator());
 			callbacks[1] = new VirtualMethodCallback(this, "getCreator", creatorResult, creatorParameters, 0);
 
 			VirtualMethodCallback.__clinit();
 			HResult parentResult = new HResult();
 			Parameter[] parentParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parentParameters[0] = new Pointer((Parameter) new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new VirtualMethodCallback(this, "getParent", parentResult, parentParameters, 0);
 
@@ -53,7 +53,7 @@ namespace excel.excel.server
 			HResult hiddenAddResult = new HResult();
 			Parameter[] hiddenAddParameters = new Parameter[2];
 			hiddenAddParameters[0] = new Variant();
-			Pointer.ablw();
+			Pointer.__clinit();
 			hiddenAddParameters[1] = new Pointer((Parameter) new global::excel.excel.impl.ListRowImpl());
 			// One Variant input followed by an out pointer to the new row, so the input count is
 			// 1.
@@ -63,7 +63,7 @@ namespace excel.excel.server
 			HResult defaultResult = new HResult();
 			Parameter[] defaultParameters = new Parameter[2];
 			defaultParameters[0] = new Variant();
-			Pointer.ablw();
+			Pointer.__clinit();
 			defaultParameters[1] = new Pointer((Parameter) new global::excel.excel.impl.ListRowImpl());
 			// Default member: takes a Variant selector and returns the matching row through the
 			// trailing pointer.
@@ -72,7 +72,7 @@ namespace excel.excel.server
 			VirtualMethodCallback.__clinit();
 			HResult newEnumResult = new HResult();
 			Parameter[] newEnumParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			newEnumParameters[0] = new Pointer((Parameter) new com.jniwrapper.win32.com.impl.IUnknownImpl());
 			// Returns an IUnknown enumerator through the out pointer, with no inputs.
 			callbacks[5] = new VirtualMethodCallback(this, "get_NewEnum", newEnumResult, newEnumParameters, 0);
@@ -81,14 +81,14 @@ namespace excel.excel.server
 			HResult itemResult = new HResult();
 			Parameter[] itemParameters = new Parameter[2];
 			itemParameters[0] = new Variant();
-			Pointer.ablw();
+			Pointer.__clinit();
 			itemParameters[1] = new Pointer((Parameter) new global::excel.excel.impl.ListRowImpl());
 			callbacks[6] = new VirtualMethodCallback(this, "getItem", itemResult, itemParameters, 1);
 
 			VirtualMethodCallback.__clinit();
 			HResult countResult = new HResult();
 			Parameter[] countParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			countParameters[0] = new Pointer((Parameter) new com.jniwrapper.Int32());
 			// The row count comes back through a pointer to a 32-bit integer, not as the return
 			// value, since the return slot holds the HResult.
@@ -99,7 +99,7 @@ namespace excel.excel.server
 			Parameter[] addParameters = new Parameter[3];
 			addParameters[0] = new Variant();
 			addParameters[1] = new Variant();
-			Pointer.ablw();
+			Pointer.__clinit();
 			addParameters[2] = new Pointer((Parameter) new global::excel.excel.impl.ListRowImpl());
 			// Two Variant inputs, then the out pointer to the added row, so the input count is 2.
 			// The "_Add" entry in slot 3 takes only one Variant.

@@ -58,7 +58,7 @@ namespace excel.excel.server
             CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[18];
             CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
             int num = 0;
-            // Called before every callback is created, and matched by Pointer.ablw before every
+            // Called before every callback is created, and matched by Pointer.__clinit before every
             // out-parameter pointer. Keep this pairing when adding an entry, so each new entry
             // follows the same sequence as its neighbours.
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -68,7 +68,7 @@ namespace excel.excel.server
             Parameter[] array3 = new Parameter[1];
             Parameter[] array4 = array3;
             int num2 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // Getters declare their result as a single Pointer wrapping a value of the result
             // type. The wrapped instance only fixes the type the pointer refers to.
             array4[num2] = new Pointer((Parameter)new _ApplicationImpl());
@@ -84,7 +84,7 @@ namespace excel.excel.server
             Parameter[] array6 = new Parameter[1];
             Parameter[] array7 = array6;
             int num4 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // Same getter layout as slot 0, with the result typed as XlCreator.
             array7[num4] = new Pointer((Parameter)new XlCreator());
             array5[num3] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val4, text2, (Parameter)val5, array6, 0);
@@ -97,7 +97,7 @@ namespace excel.excel.server
             Parameter[] array9 = new Parameter[1];
             Parameter[] array10 = array9;
             int num6 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // The parent is typed as a plain IDispatchImpl rather than a specific interface.
             array10[num6] = new Pointer((Parameter)new IDispatchImpl());
             array8[num5] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val6, text3, (Parameter)val7, array9, 0);
@@ -110,7 +110,7 @@ namespace excel.excel.server
             Parameter[] array12 = new Parameter[1];
             Parameter[] array13 = array12;
             int num8 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // Recipient lists are exchanged as a Variant, so the property can carry whatever the
             // caller places in it.
             array13[num8] = new Pointer((Parameter)new Variant());
@@ -118,7 +118,7 @@ namespace excel.excel.server
             CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
             int num9 = 4;
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            // Setters take the value itself rather than a Pointer, so no Pointer.ablw call
+            // Setters take the value itself rather than a Pointer, so no Pointer.__clinit call
             // precedes them. Each setter sits in the slot directly after its getter, here 3 and 4.
             // That keeps each get/set pair adjacent in the table.
             array14[num9] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)this, "setBCCRecipients", (Parameter)new HResult(), new Parameter[1]
@@ -134,7 +134,7 @@ namespace excel.excel.server
             Parameter[] array16 = new Parameter[1];
             Parameter[] array17 = array16;
             int num11 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array17[num11] = new Pointer((Parameter)new Variant());
             array15[num10] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val10, text5, (Parameter)val11, array16, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
@@ -155,7 +155,7 @@ namespace excel.excel.server
             Parameter[] array20 = new Parameter[1];
             Parameter[] array21 = array20;
             int num14 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array21[num14] = new Pointer((Parameter)new Variant());
             array19[num13] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val12, text6, (Parameter)val13, array20, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;
@@ -175,7 +175,7 @@ namespace excel.excel.server
             Parameter[] array24 = new Parameter[1];
             Parameter[] array25 = array24;
             int num17 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // Read-only: no setter follows, so the next slot is already getSendDateTime.
             array25[num17] = new Pointer((Parameter)new VariantBool());
             array23[num16] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val14, text7, (Parameter)val15, array24, 0);
@@ -188,7 +188,7 @@ namespace excel.excel.server
             Parameter[] array27 = new Parameter[1];
             Parameter[] array28 = array27;
             int num19 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // The send time is typed as Date. Like getReceived and getSender, it has no matching
             // setter.
             array28[num19] = new Pointer((Parameter)new Date());
@@ -202,7 +202,7 @@ namespace excel.excel.server
             Parameter[] array30 = new Parameter[1];
             Parameter[] array31 = array30;
             int num21 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // The sender is returned as a BStr string, and no setter follows.
             array31[num21] = new Pointer((Parameter)new BStr());
             array29[num20] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val18, text9, (Parameter)val19, array30, 0);
@@ -215,7 +215,7 @@ namespace excel.excel.server
             Parameter[] array33 = new Parameter[1];
             Parameter[] array34 = array33;
             int num23 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array34[num23] = new Pointer((Parameter)new BStr());
             array32[num22] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val20, text10, (Parameter)val21, array33, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array35 = array;
@@ -236,7 +236,7 @@ namespace excel.excel.server
             Parameter[] array37 = new Parameter[1];
             Parameter[] array38 = array37;
             int num26 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array38[num26] = new Pointer((Parameter)new Variant());
             array36[num25] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val22, text11, (Parameter)val23, array37, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array39 = array;
@@ -256,7 +256,7 @@ namespace excel.excel.server
             Parameter[] array41 = new Parameter[1];
             Parameter[] array42 = array41;
             int num29 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array42[num29] = new Pointer((Parameter)new Variant());
             array40[num28] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val24, text12, (Parameter)val25, array41, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array43 = array;

@@ -60,7 +60,7 @@ namespace excel.excel.server
             Parameter[] array3 = new Parameter[1];
             Parameter[] array4 = array3;
             int num2 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array4[num2] = new Pointer((Parameter)new _ApplicationImpl());
             array2[num] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val2, text, (Parameter)val3, array3, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
@@ -72,7 +72,7 @@ namespace excel.excel.server
             Parameter[] array6 = new Parameter[1];
             Parameter[] array7 = array6;
             int num4 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array7[num4] = new Pointer((Parameter)new XlCreator());
             array5[num3] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val4, text2, (Parameter)val5, array6, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -84,7 +84,7 @@ namespace excel.excel.server
             Parameter[] array9 = new Parameter[1];
             Parameter[] array10 = array9;
             int num6 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array10[num6] = new Pointer((Parameter)new IDispatchImpl());
             array8[num5] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val6, text3, (Parameter)val7, array9, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;
@@ -99,7 +99,7 @@ namespace excel.excel.server
             array12[0] = new Variant();
             Parameter[] array13 = array12;
             int num8 = 1;
-            Pointer.ablw();
+            Pointer.__clinit();
             array13[num8] = new Pointer((Parameter)new MenuBarImpl());
             // Unlike the getters, which pass 0, these three members pass 1. The trailing value is
             // 1 exactly where the parameter array has a leading input Variant before the
@@ -114,7 +114,7 @@ namespace excel.excel.server
             Parameter[] array15 = new Parameter[1];
             Parameter[] array16 = array15;
             int num10 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // The count is returned through a pointer to Int32.
             array16[num10] = new Pointer((Parameter)new Int32());
             array14[num9] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val10, text5, (Parameter)val11, array15, 0);
@@ -130,7 +130,7 @@ namespace excel.excel.server
             array18[0] = new Variant();
             Parameter[] array19 = array18;
             int num12 = 1;
-            Pointer.ablw();
+            Pointer.__clinit();
             array19[num12] = new Pointer((Parameter)new MenuBarImpl());
             // Uses the same two-parameter shape and trailing 1 as add and getItem.
             array17[num11] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val12, text6, (Parameter)val13, array18, 1);
@@ -144,7 +144,7 @@ namespace excel.excel.server
             array21[0] = new Variant();
             Parameter[] array22 = array21;
             int num14 = 1;
-            Pointer.ablw();
+            Pointer.__clinit();
             array22[num14] = new Pointer((Parameter)new MenuBarImpl());
             array20[num13] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val14, text7, (Parameter)val15, array21, 1);
             CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
@@ -158,7 +158,7 @@ namespace excel.excel.server
             Parameter[] array24 = new Parameter[1];
             Parameter[] array25 = array24;
             int num16 = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             array25[num16] = new Pointer((Parameter)new IUnknownImpl());
             array23[num15] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL)val16, text8, (Parameter)val17, array24, 0);
             // Registers all eight callbacks at once, after the array is fully populated.

@@ -23,12 +23,12 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         // throws.
         CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[38];
 
-        // The same call precedes every slot's construction, and getters also call Pointer.ablw
+        // The same call precedes every slot's construction, and getters also call Pointer.__clinit
         // before building their out pointer. Keep this per-slot pattern when adding members.
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult applicationResult = new HResult();
         Parameter[] applicationArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         // Getter pattern: a single Pointer parameter wraps an instance of the property's native
         // type as the out slot, and the trailing 0 is passed with it. Every getter below follows
         // this shape.
@@ -38,21 +38,21 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult creatorResult = new HResult();
         Parameter[] creatorArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         creatorArgs[0] = new Pointer(new XlCreator());
         callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorArgs, 0);
 
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult parentResult = new HResult();
         Parameter[] parentArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         parentArgs[0] = new Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
         callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentArgs, 0);
 
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult backgroundQueryResult = new HResult();
         Parameter[] backgroundQueryArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         backgroundQueryArgs[0] = new Pointer(new VariantBool());
         callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBackgroundQuery", backgroundQueryResult, backgroundQueryArgs, 0);
 
@@ -69,7 +69,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult commandTextResult = new HResult();
         Parameter[] commandTextArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         // CommandText, Connection and SourceData use Variant rather than BStr, so callers may pass
         // values other than plain strings.
         commandTextArgs[0] = new Pointer(new Variant());
@@ -81,7 +81,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult commandTypeResult = new HResult();
         Parameter[] commandTypeArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         // The enum wrapper types (XlCmdType, XlRobustConnect, XlCredentialsMethod) must match on
         // the getter and setter of the same property. A mismatch would marshal the two directions
         // differently.
@@ -94,7 +94,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult connectionResult = new HResult();
         Parameter[] connectionArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         connectionArgs[0] = new Pointer(new Variant());
         callbacks[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getConnection", connectionResult, connectionArgs, 0);
 
@@ -104,7 +104,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult enableRefreshResult = new HResult();
         Parameter[] enableRefreshArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         enableRefreshArgs[0] = new Pointer(new VariantBool());
         callbacks[12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEnableRefresh", enableRefreshResult, enableRefreshArgs, 0);
 
@@ -119,7 +119,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult refreshDateResult = new HResult();
         Parameter[] refreshDateArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         // RefreshDate is read-only here: there is a getter slot but no setter slot, so no setter
         // entry sits between slot 15 and slot 16.
         refreshDateArgs[0] = new Pointer(new com.jniwrapper.win32.com.types.Date());
@@ -128,7 +128,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult refreshingResult = new HResult();
         Parameter[] refreshingArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         // Refreshing is also read-only, so slot 17 goes straight on to RefreshOnFileOpen.
         refreshingArgs[0] = new Pointer(new VariantBool());
         callbacks[16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRefreshing", refreshingResult, refreshingArgs, 0);
@@ -136,7 +136,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult refreshOnFileOpenResult = new HResult();
         Parameter[] refreshOnFileOpenArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         refreshOnFileOpenArgs[0] = new Pointer(new VariantBool());
         callbacks[17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRefreshOnFileOpen", refreshOnFileOpenResult, refreshOnFileOpenArgs, 0);
 
@@ -146,7 +146,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult refreshPeriodResult = new HResult();
         Parameter[] refreshPeriodArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         // The refresh period is a 32-bit integer in both directions, using the same Int32 type as
         // slot 20.
         refreshPeriodArgs[0] = new Pointer(new com.jniwrapper.Int32());
@@ -158,7 +158,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult robustConnectResult = new HResult();
         Parameter[] robustConnectArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         robustConnectArgs[0] = new Pointer(new XlRobustConnect());
         callbacks[21] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRobustConnect", robustConnectResult, robustConnectArgs, 0);
 
@@ -174,7 +174,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult savePasswordResult = new HResult();
         Parameter[] savePasswordArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         savePasswordArgs[0] = new Pointer(new VariantBool());
         callbacks[24] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSavePassword", savePasswordResult, savePasswordArgs, 0);
 
@@ -184,7 +184,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult sourceConnectionFileResult = new HResult();
         Parameter[] sourceConnectionFileArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         sourceConnectionFileArgs[0] = new Pointer(new BStr());
         callbacks[26] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSourceConnectionFile", sourceConnectionFileResult, sourceConnectionFileArgs, 0);
 
@@ -194,7 +194,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult sourceDataResult = new HResult();
         Parameter[] sourceDataArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         sourceDataArgs[0] = new Pointer(new Variant());
         callbacks[28] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSourceData", sourceDataResult, sourceDataArgs, 0);
 
@@ -204,7 +204,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult sourceDataFileResult = new HResult();
         Parameter[] sourceDataFileArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         sourceDataFileArgs[0] = new Pointer(new BStr());
         callbacks[30] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSourceDataFile", sourceDataFileResult, sourceDataFileArgs, 0);
 
@@ -214,7 +214,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult serverCredentialsMethodResult = new HResult();
         Parameter[] serverCredentialsMethodArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         serverCredentialsMethodArgs[0] = new Pointer(new XlCredentialsMethod());
         callbacks[32] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getServerCredentialsMethod", serverCredentialsMethodResult, serverCredentialsMethodArgs, 0);
 
@@ -224,7 +224,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult serverSsoApplicationIdResult = new HResult();
         Parameter[] serverSsoApplicationIdArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         serverSsoApplicationIdArgs[0] = new Pointer(new BStr());
         // The method names spell "SSO" and "ID" in capitals. They must keep that casing, even
         // though the local variable names differ.
@@ -236,7 +236,7 @@ public class IODBCConnectionVTBL: com.jniwrapper.win32.automation.server.IDispat
         CoInterfaceVTBL.VirtualMethodCallback.__clinit();
         HResult alwaysUseConnectionFileResult = new HResult();
         Parameter[] alwaysUseConnectionFileArgs = new Parameter[1];
-        Pointer.ablw();
+        Pointer.__clinit();
         alwaysUseConnectionFileArgs[0] = new Pointer(new VariantBool());
         callbacks[36] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAlwaysUseConnectionFile", alwaysUseConnectionFileResult, alwaysUseConnectionFileArgs, 0);
 

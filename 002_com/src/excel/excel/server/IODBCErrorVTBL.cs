@@ -24,7 +24,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult applicationResult = new HResult();
 			Parameter[] applicationParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			applicationParameters[0] = new Pointer((Parameter)new global::excel.excel.impl._ApplicationImpl());
 			// Every entry has one parameter, a pointer to the returned value, and passes false as
 			// the last flag.
@@ -33,21 +33,21 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult creatorResult = new HResult();
 			Parameter[] creatorParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			creatorParameters[0] = new Pointer((Parameter)new XlCreator());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorParameters, false);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult parentResult = new HResult();
 			Parameter[] parentParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parentParameters[0] = new Pointer((Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParameters, false);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult sqlStateResult = new HResult();
 			Parameter[] sqlStateParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			sqlStateParameters[0] = new Pointer((Parameter)new com.jniwrapper.win32.automation.types.BStr());
 			// The SQL state comes back as a BStr through the pointer.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSqlState", sqlStateResult, sqlStateParameters, false);
@@ -55,7 +55,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult errorStringResult = new HResult();
 			Parameter[] errorStringParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			errorStringParameters[0] = new Pointer((Parameter)new com.jniwrapper.win32.automation.types.BStr());
 			// The error text is also a BStr out-value, with the same shape as getSqlState.
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getErrorString", errorStringResult, errorStringParameters, false);

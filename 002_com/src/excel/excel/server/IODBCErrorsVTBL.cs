@@ -25,7 +25,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult applicationResult = new HResult();
 			Parameter[] applicationParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			applicationParameters[0] = new Pointer((Parameter)new global::excel.excel.impl._ApplicationImpl());
 			// Each entry reports an HResult status; its last parameter is a pointer the result is
 			// written through.
@@ -34,21 +34,21 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult creatorResult = new HResult();
 			Parameter[] creatorParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			creatorParameters[0] = new Pointer((Parameter)new XlCreator());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorParameters, false);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult parentResult = new HResult();
 			Parameter[] parentParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parentParameters[0] = new Pointer((Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParameters, false);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult countResult = new HResult();
 			Parameter[] countParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			countParameters[0] = new Pointer((Parameter)new Int32());
 			// The count comes back through a pointer to a 32-bit integer.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", countResult, countParameters, false);
@@ -59,7 +59,7 @@ namespace excel.excel.server
 			// The 32-bit index is passed in by value, ahead of the pointer to the returned error
 			// object.
 			itemParameters[0] = new Int32();
-			Pointer.ablw();
+			Pointer.__clinit();
 			itemParameters[1] = new Pointer((Parameter)new global::excel.excel.impl.ODBCErrorImpl());
 			// Only this entry and get_Default take an input value, and only these two pass true as
 			// the last flag.
@@ -69,7 +69,7 @@ namespace excel.excel.server
 			HResult defaultResult = new HResult();
 			Parameter[] defaultParameters = new Parameter[2];
 			defaultParameters[0] = new Int32();
-			Pointer.ablw();
+			Pointer.__clinit();
 			defaultParameters[1] = new Pointer((Parameter)new global::excel.excel.impl.ODBCErrorImpl());
 			// Same signature as item: an index in and an error object out.
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_Default", defaultResult, defaultParameters, true);
@@ -77,7 +77,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult enumResult = new HResult();
 			Parameter[] enumParameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			enumParameters[0] = new Pointer((Parameter)new com.jniwrapper.win32.com.impl.IUnknownImpl());
 			// The enumerator is returned as a plain IUnknown pointer.
 			callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "_NewEnum", enumResult, enumParameters, false);

@@ -41,7 +41,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array4 = array3;
 			int num2 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The getter for Application returns an interface. It is therefore typed as a Pointer
 			// to _ApplicationImpl, not as a plain value.
 			array4[num2] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array6 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array7 = array6;
 			int num4 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The Creator getter returns the XlCreator enumeration through a pointer.
 			array7[num4] = new com.jniwrapper.Pointer(new XlCreator());
 			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL3, name2, hResult2, array6, 0);
@@ -70,7 +70,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array10 = array9;
 			int num6 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Parent and ADOConnection, at slots 2 and 3, are typed only as IDispatchImpl. Callers
 			// get back a generic dispatch interface.
 			array10[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -84,7 +84,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array12 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array13 = array12;
 			int num8 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array13[num8] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array11[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL5, name4, hResult4, array12, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
@@ -96,7 +96,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array15 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array16 = array15;
 			int num10 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array16[num10] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array14[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL6, name5, hResult5, array15, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
@@ -120,7 +120,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array20 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array21 = array20;
 			int num14 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// CommandText is carried as a Variant in both directions, at slots 7 and 8, not as a
 			// BStr.
 			array21[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -138,7 +138,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array24 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array25 = array24;
 			int num17 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// CommandType uses the XlCmdType enumeration for both its getter at slot 9 and its
 			// setter at slot 10.
 			array25[num17] = new com.jniwrapper.Pointer(new XlCmdType());
@@ -156,7 +156,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array28 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array29 = array28;
 			int num20 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Connection and LocalConnection, at slots 11 to 12 and 15 to 16, are Variants. The
 			// getter wraps the Variant in a Pointer, and the setter passes it by value.
 			array29[num20] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -174,7 +174,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array32 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array33 = array32;
 			int num23 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array33[num23] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array31[num22] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL10, name9, hResult9, array32, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array34 = array;
@@ -190,7 +190,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array36 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array37 = array36;
 			int num26 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array37[num26] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			array35[num25] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL11, name10, hResult10, array36, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array38 = array;
@@ -206,7 +206,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array40 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array41 = array40;
 			int num29 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array41[num29] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array39[num28] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL12, name11, hResult11, array40, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array42 = array;
@@ -232,7 +232,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array46 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array47 = array46;
 			int num34 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// RefreshDate is read-only. Slot 21 has a getter returning a Date, and the next slot
 			// moves straight on to Refreshing.
 			array47[num34] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.types.Date());
@@ -246,7 +246,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array49 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array50 = array49;
 			int num36 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Refreshing is also read-only, with no setter after slot 22.
 			array50[num36] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array48[num35] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL14, name13, hResult13, array49, 0);
@@ -259,7 +259,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array52 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array53 = array52;
 			int num38 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array53[num38] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array51[num37] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL15, name14, hResult14, array52, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array54 = array;
@@ -275,7 +275,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array56 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array57 = array56;
 			int num41 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// RefreshPeriod is a 32-bit integer, read at slot 25 and written at slot 26.
 			array57[num41] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 			array55[num40] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL16, name15, hResult15, array56, 0);
@@ -292,7 +292,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array60 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array61 = array60;
 			int num44 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// RobustConnect uses the XlRobustConnect enumeration, read at slot 27 and written at
 			// slot 28.
 			array61[num44] = new com.jniwrapper.Pointer(new XlRobustConnect());
@@ -316,7 +316,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array65 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array66 = array65;
 			int num48 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// SavePassword is a VariantBool, read at slot 30 and written at slot 31.
 			array66[num48] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array64[num47] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL18, name17, hResult17, array65, 0);
@@ -333,7 +333,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array69 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array70 = array69;
 			int num51 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// SourceConnectionFile and SourceDataFile, at slots 32 to 35, are BStr strings. The
 			// getter wraps the BStr in a Pointer, and the setter passes it by value.
 			array70[num51] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
@@ -351,7 +351,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array73 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array74 = array73;
 			int num54 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array74[num54] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array72[num53] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL20, name19, hResult19, array73, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array75 = array;
@@ -367,7 +367,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array77 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array78 = array77;
 			int num57 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// OLAP is read-only, with only a getter at slot 36.
 			array78[num57] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array76[num56] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL21, name20, hResult20, array77, 0);
@@ -380,7 +380,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array80 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array81 = array80;
 			int num59 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array81[num59] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array79[num58] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL22, name21, hResult21, array80, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array82 = array;
@@ -396,7 +396,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array84 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array85 = array84;
 			int num62 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// MaxDrillthroughRecords is a 32-bit integer, read at slot 39 and written at slot 40.
 			array85[num62] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 			array83[num61] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL23, name22, hResult22, array84, 0);
@@ -413,7 +413,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array88 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array89 = array88;
 			int num65 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// IsConnected is read-only, with only a getter at slot 41.
 			array89[num65] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array87[num64] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL24, name23, hResult23, array88, 0);
@@ -426,7 +426,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array91 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array92 = array91;
 			int num67 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// ServerCredentialsMethod uses the XlCredentialsMethod enumeration for both its getter
 			// at slot 42 and its setter at slot 43.
 			array92[num67] = new com.jniwrapper.Pointer(new XlCredentialsMethod());
@@ -444,7 +444,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array95 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array96 = array95;
 			int num70 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// ServerSSOApplicationID is a BStr, read at slot 44 and written at slot 45.
 			array96[num70] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array94[num69] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL26, name25, hResult25, array95, 0);
@@ -461,7 +461,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array99 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array100 = array99;
 			int num73 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array100[num73] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array98[num72] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL27, name26, hResult26, array99, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array101 = array;
@@ -477,7 +477,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array103 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array104 = array103;
 			int num76 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The four Server formatting flags take up slots 48 to 55 as getter and setter pairs.
 			// All of them are VariantBool values, including FillColor and TextColor.
 			array104[num76] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
@@ -495,7 +495,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array107 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array108 = array107;
 			int num79 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array108[num79] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array106[num78] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL29, name28, hResult28, array107, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array109 = array;
@@ -511,7 +511,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array111 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array112 = array111;
 			int num82 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array112[num82] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array110[num81] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL30, name29, hResult29, array111, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array113 = array;
@@ -527,7 +527,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array115 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array116 = array115;
 			int num85 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array116[num85] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array114[num84] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iOLEDBConnectionVTBL31, name30, hResult30, array115, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array117 = array;
@@ -543,7 +543,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array119 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array120 = array119;
 			int num88 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// RetrieveInOfficeUILang fills the last two slots, 56 and 57. Index 57 is the highest
 			// one the 58-entry array allows.
 			array120[num88] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());

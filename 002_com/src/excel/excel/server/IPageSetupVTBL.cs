@@ -47,7 +47,7 @@ namespace excel.excel.server
                var parameters0 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots0 = parameters0;
                var parameterIndex0 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                // Application, Creator and Parent (slots 0 to 2) have getters only. The first
                // setter therefore lands at slot 4 rather than slot 3, and every later index
                // depends on this.
@@ -65,7 +65,7 @@ namespace excel.excel.server
                var parameters1 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots1 = parameters1;
                var parameterIndex1 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots1[parameterIndex1] = new global::com.jniwrapper.Pointer(new XlCreator());
                slots1[index1] = new CoInterfaceVTBL.VirtualMethodCallback(owner1, name1, result1, parameters1, 0);
                var slots2 = callbacks;
@@ -77,7 +77,7 @@ namespace excel.excel.server
                var parameters2 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots2 = parameters2;
                var parameterIndex2 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                // Parent is returned through a generic IDispatch implementation rather than a
                // specific class. Callers get a dispatch interface and must query it further.
                parameterSlots2[parameterIndex2] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -91,7 +91,7 @@ namespace excel.excel.server
                var parameters3 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots3 = parameters3;
                var parameterIndex3 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots3[parameterIndex3] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
                slots3[index3] = new CoInterfaceVTBL.VirtualMethodCallback(owner3, name3, result3, parameters3, 0);
                var slots4 = callbacks;
@@ -113,7 +113,7 @@ namespace excel.excel.server
                var parameters5 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots5 = parameters5;
                var parameterIndex5 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                // Margins travel as DoubleFloat. The same type is used for the bottom, left, right,
                // top, header and footer margin pairs, so each pair stays consistent.
                parameterSlots5[parameterIndex5] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.DoubleFloat());
@@ -134,7 +134,7 @@ namespace excel.excel.server
                var parameters7 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots7 = parameters7;
                var parameterIndex7 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                // Header, footer, print-area and print-title texts are passed as BStr in both
                // directions.
                parameterSlots7[parameterIndex7] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
@@ -155,7 +155,7 @@ namespace excel.excel.server
                var parameters9 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots9 = parameters9;
                var parameterIndex9 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots9[parameterIndex9] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
                slots9[index9] = new CoInterfaceVTBL.VirtualMethodCallback(owner9, name9, result9, parameters9, 0);
                var slots10 = callbacks;
@@ -174,7 +174,7 @@ namespace excel.excel.server
                var parameters11 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots11 = parameters11;
                var parameterIndex11 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots11[parameterIndex11] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
                slots11[index11] = new CoInterfaceVTBL.VirtualMethodCallback(owner11, name11, result11, parameters11, 0);
                var slots12 = callbacks;
@@ -193,7 +193,7 @@ namespace excel.excel.server
                var parameters13 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots13 = parameters13;
                var parameterIndex13 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots13[parameterIndex13] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
                slots13[index13] = new CoInterfaceVTBL.VirtualMethodCallback(owner13, name13, result13, parameters13, 0);
                var slots14 = callbacks;
@@ -212,7 +212,7 @@ namespace excel.excel.server
                var parameters15 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots15 = parameters15;
                var parameterIndex15 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                // Enumerated settings use their own Xl* parameter types for both getter and setter.
                // These are object size, order, orientation, paper size, comment location and error
                // display.
@@ -234,7 +234,7 @@ namespace excel.excel.server
                var parameters17 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots17 = parameters17;
                var parameterIndex17 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots17[parameterIndex17] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
                slots17[index17] = new CoInterfaceVTBL.VirtualMethodCallback(owner17, name17, result17, parameters17, 0);
                var slots18 = callbacks;
@@ -253,7 +253,7 @@ namespace excel.excel.server
                var parameters19 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots19 = parameters19;
                var parameterIndex19 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                // The first page number is an Int32 in both directions.
                parameterSlots19[parameterIndex19] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.Int32());
                slots19[index19] = new CoInterfaceVTBL.VirtualMethodCallback(owner19, name19, result19, parameters19, 0);
@@ -273,7 +273,7 @@ namespace excel.excel.server
                var parameters21 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots21 = parameters21;
                var parameterIndex21 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                // The fit-to-pages and zoom properties use Variant rather than a fixed numeric
                // type, so one slot can carry values of differing kinds. Callers of the getter
                // receive a Variant and must inspect its contents.
@@ -295,7 +295,7 @@ namespace excel.excel.server
                var parameters23 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots23 = parameters23;
                var parameterIndex23 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots23[parameterIndex23] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
                slots23[index23] = new CoInterfaceVTBL.VirtualMethodCallback(owner23, name23, result23, parameters23, 0);
                var slots24 = callbacks;
@@ -314,7 +314,7 @@ namespace excel.excel.server
                var parameters25 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots25 = parameters25;
                var parameterIndex25 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots25[parameterIndex25] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.DoubleFloat());
                slots25[index25] = new CoInterfaceVTBL.VirtualMethodCallback(owner25, name25, result25, parameters25, 0);
                var slots26 = callbacks;
@@ -333,7 +333,7 @@ namespace excel.excel.server
                var parameters27 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots27 = parameters27;
                var parameterIndex27 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots27[parameterIndex27] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.DoubleFloat());
                slots27[index27] = new CoInterfaceVTBL.VirtualMethodCallback(owner27, name27, result27, parameters27, 0);
                var slots28 = callbacks;
@@ -352,7 +352,7 @@ namespace excel.excel.server
                var parameters29 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots29 = parameters29;
                var parameterIndex29 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots29[parameterIndex29] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
                slots29[index29] = new CoInterfaceVTBL.VirtualMethodCallback(owner29, name29, result29, parameters29, 0);
                var slots30 = callbacks;
@@ -371,7 +371,7 @@ namespace excel.excel.server
                var parameters31 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots31 = parameters31;
                var parameterIndex31 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots31[parameterIndex31] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
                slots31[index31] = new CoInterfaceVTBL.VirtualMethodCallback(owner31, name31, result31, parameters31, 0);
                var slots32 = callbacks;
@@ -390,7 +390,7 @@ namespace excel.excel.server
                var parameters33 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots33 = parameters33;
                var parameterIndex33 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots33[parameterIndex33] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.DoubleFloat());
                slots33[index33] = new CoInterfaceVTBL.VirtualMethodCallback(owner33, name33, result33, parameters33, 0);
                var slots34 = callbacks;
@@ -409,7 +409,7 @@ namespace excel.excel.server
                var parameters35 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots35 = parameters35;
                var parameterIndex35 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots35[parameterIndex35] = new global::com.jniwrapper.Pointer(new XlOrder());
                slots35[index35] = new CoInterfaceVTBL.VirtualMethodCallback(owner35, name35, result35, parameters35, 0);
                var slots36 = callbacks;
@@ -428,7 +428,7 @@ namespace excel.excel.server
                var parameters37 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots37 = parameters37;
                var parameterIndex37 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots37[parameterIndex37] = new global::com.jniwrapper.Pointer(new XlPageOrientation());
                slots37[index37] = new CoInterfaceVTBL.VirtualMethodCallback(owner37, name37, result37, parameters37, 0);
                var slots38 = callbacks;
@@ -447,7 +447,7 @@ namespace excel.excel.server
                var parameters39 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots39 = parameters39;
                var parameterIndex39 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots39[parameterIndex39] = new global::com.jniwrapper.Pointer(new XlPaperSize());
                slots39[index39] = new CoInterfaceVTBL.VirtualMethodCallback(owner39, name39, result39, parameters39, 0);
                var slots40 = callbacks;
@@ -466,7 +466,7 @@ namespace excel.excel.server
                var parameters41 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots41 = parameters41;
                var parameterIndex41 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots41[parameterIndex41] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
                slots41[index41] = new CoInterfaceVTBL.VirtualMethodCallback(owner41, name41, result41, parameters41, 0);
                var slots42 = callbacks;
@@ -485,7 +485,7 @@ namespace excel.excel.server
                var parameters43 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots43 = parameters43;
                var parameterIndex43 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots43[parameterIndex43] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
                slots43[index43] = new CoInterfaceVTBL.VirtualMethodCallback(owner43, name43, result43, parameters43, 0);
                var slots44 = callbacks;
@@ -504,7 +504,7 @@ namespace excel.excel.server
                var parameters45 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots45 = parameters45;
                var parameterIndex45 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots45[parameterIndex45] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
                slots45[index45] = new CoInterfaceVTBL.VirtualMethodCallback(owner45, name45, result45, parameters45, 0);
                var slots46 = callbacks;
@@ -523,7 +523,7 @@ namespace excel.excel.server
                var parameters47 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots47 = parameters47;
                var parameterIndex47 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots47[parameterIndex47] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
                slots47[index47] = new CoInterfaceVTBL.VirtualMethodCallback(owner47, name47, result47, parameters47, 0);
                var slots48 = callbacks;
@@ -548,7 +548,7 @@ namespace excel.excel.server
                parameterSlots49[parameterIndex49] = new global::com.jniwrapper.win32.automation.types.Variant();
                var pointerSlots49 = parameters49;
                var pointerIndex49 = 1;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                pointerSlots49[pointerIndex49] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
                // The trailing argument is 1 here, against 0 for every other getter in this table.
                // It lines up with the one leading by-value argument that precedes the result
@@ -573,7 +573,7 @@ namespace excel.excel.server
                var parameters51 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots51 = parameters51;
                var parameterIndex51 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots51[parameterIndex51] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
                slots51[index51] = new CoInterfaceVTBL.VirtualMethodCallback(owner51, name51, result51, parameters51, 0);
                var slots52 = callbacks;
@@ -592,7 +592,7 @@ namespace excel.excel.server
                var parameters53 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots53 = parameters53;
                var parameterIndex53 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots53[parameterIndex53] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
                slots53[index53] = new CoInterfaceVTBL.VirtualMethodCallback(owner53, name53, result53, parameters53, 0);
                var slots54 = callbacks;
@@ -611,7 +611,7 @@ namespace excel.excel.server
                var parameters55 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots55 = parameters55;
                var parameterIndex55 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots55[parameterIndex55] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
                slots55[index55] = new CoInterfaceVTBL.VirtualMethodCallback(owner55, name55, result55, parameters55, 0);
                var slots56 = callbacks;
@@ -630,7 +630,7 @@ namespace excel.excel.server
                var parameters57 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots57 = parameters57;
                var parameterIndex57 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots57[parameterIndex57] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
                slots57[index57] = new CoInterfaceVTBL.VirtualMethodCallback(owner57, name57, result57, parameters57, 0);
                var slots58 = callbacks;
@@ -649,7 +649,7 @@ namespace excel.excel.server
                var parameters59 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots59 = parameters59;
                var parameterIndex59 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots59[parameterIndex59] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.DoubleFloat());
                slots59[index59] = new CoInterfaceVTBL.VirtualMethodCallback(owner59, name59, result59, parameters59, 0);
                var slots60 = callbacks;
@@ -668,7 +668,7 @@ namespace excel.excel.server
                var parameters61 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots61 = parameters61;
                var parameterIndex61 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots61[parameterIndex61] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.DoubleFloat());
                slots61[index61] = new CoInterfaceVTBL.VirtualMethodCallback(owner61, name61, result61, parameters61, 0);
                var slots62 = callbacks;
@@ -687,7 +687,7 @@ namespace excel.excel.server
                var parameters63 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots63 = parameters63;
                var parameterIndex63 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots63[parameterIndex63] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
                slots63[index63] = new CoInterfaceVTBL.VirtualMethodCallback(owner63, name63, result63, parameters63, 0);
                var slots64 = callbacks;
@@ -706,7 +706,7 @@ namespace excel.excel.server
                var parameters65 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots65 = parameters65;
                var parameterIndex65 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots65[parameterIndex65] = new global::com.jniwrapper.Pointer(new XlPrintLocation());
                slots65[index65] = new CoInterfaceVTBL.VirtualMethodCallback(owner65, name65, result65, parameters65, 0);
                var slots66 = callbacks;
@@ -725,7 +725,7 @@ namespace excel.excel.server
                var parameters67 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots67 = parameters67;
                var parameterIndex67 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots67[parameterIndex67] = new global::com.jniwrapper.Pointer(new XlPrintErrors());
                slots67[index67] = new CoInterfaceVTBL.VirtualMethodCallback(owner67, name67, result67, parameters67, 0);
                var slots68 = callbacks;
@@ -744,7 +744,7 @@ namespace excel.excel.server
                var parameters69 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots69 = parameters69;
                var parameterIndex69 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                // The six header and footer picture properties (slots 69 to 74) are read-only here.
                // Each returns a GraphicImpl, and there are no setter slots between them, so the
                // slots run consecutively.
@@ -759,7 +759,7 @@ namespace excel.excel.server
                var parameters70 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots70 = parameters70;
                var parameterIndex70 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots70[parameterIndex70] = new global::com.jniwrapper.Pointer(new global::excel.excel.impl.GraphicImpl());
                slots70[index70] = new CoInterfaceVTBL.VirtualMethodCallback(owner70, name70, result70, parameters70, 0);
                var slots71 = callbacks;
@@ -771,7 +771,7 @@ namespace excel.excel.server
                var parameters71 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots71 = parameters71;
                var parameterIndex71 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots71[parameterIndex71] = new global::com.jniwrapper.Pointer(new global::excel.excel.impl.GraphicImpl());
                slots71[index71] = new CoInterfaceVTBL.VirtualMethodCallback(owner71, name71, result71, parameters71, 0);
                var slots72 = callbacks;
@@ -783,7 +783,7 @@ namespace excel.excel.server
                var parameters72 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots72 = parameters72;
                var parameterIndex72 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots72[parameterIndex72] = new global::com.jniwrapper.Pointer(new global::excel.excel.impl.GraphicImpl());
                slots72[index72] = new CoInterfaceVTBL.VirtualMethodCallback(owner72, name72, result72, parameters72, 0);
                var slots73 = callbacks;
@@ -795,7 +795,7 @@ namespace excel.excel.server
                var parameters73 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots73 = parameters73;
                var parameterIndex73 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots73[parameterIndex73] = new global::com.jniwrapper.Pointer(new global::excel.excel.impl.GraphicImpl());
                slots73[index73] = new CoInterfaceVTBL.VirtualMethodCallback(owner73, name73, result73, parameters73, 0);
                var slots74 = callbacks;
@@ -807,7 +807,7 @@ namespace excel.excel.server
                var parameters74 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots74 = parameters74;
                var parameterIndex74 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots74[parameterIndex74] = new global::com.jniwrapper.Pointer(new global::excel.excel.impl.GraphicImpl());
                slots74[index74] = new CoInterfaceVTBL.VirtualMethodCallback(owner74, name74, result74, parameters74, 0);
                var slots75 = callbacks;
@@ -819,7 +819,7 @@ namespace excel.excel.server
                var parameters75 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots75 = parameters75;
                var parameterIndex75 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                // The four header/footer option flags that follow each occupy a getter and setter
                // pair of VariantBool, at slots 75 to 82.
                parameterSlots75[parameterIndex75] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
@@ -840,7 +840,7 @@ namespace excel.excel.server
                var parameters77 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots77 = parameters77;
                var parameterIndex77 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots77[parameterIndex77] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
                slots77[index77] = new CoInterfaceVTBL.VirtualMethodCallback(owner77, name77, result77, parameters77, 0);
                var slots78 = callbacks;
@@ -859,7 +859,7 @@ namespace excel.excel.server
                var parameters79 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots79 = parameters79;
                var parameterIndex79 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots79[parameterIndex79] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
                slots79[index79] = new CoInterfaceVTBL.VirtualMethodCallback(owner79, name79, result79, parameters79, 0);
                var slots80 = callbacks;
@@ -878,7 +878,7 @@ namespace excel.excel.server
                var parameters81 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots81 = parameters81;
                var parameterIndex81 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots81[parameterIndex81] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
                slots81[index81] = new CoInterfaceVTBL.VirtualMethodCallback(owner81, name81, result81, parameters81, 0);
                var slots82 = callbacks;
@@ -897,7 +897,7 @@ namespace excel.excel.server
                var parameters83 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots83 = parameters83;
                var parameterIndex83 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                // Pages, EvenPage and FirstPage close the table as read-only getters returning
                // PagesImpl or PageImpl objects. getFirstPage at slot 85 fills the last index of
                // the 86-entry array.
@@ -912,7 +912,7 @@ namespace excel.excel.server
                var parameters84 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots84 = parameters84;
                var parameterIndex84 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots84[parameterIndex84] = new global::com.jniwrapper.Pointer(new global::excel.excel.impl.PageImpl());
                slots84[index84] = new CoInterfaceVTBL.VirtualMethodCallback(owner84, name84, result84, parameters84, 0);
                var slots85 = callbacks;
@@ -924,7 +924,7 @@ namespace excel.excel.server
                var parameters85 = new global::com.jniwrapper.Parameter[1];
                var parameterSlots85 = parameters85;
                var parameterIndex85 = 0;
-               global::com.jniwrapper.Pointer.ablw();
+               global::com.jniwrapper.Pointer.__clinit();
                parameterSlots85[parameterIndex85] = new global::com.jniwrapper.Pointer(new global::excel.excel.impl.PageImpl());
                slots85[index85] = new CoInterfaceVTBL.VirtualMethodCallback(owner85, name85, result85, parameters85, 0);
                // The members are registered only after every slot has been filled. Registering

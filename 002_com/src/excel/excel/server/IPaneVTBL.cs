@@ -40,7 +40,7 @@ namespace excel.excel.server
 			_ApplicationImpl application = new _ApplicationImpl();
 			Parameter[] array2 = new Parameter[1];
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array2[num2] = new Pointer(application);
 			// The last argument is the index of the parameter that carries the return value; zero
 			// means the only parameter is the output pointer.
@@ -53,7 +53,7 @@ namespace excel.excel.server
 			XlCreator xlCreator2 = new XlCreator();
 			Parameter[] array3 = new Parameter[1];
 			int num4 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array3[num4] = new Pointer(xlCreator2);
 			array[num3] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL3, text2, hResult2, array3, 0);
 			int num5 = 2;
@@ -63,7 +63,7 @@ namespace excel.excel.server
 			HResult hResult3 = new HResult();
 			Parameter[] array4 = new Parameter[1];
 			int num6 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array4[num6] = new Pointer(new IDispatchImpl());
 			array[num5] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL4, text3, hResult3, array4, 0);
 			int num7 = 3;
@@ -73,7 +73,7 @@ namespace excel.excel.server
 			HResult hResult4 = new HResult();
 			Parameter[] array5 = new Parameter[1];
 			int num8 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array5[num8] = new Pointer(new VariantBool());
 			array[num7] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL5, text4, hResult4, array5, 0);
 			int num9 = 4;
@@ -83,7 +83,7 @@ namespace excel.excel.server
 			HResult hResult5 = new HResult();
 			Parameter[] array6 = new Parameter[1];
 			int num10 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array6[num10] = new Pointer(new Int32());
 			array[num9] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL6, text5, hResult5, array6, 0);
 			int num11 = 5;
@@ -102,7 +102,7 @@ namespace excel.excel.server
 				null
 			};
 			int num12 = 4;
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj[num12] = new Pointer(new Variant());
 			// The return index must match where the Pointer was placed in obj; with 4 inputs
 			// before it, that is index 4.
@@ -114,7 +114,7 @@ namespace excel.excel.server
 			HResult hResult7 = new HResult();
 			Parameter[] array7 = new Parameter[1];
 			int num14 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array7[num14] = new Pointer(new Int32());
 			array[num13] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL8, text7, hResult7, array7, 0);
 			int num15 = 7;
@@ -132,7 +132,7 @@ namespace excel.excel.server
 			HResult hResult8 = new HResult();
 			Parameter[] array8 = new Parameter[1];
 			int num17 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array8[num17] = new Pointer(new Int32());
 			array[num16] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL9, text8, hResult8, array8, 0);
 			int num18 = 9;
@@ -155,7 +155,7 @@ namespace excel.excel.server
 				null
 			};
 			int num20 = 4;
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj2[num20] = new Pointer(new Variant());
 			array[num19] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL10, text9, hResult9, obj2, 4);
 			int num21 = 11;
@@ -165,7 +165,7 @@ namespace excel.excel.server
 			HResult hResult10 = new HResult();
 			Parameter[] array9 = new Parameter[1];
 			int num22 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array9[num22] = new Pointer(new RangeImpl());
 			array[num21] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL11, text10, hResult10, array9, 0);
 			int num23 = 12;
@@ -193,7 +193,7 @@ namespace excel.excel.server
 				null
 			};
 			int num25 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj3[num25] = new Pointer(new Int32());
 			array[num24] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL12, text11, hResult11, obj3, 1);
 			int num26 = 14;
@@ -207,7 +207,7 @@ namespace excel.excel.server
 				null
 			};
 			int num27 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj4[num27] = new Pointer(new Int32());
 			array[num26] = new CoInterfaceVTBL.VirtualMethodCallback(iPaneVTBL13, text12, hResult12, obj4, 1);
 			// Registers the whole table in one call, which is why every slot must be filled before

@@ -36,7 +36,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] android = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array3 = android;
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array3[num2] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 			// Getters declare a single Pointer parameter wrapping an instance of the returned
 			// type, so the value comes back through an out pointer while the HResult carries
@@ -51,7 +51,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] android2 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array5 = android2;
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The creator, data type and parameter type values are passed as their own enumeration
 			// parameter types rather than plain integers, so the marshalled width follows those
 			// types.
@@ -66,7 +66,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] android3 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array7 = android3;
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array7[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array6[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_4, name3, result3, android3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -78,7 +78,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] android4 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array9 = android4;
 			int num8 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array9[num8] = new com.jniwrapper.Pointer(new XlParameterDataType());
 			array8[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_5, name4, result4, android4, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
@@ -97,7 +97,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] android5 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array12 = android5;
 			int num11 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array12[num11] = new com.jniwrapper.Pointer(new XlParameterType());
 			array11[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_6, name5, result5, android5, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
@@ -109,7 +109,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] android6 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array14 = android6;
 			int num13 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Strings cross the boundary as BStr, so prompt and name values use COM string
 			// marshalling instead of .NET strings.
 			array14[num13] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
@@ -123,7 +123,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] android7 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array16 = android7;
 			int num15 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The value getter returns a Variant because a parameter value may hold different data
 			// types.
 			array16[num15] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -137,7 +137,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] android8 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array18 = android8;
 			int num17 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array18[num17] = new com.jniwrapper.Pointer(new global::excel.excel.impl.RangeImpl());
 			array17[num16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_9, name8, result8, android8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
@@ -149,7 +149,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] android9 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array20 = android9;
 			int num19 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array20[num19] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array19[num18] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_10, name9, result9, android9, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array21 = array;
@@ -175,7 +175,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] android10 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array24 = android10;
 			int num23 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The refresh setting uses VariantBool, the COM boolean, on both the getter at slot 12
 			// and the setter at slot 13, so the two stay symmetric.
 			array24[num23] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());

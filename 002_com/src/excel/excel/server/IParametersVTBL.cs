@@ -40,7 +40,7 @@ namespace excel.excel.server
 			_ApplicationImpl @object = new _ApplicationImpl();
 			Parameter[] array2 = new Parameter[1];
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array2[num2] = new Pointer(@object);
 			array[num] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL2, text, hResult, array2, 0);
 			int num3 = 1;
@@ -51,7 +51,7 @@ namespace excel.excel.server
 			XlCreator xlCreator = new XlCreator();
 			Parameter[] array3 = new Parameter[1];
 			int num4 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array3[num4] = new Pointer(xlCreator);
 			array[num3] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL3, text2, hResult2, array3, 0);
 			int num5 = 2;
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			HResult hResult3 = new HResult();
 			Parameter[] array4 = new Parameter[1];
 			int num6 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array4[num6] = new Pointer(new IDispatchImpl());
 			array[num5] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL4, text3, hResult3, array4, 0);
 			int num7 = 3;
@@ -78,7 +78,7 @@ namespace excel.excel.server
 				null
 			};
 			int num8 = 2;
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj[num8] = new Pointer(new ParameterImpl());
 			array[num7] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL5, text4, hResult4, obj, 2);
 			int num9 = 4;
@@ -88,7 +88,7 @@ namespace excel.excel.server
 			HResult hResult5 = new HResult();
 			Parameter[] array5 = new Parameter[1];
 			int num10 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array5[num10] = new Pointer(new Int32());
 			array[num9] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL6, text5, hResult5, array5, 0);
 			int num11 = 5;
@@ -104,7 +104,7 @@ namespace excel.excel.server
 				null
 			};
 			int num12 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj2[num12] = new Pointer(new ParameterImpl());
 			array[num11] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL7, text6, hResult6, obj2, 1);
 			int num13 = 6;
@@ -118,7 +118,7 @@ namespace excel.excel.server
 				null
 			};
 			int num14 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			obj3[num14] = new Pointer(new ParameterImpl());
 			array[num13] = new CoInterfaceVTBL.VirtualMethodCallback(iParametersVTBL8, text7, hResult7, obj3, 1);
 			int num15 = 7;
@@ -133,7 +133,7 @@ namespace excel.excel.server
 			HResult hResult8 = new HResult();
 			Parameter[] array6 = new Parameter[1];
 			int num17 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The enumerator comes back through an IUnknownImpl pointer rather than a dispatch
 			// pointer.
 			array6[num17] = new Pointer(new IUnknownImpl());

@@ -52,7 +52,7 @@ namespace excel.excel.server
 			Parameter[] array3 = new Parameter[1];
 			Parameter[] array4 = array3;
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The pointer wraps an empty _ApplicationImpl that serves only as the type of the out
 			// value. The real object comes from the Java implementation at call time.
 			array4[num2] = new Pointer(new _ApplicationImpl());
@@ -68,7 +68,7 @@ namespace excel.excel.server
 			Parameter[] array6 = new Parameter[1];
 			Parameter[] array7 = array6;
 			int num4 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// XlCreator, XlPivotCellType and XlConsolidationFunction are passed as enum-typed out
 			// values behind a pointer, the same way object results are.
 			array7[num4] = new Pointer(new XlCreator());
@@ -82,7 +82,7 @@ namespace excel.excel.server
 			Parameter[] array9 = new Parameter[1];
 			Parameter[] array10 = array9;
 			int num6 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Parent is typed as a plain IDispatch, so callers get a late-bound object rather than
 			// a specific interface.
 			array10[num6] = new Pointer(new IDispatchImpl());
@@ -96,7 +96,7 @@ namespace excel.excel.server
 			Parameter[] array12 = new Parameter[1];
 			Parameter[] array13 = array12;
 			int num8 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array13[num8] = new Pointer(new XlPivotCellType());
 			array11[num7] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL4, name4, (Parameter)res4, array12, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
@@ -108,7 +108,7 @@ namespace excel.excel.server
 			Parameter[] array15 = new Parameter[1];
 			Parameter[] array16 = array15;
 			int num10 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array16[num10] = new Pointer(new PivotTableImpl());
 			array14[num9] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL5, name5, (Parameter)res5, array15, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array17 = array;
@@ -120,7 +120,7 @@ namespace excel.excel.server
 			Parameter[] array18 = new Parameter[1];
 			Parameter[] array19 = array18;
 			int num12 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// getDataField and getPivotField both return PivotFieldImpl. They are separate slots,
 			// so the order of the two must stay as listed.
 			array19[num12] = new Pointer(new PivotFieldImpl());
@@ -134,7 +134,7 @@ namespace excel.excel.server
 			Parameter[] array21 = new Parameter[1];
 			Parameter[] array22 = array21;
 			int num14 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array22[num14] = new Pointer(new PivotFieldImpl());
 			array20[num13] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL7, name7, (Parameter)res7, array21, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
@@ -146,7 +146,7 @@ namespace excel.excel.server
 			Parameter[] array24 = new Parameter[1];
 			Parameter[] array25 = array24;
 			int num16 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array25[num16] = new Pointer(new PivotItemImpl());
 			array23[num15] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL8, name8, (Parameter)res8, array24, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array26 = array;
@@ -158,7 +158,7 @@ namespace excel.excel.server
 			Parameter[] array27 = new Parameter[1];
 			Parameter[] array28 = array27;
 			int num18 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Row and column items share PivotItemListImpl as their result type.
 			array28[num18] = new Pointer(new PivotItemListImpl());
 			array26[num17] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL9, name9, (Parameter)res9, array27, 0);
@@ -171,7 +171,7 @@ namespace excel.excel.server
 			Parameter[] array30 = new Parameter[1];
 			Parameter[] array31 = array30;
 			int num20 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array31[num20] = new Pointer(new PivotItemListImpl());
 			array29[num19] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL10, name10, (Parameter)res10, array30, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array32 = array;
@@ -183,7 +183,7 @@ namespace excel.excel.server
 			Parameter[] array33 = new Parameter[1];
 			Parameter[] array34 = array33;
 			int num22 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array34[num22] = new Pointer(new RangeImpl());
 			array32[num21] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL11, name11, (Parameter)res11, array33, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array35 = array;
@@ -197,7 +197,7 @@ namespace excel.excel.server
 			Parameter[] array36 = new Parameter[1];
 			Parameter[] array37 = array36;
 			int num24 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array37[num24] = new Pointer(new BStr());
 			array35[num23] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL12, name12, (Parameter)res12, array36, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array38 = array;
@@ -209,7 +209,7 @@ namespace excel.excel.server
 			Parameter[] array39 = new Parameter[1];
 			Parameter[] array40 = array39;
 			int num26 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array40[num26] = new Pointer(new XlConsolidationFunction());
 			array38[num25] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL13, name13, (Parameter)res13, array39, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array41 = array;
@@ -221,7 +221,7 @@ namespace excel.excel.server
 			Parameter[] array42 = new Parameter[1];
 			Parameter[] array43 = array42;
 			int num28 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The row line and the column line both return PivotLineImpl.
 			array43[num28] = new Pointer(new PivotLineImpl());
 			array41[num27] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL14, name14, (Parameter)res14, array42, 0);
@@ -234,7 +234,7 @@ namespace excel.excel.server
 			Parameter[] array45 = new Parameter[1];
 			Parameter[] array46 = array45;
 			int num30 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array46[num30] = new Pointer(new PivotLineImpl());
 			array44[num29] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotCellVTBL15, name15, (Parameter)res15, array45, 0);
 			// Registers all slots in array order. COM callers reach methods by offset, so this

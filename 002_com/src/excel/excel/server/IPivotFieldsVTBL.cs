@@ -44,7 +44,7 @@ namespace excel.excel.server
 			Parameter[] array3 = new Parameter[1];
 			Parameter[] array4 = array3;
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array4[num2] = new Pointer(new _ApplicationImpl());
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotFieldsVTBL, name, (Parameter)res, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
@@ -56,7 +56,7 @@ namespace excel.excel.server
 			Parameter[] array6 = new Parameter[1];
 			Parameter[] array7 = array6;
 			int num4 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array7[num4] = new Pointer(new XlCreator());
 			array5[num3] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotFieldsVTBL2, name2, (Parameter)res2, array6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -68,7 +68,7 @@ namespace excel.excel.server
 			Parameter[] array9 = new Parameter[1];
 			Parameter[] array10 = array9;
 			int num6 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Parent here returns PivotTableImpl, which differs from the pivot cell table, whose
 			// parent is a plain IDispatch.
 			array10[num6] = new Pointer(new PivotTableImpl());
@@ -82,7 +82,7 @@ namespace excel.excel.server
 			Parameter[] array12 = new Parameter[1];
 			Parameter[] array13 = array12;
 			int num8 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The count comes back as a 32-bit integer through an out pointer.
 			array13[num8] = new Pointer(new com.jniwrapper.Int32());
 			array11[num7] = new CoInterfaceVTBL.VirtualMethodCallback(iPivotFieldsVTBL4, name4, (Parameter)res4, array12, 0);
@@ -98,7 +98,7 @@ namespace excel.excel.server
 			array15[0] = new Variant();
 			Parameter[] array16 = array15;
 			int num10 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array16[num10] = new Pointer(new IDispatchImpl());
 			// The 1 here marks the single input parameter ahead of the out pointer, where every
 			// other slot passes 0.
@@ -112,7 +112,7 @@ namespace excel.excel.server
 			Parameter[] array18 = new Parameter[1];
 			Parameter[] array19 = array18;
 			int num12 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// _NewEnum returns a bare IUnknown. Enumeration clients query it for the enumerator
 			// interface they need.
 			array19[num12] = new Pointer(new IUnknownImpl());

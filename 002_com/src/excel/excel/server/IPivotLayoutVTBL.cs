@@ -26,7 +26,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult applicationResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] applicationParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The pointer wraps an empty instance that only fixes the type of the out value. The
 			// COM method hands back a reference to an application object through it.
 			applicationParams[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
@@ -35,7 +35,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult creatorResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] creatorParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The creator result is passed back through a pointer to an XlCreator value rather
 			// than an interface.
 			creatorParams[0] = new com.jniwrapper.Pointer(new XlCreator());
@@ -44,7 +44,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult parentResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] parentParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The parent is typed as a plain IDispatch, so callers get no more specific interface
 			// than that.
 			parentParams[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -56,7 +56,7 @@ namespace excel.excel.server
 			// The first parameter is a Variant index, which lets a caller ask for the whole field
 			// collection or a single field.
 			columnFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			columnFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			// The trailing 1 differs from the single-parameter entries. It is passed only where a
 			// Variant input precedes the pointer result, so it relates to that one leading input
@@ -67,7 +67,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult dataFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] dataFieldsParams = new com.jniwrapper.Parameter[2];
 			dataFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			dataFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getDataFields", dataFieldsResult, dataFieldsParams, 1);
 
@@ -75,7 +75,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult pageFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] pageFieldsParams = new com.jniwrapper.Parameter[2];
 			pageFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			pageFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPageFields", pageFieldsResult, pageFieldsParams, 1);
 
@@ -83,7 +83,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult rowFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] rowFieldsParams = new com.jniwrapper.Parameter[2];
 			rowFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			rowFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getRowFields", rowFieldsResult, rowFieldsParams, 1);
 
@@ -91,7 +91,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult hiddenFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] hiddenFieldsParams = new com.jniwrapper.Parameter[2];
 			hiddenFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			hiddenFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getHiddenFields", hiddenFieldsResult, hiddenFieldsParams, 1);
 
@@ -99,7 +99,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult visibleFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] visibleFieldsParams = new com.jniwrapper.Parameter[2];
 			visibleFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			visibleFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getVisibleFields", visibleFieldsResult, visibleFieldsParams, 1);
 
@@ -107,14 +107,14 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult pivotFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] pivotFieldsParams = new com.jniwrapper.Parameter[2];
 			pivotFieldsParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			pivotFieldsParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPivotFields", pivotFieldsResult, pivotFieldsParams, 1);
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult cubeFieldsResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] cubeFieldsParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// This entry and the next two take no index and return a concrete typed object, unlike
 			// the Variant-indexed field getters above.
 			cubeFieldsParams[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl.CubeFieldsImpl());
@@ -123,21 +123,21 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult pivotCacheResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] pivotCacheParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			pivotCacheParams[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl.PivotCacheImpl());
 			callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPivotCache", pivotCacheResult, pivotCacheParams);
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult pivotTableResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] pivotTableParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			pivotTableParams[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl.PivotTableImpl());
 			callbacks[12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPivotTable", pivotTableResult, pivotTableParams);
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult innerDetailResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] innerDetailParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The inner-detail getter returns a BStr through a pointer.
 			innerDetailParams[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			callbacks[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getInnerDetail", innerDetailResult, innerDetailParams);

@@ -23,21 +23,21 @@ namespace excel.excel.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult applicationResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] applicationParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			applicationParams[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 			callbacks[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", applicationResult, applicationParams);
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult creatorResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] creatorParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			creatorParams[0] = new com.jniwrapper.Pointer(new XlCreator());
 			callbacks[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorParams);
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult parentResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] parentParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			parentParams[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParams);
 
@@ -48,14 +48,14 @@ namespace excel.excel.server
 			// out. A default-member call from a script resolves to the same kind of lookup as
 			// getItem.
 			defaultParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			defaultParams[1] = new com.jniwrapper.Pointer(new global::excel.excel.impl.PivotCellImpl());
 			callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "get_Default", defaultResult, defaultParams, 1);
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult newEnumResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] newEnumParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// _NewEnum returns a bare IUnknown. The caller queries it for an enumerator interface
 			// to walk the collection.
 			newEnumParams[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl());
@@ -65,14 +65,14 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult itemResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] itemParams = new com.jniwrapper.Parameter[2];
 			itemParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			itemParams[1] = new com.jniwrapper.Pointer(new global::excel.excel.impl.PivotCellImpl());
 			callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getItem", itemResult, itemParams, 1);
 
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult countResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] countParams = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The count comes back as a 32-bit integer through a pointer. An empty collection
 			// reports zero.
 			countParams[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());

@@ -31,7 +31,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getApplication_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params = new com.jniwrapper.Parameter[1];
 			int iPos_0 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The wrapped object only describes the type of the outgoing pointer. A new instance
 			// is created for every slot, so no two slots share a parameter object.
 			_params[iPos_0] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl._ApplicationImpl());
@@ -46,7 +46,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getCreator_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_0 = new com.jniwrapper.Parameter[1];
 			int iPos_2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_0[iPos_2] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlCreator());
 			// Slot 1. The creator value is returned through a pointer to an XlCreator.
 			members_1[iPos_1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_1, _getCreator_Method_Name, (com.jniwrapper.Parameter)_getCreator_Method_RetVal, _params_0, 0);
@@ -58,7 +58,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getParent_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_1 = new com.jniwrapper.Parameter[1];
 			int iPos_4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The parent is declared as a plain IDispatch, not a specific chart type, so callers
 			// receive it only through late binding.
 			_params_1[iPos_4] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -71,7 +71,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getName_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_2 = new com.jniwrapper.Parameter[1];
 			int iPos_6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The name is returned as a BStr, the automation string type, through the out-pointer.
 			_params_2[iPos_6] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.BStr());
 			members_3[iPos_5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_3, _getName_Method_Name, (com.jniwrapper.Parameter)_getName_Method_RetVal, _params_2, 0);
@@ -83,7 +83,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _select_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_3 = new com.jniwrapper.Parameter[1];
 			int iPos_8 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Select has no inputs and returns its result as a Variant through the out-pointer.
 			_params_3[iPos_8] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.Variant());
 			members_4[iPos_7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_4, _select_Method_Name, (com.jniwrapper.Parameter)_select_Method_RetVal, _params_3, 0);
@@ -95,7 +95,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getBorder_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_4 = new com.jniwrapper.Parameter[1];
 			int iPos_10 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_4[iPos_10] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.BorderImpl());
 			members_5[iPos_9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_5, _getBorder_Method_Name, (com.jniwrapper.Parameter)_getBorder_Method_RetVal, _params_4, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_6 = members;
@@ -106,7 +106,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _clearFormats_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_5 = new com.jniwrapper.Parameter[1];
 			int iPos_12 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// ClearFormats follows the same shape as Select, with a Variant result behind a
 			// pointer.
 			_params_5[iPos_12] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.win32.automation.types.Variant());
@@ -119,7 +119,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getHeight_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_6 = new com.jniwrapper.Parameter[1];
 			int iPos_14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Height is a double in both directions. The getter in slot 7 and the setter in slot 8
 			// must stay next to each other in this order.
 			_params_6[iPos_14] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
@@ -139,7 +139,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getInterior_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_7 = new com.jniwrapper.Parameter[1];
 			int iPos_17 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Slot 9. The interior is returned through a pointer to an InteriorImpl.
 			_params_7[iPos_17] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.InteriorImpl());
 			members_9[iPos_16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_8, _getInterior_Method_Name, (com.jniwrapper.Parameter)_getInterior_Method_RetVal, _params_7, 0);
@@ -151,7 +151,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getFill_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_8 = new com.jniwrapper.Parameter[1];
 			int iPos_19 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Slot 10. The fill is returned through a pointer to a ChartFillFormatImpl.
 			_params_8[iPos_19] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ChartFillFormatImpl());
 			members_10[iPos_18] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_9, _getFill_Method_Name, (com.jniwrapper.Parameter)_getFill_Method_RetVal, _params_8, 0);
@@ -163,7 +163,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getLeft_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_9 = new com.jniwrapper.Parameter[1];
 			int iPos_21 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Left, Top and Width follow the same getter-then-setter pairing as Height, in slots
 			// 11 to 16.
 			_params_9[iPos_21] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
@@ -182,7 +182,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getTop_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_10 = new com.jniwrapper.Parameter[1];
 			int iPos_24 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_10[iPos_24] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
 			members_13[iPos_23] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_11, _getTop_Method_Name, (com.jniwrapper.Parameter)_getTop_Method_RetVal, _params_10, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_14 = members;
@@ -199,7 +199,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getWidth_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_11 = new com.jniwrapper.Parameter[1];
 			int iPos_27 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_11[iPos_27] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
 			members_15[iPos_26] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_12, _getWidth_Method_Name, (com.jniwrapper.Parameter)_getWidth_Method_RetVal, _params_11, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_16 = members;
@@ -220,7 +220,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getInsideLeft_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_12 = new com.jniwrapper.Parameter[1];
 			int iPos_30 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_12[iPos_30] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
 			members_17[iPos_29] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_13, _getInsideLeft_Method_Name, (com.jniwrapper.Parameter)_getInsideLeft_Method_RetVal, _params_12, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_18 = members;
@@ -231,7 +231,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getInsideTop_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_13 = new com.jniwrapper.Parameter[1];
 			int iPos_32 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_13[iPos_32] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
 			members_18[iPos_31] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_14, _getInsideTop_Method_Name, (com.jniwrapper.Parameter)_getInsideTop_Method_RetVal, _params_13, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_19 = members;
@@ -242,7 +242,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getInsideWidth_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_14 = new com.jniwrapper.Parameter[1];
 			int iPos_34 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_14[iPos_34] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
 			members_19[iPos_33] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_15, _getInsideWidth_Method_Name, (com.jniwrapper.Parameter)_getInsideWidth_Method_RetVal, _params_14, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_20 = members;
@@ -255,7 +255,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getInsideHeight_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_15 = new com.jniwrapper.Parameter[1];
 			int iPos_36 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_15[iPos_36] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
 			members_20[iPos_35] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_16, _getInsideHeight_Method_Name, (com.jniwrapper.Parameter)_getInsideHeight_Method_RetVal, _params_15, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_21 = members;
@@ -268,7 +268,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getInsideLeft_Method_RetVal_0 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_16 = new com.jniwrapper.Parameter[1];
 			int iPos_38 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_16[iPos_38] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
 			members_21[iPos_37] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_17, _getInsideLeft_Method_Name_0, (com.jniwrapper.Parameter)_getInsideLeft_Method_RetVal_0, _params_16, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_22 = members;
@@ -285,7 +285,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getInsideTop_Method_RetVal_0 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_17 = new com.jniwrapper.Parameter[1];
 			int iPos_41 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_17[iPos_41] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
 			members_23[iPos_40] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_18, _getInsideTop_Method_Name_0, (com.jniwrapper.Parameter)_getInsideTop_Method_RetVal_0, _params_17, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_24 = members;
@@ -302,7 +302,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getInsideWidth_Method_RetVal_0 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_18 = new com.jniwrapper.Parameter[1];
 			int iPos_44 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_18[iPos_44] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
 			members_25[iPos_43] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_19, _getInsideWidth_Method_Name_0, (com.jniwrapper.Parameter)_getInsideWidth_Method_RetVal_0, _params_18, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_26 = members;
@@ -319,7 +319,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getInsideHeight_Method_RetVal_0 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_19 = new com.jniwrapper.Parameter[1];
 			int iPos_47 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			_params_19[iPos_47] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.DoubleFloat());
 			members_27[iPos_46] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((com.jniwrapper.win32.com.server.CoInterfaceVTBL)pointer_20, _getInsideHeight_Method_Name_0, (com.jniwrapper.Parameter)_getInsideHeight_Method_RetVal_0, _params_19, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] members_28 = members;
@@ -336,7 +336,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getPosition_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_20 = new com.jniwrapper.Parameter[1];
 			int iPos_50 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Position uses XlChartElementPosition from the office namespace. Here it is behind a
 			// pointer for the getter, and passed directly for the setter in slot 30.
 			_params_20[iPos_50] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.office.XlChartElementPosition());
@@ -356,7 +356,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult _getFormat_Method_RetVal = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] _params_21 = new com.jniwrapper.Parameter[1];
 			int iPos_53 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Slot 31 is the last index the 32-element array allows. Any further member needs a
 			// larger array.
 			_params_21[iPos_53] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ChartFormatImpl());

@@ -263,7 +263,7 @@ public partial class IRangeVTBL : IDispatchVTBL {
         for (int i = 0; i < arguments.Length; i++) {
             parameters[i] = arguments[i];
         }
-        Pointer.ablw();
+        Pointer.__clinit();
         // The result is passed by pointer so the callee fills the caller's storage, which is how a
         // COM method returns a value alongside its HResult.
         parameters[arguments.Length] = new Pointer(result);

@@ -18,7 +18,7 @@ public class IRectangularGradientVTBL : global::com.jniwrapper.win32.automation.
         // well as filling the new slot.
         global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[12];
         global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-        global::com.jniwrapper.Pointer.ablw();
+        global::com.jniwrapper.Pointer.__clinit();
         // The trailing 0 marks parameter 0, the pointer, as the value handed back to the caller;
         // getters that return through a pointer all pass it.
         callbacks[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]{new global::com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl())}, 0);

@@ -15,7 +15,7 @@ public class IRefreshEventsVTBL : global::com.jniwrapper.win32.automation.server
         // handler.
         global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[2];
         global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-        global::com.jniwrapper.Pointer.ablw();
+        global::com.jniwrapper.Pointer.__clinit();
         // The before call gets a pointer to a boolean, so the handler can write a value back to
         // the caller; the after call below only receives a boolean by value.
         callbacks[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "beforeRefresh", new global::com.jniwrapper.win32.HResult(), new global::com.jniwrapper.Parameter[]{new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool())});

@@ -178,7 +178,7 @@ namespace excel.excel.server
         {
             // This static call always runs before each Pointer is constructed, the same way each
             // registration is preceded by its own call.
-            Pointer.ablw();
+            Pointer.__clinit();
             return new Pointer(value);
         }
 

@@ -40,7 +40,7 @@ com.jniwrapper.win32.HResult value = new com.jniwrapper.win32.HResult();
 // inputs, so it is 0.
 var ps = new Parameter[1];
 int o = 0;
-Pointer.ablw();
+Pointer.__clinit();
 // The output slot is a Pointer wrapping an empty object of the return type. This block returns an
 // application object.
 ps[o] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl._ApplicationImpl());
@@ -52,7 +52,7 @@ string name2 = "getCreator";
 com.jniwrapper.win32.HResult value2 = new com.jniwrapper.win32.HResult();
 var ps2 = new Parameter[1];
 int o2 = 0;
-Pointer.ablw();
+Pointer.__clinit();
 // The creator value comes back through a pointer to an XlCreator, not as an interface.
 ps2[o2] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new XlCreator());
 callbacks[num36] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal11, name2, value2, ps2, o2);
@@ -63,7 +63,7 @@ string name3 = "getParent";
 com.jniwrapper.win32.HResult value3 = new com.jniwrapper.win32.HResult();
 var ps3 = new Parameter[1];
 int o3 = 0;
-Pointer.ablw();
+Pointer.__clinit();
 // The parent is returned as a plain IDispatch, so callers get no typed parent interface from this
 // slot.
 ps3[o3] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -75,7 +75,7 @@ string name4 = "getCount";
 com.jniwrapper.win32.HResult value4 = new com.jniwrapper.win32.HResult();
 var ps4 = new Parameter[1];
 int o4 = 0;
-Pointer.ablw();
+Pointer.__clinit();
 // The count comes back as a 32-bit integer through the output pointer.
 ps4[o4] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new com.jniwrapper.Int32());
 callbacks[num38] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal25, name4, value4, ps4, o4);
@@ -88,7 +88,7 @@ com.jniwrapper.win32.HResult value5 = new com.jniwrapper.win32.HResult();
 // Shape sits at index 1.
 var ps5 = new Parameter[]{new com.jniwrapper.win32.automation.types.Variant(), null };
 int o5 = 1;
-Pointer.ablw();
+Pointer.__clinit();
 ps5[o5] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num39] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal32, name5, value5, ps5, o5);
 int num40 = 5;
@@ -99,7 +99,7 @@ com.jniwrapper.win32.HResult value6 = new com.jniwrapper.win32.HResult();
 // _Default has the same signature as item, a Variant in and a Shape out, and keeps its own slot.
 var ps6 = new Parameter[]{new com.jniwrapper.win32.automation.types.Variant(), null };
 int o6 = 1;
-Pointer.ablw();
+Pointer.__clinit();
 ps6[o6] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num40] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal39, name6, value6, ps6, o6);
 int num41 = 6;
@@ -109,7 +109,7 @@ string name7 = "get_NewEnum";
 com.jniwrapper.win32.HResult value7 = new com.jniwrapper.win32.HResult();
 var ps7 = new Parameter[1];
 int o7 = 0;
-Pointer.ablw();
+Pointer.__clinit();
 // The enumerator is returned as a bare IUnknown. Callers must query it for the interface they
 // want.
 ps7[o7] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::com.jniwrapper.win32.com.impl.IUnknownImpl());
@@ -123,7 +123,7 @@ com.jniwrapper.win32.HResult value8 = new com.jniwrapper.win32.HResult();
 // below share this five-input layout with a different enum first.
 var ps8 = new Parameter[]{new MsoCalloutType(), new SingleFloat(), new SingleFloat(), new SingleFloat(), new SingleFloat(), null };
 int o8 = 5;
-Pointer.ablw();
+Pointer.__clinit();
 ps8[o8] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num42] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal53, name8, value8, ps8, o8);
 int num43 = 8;
@@ -133,7 +133,7 @@ string name9 = "addConnector";
 com.jniwrapper.win32.HResult value9 = new com.jniwrapper.win32.HResult();
 var ps9 = new Parameter[]{new MsoConnectorType(), new SingleFloat(), new SingleFloat(), new SingleFloat(), new SingleFloat(), null };
 int o9 = 5;
-Pointer.ablw();
+Pointer.__clinit();
 ps9[o9] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num43] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal60, name9, value9, ps9, o9);
 int num44 = 9;
@@ -144,7 +144,7 @@ com.jniwrapper.win32.HResult value10 = new com.jniwrapper.win32.HResult();
 // The points for a curve arrive packed in one Variant rather than as separate coordinates.
 var ps10 = new Parameter[]{new com.jniwrapper.win32.automation.types.Variant(), null };
 int o10 = 1;
-Pointer.ablw();
+Pointer.__clinit();
 ps10[o10] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num44] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal67, name10, value10, ps10, o10);
 int num45 = 10;
@@ -154,7 +154,7 @@ string name11 = "addLabel";
 com.jniwrapper.win32.HResult value11 = new com.jniwrapper.win32.HResult();
 var ps11 = new Parameter[]{new global::excel.office.MsoTextOrientation(), new SingleFloat(), new SingleFloat(), new SingleFloat(), new SingleFloat(), null };
 int o11 = 5;
-Pointer.ablw();
+Pointer.__clinit();
 ps11[o11] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num45] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal74, name11, value11, ps11, o11);
 int num46 = 11;
@@ -165,7 +165,7 @@ com.jniwrapper.win32.HResult value12 = new com.jniwrapper.win32.HResult();
 // A line takes only four floats with no leading type, so its output index is 4, not 5.
 var ps12 = new Parameter[]{new SingleFloat(), new SingleFloat(), new SingleFloat(), new SingleFloat(), null };
 int o12 = 4;
-Pointer.ablw();
+Pointer.__clinit();
 ps12[o12] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num46] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal81, name12, value12, ps12, o12);
 int num47 = 12;
@@ -177,7 +177,7 @@ com.jniwrapper.win32.HResult value13 = new com.jniwrapper.win32.HResult();
 // 7.
 var ps13 = new Parameter[]{new BStr(), new MsoTriState(), new MsoTriState(), new SingleFloat(), new SingleFloat(), new SingleFloat(), new SingleFloat(), null };
 int o13 = 7;
-Pointer.ablw();
+Pointer.__clinit();
 ps13[o13] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num47] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal88, name13, value13, ps13, o13);
 int num48 = 13;
@@ -188,7 +188,7 @@ com.jniwrapper.win32.HResult value14 = new com.jniwrapper.win32.HResult();
 // As with addCurve, the polyline points come in a single Variant.
 var ps14 = new Parameter[]{new com.jniwrapper.win32.automation.types.Variant(), null };
 int o14 = 1;
-Pointer.ablw();
+Pointer.__clinit();
 ps14[o14] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num48] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal95, name14, value14, ps14, o14);
 int num49 = 14;
@@ -198,7 +198,7 @@ string name15 = "addShape";
 com.jniwrapper.win32.HResult value15 = new com.jniwrapper.win32.HResult();
 var ps15 = new Parameter[]{new global::excel.office.MsoAutoShapeType(), new SingleFloat(), new SingleFloat(), new SingleFloat(), new SingleFloat(), null };
 int o15 = 5;
-Pointer.ablw();
+Pointer.__clinit();
 ps15[o15] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num49] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal102, name15, value15, ps15, o15);
 int num50 = 15;
@@ -210,7 +210,7 @@ com.jniwrapper.win32.HResult value16 = new com.jniwrapper.win32.HResult();
 // The types must stay in this exact order for arguments to line up.
 var ps16 = new Parameter[]{new global::excel.office.MsoPresetTextEffect(), new BStr(), new BStr(), new SingleFloat(), new MsoTriState(), new MsoTriState(), new SingleFloat(), new SingleFloat(), null };
 int o16 = 8;
-Pointer.ablw();
+Pointer.__clinit();
 ps16[o16] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num50] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal109, name16, value16, ps16, o16);
 int num51 = 16;
@@ -220,7 +220,7 @@ string name17 = "addTextbox";
 com.jniwrapper.win32.HResult value17 = new com.jniwrapper.win32.HResult();
 var ps17 = new Parameter[]{new global::excel.office.MsoTextOrientation(), new SingleFloat(), new SingleFloat(), new SingleFloat(), new SingleFloat(), null };
 int o17 = 5;
-Pointer.ablw();
+Pointer.__clinit();
 ps17[o17] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num51] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal116, name17, value17, ps17, o17);
 int num52 = 17;
@@ -232,7 +232,7 @@ com.jniwrapper.win32.HResult value18 = new com.jniwrapper.win32.HResult();
 // its output is at index 3.
 var ps18 = new Parameter[]{new global::excel.office.MsoEditingType(), new SingleFloat(), new SingleFloat(), null };
 int o18 = 3;
-Pointer.ablw();
+Pointer.__clinit();
 ps18[o18] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.FreeformBuilderImpl());
 callbacks[num52] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal123, name18, value18, ps18, o18);
 int num53 = 18;
@@ -243,7 +243,7 @@ com.jniwrapper.win32.HResult value19 = new com.jniwrapper.win32.HResult();
 // The selector is a Variant and the result is a ShapeRange, not a single Shape.
 var ps19 = new Parameter[]{new com.jniwrapper.win32.automation.types.Variant(), null };
 int o19 = 1;
-Pointer.ablw();
+Pointer.__clinit();
 ps19[o19] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeRangeImpl());
 callbacks[num53] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal130, name19, value19, ps19, o19);
 int num54 = 19;
@@ -260,7 +260,7 @@ com.jniwrapper.win32.HResult value20 = new com.jniwrapper.win32.HResult();
 // floats. Changing them to SingleFloat would misread the arguments.
 var ps20 = new Parameter[]{new XlFormControl(), new com.jniwrapper.Int32(), new com.jniwrapper.Int32(), new com.jniwrapper.Int32(), new com.jniwrapper.Int32(), null };
 int o20 = 5;
-Pointer.ablw();
+Pointer.__clinit();
 ps20[o20] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num55] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal139, name20, value20, ps20, o20);
 int num56 = 21;
@@ -272,7 +272,7 @@ com.jniwrapper.win32.HResult value21 = new com.jniwrapper.win32.HResult();
 // any change to this count.
 var ps21 = new Parameter[]{new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), null };
 int o21 = 11;
-Pointer.ablw();
+Pointer.__clinit();
 ps21[o21] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num56] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal146, name21, value21, ps21, o21);
 int num57 = 22;
@@ -282,7 +282,7 @@ string name22 = "addDiagram";
 com.jniwrapper.win32.HResult value22 = new com.jniwrapper.win32.HResult();
 var ps22 = new Parameter[]{new global::excel.office.MsoDiagramType(), new SingleFloat(), new SingleFloat(), new SingleFloat(), new SingleFloat(), null };
 int o22 = 5;
-Pointer.ablw();
+Pointer.__clinit();
 ps22[o22] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num57] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal165, name22, value22, ps22, o22);
 int num58 = 23;
@@ -293,7 +293,7 @@ com.jniwrapper.win32.HResult value23 = new com.jniwrapper.win32.HResult();
 // Like addLine, the canvas takes four floats, so its output index is 4.
 var ps23 = new Parameter[]{new SingleFloat(), new SingleFloat(), new SingleFloat(), new SingleFloat(), null };
 int o23 = 4;
-Pointer.ablw();
+Pointer.__clinit();
 ps23[o23] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num58] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal172, name23, value23, ps23, o23);
 int num59 = 24;
@@ -304,7 +304,7 @@ com.jniwrapper.win32.HResult value24 = new com.jniwrapper.win32.HResult();
 // All five chart inputs are Variants, with the output at index 5.
 var ps24 = new Parameter[]{new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), null };
 int o24 = 5;
-Pointer.ablw();
+Pointer.__clinit();
 ps24[o24] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.excel.impl.ShapeImpl());
 callbacks[num59] = new CoInterfaceVTBL.VirtualMethodCallback(_thisFinal179, name24, value24, ps24, o24);
 // Members are added in array order, so a slot's position here decides where its callback sits in

@@ -28,7 +28,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[19];
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Slot order is the vtable order, so reordering or inserting entries shifts every
 			// later method to the wrong callback name.
 			array[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new HResult(), new Parameter[]
@@ -37,21 +37,21 @@ namespace excel.excel.server
 			}, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new HResult(), new Parameter[]
 			{
 				new Pointer(new XlCreator())
 			}, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[]
 			{
 				new Pointer(new IDispatchImpl())
 			}, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getName", new HResult(), new Parameter[]
 			{
 				new Pointer(new BStr())
@@ -63,7 +63,7 @@ namespace excel.excel.server
 			array[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "execute", new HResult(), new Parameter[0]);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Getters return their value through a Pointer-wrapped out parameter and pass a
 			// trailing 0. The matching setters take the bare value and omit that argument.
 			array[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_Default", new HResult(), new Parameter[]
@@ -72,21 +72,21 @@ namespace excel.excel.server
 			}, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getType", new HResult(), new Parameter[]
 			{
 				new Pointer(new XlSmartTagControlType())
 			}, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPresentInPane", new HResult(), new Parameter[]
 			{
 				new Pointer(new VariantBool())
 			}, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getExpandHelp", new HResult(), new Parameter[]
 			{
 				new Pointer(new VariantBool())
@@ -100,7 +100,7 @@ namespace excel.excel.server
 			});
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCheckboxState", new HResult(), new Parameter[]
 			{
 				new Pointer(new VariantBool())
@@ -113,7 +113,7 @@ namespace excel.excel.server
 			});
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getTextboxText", new HResult(), new Parameter[]
 			{
 				new Pointer(new BStr())
@@ -127,7 +127,7 @@ namespace excel.excel.server
 			});
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// List and radio-group selections are plain Int32 values in both directions.
 			array[14] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getListSelection", new HResult(), new Parameter[]
 			{
@@ -141,7 +141,7 @@ namespace excel.excel.server
 			});
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRadioGroupSelection", new HResult(), new Parameter[]
 			{
 				new Pointer(new Int32())
@@ -154,7 +154,7 @@ namespace excel.excel.server
 			});
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getActiveXControl", new HResult(), new Parameter[]
 			{
 				new Pointer(new IDispatchImpl())

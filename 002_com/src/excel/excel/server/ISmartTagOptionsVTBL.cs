@@ -28,28 +28,28 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[7];
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new HResult(), new Parameter[]
 			{
 				new Pointer(new _ApplicationImpl())
 			}, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new HResult(), new Parameter[]
 			{
 				new Pointer(new XlCreator())
 			}, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[]
 			{
 				new Pointer(new IDispatchImpl())
 			}, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Get and set for one property sit in adjacent slots, with the getter first. Swapping
 			// them would route calls to the wrong method.
 			array[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDisplaySmartTags", new HResult(), new Parameter[]
@@ -66,7 +66,7 @@ namespace excel.excel.server
 			});
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			array[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEmbedSmartTags", new HResult(), new Parameter[]
 			{
 				new Pointer(new VariantBool())

@@ -41,36 +41,36 @@ namespace excel.excel.server
             // Every callback construction is preceded by this call; keep the pairing when adding
             // or removing a member.
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // A property getter takes one out-pointer for its result, so the trailing 0 marks
             // parameter 0 as the returned value.
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", new HResult(), new Parameter[] {
                         new Pointer((Parameter) new _ApplicationImpl())}, 0);
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new HResult(), new Parameter[] {
                         new Pointer((Parameter) new XlCreator())}, 0);
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[] {
                         new Pointer((Parameter) new IDispatchImpl())}, 0);
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new HResult(), new Parameter[] {
                         new Pointer((Parameter) new Variant())}, 0);
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // The trailing index is 1 because the BStr input comes first and the Variant
             // out-pointer second.
             callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "import_", new HResult(), new Parameter[] {
                         new BStr(), 
                         new Pointer((Parameter) new Variant())}, 1);
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "play", new HResult(), new Parameter[] {
                         new Pointer((Parameter) new Variant())}, 0);
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "record", new HResult(), new Parameter[] {
                         new Pointer((Parameter) new Variant())}, 0);
             // Slot order sets the order members are registered in, so reordering the array changes

@@ -45,17 +45,17 @@ namespace excel.excel.server
                         new Variant(), 
                         new Variant()});
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // The getter returns through a pointer at index 0, while the matching setter takes the
             // plain value.
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDirection", new HResult(), new Parameter[] {
                         new Pointer((Parameter) new XlSpeakDirection())}, 0);
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            // Setters pass the value directly, so no Pointer.ablw call precedes them.
+            // Setters pass the value directly, so no Pointer.__clinit call precedes them.
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setDirection", new HResult(), new Parameter[] {
                         new XlSpeakDirection()});
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSpeakCellOnEnter", new HResult(), new Parameter[] {
                         new Pointer((Parameter) new VariantBool())}, 0);
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();

@@ -34,7 +34,7 @@ namespace excel.excel.server
 			Parameter[] args = new Parameter[1];
 			Parameter[] array3 = args;
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Each getter takes a single Pointer parameter that wraps the value type. This is the
 			// out slot the caller reads the property from. The setter beside it takes the bare
 			// value type instead.
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			Parameter[] args2 = new Parameter[1];
 			Parameter[] array6 = args2;
 			int num5 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The user dictionary travels as a BStr in both directions.
 			array6[num5] = new Pointer(new BStr());
 			array5[num4] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl2, name2, returnParm2, args2, 0);
@@ -81,7 +81,7 @@ namespace excel.excel.server
 			Parameter[] args3 = new Parameter[1];
 			Parameter[] array9 = args3;
 			int num8 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// From here up to index 19, every getter and setter pair uses VariantBool. Any new
 			// boolean option should follow the same pointer-for-get, value-for-set shape.
 			array9[num8] = new Pointer(new VariantBool());
@@ -102,7 +102,7 @@ namespace excel.excel.server
 			Parameter[] args4 = new Parameter[1];
 			Parameter[] array12 = args4;
 			int num11 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array12[num11] = new Pointer(new VariantBool());
 			array11[num10] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl4, name4, returnParm4, args4, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
@@ -121,7 +121,7 @@ namespace excel.excel.server
 			Parameter[] args5 = new Parameter[1];
 			Parameter[] array15 = args5;
 			int num14 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array15[num14] = new Pointer(new VariantBool());
 			array14[num13] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl5, name5, returnParm5, args5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
@@ -140,7 +140,7 @@ namespace excel.excel.server
 			Parameter[] args6 = new Parameter[1];
 			Parameter[] array18 = args6;
 			int num17 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array18[num17] = new Pointer(new VariantBool());
 			array17[num16] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl6, name6, returnParm6, args6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
@@ -159,7 +159,7 @@ namespace excel.excel.server
 			Parameter[] args7 = new Parameter[1];
 			Parameter[] array21 = args7;
 			int num20 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array21[num20] = new Pointer(new VariantBool());
 			array20[num19] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl7, name7, returnParm7, args7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;
@@ -178,7 +178,7 @@ namespace excel.excel.server
 			Parameter[] args8 = new Parameter[1];
 			Parameter[] array24 = args8;
 			int num23 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array24[num23] = new Pointer(new VariantBool());
 			array23[num22] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl8, name8, returnParm8, args8, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array25 = array;
@@ -197,7 +197,7 @@ namespace excel.excel.server
 			Parameter[] args9 = new Parameter[1];
 			Parameter[] array27 = args9;
 			int num26 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array27[num26] = new Pointer(new VariantBool());
 			array26[num25] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl9, name9, returnParm9, args9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array28 = array;
@@ -216,7 +216,7 @@ namespace excel.excel.server
 			Parameter[] args10 = new Parameter[1];
 			Parameter[] array30 = args10;
 			int num29 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array30[num29] = new Pointer(new VariantBool());
 			array29[num28] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl10, name10, returnParm10, args10, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array31 = array;
@@ -235,7 +235,7 @@ namespace excel.excel.server
 			Parameter[] args11 = new Parameter[1];
 			Parameter[] array33 = args11;
 			int num32 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The Hebrew and Arabic modes use their own enumeration types instead of Int32. The
 			// getter's pointer and the setter's argument must name the same type.
 			array33[num32] = new Pointer(new XlHebrewModes());
@@ -256,7 +256,7 @@ namespace excel.excel.server
 			Parameter[] args12 = new Parameter[1];
 			Parameter[] array36 = args12;
 			int num35 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array36[num35] = new Pointer(new XlArabicModes());
 			array35[num34] = new CoInterfaceVTBL.VirtualMethodCallback(vtbl12, name12, returnParm12, args12, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array37 = array;

@@ -18,7 +18,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getApplicationResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getApplicationParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Getters return their result through a Pointer that wraps an instance of the returned
             // type. The wrapped object sets the shape of the out value, here an application
             // object.
@@ -30,7 +30,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getCreatorResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getCreatorParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The creator is returned as an XlCreator value wrapped in a Pointer, not as an object
             // interface.
             getCreatorParameters[0] = new com.jniwrapper.Pointer(new XlCreator());
@@ -38,14 +38,14 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getParentResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getParentParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The parent has no specific type here, so it is described as a plain IDispatch.
             getParentParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
             virtualMethodCallbackArray[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", getParentResult, getParentParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getBottomRightCellResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getBottomRightCellParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The bottom-right and top-left cells are both returned as Range objects through the
             // same Pointer pattern.
             getBottomRightCellParameters[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl.RangeImpl());
@@ -53,7 +53,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult bringToFrontResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] bringToFrontParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Actions such as bringToFront, copy, cut, delete and sendToBack still have an out
             // parameter, a Variant that holds the call's result.
             bringToFrontParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -61,7 +61,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult copyResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] copyParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             copyParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
             virtualMethodCallbackArray[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "copy", copyResult, copyParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -71,7 +71,7 @@ namespace excel.excel.server {
             // and are passed by value, not through a Pointer.
             copyPictureParameters[0] = new XlPictureAppearance();
             copyPictureParameters[1] = new XlCopyPictureFormat();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             copyPictureParameters[2] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
             // The trailing 2 points at parameter index 2, the Variant Pointer, as the returned
             // value. The two inputs before it are plain arguments.
@@ -79,26 +79,26 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult cutResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] cutParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             cutParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
             virtualMethodCallbackArray[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "cut", cutResult, cutParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult deleteResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] deleteParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             deleteParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
             virtualMethodCallbackArray[8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "delete", deleteResult, deleteParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult duplicateResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] duplicateParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // duplicate hands back a new object as a plain IDispatch rather than a typed spinner.
             duplicateParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
             virtualMethodCallbackArray[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "duplicate", duplicateResult, duplicateParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getEnabledResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getEnabledParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getEnabledParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
             virtualMethodCallbackArray[10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getEnabled", getEnabledResult, getEnabledParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -111,7 +111,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getHeightResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getHeightParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getHeightParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
             virtualMethodCallbackArray[12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getHeight", getHeightResult, getHeightParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -123,7 +123,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getIndexResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getIndexParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Index and ZOrder are 32-bit integers that callers can only read here. No setter slot
             // follows either of them.
             getIndexParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
@@ -131,7 +131,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getLeftResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getLeftParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getLeftParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
             virtualMethodCallbackArray[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getLeft", getLeftResult, getLeftParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -141,7 +141,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getLockedResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getLockedParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getLockedParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
             virtualMethodCallbackArray[17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getLocked", getLockedResult, getLockedParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -151,7 +151,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getNameResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getNameParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // String properties (Name, OnAction, LinkedCell) travel as BStr in both directions.
             getNameParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
             virtualMethodCallbackArray[19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getName", getNameResult, getNameParameters, 0);
@@ -162,7 +162,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getOnActionResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getOnActionParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getOnActionParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
             virtualMethodCallbackArray[21] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getOnAction", getOnActionResult, getOnActionParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -172,7 +172,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getPlacementResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getPlacementParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Placement is carried as a Variant rather than a fixed enum type, so any Variant
             // content reaches the setter unchanged.
             getPlacementParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -184,7 +184,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getPrintObjectResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getPrintObjectParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getPrintObjectParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
             virtualMethodCallbackArray[25] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getPrintObject", getPrintObjectResult, getPrintObjectParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -197,7 +197,7 @@ namespace excel.excel.server {
             com.jniwrapper.Parameter[] selectParameters = new com.jniwrapper.Parameter[2];
             // The input Variant is passed by value at index 0.
             selectParameters[0] = new com.jniwrapper.win32.automation.types.Variant();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             selectParameters[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
             // The trailing 1 selects index 1, the out Variant, as the returned value. It must stay
             // in step with the position of the Pointer in selectParameters.
@@ -205,13 +205,13 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult sendToBackResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] sendToBackParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             sendToBackParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
             virtualMethodCallbackArray[28] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "sendToBack", sendToBackResult, sendToBackParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getTopResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getTopParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getTopParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
             virtualMethodCallbackArray[29] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getTop", getTopResult, getTopParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -221,13 +221,13 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getTopLeftCellResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getTopLeftCellParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getTopLeftCellParameters[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl.RangeImpl());
             virtualMethodCallbackArray[31] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getTopLeftCell", getTopLeftCellResult, getTopLeftCellParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getVisibleResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getVisibleParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getVisibleParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
             virtualMethodCallbackArray[32] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getVisible", getVisibleResult, getVisibleParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -237,7 +237,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getWidthResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getWidthParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getWidthParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.DoubleFloat());
             virtualMethodCallbackArray[34] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getWidth", getWidthResult, getWidthParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -247,20 +247,20 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getZOrderResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getZOrderParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getZOrderParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
             virtualMethodCallbackArray[36] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getZOrder", getZOrderResult, getZOrderParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             // ShapeRange is returned as a typed ShapeRange object, not a generic IDispatch.
             com.jniwrapper.win32.HResult getShapeRangeResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getShapeRangeParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getShapeRangeParameters[0] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ShapeRangeImpl());
             virtualMethodCallbackArray[37] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getShapeRange", getShapeRangeResult, getShapeRangeParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getDefaultResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getDefaultParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getDefaultParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
             // The default member uses the get_/set_ naming in place of the get/set prefix used
             // elsewhere. The name string is what the bridge resolves, so it must stay exactly as
@@ -275,7 +275,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getDisplay3DShadingResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getDisplay3DShadingParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getDisplay3DShadingParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
             virtualMethodCallbackArray[40] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getDisplay3DShading", getDisplay3DShadingResult, getDisplay3DShadingParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -287,7 +287,7 @@ namespace excel.excel.server {
             // use BStr.
             com.jniwrapper.win32.HResult getLinkedCellResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getLinkedCellParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getLinkedCellParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
             virtualMethodCallbackArray[42] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getLinkedCell", getLinkedCellResult, getLinkedCellParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -299,7 +299,7 @@ namespace excel.excel.server {
             // here, a value outside the 32-bit range cannot be marshalled through these slots.
             com.jniwrapper.win32.HResult getMaxResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getMaxParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getMaxParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
             virtualMethodCallbackArray[44] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getMax", getMaxResult, getMaxParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -309,7 +309,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getMinResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getMinParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getMinParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
             virtualMethodCallbackArray[46] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getMin", getMinResult, getMinParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -319,7 +319,7 @@ namespace excel.excel.server {
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getSmallChangeResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getSmallChangeParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getSmallChangeParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
             virtualMethodCallbackArray[48] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getSmallChange", getSmallChangeResult, getSmallChangeParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -331,7 +331,7 @@ namespace excel.excel.server {
             // larger array.
             com.jniwrapper.win32.HResult getValueResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getValueParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getValueParameters[0] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
             virtualMethodCallbackArray[50] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getValue", getValueResult, getValueParameters, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();

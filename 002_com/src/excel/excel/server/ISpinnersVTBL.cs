@@ -44,7 +44,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray40 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray41 = tempArray40;
             int tempInt42 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // The returned application object is described by an _ApplicationImpl wrapped in a
             // Pointer, so the caller receives an interface reference rather than a value.
             tempArray41[tempInt42] = new global::com.jniwrapper.Pointer(new _ApplicationImpl());
@@ -61,7 +61,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray71 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray72 = tempArray71;
             int tempInt73 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // The creator is returned through a Pointer to an XlCreator value.
             tempArray72[tempInt73] = new global::com.jniwrapper.Pointer(new XlCreator());
             tempArray66[tempInt67] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef68, tempString69, tempHResult70, tempArray71, 0);
@@ -74,7 +74,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray102 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray103 = tempArray102;
             int tempInt104 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // The parent is returned as a generic dispatch reference, so no specific interface
             // type is assumed for it.
             tempArray103[tempInt104] = new global::com.jniwrapper.Pointer(new IDispatchImpl());
@@ -95,7 +95,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray165 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray166 = tempArray165;
             int tempInt167 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // bringToFront takes no arguments and reports its outcome through a Variant result.
             tempArray166[tempInt167] = new global::com.jniwrapper.Pointer(new Variant());
             tempArray160[tempInt161] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef162, tempString163, tempHResult164, tempArray165, 0);
@@ -108,7 +108,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray197 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray198 = tempArray197;
             int tempInt199 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray198[tempInt199] = new global::com.jniwrapper.Pointer(new Variant());
             tempArray192[tempInt193] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef194, tempString195, tempHResult196, tempArray197, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray224 = tempArray0;
@@ -124,7 +124,7 @@ namespace excel.excel.server {
             tempArray229[1] = new XlCopyPictureFormat();
             global::com.jniwrapper.Parameter[] tempArray232 = tempArray229;
             int tempInt233 = 2;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray232[tempInt233] = new global::com.jniwrapper.Pointer(new Variant());
             // The trailing 2 matches the index of the Pointer at the end of the parameter array.
             // That Pointer is the result slot, and the two enum arguments come before it.
@@ -138,7 +138,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray277 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray278 = tempArray277;
             int tempInt279 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray278[tempInt279] = new global::com.jniwrapper.Pointer(new Variant());
             tempArray272[tempInt273] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef274, tempString275, tempHResult276, tempArray277, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray304 = tempArray0;
@@ -150,7 +150,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray309 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray310 = tempArray309;
             int tempInt311 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray310[tempInt311] = new global::com.jniwrapper.Pointer(new Variant());
             tempArray304[tempInt305] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef306, tempString307, tempHResult308, tempArray309, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray336 = tempArray0;
@@ -162,7 +162,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray341 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray342 = tempArray341;
             int tempInt343 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // duplicate returns a dispatch reference to the new object instead of a Variant.
             tempArray342[tempInt343] = new global::com.jniwrapper.Pointer(new IDispatchImpl());
             tempArray336[tempInt337] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef338, tempString339, tempHResult340, tempArray341, 0);
@@ -175,7 +175,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray373 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray374 = tempArray373;
             int tempInt375 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray374[tempInt375] = new global::com.jniwrapper.Pointer(new VariantBool());
             tempArray368[tempInt369] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef370, tempString371, tempHResult372, tempArray373, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray406 = tempArray0;
@@ -194,7 +194,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray465 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray466 = tempArray465;
             int tempInt467 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray466[tempInt467] = new global::com.jniwrapper.Pointer(new DoubleFloat());
             tempArray460[tempInt461] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef462, tempString463, tempHResult464, tempArray465, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray502 = tempArray0;
@@ -217,7 +217,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray583 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray584 = tempArray583;
             int tempInt585 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray584[tempInt585] = new global::com.jniwrapper.Pointer(new DoubleFloat());
             tempArray578[tempInt579] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef580, tempString581, tempHResult582, tempArray583, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray616 = tempArray0;
@@ -234,7 +234,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray663 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray664 = tempArray663;
             int tempInt665 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray664[tempInt665] = new global::com.jniwrapper.Pointer(new VariantBool());
             tempArray658[tempInt659] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef660, tempString661, tempHResult662, tempArray663, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray690 = tempArray0;
@@ -257,7 +257,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray769 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray770 = tempArray769;
             int tempInt771 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // The action name is returned as a BStr, and setOnAction in slot 21 takes a BStr to
             // match.
             tempArray770[tempInt771] = new global::com.jniwrapper.Pointer(new BStr());
@@ -276,7 +276,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray847 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray848 = tempArray847;
             int tempInt849 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // Placement travels as a Variant in both directions, here and in setPlacement at slot
             // 23.
             tempArray848[tempInt849] = new global::com.jniwrapper.Pointer(new Variant());
@@ -295,7 +295,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray939 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray940 = tempArray939;
             int tempInt941 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray940[tempInt941] = new global::com.jniwrapper.Pointer(new VariantBool());
             tempArray934[tempInt935] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef936, tempString937, tempHResult938, tempArray939, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray976 = tempArray0;
@@ -314,7 +314,7 @@ namespace excel.excel.server {
             tempArray1023[0] = new Variant();
             global::com.jniwrapper.Parameter[] tempArray1026 = tempArray1023;
             int tempInt1027 = 1;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray1026[tempInt1027] = new global::com.jniwrapper.Pointer(new Variant());
             // The trailing 1 marks parameter 1, the Pointer, as the result slot. Parameter 0 is
             // the Variant argument passed in, so the two must stay in this order.
@@ -328,7 +328,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1079 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1080 = tempArray1079;
             int tempInt1081 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray1080[tempInt1081] = new global::com.jniwrapper.Pointer(new Variant());
             tempArray1074[tempInt1075] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef1076, tempString1077, tempHResult1078, tempArray1079, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray1112 = tempArray0;
@@ -340,7 +340,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1117 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1118 = tempArray1117;
             int tempInt1119 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray1118[tempInt1119] = new global::com.jniwrapper.Pointer(new DoubleFloat());
             tempArray1112[tempInt1113] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef1114, tempString1115, tempHResult1116, tempArray1117, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray1150 = tempArray0;
@@ -363,7 +363,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1229 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1230 = tempArray1229;
             int tempInt1231 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray1230[tempInt1231] = new global::com.jniwrapper.Pointer(new VariantBool());
             tempArray1224[tempInt1225] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef1226, tempString1227, tempHResult1228, tempArray1229, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray1262 = tempArray0;
@@ -380,7 +380,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1309 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1310 = tempArray1309;
             int tempInt1311 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray1310[tempInt1311] = new global::com.jniwrapper.Pointer(new DoubleFloat());
             tempArray1304[tempInt1305] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef1306, tempString1307, tempHResult1308, tempArray1309, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray1342 = tempArray0;
@@ -397,7 +397,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1389 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1390 = tempArray1389;
             int tempInt1391 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // The z-order position is returned as a 32-bit integer.
             tempArray1390[tempInt1391] = new global::com.jniwrapper.Pointer(new Int32());
             tempArray1384[tempInt1385] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef1386, tempString1387, tempHResult1388, tempArray1389, 0);
@@ -410,7 +410,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1421 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1422 = tempArray1421;
             int tempInt1423 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // The shape range is returned through a ShapeRangeImpl, so the caller receives an
             // interface reference rather than a plain value.
             tempArray1422[tempInt1423] = new global::com.jniwrapper.Pointer(new ShapeRangeImpl());
@@ -426,7 +426,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1459 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1460 = tempArray1459;
             int tempInt1461 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray1460[tempInt1461] = new global::com.jniwrapper.Pointer(new Int32());
             tempArray1454[tempInt1455] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef1456, tempString1457, tempHResult1458, tempArray1459, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray1492 = tempArray0;
@@ -443,7 +443,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1539 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1540 = tempArray1539;
             int tempInt1541 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray1540[tempInt1541] = new global::com.jniwrapper.Pointer(new VariantBool());
             tempArray1534[tempInt1535] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef1536, tempString1537, tempHResult1538, tempArray1539, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray1572 = tempArray0;
@@ -460,7 +460,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1619 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1620 = tempArray1619;
             int tempInt1621 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // The linked cell is exchanged as a BStr, and setLinkedCell at slot 42 takes the same
             // type.
             tempArray1620[tempInt1621] = new global::com.jniwrapper.Pointer(new BStr());
@@ -479,7 +479,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1699 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1700 = tempArray1699;
             int tempInt1701 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // Max, Min, SmallChange and Value, in slots 43 to 50, are all Int32 getter and setter
             // pairs. The getters always come before their setters.
             tempArray1700[tempInt1701] = new global::com.jniwrapper.Pointer(new Int32());
@@ -498,7 +498,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1779 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1780 = tempArray1779;
             int tempInt1781 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray1780[tempInt1781] = new global::com.jniwrapper.Pointer(new Int32());
             tempArray1774[tempInt1775] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef1776, tempString1777, tempHResult1778, tempArray1779, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray1812 = tempArray0;
@@ -515,7 +515,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1859 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1860 = tempArray1859;
             int tempInt1861 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray1860[tempInt1861] = new global::com.jniwrapper.Pointer(new Int32());
             tempArray1854[tempInt1855] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef1856, tempString1857, tempHResult1858, tempArray1859, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray1892 = tempArray0;
@@ -532,7 +532,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray1939 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray1940 = tempArray1939;
             int tempInt1941 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             tempArray1940[tempInt1941] = new global::com.jniwrapper.Pointer(new Int32());
             tempArray1934[tempInt1935] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef1936, tempString1937, tempHResult1938, tempArray1939, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] tempArray1972 = tempArray0;
@@ -555,7 +555,7 @@ namespace excel.excel.server {
             tempArray2019[3] = new DoubleFloat();
             global::com.jniwrapper.Parameter[] tempArray2024 = tempArray2019;
             int tempInt2025 = 4;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // add returns the created spinner through a SpinnerImpl Pointer.
             tempArray2024[tempInt2025] = new global::com.jniwrapper.Pointer(new SpinnerImpl());
             // The trailing 4 marks the result Pointer that follows the four DoubleFloat inputs. If
@@ -570,7 +570,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray2077 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray2078 = tempArray2077;
             int tempInt2079 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // The count is returned as a 32-bit integer.
             tempArray2078[tempInt2079] = new global::com.jniwrapper.Pointer(new Int32());
             tempArray2072[tempInt2073] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef2074, tempString2075, tempHResult2076, tempArray2077, 0);
@@ -583,7 +583,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray2115 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray2116 = tempArray2115;
             int tempInt2117 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // group returns the resulting group through a GroupObjectImpl Pointer.
             tempArray2116[tempInt2117] = new global::com.jniwrapper.Pointer(new GroupObjectImpl());
             tempArray2110[tempInt2111] = new CoInterfaceVTBL.VirtualMethodCallback(tempRef2112, tempString2113, tempHResult2114, tempArray2115, 0);
@@ -597,7 +597,7 @@ namespace excel.excel.server {
             tempArray2153[0] = new Variant();
             global::com.jniwrapper.Parameter[] tempArray2156 = tempArray2153;
             int tempInt2157 = 1;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // item returns the selected element as a generic dispatch reference.
             tempArray2156[tempInt2157] = new global::com.jniwrapper.Pointer(new IDispatchImpl());
             // The trailing 1 marks the result Pointer that follows the Variant key argument. If
@@ -612,7 +612,7 @@ namespace excel.excel.server {
             global::com.jniwrapper.Parameter[] tempArray2195 = new global::com.jniwrapper.Parameter[1];
             global::com.jniwrapper.Parameter[] tempArray2196 = tempArray2195;
             int tempInt2197 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
             // The enumerator is returned as a bare IUnknown reference, which the caller then
             // queries for the enumeration interface it needs.
             tempArray2196[tempInt2197] = new global::com.jniwrapper.Pointer(new IUnknownImpl());

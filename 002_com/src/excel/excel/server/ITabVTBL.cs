@@ -45,7 +45,7 @@ namespace excel.excel.server
 			Parameter[] parameters = new Parameter[1];
 			Parameter[] array3 = parameters;
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array3[num2] = new Pointer(new _ApplicationImpl());
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL2, name, returnValue, parameters, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			Parameter[] parameters2 = new Parameter[1];
 			Parameter[] array5 = parameters2;
 			int num4 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array5[num4] = new Pointer(new XlCreator());
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL3, name2, returnValue2, parameters2, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
@@ -69,7 +69,7 @@ namespace excel.excel.server
 			Parameter[] parameters3 = new Parameter[1];
 			Parameter[] array7 = parameters3;
 			int num6 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array7[num6] = new Pointer(new IDispatchImpl());
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL4, name3, returnValue3, parameters3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -81,7 +81,7 @@ namespace excel.excel.server
 			Parameter[] parameters4 = new Parameter[1];
 			Parameter[] array9 = parameters4;
 			int num8 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Color is exchanged as a Variant, so callers may pass or receive any variant type.
 			// Conversion is left to the implementation behind this slot.
 			array9[num8] = new Pointer(new Variant());
@@ -104,7 +104,7 @@ namespace excel.excel.server
 			Parameter[] parameters5 = new Parameter[1];
 			Parameter[] array12 = parameters5;
 			int num11 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Color index is read and written as the enumeration type, unlike Color, which uses a
 			// Variant.
 			array12[num11] = new Pointer(new XlColorIndex());
@@ -125,7 +125,7 @@ namespace excel.excel.server
 			Parameter[] parameters6 = new Parameter[1];
 			Parameter[] array15 = parameters6;
 			int num14 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array15[num14] = new Pointer(new XlThemeColor());
 			array14[num13] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL7, name6, returnValue6, parameters6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
@@ -144,7 +144,7 @@ namespace excel.excel.server
 			Parameter[] parameters7 = new Parameter[1];
 			Parameter[] array18 = parameters7;
 			int num17 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array18[num17] = new Pointer(new Variant());
 			array17[num16] = new CoInterfaceVTBL.VirtualMethodCallback(tabVTBL8, name7, returnValue7, parameters7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;

@@ -55,7 +55,7 @@ namespace excel.excel.server
 			Parameter[] array3 = new Parameter[1];
 			Parameter[] parameters = array3;
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[num2] = new Pointer(new _ApplicationImpl());
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL2, text, retValType, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
@@ -67,7 +67,7 @@ namespace excel.excel.server
 			Parameter[] array5 = new Parameter[1];
 			Parameter[] parameters2 = array5;
 			int num4 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters2[num4] = new Pointer(new XlCreator());
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL3, text2, retValType2, array5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
@@ -79,7 +79,7 @@ namespace excel.excel.server
 			Parameter[] array7 = new Parameter[1];
 			Parameter[] parameters3 = array7;
 			int num6 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters3[num6] = new Pointer(new IDispatchImpl());
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL4, text3, retValType3, array7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -91,7 +91,7 @@ namespace excel.excel.server
 			Parameter[] array9 = new Parameter[1];
 			Parameter[] parameters4 = array9;
 			int num8 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// HasFormat returns a VariantBool, the automation boolean type, and not a .NET bool.
 			parameters4[num8] = new Pointer(new VariantBool());
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL5, text4, retValType4, array9, 0);
@@ -104,7 +104,7 @@ namespace excel.excel.server
 			Parameter[] array11 = new Parameter[1];
 			Parameter[] parameters5 = array11;
 			int num10 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Interior, Borders and Font each return a new wrapper object through an out pointer.
 			// Their slots stay next to each other, in the order Interior, Borders, Font.
 			parameters5[num10] = new Pointer(new InteriorImpl());
@@ -118,7 +118,7 @@ namespace excel.excel.server
 			Parameter[] array13 = new Parameter[1];
 			Parameter[] parameters6 = array13;
 			int num12 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters6[num12] = new Pointer(new BordersImpl());
 			array12[num11] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL7, text6, retValType6, array13, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
@@ -130,7 +130,7 @@ namespace excel.excel.server
 			Parameter[] array15 = new Parameter[1];
 			Parameter[] parameters7 = array15;
 			int num14 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters7[num14] = new Pointer(new FontImpl());
 			array14[num13] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementVTBL8, text7, retValType7, array15, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
@@ -142,7 +142,7 @@ namespace excel.excel.server
 			Parameter[] array17 = new Parameter[1];
 			Parameter[] parameters8 = array17;
 			int num16 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters8[num16] = new Pointer(new com.jniwrapper.Int32());
 			// The getter returns the stripe size as an Int32 through an out pointer. The setter at
 			// slot 8 takes the same type by value and must keep the same type.

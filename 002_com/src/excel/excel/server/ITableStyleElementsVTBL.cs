@@ -54,7 +54,7 @@ namespace excel.excel.server
 			Parameter[] array3 = new Parameter[1];
 			Parameter[] parameters = array3;
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[num2] = new Pointer(new _ApplicationImpl());
 			// The trailing 0 matches a parameter list whose only entry is the out pointer. By that
 			// pattern, it appears to count the leading input parameters.
@@ -68,7 +68,7 @@ namespace excel.excel.server
 			Parameter[] array5 = new Parameter[1];
 			Parameter[] parameters2 = array5;
 			int num4 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters2[num4] = new Pointer(new XlCreator());
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementsVTBL3, text2, retValType2, array5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
@@ -80,7 +80,7 @@ namespace excel.excel.server
 			Parameter[] array7 = new Parameter[1];
 			Parameter[] parameters3 = array7;
 			int num6 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters3[num6] = new Pointer(new IDispatchImpl());
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementsVTBL4, text3, retValType3, array7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -92,7 +92,7 @@ namespace excel.excel.server
 			Parameter[] array9 = new Parameter[1];
 			Parameter[] parameters4 = array9;
 			int num8 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters4[num8] = new Pointer(new com.jniwrapper.Int32());
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementsVTBL5, text4, retValType4, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
@@ -107,7 +107,7 @@ namespace excel.excel.server
 			array11[0] = new XlTableStyleElementType();
 			Parameter[] parameters5 = array11;
 			int index = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters5[index] = new Pointer(new TableStyleElementImpl());
 			// The trailing 1 matches the single input parameter ahead of the out pointer. Keep it
 			// in step with the length of the parameter array.
@@ -122,7 +122,7 @@ namespace excel.excel.server
 			array13[0] = new XlTableStyleElementType();
 			Parameter[] parameters6 = array13;
 			int index2 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters6[index2] = new Pointer(new TableStyleElementImpl());
 			// This entry has the same signature as item. It takes an element type and returns a
 			// TableStyleElementImpl, so both entries must change together.
@@ -136,7 +136,7 @@ namespace excel.excel.server
 			Parameter[] array15 = new Parameter[1];
 			Parameter[] parameters7 = array15;
 			int num12 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters7[num12] = new Pointer(new IUnknownImpl());
 			// The IUnknownImpl result serves as the enumerator object for the collection.
 			array14[num11] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleElementsVTBL8, text7, retValType7, array15, 0);

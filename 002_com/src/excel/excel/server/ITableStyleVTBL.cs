@@ -50,7 +50,7 @@ namespace excel.excel.server
 			Parameter[] parameters = new Parameter[1];
 			Parameter[] array3 = parameters;
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The pointer holds a _ApplicationImpl, so the getter hands back the application
 			// object by interface pointer rather than by value.
 			array3[num2] = new Pointer(new _ApplicationImpl());
@@ -64,7 +64,7 @@ namespace excel.excel.server
 			Parameter[] parameters2 = new Parameter[1];
 			Parameter[] array5 = parameters2;
 			int num4 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array5[num4] = new Pointer(new XlCreator());
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL3, name2, returnValue2, parameters2, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
@@ -76,7 +76,7 @@ namespace excel.excel.server
 			Parameter[] parameters3 = new Parameter[1];
 			Parameter[] array7 = parameters3;
 			int num6 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array7[num6] = new Pointer(new IDispatchImpl());
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL4, name3, returnValue3, parameters3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -91,7 +91,7 @@ namespace excel.excel.server
 			Parameter[] parameters4 = new Parameter[1];
 			Parameter[] array9 = parameters4;
 			int num8 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array9[num8] = new Pointer(new BStr());
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL5, name4, returnValue4, parameters4, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
@@ -103,7 +103,7 @@ namespace excel.excel.server
 			Parameter[] parameters5 = new Parameter[1];
 			Parameter[] array11 = parameters5;
 			int num10 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array11[num10] = new Pointer(new BStr());
 			array10[num9] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL6, name5, returnValue5, parameters5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array12 = array;
@@ -115,7 +115,7 @@ namespace excel.excel.server
 			Parameter[] parameters6 = new Parameter[1];
 			Parameter[] array13 = parameters6;
 			int num12 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array13[num12] = new Pointer(new BStr());
 			array12[num11] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL7, name6, returnValue6, parameters6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
@@ -127,7 +127,7 @@ namespace excel.excel.server
 			Parameter[] parameters7 = new Parameter[1];
 			Parameter[] array15 = parameters7;
 			int num14 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array15[num14] = new Pointer(new VariantBool());
 			array14[num13] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL8, name7, returnValue7, parameters7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array16 = array;
@@ -139,7 +139,7 @@ namespace excel.excel.server
 			Parameter[] parameters8 = new Parameter[1];
 			Parameter[] array17 = parameters8;
 			int num16 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array17[num16] = new Pointer(new TableStyleElementsImpl());
 			array16[num15] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL9, name8, returnValue8, parameters8, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
@@ -151,7 +151,7 @@ namespace excel.excel.server
 			Parameter[] parameters9 = new Parameter[1];
 			Parameter[] array19 = parameters9;
 			int num18 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array19[num18] = new Pointer(new VariantBool());
 			array18[num17] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL10, name9, returnValue9, parameters9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
@@ -172,7 +172,7 @@ namespace excel.excel.server
 			Parameter[] parameters10 = new Parameter[1];
 			Parameter[] array22 = parameters10;
 			int num21 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array22[num21] = new Pointer(new VariantBool());
 			array21[num20] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL11, name10, returnValue10, parameters10, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
@@ -200,7 +200,7 @@ namespace excel.excel.server
 			parameters11[0] = new Variant();
 			Parameter[] array26 = parameters11;
 			int num25 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array26[num25] = new Pointer(new TableStyleImpl());
 			array25[num24] = new CoInterfaceVTBL.VirtualMethodCallback(tableStyleVTBL12, name11, returnValue11, parameters11, 1);
 			// Slot order in the array is the published interface order. Moving an entry shifts

@@ -55,7 +55,7 @@ namespace excel.excel.server
 			Parameter[] array3 = new Parameter[1];
 			Parameter[] parameters = array3;
 			int num2 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[num2] = new Pointer(new _ApplicationImpl());
 			array2[num] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL2, text, retValType, array3, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
@@ -67,7 +67,7 @@ namespace excel.excel.server
 			Parameter[] array5 = new Parameter[1];
 			Parameter[] parameters2 = array5;
 			int num4 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters2[num4] = new Pointer(new XlCreator());
 			array4[num3] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL3, text2, retValType2, array5, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
@@ -79,7 +79,7 @@ namespace excel.excel.server
 			Parameter[] array7 = new Parameter[1];
 			Parameter[] parameters3 = array7;
 			int num6 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters3[num6] = new Pointer(new IDispatchImpl());
 			array6[num5] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL4, text3, retValType3, array7, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -91,7 +91,7 @@ namespace excel.excel.server
 			Parameter[] array9 = new Parameter[1];
 			Parameter[] parameters4 = array9;
 			int num8 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters4[num8] = new Pointer(new com.jniwrapper.Int32());
 			array8[num7] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL5, text4, retValType4, array9, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
@@ -106,7 +106,7 @@ namespace excel.excel.server
 			array11[0] = new BStr();
 			Parameter[] parameters5 = array11;
 			int index = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters5[index] = new Pointer(new TableStyleImpl());
 			// The trailing 1 counts the single input, the name. The parameter after it is the out
 			// pointer that returns the result.
@@ -123,7 +123,7 @@ namespace excel.excel.server
 			array13[0] = new Variant();
 			Parameter[] parameters6 = array13;
 			int num11 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters6[num11] = new Pointer(new TableStyleImpl());
 			array12[num10] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL7, text6, retValType6, array13, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
@@ -136,7 +136,7 @@ namespace excel.excel.server
 			array15[0] = new Variant();
 			Parameter[] parameters7 = array15;
 			int index2 = 1;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters7[index2] = new Pointer(new TableStyleImpl());
 			// This entry's signature is identical to item: a Variant key in and a TableStyleImpl
 			// out. Keep the two in step.
@@ -150,7 +150,7 @@ namespace excel.excel.server
 			Parameter[] array17 = new Parameter[1];
 			Parameter[] parameters8 = array17;
 			int num14 = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters8[num14] = new Pointer(new IUnknownImpl());
 			// Returns the collection's enumerator as an IUnknownImpl through an out pointer.
 			array16[num13] = new CoInterfaceVTBL.VirtualMethodCallback(tableStylesVTBL9, text8, retValType8, array17, 0);

@@ -26,7 +26,7 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new _ApplicationImpl());
 			// Getters pass a single out parameter wrapped in a Pointer, and the trailing 0 marks
 			// argument 0 as the value returned to the caller.
@@ -34,25 +34,25 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new XlCreator());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", new HResult(), getterArgs, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new IDispatchImpl());
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), getterArgs, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new VariantBool());
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBuiltIn", new HResult(), getterArgs, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new VariantBool());
 			// BuiltInFace is exposed as a getter here and a setter in the next slot, each a
 			// VariantBool.
@@ -88,7 +88,7 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new VariantBool());
 			callbacks[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEnabled", new HResult(), getterArgs, 0);
 
@@ -100,7 +100,7 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new Int32());
 			callbacks[12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getHelpContextID", new HResult(), getterArgs, 0);
 
@@ -112,7 +112,7 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new BStr());
 			// String properties use BStr both for the getter's out pointer and for the setter's
 			// value.
@@ -126,13 +126,13 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new Int32());
 			callbacks[16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getID", new HResult(), getterArgs, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new VariantBool());
 			callbacks[17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsGap", new HResult(), getterArgs, 0);
 
@@ -145,7 +145,7 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new BStr());
 			callbacks[19] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getName", new HResult(), getterArgs, 0);
 
@@ -157,7 +157,7 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new BStr());
 			callbacks[21] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getOnAction", new HResult(), getterArgs, 0);
 
@@ -172,7 +172,7 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new VariantBool());
 			callbacks[24] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPushed", new HResult(), getterArgs, 0);
 
@@ -187,7 +187,7 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new BStr());
 			callbacks[27] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getStatusBar", new HResult(), getterArgs, 0);
 
@@ -199,7 +199,7 @@ namespace excel.excel.server
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			getterArgs = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			getterArgs[0] = new Pointer(new Int32());
 			// Width is read and set as an Int32 in the last two slots of the table.
 			callbacks[29] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWidth", new HResult(), getterArgs, 0);

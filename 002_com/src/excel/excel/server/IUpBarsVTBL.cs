@@ -42,7 +42,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new global::excel.excel.impl._ApplicationImpl());
 			// The last argument 0 marks parameter index 0 as the out value handed back to the
 			// caller.
@@ -51,28 +51,28 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new XlCreator());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", result, parameters, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", result, parameters, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getName", result, parameters, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			// Select returns its result through a Variant out pointer rather than having no
 			// output.
@@ -81,14 +81,14 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new global::excel.excel.impl.BorderImpl());
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBorder", result, parameters, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			// Like select, delete reports back through a Variant out pointer.
 			callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", result, parameters, 0);
@@ -96,21 +96,21 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new global::excel.excel.impl.InteriorImpl());
 			callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getInterior", result, parameters, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new global::excel.excel.impl.ChartFillFormatImpl());
 			callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFill", result, parameters, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new global::excel.excel.impl.ChartFormatImpl());
 			// Callback order sets the member order registered below, so inserting or reordering
 			// entries shifts every later slot.

@@ -39,7 +39,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new com.jniwrapper.Int32());
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", result, parameters, 0);
 
@@ -47,7 +47,7 @@ namespace excel.excel.server
 			result = new HResult();
 			parameters = new Parameter[2];
 			parameters[0] = new com.jniwrapper.win32.automation.types.Variant();
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[1] = new Pointer(new global::excel.excel.impl.UserAccessImpl());
 			// Out index 1 is the returned entry; parameter 0 is the Variant key.
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getItem", result, parameters, 1);
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			parameters = new Parameter[3];
 			parameters[0] = new com.jniwrapper.win32.automation.types.BStr();
 			parameters[1] = new com.jniwrapper.win32.automation.types.VariantBool();
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[2] = new Pointer(new global::excel.excel.impl.UserAccessImpl());
 			// Takes a name string and a VariantBool flag as inputs; out index 2 is the new entry,
 			// after both inputs.
@@ -72,7 +72,7 @@ namespace excel.excel.server
 			result = new HResult();
 			parameters = new Parameter[2];
 			parameters[0] = new com.jniwrapper.win32.automation.types.Variant();
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[1] = new Pointer(new global::excel.excel.impl.UserAccessImpl());
 			// Same shape as getItem: Variant key in, entry out at index 1.
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_Default", result, parameters, 1);
@@ -80,7 +80,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl());
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", result, parameters, 0);
 

@@ -39,14 +39,14 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getName", result, parameters, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAllowEdit", result, parameters, 0);
 

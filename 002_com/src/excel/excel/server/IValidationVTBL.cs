@@ -38,7 +38,7 @@ namespace excel.excel.server {
             var applicationParamPosition = 0;
             var applicationParamSlots = applicationParamTable;
             int applicationParamSlot = applicationParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The out value for getApplication is typed as an _ApplicationImpl wrapper, so the
             // handler hands back an interface pointer rather than a scalar.
             applicationParamSlots[applicationParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new global::excel.excel.impl._ApplicationImpl());
@@ -60,7 +60,7 @@ namespace excel.excel.server {
             var creatorParamPosition = 0;
             var creatorParamSlots = creatorParamTable;
             int creatorParamSlot = creatorParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // getCreator's out value is typed as XlCreator, an enumeration-sized value written
             // through the pointer.
             creatorParamSlots[creatorParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new global::excel.excel.XlCreator());
@@ -78,7 +78,7 @@ namespace excel.excel.server {
             var parentParamPosition = 0;
             var parentParamSlots = parentParamTable;
             int parentParamSlot = parentParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // getParent returns a generic IDispatch rather than a specific type, so callers must
             // query the returned object for whatever interface they need.
             parentParamSlots[parentParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -106,7 +106,7 @@ namespace excel.excel.server {
             var alertStyleParamPosition = 0;
             var alertStyleParamSlots = alertStyleParamTable;
             int alertStyleParamSlot = alertStyleParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             alertStyleParamSlots[alertStyleParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.Int32());
             alertStyleSlots[alertStyleSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(alertStyleOwner, alertStyleName, (com.jniwrapper.Parameter) alertStyleReturnType, alertStyleParams, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] ignoreBlankTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
@@ -122,7 +122,7 @@ namespace excel.excel.server {
             var ignoreBlankParamPosition = 0;
             var ignoreBlankParamSlots = ignoreBlankParamTable;
             int ignoreBlankParamSlot = ignoreBlankParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Boolean properties use VariantBool, the Automation boolean, rather than a native
             // bool. This keeps the out value the width the caller expects.
             ignoreBlankParamSlots[ignoreBlankParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.VariantBool());
@@ -149,7 +149,7 @@ namespace excel.excel.server {
             var imeModeParamPosition = 0;
             var imeModeParamSlots = imeModeParamTable;
             int imeModeParamSlot = imeModeParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             imeModeParamSlots[imeModeParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.Int32());
             imeModeSlots[imeModeSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(imeModeOwner, imeModeName, (com.jniwrapper.Parameter) imeModeReturnType, imeModeParams, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setImeModeTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
@@ -171,7 +171,7 @@ namespace excel.excel.server {
             var inCellDropdownParamPosition = 0;
             var inCellDropdownParamSlots = inCellDropdownParamTable;
             int inCellDropdownParamSlot = inCellDropdownParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             inCellDropdownParamSlots[inCellDropdownParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.VariantBool());
             inCellDropdownSlots[inCellDropdownSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(inCellDropdownOwner, inCellDropdownName, (com.jniwrapper.Parameter) inCellDropdownReturnType, inCellDropdownParams, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setInCellDropdownTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
@@ -201,7 +201,7 @@ namespace excel.excel.server {
             var errorMessageParamPosition = 0;
             var errorMessageParamSlots = errorMessageParamTable;
             int errorMessageParamSlot = errorMessageParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Text properties use BStr. For getters the handler writes a BStr into the caller's
             // slot, and the caller then owns that string under the usual Automation rules. Setters
             // at 13, 15, 17 and 19 receive a BStr by value.
@@ -226,7 +226,7 @@ namespace excel.excel.server {
             var errorTitleParamPosition = 0;
             var errorTitleParamSlots = errorTitleParamTable;
             int errorTitleParamSlot = errorTitleParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             errorTitleParamSlots[errorTitleParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.BStr());
             errorTitleSlots[errorTitleSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(errorTitleOwner, errorTitleName, (com.jniwrapper.Parameter) errorTitleReturnType, errorTitleParams, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setErrorTitleTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
@@ -248,7 +248,7 @@ namespace excel.excel.server {
             var inputMessageParamPosition = 0;
             var inputMessageParamSlots = inputMessageParamTable;
             int inputMessageParamSlot = inputMessageParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             inputMessageParamSlots[inputMessageParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.BStr());
             inputMessageSlots[inputMessageSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(inputMessageOwner, inputMessageName, (com.jniwrapper.Parameter) inputMessageReturnType, inputMessageParams, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setInputMessageTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
@@ -270,7 +270,7 @@ namespace excel.excel.server {
             var inputTitleParamPosition = 0;
             var inputTitleParamSlots = inputTitleParamTable;
             int inputTitleParamSlot = inputTitleParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             inputTitleParamSlots[inputTitleParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.BStr());
             inputTitleSlots[inputTitleSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(inputTitleOwner, inputTitleName, (com.jniwrapper.Parameter) inputTitleReturnType, inputTitleParams, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setInputTitleTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
@@ -292,7 +292,7 @@ namespace excel.excel.server {
             var formula1ParamPosition = 0;
             var formula1ParamSlots = formula1ParamTable;
             int formula1ParamSlot = formula1ParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Formula1 and Formula2 are read-only here, with no setter slots. They are changed
             // through "add" or "modify".
             formula1ParamSlots[formula1ParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.BStr());
@@ -310,7 +310,7 @@ namespace excel.excel.server {
             var formula2ParamPosition = 0;
             var formula2ParamSlots = formula2ParamTable;
             int formula2ParamSlot = formula2ParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             formula2ParamSlots[formula2ParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.BStr());
             formula2Slots[formula2Slot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(formula2Owner, formula2Name, (com.jniwrapper.Parameter) formula2ReturnType, formula2Params, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] modifyTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
@@ -335,7 +335,7 @@ namespace excel.excel.server {
             var operatorParamPosition = 0;
             var operatorParamSlots = operatorParamTable;
             int operatorParamSlot = operatorParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The operator is carried as a plain Int32 out value, the same as alert style, IME
             // mode and type. The handler writes the numeric enumeration value and the caller
             // interprets it.
@@ -354,7 +354,7 @@ namespace excel.excel.server {
             var showErrorParamPosition = 0;
             var showErrorParamSlots = showErrorParamTable;
             int showErrorParamSlot = showErrorParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             showErrorParamSlots[showErrorParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.VariantBool());
             showErrorSlots[showErrorSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(showErrorOwner, showErrorName, (com.jniwrapper.Parameter) showErrorReturnType, showErrorParams, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setShowErrorTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
@@ -376,7 +376,7 @@ namespace excel.excel.server {
             var showInputParamPosition = 0;
             var showInputParamSlots = showInputParamTable;
             int showInputParamSlot = showInputParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             showInputParamSlots[showInputParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.VariantBool());
             showInputSlots[showInputSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(showInputOwner, showInputName, (com.jniwrapper.Parameter) showInputReturnType, showInputParams, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] setShowInputTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
@@ -400,7 +400,7 @@ namespace excel.excel.server {
             var typeParamPosition = 0;
             var typeParamSlots = typeParamTable;
             int typeParamSlot = typeParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             typeParamSlots[typeParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.Int32());
             typeSlots[typeSlot] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(typeOwner, typeName, (com.jniwrapper.Parameter) typeReturnType, typeParams, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] valueTable = (com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[]) ser;
@@ -416,7 +416,7 @@ namespace excel.excel.server {
             var valueParamPosition = 0;
             var valueParamSlots = valueParamTable;
             int valueParamSlot = valueParamPosition;
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // This slot is declared with a VariantBool out value, and the getValue handler must
             // write a value of that width into the caller's storage.
             valueParamSlots[valueParamSlot] = new com.jniwrapper.Pointer((com.jniwrapper.Parameter) new com.jniwrapper.win32.automation.types.VariantBool());

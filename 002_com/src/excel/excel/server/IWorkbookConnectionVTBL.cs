@@ -55,7 +55,7 @@ namespace excel.excel.server{
       Parameter[] parameterArray1 = new Parameter[1];
       Parameter[] parameterArray2 = parameterArray1;
       int index2 = 0;
-      Pointer.ablw();
+      Pointer.__clinit();
       // Getters take a single out-parameter, declared as a Pointer wrapping an instance of the
       // returned type, so the callback can write the result through it. The wrapped object
       // describes the parameter's type only.
@@ -73,7 +73,7 @@ namespace excel.excel.server{
       Parameter[] parameterArray3 = new Parameter[1];
       Parameter[] parameterArray4 = parameterArray3;
       int index4 = 0;
-      Pointer.ablw();
+      Pointer.__clinit();
       parameterArray4[index4] = (Parameter) new Pointer((Parameter) new XlCreator());
       virtualMethodCallbackArray2[index3] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl1, name2, (Parameter) hresult2, parameterArray3, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray3 = members;
@@ -85,7 +85,7 @@ namespace excel.excel.server{
       Parameter[] parameterArray5 = new Parameter[1];
       Parameter[] parameterArray6 = parameterArray5;
       int index6 = 0;
-      Pointer.ablw();
+      Pointer.__clinit();
       parameterArray6[index6] = (Parameter) new Pointer((Parameter) new IDispatchImpl());
       virtualMethodCallbackArray3[index5] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl2, name3, (Parameter) hresult3, parameterArray5, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray4 = members;
@@ -97,7 +97,7 @@ namespace excel.excel.server{
       Parameter[] parameterArray7 = new Parameter[1];
       Parameter[] parameterArray8 = parameterArray7;
       int index8 = 0;
-      Pointer.ablw();
+      Pointer.__clinit();
       parameterArray8[index8] = (Parameter) new Pointer((Parameter) new BStr());
       virtualMethodCallbackArray4[index7] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl3, name4, (Parameter) hresult4, parameterArray7, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray5 = members;
@@ -118,7 +118,7 @@ namespace excel.excel.server{
       Parameter[] parameterArray9 = new Parameter[1];
       Parameter[] parameterArray10 = parameterArray9;
       int index11 = 0;
-      Pointer.ablw();
+      Pointer.__clinit();
       parameterArray10[index11] = (Parameter) new Pointer((Parameter) new BStr());
       virtualMethodCallbackArray6[index10] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl4, name5, (Parameter) hresult5, parameterArray9, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray7 = members;
@@ -139,7 +139,7 @@ namespace excel.excel.server{
       Parameter[] parameterArray11 = new Parameter[1];
       Parameter[] parameterArray12 = parameterArray11;
       int index14 = 0;
-      Pointer.ablw();
+      Pointer.__clinit();
       parameterArray12[index14] = (Parameter) new Pointer((Parameter) new BStr());
       virtualMethodCallbackArray8[index13] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl5, name6, (Parameter) hresult6, parameterArray11, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray9 = members;
@@ -158,7 +158,7 @@ namespace excel.excel.server{
       Parameter[] parameterArray13 = new Parameter[1];
       Parameter[] parameterArray14 = parameterArray13;
       int index17 = 0;
-      Pointer.ablw();
+      Pointer.__clinit();
       parameterArray14[index17] = (Parameter) new Pointer((Parameter) new XlConnectionType());
       virtualMethodCallbackArray10[index16] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl6, name7, (Parameter) hresult7, parameterArray13, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray11 = members;
@@ -170,7 +170,7 @@ namespace excel.excel.server{
       Parameter[] parameterArray15 = new Parameter[1];
       Parameter[] parameterArray16 = parameterArray15;
       int index19 = 0;
-      Pointer.ablw();
+      Pointer.__clinit();
       parameterArray16[index19] = (Parameter) new Pointer((Parameter) new OLEDBConnectionImpl());
       virtualMethodCallbackArray11[index18] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl7, name8, (Parameter) hresult8, parameterArray15, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray12 = members;
@@ -182,7 +182,7 @@ namespace excel.excel.server{
       Parameter[] parameterArray17 = new Parameter[1];
       Parameter[] parameterArray18 = parameterArray17;
       int index21 = 0;
-      Pointer.ablw();
+      Pointer.__clinit();
       parameterArray18[index21] = (Parameter) new Pointer((Parameter) new ODBCConnectionImpl());
       virtualMethodCallbackArray12[index20] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl8, name9, (Parameter) hresult9, parameterArray17, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray13 = members;
@@ -194,7 +194,7 @@ namespace excel.excel.server{
       Parameter[] parameterArray19 = new Parameter[1];
       Parameter[] parameterArray20 = parameterArray19;
       int index23 = 0;
-      Pointer.ablw();
+      Pointer.__clinit();
       parameterArray20[index23] = (Parameter) new Pointer((Parameter) new RangesImpl());
       virtualMethodCallbackArray13[index22] = new CoInterfaceVTBL.VirtualMethodCallback(connectionVtbl9, name10, (Parameter) hresult10, parameterArray19, 0);
       CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray14 = members;

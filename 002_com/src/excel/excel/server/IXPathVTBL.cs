@@ -38,7 +38,7 @@ public class IXPathVTBL : IDispatchVTBL {
     Parameter[] parameterArray1 = new Parameter[1];
     Parameter[] parameters1 = parameterArray1;
     int index2 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     _Application ApplicationImpl = new _ApplicationImpl();
     Pointer pointer1 = new Pointer((Parameter) ApplicationImpl);
     parameters1[index2] = (Parameter) pointer1;
@@ -53,7 +53,7 @@ public class IXPathVTBL : IDispatchVTBL {
     Parameter[] parameterArray2 = new Parameter[1];
     Parameter[] parameters2 = parameterArray2;
     int index4 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     XlCreator xlCreator = new XlCreator();
     Pointer pointer2 = new Pointer((Parameter) xlCreator);
     parameters2[index4] = (Parameter) pointer2;
@@ -68,7 +68,7 @@ public class IXPathVTBL : IDispatchVTBL {
     Parameter[] parameterArray3 = new Parameter[1];
     Parameter[] parameters3 = parameterArray3;
     int index6 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     IDispatchImpl dispatchImpl = new IDispatchImpl();
     Pointer pointer3 = new Pointer((Parameter) dispatchImpl);
     parameters3[index6] = (Parameter) pointer3;
@@ -85,7 +85,7 @@ public class IXPathVTBL : IDispatchVTBL {
     Parameter[] parameterArray4 = new Parameter[1];
     Parameter[] parameters4 = parameterArray4;
     int index8 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     BStr bstr1 = new BStr();
     Pointer pointer4 = new Pointer((Parameter) bstr1);
     parameters4[index8] = (Parameter) pointer4;
@@ -101,7 +101,7 @@ public class IXPathVTBL : IDispatchVTBL {
     Parameter[] parameterArray5 = new Parameter[1];
     Parameter[] parameters5 = parameterArray5;
     int index10 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     BStr bstr2 = new BStr();
     Pointer pointer5 = new Pointer((Parameter) bstr2);
     parameters5[index10] = (Parameter) pointer5;
@@ -116,7 +116,7 @@ public class IXPathVTBL : IDispatchVTBL {
     Parameter[] parameterArray6 = new Parameter[1];
     Parameter[] parameters6 = parameterArray6;
     int index12 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     // The map result is typed as the XmlMap interface and backed by XmlMapImpl, then wrapped in a
     // Pointer as an out parameter.
     XmlMap xmlMap = new XmlMapImpl();
@@ -180,7 +180,7 @@ public class IXPathVTBL : IDispatchVTBL {
     Parameter[] parameterArray11 = new Parameter[1];
     Parameter[] parameters13 = parameterArray11;
     int index20 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     // The flag result is a VariantBool behind a Pointer, following the same out-parameter pattern
     // as the other getters.
     VariantBool variantBool = new VariantBool();

@@ -42,7 +42,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array2 = new com.jniwrapper.Parameter[1];
 			
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array2[num2] = new com.jniwrapper.Pointer(new _ApplicationImpl());
 			array[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name, result, array2, 0);
@@ -55,7 +55,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array3[num4] = new com.jniwrapper.Pointer(new XlCreator());
 			array[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name2, result2, array3, 0);
@@ -68,7 +68,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array4 = new com.jniwrapper.Parameter[1];
 			
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array4[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name3, result3, array4, 0);
@@ -85,7 +85,7 @@ namespace excel.excel.server
 			};
 			
 			int num8 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array5[num8] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			// The 0 means there are no input arguments ahead of the returned string.
@@ -102,7 +102,7 @@ namespace excel.excel.server
 			};
 			
 			int num10 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			// The URI comes back as a BSTR through the pointer.
 			array6[num10] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
@@ -119,7 +119,7 @@ namespace excel.excel.server
 			};
 
 			int num12 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The prefix is also returned as a BSTR, like the URI and the default value.
 			array7[num12] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name6, result6, array7, 0);

@@ -48,7 +48,7 @@ namespace excel.excel.server
 			int num2 = 0;
 			// Called before each Pointer is built, in the same way as the step before each
 			// callback.
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array2[num2] = new com.jniwrapper.Pointer(new _ApplicationImpl());
 			// The last argument of 0 marks that no leading arguments come before the out pointer;
 			// here the single parameter is the returned Application.
@@ -62,7 +62,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array3[num4] = new com.jniwrapper.Pointer(new XlCreator());
 			array[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name2, result2, array3, 0);
@@ -75,7 +75,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array4 = new com.jniwrapper.Parameter[1];
 			
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array4[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl ());
 			array[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name3, result3, array4, 0);
@@ -94,7 +94,7 @@ namespace excel.excel.server
 			};
 
 			int num8 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array5[num8] = new com.jniwrapper.Pointer(new XmlNamespaceImpl());
 			// The 1 matches the one input argument ahead of the out pointer in array5.
 			array[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name4, result4, array5, 1);
@@ -111,7 +111,7 @@ namespace excel.excel.server
 			};
 
 			int num10 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Same shape as get_Default: an index in, a namespace pointer out.
 			array6[num10] = new com.jniwrapper.Pointer(new XmlNamespaceImpl());
 			array[num9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name5, result5, array6, 1);
@@ -124,7 +124,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array7 = new com.jniwrapper.Parameter[1];
 			
 			int num12 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			// Count is returned through a pointer to a 32-bit integer.
 			array7[num12] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
@@ -138,7 +138,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array8 = new com.jniwrapper.Parameter[1];
 			
 			int num14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array8[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name7, result7, array8, 0);
 
@@ -150,7 +150,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[1];
 			
 			int num16 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array9[num16] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl());
 			array[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name8, result8, array9, 0);

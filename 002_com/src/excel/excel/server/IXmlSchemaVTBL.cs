@@ -40,7 +40,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     Parameter[] parameterArray1 = new Parameter[1];
     Parameter[] parameters1 = parameterArray1;
     int index2 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     // The result type object is wrapped in a Pointer, making it the out parameter through which
     // the value is returned.
     _Application ApplicationImpl = new _ApplicationImpl();
@@ -59,7 +59,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     Parameter[] parameterArray2 = new Parameter[1];
     Parameter[] parameters2 = parameterArray2;
     int index4 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     XlCreator xlCreator = new XlCreator();
     Pointer pointer2 = new Pointer((Parameter) xlCreator);
     parameters2[index4] = (Parameter) pointer2;
@@ -74,7 +74,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     Parameter[] parameterArray3 = new Parameter[1];
     Parameter[] parameters3 = parameterArray3;
     int index6 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     IDispatchImpl dispatchImpl = new IDispatchImpl();
     Pointer pointer3 = new Pointer((Parameter) dispatchImpl);
     parameters3[index6] = (Parameter) pointer3;
@@ -89,7 +89,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     Parameter[] parameterArray4 = new Parameter[1];
     Parameter[] parameters4 = parameterArray4;
     int index8 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     // The declared type is the interface and the instance is its Impl class. The same pattern is
     // used for the Application result.
     XmlNamespace xmlNamespace = new XmlNamespaceImpl();
@@ -106,7 +106,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     Parameter[] parameterArray5 = new Parameter[1];
     Parameter[] parameters5 = parameterArray5;
     int index10 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     // Text results use BStr, wrapped in a Pointer like the object results.
     BStr bstr1 = new BStr();
     Pointer pointer5 = new Pointer((Parameter) bstr1);
@@ -122,7 +122,7 @@ public class IXmlSchemaVTBL : IDispatchVTBL {
     Parameter[] parameterArray6 = new Parameter[1];
     Parameter[] parameters6 = parameterArray6;
     int index12 = 0;
-    Pointer.ablw();
+    Pointer.__clinit();
     BStr bstr2 = new BStr();
     Pointer pointer6 = new Pointer((Parameter) bstr2);
     parameters6[index12] = (Parameter) pointer6;

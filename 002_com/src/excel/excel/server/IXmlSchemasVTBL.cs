@@ -44,7 +44,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array2 = new com.jniwrapper.Parameter[1];
 			
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array2[num2] = new com.jniwrapper.Pointer(new _ApplicationImpl());
 			array[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name, result, array2, 0);
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array3[num4] = new com.jniwrapper.Pointer(new XlCreator());
 			array[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name2, result2, array3, 0);
@@ -70,7 +70,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array4 = new com.jniwrapper.Parameter[1];
 			
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array4[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name3, result3, array4, 0);
@@ -89,7 +89,7 @@ namespace excel.excel.server
 			};
 			
 			int num8 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array5[num8] = new com.jniwrapper.Pointer(new XmlSchemaImpl());
 			// The 1 counts the single input argument that comes before the out pointer.
@@ -107,7 +107,7 @@ namespace excel.excel.server
 			};
 			
 			int num10 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array6[num10] = new com.jniwrapper.Pointer(new XmlSchemaImpl());
 			// Same layout as get_Default: one Variant index in, a schema pointer out.
@@ -121,7 +121,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array7 = new com.jniwrapper.Parameter[1];
 			
 			int num12 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			
 			array7[num12] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 			// Count is returned through a pointer to a 32-bit integer.
@@ -135,7 +135,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] array8 = new com.jniwrapper.Parameter[1];
 			
 			int num14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The enumerator is returned as a plain IUnknown pointer.
 			array8[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl());
 			array[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, name7, result7, array8, 0);

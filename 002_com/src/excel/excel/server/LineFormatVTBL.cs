@@ -29,7 +29,7 @@ namespace excel.excel.server
 			// removing a property means changing this size and renumbering every later slot.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[29];
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Getters pass their result through a Pointer to an out parameter and carry a trailing
 			// 0 argument, which setters never take; the parameter type must match what the
 			// interface declares for that slot.
@@ -38,7 +38,7 @@ namespace excel.excel.server
 				new Pointer(new IDispatchImpl())
 			}, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBackColor", new HResult(), new Parameter[]
 			{
 				new Pointer(new ColorFormatImpl())
@@ -51,7 +51,7 @@ namespace excel.excel.server
 				new ColorFormatImpl()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Begin arrowhead length, style and width take slots 3 to 8, and the end arrowhead
 			// repeats the same three types in the same order at slots 11 to 16.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBeginArrowheadLength", new HResult(), new Parameter[]
@@ -64,7 +64,7 @@ namespace excel.excel.server
 				new MsoArrowheadLength()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBeginArrowheadStyle", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoArrowheadStyle())
@@ -75,7 +75,7 @@ namespace excel.excel.server
 				new MsoArrowheadStyle()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBeginArrowheadWidth", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoArrowheadWidth())
@@ -86,7 +86,7 @@ namespace excel.excel.server
 				new MsoArrowheadWidth()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// DashStyle sits between the begin and end arrowhead groups; moving it would shift
 			// every end arrowhead slot.
 			callbacks[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDashStyle", new HResult(), new Parameter[]
@@ -99,7 +99,7 @@ namespace excel.excel.server
 				new MsoLineDashStyle()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[11] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEndArrowheadLength", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoArrowheadLength())
@@ -110,7 +110,7 @@ namespace excel.excel.server
 				new MsoArrowheadLength()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[13] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEndArrowheadStyle", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoArrowheadStyle())
@@ -121,7 +121,7 @@ namespace excel.excel.server
 				new MsoArrowheadStyle()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getEndArrowheadWidth", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoArrowheadWidth())
@@ -132,7 +132,7 @@ namespace excel.excel.server
 				new MsoArrowheadWidth()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getForeColor", new HResult(), new Parameter[]
 			{
 				new Pointer(new ColorFormatImpl())
@@ -143,7 +143,7 @@ namespace excel.excel.server
 				new ColorFormatImpl()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[19] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPattern", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoPatternType())
@@ -154,7 +154,7 @@ namespace excel.excel.server
 				new MsoPatternType()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[21] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getStyle", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoLineStyle())
@@ -165,7 +165,7 @@ namespace excel.excel.server
 				new MsoLineStyle()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Transparency and Weight both travel as SingleFloat, so a swap of their names would
 			// still register without a type mismatch.
 			callbacks[23] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getTransparency", new HResult(), new Parameter[]
@@ -178,7 +178,7 @@ namespace excel.excel.server
 				new SingleFloat()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Visible uses MsoTriState rather than a plain boolean for both the getter and the
 			// setter.
 			callbacks[25] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getVisible", new HResult(), new Parameter[]
@@ -191,7 +191,7 @@ namespace excel.excel.server
 				new MsoTriState()
 			});
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[27] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWeight", new HResult(), new Parameter[]
 			{
 				new Pointer(new SingleFloat())

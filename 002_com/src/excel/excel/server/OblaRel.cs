@@ -22,7 +22,7 @@ namespace excel.excel.server {
 			// or addMembers receives a null slot.
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[8];
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Callbacks are added in this order after the IDispatch members, so reordering them
 			// changes which method each vtable slot calls.
 			callbacks[0] = new VirtualMethodCallback(this, "getApplication", new HResult(),
@@ -62,7 +62,7 @@ namespace excel.excel.server {
 		public IRangesVTBL(CoClassMetaInfo ccmi) : base(ccmi) {
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[7];
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[0] = new VirtualMethodCallback(this, "getApplication", new HResult(),
 				new Parameter[] { new Pointer(new _ApplicationImpl()) }, 0);
 			callbacks[1] = new VirtualMethodCallback(this, "getCreator", new HResult(),

@@ -33,18 +33,18 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallbackArray = new CoInterfaceVTBL.VirtualMethodCallback[17];
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Property getters take a single out parameter wrapped in a Pointer, the callee writes
 			// through it, and the call returns an HResult. The trailing 0 marks that pointer
 			// argument's position.
 			virtualMethodCallbackArray[0] = new VirtualMethodCallback(this, "getApplication", new HResult(), new Parameter[] { new Pointer((Parameter)new _ApplicationImpl()) }, 0);
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			virtualMethodCallbackArray[1] = new VirtualMethodCallback(this, "getCreator", new HResult(), new Parameter[] { new Pointer((Parameter)new XlCreator()) }, 0);
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			virtualMethodCallbackArray[2] = new VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[] { new Pointer((Parameter)new IDispatchImpl()) }, 0);
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -57,23 +57,23 @@ namespace excel.excel.server
 			virtualMethodCallbackArray[4] = new VirtualMethodCallback(this, "publish", new HResult(),new Parameter[]{new Variant()});
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			virtualMethodCallbackArray[5] = new VirtualMethodCallback(this, "getDivID", new HResult(), new Parameter[] { new Pointer((Parameter)new BStr()) }, 0);
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			virtualMethodCallbackArray[6] = new VirtualMethodCallback(this, "getSheet", new HResult(), new Parameter[] { new Pointer((Parameter)new BStr()) }, 0);
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			virtualMethodCallbackArray[7] = new VirtualMethodCallback(this, "getSourceType", new HResult(), new Parameter[] { new Pointer((Parameter)new XlSourceType()) }, 0);
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			virtualMethodCallbackArray[8] = new VirtualMethodCallback(this, "getSource", new HResult(), new Parameter[] { new Pointer((Parameter)new BStr()) }, 0);
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			virtualMethodCallbackArray[9] = new VirtualMethodCallback(this, "getHtmlType", new HResult(), new Parameter[] { new Pointer((Parameter)new XlHtmlType()) }, 0);
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -82,21 +82,21 @@ namespace excel.excel.server
 			virtualMethodCallbackArray[10] = new VirtualMethodCallback(this, "setHtmlType", new HResult(),new Parameter[]{new XlHtmlType()});
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			virtualMethodCallbackArray[11] = new VirtualMethodCallback(this, "getTitle", new HResult(), new Parameter[] { new Pointer((Parameter)new BStr()) }, 0);
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethodCallbackArray[12] = new VirtualMethodCallback(this, "setTitle", new HResult(),new Parameter[]{new BStr()});
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			virtualMethodCallbackArray[13] = new VirtualMethodCallback(this, "getFilename", new HResult(), new Parameter[] { new Pointer((Parameter)new BStr()) }, 0);
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			virtualMethodCallbackArray[14] = new VirtualMethodCallback(this, "setFilename", new HResult(),new Parameter[]{new BStr()});
 			
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Getter then setter for each property occupy adjacent slots, as with HtmlType, Title
 			// and Filename above. The pair order must stay get-before-set.
 			virtualMethodCallbackArray[15] = new VirtualMethodCallback(this, "getAutoRepublish", new HResult(), new Parameter[] { new Pointer((Parameter)new VariantBool()) }, 0);

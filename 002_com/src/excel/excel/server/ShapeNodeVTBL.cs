@@ -20,7 +20,7 @@ namespace excel.excel.server
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[4];
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Each getter has a single Pointer parameter, so its trailing index is 0.
 			callbacks[0] = new VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[]
 			{
@@ -28,21 +28,21 @@ namespace excel.excel.server
 			}, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[1] = new VirtualMethodCallback(this, "getEditingType", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoEditingType())
 			}, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[2] = new VirtualMethodCallback(this, "getPoints", new HResult(), new Parameter[]
 			{
 				new Pointer(new Variant())
 			}, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[3] = new VirtualMethodCallback(this, "getSegmentType", new HResult(), new Parameter[]
 			{
 				new Pointer(new MsoSegmentType())

@@ -23,21 +23,21 @@ namespace excel.excel.server
 			VirtualMethodCallback[] callbacks = new VirtualMethodCallback[9];
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[0] = new VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[]
 			{
 				new Pointer(new IDispatchImpl())
 			}, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[1] = new VirtualMethodCallback(this, "getCount", new HResult(), new Parameter[]
 			{
 				new Pointer(new PlatformInt())
 			}, 0);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The trailing 1 matches the position of the Pointer parameter in this list (second,
 			// after the Variant). In the other calls it is 0 because the Pointer comes first.
 			callbacks[2] = new VirtualMethodCallback(this, "item", new HResult(), new Parameter[]
@@ -47,7 +47,7 @@ namespace excel.excel.server
 			}, 1);
 
 			VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[3] = new VirtualMethodCallback(this, "get_NewEnum", new HResult(), new Parameter[]
 			{
 				new Pointer(new IUnknownImpl())
@@ -55,7 +55,7 @@ namespace excel.excel.server
 
 			VirtualMethodCallback.__clinit();
 			// Calls whose parameters are all passed by value take no trailing index and no
-			// Pointer.ablw step.
+			// Pointer.__clinit step.
 			callbacks[4] = new VirtualMethodCallback(this, "delete", new HResult(), new Parameter[]
 			{
 				new PlatformInt()

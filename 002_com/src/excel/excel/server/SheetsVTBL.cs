@@ -27,7 +27,7 @@ namespace excel.excel.server
 			// Each callback gets its own HResult and parameter array, so entries never share
 			// marshalling buffers.
 			com.jniwrapper.win32.HResult applicationResult = new com.jniwrapper.win32.HResult();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The Pointer wraps the object the caller receives. The trailing 0 passed with it
 			// matches that Pointer's position in the parameter array.
 			com.jniwrapper.Parameter[] applicationParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl())};
@@ -37,12 +37,12 @@ namespace excel.excel.server
 			vector[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getApplication", applicationResult, applicationParams, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult creatorResult = new com.jniwrapper.win32.HResult();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			com.jniwrapper.Parameter[] creatorParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new global::excel.excel.XlCreator())};
 			vector[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCreator", creatorResult, creatorParams, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult parentResult = new com.jniwrapper.win32.HResult();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			com.jniwrapper.Parameter[] parentParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl())};
 			vector[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParams, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -55,7 +55,7 @@ namespace excel.excel.server
 			addParams[2] = new com.jniwrapper.win32.automation.types.Variant();
 			addParams[3] = new com.jniwrapper.win32.automation.types.Variant();
 			addParams[4] = new com.jniwrapper.Int32();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			addParams[5] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			// The trailing 5 matches the index of the Pointer in addParams, the only output among
 			// the six parameters.
@@ -66,7 +66,7 @@ namespace excel.excel.server
 			vector[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "copy", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Int32()});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult countResult = new com.jniwrapper.win32.HResult();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			com.jniwrapper.Parameter[] countParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new com.jniwrapper.Int32())};
 			// Reports the count through a Pointer to an Int32, at index 0.
 			vector[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", countResult, countParams, 0);
@@ -82,14 +82,14 @@ namespace excel.excel.server
 			// trailing 1 below points at that Pointer.
 			com.jniwrapper.Parameter[] itemParams = new com.jniwrapper.Parameter[2];
 			itemParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			itemParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			vector[8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getItem", itemResult, itemParams, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			vector[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "move", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Int32()});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult newEnumResult = new com.jniwrapper.win32.HResult();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			com.jniwrapper.Parameter[] newEnumParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new com.jniwrapper.win32.com.impl.IUnknownImpl())};
 			// Hands back an IUnknown rather than an IDispatch, unlike the other getters.
 			vector[10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", newEnumResult, newEnumParams, 0);
@@ -104,12 +104,12 @@ namespace excel.excel.server
 			vector[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "select", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[]{new com.jniwrapper.win32.automation.types.Variant(), new com.jniwrapper.Int32()});
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult hPageBreaksResult = new com.jniwrapper.win32.HResult();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			com.jniwrapper.Parameter[] hPageBreaksParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new global::excel.excel.impl.HPageBreaksImpl())};
 			vector[14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getHPageBreaks", hPageBreaksResult, hPageBreaksParams, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult vPageBreaksResult = new com.jniwrapper.win32.HResult();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			com.jniwrapper.Parameter[] vPageBreaksParams = new com.jniwrapper.Parameter[]{new com.jniwrapper.Pointer(new global::excel.excel.impl.VPageBreaksImpl())};
 			vector[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getVPageBreaks", vPageBreaksResult, vPageBreaksParams, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -118,7 +118,7 @@ namespace excel.excel.server
 			// refers to index 1, not 0.
 			com.jniwrapper.Parameter[] visibleParams = new com.jniwrapper.Parameter[2];
 			visibleParams[0] = new com.jniwrapper.Int32();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			visibleParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			vector[16] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getVisible", visibleResult, visibleParams, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -129,7 +129,7 @@ namespace excel.excel.server
 			com.jniwrapper.win32.HResult defaultResult = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] defaultParams = new com.jniwrapper.Parameter[2];
 			defaultParams[0] = new com.jniwrapper.win32.automation.types.Variant();
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			defaultParams[1] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			// Same layout as getItem in slot 8: a Variant key and an output dispatch Pointer at
 			// index 1.

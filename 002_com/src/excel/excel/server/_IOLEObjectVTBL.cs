@@ -47,7 +47,7 @@ namespace excel.excel.server
 			CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[60];
 			CoInterfaceVTBL.VirtualMethodCallback[] array2 = array;
 			int num = 0;
-			// The VirtualMethodCallback.__clinit and ablw calls before each construction do not depend on their entry's
+			// The VirtualMethodCallback.__clinit and Pointer.__clinit calls before each construction do not depend on their entry's
 			// values and are repeated identically for every slot. Keep them in place when adding
 			// entries so that the pattern stays uniform.
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -57,7 +57,7 @@ namespace excel.excel.server
 			Parameter[] array3 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array4 = array3;
 			int num2 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The wrapped _ApplicationImpl is not a live object; it fixes the type of the out
 			// value that getApplication writes back to the COM caller.
 			array4[num2] = new global::com.jniwrapper.Pointer(new _ApplicationImpl());
@@ -74,7 +74,7 @@ namespace excel.excel.server
 			Parameter[] array6 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array7 = array6;
 			int num4 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array7[num4] = new global::com.jniwrapper.Pointer(new XlCreator());
 			array5[num3] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL3, getCreator, hresult2, array6, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -86,7 +86,7 @@ namespace excel.excel.server
 			Parameter[] array9 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array10 = array9;
 			int num6 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// getParent, duplicate and getObject declare a plain IDispatch result rather than a
 			// specific Excel implementation type, so callers get a generic dispatch pointer.
 			array10[num6] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -100,7 +100,7 @@ namespace excel.excel.server
 			Parameter[] array12 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array13 = array12;
 			int num8 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array13[num8] = new global::com.jniwrapper.Pointer(new RangeImpl());
 			array11[num7] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL5, getBottomRightCell, hresult4, array12, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
@@ -112,7 +112,7 @@ namespace excel.excel.server
 			Parameter[] array15 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array16 = array15;
 			int num10 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Action methods such as bringToFront, copy, cut, delete, sendToBack, activate and
 			// update still declare a Variant out value at index 0, so each one returns a result to
 			// the client even though it takes no input.
@@ -127,7 +127,7 @@ namespace excel.excel.server
 			Parameter[] array18 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array19 = array18;
 			int num12 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array19[num12] = new global::com.jniwrapper.Pointer(new Variant());
 			array17[num11] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL7, copy, hresult6, array18, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array20 = array;
@@ -145,7 +145,7 @@ namespace excel.excel.server
 			array22[1] = new XlCopyPictureFormat();
 			Parameter[] array23 = array22;
 			int num14 = 2;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array23[num14] = new global::com.jniwrapper.Pointer(new Variant());
 			// The 2 here must equal the index of the Pointer slot in array22. If the two disagree,
 			// an input is treated as the result and the real result is never written back.
@@ -159,7 +159,7 @@ namespace excel.excel.server
 			Parameter[] array25 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array26 = array25;
 			int num16 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array26[num16] = new global::com.jniwrapper.Pointer(new Variant());
 			array24[num15] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL9, cut, hresult8, array25, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array27 = array;
@@ -171,7 +171,7 @@ namespace excel.excel.server
 			Parameter[] array28 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array29 = array28;
 			int num18 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array29[num18] = new global::com.jniwrapper.Pointer(new Variant());
 			array27[num17] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL10, delete, hresult9, array28, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array30 = array;
@@ -183,7 +183,7 @@ namespace excel.excel.server
 			Parameter[] array31 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array32 = array31;
 			int num20 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array32[num20] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array30[num19] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL11, duplicate, hresult10, array31, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array33 = array;
@@ -195,7 +195,7 @@ namespace excel.excel.server
 			Parameter[] array34 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array35 = array34;
 			int num22 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array35[num22] = new global::com.jniwrapper.Pointer(new VariantBool());
 			array33[num21] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL12, getEnabled, hresult11, array34, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array36 = array;
@@ -217,7 +217,7 @@ namespace excel.excel.server
 			Parameter[] array38 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array39 = array38;
 			int num25 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array39[num25] = new global::com.jniwrapper.Pointer(new DoubleFloat());
 			array37[num24] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL13, getHeight, hresult12, array38, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array40 = array;
@@ -239,7 +239,7 @@ namespace excel.excel.server
 			Parameter[] array42 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array43 = array42;
 			int num28 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// getIndex and getZOrder return a 32-bit integer and have no setter slot, so clients
 			// can read both values but not assign them through this table.
 			array43[num28] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.Int32());
@@ -253,7 +253,7 @@ namespace excel.excel.server
 			Parameter[] array45 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array46 = array45;
 			int num30 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array46[num30] = new global::com.jniwrapper.Pointer(new DoubleFloat());
 			array44[num29] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL15, getLeft, hresult14, array45, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array47 = array;
@@ -272,7 +272,7 @@ namespace excel.excel.server
 			Parameter[] array49 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array50 = array49;
 			int num33 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array50[num33] = new global::com.jniwrapper.Pointer(new VariantBool());
 			array48[num32] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL16, getLocked, hresult15, array49, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array51 = array;
@@ -291,7 +291,7 @@ namespace excel.excel.server
 			Parameter[] array53 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array54 = array53;
 			int num36 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Name, OnAction, SourceName, LinkedCell, ListFillRange, ProgID and AltHTML are all
 			// BSTR values. LinkedCell and ListFillRange carry cell references as text, not as
 			// Range objects.
@@ -313,7 +313,7 @@ namespace excel.excel.server
 			Parameter[] array57 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array58 = array57;
 			int num39 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array58[num39] = new global::com.jniwrapper.Pointer(new BStr());
 			array56[num38] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL18, getOnAction, hresult17, array57, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array59 = array;
@@ -332,7 +332,7 @@ namespace excel.excel.server
 			Parameter[] array61 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array62 = array61;
 			int num42 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Placement is a Variant in both getter and setter, unlike the other properties, so it
 			// can hold any value the caller chooses to pass.
 			array62[num42] = new global::com.jniwrapper.Pointer(new Variant());
@@ -353,7 +353,7 @@ namespace excel.excel.server
 			Parameter[] array65 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array66 = array65;
 			int num45 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array66[num45] = new global::com.jniwrapper.Pointer(new VariantBool());
 			array64[num44] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL20, getPrintObject, hresult19, array65, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array67 = array;
@@ -376,7 +376,7 @@ namespace excel.excel.server
 			array69[0] = new Variant();
 			Parameter[] array70 = array69;
 			int num48 = 1;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array70[num48] = new global::com.jniwrapper.Pointer(new Variant());
 			array68[num47] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL21, select, hresult20, array69, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array71 = array;
@@ -388,7 +388,7 @@ namespace excel.excel.server
 			Parameter[] array72 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array73 = array72;
 			int num50 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array73[num50] = new global::com.jniwrapper.Pointer(new Variant());
 			array71[num49] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL22, sendToBack, hresult21, array72, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array74 = array;
@@ -400,7 +400,7 @@ namespace excel.excel.server
 			Parameter[] array75 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array76 = array75;
 			int num52 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array76[num52] = new global::com.jniwrapper.Pointer(new DoubleFloat());
 			array74[num51] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL23, getTop, hresult22, array75, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array77 = array;
@@ -419,7 +419,7 @@ namespace excel.excel.server
 			Parameter[] array79 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array80 = array79;
 			int num55 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// getTopLeftCell and getBottomRightCell both return RangeImpl, so the object's bounds
 			// come back as range objects.
 			array80[num55] = new global::com.jniwrapper.Pointer(new RangeImpl());
@@ -433,7 +433,7 @@ namespace excel.excel.server
 			Parameter[] array82 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array83 = array82;
 			int num57 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array83[num57] = new global::com.jniwrapper.Pointer(new VariantBool());
 			array81[num56] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL25, getVisible, hresult24, array82, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array84 = array;
@@ -452,7 +452,7 @@ namespace excel.excel.server
 			Parameter[] array86 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array87 = array86;
 			int num60 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array87[num60] = new global::com.jniwrapper.Pointer(new DoubleFloat());
 			array85[num59] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL26, getWidth, hresult25, array86, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array88 = array;
@@ -471,7 +471,7 @@ namespace excel.excel.server
 			Parameter[] array90 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array91 = array90;
 			int num63 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array91[num63] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.Int32());
 			array89[num62] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL27, getZOrder, hresult26, array90, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array92 = array;
@@ -483,7 +483,7 @@ namespace excel.excel.server
 			Parameter[] array93 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array94 = array93;
 			int num65 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// getShapeRange, getBorder and getInterior return dedicated implementation types,
 			// which fix the interface the client gets for each of those results.
 			array94[num65] = new global::com.jniwrapper.Pointer(new ShapeRangeImpl());
@@ -497,7 +497,7 @@ namespace excel.excel.server
 			Parameter[] array96 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array97 = array96;
 			int num67 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array97[num67] = new global::com.jniwrapper.Pointer(new BorderImpl());
 			array95[num66] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL29, getBorder, hresult28, array96, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array98 = array;
@@ -509,7 +509,7 @@ namespace excel.excel.server
 			Parameter[] array99 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array100 = array99;
 			int num69 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array100[num69] = new global::com.jniwrapper.Pointer(new InteriorImpl());
 			array98[num68] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL30, getInterior, hresult29, array99, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array101 = array;
@@ -521,7 +521,7 @@ namespace excel.excel.server
 			Parameter[] array102 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array103 = array102;
 			int num71 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Shadow is exposed as a VariantBool property with a setter at slot 41, so it works as
 			// an on/off flag.
 			array103[num71] = new global::com.jniwrapper.Pointer(new VariantBool());
@@ -542,7 +542,7 @@ namespace excel.excel.server
 			Parameter[] array106 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array107 = array106;
 			int num74 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array107[num74] = new global::com.jniwrapper.Pointer(new Variant());
 			array105[num73] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL32, activate, hresult31, array106, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array108 = array;
@@ -554,7 +554,7 @@ namespace excel.excel.server
 			Parameter[] array109 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array110 = array109;
 			int num76 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array110[num76] = new global::com.jniwrapper.Pointer(new VariantBool());
 			array108[num75] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL33, getAutoLoad, hresult32, array109, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array111 = array;
@@ -573,7 +573,7 @@ namespace excel.excel.server
 			Parameter[] array113 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array114 = array113;
 			int num79 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array114[num79] = new global::com.jniwrapper.Pointer(new VariantBool());
 			array112[num78] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL34, getAutoUpdate, hresult33, array113, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array115 = array;
@@ -592,7 +592,7 @@ namespace excel.excel.server
 			Parameter[] array117 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array118 = array117;
 			int num82 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array118[num82] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array116[num81] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL35, getObject, hresult34, array117, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array119 = array;
@@ -604,7 +604,7 @@ namespace excel.excel.server
 			Parameter[] array120 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array121 = array120;
 			int num84 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array121[num84] = new global::com.jniwrapper.Pointer(new Variant());
 			array119[num83] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL36, getOLEType, hresult35, array120, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array122 = array;
@@ -616,7 +616,7 @@ namespace excel.excel.server
 			Parameter[] array123 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array124 = array123;
 			int num86 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array124[num86] = new global::com.jniwrapper.Pointer(new BStr());
 			array122[num85] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL37, getSourceName, hresult36, array123, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array125 = array;
@@ -635,7 +635,7 @@ namespace excel.excel.server
 			Parameter[] array127 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array128 = array127;
 			int num89 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array128[num89] = new global::com.jniwrapper.Pointer(new Variant());
 			array126[num88] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL38, update, hresult37, array127, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array129 = array;
@@ -651,7 +651,7 @@ namespace excel.excel.server
 			array130[0] = new XlOLEVerb();
 			Parameter[] array131 = array130;
 			int num91 = 1;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array131[num91] = new global::com.jniwrapper.Pointer(new Variant());
 			array129[num90] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL39, verb, hresult38, array130, 1);
 			CoInterfaceVTBL.VirtualMethodCallback[] array132 = array;
@@ -663,7 +663,7 @@ namespace excel.excel.server
 			Parameter[] array133 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array134 = array133;
 			int num93 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// From this slot on the entries are control-style properties. They still have to stay
 			// in this exact order, because clients bind to them by vtable position.
 			array134[num93] = new global::com.jniwrapper.Pointer(new BStr());
@@ -684,7 +684,7 @@ namespace excel.excel.server
 			Parameter[] array137 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array138 = array137;
 			int num96 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array138[num96] = new global::com.jniwrapper.Pointer(new BStr());
 			array136[num95] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL41, getListFillRange, hresult40, array137, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array139 = array;
@@ -703,7 +703,7 @@ namespace excel.excel.server
 			Parameter[] array141 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array142 = array141;
 			int num99 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array142[num99] = new global::com.jniwrapper.Pointer(new BStr());
 			array140[num98] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL42, getProgID, hresult41, array141, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array143 = array;
@@ -715,7 +715,7 @@ namespace excel.excel.server
 			Parameter[] array144 = new global::com.jniwrapper.Parameter[1];
 			Parameter[] array145 = array144;
 			int num101 = 0;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			array145[num101] = new global::com.jniwrapper.Pointer(new BStr());
 			array143[num100] = new CoInterfaceVTBL.VirtualMethodCallback(_IOLEObjectVTBL43, getAltHTML, hresult42, array144, 0);
 			CoInterfaceVTBL.VirtualMethodCallback[] array146 = array;

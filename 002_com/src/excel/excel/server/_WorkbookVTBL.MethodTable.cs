@@ -570,7 +570,7 @@ namespace excel.excel.server
 		/// </summary>
 		private static Parameter OutParameter(Parameter value)
 		{
-			Pointer.ablw();
+			Pointer.__clinit();
 			return new Pointer(value);
 		}
 	}

@@ -45,7 +45,7 @@ namespace excel.excel.server
 			
 			// This call comes before every Pointer built in the file. Keep it directly ahead of
 			// the Pointer it goes with.
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The pointed-to object fixes the type of the returned value: here an application
 			// object.
 			arrayOfParameter2[index_1] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
@@ -61,7 +61,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter4 = arrayOfParameter3;
 			int index_3 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The creator value is returned through a pointer to an XlCreator.
 			arrayOfParameter4[index_3] = new com.jniwrapper.Pointer(new XlCreator());
 			arrayOfVirtualMethodCallback3[index_2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_5, text_1, result_1, arrayOfParameter3, 0);
@@ -76,7 +76,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter6 = arrayOfParameter5;
 			int index_5 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The parent is returned only as a general dispatch object, so callers must query it
 			// for a more specific interface.
 			arrayOfParameter6[index_5] = new com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -92,7 +92,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter8 = arrayOfParameter7;
 			int index_7 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The caption is returned as a BStr through the pointer in slot 0.
 			arrayOfParameter8[index_7] = new com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
 			arrayOfVirtualMethodCallback5[index_6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_7, text_3, result_3, arrayOfParameter7, 0);
@@ -120,7 +120,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter10 = arrayOfParameter9;
 			int index_11 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The enabled state travels as a VariantBool, not as a plain integer.
 			arrayOfParameter10[index_11] = new com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
 			arrayOfVirtualMethodCallback8[index_10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_8, text_4, result_4, arrayOfParameter9, 0);
@@ -142,7 +142,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter12 = arrayOfParameter11;
 			int index_14 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The index is returned as a 32-bit integer through a pointer.
 			arrayOfParameter12[index_14] = new com.jniwrapper.Pointer(new global::com.jniwrapper.Int32());
 			arrayOfVirtualMethodCallback10[index_13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_9, text_5, result_5, arrayOfParameter11, 0);
@@ -157,7 +157,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter14 = arrayOfParameter13;
 			int index_16 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The last slot (9) returns the menu's item collection. A new slot appended after it
 			// would need the array size above to grow to match.
 			arrayOfParameter14[index_16] = new com.jniwrapper.Pointer(new global::excel.excel.impl.MenuItemsImpl());

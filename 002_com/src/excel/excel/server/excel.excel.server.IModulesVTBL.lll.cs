@@ -35,7 +35,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter2 = arrayOfParameter1;
 			int index_1 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			arrayOfParameter2[index_1] = new com.jniwrapper.Pointer(new global::excel.excel.impl._ApplicationImpl());
 			arrayOfVirtualMethodCallback2[index_0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_4, text_0, result_0, arrayOfParameter1, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback3 = arrayOfVirtualMethodCallback1;
@@ -49,7 +49,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter4 = arrayOfParameter3;
 			int index_3 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			arrayOfParameter4[index_3] = new com.jniwrapper.Pointer(new XlCreator());
 			arrayOfVirtualMethodCallback3[index_2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_5, text_1, result_1, arrayOfParameter3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback4 = arrayOfVirtualMethodCallback1;
@@ -63,7 +63,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter6 = arrayOfParameter5;
 			int index_5 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			arrayOfParameter6[index_5] = new com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			arrayOfVirtualMethodCallback4[index_4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_6, text_2, result_2, arrayOfParameter5, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback5 = arrayOfVirtualMethodCallback1;
@@ -83,7 +83,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter9 = arrayOfParameter7;
 			int index_7 = 3;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// A new module is returned through this pointer.
 			arrayOfParameter9[index_7] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ModuleImpl());
 			arrayOfVirtualMethodCallback5[index_6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_7, text_3, result_3, arrayOfParameter7, 3);
@@ -105,7 +105,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter11 = arrayOfParameter10;
 			int index_10 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			arrayOfParameter11[index_10] = new com.jniwrapper.Pointer(new global::com.jniwrapper.Int32());
 			// The count is returned as a 32-bit integer through the pointer in slot 0, which is
 			// why the index passed is 0.
@@ -137,7 +137,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter13 = arrayOfParameter12;
 			int index_14 = 1;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			arrayOfParameter13[index_14] = new com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			// The item comes back as a general dispatch object, not as a specific module type.
 			arrayOfVirtualMethodCallback10[index_13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_9, text_5, result_5, arrayOfParameter12, 1);
@@ -158,7 +158,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter15 = arrayOfParameter14;
 			int index_17 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The enumerator is returned as a bare IUnknown. Callers must query it for an
 			// enumeration interface before iterating.
 			arrayOfParameter15[index_17] = new com.jniwrapper.Pointer(new global::com.jniwrapper.win32.com.impl.IUnknownImpl());
@@ -196,7 +196,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter17 = arrayOfParameter16;
 			int index_22 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The horizontal and vertical page-break collections sit in adjacent slots, 14 and 15.
 			arrayOfParameter17[index_22] = new com.jniwrapper.Pointer(new global::excel.excel.impl.HPageBreaksImpl());
 			arrayOfVirtualMethodCallback16[index_21] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_11, text_7, result_7, arrayOfParameter16, 0);
@@ -211,7 +211,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter19 = arrayOfParameter18;
 			int index_24 = 0;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			arrayOfParameter19[index_24] = new com.jniwrapper.Pointer(new global::excel.excel.impl.VPageBreaksImpl());
 			arrayOfVirtualMethodCallback17[index_23] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_12, text_8, result_8, arrayOfParameter18, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback18 = arrayOfVirtualMethodCallback1;
@@ -228,7 +228,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter22 = arrayOfParameter20;
 			int index_26 = 1;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The visibility is returned as a Variant, not as a VariantBool as the menu does. It
 			// can therefore carry more than true or false.
 			arrayOfParameter22[index_26] = new com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
@@ -254,7 +254,7 @@ namespace excel.excel.server
 			com.jniwrapper.Parameter[] arrayOfParameter25 = arrayOfParameter23;
 			int index_29 = 1;
 			
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			arrayOfParameter25[index_29] = new com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			arrayOfVirtualMethodCallback20[index_28] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(vtbl_14, text_10, result_10, arrayOfParameter23, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] arrayOfVirtualMethodCallback21 = arrayOfVirtualMethodCallback1;

@@ -323,7 +323,7 @@ namespace excel.office.impl
 		{
 			// Must run before the Pointer below is built; it is a static call on Pointer made
 			// ahead of wrapping the picture object.
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The out slot is a Pointer to a fresh IPictureDisp, so the caller receives the
 			// pointer rather than a typed picture and must read the image through it.
 			global::com.jniwrapper.Pointer pointer = new global::com.jniwrapper.Pointer((com.jniwrapper.Parameter)new global::excel.stdole.IPictureDisp());

@@ -47,7 +47,7 @@ namespace excel.office.server
 			Parameter[] getParentParameters = new Parameter[1];
 			Parameter[] getParentParameterSlots = getParentParameters;
 			int getParentParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The pointer wraps an IDispatchImpl, so the parent is returned as a dispatch
 			// interface rather than as a concrete type.
 			getParentParameterSlots[getParentParameterIndex] = new Pointer(new IDispatchImpl());
@@ -65,7 +65,7 @@ namespace excel.office.server
 			Parameter[] getCharacterParameters = new Parameter[1];
 			Parameter[] getCharacterParameterSlots = getCharacterParameters;
 			int getCharacterParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			getCharacterParameterSlots[getCharacterParameterIndex] = new Pointer(new PlatformInt());
 			getCharacterSlots[getCharacterIndex] = new CoInterfaceVTBL.VirtualMethodCallback(getCharacterOwner, getCharacterName, getCharacterResult, getCharacterParameters, 0);
 
@@ -88,7 +88,7 @@ namespace excel.office.server
 			Parameter[] getFontParameters = new Parameter[1];
 			Parameter[] getFontParameterSlots = getFontParameters;
 			int getFontParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The font is returned as a pointer to a Font2Impl, so the caller gets a font object
 			// it can query further, not a plain value.
 			getFontParameterSlots[getFontParameterIndex] = new Pointer(new Font2Impl());
@@ -103,7 +103,7 @@ namespace excel.office.server
 			Parameter[] getNumberParameters = new Parameter[1];
 			Parameter[] getNumberParameterSlots = getNumberParameters;
 			int getNumberParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			getNumberParameterSlots[getNumberParameterIndex] = new Pointer(new PlatformInt());
 			getNumberSlots[getNumberIndex] = new CoInterfaceVTBL.VirtualMethodCallback(getNumberOwner, getNumberName, getNumberResult, getNumberParameters, 0);
 
@@ -127,7 +127,7 @@ namespace excel.office.server
 			Parameter[] getRelativeSizeParameters = new Parameter[1];
 			Parameter[] getRelativeSizeParameterSlots = getRelativeSizeParameters;
 			int getRelativeSizeParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Relative size is carried as a single-precision float, so getter and setter must both
 			// stay SingleFloat or the stack layout the native caller expects will not match.
 			getRelativeSizeParameterSlots[getRelativeSizeParameterIndex] = new Pointer(new SingleFloat());
@@ -150,7 +150,7 @@ namespace excel.office.server
 			Parameter[] getStartValueParameters = new Parameter[1];
 			Parameter[] getStartValueParameterSlots = getStartValueParameters;
 			int getStartValueParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			getStartValueParameterSlots[getStartValueParameterIndex] = new Pointer(new PlatformInt());
 			getStartValueSlots[getStartValueIndex] = new CoInterfaceVTBL.VirtualMethodCallback(getStartValueOwner, getStartValueName, getStartValueResult, getStartValueParameters, 0);
 
@@ -171,7 +171,7 @@ namespace excel.office.server
 			Parameter[] getStyleParameters = new Parameter[1];
 			Parameter[] getStyleParameterSlots = getStyleParameters;
 			int getStyleParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Style uses the MsoNumberedBulletStyle enumeration on both the get at 10 and the set
 			// at 11; keeping the types equal keeps the property round-trippable.
 			getStyleParameterSlots[getStyleParameterIndex] = new Pointer(new MsoNumberedBulletStyle());
@@ -194,7 +194,7 @@ namespace excel.office.server
 			Parameter[] getTypeParameters = new Parameter[1];
 			Parameter[] getTypeParameterSlots = getTypeParameters;
 			int getTypeParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Type uses MsoBulletType, again identical for the get at 12 and the set at 13.
 			getTypeParameterSlots[getTypeParameterIndex] = new Pointer(new MsoBulletType());
 			getTypeSlots[getTypeIndex] = new CoInterfaceVTBL.VirtualMethodCallback(getTypeOwner, getTypeName, getTypeResult, getTypeParameters, 0);
@@ -216,7 +216,7 @@ namespace excel.office.server
 			Parameter[] getUseTextColorParameters = new Parameter[1];
 			Parameter[] getUseTextColorParameterSlots = getUseTextColorParameters;
 			int getUseTextColorParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The text-colour flag, the text-font flag at 16 and 17, and visibility at 18 and 19
 			// are all MsoTriState rather than a boolean, so the tri-state value passes through
 			// unchanged.
@@ -240,7 +240,7 @@ namespace excel.office.server
 			Parameter[] getUseTextFontParameters = new Parameter[1];
 			Parameter[] getUseTextFontParameterSlots = getUseTextFontParameters;
 			int getUseTextFontParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			getUseTextFontParameterSlots[getUseTextFontParameterIndex] = new Pointer(new MsoTriState());
 			getUseTextFontSlots[getUseTextFontIndex] = new CoInterfaceVTBL.VirtualMethodCallback(getUseTextFontOwner, getUseTextFontName, getUseTextFontResult, getUseTextFontParameters, 0);
 
@@ -261,7 +261,7 @@ namespace excel.office.server
 			Parameter[] getVisibleParameters = new Parameter[1];
 			Parameter[] getVisibleParameterSlots = getVisibleParameters;
 			int getVisibleParameterIndex = 0;
-			Pointer.ablw();
+			Pointer.__clinit();
 			getVisibleParameterSlots[getVisibleParameterIndex] = new Pointer(new MsoTriState());
 			getVisibleSlots[getVisibleIndex] = new CoInterfaceVTBL.VirtualMethodCallback(getVisibleOwner, getVisibleName, getVisibleResult, getVisibleParameters, 0);
 

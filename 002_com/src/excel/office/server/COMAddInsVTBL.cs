@@ -27,14 +27,14 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] itemParameters = new global::com.jniwrapper.Parameter[2];
 			global::com.jniwrapper.Pointer.Const.__clinit();
 			itemParameters[0] = new global::com.jniwrapper.Pointer.Const(new global::com.jniwrapper.win32.automation.types.Variant());
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			itemParameters[1] = new global::com.jniwrapper.Pointer(new global::excel.office.impl.COMAddInImpl());
 			callbacks[0] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "item", itemResult, itemParameters, 1);
 
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getCountResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getCountParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The count comes back as a 32-bit integer through a pointer, not as a Variant.
 			getCountParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.Int32());
 			callbacks[1] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", getCountResult, getCountParameters, 0);
@@ -42,7 +42,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult newEnumResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] newEnumParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			newEnumParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.com.impl.IUnknownImpl());
 			// get_NewEnum hands back an IUnknown enumerator through a pointer, which is what lets
 			// clients iterate the collection.
@@ -55,7 +55,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getParentResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getParentParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getParentParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			callbacks[4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", getParentResult, getParentParameters, 0);
 

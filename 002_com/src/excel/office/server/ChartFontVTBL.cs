@@ -43,7 +43,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] getBackgroundParameters = new global::com.jniwrapper.Parameter[1];
 			// The static call on Pointer precedes each Pointer construction, as it precedes each
 			// callback.
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getBackgroundParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			// The trailing 0 is passed the same way for every getter here, while the COMAddIns
 			// item member passes 1 for its second parameter, so the value lines up with the
@@ -58,7 +58,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getBoldResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getBoldParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getBoldParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getBold", getBoldResult, getBoldParameters, 0);
 
@@ -70,7 +70,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getColorResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getColorParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getColorParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getColor", getColorResult, getColorParameters, 0);
 
@@ -82,7 +82,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getColorIndexResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getColorIndexParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getColorIndexParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[7] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getColorIndex", getColorIndexResult, getColorIndexParameters, 0);
 
@@ -94,7 +94,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getFontStyleResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getFontStyleParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getFontStyleParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[9] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getFontStyle", getFontStyleResult, getFontStyleParameters, 0);
 
@@ -106,7 +106,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getItalicResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getItalicParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getItalicParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[11] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getItalic", getItalicResult, getItalicParameters, 0);
 
@@ -118,7 +118,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getNameResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getNameParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getNameParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[13] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getName", getNameResult, getNameParameters, 0);
 
@@ -130,7 +130,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getOutlineFontResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getOutlineFontParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getOutlineFontParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[15] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getOutlineFont", getOutlineFontResult, getOutlineFontParameters, 0);
 
@@ -142,7 +142,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getShadowResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getShadowParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getShadowParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[17] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getShadow", getShadowResult, getShadowParameters, 0);
 
@@ -154,7 +154,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getSizeResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getSizeParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getSizeParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[19] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getSize", getSizeResult, getSizeParameters, 0);
 
@@ -166,7 +166,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getStrikeThroughResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getStrikeThroughParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getStrikeThroughParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[21] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getStrikeThrough", getStrikeThroughResult, getStrikeThroughParameters, 0);
 
@@ -178,7 +178,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getSubscriptResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getSubscriptParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getSubscriptParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[23] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getSubscript", getSubscriptResult, getSubscriptParameters, 0);
 
@@ -190,7 +190,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getSuperscriptResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getSuperscriptParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getSuperscriptParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[25] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getSuperscript", getSuperscriptResult, getSuperscriptParameters, 0);
 
@@ -202,7 +202,7 @@ namespace excel.office.server
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			global::com.jniwrapper.win32.HResult getUnderlineResult = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] getUnderlineParameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			getUnderlineParameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			callbacks[27] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getUnderline", getUnderlineResult, getUnderlineParameters, 0);
 

@@ -83,7 +83,7 @@ namespace excel.office.server
 
 		private static Pointer CreatePointer(Parameter value)
 		{
-			Pointer.ablw();
+			Pointer.__clinit();
 			return new Pointer(value);
 		}
 

@@ -37,7 +37,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array3 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array4 = array3;
 			int num2 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			// The getter takes its VARIANT_BOOL as an out value, so the type is wrapped in a
 			// Pointer. The setter in slot 1 receives the value directly and has no wrapper.
 			array4[num2] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.VariantBool());
@@ -62,7 +62,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array7 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array8 = array7;
 			int num5 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array8[num5] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.VariantBool());
 			array6[num4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL3, name2, (global::com.jniwrapper.Parameter)returnParameter2, array7, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = array;
@@ -81,7 +81,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array11 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array12 = array11;
 			int num8 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array12[num8] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.VariantBool());
 			array10[num7] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL4, name3, (global::com.jniwrapper.Parameter)returnParameter3, array11, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array13 = array;
@@ -100,7 +100,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array15 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array16 = array15;
 			int num11 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			// Strings travel as BStr. The getter receives a pointer to one, and setFileName in
 			// slot 7 receives one by value.
 			array16[num11] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.BStr());
@@ -121,7 +121,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array19 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array20 = array19;
 			int num14 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			// Option values that are enumerations use MsoFileType and MsoLastModified. These types
 			// decide how the value is laid out across the native boundary.
 			array20[num14] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.MsoFileType());
@@ -142,7 +142,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array23 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array24 = array23;
 			int num17 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array24[num17] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.MsoLastModified());
 			array22[num16] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL7, name6, (global::com.jniwrapper.Parameter)returnParameter6, array23, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array25 = array;
@@ -161,7 +161,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array27 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array28 = array27;
 			int num20 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array28[num20] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.BStr());
 			array26[num19] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL8, name7, (global::com.jniwrapper.Parameter)returnParameter7, array27, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array29 = array;
@@ -180,7 +180,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array31 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array32 = array31;
 			int num23 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array32[num23] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.automation.types.BStr());
 			array30[num22] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL9, name8, (global::com.jniwrapper.Parameter)returnParameter8, array31, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array33 = array;
@@ -208,7 +208,7 @@ namespace excel.office.server
 			};
 			global::com.jniwrapper.Parameter[] array36 = array35;
 			int num26 = 3;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			// The fourth parameter is an out pointer to a PlatformInt. Its width follows the
 			// process, so it is 4 bytes in a 32-bit process and 8 in a 64-bit one.
 			array36[num26] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.PlatformInt());
@@ -230,7 +230,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array39 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array40 = array39;
 			int num29 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			// Collection getters return an interface pointer. The Impl type given here describes
 			// what the pointer refers to, so it must agree with the type the Java side returns.
 			array40[num29] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.impl.FoundFilesImpl());
@@ -244,7 +244,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array42 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array43 = array42;
 			int num31 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array43[num31] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.impl.PropertyTestsImpl());
 			array41[num30] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL12, name11, (global::com.jniwrapper.Parameter)returnParameter11, array42, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array44 = array;
@@ -256,7 +256,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array45 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array46 = array45;
 			int num33 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array46[num33] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.impl.SearchScopesImpl());
 			array44[num32] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL13, name12, (global::com.jniwrapper.Parameter)returnParameter12, array45, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array47 = array;
@@ -268,7 +268,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array48 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array49 = array48;
 			int num35 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array49[num35] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.impl.SearchFoldersImpl());
 			array47[num34] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL14, name13, (global::com.jniwrapper.Parameter)returnParameter13, array48, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array50 = array;
@@ -280,7 +280,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array51 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array52 = array51;
 			int num37 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array52[num37] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.impl.FileTypesImpl());
 			array50[num36] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileSearchVTBL15, name14, (global::com.jniwrapper.Parameter)returnParameter14, array51, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array53 = array;

@@ -34,7 +34,7 @@ namespace excel.office.server
 			};
 			global::com.jniwrapper.Parameter[] array4 = array3;
 			int num2 = 1;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array4[num2] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::excel.office.MsoFileType());
 			// A result index of 1 marks the second parameter, the MsoFileType pointer, as the
 			// returned value. The first parameter is the input index.
@@ -48,7 +48,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array6 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array7 = array6;
 			int num4 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			array7[num4] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.PlatformInt());
 			array5[num3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback((global::com.jniwrapper.win32.com.server.CoInterfaceVTBL)fileTypesVTBL3, name2, (global::com.jniwrapper.Parameter)returnParameter2, array6, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -75,7 +75,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] array11 = new global::com.jniwrapper.Parameter[1];
 			global::com.jniwrapper.Parameter[] array12 = array11;
 			int num8 = 0;
-            global::com.jniwrapper.Pointer.ablw();
+            global::com.jniwrapper.Pointer.__clinit();
 			// get_NewEnum returns an IUnknown pointer. This is the enumerator that native callers
 			// use to walk the list.
 			array12[num8] = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter)new global::com.jniwrapper.win32.com.impl.IUnknownImpl());

@@ -101,7 +101,7 @@ namespace excel.office.server
 		{
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult returnParameter = new HResult();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[index] = new CoInterfaceVTBL.VirtualMethodCallback(this, methodName, returnParameter, new Parameter[]
 			{
 				new Pointer(value)

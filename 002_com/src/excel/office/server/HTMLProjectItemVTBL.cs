@@ -24,7 +24,7 @@ namespace excel.office.server {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult nameResult = new HResult();
             Parameter[] nameParameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             nameParameters[0] = new Pointer(new BStr());
             // Getters take a single out pointer and pass index 0 so that pointer is treated as the
             // result.
@@ -33,7 +33,7 @@ namespace excel.office.server {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult isOpenResult = new HResult();
             Parameter[] isOpenParameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             isOpenParameters[0] = new Pointer(new VariantBool());
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsOpen", isOpenResult, isOpenParameters, 0);
 
@@ -53,7 +53,7 @@ namespace excel.office.server {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult textResult = new HResult();
             Parameter[] textParameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             textParameters[0] = new Pointer(new BStr());
             // getText and setText sit in adjacent slots; the getter returns a BStr through a
             // pointer while the setter takes the BStr by value.
@@ -65,7 +65,7 @@ namespace excel.office.server {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult parentResult = new HResult();
             Parameter[] parentParameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parentParameters[0] = new Pointer(new IDispatchImpl());
             callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParameters, 0);
 

@@ -30,14 +30,14 @@ namespace excel.office.server {
             // Input index comes first as a const Variant; the trailing argument 1 marks only the
             // last parameter, the item pointer, as the returned value.
             itemParameters[0] = new Pointer.Const(new Variant());
-            Pointer.ablw();
+            Pointer.__clinit();
             itemParameters[1] = new Pointer(new HTMLProjectItemImpl());
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "item", itemResult, itemParameters, 1);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult countResult = new HResult();
             Parameter[] countParameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             countParameters[0] = new Pointer(new global::com.jniwrapper.Int32());
             // The trailing 0 marks parameter 0, the count pointer, as the out value returned to
             // the caller.
@@ -46,7 +46,7 @@ namespace excel.office.server {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult enumResult = new HResult();
             Parameter[] enumParameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             enumParameters[0] = new Pointer(new IUnknownImpl());
             // The enumerator is handed back as a plain IUnknown pointer, so clients query it for
             // the interface they need.
@@ -55,7 +55,7 @@ namespace excel.office.server {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult parentResult = new HResult();
             Parameter[] parentParameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parentParameters[0] = new Pointer(new IDispatchImpl());
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParameters, 0);
 

@@ -24,7 +24,7 @@ namespace excel.office.server {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult stateResult = new HResult();
             Parameter[] stateParameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             // State is returned through a pointer to an MsoHTMLProjectState, with index 0 naming
             // it as the result.
             stateParameters[0] = new Pointer(new MsoHTMLProjectState());
@@ -40,7 +40,7 @@ namespace excel.office.server {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult itemsResult = new HResult();
             Parameter[] itemsParameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             // The item collection is returned as an HTMLProjectItemsImpl pointer, which links this
             // table to the collection table.
             itemsParameters[0] = new Pointer(new HTMLProjectItemsImpl());
@@ -49,7 +49,7 @@ namespace excel.office.server {
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             HResult parentResult = new HResult();
             Parameter[] parentParameters = new Parameter[1];
-            Pointer.ablw();
+            Pointer.__clinit();
             parentParameters[0] = new Pointer(new IDispatchImpl());
             callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", parentResult, parentParameters, 0);
 

@@ -30,21 +30,21 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Parameter[] itemParameters = new Parameter[2];
             itemParameters[0] = new PlatformInt();
-            Pointer.ablw();
+            Pointer.__clinit();
             itemParameters[1] = new Pointer(new BStr());
             // The trailing 1 marks one output parameter, the BStr pointer after the PlatformInt
             // index; getCount and get_NewEnum pass 0.
             array[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getItem", new HResult(), itemParameters, 1);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             array[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", new HResult(), new Parameter[]
             {
                 new Pointer(new PlatformInt())
             }, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // The result is returned through a pointer to an IUnknownImpl.
             array[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "get_NewEnum", new HResult(), new Parameter[]
             {

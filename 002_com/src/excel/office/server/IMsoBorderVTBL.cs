@@ -35,7 +35,7 @@ namespace excel.office.server
             });
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // Getters write into a Variant pointer, and the trailing 0 is passed with that single
             // pointer parameter.
             array[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getColor", new HResult(), new Parameter[]
@@ -50,7 +50,7 @@ namespace excel.office.server
             });
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             array[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getColorIndex", new HResult(), new Parameter[]
             {
                 new Pointer(new Variant())
@@ -63,7 +63,7 @@ namespace excel.office.server
             });
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             array[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLineStyle", new HResult(), new Parameter[]
             {
                 new Pointer(new Variant())
@@ -76,7 +76,7 @@ namespace excel.office.server
             });
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             array[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWeight", new HResult(), new Parameter[]
             {
                 new Pointer(new Variant())

@@ -30,14 +30,14 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback[] array = new CoInterfaceVTBL.VirtualMethodCallback[11];
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             array[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[]
             {
                 new Pointer(new IDispatchImpl())
             }, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             array[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCaption", new HResult(), new Parameter[]
             {
                 new Pointer(new BStr())
@@ -50,7 +50,7 @@ namespace excel.office.server
             });
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // Count is returned as an Int32 here, while the found-files table uses PlatformInt for
             // its count.
             array[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCount", new HResult(), new Parameter[]
@@ -59,7 +59,7 @@ namespace excel.office.server
             }, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // delete returns its result through a Variant pointer, so it is declared like a getter
             // with trailing 0.
             array[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new HResult(), new Parameter[]
@@ -68,7 +68,7 @@ namespace excel.office.server
             }, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // The font is returned as a ChartFontImpl pointer from excel.office.impl.
             array[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFont", new HResult(), new Parameter[]
             {
@@ -78,14 +78,14 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             Parameter[] insertParameters = new Parameter[2];
             insertParameters[0] = new BStr();
-            Pointer.ablw();
+            Pointer.__clinit();
             insertParameters[1] = new Pointer(new Variant());
             // insert takes the text as a BStr by value, and the trailing 1 covers the single
             // Variant pointer that follows it.
             array[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "insert", new HResult(), insertParameters, 1);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             array[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getText", new HResult(), new Parameter[]
             {
                 new Pointer(new BStr())
@@ -98,7 +98,7 @@ namespace excel.office.server
             });
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             array[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPhoneticCharacters", new HResult(), new Parameter[]
             {
                 new Pointer(new BStr())

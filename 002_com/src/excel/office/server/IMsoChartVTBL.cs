@@ -48,7 +48,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array4 = array3;
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array4[num2] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			// The trailing 0 is the index of that pointer parameter. In every two-part getter
 			// below the number equals the position of the last Pointer in the parameter array.
@@ -72,7 +72,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array7 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array8 = array7;
 			int num5 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The wrapped VariantBool types the value written back. Changing it to a plain boolean
 			// type changes what the native caller reads.
 			array8[num5] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
@@ -86,7 +86,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array10 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array11 = array10;
 			int num7 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Returns the typed chart title object rather than IDispatch. The wrapped type decides
 			// which interface the result is marshalled as.
 			array11[num7] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoChartTitleImpl());
@@ -100,7 +100,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array13 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array14 = array13;
 			int num9 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Depth percent uses PlatformInt, as do elevation, gap depth, height percent and
 			// perspective. Getter and setter of one property must keep the same type, or the two
 			// slots read and write different widths.
@@ -123,7 +123,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array17 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array18 = array17;
 			int num12 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array18[num12] = new com.jniwrapper.Pointer(new com.jniwrapper.PlatformInt());
 			array16[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL6, text5, hResult5, array17, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array19 = array;
@@ -142,7 +142,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array21 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array22 = array21;
 			int num15 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array22[num15] = new com.jniwrapper.Pointer(new com.jniwrapper.PlatformInt());
 			array20[num14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL7, text6, hResult6, array21, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array23 = array;
@@ -161,7 +161,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array25 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array26 = array25;
 			int num18 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array26[num18] = new com.jniwrapper.Pointer(new com.jniwrapper.PlatformInt());
 			array24[num17] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL8, text7, hResult7, array25, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array27 = array;
@@ -180,7 +180,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array29 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array30 = array29;
 			int num21 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array30[num21] = new com.jniwrapper.Pointer(new com.jniwrapper.PlatformInt());
 			array28[num20] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL9, text8, hResult8, array29, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array31 = array;
@@ -199,7 +199,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array33 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array34 = array33;
 			int num24 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Right-angle axes and rotation are exchanged as Variant, not as a fixed type. Any
 			// coercion of the incoming value happens in the callback.
 			array34[num24] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -220,7 +220,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array37 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array38 = array37;
 			int num27 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array38[num27] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			array36[num26] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL11, text10, hResult10, array37, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array39 = array;
@@ -248,7 +248,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array42 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array43 = array42;
 			int num31 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array43[num31] = new com.jniwrapper.Pointer(new XlDisplayBlanksAs());
 			array41[num30] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL12, text11, hResult11, array42, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array44 = array;
@@ -269,7 +269,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array46 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array47 = array46;
 			int num34 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array47[num34] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array45[num33] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL13, text12, hResult12, array46, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array48 = array;
@@ -288,7 +288,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array50 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array51 = array50;
 			int num37 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array51[num37] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array49[num36] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL14, text13, hResult13, array50, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array52 = array;
@@ -307,7 +307,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array54 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array55 = array54;
 			int num40 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array55[num40] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array53[num39] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL15, text14, hResult14, array54, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array56 = array;
@@ -326,7 +326,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array58 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array59 = array58;
 			int num43 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array59[num43] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array57[num42] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL16, text15, hResult15, array58, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array60 = array;
@@ -345,7 +345,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array62 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array63 = array62;
 			int num46 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array63[num46] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array61[num45] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL17, text16, hResult16, array62, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array64 = array;
@@ -385,7 +385,7 @@ namespace excel.office.server
 			array66[2] = new com.jniwrapper.Int32();
 			com.jniwrapper.Parameter[] array68 = array66;
 			int num50 = 3;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array68[num50] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			// The trailing 3 matches the final Pointer parameter. Keep it in step if parameters
 			// are added or reordered.
@@ -400,7 +400,7 @@ namespace excel.office.server
 			array69[0] = new com.jniwrapper.win32.automation.types.Variant();
 			com.jniwrapper.Parameter[] array70 = array69;
 			int num51 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array70[num51] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array2[33] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL19, text18, hResult18, array69, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -423,7 +423,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array72 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array73 = array72;
 			int num53 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Sub type and type use Int32, not PlatformInt. The width is fixed regardless of
 			// pointer size.
 			array73[num53] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
@@ -444,7 +444,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array76 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array77 = array76;
 			int num56 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array77[num56] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 			array75[num55] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL21, text20, hResult20, array76, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array78 = array;
@@ -463,7 +463,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array80 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array81 = array80;
 			int num59 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Returns the typed corners object through the out pointer.
 			array81[num59] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoCornersImpl());
 			array79[num58] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL22, text21, hResult21, array80, 0);
@@ -492,7 +492,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array83 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array84 = array83;
 			int num61 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array84[num61] = new com.jniwrapper.Pointer(new XlChartType());
 			array82[num60] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL23, text22, hResult22, array83, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -511,7 +511,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array86 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array87 = array86;
 			int num63 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array87[num63] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array85[num62] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL24, text23, hResult23, array86, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array88 = array;
@@ -543,15 +543,15 @@ namespace excel.office.server
 			array91[1] = new com.jniwrapper.Int32();
 			com.jniwrapper.Parameter[] array92 = array91;
 			int num67 = 2;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array92[num67] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 			com.jniwrapper.Parameter[] array93 = array91;
 			int num68 = 3;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array93[num68] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 			com.jniwrapper.Parameter[] array94 = array91;
 			int num69 = 4;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array94[num69] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 			// Uses the constructor without a trailing index. Unlike the other getters, none of the
 			// three out pointers is singled out as the result.
@@ -575,7 +575,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array97 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array98 = array97;
 			int num72 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Plot-by is exchanged as the XlRowCol enum. The getter at 48 and setter at 49 must
 			// keep the same type.
 			array98[num72] = new com.jniwrapper.Pointer(new XlRowCol());
@@ -596,7 +596,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array101 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array102 = array101;
 			int num75 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array102[num75] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array100[num74] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL27, text26, hResult26, array101, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array103 = array;
@@ -615,7 +615,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array105 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array106 = array105;
 			int num78 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array106[num78] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoLegendImpl());
 			array104[num77] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL28, text27, hResult27, array105, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -629,7 +629,7 @@ namespace excel.office.server
 			array107[1] = new XlAxisGroup();
 			com.jniwrapper.Parameter[] array108 = array107;
 			int num79 = 2;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array108[num79] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array[53] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL29, text28, hResult28, array107, 2);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array109 = array;
@@ -654,7 +654,7 @@ namespace excel.office.server
 			array111[1] = new com.jniwrapper.win32.automation.types.Variant();
 			com.jniwrapper.Parameter[] array112 = array111;
 			int num82 = 2;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array112[num82] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			array110[num81] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL30, text29, hResult29, array111, 2);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array113 = array;
@@ -669,7 +669,7 @@ namespace excel.office.server
 			array114[0] = new com.jniwrapper.win32.automation.types.VariantBool();
 			com.jniwrapper.Parameter[] array115 = array114;
 			int num84 = 1;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array115[num84] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoWallsImpl());
 			array113[num83] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL31, text30, hResult30, array114, 1);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array116 = array;
@@ -681,7 +681,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array117 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array118 = array117;
 			int num86 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array118[num86] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoFloorImpl());
 			array116[num85] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL32, text31, hResult31, array117, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array119 = array;
@@ -693,7 +693,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array120 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array121 = array120;
 			int num88 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array121[num88] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoPlotAreaImpl());
 			array119[num87] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL33, text32, hResult32, array120, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array122 = array;
@@ -705,7 +705,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array123 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array124 = array123;
 			int num90 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array124[num90] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array122[num89] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL34, text33, hResult33, array123, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array125 = array;
@@ -724,7 +724,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array127 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array128 = array127;
 			int num93 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array128[num93] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoChartAreaImpl());
 			array126[num92] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL35, text34, hResult34, array127, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array129 = array;
@@ -745,7 +745,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array131 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array132 = array131;
 			int num96 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array132[num96] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array130[num95] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL36, text35, hResult35, array131, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array133 = array;
@@ -803,7 +803,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array138 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array139 = array138;
 			int num102 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array139[num102] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoDataTableImpl());
 			array137[num101] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL37, text36, hResult36, array138, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -817,11 +817,11 @@ namespace excel.office.server
 			array140[1] = new com.jniwrapper.Int32();
 			com.jniwrapper.Parameter[] array141 = array140;
 			int num103 = 2;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array141[num103] = new com.jniwrapper.Pointer(new com.jniwrapper.Int32());
 			com.jniwrapper.Parameter[] array142 = array140;
 			int num104 = 3;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array142[num104] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			array[69] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL38, text37, hResult37, array140, 3);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -835,7 +835,7 @@ namespace excel.office.server
 			array143[1] = new com.jniwrapper.Int32();
 			com.jniwrapper.Parameter[] array144 = array143;
 			int num105 = 2;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array144[num105] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			array2[70] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL39, text38, hResult38, array143, 2);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array145 = array;
@@ -856,7 +856,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array147 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array148 = array147;
 			int num108 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array148[num108] = new com.jniwrapper.Pointer(new XlBarShape());
 			array146[num107] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL40, text39, hResult39, array147, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array149 = array;
@@ -880,7 +880,7 @@ namespace excel.office.server
 			array151[2] = new com.jniwrapper.win32.automation.types.Variant();
 			com.jniwrapper.Parameter[] array152 = array151;
 			int num111 = 3;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array152[num111] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array150[num110] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL41, text40, hResult40, array151, 3);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -914,7 +914,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array156 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array157 = array156;
 			int num115 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Side wall at 78 and back wall at 79 return the same walls type as getWalls at slot
 			// 56. Only the slot tells them apart.
 			array157[num115] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoWallsImpl());
@@ -928,7 +928,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array159 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array160 = array159;
 			int num117 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array160[num117] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoWallsImpl());
 			array158[num116] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL43, text42, hResult42, array159, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array161 = array;
@@ -940,7 +940,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array162 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array163 = array162;
 			int num119 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Chart style is read and written as Variant, at 80 and 81.
 			array163[num119] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			array161[num118] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL44, text43, hResult43, array162, 0);
@@ -966,7 +966,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array167 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array168 = array167;
 			int num123 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The pivot layout comes back as a plain IDispatch, not a typed object.
 			array168[num123] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array166[num122] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL45, text44, hResult44, array167, 0);
@@ -979,7 +979,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array170 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array171 = array170;
 			int num125 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array171[num125] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array169[num124] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL46, text45, hResult45, array170, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array172 = array;
@@ -1009,7 +1009,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array176 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array177 = array176;
 			int num130 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array177[num130] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array175[num129] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL47, text46, hResult46, array176, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array178 = array;
@@ -1029,7 +1029,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array180 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array181 = array180;
 			int num133 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array181[num133] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array179[num132] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL48, text47, hResult47, array180, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array182 = array;
@@ -1053,7 +1053,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array185 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array186 = array185;
 			int num137 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Chart data at 93 and format at 94 each return a typed object through the out
 			// pointer.
 			array186[num137] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoChartDataImpl());
@@ -1067,7 +1067,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array188 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array189 = array188;
 			int num139 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array189[num139] = new com.jniwrapper.Pointer(new global::excel.office.impl.IMsoChartFormatImpl());
 			array187[num138] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoChartVTBL50, text49, hResult49, array188, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array190 = array;
@@ -1079,7 +1079,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array191 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array192 = array191;
 			int num141 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Slot 95 is the last index the 96-entry table holds. A member after it needs the
 			// array size raised first.
 			array192[num141] = new com.jniwrapper.Pointer(new global::excel.office.impl.ShapesImpl());

@@ -30,7 +30,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array4 = array3;
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// A single Pointer parameter with trailing argument 0 marks an out value: the server
 			// writes the parent dispatch object through it.
 			array4[num2] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -44,7 +44,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array6 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array7 = array6;
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// getName hands back the name through a BStr pointer.
 			array7[num4] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr());
 			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoCornersVTBL3, name2, result2, array6, 0);
@@ -57,7 +57,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array10 = array9;
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// select returns its result as a Variant through a pointer, not as a plain value.
 			array10[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
 			array8[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoCornersVTBL4, name3, result3, array9, 0);

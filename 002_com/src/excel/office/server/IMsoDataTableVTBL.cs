@@ -34,7 +34,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array4 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array5 = array4;
 			int num3 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array5[num3] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array3[num2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoDataTableVTBL2, name, result, array4, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
@@ -52,7 +52,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array8 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array9 = array8;
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array9[num6] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array7[num5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoDataTableVTBL3, name2, result2, array8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array10 = array;
@@ -68,7 +68,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array12 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array13 = array12;
 			int num9 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array13[num9] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array11[num8] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoDataTableVTBL4, name3, result3, array12, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array14 = array;
@@ -84,7 +84,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array16 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array17 = array16;
 			int num12 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array17[num12] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool());
 			array15[num11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoDataTableVTBL5, name4, result4, array16, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
@@ -96,7 +96,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array19 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array20 = array19;
 			int num14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// getBorder returns a border object through a pointer; the new instance only gives the
 			// pointer its target type.
 			array20[num14] = new global::com.jniwrapper.Pointer(new global::excel.office.impl.IMsoBorderImpl());
@@ -110,7 +110,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array22 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array23 = array22;
 			int num16 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// getFont returns a chart font object the same way.
 			array23[num16] = new global::com.jniwrapper.Pointer(new global::excel.office.impl.ChartFontImpl());
 			array21[num15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoDataTableVTBL7, name6, result6, array22, 0);
@@ -133,7 +133,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array27 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array28 = array27;
 			int num20 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// getParent sits at slot 12 here, unlike the corners table where it comes first; slot
 			// positions are fixed per interface and not shared between tables.
 			array28[num20] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
@@ -147,7 +147,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array30 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array31 = array30;
 			int num22 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// AutoScaleFont is read and written as a Variant, not a VariantBool, so its getter and
 			// setter must keep the Variant type on both sides.
 			array31[num22] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.Variant());
@@ -165,7 +165,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array34 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array35 = array34;
 			int num25 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The last slot, 15, returns the chart format object.
 			array35[num25] = new global::com.jniwrapper.Pointer(new global::excel.office.impl.IMsoChartFormatImpl());
 			array33[num24] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoDataTableVTBL10, name9, result9, array34, 0);

@@ -27,7 +27,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array3 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array4 = array3;
 			int num2 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array4[num2] = new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array2[num] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoDiagramVTBL2, name, result, array3, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
@@ -39,7 +39,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array6 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array7 = array6;
 			int num4 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The node collection comes back through a pointer to a DiagramNodesImpl.
 			array7[num4] = new com.jniwrapper.Pointer(new global::excel.excel.impl.DiagramNodesImpl());
 			array5[num3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoDiagramVTBL3, name2, result2, array6, 0);
@@ -52,7 +52,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array9 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array10 = array9;
 			int num6 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// getType writes an MsoDiagramType value through a pointer; convert in slot 9 takes
 			// the same type directly.
 			array10[num6] = new com.jniwrapper.Pointer(new MsoDiagramType());
@@ -66,7 +66,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array12 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array13 = array12;
 			int num8 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// AutoLayout, Reverse and AutoFormat use MsoTriState rather than a boolean, in getter
 			// then setter pairs in slots 3 to 8.
 			array13[num8] = new com.jniwrapper.Pointer(new MsoTriState());
@@ -84,7 +84,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array16 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array17 = array16;
 			int num11 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array17[num11] = new com.jniwrapper.Pointer(new MsoTriState());
 			array15[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoDiagramVTBL6, name5, result5, array16, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array18 = array;
@@ -100,7 +100,7 @@ namespace excel.office.server
 			com.jniwrapper.Parameter[] array20 = new com.jniwrapper.Parameter[1];
 			com.jniwrapper.Parameter[] array21 = array20;
 			int num14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array21[num14] = new com.jniwrapper.Pointer(new MsoTriState());
 			array19[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(iMsoDiagramVTBL7, name6, result6, array20, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array22 = array;

@@ -40,7 +40,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Getter callbacks take one out-parameter. It is a Pointer wrapping a value of the
 			// property's type, and the trailing 0 is the index of that parameter. The same shape
 			// repeats for every get entry below.
@@ -50,7 +50,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new MsoParagraphAlignment());
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAlignment", result, parameters, 0);
 
@@ -65,7 +65,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new MsoBaselineAlignment());
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBaselineAlignment", result, parameters, 0);
 
@@ -80,14 +80,14 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new BulletFormat2Impl());
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getBullet", result, parameters, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFarEastLineBreakLevel", result, parameters, 0);
 
@@ -100,7 +100,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getFirstLineIndent", result, parameters, 0);
 
@@ -113,7 +113,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getHangingPunctuation", result, parameters, 0);
 
@@ -129,7 +129,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new PlatformInt());
 			callbacks[12] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIndentLevel", result, parameters, 0);
 
@@ -142,7 +142,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[14] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLeftIndent", result, parameters, 0);
 
@@ -155,7 +155,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLineRuleAfter", result, parameters, 0);
 
@@ -168,7 +168,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLineRuleBefore", result, parameters, 0);
 
@@ -181,7 +181,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[20] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLineRuleWithin", result, parameters, 0);
 
@@ -194,7 +194,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[22] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getRightIndent", result, parameters, 0);
 
@@ -207,7 +207,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[24] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSpaceAfter", result, parameters, 0);
 
@@ -220,7 +220,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[26] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSpaceBefore", result, parameters, 0);
 
@@ -233,7 +233,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new SingleFloat());
 			callbacks[28] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSpaceWithin", result, parameters, 0);
 
@@ -248,14 +248,14 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new TabStops2Impl());
 			callbacks[30] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getTabStops", result, parameters, 0);
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new MsoTextDirection());
 			callbacks[31] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getTextDirection", result, parameters, 0);
 
@@ -268,7 +268,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			result = new HResult();
 			parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new MsoTriState());
 			callbacks[33] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWordWrap", result, parameters, 0);
 

@@ -88,7 +88,7 @@ namespace excel.office.server
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			com.jniwrapper.win32.HResult result = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] parameters = new com.jniwrapper.Parameter[1];
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The value is only a type template; wrapping it in a pointer matches the COM
 			// convention of returning properties through an out pointer.
 			parameters[0] = new com.jniwrapper.Pointer(value);

@@ -22,7 +22,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getNameResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getNameParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The BStr inside the Pointer only fixes the marshalled type of the value handed back
             // through this out parameter; it is not a value sent by the caller.
             getNameParameters[0] = new com.jniwrapper.Pointer(
@@ -43,7 +43,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getMembersResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getMembersParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The Impl instance here gives the callback the COM interface type to marshal for the
             // returned members collection. The same pattern repeats for tasks, files, folders and
             // links.
@@ -55,7 +55,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getTasksResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getTasksParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getTasksParameters[0] = new com.jniwrapper.Pointer(
                         (com.jniwrapper.Parameter)(new global::excel.office.impl.SharedWorkspaceTasksImpl()));
             callbacks[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
@@ -64,7 +64,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getFilesResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getFilesParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getFilesParameters[0] = new com.jniwrapper.Pointer(
                         (com.jniwrapper.Parameter)(new global::excel.office.impl.SharedWorkspaceFilesImpl()));
             callbacks[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
@@ -73,7 +73,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getFoldersResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getFoldersParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getFoldersParameters[0] = new com.jniwrapper.Pointer(
                         (com.jniwrapper.Parameter)(new global::excel.office.impl.SharedWorkspaceFoldersImpl()));
             callbacks[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
@@ -82,7 +82,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getLinksResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getLinksParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getLinksParameters[0] = new com.jniwrapper.Pointer(
                         (com.jniwrapper.Parameter)(new global::excel.office.impl.SharedWorkspaceLinksImpl()));
             callbacks[6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
@@ -112,7 +112,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getParentResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getParentParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The parent is returned as a plain IDispatch pointer, not a typed workspace object.
             getParentParameters[0] = new com.jniwrapper.Pointer(
                          (com.jniwrapper.Parameter)(new com.jniwrapper.win32.automation.impl.IDispatchImpl()));
@@ -122,7 +122,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getUrlResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getUrlParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getUrlParameters[0] = new com.jniwrapper.Pointer(
                         (com.jniwrapper.Parameter)(new com.jniwrapper.win32.automation.types.BStr()));
             callbacks[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(
@@ -131,7 +131,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getConnectedResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getConnectedParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The connected flag is marshalled as a VARIANT_BOOL, not a C# bool, to keep the
             // automation layout.
             getConnectedParameters[0] = new com.jniwrapper.Pointer(
@@ -142,7 +142,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getLastRefreshedResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getLastRefreshedParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // The last-refreshed value comes back as a Variant, so callers have to check what it
             // actually holds before using it.
             getLastRefreshedParameters[0] = new com.jniwrapper.Pointer(
@@ -153,7 +153,7 @@ namespace excel.office.server
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             com.jniwrapper.win32.HResult getSourceUrlResult = new com.jniwrapper.win32.HResult();
             com.jniwrapper.Parameter[] getSourceUrlParameters = new com.jniwrapper.Parameter[1];
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             getSourceUrlParameters[0] = new com.jniwrapper.Pointer(
                          (com.jniwrapper.Parameter)(new com.jniwrapper.win32.automation.types.BStr()));
             callbacks[14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(

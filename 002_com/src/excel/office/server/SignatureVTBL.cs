@@ -35,7 +35,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult signerResult = new HResult();
 			Parameter[] signerParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			signerParams[0] = new Pointer(new BStr());
 			// Getter pattern: one out parameter, a Pointer to the value type, and a trailing 0
 			// passed to the callback. getSigner returns its string as a BSTR through that pointer.
@@ -44,14 +44,14 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult issuerResult = new HResult();
 			Parameter[] issuerParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			issuerParams[0] = new Pointer(new BStr());
 			vmcs[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIssuer", issuerResult, issuerParams, 0);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult expireDateResult = new HResult();
 			Parameter[] expireDateParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Dates go out as a Variant, not as a dedicated date type. getSignDate in slot 10
 			// follows the same rule.
 			expireDateParams[0] = new Pointer(new Variant());
@@ -60,14 +60,14 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult isValidResult = new HResult();
 			Parameter[] isValidParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			isValidParams[0] = new Pointer(new VariantBool());
 			vmcs[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsValid", isValidResult, isValidParams, 0);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult attachCertificateResult = new HResult();
 			Parameter[] attachCertificateParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			attachCertificateParams[0] = new Pointer(new VariantBool());
 			vmcs[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAttachCertificate", attachCertificateResult, attachCertificateParams, 0);
 			
@@ -84,7 +84,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult parentResult = new HResult();
 			Parameter[] parentParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			// getParent returns an interface pointer through IDispatchImpl. getSignatureLineShape
 			// in slot 18 does the same.
 			parentParams[0] = new Pointer(new IDispatchImpl());
@@ -93,28 +93,28 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult certificateExpiredResult = new HResult();
 			Parameter[] certificateExpiredParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			certificateExpiredParams[0] = new Pointer(new VariantBool());
 			vmcs[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsCertificateExpired", certificateExpiredResult, certificateExpiredParams, 0);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult certificateRevokedResult = new HResult();
 			Parameter[] certificateRevokedParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			certificateRevokedParams[0] = new Pointer(new VariantBool());
 			vmcs[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsCertificateRevoked", certificateRevokedResult, certificateRevokedParams, 0);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult signDateResult = new HResult();
 			Parameter[] signDateParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			signDateParams[0] = new Pointer(new Variant());
 			vmcs[10] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSignDate", signDateResult, signDateParams, 0);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult isSignedResult = new HResult();
 			Parameter[] isSignedParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			isSignedParams[0] = new Pointer(new VariantBool());
 			vmcs[11] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsSigned", isSignedResult, isSignedParams, 0);
 			
@@ -126,7 +126,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult detailsResult = new HResult();
 			Parameter[] detailsParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Slots 13 and 16 return typed implementations, SignatureInfoImpl and
 			// SignatureSetupImpl, rather than a plain IDispatch.
 			detailsParams[0] = new Pointer(new SignatureInfoImpl());
@@ -138,35 +138,35 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult canSetupResult = new HResult();
 			Parameter[] canSetupParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			canSetupParams[0] = new Pointer(new VariantBool());
 			vmcs[15] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCanSetup", canSetupResult, canSetupParams, 0);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult setupResult = new HResult();
 			Parameter[] setupParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			setupParams[0] = new Pointer(new SignatureSetupImpl());
 			vmcs[16] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSetup", setupResult, setupParams, 0);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult isSignatureLineResult = new HResult();
 			Parameter[] isSignatureLineParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			isSignatureLineParams[0] = new Pointer(new VariantBool());
 			vmcs[17] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getIsSignatureLine", isSignatureLineResult, isSignatureLineParams, 0);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult signatureLineShapeResult = new HResult();
 			Parameter[] signatureLineShapeParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			signatureLineShapeParams[0] = new Pointer(new IDispatchImpl());
 			vmcs[18] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSignatureLineShape", signatureLineShapeResult, signatureLineShapeParams, 0);
 			
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult sortHintResult = new HResult();
 			Parameter[] sortHintParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Last slot, index 19. A new member must go after it, and the array size must grow to
 			// match.
 			sortHintParams[0] = new Pointer(new com.jniwrapper.Int32());

@@ -31,7 +31,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult solutionIdResult = new HResult();
 			Parameter[] solutionIdParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			solutionIdParams[0] = new Pointer(new BStr());
 			vmcs[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSolutionID", solutionIdResult, solutionIdParams, 0);
 			
@@ -43,7 +43,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult solutionUrlResult = new HResult();
 			Parameter[] solutionUrlParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			solutionUrlParams[0] = new Pointer(new BStr());
 			vmcs[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSolutionURL", solutionUrlResult, solutionUrlParams, 0);
 			

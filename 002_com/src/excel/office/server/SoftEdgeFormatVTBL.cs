@@ -30,7 +30,7 @@ namespace excel.office.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult typeResult = new HResult();
 			Parameter[] typeParams = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The getter writes an MsoSoftEdgeType through a pointer, while the setter in slot 1
 			// takes the same type by value.
 			typeParams[0] = new Pointer(new MsoSoftEdgeType());

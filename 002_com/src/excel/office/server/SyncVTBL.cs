@@ -25,22 +25,22 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[10];
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // Out-parameters are wrapped in a Pointer and the trailing 0 marks argument index 0 as
             // the returned value; entries without a Pointer pass that trailing argument not at
             // all.
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getStatus", new HResult(), new Parameter[] { new Pointer(new MsoSyncStatusType()) }, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWorkspaceLastChangedBy", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getLastSyncTime", new HResult(), new Parameter[] { new Pointer(new Variant()) }, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getErrorType", new HResult(), new Parameter[] { new Pointer(new MsoSyncErrorType()) }, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -63,7 +63,7 @@ namespace excel.office.server
             callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "unsuspend", new HResult(), new Parameter[0]);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // The parent comes back as an IDispatch through a pointer, at argument index 0.
             callbacks[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[] { new Pointer(new IDispatchImpl()) }, 0);
 

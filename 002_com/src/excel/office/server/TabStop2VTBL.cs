@@ -24,7 +24,7 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[6];
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // Getters wrap their value in a Pointer and name index 0 as the result; setters pass
             // the plain value.
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new HResult(), new Parameter[] { new Pointer(new IDispatchImpl()) }, 0);
@@ -33,7 +33,7 @@ namespace excel.office.server
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "clear", new HResult(), new Parameter[0]);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // Position is a single-precision float both when read and when written.
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getPosition", new HResult(), new Parameter[] { new Pointer(new SingleFloat()) }, 0);
 
@@ -41,7 +41,7 @@ namespace excel.office.server
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setPosition", new HResult(), new Parameter[] { new SingleFloat() });
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getType", new HResult(), new Parameter[] { new Pointer(new MsoTabStopType()) }, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();

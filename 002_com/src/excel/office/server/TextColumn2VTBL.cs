@@ -23,7 +23,7 @@ namespace excel.office.server
             CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[6];
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // The column count travels as a PlatformInt; the getter returns it through a Pointer
             // at index 0.
             callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getNumber", new HResult(), new Parameter[] { new Pointer(new PlatformInt()) }, 0);
@@ -33,14 +33,14 @@ namespace excel.office.server
             callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setNumber", new HResult(), new Parameter[] { new PlatformInt() });
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getSpacing", new HResult(), new Parameter[] { new Pointer(new SingleFloat()) }, 0);
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
             callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "setSpacing", new HResult(), new Parameter[] { new SingleFloat() });
 
             CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             // Text direction uses the MsoTextDirection type in both directions, so getter and
             // setter agree on its encoding.
             callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getTextDirection", new HResult(), new Parameter[] { new Pointer(new MsoTextDirection()) }, 0);

@@ -35,7 +35,7 @@ namespace excel.office.server {
 			int num3 = 0;
 			// This static call comes before every Pointer construction here. Keep the pairing when
 			// adding a getter slot.
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Getter slots take a single parameter, a Pointer around a value of the returned type,
 			// through which the result is written back to the caller. They also pass a trailing 0
 			// that setter slots never pass. Parent is returned as a generic IDispatch rather than
@@ -50,7 +50,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result2 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array5 = new com.jniwrapper.Parameter[1];
 			int num5 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array5[num5] = new com.jniwrapper.Pointer(new com.jniwrapper.SingleFloat());
 			// Slot 1 reads the bottom margin as a single-precision float. This shape of float
 			// getter followed by a float setter repeats for left (3/4), right (5/6) and top (7/8).
@@ -72,7 +72,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result3 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array8 = new com.jniwrapper.Parameter[1];
 			int num8 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array8[num8] = new com.jniwrapper.Pointer(new com.jniwrapper.SingleFloat());
 			array7[num7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL4, functionName3, result3, array8, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = array;
@@ -89,7 +89,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result4 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array11 = new com.jniwrapper.Parameter[1];
 			int num11 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array11[num11] = new com.jniwrapper.Pointer(new com.jniwrapper.SingleFloat());
 			array10[num10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL5, functionName4, result4, array11, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array12 = array;
@@ -106,7 +106,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result5 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array14 = new com.jniwrapper.Parameter[1];
 			int num14 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array14[num14] = new com.jniwrapper.Pointer(new com.jniwrapper.SingleFloat());
 			array13[num13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL6, functionName5, result5, array14, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array15 = array;
@@ -123,7 +123,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result6 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array17 = new com.jniwrapper.Parameter[1];
 			int num17 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Orientation, anchors, path, warp and word-art travel as their Mso enumeration
 			// parameter types. Each get/set pair uses the same type on both sides.
 			array17[num17] = new com.jniwrapper.Pointer(new MsoTextOrientation());
@@ -142,7 +142,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result7 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array20 = new com.jniwrapper.Parameter[1];
 			int num20 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array20[num20] = new com.jniwrapper.Pointer(new MsoHorizontalAnchor());
 			array19[num19] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL8, functionName7, result7, array20, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array21 = array;
@@ -159,7 +159,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result8 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array23 = new com.jniwrapper.Parameter[1];
 			int num23 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array23[num23] = new com.jniwrapper.Pointer(new MsoVerticalAnchor());
 			array22[num22] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL9, functionName8, result8, array23, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array24 = array;
@@ -176,7 +176,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result9 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array26 = new com.jniwrapper.Parameter[1];
 			int num26 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array26[num26] = new com.jniwrapper.Pointer(new MsoPathFormat());
 			array25[num25] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL10, functionName9, result9, array26, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array27 = array;
@@ -193,7 +193,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result10 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array29 = new com.jniwrapper.Parameter[1];
 			int num29 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array29[num29] = new com.jniwrapper.Pointer(new MsoWarpFormat());
 			array28[num28] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL11, functionName10, result10, array29, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array30 = array;
@@ -213,7 +213,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result11 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array32 = new com.jniwrapper.Parameter[1];
 			int num32 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// The word-art slots use MsoPresetTextEffect as their value type, not a type named
 			// after word-art.
 			array32[num32] = new com.jniwrapper.Pointer(new MsoPresetTextEffect());
@@ -232,7 +232,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result12 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array35 = new com.jniwrapper.Parameter[1];
 			int num35 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// Word wrap is a tri-state value, not a boolean, and both its getter (21) and setter
 			// (22) use MsoTriState.
 			array35[num35] = new com.jniwrapper.Pointer(new MsoTriState());
@@ -251,7 +251,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result13 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array38 = new com.jniwrapper.Parameter[1];
 			int num38 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array38[num38] = new com.jniwrapper.Pointer(new MsoAutoSize());
 			array37[num37] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL14, functionName13, result13, array38, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array39 = array;
@@ -272,7 +272,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result14 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array41 = new com.jniwrapper.Parameter[1];
 			int num41 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// ThreeD comes back as an object from the excel implementation package, while
 			// TextRange, Column and Ruler below come from the office implementation package.
 			array41[num41] = new com.jniwrapper.Pointer(new global::excel.excel.impl.ThreeDFormatImpl());
@@ -285,7 +285,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result15 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array43 = new com.jniwrapper.Parameter[1];
 			int num43 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			// HasText reuses MsoTriState, so the caller receives the tri-state value rather than a
 			// boolean.
 			array43[num43] = new com.jniwrapper.Pointer(new MsoTriState());
@@ -298,7 +298,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result16 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array45 = new com.jniwrapper.Parameter[1];
 			int num45 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array45[num45] = new com.jniwrapper.Pointer(new global::excel.office.impl.TextRange2Impl());
 			array44[num44] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL17, functionName16, result16, array45, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array46 = array;
@@ -309,7 +309,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result17 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array47 = new com.jniwrapper.Parameter[1];
 			int num47 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array47[num47] = new com.jniwrapper.Pointer(new global::excel.office.impl.TextColumn2Impl());
 			array46[num46] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL18, functionName17, result17, array47, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array48 = array;
@@ -320,7 +320,7 @@ namespace excel.office.server {
 			com.jniwrapper.win32.HResult result18 = new com.jniwrapper.win32.HResult();
 			com.jniwrapper.Parameter[] array49 = new com.jniwrapper.Parameter[1];
 			int num49 = 0;
-			com.jniwrapper.Pointer.ablw();
+			com.jniwrapper.Pointer.__clinit();
 			array49[num49] = new com.jniwrapper.Pointer(new global::excel.office.impl.Ruler2Impl());
 			array48[num48] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(textFrame2VTBL19, functionName18, result18, array49, 0);
 			com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array50 = array;

@@ -40,7 +40,7 @@ namespace excel.office.server
             Parameter[] u = new Parameter[1];
             Parameter[] v = u;
             int w = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             v[w] = new Pointer(new IDispatchImpl());
             // The trailing 0 is passed alongside a one-entry list whose only entry is the out
             // pointer, so it matches the position of that pointer.
@@ -54,7 +54,7 @@ namespace excel.office.server
             Parameter[] ac = new Parameter[1];
             Parameter[] ad = ac;
             int ae = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             ad[ae] = new Pointer(new PlatformInt());
             x[y] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) z, aa, (Parameter) ab, ac, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] af = k;
@@ -67,7 +67,7 @@ namespace excel.office.server
             ak[0] = new MsoThemeColorSchemeIndex();
             Parameter[] al = ak;
             int am = 1;
-            Pointer.ablw();
+            Pointer.__clinit();
             al[am] = new Pointer(new ThemeColorImpl());
             // Here the trailing 1 matches the out pointer's position in a two-entry list, after
             // the MsoThemeColorSchemeIndex argument, so the index goes in and the ThemeColor comes
@@ -82,7 +82,7 @@ namespace excel.office.server
             Parameter[] @as = new Parameter[1];
             Parameter[] at = @as;
             int au = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             at[au] = new Pointer(new IUnknownImpl());
             an[ao] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) ap, aq, (Parameter) ar, @as, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] av = k;
@@ -107,7 +107,7 @@ namespace excel.office.server
             be[0] = new BStr();
             Parameter[] bf = be;
             int bg = 1;
-            Pointer.ablw();
+            Pointer.__clinit();
             bf[bg] = new Pointer(new MsoRGBType());
             // As with colors, the value goes in first (a BStr name) and the MsoRGBType result is
             // written through the pointer at index 1.

@@ -36,7 +36,7 @@ namespace excel.office.server
             Parameter[] u = new Parameter[1];
             Parameter[] v = u;
             int w = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             v[w] = new Pointer(new MsoRGBType());
             n[q] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) r, s, (Parameter) t, u, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] x = k;
@@ -56,7 +56,7 @@ namespace excel.office.server
             Parameter[] ae = new Parameter[1];
             Parameter[] af = ae;
             int ag = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             af[ag] = new Pointer(new IDispatchImpl());
             z[aa] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) ab, ac, (Parameter) ad, ae, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] ah = k;
@@ -68,7 +68,7 @@ namespace excel.office.server
             Parameter[] am = new Parameter[1];
             Parameter[] an = am;
             int ao = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             an[ao] = new Pointer(new MsoThemeColorSchemeIndex());
             // Returns the MsoThemeColorSchemeIndex through an out pointer, which is the same enum
             // type the scheme's colors method accepts as input.

@@ -35,7 +35,7 @@ namespace excel.office.server
             Parameter[] u = new Parameter[1];
             Parameter[] v = u;
             int w = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             v[w] = new Pointer(new IDispatchImpl());
             n[q] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) r, s, (Parameter) t, u, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] x = k;

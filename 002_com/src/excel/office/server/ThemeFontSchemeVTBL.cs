@@ -37,7 +37,7 @@ namespace excel.office.server
             Parameter[] u = new Parameter[1];
             Parameter[] v = u;
             int w = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             v[w] = new Pointer(new IDispatchImpl());
             n[q] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) r, s, (Parameter) t, u, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] x = k;
@@ -61,7 +61,7 @@ namespace excel.office.server
             Parameter[] ag = new Parameter[1];
             Parameter[] ah = ag;
             int ai = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             ah[ai] = new Pointer(new ThemeFontsImpl());
             ab[ac] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) ad, ae, (Parameter) af, ag, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] aj = k;
@@ -73,7 +73,7 @@ namespace excel.office.server
             Parameter[] ao = new Parameter[1];
             Parameter[] ap = ao;
             int aq = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             ap[aq] = new Pointer(new ThemeFontsImpl());
             aj[ak] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) al, am, (Parameter) an, ao, 0);
             // The order of registration is the order of the interface, so swapping the minor and

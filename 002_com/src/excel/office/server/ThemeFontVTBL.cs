@@ -34,7 +34,7 @@ namespace excel.office.server
             Parameter[] u = new Parameter[1];
             Parameter[] v = u;
             int w = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // The name is returned as a BStr through an out pointer, and setName takes a BStr by
             // value with no trailing index.
             v[w] = new Pointer(new BStr());
@@ -53,7 +53,7 @@ namespace excel.office.server
             Parameter[] ae = new Parameter[1];
             Parameter[] af = ae;
             int ag = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             af[ag] = new Pointer(new IDispatchImpl());
             z[aa] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) ab, ac, (Parameter) ad, ae, 0);
             // Registers the three slots after the inherited members have been set up by the static

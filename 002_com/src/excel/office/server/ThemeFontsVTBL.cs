@@ -35,7 +35,7 @@ namespace excel.office.server
             Parameter[] u = new Parameter[1];
             Parameter[] v = u;
             int w = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             v[w] = new Pointer(new IDispatchImpl());
             n[q] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) r, s, (Parameter) t, u, 0);
             CoInterfaceVTBL.VirtualMethodCallback[] x = k;
@@ -47,7 +47,7 @@ namespace excel.office.server
             Parameter[] ac = new Parameter[1];
             Parameter[] ad = ac;
             int ae = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             // The count comes back as a PlatformInt through the pointer at index 0.
             ad[ae] = new Pointer(new PlatformInt());
             x[y] = new CoInterfaceVTBL.VirtualMethodCallback((CoInterfaceVTBL) z, aa, (Parameter) ab, ac, 0);
@@ -61,7 +61,7 @@ namespace excel.office.server
             ak[0] = new MsoFontLanguageIndex();
             Parameter[] al = ak;
             int am = 1;
-            Pointer.ablw();
+            Pointer.__clinit();
             al[am] = new Pointer(new ThemeFontImpl());
             // Item takes an MsoFontLanguageIndex by value at position 0 and writes the ThemeFont
             // through the pointer at position 1, so the trailing argument is 1.
@@ -75,7 +75,7 @@ namespace excel.office.server
             Parameter[] @as = new Parameter[1];
             Parameter[] at = @as;
             int au = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             at[au] = new Pointer(new IUnknownImpl());
             // Returns the enumerator as an IUnknown, so callers have to query it for the
             // enumeration interface they need.

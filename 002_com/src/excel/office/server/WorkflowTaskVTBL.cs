@@ -43,37 +43,37 @@ namespace excel.office.server
 			// would be passed to addMembers as null.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[10];
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Slot order sets the call table layout, so reordering these entries changes which
 			// method a client reaches at each offset.
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getId", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getListID", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getWorkflowID", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getName", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDescription", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getAssignedTo", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[6] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreatedBy", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Due and created dates come back as Date values, not strings like the other getters.
 			callbacks[7] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDueDate", new HResult(), new Parameter[] { new Pointer(new Date()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[8] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getCreatedDate", new HResult(), new Parameter[] { new Pointer(new Date()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// show writes a platform-sized integer result through its pointer.
 			callbacks[9] = new CoInterfaceVTBL.VirtualMethodCallback(this, "show", new HResult(), new Parameter[] { new Pointer(new PlatformInt()) }, 0);
 			// Registers the slots after the inherited dispatch entries set up by the base

@@ -41,25 +41,25 @@ namespace excel.office.server
 			// Array size must equal the six callbacks set below.
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[6];
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Entry order fixes each method's offset in the table; adding or moving one shifts
 			// every later slot.
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getId", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[1] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getName", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[2] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDescription", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Library name and URL are returned as BStr strings through the pointer parameter.
 			callbacks[3] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDocumentLibraryName", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[4] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getDocumentLibraryURL", new HResult(), new Parameter[] { new Pointer(new BStr()) }, 0);
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// show returns a platform-sized integer through its pointer.
 			callbacks[5] = new CoInterfaceVTBL.VirtualMethodCallback(this, "show", new HResult(), new Parameter[] { new Pointer(new PlatformInt()) }, 0);
 			addMembers(callbacks);

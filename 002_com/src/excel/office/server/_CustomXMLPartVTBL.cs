@@ -42,24 +42,24 @@ namespace excel.office.server
             // or reordering entries shifts every later method.
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] virtualMethodCallback = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[16];
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // Getters pass only an out pointer and use a trailing count of 0.
             virtualMethodCallback[0] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getParent", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.impl.IDispatchImpl())}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             virtualMethodCallback[1] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getDocumentElement", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.Pointer(new CustomXMLNodeImpl())}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             virtualMethodCallback[2] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getId", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr())}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             virtualMethodCallback[3] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getNamespaceURI", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr())}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             virtualMethodCallback[4] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getSchemaCollection", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.Pointer(new _CustomXMLSchemaCollectionImpl())}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -68,11 +68,11 @@ namespace excel.office.server
             virtualMethodCallback[5] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "setSchemaCollection", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new _CustomXMLSchemaCollectionImpl()});
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             virtualMethodCallback[6] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getNamespaceManager", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.Pointer(new CustomXMLPrefixMappingsImpl())}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             virtualMethodCallback[7] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getXML", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.BStr())}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
@@ -89,34 +89,34 @@ namespace excel.office.server
             // delete takes no parameters.
             virtualMethodCallback[9] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "delete", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[0]);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // load and loadXML take one BStr in and fill a VariantBool out, so the count is 1.
             virtualMethodCallback[10] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "load", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.win32.automation.types.BStr(), 
                         new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool())}, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             virtualMethodCallback[11] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "loadXML", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.win32.automation.types.BStr(), 
                         new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool())}, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             // selectNodes returns a node collection, while selectSingleNode in the next entry
             // returns one node. Both take one BStr in.
             virtualMethodCallback[12] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "selectNodes", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.win32.automation.types.BStr(), 
                         new com.jniwrapper.Pointer(new CustomXMLNodesImpl())}, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             virtualMethodCallback[13] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "selectSingleNode", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.win32.automation.types.BStr(), 
                         new com.jniwrapper.Pointer(new CustomXMLNodeImpl())}, 1);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             virtualMethodCallback[14] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getErrors", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.Pointer(new CustomXMLValidationErrorsImpl())}, 0);
             com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-            com.jniwrapper.Pointer.ablw();
+            com.jniwrapper.Pointer.__clinit();
             virtualMethodCallback[15] = new com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(this, "getBuiltIn", new com.jniwrapper.win32.HResult(), new com.jniwrapper.Parameter[] {
                         new com.jniwrapper.Pointer(new com.jniwrapper.win32.automation.types.VariantBool())}, 0);
             // Hands the ordered entries to the base table. This must come after all sixteen slots

@@ -41,7 +41,7 @@ namespace excel.office.server
 			string name = "getParent";
 			global::com.jniwrapper.win32.HResult returnParameter = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			// The final argument counts the parameters before the trailing out pointer: here there
 			// are none, so it is 0.
@@ -53,7 +53,7 @@ namespace excel.office.server
 			string name2 = "getCount";
 			global::com.jniwrapper.win32.HResult returnParameter2 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters2 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters2[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.Int32());
 			array3[num2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL3, name2, returnParameter2, parameters2, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array4 = array;
@@ -67,7 +67,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] parameters3 = new global::com.jniwrapper.Parameter[2];
 			parameters3[0] = new global::com.jniwrapper.win32.automation.types.Variant();
 			int num4 = 1;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters3[num4] = new global::com.jniwrapper.Pointer(new global::excel.office.impl.CustomXMLSchemaImpl());
 			array4[num3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL4, name3, returnParameter3, parameters3, 1);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
@@ -81,7 +81,7 @@ namespace excel.office.server
 			global::com.jniwrapper.Parameter[] parameters4 = new global::com.jniwrapper.Parameter[2];
 			parameters4[0] = new global::com.jniwrapper.Int32();
 			int num6 = 1;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters4[num6] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
 			array5[num5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL5, name4, returnParameter4, parameters4, 1);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array6 = array;
@@ -98,7 +98,7 @@ namespace excel.office.server
 			parameters5[2] = new global::com.jniwrapper.win32.automation.types.BStr();
 			parameters5[3] = new global::com.jniwrapper.win32.automation.types.VariantBool();
 			int num8 = 4;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters5[num8] = new global::com.jniwrapper.Pointer(new global::excel.office.impl.CustomXMLSchemaImpl());
 			array6[num7] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL6, name5, returnParameter5, parameters5, 4);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array7 = array;
@@ -114,7 +114,7 @@ namespace excel.office.server
 			string name6 = "validate";
 			global::com.jniwrapper.win32.HResult returnParameter6 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters6 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters6[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
 			array8[num10] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL7, name6, returnParameter6, parameters6, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array9 = array;
@@ -126,7 +126,7 @@ namespace excel.office.server
 			string name7 = "get_NewEnum";
 			global::com.jniwrapper.win32.HResult returnParameter7 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters7 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters7[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.com.impl.IUnknownImpl());
 			array9[num11] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_CustomXMLSchemaCollectionVTBL8, name7, returnParameter7, parameters7, 0);
 			// Registers the entries on this table after the base constructor has registered its

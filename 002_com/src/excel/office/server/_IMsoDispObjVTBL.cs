@@ -37,7 +37,7 @@ namespace excel.office.server
 			string name = "getApplication";
 			global::com.jniwrapper.win32.HResult returnParameter = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			// The final argument counts the parameters ahead of the out pointer; for getters with
 			// no inputs it is 0.
@@ -49,7 +49,7 @@ namespace excel.office.server
 			string name2 = "getCreator";
 			global::com.jniwrapper.win32.HResult returnParameter2 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters2 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// getCreator returns its value as an Int32 through the pointer.
 			parameters2[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.Int32());
 			array3[num2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_IMsoDispObjVTBL3, name2, returnParameter2, parameters2, 0);

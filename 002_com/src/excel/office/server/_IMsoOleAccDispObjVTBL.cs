@@ -37,7 +37,7 @@ namespace excel.office.server
 			string name = "getApplication";
 			global::com.jniwrapper.win32.HResult returnParameter = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			// There is no input parameter, so the count before the out pointer is 0.
 			array2[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_IMsoOleAccDispObjVTBL2, name, returnParameter, parameters, 0);
@@ -48,7 +48,7 @@ namespace excel.office.server
 			string name2 = "getCreator";
 			global::com.jniwrapper.win32.HResult returnParameter2 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters2 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters2[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.Int32());
 			array3[num2] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(_IMsoOleAccDispObjVTBL3, name2, returnParameter2, parameters2, 0);
 			// These slots follow the IAccessible members added by the base constructor.

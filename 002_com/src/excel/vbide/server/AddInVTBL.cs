@@ -39,7 +39,7 @@ namespace excel.vbide.server
 			string name = "getDescription";
 			global::com.jniwrapper.win32.HResult returnParameter = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
 			// getDescription returns a BStr through a pointer and has no inputs, so the count is
 			// 0.
@@ -57,7 +57,7 @@ namespace excel.vbide.server
 			string name2 = "getVBE";
 			global::com.jniwrapper.win32.HResult returnParameter2 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters2 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters2[0] = new global::com.jniwrapper.Pointer(new global::excel.vbide.impl.VBEImpl());
 			array4[num3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(addInVTBL3, name2, returnParameter2, parameters2, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array5 = array;
@@ -67,7 +67,7 @@ namespace excel.vbide.server
 			string name3 = "getCollection";
 			global::com.jniwrapper.win32.HResult returnParameter3 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters3 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// getCollection returns the owning add-ins collection.
 			parameters3[0] = new global::com.jniwrapper.Pointer(new global::excel.vbide.impl._AddInsImpl());
 			array5[num4] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(addInVTBL4, name3, returnParameter3, parameters3, 0);
@@ -78,7 +78,7 @@ namespace excel.vbide.server
 			string name4 = "getProgId";
 			global::com.jniwrapper.win32.HResult returnParameter4 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters4 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters4[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
 			array6[num5] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(addInVTBL5, name4, returnParameter4, parameters4, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array7 = array;
@@ -88,7 +88,7 @@ namespace excel.vbide.server
 			string name5 = "getGuid";
 			global::com.jniwrapper.win32.HResult returnParameter5 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters5 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters5[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
 			array7[num6] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(addInVTBL6, name5, returnParameter5, parameters5, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array8 = array;
@@ -98,7 +98,7 @@ namespace excel.vbide.server
 			string name6 = "getConnect";
 			global::com.jniwrapper.win32.HResult returnParameter6 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters6 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// getConnect returns a VariantBool through a pointer; setConnect in the next slot
 			// takes the value directly.
 			parameters6[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.VariantBool());
@@ -114,7 +114,7 @@ namespace excel.vbide.server
 			string name7 = "getObject";
 			global::com.jniwrapper.win32.HResult returnParameter7 = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters7 = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters7[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.impl.IDispatchImpl());
 			array10[num9] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(addInVTBL8, name7, returnParameter7, parameters7, 0);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array11 = array;

@@ -33,7 +33,7 @@ namespace excel.vbide.server
 			string name = "getVersion";
 			global::com.jniwrapper.win32.HResult returnParameter = new global::com.jniwrapper.win32.HResult();
 			global::com.jniwrapper.Parameter[] parameters = new global::com.jniwrapper.Parameter[1];
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The version is returned as a BStr through the out pointer.
 			parameters[0] = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.automation.types.BStr());
 			// The count is 0 because getVersion has no inputs.

@@ -40,7 +40,7 @@ namespace excel.vbide.server
 			// pointer.
 			parameters[0] = new global::excel.vbide.impl._VBProjectImpl();
 			int num2 = 1;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters[num2] = new global::com.jniwrapper.Pointer(new global::excel.vbide.impl._ReferencesEventsImpl());
 			array2[num] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(eventsVTBL2, name, returnParameter, parameters, 1);
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] array3 = array;
@@ -53,7 +53,7 @@ namespace excel.vbide.server
 			// The command bar control arrives as a plain IDispatch.
 			parameters2[0] = new global::com.jniwrapper.win32.automation.impl.IDispatchImpl();
 			int num4 = 1;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			parameters2[num4] = new global::com.jniwrapper.Pointer(new global::excel.vbide.impl._CommandBarControlEventsImpl());
 			array3[num3] = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback(eventsVTBL3, name2, returnParameter2, parameters2, 1);
 			// Appends these entries after the IDispatch members.

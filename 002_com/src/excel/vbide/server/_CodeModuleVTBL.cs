@@ -125,7 +125,7 @@ namespace excel.vbide.server
 		/// </summary>
 		private static Pointer OutPointer(Parameter value)
 		{
-			Pointer.ablw();
+			Pointer.__clinit();
 			return new Pointer(value);
 		}
 

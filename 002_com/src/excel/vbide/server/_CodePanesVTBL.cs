@@ -55,7 +55,7 @@ namespace excel.vbide.server
 
 		private static Pointer OutPointer(Parameter value)
 		{
-			Pointer.ablw();
+			Pointer.__clinit();
 			return new Pointer(value);
 		}
 

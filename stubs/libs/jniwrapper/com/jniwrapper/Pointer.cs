@@ -11,7 +11,7 @@ namespace com.jniwrapper
 		private long externalLength;
 		private bool isNullPointer;
 
-		public static void ablw() { }
+		public static void __clinit() { }
 		public static void NoOpPointerInit() { }
 		public static void EnsureInitialized() { }
 		public static void WarmUpPointer() { }

@@ -53,7 +53,7 @@ namespace com.jniwrapper.win32.com
 			this.authnSvc = new UInt32();
 			this.authzSvc = new UInt32();
 			this.serverPrincName = new WideString();
-			Pointer.ablw();
+			Pointer.__clinit();
 			this.serverPrincNamePointer = new Pointer(this.serverPrincName);
 			this.authnLevel = new UInt32();
 			this.impersonationLevel = new UInt32();

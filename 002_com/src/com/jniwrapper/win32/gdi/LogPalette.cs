@@ -36,7 +36,7 @@ namespace com.jniwrapper.win32.gdi
 			this._palVersion = new UInt16();
 			this._palNumEntries = new UInt16();
 			LogPalette logPalette2 = this;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The pointer is typed to a single palette entry, so it describes where the entries
 			// are but holds no array of them.
 			logPalette2._palPalEntry = new Pointer(new PaletteEntry());

@@ -103,12 +103,12 @@ namespace com.jniwrapper.win32.automation.server
 			array14[3] = new UInt16();
 			Parameter[] array16 = array14;
 			int num11 = 4;
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Arguments arrive through a caller-owned DispParams structure.
 			array16[num11] = new Pointer(new global::com.jniwrapper.win32.automation.types.DispParams());
 			Parameter[] array17 = array14;
 			int num12 = 5;
-			Pointer.ablw();
+			Pointer.__clinit();
 			array17[num12] = new Pointer(new global::com.jniwrapper.win32.automation.types.Variant());
 			Parameter[] array18 = array14;
 			int num13 = 6;

@@ -20,7 +20,7 @@ namespace com.jniwrapper.win32.automation.types
 		
 		public ParamDesc(ParamDesc pd) : base()
 		{
-			Pointer.ablw();
+			Pointer.__clinit();
 			// The pointer is created with a ParamDescEx target, so the layout always has a typed
 			// target for it.
 			paramDescEx = new Pointer(new ParamDescEx());
@@ -34,7 +34,7 @@ namespace com.jniwrapper.win32.automation.types
 		
 		public ParamDesc() : base()
 		{
-			Pointer.ablw();
+			Pointer.__clinit();
 			paramDescEx = new Pointer(new ParamDescEx());
 			paramFlags = new UShortInt();
 			InitializeLayout();

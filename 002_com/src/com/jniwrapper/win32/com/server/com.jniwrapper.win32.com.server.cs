@@ -34,7 +34,7 @@ namespace com.jniwrapper.win32.com.server
 			{
 				IID iid = (IID) iterator.next();
 				
-				Pointer.ablw();
+				Pointer.__clinit();
 				// Each instance gets its own Pointer wrapping the shared vtable pointer from the
 				// meta info, and queries only ever read this per-instance map.
 				Pointer pointer = new Pointer((Parameter) (Pointer) map.get(iid));

@@ -22,7 +22,7 @@ namespace com.jniwrapper.win32.mshtml.server {
             VirtualMethodCallback[] callbacks = new VirtualMethodCallback[15];
 
             VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[0] = new VirtualMethodCallback(this, "showContextMenu", new HResult(), new Parameter[] {
                 new global::com.jniwrapper.win32.mshtml.types.ContextMenuTarget(),
                 new Pointer(new Point()),
@@ -31,7 +31,7 @@ namespace com.jniwrapper.win32.mshtml.server {
             });
 
             VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[1] = new VirtualMethodCallback(this, "getHostInfo", new HResult(), new Parameter[] {
                 new Pointer(new global::com.jniwrapper.win32.mshtml.types.DocHostUIInfo())
             });
@@ -67,7 +67,7 @@ namespace com.jniwrapper.win32.mshtml.server {
             });
 
             VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[8] = new VirtualMethodCallback(this, "resizeBorder", new HResult(), new Parameter[] {
                 new Pointer(new Rect()),
                 new global::com.jniwrapper.win32.ole.impl.IOleInPlaceUIWindowImpl(),
@@ -75,7 +75,7 @@ namespace com.jniwrapper.win32.mshtml.server {
             });
 
             VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[9] = new VirtualMethodCallback(this, "translateAccelerator", new HResult(), new Parameter[] {
                 new Pointer(new Msg()),
                 new Pointer(new global::com.jniwrapper.win32.com.types.GUID()),
@@ -83,7 +83,7 @@ namespace com.jniwrapper.win32.mshtml.server {
             });
 
             VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             callbacks[10] = new VirtualMethodCallback(this, "getOptionKeyPath", new HResult(), new Parameter[] {
                 new Pointer(new Int32()),
                 new Int32()
@@ -106,7 +106,7 @@ namespace com.jniwrapper.win32.mshtml.server {
             }, 0);
 
             VirtualMethodCallback.__clinit();
-            Pointer.ablw();
+            Pointer.__clinit();
             Pointer.OutOnly.__clinit();
             // The third parameter is an out-only pointer to a string pointer, so the handler hands
             // back a new string through it.
@@ -160,7 +160,7 @@ namespace com.jniwrapper.win32.automation {
                 Pointer.Void fillInPointer = this.exceptionInfo.getPfnDeferredFillIn();
                 if (!fillInPointer.isNull()) {
                     Function fillInFunction = fillInPointer.asFunction();
-                    Pointer.ablw();
+                    Pointer.__clinit();
                     // The callback receives a pointer to the stored structure and fills its fields
                     // in place. Its return value is ignored.
                     fillInFunction.invoke(null, new Pointer(this.exceptionInfo));

@@ -171,7 +171,7 @@ namespace com.jniwrapper.win32.ole.impl
 		})]
 		public virtual global::com.jniwrapper.Pointer getColorSet(global::com.jniwrapper.win32.ole.types.DvAspect da, global::com.jniwrapper.Int32 i1, global::com.jniwrapper.win32.ole.types.DvAspectInfo dai, global::com.jniwrapper.win32.ole.types.DvTargetDevice dtd, global::com.jniwrapper.Int32 i2)
 		{
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The pointer is created before the call so the native side has somewhere to write the
 			// result; it is returned even if it still refers to the empty palette.
 			global::com.jniwrapper.Pointer ptr = new global::com.jniwrapper.Pointer(new global::com.jniwrapper.win32.gdi.LogPalette());

@@ -336,7 +336,7 @@ namespace com.jniwrapper.win32.com.impl {
             Parameter[] n = new Parameter[5];
             Parameter[] o = n;
             int p = 0;
-            Pointer.ablw();
+            Pointer.__clinit();
             o[p] = new Pointer(((Parameter)(object)iu1));
             // The second argument is always sent as a null pointer; iu2 is not used.
             n[1] = global::com.jniwrapper.win32.com.impl.IUnknownImpl.PTR_NULL;
@@ -344,7 +344,7 @@ namespace com.jniwrapper.win32.com.impl {
             n[3] = bs;
             Parameter[] q = n;
             int r = 4;
-            Pointer.ablw();
+            Pointer.__clinit();
             q[r] = new Pointer(((Parameter)(object)iu3));
             this.invokeStandardVirtualMethod(l, ((byte)(m)), n);
         }

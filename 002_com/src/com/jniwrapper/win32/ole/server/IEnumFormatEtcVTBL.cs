@@ -24,7 +24,7 @@ namespace com.jniwrapper.win32.ole.server
 		{
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[] vmc4 = new global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback[4];
 			global::com.jniwrapper.win32.com.server.CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			global::com.jniwrapper.ComplexArray.StaticInitializer();
 			// "next" reports HResult and receives a count, a pointer to a FormatEtc array (the
 			// prototype holds one element) and a pointer for the number fetched.

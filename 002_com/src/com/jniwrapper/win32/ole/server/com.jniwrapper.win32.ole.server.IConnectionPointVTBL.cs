@@ -33,7 +33,7 @@ namespace com.jniwrapper.win32.ole.server
 			CoInterfaceVTBL.VirtualMethodCallback[] callbacks = new CoInterfaceVTBL.VirtualMethodCallback[5];
 
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
-			Pointer.ablw();
+			Pointer.__clinit();
 			callbacks[0] = new CoInterfaceVTBL.VirtualMethodCallback(this, "getConnectionInterface", new HResult(), new Parameter[]
 			{
 				new Pointer(new IID())

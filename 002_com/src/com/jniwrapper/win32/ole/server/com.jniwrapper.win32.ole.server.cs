@@ -20,7 +20,7 @@ namespace com.jniwrapper.win32.ole.server
 			CoInterfaceVTBL.VirtualMethodCallback.__clinit();
 			HResult result = new HResult();
 			Parameter[] parameters = new Parameter[1];
-			Pointer.ablw();
+			Pointer.__clinit();
 			parameters[0] = new Pointer(new ITypeInfoImpl());
 			// The single callback, GetClassInfo, returns its result through a pointer to an
 			// ITypeInfoImpl.

@@ -105,12 +105,12 @@ namespace  com.jniwrapper.win32.ole.types
 			this.wFormat = new UShortInt();
 			this.fIsLinkedObject = new IntBool();
 			this.hMetaPict = new GlobalMemoryBlock();
-			Pointer.ablw();
+			Pointer.__clinit();
 			// Each string pointer owns a fixed-capacity ANSI buffer created here. The setters
 			// below write into this buffer and never replace it.
 			this.lpszUserType = new Pointer(new AnsiString(260));
 			this.fObjectsIconChanged = new IntBool();
-			Pointer.ablw();
+			Pointer.__clinit();
 			this.lpszDefLabel = new Pointer(new AnsiString(260));
 			this.cClsidExclude = new UInt();
 			this.lpClsidExclude = new Pointer.Void();

@@ -79,7 +79,7 @@ namespace com.jniwrapper.win32.ole.types
 			this.hdr = new global::com.jniwrapper.win32.ole.types.OleUIHdr();
 			this.clsid = new global::com.jniwrapper.win32.com.types.CLSID();
 			global::com.jniwrapper.win32.ole.types.OleUIInsertObject fileTarget = this;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// The file name points at a 260-character ANSI buffer that the dialog can write into;
 			// setLpszFile and getLpszFile cast the referenced object back to AnsiString.
 			fileTarget.lpszFile = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter) new global::com.jniwrapper.AnsiString(260));
@@ -90,12 +90,12 @@ namespace com.jniwrapper.win32.ole.types
 			this.oleRender = new global::com.jniwrapper.win32.ole.types.OleRender();
 			this.lpFormatEtc = new global::com.jniwrapper.Pointer.Void();
 			global::com.jniwrapper.win32.ole.types.OleUIInsertObject clientSiteTarget = this;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			// Client site and storage start out pointing at fresh implementation objects, so their
 			// getters return these objects unless the pointers are replaced.
 			clientSiteTarget.lpIOleClientSite = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter) new global::com.jniwrapper.win32.ole.impl.IOleClientSiteImpl());
 			global::com.jniwrapper.win32.ole.types.OleUIInsertObject storageTarget = this;
-			global::com.jniwrapper.Pointer.ablw();
+			global::com.jniwrapper.Pointer.__clinit();
 			storageTarget.lpIStorage = new global::com.jniwrapper.Pointer((global::com.jniwrapper.Parameter) new global::com.jniwrapper.win32.stg.impl.IStorageImpl());
 			// The result pointer starts with no referenced object; the extra true argument is
 			// passed to the Pointer constructor unchanged.

@@ -24,7 +24,7 @@ namespace com.jniwrapper.win32.ole.types
 			this.adviceFlags = new AdviceFlags();
 			// Must run before the Pointer is built, so the sink pointer below is constructed on
 			// initialized Pointer statics.
-			Pointer.ablw();
+			Pointer.__clinit();
 			this.adviseSink = new Pointer(new IAdviseSinkImpl());
 			this.connection = new ULongInt();
 			this.InitStructure();

@@ -28,7 +28,7 @@ namespace com.jniwrapper.win32.stg.types
 
         static StringNameBlock()
         {
-            Pointer.ablw();
+            Pointer.__clinit();
         }
     }
 }
