@@ -1,5 +1,5 @@
 // Stand-in for JNIWrapper's Active Desktop types (com.jniwrapper.win32.shell), written from their callers
-// in 002_com (the IActiveDesktop interface in win32/shell/OblaRel.cs), which name them in signatures
+// in 002_com (the IActiveDesktop interface in win32/shell/IActiveDesktopToSDKPortfolioTargetService.cs), which name them in signatures
 // only. The Windows shell is not here: nothing creates or reads one.
 namespace com.jniwrapper.win32.shell
 {
