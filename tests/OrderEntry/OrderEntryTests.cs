@@ -516,6 +516,9 @@ namespace Security.Tests.OrderEntry
                 {
                     WrongPasswordError = e;
                 }
+                // As a user retyping the password: the refused login's connection is closed on the SDK's
+                // reader thread after the error is reported, and a login made at that moment races it.
+                System.Threading.Thread.Sleep(1000);
                 Factory.loginOE(Info("trader-pw"));
             }
 
