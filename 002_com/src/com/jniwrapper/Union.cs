@@ -104,7 +104,7 @@ namespace com.jniwrapper
 						if (!found)
 						{
 							global::System.String message = "Member are not defined.";
-							Throwable.__n350b49d78442d68bfb57f494();
+							Throwable.suppressFillInStackTrace();
 							throw new IllegalStateException(message);
 						}
 					}
@@ -132,7 +132,7 @@ namespace com.jniwrapper
 			if (object.ReferenceEquals(this.members, null) || this.members.Length == 0)
 			{
 				global::System.String message = "Members are not defined, or member array is empty.";
-				Throwable.__n350b49d78442d68bfb57f494();
+				Throwable.suppressFillInStackTrace();
 				throw new IllegalStateException(message);
 			}
 			

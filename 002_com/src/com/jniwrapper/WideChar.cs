@@ -50,7 +50,7 @@ namespace com.jniwrapper
 					// The width is read again for the message; it is the same value the switch
 					// tested.
 					global::System.String message = new global::System.Text.StringBuilder().Append("Wide character length is not supported: ").Append(global::System.Convert.ToString(PlatformContext.getWideCharLength())).ToString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.suppressFillInStackTrace();
 					throw new IllegalStateException(message);
 				
 			}

@@ -252,7 +252,7 @@ namespace com.telnenix.beans.refresh
 			{
 				if (!isTickSizeTableID())
 				{
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.suppressFillInStackTrace();
 					throw new global::java.lang.AssertionError();
 				}
 			}

@@ -101,7 +101,6 @@ namespace java.lang
 
         // IKVM: hint that the next exception need not capture a stack trace (.NET captures it at throw anyway).
         public static void suppressFillInStackTrace() { }
-        public static void __n350b49d78442d68bfb57f494() { }
         // IKVM: hands back the exception to throw, as it is.
         public static global::System.Exception __nb13fd5996ee5e4f6b5d3ea20(global::System.Exception x) { return x; }
 

@@ -34,7 +34,7 @@ namespace excel.excel.server {
 			// client. All members of this class use the same value, so clients can treat every
 			// call the same way.
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			// Throwing, rather than returning, is what turns this into a COM failure for the
 			// caller. A return value would reach the client as a successful result.
 			throw new ComException(hresult);
@@ -42,61 +42,61 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTableAttribute(56), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public PivotField _Add(BStr bs1, BStr bs2) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(65), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public PivotField item(Variant v) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(73), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public IUnknown _NewEnum() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(84), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public PivotField add(BStr bs1, BStr bs2, Variant v) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(94), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public PivotField add(BStr bs1, BStr bs2) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(102), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public _Application getApplication() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(110), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public XlCreator getCreator() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(118), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public IDispatch getParent() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(126), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public Int32 getCount() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(135), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public PivotField get_Default(Variant v) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.HideFromJavaAttribute]

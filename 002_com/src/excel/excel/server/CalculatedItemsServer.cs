@@ -33,7 +33,7 @@ namespace excel.excel.server {
 			// This is the "not implemented" HRESULT shared by every member here. The client
 			// receives exactly this code.
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			// The exception carries the HRESULT to the dispatcher, which reports it as the call's
 			// failure.
 			throw new ComException(hresult);
@@ -41,61 +41,61 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTableAttribute(56), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public PivotItem _Add(BStr bs1, BStr bs2) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(65), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public PivotItem item(Variant v) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(73), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public IUnknown _NewEnum() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(84), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public PivotItem add(BStr bs1, BStr bs2, Variant v) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(94), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public PivotItem add(BStr bs1, BStr bs2) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(102), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public _Application getApplication() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(110), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public XlCreator getCreator() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(118), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public IDispatch getParent() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(126), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public Int32 getCount() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(135), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public PivotItem get_Default(Variant v) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.HideFromJavaAttribute]

@@ -32,7 +32,7 @@ namespace excel.excel.server {
 			// This is the "not implemented" HRESULT. Every throwing member of this class uses the
 			// same value.
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			// Throwing makes the failure visible to the COM caller. Returning instead would hand
 			// the client a meaningless value.
 			throw new ComException(hresult);
@@ -44,61 +44,61 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTableAttribute(50), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public _Application getApplication() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(58), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public XlCreator getCreator() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(66), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public IDispatch getParent() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(74), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public BStr getName() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(82), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public BStr getFormula() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(90), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public BStr getSourceName() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(98), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public Int32 getSolveOrder() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(106), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public VariantBool getIsValid() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(114), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public BStr get_Default() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(122), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public XlCalculatedMemberType getType() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.HideFromJavaAttribute]

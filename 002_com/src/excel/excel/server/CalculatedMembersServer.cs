@@ -31,7 +31,7 @@ namespace excel.excel.server {
 		virtual public UInt32 release_() {
 			// This is the "not implemented" HRESULT, shared by every member of this class.
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			// The exception is how the dispatcher learns that the call failed and which code to
 			// report.
 			throw new ComException(hresult);
@@ -39,61 +39,61 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTableAttribute(47), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public CalculatedMember add(BStr bs1, BStr bs2, Variant v1, Variant v2) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(58), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public CalculatedMember add(BStr bs1, BStr bs2, Variant[] varr) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(68), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public CalculatedMember add(BStr bs1, BStr bs2) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(76), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public _Application getApplication() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(84), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public XlCreator getCreator() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(92), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public IDispatch getParent() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(100), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public Int32 getCount() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(109), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public CalculatedMember getItem(Variant v) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(118), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public CalculatedMember get_Default(Variant v) {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.LineNumberTableAttribute(126), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		virtual public IUnknown get_NewEnum() {
 			int hresult = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new ComException(hresult);
 		}
 		[global::IKVM.Attributes.HideFromJavaAttribute]

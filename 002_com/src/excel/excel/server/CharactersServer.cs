@@ -37,7 +37,7 @@ namespace excel.excel.server
 			// -2147467263 is the signed form of HRESULT 0x80004001 (E_NOTIMPL). COM clients
 			// receive it as the failure code of this call.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			// The method never returns normally, so no count is ever reported from here.
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
@@ -48,7 +48,7 @@ namespace excel.excel.server
 		{
 			// Same E_NOTIMPL failure as every other unsupported call in this class.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -57,7 +57,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.types.Variant insert(com.jniwrapper.win32.automation.types.BStr bs)
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -67,7 +67,7 @@ namespace excel.excel.server
 		{
 			// Callers cannot walk up to the application object through this instance.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -76,7 +76,7 @@ namespace excel.excel.server
 		public virtual XlCreator getCreator()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -85,7 +85,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.IDispatch getParent()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -94,7 +94,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.types.BStr getCaption()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -110,7 +110,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.Int32 getCount()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -119,7 +119,7 @@ namespace excel.excel.server
 		public virtual Font getFont()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -128,7 +128,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.types.BStr getText()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -144,7 +144,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.types.BStr getPhoneticCharacters()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 

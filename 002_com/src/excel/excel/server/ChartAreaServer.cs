@@ -36,7 +36,7 @@ namespace excel.excel.server
 			// -2147467263 equals 0x80004001 read as an unsigned 32-bit HRESULT, which is
 			// E_NOTIMPL.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -47,7 +47,7 @@ namespace excel.excel.server
 			// Selecting the chart area is reported to the caller as unsupported, not silently
 			// ignored.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -58,7 +58,7 @@ namespace excel.excel.server
 			// Clear, clearContents and clearFormats all fail the same way, so none of them changes
 			// any state.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -67,7 +67,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.types.Variant clearContents()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -77,7 +77,7 @@ namespace excel.excel.server
 		{
 			// No data reaches the clipboard. The caller only gets the E_NOTIMPL failure.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -86,7 +86,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.types.Variant clearFormats()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -95,7 +95,7 @@ namespace excel.excel.server
 		public virtual _Application getApplication()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -104,7 +104,7 @@ namespace excel.excel.server
 		public virtual XlCreator getCreator()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -113,7 +113,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.IDispatch getParent()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -122,7 +122,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.types.BStr getName()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -131,7 +131,7 @@ namespace excel.excel.server
 		public virtual Border getBorder()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -140,7 +140,7 @@ namespace excel.excel.server
 		public virtual Font getFont()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -149,7 +149,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.types.VariantBool getShadow()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -167,7 +167,7 @@ namespace excel.excel.server
 			// Position and size reads all fail, so callers cannot derive one dimension from
 			// another here.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -184,7 +184,7 @@ namespace excel.excel.server
 		public virtual Interior getInterior()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -195,7 +195,7 @@ namespace excel.excel.server
 			// No fill, interior, border, font or format sub-object is ever handed out, so callers
 			// get no further object to release.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -204,7 +204,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.DoubleFloat getLeft()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -217,7 +217,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.DoubleFloat getTop()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -230,7 +230,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.DoubleFloat getWidth()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -243,7 +243,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.types.Variant getAutoScaleFont()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -259,7 +259,7 @@ namespace excel.excel.server
 		public virtual ChartFormat getFormat()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 

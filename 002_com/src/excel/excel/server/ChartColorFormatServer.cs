@@ -33,7 +33,7 @@ namespace excel.excel.server
 		{
 			// -2147467263 is 0x80004001 as a 32-bit HRESULT, the E_NOTIMPL code.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -42,7 +42,7 @@ namespace excel.excel.server
 		public virtual _Application getApplication()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -51,7 +51,7 @@ namespace excel.excel.server
 		public virtual XlCreator getCreator()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -60,7 +60,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.win32.automation.IDispatch getParent()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -69,7 +69,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.Int32 getSchemeColor()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -88,7 +88,7 @@ namespace excel.excel.server
 			// There is no RGB setter in this class, so the colour can only ever be read, and the
 			// read fails.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -98,7 +98,7 @@ namespace excel.excel.server
 		{
 			// The default member fails too, so a client reading the object's value gets E_NOTIMPL.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 
@@ -107,7 +107,7 @@ namespace excel.excel.server
 		public virtual com.jniwrapper.Int32 getType()
 		{
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 

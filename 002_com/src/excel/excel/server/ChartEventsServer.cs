@@ -34,7 +34,7 @@ namespace excel.excel.server
 		{
 			// 0x80004001 (E_NOTIMPL) expressed as a signed int.
 			int f = -2147467263;
-			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			java.lang.Throwable.suppressFillInStackTrace();
 			throw new com.jniwrapper.win32.com.ComException(f);
 		}
 

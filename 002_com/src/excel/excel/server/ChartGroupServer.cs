@@ -33,7 +33,7 @@ namespace excel.excel.server {
 			// failure rather than a generic error. Changing this value changes what callers see
 			// for every call that reaches this path.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			// Throwing is the only exit from this method, so it never returns a count. A caller
 			// that releases this object through this method always sees a failure.
 			throw new global::com.jniwrapper.win32.com.ComException(e);
@@ -45,7 +45,7 @@ namespace excel.excel.server {
 			// The variant argument is not examined. Any index, name, empty or missing value gets
 			// the same E_NOTIMPL failure.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -55,7 +55,7 @@ namespace excel.excel.server {
 			// The overload without an argument fails the same way as the indexed one, so no route
 			// through seriesCollection returns a collection.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -65,7 +65,7 @@ namespace excel.excel.server {
 			// Application, Creator and Parent all fail. A client walking up the object model from
 			// a chart group cannot reach its owner through this object.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -73,7 +73,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(70)]
 		public virtual global::excel.excel.XlCreator getCreator() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -81,7 +81,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(78)]
 		public virtual global::com.jniwrapper.win32.automation.IDispatch getParent() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -89,7 +89,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(86)]
 		public virtual global::excel.office.XlAxisGroup getAxisGroup() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -104,7 +104,7 @@ namespace excel.excel.server {
 			// Numeric properties such as DoughnutHoleSize, FirstSliceAngle, GapWidth and Overlap
 			// never return a value, not even a default of zero. They always fail with E_NOTIMPL.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -114,7 +114,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(118)]
 		public virtual global::excel.excel.DownBars getDownBars() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -122,7 +122,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(126)]
 		public virtual global::excel.excel.DropLines getDropLines() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -130,7 +130,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(134)]
 		public virtual global::com.jniwrapper.Int32 getFirstSliceAngle() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -140,7 +140,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(150)]
 		public virtual global::com.jniwrapper.Int32 getGapWidth() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -153,7 +153,7 @@ namespace excel.excel.server {
 			// tell true from false, and cannot confirm a value it set earlier through the matching
 			// setter.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -163,7 +163,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(182)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getHasHiLoLines() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -173,7 +173,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(198)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getHasRadarAxisLabels() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -183,7 +183,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(214)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getHasSeriesLines() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -193,7 +193,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(230)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getHasUpDownBars() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -203,7 +203,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(246)]
 		public virtual global::excel.excel.HiLoLines getHiLoLines() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -213,7 +213,7 @@ namespace excel.excel.server {
 			// Index is read-only here, and reading it fails. Code that identifies a group by
 			// position gets no result.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -221,7 +221,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(262)]
 		public virtual global::com.jniwrapper.Int32 getOverlap() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -231,7 +231,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(278)]
 		public virtual global::excel.excel.TickLabels getRadarAxisLabels() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -239,7 +239,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(286)]
 		public virtual global::excel.excel.SeriesLines getSeriesLines() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -247,7 +247,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(294)]
 		public virtual global::com.jniwrapper.Int32 getSubType() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -257,7 +257,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(310)]
 		public virtual global::com.jniwrapper.Int32 getType() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -267,7 +267,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(326)]
 		public virtual global::excel.excel.UpBars getUpBars() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -275,7 +275,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(334)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getVaryByCategories() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -285,7 +285,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(350)]
 		public virtual global::excel.excel.XlSizeRepresents getSizeRepresents() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -295,7 +295,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(366)]
 		public virtual global::com.jniwrapper.Int32 getBubbleScale() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -305,7 +305,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(382)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getShowNegativeBubbles() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -315,7 +315,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(398)]
 		public virtual global::excel.excel.XlChartSplitType getSplitType() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -325,7 +325,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(414)]
 		public virtual global::com.jniwrapper.win32.automation.types.Variant getSplitValue() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -335,7 +335,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(430)]
 		public virtual global::com.jniwrapper.Int32 getSecondPlotSize() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -345,7 +345,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(446)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getHas3DShading() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 

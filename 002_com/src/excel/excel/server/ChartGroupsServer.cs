@@ -28,7 +28,7 @@ namespace excel.excel.server {
 			// HRESULT 0x80004001 (E_NOTIMPL) as a signed int. It is the same code used across
 			// these stubs.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -38,7 +38,7 @@ namespace excel.excel.server {
 			// Item ignores its variant argument. Numeric indexes, names and empty variants all
 			// fail alike.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -48,7 +48,7 @@ namespace excel.excel.server {
 			// _NewEnum fails, so a client's For Each over this collection stops with the error
 			// before it yields any element.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -56,7 +56,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(62)]
 		public virtual global::excel.excel._Application getApplication() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -64,7 +64,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(70)]
 		public virtual global::excel.excel.XlCreator getCreator() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -72,7 +72,7 @@ namespace excel.excel.server {
 		[global::IKVM.Attributes.LineNumberTable(78)]
 		public virtual global::com.jniwrapper.win32.automation.IDispatch getParent() {
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 
@@ -82,7 +82,7 @@ namespace excel.excel.server {
 			// Count fails instead of returning zero. A client loop bounded by Count cannot start,
 			// so an empty collection and a failing one cannot be told apart.
 			int e = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(e);
 		}
 

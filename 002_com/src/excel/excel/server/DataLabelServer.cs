@@ -31,7 +31,7 @@ namespace excel.excel.server
         {
             // Every unsupported member runs this same call just before it throws. Keep the two
             // lines together and in this order when adding or changing a member.
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             // This HRESULT is the one every unsupported member here throws. Callers that test for
             // it can treat any DataLabel member the same way, so a member that gains a real body
             // should stop throwing it.
@@ -44,7 +44,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(45)]
         public virtual global::com.jniwrapper.win32.automation.types.Variant select()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -54,7 +54,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(53)]
         public virtual global::com.jniwrapper.win32.automation.types.Variant delete()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -64,7 +64,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(61)]
         public virtual global::excel.excel._Application getApplication()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -72,7 +72,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(69)]
         public virtual global::excel.excel.XlCreator getCreator()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -80,7 +80,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(77)]
         public virtual global::com.jniwrapper.win32.automation.IDispatch getParent()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -88,7 +88,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(85)]
         public virtual global::com.jniwrapper.win32.automation.types.BStr getName()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -96,7 +96,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(93)]
         public virtual global::excel.excel.Border getBorder()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -104,7 +104,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(101)]
         public virtual global::excel.excel.Interior getInterior()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -112,7 +112,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(109)]
         public virtual global::excel.excel.ChartFillFormat getFill()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -122,7 +122,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(117)]
         public virtual global::com.jniwrapper.win32.automation.types.BStr getCaption()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -139,7 +139,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(135)]
         public virtual global::excel.excel.Characters getCharacters(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2)
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -149,7 +149,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(144)]
         public virtual global::excel.excel.Characters getCharacters(global::com.jniwrapper.win32.automation.types.Variant[] varr)
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -159,7 +159,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(152)]
         public virtual global::excel.excel.Characters getCharacters()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -167,7 +167,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(160)]
         public virtual global::excel.excel.Font getFont()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -178,7 +178,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(168)]
         public virtual global::com.jniwrapper.win32.automation.types.Variant getHorizontalAlignment()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -194,7 +194,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(184)]
         public virtual global::com.jniwrapper.DoubleFloat getLeft()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -206,7 +206,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(200)]
         public virtual global::com.jniwrapper.win32.automation.types.Variant getOrientation()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -218,7 +218,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(216)]
         public virtual global::com.jniwrapper.win32.automation.types.VariantBool getShadow()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -230,7 +230,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(232)]
         public virtual global::com.jniwrapper.win32.automation.types.BStr getText()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -242,7 +242,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(248)]
         public virtual global::com.jniwrapper.DoubleFloat getTop()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -254,7 +254,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(264)]
         public virtual global::com.jniwrapper.win32.automation.types.Variant getVerticalAlignment()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -268,7 +268,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(280)]
         public virtual global::com.jniwrapper.Int32 getReadingOrder()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -280,7 +280,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(296)]
         public virtual global::com.jniwrapper.win32.automation.types.Variant getAutoScaleFont()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -292,7 +292,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(312)]
         public virtual global::com.jniwrapper.win32.automation.types.VariantBool getAutoText()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -306,7 +306,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(328)]
         public virtual global::com.jniwrapper.win32.automation.types.BStr getNumberFormat()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -318,7 +318,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(344)]
         public virtual global::com.jniwrapper.win32.automation.types.VariantBool getNumberFormatLinked()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -330,7 +330,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(360)]
         public virtual global::com.jniwrapper.win32.automation.types.Variant getNumberFormatLocal()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -344,7 +344,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(376)]
         public virtual global::com.jniwrapper.win32.automation.types.VariantBool getShowLegendKey()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -358,7 +358,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(392)]
         public virtual global::com.jniwrapper.win32.automation.types.Variant getType()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -372,7 +372,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(408)]
         public virtual global::excel.excel.XlDataLabelPosition getPosition()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -384,7 +384,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(424)]
         public virtual global::com.jniwrapper.win32.automation.types.VariantBool getShowSeriesName()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -396,7 +396,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(440)]
         public virtual global::com.jniwrapper.win32.automation.types.VariantBool getShowCategoryName()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -408,7 +408,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(456)]
         public virtual global::com.jniwrapper.win32.automation.types.VariantBool getShowValue()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -420,7 +420,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(472)]
         public virtual global::com.jniwrapper.win32.automation.types.VariantBool getShowPercentage()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -432,7 +432,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(488)]
         public virtual global::com.jniwrapper.win32.automation.types.VariantBool getShowBubbleSize()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -446,7 +446,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(504)]
         public virtual global::com.jniwrapper.win32.automation.types.Variant getSeparator()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -458,7 +458,7 @@ namespace excel.excel.server
         [global::IKVM.Attributes.LineNumberTableAttribute(520)]
         public virtual global::excel.excel.ChartFormat getFormat()
         {
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
         }
         

@@ -40,7 +40,7 @@ namespace excel.excel.server
             // used in every failing member, so a client can check for this one code to detect the
             // placeholder.
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             // The throw is the only way this method exits, so no UInt32 is ever returned. The
             // caller receives the HRESULT carried by the ComException.
             throw new ComException(num);
@@ -51,7 +51,7 @@ namespace excel.excel.server
         public virtual Variant bringToFront()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -60,7 +60,7 @@ namespace excel.excel.server
         public virtual Variant copy()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -69,7 +69,7 @@ namespace excel.excel.server
         public virtual Variant copyPicture(XlPictureAppearance xpa, XlCopyPictureFormat xcpf)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -78,7 +78,7 @@ namespace excel.excel.server
         public virtual Variant copyPicture(Variant[] varr)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -87,7 +87,7 @@ namespace excel.excel.server
         public virtual Variant copyPicture()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -96,7 +96,7 @@ namespace excel.excel.server
         public virtual Variant cut()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -105,7 +105,7 @@ namespace excel.excel.server
         public virtual Variant delete()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -115,7 +115,7 @@ namespace excel.excel.server
         public virtual IDispatch duplicate()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -125,7 +125,7 @@ namespace excel.excel.server
         public virtual Variant select(Variant v)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -134,7 +134,7 @@ namespace excel.excel.server
         public virtual Variant select()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -143,7 +143,7 @@ namespace excel.excel.server
         public virtual Variant sendToBack()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -154,7 +154,7 @@ namespace excel.excel.server
         public virtual Variant addItem(Variant v1, Variant v2)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -163,7 +163,7 @@ namespace excel.excel.server
         public virtual Variant addItem(Variant v)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -180,7 +180,7 @@ namespace excel.excel.server
         public virtual Variant removeAllItems()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -191,7 +191,7 @@ namespace excel.excel.server
         public virtual Variant removeItem(Int32 i, Variant v)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -200,7 +200,7 @@ namespace excel.excel.server
         public virtual Variant removeItem(Int32 i)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -211,7 +211,7 @@ namespace excel.excel.server
         public virtual _Application getApplication()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -220,7 +220,7 @@ namespace excel.excel.server
         public virtual XlCreator getCreator()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -229,7 +229,7 @@ namespace excel.excel.server
         public virtual IDispatch getParent()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -238,7 +238,7 @@ namespace excel.excel.server
         public virtual Range getBottomRightCell()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -247,7 +247,7 @@ namespace excel.excel.server
         public virtual VariantBool getEnabled()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -262,7 +262,7 @@ namespace excel.excel.server
         public virtual DoubleFloat getHeight()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -277,7 +277,7 @@ namespace excel.excel.server
         public virtual Int32 getIndex()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -286,7 +286,7 @@ namespace excel.excel.server
         public virtual DoubleFloat getLeft()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -299,7 +299,7 @@ namespace excel.excel.server
         public virtual VariantBool getLocked()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -312,7 +312,7 @@ namespace excel.excel.server
         public virtual BStr getName()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -326,7 +326,7 @@ namespace excel.excel.server
         public virtual BStr getOnAction()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -340,7 +340,7 @@ namespace excel.excel.server
         public virtual Variant getPlacement()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -354,7 +354,7 @@ namespace excel.excel.server
         public virtual VariantBool getPrintObject()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -367,7 +367,7 @@ namespace excel.excel.server
         public virtual DoubleFloat getTop()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -380,7 +380,7 @@ namespace excel.excel.server
         public virtual Range getTopLeftCell()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -389,7 +389,7 @@ namespace excel.excel.server
         public virtual VariantBool getVisible()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -402,7 +402,7 @@ namespace excel.excel.server
         public virtual DoubleFloat getWidth()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -415,7 +415,7 @@ namespace excel.excel.server
         public virtual Int32 getZOrder()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -425,7 +425,7 @@ namespace excel.excel.server
         public virtual ShapeRange getShapeRange()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -434,7 +434,7 @@ namespace excel.excel.server
         public virtual VariantBool getDisplay3DShading()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -447,7 +447,7 @@ namespace excel.excel.server
         public virtual Int32 get_Default()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -461,7 +461,7 @@ namespace excel.excel.server
         public virtual BStr getLinkedCell()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -476,7 +476,7 @@ namespace excel.excel.server
         public virtual Variant getLinkedObject()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -486,7 +486,7 @@ namespace excel.excel.server
         public virtual Variant getList(Variant v)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -495,7 +495,7 @@ namespace excel.excel.server
         public virtual Variant getList()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -516,7 +516,7 @@ namespace excel.excel.server
         public virtual Int32 getListCount()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -525,7 +525,7 @@ namespace excel.excel.server
         public virtual BStr getListFillRange()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -539,7 +539,7 @@ namespace excel.excel.server
         public virtual Int32 getListIndex()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -555,7 +555,7 @@ namespace excel.excel.server
         public virtual Variant getSelected(Variant v)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -564,7 +564,7 @@ namespace excel.excel.server
         public virtual Variant getSelected()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -583,7 +583,7 @@ namespace excel.excel.server
         public virtual Int32 getValue()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -597,7 +597,7 @@ namespace excel.excel.server
         public virtual BStr getCaption()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -612,7 +612,7 @@ namespace excel.excel.server
         public virtual Characters getCharacters(Variant v1, Variant v2)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -621,7 +621,7 @@ namespace excel.excel.server
         public virtual Characters getCharacters(Variant[] varr)
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -630,7 +630,7 @@ namespace excel.excel.server
         public virtual Characters getCharacters()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -639,7 +639,7 @@ namespace excel.excel.server
         public virtual Int32 getDropDownLines()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 
@@ -653,7 +653,7 @@ namespace excel.excel.server
         public virtual BStr getText()
         {
             int num = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(num);
         }
 

@@ -29,7 +29,7 @@ namespace excel.excel.server
             // 0x80004001 is the standard COM HRESULT E_NOTIMPL. The unchecked cast keeps its bit
             // pattern, which is negative as an Int32, instead of failing at compile time.
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             // The caller receives E_NOTIMPL as a COM error rather than a value. No UInt32 is ever
             // returned, so a script or client that counts on a release count from this call gets
             // an error.
@@ -43,7 +43,7 @@ namespace excel.excel.server
             // Same E_NOTIMPL pattern. No application object is returned, so script code walking up
             // from a picture to its application stops here with an error.
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -52,7 +52,7 @@ namespace excel.excel.server
         public virtual global::excel.excel.XlCreator getCreator()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -63,7 +63,7 @@ namespace excel.excel.server
             // No parent is ever returned. Scripts cannot navigate from this object to its
             // container.
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -74,7 +74,7 @@ namespace excel.excel.server
             // The getter throws even after setBrightness has been called, because that setter
             // stores nothing.
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -89,7 +89,7 @@ namespace excel.excel.server
         public virtual global::excel.office.MsoPictureColorType getColorType()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -103,7 +103,7 @@ namespace excel.excel.server
         public virtual global::com.jniwrapper.SingleFloat getContrast()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -118,7 +118,7 @@ namespace excel.excel.server
         public virtual global::com.jniwrapper.SingleFloat getCropBottom()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -133,7 +133,7 @@ namespace excel.excel.server
         public virtual global::com.jniwrapper.SingleFloat getCropLeft()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -146,7 +146,7 @@ namespace excel.excel.server
         public virtual global::com.jniwrapper.SingleFloat getCropRight()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -159,7 +159,7 @@ namespace excel.excel.server
         public virtual global::com.jniwrapper.SingleFloat getCropTop()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -173,7 +173,7 @@ namespace excel.excel.server
         public virtual global::com.jniwrapper.win32.automation.types.BStr getFilename()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -187,7 +187,7 @@ namespace excel.excel.server
         public virtual global::com.jniwrapper.SingleFloat getHeight()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -202,7 +202,7 @@ namespace excel.excel.server
         public virtual global::excel.office.MsoTriState getLockAspectRatio()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -217,7 +217,7 @@ namespace excel.excel.server
         public virtual global::com.jniwrapper.SingleFloat getWidth()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         

@@ -27,7 +27,7 @@ namespace excel.excel.server
             // 0x80004001 is E_NOTIMPL. The unchecked cast keeps the HRESULT bit pattern as a
             // negative Int32.
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -38,7 +38,7 @@ namespace excel.excel.server
             // Select is reported as not implemented. No selection happens and no Variant result is
             // produced.
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -49,7 +49,7 @@ namespace excel.excel.server
             // Delete throws rather than silently succeeding, so a script can tell the gridlines
             // were not removed.
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -58,7 +58,7 @@ namespace excel.excel.server
         public virtual global::excel.excel._Application getApplication()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -67,7 +67,7 @@ namespace excel.excel.server
         public virtual global::excel.excel.XlCreator getCreator()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -76,7 +76,7 @@ namespace excel.excel.server
         public virtual global::com.jniwrapper.win32.automation.IDispatch getParent()
         {
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -86,7 +86,7 @@ namespace excel.excel.server
         {
             // No name is returned, not even an empty string. Callers get an error instead.
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -97,7 +97,7 @@ namespace excel.excel.server
             // No Border object is produced. Scripts that chain into the border properties fail at
             // this call.
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         
@@ -107,7 +107,7 @@ namespace excel.excel.server
         {
             // Formatting is unavailable. Chained format calls fail here with E_NOTIMPL.
             const global::System.Int32 notImplemented = unchecked((global::System.Int32)0x80004001);
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new global::com.jniwrapper.win32.com.ComException(notImplemented);
         }
         

@@ -31,7 +31,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
         // is passed to ComException so the caller receives a failed HRESULT rather than a value.
         // Every other throwing member in this class uses the same value.
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         // The method never returns normally. The declared return type only satisfies the interface
         // signature.
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
@@ -42,7 +42,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.Variant bringToFront()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -51,7 +51,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.Variant copy()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -63,7 +63,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
         global::excel.excel.XlPictureAppearance xpa, global::excel.excel.XlCopyPictureFormat xcpf)
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -73,7 +73,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
         global::com.jniwrapper.win32.automation.types.Variant[] varr)
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -82,7 +82,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.Variant copyPicture()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -91,7 +91,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.Variant cut()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -100,7 +100,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.Variant delete()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -111,7 +111,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.IDispatch duplicate()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -123,7 +123,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
         global::com.jniwrapper.win32.automation.types.Variant v)
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -132,7 +132,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.Variant select()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -141,7 +141,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.Variant sendToBack()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -152,7 +152,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::excel.excel._Application getApplication()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -161,7 +161,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::excel.excel.XlCreator getCreator()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -170,7 +170,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.IDispatch getParent()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -180,7 +180,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::excel.excel.Range getBottomRightCell()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -189,7 +189,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.VariantBool getEnabled()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -204,7 +204,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.DoubleFloat getHeight()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -219,7 +219,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.Int32 getIndex()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -228,7 +228,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.DoubleFloat getLeft()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -241,7 +241,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.VariantBool getLocked()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -254,7 +254,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.BStr getName()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -268,7 +268,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.BStr getOnAction()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -282,7 +282,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.Variant getPlacement()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -296,7 +296,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.VariantBool getPrintObject()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -309,7 +309,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.DoubleFloat getTop()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -322,7 +322,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::excel.excel.Range getTopLeftCell()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -331,7 +331,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.VariantBool getVisible()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -344,7 +344,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.DoubleFloat getWidth()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -359,7 +359,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.Int32 getZOrder()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -368,7 +368,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::excel.excel.ShapeRange getShapeRange()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -379,7 +379,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.Int32 get_Default()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -392,7 +392,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.VariantBool getDisplay3DShading()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -405,7 +405,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.win32.automation.types.BStr getLinkedCell()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -420,7 +420,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.Int32 getMax()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -435,7 +435,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.Int32 getMin()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -448,7 +448,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.Int32 getSmallChange()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -461,7 +461,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.Int32 getValue()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 
@@ -475,7 +475,7 @@ public class ScrollBarServer : global::com.jniwrapper.win32.com.server.IDispatch
     public virtual global::com.jniwrapper.Int32 getLargeChange()
     {
         var hresult = -2147467263;
-        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+        java.lang.Throwable.suppressFillInStackTrace();
         throw new global::com.jniwrapper.win32.com.ComException(hresult);
     }
 

@@ -51,7 +51,7 @@ namespace excel.excel.server
             // -2147467263 is the "not implemented" COM error. The same code is raised by every
             // member, so clients can check for it and fall back.
             int throwable = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             // Always throws, so the declared return type is never produced and callers get only
             // the COM error.
             throw new ComException(throwable);
@@ -62,7 +62,7 @@ namespace excel.excel.server
         public virtual Variant select()
         {
             int throwable = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(throwable);
         }
         
@@ -71,7 +71,7 @@ namespace excel.excel.server
         public virtual Variant delete()
         {
             int throwable = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(throwable);
         }
         
@@ -80,7 +80,7 @@ namespace excel.excel.server
         public virtual _Application getApplication()
         {
             int throwable = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(throwable);
         }
         
@@ -89,7 +89,7 @@ namespace excel.excel.server
         public virtual XlCreator getCreator()
         {
             int throwable = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(throwable);
         }
         
@@ -98,7 +98,7 @@ namespace excel.excel.server
         public virtual IDispatch getParent()
         {
             int throwable = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(throwable);
         }
         
@@ -107,7 +107,7 @@ namespace excel.excel.server
         public virtual BStr getName()
         {
             int throwable = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(throwable);
         }
         
@@ -116,7 +116,7 @@ namespace excel.excel.server
         public virtual Border getBorder()
         {
             int throwable = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(throwable);
         }
         
@@ -125,7 +125,7 @@ namespace excel.excel.server
         public virtual ChartFormat getFormat()
         {
             int throwable = -2147467263;
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new ComException(throwable);
         }
         

@@ -41,7 +41,7 @@ namespace excel.excel.server
 		{
 			// This static call runs before every throw in the file. Keep it paired with the throw
 			// when adding new members so they behave the same way.
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			// The negative int is the signed 32-bit form of an HRESULT with the high bit set,
 			// which marks it as a failure code. The same value is used by every member that
 			// throws.
@@ -52,7 +52,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(45)]
 		public virtual global::com.jniwrapper.win32.automation.types.Variant delete()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -60,7 +60,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(53)]
 		public virtual global::com.jniwrapper.win32.automation.types.Variant select()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -68,7 +68,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(61)]
 		public virtual global::excel.excel._Application getApplication()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -76,7 +76,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(69)]
 		public virtual global::excel.excel.XlCreator getCreator()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -84,7 +84,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(77)]
 		public virtual global::com.jniwrapper.win32.automation.IDispatch getParent()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -92,7 +92,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(85)]
 		public virtual global::excel.excel.Font getFont()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -100,7 +100,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(93)]
 		public virtual global::com.jniwrapper.win32.automation.types.BStr getName()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -108,7 +108,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(101)]
 		public virtual global::com.jniwrapper.win32.automation.types.BStr getNumberFormat()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -122,7 +122,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(117)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getNumberFormatLinked()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -134,7 +134,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(133)]
 		public virtual global::com.jniwrapper.win32.automation.types.Variant getNumberFormatLocal()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -148,7 +148,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(149)]
 		public virtual global::excel.excel.XlTickLabelOrientation getOrientation()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -160,7 +160,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(165)]
 		public virtual global::com.jniwrapper.Int32 getReadingOrder()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -172,7 +172,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(181)]
 		public virtual global::com.jniwrapper.win32.automation.types.Variant getAutoScaleFont()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -185,7 +185,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(197)]
 		public virtual global::com.jniwrapper.Int32 getDepth()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -193,7 +193,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(205)]
 		public virtual global::com.jniwrapper.Int32 getOffset()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -205,7 +205,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(221)]
 		public virtual global::com.jniwrapper.Int32 getAlignment()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -217,7 +217,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(237)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getMultiLevel()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -229,7 +229,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(253)]
 		public virtual global::excel.excel.ChartFormat getFormat()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		// The static constructor calls the base class helper once per type, before any instance or

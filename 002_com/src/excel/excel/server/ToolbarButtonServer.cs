@@ -36,7 +36,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(35)]
 		public virtual global::com.jniwrapper.UInt32 release_()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -76,7 +76,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(96)]
 		public virtual global::excel.excel._Application getApplication()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -84,7 +84,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(104)]
 		public virtual global::excel.excel.XlCreator getCreator()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -92,7 +92,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(112)]
 		public virtual global::com.jniwrapper.win32.automation.IDispatch getParent()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -102,7 +102,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(120)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getBuiltIn()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -110,7 +110,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(128)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getBuiltInFace()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -122,7 +122,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(144)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getEnabled()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -134,7 +134,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(160)]
 		public virtual global::com.jniwrapper.Int32 getHelpContextID()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -146,7 +146,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(176)]
 		public virtual global::com.jniwrapper.win32.automation.types.BStr getHelpFile()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -159,7 +159,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(192)]
 		public virtual global::com.jniwrapper.Int32 getID()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -167,7 +167,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(200)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getIsGap()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -175,7 +175,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(208)]
 		public virtual global::com.jniwrapper.win32.automation.types.BStr getName()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -187,7 +187,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(224)]
 		public virtual global::com.jniwrapper.win32.automation.types.BStr getOnAction()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -199,7 +199,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(240)]
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getPushed()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -211,7 +211,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(256)]
 		public virtual global::com.jniwrapper.win32.automation.types.BStr getStatusBar()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -225,7 +225,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(272)]
 		public virtual global::com.jniwrapper.Int32 getWidth()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		

@@ -33,7 +33,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(35)]
 		public virtual global::com.jniwrapper.UInt32 release_()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -43,7 +43,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(51)]
 		public virtual global::excel.excel.ToolbarButton add(global::com.jniwrapper.win32.automation.types.Variant v1, global::com.jniwrapper.win32.automation.types.Variant v2, global::com.jniwrapper.win32.automation.types.Variant v3, global::com.jniwrapper.win32.automation.types.Variant v4, global::com.jniwrapper.win32.automation.types.Variant v5, global::com.jniwrapper.win32.automation.types.Variant v6, global::com.jniwrapper.win32.automation.types.Variant v7, global::com.jniwrapper.win32.automation.types.Variant v8)
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -53,7 +53,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(60)]
 		public virtual global::excel.excel.ToolbarButton add(global::com.jniwrapper.win32.automation.types.Variant[] varr)
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -62,7 +62,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(68)]
 		public virtual global::excel.excel.ToolbarButton add()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -70,7 +70,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(76)]
 		public virtual global::excel.excel._Application getApplication()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -78,7 +78,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(84)]
 		public virtual global::excel.excel.XlCreator getCreator()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -86,7 +86,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(92)]
 		public virtual global::com.jniwrapper.win32.automation.IDispatch getParent()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -96,7 +96,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(100)]
 		public virtual global::com.jniwrapper.Int32 getCount()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -104,7 +104,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(109)]
 		public virtual global::excel.excel.ToolbarButton getItem(global::com.jniwrapper.Int32 i)
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -114,7 +114,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(117)]
 		public virtual global::com.jniwrapper.win32.com.IUnknown get_NewEnum()
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		
@@ -124,7 +124,7 @@ namespace excel.excel.server
 		[global::IKVM.Attributes.LineNumberTableAttribute(126)]
 		public virtual global::excel.excel.ToolbarButton get_Default(global::com.jniwrapper.Int32 i)
 		{
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(-2147467263);
 		}
 		// The static constructor invokes the base class helper once per type before first use.

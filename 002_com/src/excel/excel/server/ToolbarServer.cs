@@ -39,7 +39,7 @@ namespace excel.excel.server
 			// This is E_NOTIMPL. The same value is used by every unimplemented member in these
 			// servers, so clients see one consistent failure code.
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 
@@ -58,7 +58,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel._Application getApplication()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -67,7 +67,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.XlCreator getCreator()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -76,7 +76,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.automation.IDispatch getParent()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -85,7 +85,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getBuiltIn()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -94,7 +94,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.Int32 getHeight()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 
@@ -109,7 +109,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.Int32 getLeft()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 
@@ -123,7 +123,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.automation.types.BStr getName()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -132,7 +132,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.Int32 getPosition()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -146,7 +146,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.XlToolbarProtection getProtection()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -161,7 +161,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.ToolbarButtons getToolbarButtons()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -170,7 +170,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.Int32 getTop()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -184,7 +184,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getVisible()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -199,7 +199,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.Int32 getWidth()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		

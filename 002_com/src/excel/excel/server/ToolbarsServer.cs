@@ -32,7 +32,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.UInt32 release_()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -41,7 +41,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.Toolbar @add(global::com.jniwrapper.win32.automation.types.Variant v)
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 
@@ -50,7 +50,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.Toolbar add()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 
@@ -59,7 +59,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel._Application getApplication()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -68,7 +68,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.XlCreator getCreator()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -77,7 +77,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.automation.IDispatch getParent()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 
@@ -86,7 +86,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.Int32 getCount()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -95,7 +95,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.Toolbar get_Default(global::com.jniwrapper.win32.automation.types.Variant v)
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -104,7 +104,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.Toolbar getItem(global::com.jniwrapper.win32.automation.types.Variant v)
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -113,7 +113,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.com.IUnknown get_NewEnum()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		

@@ -33,7 +33,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.UInt32 release_()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 
@@ -63,7 +63,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel._Application getApplication()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -72,7 +72,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.XlCreator getCreator()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 
@@ -81,7 +81,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.automation.IDispatch getParent()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -90,7 +90,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.Int32 getPriority()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -105,7 +105,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getStopIfTrue()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -119,7 +119,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.Range getAppliesTo()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 
@@ -128,7 +128,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.XlTopBottom getTopBottom()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -142,7 +142,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.Int32 getRank()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -157,7 +157,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getPercent()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -174,7 +174,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.Interior getInterior()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -183,7 +183,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.Borders getBorders()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -192,7 +192,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.Font getFont()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -201,7 +201,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.Int32 getType()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -210,7 +210,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.automation.types.Variant getNumberFormat()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -224,7 +224,7 @@ namespace excel.excel.server
 		public virtual global::com.jniwrapper.win32.automation.types.VariantBool getPTCondition()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -233,7 +233,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.XlPivotConditionScope getScopeType()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		
@@ -247,7 +247,7 @@ namespace excel.excel.server
 		public virtual global::excel.excel.XlCalcFor getCalcFor()
 		{
 			int errCode = -2147467263;
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.suppressFillInStackTrace();
 			throw new global::com.jniwrapper.win32.com.ComException(errCode);
 		}
 		

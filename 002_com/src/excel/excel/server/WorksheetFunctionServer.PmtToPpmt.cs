@@ -15,7 +15,7 @@ namespace excel.excel.server
             // This call comes before the throw in every member, so whatever it does still happens
             // on each call even though the method never produces a result. Keep that order if the
             // body is ever replaced.
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             // -2147467263 is the signed 32-bit form of 0x80004001, the standard COM E_NOTIMPL
             // code. Automation clients test HRESULTs bit for bit, so every method in this class
             // must use this same value.
@@ -29,7 +29,7 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.DoubleFloat pmt(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -40,19 +40,19 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.DoubleFloat rate(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat rate(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.win32.automation.types.Variant[] varr)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat rate(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -62,7 +62,7 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.DoubleFloat MIrr(com.jniwrapper.win32.automation.types.Variant v, com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -72,13 +72,13 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.DoubleFloat irr(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat irr(com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -88,37 +88,37 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.DoubleFloat match(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat match(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat weekday(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat weekday(com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat search(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat search(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -128,25 +128,25 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.win32.automation.types.Variant transpose(com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat atan2(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat asin(com.jniwrapper.DoubleFloat df)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat acos(com.jniwrapper.DoubleFloat df)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -157,13 +157,13 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.win32.automation.types.Variant choose(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4, com.jniwrapper.win32.automation.types.Variant v5, com.jniwrapper.win32.automation.types.Variant v6, com.jniwrapper.win32.automation.types.Variant v7, com.jniwrapper.win32.automation.types.Variant v8, com.jniwrapper.win32.automation.types.Variant v9, com.jniwrapper.win32.automation.types.Variant v10, com.jniwrapper.win32.automation.types.Variant v11, com.jniwrapper.win32.automation.types.Variant v12, com.jniwrapper.win32.automation.types.Variant v13, com.jniwrapper.win32.automation.types.Variant v14, com.jniwrapper.win32.automation.types.Variant v15, com.jniwrapper.win32.automation.types.Variant v16, com.jniwrapper.win32.automation.types.Variant v17, com.jniwrapper.win32.automation.types.Variant v18, com.jniwrapper.win32.automation.types.Variant v19, com.jniwrapper.win32.automation.types.Variant v20, com.jniwrapper.win32.automation.types.Variant v21, com.jniwrapper.win32.automation.types.Variant v22, com.jniwrapper.win32.automation.types.Variant v23, com.jniwrapper.win32.automation.types.Variant v24, com.jniwrapper.win32.automation.types.Variant v25, com.jniwrapper.win32.automation.types.Variant v26, com.jniwrapper.win32.automation.types.Variant v27, com.jniwrapper.win32.automation.types.Variant v28, com.jniwrapper.win32.automation.types.Variant v29, com.jniwrapper.win32.automation.types.Variant v30)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.Variant choose(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant[] varr)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -173,7 +173,7 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.win32.automation.types.Variant choose(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -183,25 +183,25 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.win32.automation.types.Variant HLookup(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.Variant HLookup(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.Variant VLookup(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3, com.jniwrapper.win32.automation.types.Variant v4)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.Variant VLookup(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2, com.jniwrapper.win32.automation.types.Variant v3)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -212,13 +212,13 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.DoubleFloat log(com.jniwrapper.DoubleFloat df, com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat log(com.jniwrapper.DoubleFloat df)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -228,13 +228,13 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.win32.automation.types.BStr proper(com.jniwrapper.win32.automation.types.BStr bs)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.BStr trim(com.jniwrapper.win32.automation.types.BStr bs)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -244,31 +244,31 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.win32.automation.types.BStr replace(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.win32.automation.types.BStr bs2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.BStr substitute(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.BStr bs3, com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.BStr substitute(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.BStr bs3)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat find(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2, com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat find(com.jniwrapper.win32.automation.types.BStr bs1, com.jniwrapper.win32.automation.types.BStr bs2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -278,19 +278,19 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.win32.automation.types.VariantBool isErr(com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.VariantBool isText(com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.VariantBool isNumber(com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -300,31 +300,31 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.DoubleFloat sln(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat syd(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat ddb(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4, com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat ddb(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.BStr clean(com.jniwrapper.win32.automation.types.BStr bs)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -334,19 +334,19 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.DoubleFloat MDeterm(com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.Variant MInverse(com.jniwrapper.win32.automation.types.Variant v)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.win32.automation.types.Variant MMult(com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
@@ -356,37 +356,37 @@ namespace excel.excel.server
         /// </summary>
         public virtual com.jniwrapper.DoubleFloat ipmt(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat ipmt(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4, com.jniwrapper.win32.automation.types.Variant[] varr)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat ipmt(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat ppmt(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4, com.jniwrapper.win32.automation.types.Variant v1, com.jniwrapper.win32.automation.types.Variant v2)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat ppmt(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4, com.jniwrapper.win32.automation.types.Variant[] varr)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
         
         public virtual com.jniwrapper.DoubleFloat ppmt(com.jniwrapper.DoubleFloat df1, com.jniwrapper.DoubleFloat df2, com.jniwrapper.DoubleFloat df3, com.jniwrapper.DoubleFloat df4)
         {
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(-2147467263);
         }
     }

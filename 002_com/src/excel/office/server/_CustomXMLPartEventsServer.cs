@@ -49,7 +49,7 @@ namespace excel.office.server
             // This HRESULT goes into the ComException thrown below, so this method never returns a
             // count.
             int _dummy_hr = -2147467263;
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(_dummy_hr);
         }
         

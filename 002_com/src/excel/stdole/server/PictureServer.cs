@@ -29,7 +29,7 @@ namespace excel.stdole.server {
         [LineNumberTableAttribute((ushort)51)]
         public virtual global::excel.stdole.OLE_HANDLE getHandle() {
             int num = -2147467263;
-            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            java.lang.Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(num);
         }
         
@@ -40,7 +40,7 @@ namespace excel.stdole.server {
         [LineNumberTableAttribute((ushort)67)]
         public virtual global::excel.stdole.OLE_HANDLE getHPal() {
             int num = -2147467263;
-            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            java.lang.Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(num);
         }
         
@@ -51,7 +51,7 @@ namespace excel.stdole.server {
         [LineNumberTableAttribute((ushort)83)]
         public virtual com.jniwrapper.Int16 getType() {
             int num = -2147467263;
-            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            java.lang.Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(num);
         }
         
@@ -62,7 +62,7 @@ namespace excel.stdole.server {
         [LineNumberTableAttribute((ushort)99)]
         public virtual global::excel.stdole.OLE_XSIZE_HIMETRIC getWidth() {
             int num = -2147467263;
-            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            java.lang.Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(num);
         }
         
@@ -73,7 +73,7 @@ namespace excel.stdole.server {
         [LineNumberTableAttribute((ushort)115)]
         public virtual global::excel.stdole.OLE_YSIZE_HIMETRIC getHeight() {
             int num = -2147467263;
-            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            java.lang.Throwable.suppressFillInStackTrace();
             throw new com.jniwrapper.win32.com.ComException(num);
         }
         

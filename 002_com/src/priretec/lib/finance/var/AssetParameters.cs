@@ -277,7 +277,7 @@ namespace priretec.lib.finance.@var
 				if (relative == null)
 				{
 					string message = "Null two-dimensional array given";
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.suppressFillInStackTrace();
 					throw new global::java.lang.IllegalArgumentException(message);
 				}
 				int i = relative.Length;
@@ -290,7 +290,7 @@ namespace priretec.lib.finance.@var
 					if (relative[j] == null)
 					{
 						string subMessage = new global::java.lang.StringBuffer().append("Null sub-array at index ").append(j).toString();
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.suppressFillInStackTrace();
 						throw new global::java.lang.IllegalArgumentException(subMessage);
 					}
 					int k = relative[j].Length;
@@ -316,7 +316,7 @@ namespace priretec.lib.finance.@var
 				if (absolute == null)
 				{
 					string message = "Null two-dimensional array given";
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.suppressFillInStackTrace();
 					throw new global::java.lang.IllegalArgumentException(message);
 				}
 				int i = absolute.Length;
@@ -326,7 +326,7 @@ namespace priretec.lib.finance.@var
 					if (absolute[j] == null)
 					{
 						string subMessage = new global::java.lang.StringBuffer().append("Null sub-array at index ").append(j).toString();
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.suppressFillInStackTrace();
 						throw new global::java.lang.IllegalArgumentException(subMessage);
 					}
 					int k = absolute[j].Length;
@@ -453,7 +453,7 @@ namespace priretec.lib.finance.@var
 				if (weights.Length != returns.Length)
 				{
 					string message = "The length and the weights and expectedReturns array's must be the same.";
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.suppressFillInStackTrace();
 					throw new global::java.lang.IllegalArgumentException(message);
 				}
 				double sum = 0;
@@ -472,13 +472,13 @@ namespace priretec.lib.finance.@var
 				if (ratio > (double) (float) 100 || ratio < (double) (float) 0)
 				{
 					string message = "The ratio must lie within the interval [0,100]";
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.suppressFillInStackTrace();
 					throw new global::java.lang.IllegalArgumentException(message);
 				}
 				if (upperBound < lowerBound)
 				{
 					string boundsMessage = "The upperBound must be large than the lowerBound.";
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.suppressFillInStackTrace();
 					throw new global::java.lang.IllegalArgumentException(boundsMessage);
 				}
 				// Linear interpolation from lowerBound by ratio percent. Example: bounds 10 and 20
@@ -494,7 +494,7 @@ namespace priretec.lib.finance.@var
 				if (observations.Length != weights.Length)
 				{
 					string message = "The number of observations is not equal to the number of weights";
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.suppressFillInStackTrace();
 					throw new global::priretec.lib.finance.@var.VaRException(message);
 				}
 				double weightSum = 0;
@@ -510,7 +510,7 @@ namespace priretec.lib.finance.@var
 				if (java.lang.Math.abs(weightSum + residualWeight - 1) > (observations.Length + 1) * java.lang.Math.ulp(1.0) * absWeightSum)
 				{
 					string sumMessage = "The sum of weights must be 1";
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.suppressFillInStackTrace();
 					throw new global::priretec.lib.finance.@var.VaRException(sumMessage);
 				}
 				// Stops one short of the end because each term pairs an observation with the next

@@ -43,7 +43,7 @@ namespace com.jniwrapper.win32.com.types
 			if (isNull())
 			{
 				String message = "Unable to convert NULL pointer to IUnknown";
-				Throwable.__n350b49d78442d68bfb57f494();
+				Throwable.suppressFillInStackTrace();
 				throw new IllegalStateException(message);
 			}
 			// Void pointer state is prepared before a new instance is created.

@@ -29,7 +29,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			if (cbFieldId == null)
 			{
 				string msg = "CBFieldID cannot be null";
-				java.lang.Throwable.__n350b49d78442d68bfb57f494();
+				java.lang.Throwable.suppressFillInStackTrace();
 				throw new java.lang.IllegalArgumentException(msg);
 			}
 			com.telnenix.fa.data.tm.calculator.value.CalculatorValue ret = cbFieldId.getFidCalculator().calculateComponentValue(cbFieldId, calculatorProvider);
@@ -96,13 +96,13 @@ namespace com.telnenix.fa.data.tm.calculator
 			if (sid < 0)
 			{
 				string msg = "symbol attribute id cannot be less than 0";
-				java.lang.Throwable.__n350b49d78442d68bfb57f494();
+				java.lang.Throwable.suppressFillInStackTrace();
 				throw new java.lang.IllegalArgumentException(msg);
 			}
 			if (symbolData == null)
 			{
 				string msg = "SymbolProvider cannot be null";
-				java.lang.Throwable.__n350b49d78442d68bfb57f494();
+				java.lang.Throwable.suppressFillInStackTrace();
 				throw new java.lang.IllegalArgumentException(msg);
 			}
 			// Returns the cached attribute when present; otherwise a subscription is started and
