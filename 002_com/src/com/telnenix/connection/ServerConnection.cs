@@ -139,20 +139,16 @@ namespace com.telnenix.connection
 		
 		public virtual void  setTcpNoDelay(bool tcpNoDelay)
 		{
-			int var_tcpNoDelay = tcpNoDelay?1:0;
-			this.tcpNoDelay = var_tcpNoDelay != 0;
+			this.tcpNoDelay = tcpNoDelay;
 		}
 		public abstract void  disconnect();
 		
 		public virtual void  send(short inGroup, short inMessage, int inRequestID, byte[] inData, bool doFlush)
 		{
-			int var_inGroup = inGroup;
-			int var_inMessage = inMessage;
-			int var_doFlush = doFlush?1:0;
 			if (serverWriteQueue != null)
 			{
 				ServerWriteQueue queue = serverWriteQueue;
-				queue.addPacket(new ServerWritePacket((short) var_inGroup, (short) var_inMessage, inRequestID, inData, var_doFlush != 0, secureSocketData));
+				queue.addPacket(new ServerWritePacket(inGroup, inMessage, inRequestID, inData, doFlush, secureSocketData));
 			}
 		}
 		
@@ -206,8 +202,7 @@ namespace com.telnenix.connection
 		
 		private void  setUse41Headers(bool a)
 		{
-			int var_a = a?1:0;
-			this.bUse41Headers = var_a != 0;
+			this.bUse41Headers = a;
 		}
 		
         public virtual void doConnect()
@@ -251,7 +246,6 @@ namespace com.telnenix.connection
 		
 		public virtual void  startReading(bool dummyConnection)
 		{
-			int var_dummyConnection = dummyConnection?1:0;
 			System.Object obj;
 			System.Threading.Monitor.Enter(obj = this.readSync);
 			bool released = false;
@@ -259,7 +253,7 @@ namespace com.telnenix.connection
 			{
 				readPacketQueueThread = new ReadPacketQueueThread(this, readPacketQueue);
 				readPacketQueueThread.start();
-				readThread = new ReadServerThread(this, var_dummyConnection != 0);
+				readThread = new ReadServerThread(this, dummyConnection);
 				readThread.start();
 				System.Threading.Monitor.Exit(obj);
 				released = true;
@@ -479,14 +473,14 @@ namespace com.telnenix.connection
 			int newInfo = bNewInfo?1:0;
 			try
 			{
-				java.lang.Boolean var_alwaysTalrotro = java.lang.Boolean.valueOf(java.lang.Boolean.getBoolean("alwaysFailoverToTalrotro"));
-				if (var_alwaysTalrotro != null && var_alwaysTalrotro.booleanValue())
+				java.lang.Boolean alwaysTalrotro = java.lang.Boolean.valueOf(java.lang.Boolean.getBoolean("alwaysFailoverToTalrotro"));
+				if (alwaysTalrotro != null && alwaysTalrotro.booleanValue())
 				{
 					errorCode = 4352;
 				}
 				int talrotroConnected = UserDataImpl.isTalrotroConnected()?1:0;
-				int var_exchange = pendingReq.getExchange();
-				if (errorCode == 4352 || errorCode == 4110 || var_exchange == 1 || var_exchange == 247 || var_exchange == 248 || var_exchange == 250 || var_exchange == 249 || var_exchange == 201 || var_exchange == 202 || pendingReq.getMessage() == 1556)
+				int exchange = pendingReq.getExchange();
+				if (errorCode == 4352 || errorCode == 4110 || exchange == 1 || exchange == 247 || exchange == 248 || exchange == 250 || exchange == 249 || exchange == 201 || exchange == 202 || pendingReq.getMessage() == 1556)
 				{
 					if (talrotroConnected != 0)
 					{
@@ -513,7 +507,7 @@ namespace com.telnenix.connection
 		public virtual int doTalrotro(int errorCode, byte[] tickPacket, int index, bool bNewInfo, int requestID, int serviceID, PendingRequest pendingReq)
 		{
 			int newInfo = bNewInfo?1:0;
-			int var_exchange = pendingReq.getExchange();
+			int exchange = pendingReq.getExchange();
 			while (index < tickPacket.Length)
 			{
 				index = processTick(errorCode, tickPacket, index, newInfo != 0, requestID, serviceID);
@@ -523,7 +517,7 @@ namespace com.telnenix.connection
 			if (symData != null)
 			{
 				TSymInfo symInfo = symData.getTSymInfo();
-				if (symInfo != null && var_exchange > 0)
+				if (symInfo != null && exchange > 0)
 				{
 					symInfo.setDontOverrideExchange(true);
 				}
@@ -661,8 +655,7 @@ namespace com.telnenix.connection
 		public ServerConnection(ServerInfo serverInfo, bool bConnect, bool tcpNoDelay)
 		{
 			InitBlock();
-			int var_tcpNoDelay = tcpNoDelay?1:0;
-			setTcpNoDelay(var_tcpNoDelay != 0);
+			setTcpNoDelay(tcpNoDelay);
 		}
 		
 		protected internal virtual void  stopKeepAlive()
@@ -691,15 +684,15 @@ namespace com.telnenix.connection
 		
 		protected internal virtual int readNonBlockingBSInt()
 		{
-			int var_iLen = 8204;
+			int iLen = ServerConstants.NERR_SUB_REQUEST_TIMEDOUT;
 			long requestTimeoutMs = java.lang.System.currentTimeMillis();
 			long currentTimeMs = requestTimeoutMs;
-			int var_dataInputStreamSize = dataInputStream.available();
-			while (var_dataInputStreamSize < 4 && (currentTimeMs - 10000) < requestTimeoutMs)
+			int dataInputStreamSize = dataInputStream.available();
+			while (dataInputStreamSize < 4 && (currentTimeMs - 10000) < requestTimeoutMs)
 			{
-				var_dataInputStreamSize = dataInputStream.available();
+				dataInputStreamSize = dataInputStream.available();
 				currentTimeMs = java.lang.System.currentTimeMillis();
-				if (var_dataInputStreamSize < 4)
+				if (dataInputStreamSize < 4)
 				{
 					NDataInputStream n = this.dataInputStream;
                     // sync on the available count just in case we are waiting on a read.
@@ -717,16 +710,16 @@ namespace com.telnenix.connection
 					}
 				}
 			}
-			if (var_dataInputStreamSize >= 4)
+			if (dataInputStreamSize >= 4)
 			{
-				var_iLen = readBSInt();
+				iLen = readBSInt();
 			}
-			if (var_iLen == 8204)
+			if (iLen == ServerConstants.NERR_SUB_REQUEST_TIMEDOUT)
 			{
                 System.String timeout = "Read request timed out.";
 				throw new java.io.IOException(timeout);
 			}
-			return var_iLen;
+			return iLen;
 		}
 		
 		public virtual int getLocalPort()
