@@ -13,7 +13,6 @@ namespace com.jniwrapper
 		private int length;
 
 		public static void __clinit() { }
-		public static void abjf() { }
 		public static void MarkStructureLoaded() { }
 		public static void StaticInitializer() { }
 		public static void NoOperation() { }
