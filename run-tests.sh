@@ -23,6 +23,9 @@ python3 - tests/bin/results.xml <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")
 passed, failed = int(a.get('passed') or 0), int(a.get('failed') or 0) + int(a.get('errors') or 0)
+for t in a.iter("test"):
+    if t.get("result") == "Fail":
+        print("FAILED:", t.get("name"), "-", (t.findtext("failure/message") or "").strip()[:500])
 print(f"{passed} passed, {failed} failed")
 sys.exit(0 if passed and not failed else 1)
 PY

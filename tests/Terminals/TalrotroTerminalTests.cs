@@ -145,9 +145,12 @@ namespace Security.Tests.Terminals
         {
             WithTheFailover("ZZZ JT", (terminal, log, quotes) =>
             {
-                // the symbol's first (empty) record, then the one completed by the failure the BAD_SEC reply gives
+                // the symbol's record completes empty: by the server's "not found", or by the failure the BAD_SEC
+                // reply gives where the terminal answers first; that failure is set on the symbol before it is told
                 Assert.True(WaitFor(quotes.Texts, t => t == "  "));
-                Assert.True(WaitFor(quotes.Texts, t => t == "  "));
+                var data = (SymbolData)quotes.Record.getSymbolData();
+                Assert.True(System.Threading.SpinWait.SpinUntil(() => data.getTSymInfo() != null, 20000));
+                Assert.Equal(4352, data.getTSymInfo().getErrorCode());
                 Assert.Contains("reference data ZZZ JT Equity: unknown", log.ToString());
                 Assert.DoesNotContain("subscribe", log.ToString());
             });
