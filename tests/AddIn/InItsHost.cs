@@ -85,7 +85,7 @@ namespace Security.Tests.AddIn
                 catch (Exception e)
                 {
                     // xunit's assertion exceptions can't cross back out of the domain: their text does.
-                    throw new Exception(e.GetType().Name + ": " + e.Message + Environment.NewLine + e.StackTrace);
+                    throw new Exception(e.ToString());
                 }
                 finally
                 {
