@@ -3,7 +3,8 @@ using System.Collections.Generic;
 namespace ExcelUpdater.UpdaterImpl
 {
 	/// <summary>
-	/// Tracks in-flight requests by id. Adding an id that is already present throws.
+	/// Tracks in-flight requests by id. Adding an id that is already present throws. One collection
+	/// serves every connection, whose reader threads add and remove at once: each takes the lock.
 	/// </summary>
 	public class PendingRequestCollection
 	{
@@ -18,13 +19,19 @@ namespace ExcelUpdater.UpdaterImpl
 
 		public void AddRequest(PendingRequest pendingRequest)
 		{
-			requests.Add(pendingRequest.RequestId, pendingRequest);
+			lock (requests)
+			{
+				requests.Add(pendingRequest.RequestId, pendingRequest);
+			}
 		}
 
 		public PendingRequest GetRequest(int requestId)
 		{
 			PendingRequest pendingRequest;
-			requests.TryGetValue(requestId, out pendingRequest);
+			lock (requests)
+			{
+				requests.TryGetValue(requestId, out pendingRequest);
+			}
 			return pendingRequest;
 		}
 
@@ -33,12 +40,15 @@ namespace ExcelUpdater.UpdaterImpl
 		/// </summary>
 		public void RemoveRequest(int requestId)
 		{
-			if (requests.ContainsKey(requestId))
+			lock (requests)
 			{
-                DownloadUpdate.Log.InfoFormat("Removing request {0} - total time: {1} ms.", requestId, requests[requestId].ElapsedTime);
-				UpdateStatus(requests[requestId]);
-				NotifyListeners(requests[requestId]);
-				requests.Remove(requestId);
+				if (requests.ContainsKey(requestId))
+				{
+	                DownloadUpdate.Log.InfoFormat("Removing request {0} - total time: {1} ms.", requestId, requests[requestId].ElapsedTime);
+					UpdateStatus(requests[requestId]);
+					NotifyListeners(requests[requestId]);
+					requests.Remove(requestId);
+				}
 			}
 		}
 
