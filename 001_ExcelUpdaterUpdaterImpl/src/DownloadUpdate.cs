@@ -451,7 +451,7 @@ namespace ExcelUpdater.UpdaterImpl
         //Only set this to true if the file we are updating is the jvm
         public bool IsJvm { get; set; }
 
-        public bool IsValid{ get; set;}
+        public bool IsValid{ get; set;} = true;
 
         public string MimeType{ get; set;}
 
@@ -504,9 +504,6 @@ namespace ExcelUpdater.UpdaterImpl
             string receivedMsg = string.Format("Received block {0} of file {1}", block, id);
             DownloadUpdate.Log.Info(receivedMsg);
             DownloadUpdate.OnShowMessage(this, new ShowMessageEventArgs(receivedMsg));
-            IsValid = true;
-            IsJvm = false;
-            IsInstall = false;
             if(data!=null)
             {
                 if(block+1<=totalBlocks)

@@ -126,6 +126,21 @@ namespace Security.Tests.Updater
             Assert.Equal("2.0.0.4", (string)product.Element("version"));
         }
 
+        [Fact]
+        public void RuntimeProductIsDownloadedButNotRecorded()
+        {
+            // the runtime's product (id "jvm") is saved, but version.xml keeps no entry for it
+            string runtime = Serve("jvm", Content(1500, 5), "4.8.0.1");
+            string file = Serve("addin.bin", Content(1500, 6), "2.0.0.5");
+
+            Assert.True(RunCheck(), "the check did not complete\n" + Diagnostics());
+
+            Assert.True(File.Exists(Path.Combine(UpdatesDir, runtime)), "the runtime's file not saved\n" + Diagnostics());
+            string recorded = File.ReadAllText(VersionXml);
+            Assert.Contains(file.ToLowerInvariant(), recorded);
+            Assert.DoesNotContain(runtime.ToLowerInvariant(), recorded);
+        }
+
         private static void WriteVersionXml(string padding)
         {
             Directory.CreateDirectory(DataDir);
