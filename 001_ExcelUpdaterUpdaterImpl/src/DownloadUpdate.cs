@@ -708,12 +708,14 @@ namespace ExcelUpdater.UpdaterImpl
                 string msg = string.Format("Error saving file {0}. The file might already exist.", FileName);
                 DownloadUpdate.Log.Error(msg, ioException);
                 DownloadUpdate.OnShowMessage(this, new ShowMessageEventArgs(msg));
+                IsValid=false;
             }
             catch(Exception e)
             {
                 string msg = string.Format("FileContainer.AssembleFile() - Error saving file {0}.", FileName);
                 DownloadUpdate.Log.Error(msg, e);
                 DownloadUpdate.OnShowMessage(this, new ShowMessageEventArgs(msg));
+                IsValid=false;
             }
             finally
             {

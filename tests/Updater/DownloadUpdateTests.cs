@@ -96,6 +96,29 @@ namespace Security.Tests.Updater
         }
 
         [Fact]
+        public void FileThatCannotBeSavedIsNotRecorded()
+        {
+            string file = Serve("addin.bin", Content(1500, 7), "2.0.0.6");
+            string blocked = Path.Combine(UpdatesDir, file);
+            Directory.CreateDirectory(blocked); // a folder of that name stands where the file would be saved
+            try
+            {
+                Assert.True(RunCheck(), "the check did not complete\n" + Diagnostics());
+
+                Assert.Contains(messages, m => m.Contains("Error saving file " + file));
+                if (File.Exists(VersionXml))
+                {
+                    Assert.DoesNotContain(file.ToLowerInvariant(), File.ReadAllText(VersionXml));
+                }
+            }
+            finally
+            {
+                Directory.Delete(blocked);
+                downloads.Remove(file);
+            }
+        }
+
+        [Fact]
         public void VersionRequestOfWholeSegmentsIsAnswered()
         {
             string file = Serve("addin.bin", Content(1500, 3), "2.0.0.3");
