@@ -326,9 +326,9 @@ namespace com.jniwrapper
 		[LineNumberTable(339)]
 		public virtual int getFirstMemberSize()
 		{
-			// The union's length, meaning its largest member, is returned rather than the length
-			// of members[0].
-			return getLength();
+			// Like the alignment, this is taken from the first member alone, not from the union's
+			// length (its largest member).
+			return this.members[0].getLength();
 		}
 		[HideFromJava]
 		static Union()
