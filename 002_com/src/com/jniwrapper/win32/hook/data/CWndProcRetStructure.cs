@@ -27,7 +27,16 @@ namespace com.jniwrapper.win32.hook.data
 			}, (short) 8);
 		}
 
+		/// <summary>
+		/// Builds the five-field layout and then copies the values across, as clone needs.
+		/// </summary>
+		internal CWndProcRetStructure(CWndProcRetStructure c)
+		  : this()
+		  => this.initFrom(c);
+
 		[LineNumberTable(32)]
 		internal long getResult() => this.lResult.getValue();
+
+		public override object clone() => new CWndProcRetStructure(this);
 	}
 }
