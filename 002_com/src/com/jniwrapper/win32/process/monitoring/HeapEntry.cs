@@ -158,11 +158,14 @@ namespace com.jniwrapper.win32.process.monitoring{
 		}
 		
 		/// <summary>
-		/// Heap32Next only needs the previous record, so a fresh entry is passed each time.
+		/// Heap32Next finds the next block from the previous record, so a fresh entry holding a copy
+		/// of it is passed each time; entries already handed out keep their values.
 		/// </summary>
 		internal override void  getNextEntry()
 		{
+			PerformanceEntry previous = _lastEntry;
 			_lastEntry = createEntry();
+			_lastEntry.initFrom(previous);
 			((Function) getNextEntryFunction()).invoke(_result, new Pointer(_lastEntry));
 		}
 	}
