@@ -281,17 +281,17 @@ namespace com.jniwrapper.win32.registry
 
 	public interface RegistryValueTransformer
 	{
-		public static readonly RegistryValueTransformer STRING_TRANSFORMER;
+		public static readonly RegistryValueTransformer STRING_TRANSFORMER = new StringValueTransformer();
 
-		public static readonly RegistryValueTransformer STRING_EXPAND_TRANSFORMER;
+		public static readonly RegistryValueTransformer STRING_EXPAND_TRANSFORMER = new ExpandStringValueTransformer();
 
-		public static readonly RegistryValueTransformer INTEGER_TRANSFORMER;
+		public static readonly RegistryValueTransformer INTEGER_TRANSFORMER = new DwordValueTransformer();
 
-		public static readonly RegistryValueTransformer QWORD_TRANSFORMER;
+		public static readonly RegistryValueTransformer QWORD_TRANSFORMER = new QwordValueTransformer();
 
-		public static readonly RegistryValueTransformer MULTISTRING_TRANSFORMER;
+		public static readonly RegistryValueTransformer MULTISTRING_TRANSFORMER = new MultiStringValueTransformer();
 
-		public static readonly RegistryValueTransformer BINARY_TRANSFORMER;
+		public static readonly RegistryValueTransformer BINARY_TRANSFORMER = new BinaryValueTransformer();
 
 		Parameter createRegistryValueParameter(int i);
 
