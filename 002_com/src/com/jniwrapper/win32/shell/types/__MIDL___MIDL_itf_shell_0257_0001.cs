@@ -10,7 +10,7 @@ namespace com.jniwrapper.win32.shell.types
 	{
 		public __MIDL___MIDL_itf_shell_0257_0001()
 		{
-			this._pOleStr = new global::com.jniwrapper.win32.automation.types.BStr();
+			this._pOleStr = new global::com.jniwrapper.win32.automation.OleStr();
 			this._uOffset = new UInt();
 			// Fixed buffer of 260 single-byte characters.
 			this._cStr = new ComplexArray(new Int8(), 260);
@@ -39,7 +39,7 @@ namespace com.jniwrapper.win32.shell.types
 		public __MIDL___MIDL_itf_shell_0257_0001(__MIDL___MIDL_itf_shell_0257_0001 that) : base(that)
 		{
 			Parameter[] members = this.getMembers();
-			this._pOleStr = (global::com.jniwrapper.win32.automation.types.BStr)(object)members[0];
+			this._pOleStr = (global::com.jniwrapper.win32.automation.OleStr)(object)members[0];
 			this._uOffset = (UInt)(object)members[1];
 			this._cStr = (ComplexArray)(object)members[2];
 		}
@@ -89,7 +89,7 @@ namespace com.jniwrapper.win32.shell.types
 			return this._cStr;
 		}
 
-        private global::com.jniwrapper.win32.automation.types.BStr _pOleStr;
+        private global::com.jniwrapper.win32.automation.OleStr _pOleStr;
 
         private UInt _uOffset;
 		
