@@ -202,7 +202,6 @@ namespace com.jniwrapper.win32.stg.server
 			methods[12] = new VirtualMethodCallback(this, "setClass",
 				new HResult(),
 				new Parameter[] { 
-					new OleStr(),
 					new Pointer.Const(new CLSID())
 				}
 			);
