@@ -162,29 +162,37 @@ namespace com.talrotrolp.bravelor.impl
         public virtual void AddServices(Iterable services)
         {
             ProbeStrategy.ProbeBatch batch = new ProbeStrategy.ProbeBatch();
-            Iterator iterator = services.iterator();
-            while (true)
+            object syncRoot = this.syncLock;
+            Monitor.Enter(syncRoot);
+            try
             {
-                if (!iterator.hasNext())
-                {
-                    break;
-                }
-                ServiceImpl service = (ServiceImpl) iterator.next();
-                List ids = this.subscriptionManager.GetIds(service);
-                Iterator idIterator = ids.iterator();
+                Iterator iterator = services.iterator();
                 while (true)
                 {
-                    if (!idIterator.hasNext())
+                    if (!iterator.hasNext())
                     {
                         break;
                     }
-                    int id = ((Integer) idIterator.next()).intValue();
-                    // Each subscription id of each service is attached against the whole current
-                    // context set.
-                    this.subscriptionStrategy.Attach(batch, this.contexts, id);
+                    ServiceImpl service = (ServiceImpl) iterator.next();
+                    List ids = this.subscriptionManager.GetIds(service);
+                    Iterator idIterator = ids.iterator();
+                    while (true)
+                    {
+                        if (!idIterator.hasNext())
+                        {
+                            break;
+                        }
+                        int id = ((Integer) idIterator.next()).intValue();
+                        // Each subscription id of each service is attached against the whole current
+                        // context set.
+                        this.subscriptionStrategy.Attach(batch, this.contexts, id);
+                    }
                 }
             }
-            // The context set is read without taking syncLock here, unlike in the other mutators.
+            finally
+            {
+                Monitor.Exit(syncRoot);
+            }
             this.ProcessBatch(batch);
         }
 
@@ -229,43 +237,52 @@ namespace com.talrotrolp.bravelor.impl
             {
                 operationIds.add(service.GetMajorVersion());
             }
-            Iterator iterator = operationIds.iterator();
-            while (true)
+            object syncRoot = this.syncLock;
+            Monitor.Enter(syncRoot);
+            try
             {
-                if (!iterator.hasNext())
-                {
-                    break;
-                }
-                int operationId = ((Integer) iterator.next()).intValue();
-                // Operation ids are routed through the request strategy, while subscription ids
-                // below go through the subscription strategy. Both branches use the same
-                // empty-versus-first-context rule as AddServiceCodes.
-                if (this.contexts.isEmpty())
-                {
-                    this.requestStrategy.ScheduleDelay(operationId);
-                }
-                else
-                {
-                    this.routeTable.RegisterIndexedRoute((PrioritizedItem) this.contexts.iterator().next(), operationId);
-                }
-            }
-            if (this.contexts.isEmpty())
-            {
-                List ids = this.subscriptionManager.GetIds(service);
-                Iterator idIterator = ids.iterator();
+                Iterator iterator = operationIds.iterator();
                 while (true)
                 {
-                    if (!idIterator.hasNext())
+                    if (!iterator.hasNext())
                     {
                         break;
                     }
-                    int id = ((Integer) idIterator.next()).intValue();
-                    this.subscriptionStrategy.ScheduleDelay(id);
+                    int operationId = ((Integer) iterator.next()).intValue();
+                    // Operation ids are routed through the request strategy, while subscription ids
+                    // below go through the subscription strategy. Both branches use the same
+                    // empty-versus-first-context rule as AddServiceCodes.
+                    if (this.contexts.isEmpty())
+                    {
+                        this.requestStrategy.ScheduleDelay(operationId);
+                    }
+                    else
+                    {
+                        this.routeTable.RegisterIndexedRoute((PrioritizedItem) this.contexts.iterator().next(), operationId);
+                    }
+                }
+                if (this.contexts.isEmpty())
+                {
+                    List ids = this.subscriptionManager.GetIds(service);
+                    Iterator idIterator = ids.iterator();
+                    while (true)
+                    {
+                        if (!idIterator.hasNext())
+                        {
+                            break;
+                        }
+                        int id = ((Integer) idIterator.next()).intValue();
+                        this.subscriptionStrategy.ScheduleDelay(id);
+                    }
+                }
+                else
+                {
+                    this.routeTable.RegisterRoute((PrioritizedItem) this.contexts.iterator().next(), service);
                 }
             }
-            else
+            finally
             {
-                this.routeTable.RegisterRoute((PrioritizedItem) this.contexts.iterator().next(), service);
+                Monitor.Exit(syncRoot);
             }
         }
 
