@@ -169,6 +169,33 @@ namespace Security.Tests.Terminals
             Assert.Equal(516, header.length());
         }
 
+        [Fact]
+        public void ATokenRequestStillOpenWhenTheSessionStopsIsReportedFailed()
+        {
+            // the terminal stand-in answers no token request; stopping the session fails it as on a lost connection
+            var terminal = new TalrotroTerminal.Terminal(0, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "securities.xml"), null);
+            terminal.Start();
+            try
+            {
+                var options = new com.talrotrolp.bravelor.SessionOptions();
+                options.setServerHost("127.0.0.1");
+                options.setServerPort(terminal.Port);
+                var session = new com.talrotrolp.bravelor.Session(options);
+                Assert.True(session.start());
+                var queue = new com.talrotrolp.bravelor.EventQueue();
+                var cid = session.generateToken(new com.talrotrolp.bravelor.CorrelationID(), queue);
+                session.stop();
+                com.talrotrolp.bravelor.Event e = queue.nextEvent(20000);
+                com.talrotrolp.bravelor.Message m = e.messageIterator().next();
+                Assert.Equal("TokenGenerationFailure", m.messageType().toString());
+                Assert.Equal(cid, m.correlationID());
+            }
+            finally
+            {
+                terminal.Dispose();
+            }
+        }
+
         // After an SDK login the failover is created as UserDataImpl.createTalrotroConnection does, with the
         // terminal stand-in on the client's port 8194; then the symbol is subscribed through the SDK.
         void WithTheFailover(string ticker, Action<TalrotroTerminal.Terminal, StringWriter, Quotes> job)

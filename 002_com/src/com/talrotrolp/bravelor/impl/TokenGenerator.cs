@@ -119,79 +119,81 @@ namespace com.talrotrolp.bravelor.impl
 					logger.log(Level.FINE, " Cid: %1$s, not in the cidSet, maybe cancelled.", new object[] { cid });
 					return;
 				}
-				Response response = new Response();
-				string error = null;
-				switch (OrdinalMap.OrdinalMap2[status.ordinal()])
-				{
-					case 1:
-						error = "Failed: Most likely due to Timeout at backend";
-						break;
-					case 2:
-						error = "Failed: Most likely due to connection down";
-						break;
-					// With assertions enabled these statuses throw. With them disabled, error
-					// stays null and nothing is decoded, so the flow falls into the
-					// invalid-response path with code 1016.
-					case 3:
-					case 4:
-						if (!AssertionsDisabled)
-						{
-							throw new java.lang.AssertionError();
-						}
-						break;
-					case 5:
-					case 6:
-						ByteBufferInputStream input = new ByteBufferInputStream(buffer);
-						try
-						{
-							BerDecoderUtil.Decode(input, response);
-						}
-						catch (java.io.IOException e)
-						{
-							error = "Failed to decode clone token response";
-							logger.log(Level.WARNING, error, e);
-						}
-						break;
-				}
+			}
+			// The reply is read and the caller told after the lock is released, as for generate,
+			// so a callback that waits on a thread needing this generator cannot hold it up.
+			Response response = new Response();
+			string error = null;
+			switch (OrdinalMap.OrdinalMap2[status.ordinal()])
+			{
+				case 1:
+					error = "Failed: Most likely due to Timeout at backend";
+					break;
+				case 2:
+					error = "Failed: Most likely due to connection down";
+					break;
+				// With assertions enabled these statuses throw. With them disabled, error
+				// stays null and nothing is decoded, so the flow falls into the
+				// invalid-response path with code 1016.
+				case 3:
+				case 4:
+					if (!AssertionsDisabled)
+					{
+						throw new java.lang.AssertionError();
+					}
+					break;
+				case 5:
+				case 6:
+					ByteBufferInputStream input = new ByteBufferInputStream(buffer);
+					try
+					{
+						BerDecoderUtil.Decode(input, response);
+					}
+					catch (java.io.IOException e)
+					{
+						error = "Failed to decode clone token response";
+						logger.log(Level.WARNING, error, e);
+					}
+					break;
+			}
 
-				if (error != null)
+			if (error != null)
+			{
+				// A transport status failure and a decode failure both reach the caller as
+				// code 1016 with category IO_ERROR from source TokenGenerator.
+				callback.OnFailure(cid, 1016, error, "TokenGenerator", "IO_ERROR", null);
+			}
+			else
+			{
+				if (logger.isLoggable(Level.FINE))
 				{
-					// A transport status failure and a decode failure both reach the caller as
-					// code 1016 with category IO_ERROR from source TokenGenerator.
-					callback.OnFailure(cid, 1016, error, "TokenGenerator", "IO_ERROR", null);
+					logger.log(Level.FINE, " --> clone token response %1$s for %2$s", new object[] { PlainTextEncoderUtil.ToText(response), cid });
+				}
+				CloneTokenResponse cloneResponse = response.GetCloneToken();
+				// Anything other than a token reply counts as failure. The defaults below
+				// apply unless the reply carries error detail, which then replaces all five
+				// fields.
+				if (cloneResponse == null || !cloneResponse.hY())
+				{
+					int code = 1016;
+					string source = "TokenGenerator";
+					string category = "UNCLASSIFIED";
+					string subcategory = null;
+					string message = "Invalid CloneTokenResponse";
+					if (cloneResponse != null && cloneResponse.hX())
+					{
+						ErrorDetail errorInfo = cloneResponse.hV();
+						code = errorInfo.gc();
+						source = errorInfo.ac();
+						category = errorInfo.ad();
+						subcategory = errorInfo.ae();
+						message = errorInfo.gd();
+					}
+					callback.OnFailure(cid, code, message, source, category, subcategory);
 				}
 				else
 				{
-					if (logger.isLoggable(Level.FINE))
-					{
-						logger.log(Level.FINE, " --> clone token response %1$s for %2$s", new object[] { PlainTextEncoderUtil.ToText(response), cid });
-					}
-					CloneTokenResponse cloneResponse = response.GetCloneToken();
-					// Anything other than a token reply counts as failure. The defaults below
-					// apply unless the reply carries error detail, which then replaces all five
-					// fields.
-					if (cloneResponse == null || !cloneResponse.hY())
-					{
-						int code = 1016;
-						string source = "TokenGenerator";
-						string category = "UNCLASSIFIED";
-						string subcategory = null;
-						string message = "Invalid CloneTokenResponse";
-						if (cloneResponse != null && cloneResponse.hX())
-						{
-							ErrorDetail errorInfo = cloneResponse.hV();
-							code = errorInfo.gc();
-							source = errorInfo.ac();
-							category = errorInfo.ad();
-							subcategory = errorInfo.ae();
-							message = errorInfo.gd();
-						}
-						callback.OnFailure(cid, code, message, source, category, subcategory);
-					}
-					else
-					{
-						callback.OnTokens(cloneResponse.hW());
-					}
+					callback.OnTokens(cloneResponse.hW());
 				}
 			}
 		}
@@ -343,6 +345,19 @@ namespace com.talrotrolp.bravelor.impl
 
 			public static void InitializeStatics()
 			{
+			}
+
+			static OrdinalMap()
+			{
+				// The case labels of both reply handlers: 1 timeout, 2 connection down, 3 and 4
+				// not expected for a token request, 5 and 6 a reply to decode.
+				OrdinalMap2 = new int[IPlatformProxy.ResponseStatus.values().Length];
+				OrdinalMap2[IPlatformProxy.ResponseStatus.TimeoutValue.ordinal()] = 1;
+				OrdinalMap2[IPlatformProxy.ResponseStatus.IoErrorValue.ordinal()] = 2;
+				OrdinalMap2[IPlatformProxy.ResponseStatus.ErrorCommValue.ordinal()] = 3;
+				OrdinalMap2[IPlatformProxy.ResponseStatus.AuthFailureValue.ordinal()] = 4;
+				OrdinalMap2[IPlatformProxy.ResponseStatus.FinalResponseValue.ordinal()] = 5;
+				OrdinalMap2[IPlatformProxy.ResponseStatus.PartialResponseValue.ordinal()] = 6;
 			}
 		}
 
