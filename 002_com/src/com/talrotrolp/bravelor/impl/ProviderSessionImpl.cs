@@ -357,8 +357,9 @@ namespace com.talrotrolp.bravelor.impl
 			}
 		
 		/// <summary>
-		/// The subscriber manager is notified the other way round here: connection down calls
-		/// OnConnectionUp, and OnConnected below calls OnConnectionDown.
+		/// SessionImpl runs OnConnectionDown when a connection comes up and OnConnected when one
+		/// goes down (HandleConnectionEvent), so the subscriber manager is told up here and down
+		/// below.
 		/// </summary>
 		protected internal sealed override void OnConnectionDown(PrioritizedItem t)
 		{
