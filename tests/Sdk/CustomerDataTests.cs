@@ -283,6 +283,22 @@ namespace Security.Tests.Sdk
             }
         }
 
+        [Fact]
+        public void AFormulasNewMakesTheClassItNamedOnce()
+        {
+            // a custom field's (and an alert's) "new" takes the class name the queue gives it, once
+            foreach (org.apache.commons.jexl2.JexlEngine engine in new org.apache.commons.jexl2.JexlEngine[] {
+                com.telnenix.fa.data.CustomFieldJexlEngine.getInstance(), com.telnenix.fa.data.alert.AlertFormulaJexlEngine.getInstance() })
+            {
+                var names = new java.util.LinkedList();
+                names.add("java.lang.StringBuilder");
+                var context = new org.apache.commons.jexl2.MapContext();
+                context.set("names", names);
+                Assert.IsType<java.lang.StringBuilder>(engine.createExpression("new(names.poll(), 'abc')").evaluate(context));
+                Assert.Equal(0, names.size());
+            }
+        }
+
         // ---- the add-in's way of building and writing the lists ----
 
         internal static CustomFieldsDataAggrValueInformation Aggregate(int field, string ticker, DataType type, Action<CustomFieldsDataType> value)

@@ -184,7 +184,10 @@ namespace com.telnenix.fa.data.alert
 			{
 				object obj = node.jjtGetChild(0).jjtAccept(this, data);
 				// Class objects are checked by name and any other value by its string form
-				// against the allowlist before the base constructor handling.
+				// against the allowlist. The base constructor handling evaluates the class child
+				// again, so it gets a copy of this node whose class child is the checked name (or
+				// null), and the class made is the class checked.
+				ASTStringLiteral astStringLiteral = new ASTStringLiteral(0);
 				if (obj != null)
 				{
 					string text = (obj is Class) ? ((Class)obj).getName() : obj.ToString();
@@ -193,8 +196,15 @@ namespace com.telnenix.fa.data.alert
 						string text2 = "access denied to " + text;
 						throw new AlertJexlException(node, text2);
 					}
+					astStringLiteral.image = text;
 				}
-				return base.visit(node, data);
+				ASTConstructorNode astConstructorNode = new ASTConstructorNode(0);
+				astConstructorNode.jjtAddChild(astStringLiteral, 0);
+				for (int i = 1; i < node.jjtGetNumChildren(); i++)
+				{
+					astConstructorNode.jjtAddChild(node.jjtGetChild(i), i);
+				}
+				return base.visit(astConstructorNode, data);
 			}
 		}
 	}
