@@ -114,6 +114,13 @@ namespace Security.Tests.Sdk
             Assert.Throws<java.lang.IllegalArgumentException>(() => com.telnenix.utility.StuffInflater.inflateToByteBuffer(java.nio.ByteBuffer.wrap(text)));
         }
 
+        [Fact]
+        public void EachColumnAlignmentIsFoundAgainByItsId()
+        {
+            foreach (var hint in com.telnenix.fa.data.fields.AlignmentHint.values())
+                Assert.Same(hint, com.telnenix.fa.data.fields.AlignmentHint.getAlignmentFromID(hint.getID()));
+        }
+
         private static java.util.Calendar Later(java.util.Calendar c, int hours)
         {
             java.util.Calendar later = java.util.Calendar.getInstance();

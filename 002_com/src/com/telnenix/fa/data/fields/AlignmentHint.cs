@@ -18,9 +18,9 @@ namespace com.telnenix.fa.data.fields
 		internal static AlignmentHint DecimalHint = new AlignmentHint("DECIMAL", 3, 3, 2);
 
 		/// <summary>
-		/// IGNORE shares id 0 with LEFT, so looking up id 0 always returns LEFT.
+		/// IGNORE has an id of its own, so a saved IGNORE is looked up as IGNORE and not as LEFT.
 		/// </summary>
-		internal static AlignmentHint IgnoreHint = new AlignmentHint("IGNORE", 4, 0, 0);
+		internal static AlignmentHint IgnoreHint = new AlignmentHint("IGNORE", 4, 4, 0);
 
 		private int id;
 
