@@ -121,6 +121,15 @@ namespace Security.Tests.Sdk
                 Assert.Same(hint, com.telnenix.fa.data.fields.AlignmentHint.getAlignmentFromID(hint.getID()));
         }
 
+        [Fact]
+        public void RowsOfTheSameOrderAreEqual()
+        {
+            var order = new com.telnenix.fa.data.oe.OEMessage();
+            var row = new com.telnenix.fa.data.MessageTableRowAdaptor(order);
+            Assert.True(row.equals(new com.telnenix.fa.data.MessageTableRowAdaptor(order)));
+            Assert.False(row.equals(new com.telnenix.fa.data.MessageTableRowAdaptor(new com.telnenix.fa.data.oe.OEMessage())));
+        }
+
         private static java.util.Calendar Later(java.util.Calendar c, int hours)
         {
             java.util.Calendar later = java.util.Calendar.getInstance();

@@ -448,8 +448,8 @@ namespace com.telnenix.fa.data
         }
 
         /// <summary>
-        /// Equality is delegated to the other adaptor compared with this adaptor's message, not to
-        /// the two messages compared directly.
+        /// Two adaptors are equal when they wrap equal messages; an adaptor without a message
+        /// equals none.
         /// </summary>
         public override bool equals(object obj)
         {
@@ -457,7 +457,7 @@ namespace com.telnenix.fa.data
             if (obj is MessageTableRowAdaptor)
             {
                 MessageTableRowAdaptor mtra = (MessageTableRowAdaptor)obj;
-                retVal = mtra.equals(this.getOrderMessage());
+                retVal = mtra.getOrderMessage() != null && mtra.getOrderMessage().equals(this.getOrderMessage());
 
             }
             return retVal;
