@@ -64,6 +64,9 @@ namespace Security.Tests.Library
             var minimumOnly = new CommissionData(); // 1.2 cents a share, at least 5, no maximum
             minimumOnly.setUsePerUnitFee(true); minimumOnly.setPerUnitFee(1.2); minimumOnly.setLimitTotalFees(true); minimumOnly.setMinimumTotalFees(5);
             Assert.Equal(12.0, new CommissionRule("Minimum", null, minimumOnly, quantity, price, SecurityType.STOCK).getTotalFee(1000, 20.0), 9);
+            // A rule's per-unit fee reads back in cents, as the account's stock rate does.
+            Assert.Equal(2.0, stocks.getPerUnitFee(), 9);
+            Assert.Equal(1.2, new CommissionRule("Minimum", null, minimumOnly, quantity, price, SecurityType.STOCK).getPerUnitFee(), 9);
 
             // The account names the schedule (field 676); the master user's settings list 17 holds
             // it named, as the server sends it. Without a login the master user is a dummy.

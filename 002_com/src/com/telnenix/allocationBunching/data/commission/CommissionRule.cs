@@ -288,7 +288,7 @@ else if(this.usesBasisPointsFee())
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual double getPerUnitFee()
 		{
-		return this.commissionData.getPerUnitFee() * 100.0;
+		return this.commissionData.getPerUnitFee();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
