@@ -22,16 +22,18 @@ namespace com.telnenix.fa.data.chart.studies
 
         /// <summary>
         /// Tells whether a bar collection is unchanged by comparing the hash codes of the
-        /// collection and its last filled bar. Equal hashes are treated as a match, so a stale
+        /// collection and its last filled bar, and whether the messages and include flags are
+        /// the same by comparing a hash of them. Equal hashes are treated as a match, so a stale
         /// cache can be returned.
         /// </summary>
         internal sealed class ReorderedOEMessageListCache
         {
             int id;
             int lastId;
+            int messagesId;
             List[] cache;
 
-            public bool isMatch(BarCollection barColl)
+            public bool isMatch(BarCollection barColl, int messagesId)
             {
                 int i1 = barColl.GetHashCode();
                 // -1 stands for a collection with no filled bar. The constructor leaves lastId at
@@ -42,7 +44,7 @@ namespace com.telnenix.fa.data.chart.studies
                 {
                     i2 = lastBar.GetHashCode();
                 }
-                if (id == i1 && lastId == i2)
+                if (id == i1 && lastId == i2 && this.messagesId == messagesId)
                 {
                     return true;
                 }
@@ -54,7 +56,7 @@ namespace com.telnenix.fa.data.chart.studies
                 return cache;
             }
 
-            public ReorderedOEMessageListCache(BarCollection barColl, List[] cache2)
+            public ReorderedOEMessageListCache(BarCollection barColl, List[] cache2, int messagesId)
             {
                 id = barColl.GetHashCode();
                 BarData lastBar = barColl.getLastFilledBar();
@@ -63,6 +65,7 @@ namespace com.telnenix.fa.data.chart.studies
                     lastId = lastBar.GetHashCode();
                 }
                 this.cache = cache2;
+                this.messagesId = messagesId;
             }
         }
 
@@ -115,9 +118,10 @@ namespace com.telnenix.fa.data.chart.studies
             int preInt = includePreMessages ? 1 : 0;
             int postInt = includePostMessages ? 1 : 0;
             
-            // The cache key ignores the messages and both flags. A later call with different
-            // messages or flags gets the earlier result while the bars look unchanged.
-            if (cachedList != null && cachedList.isMatch(barList) && cachedList.getCachedMessageList() != null) {
+            // The cache key takes the messages and both flags in, so a later call with other
+            // messages or flags is worked out again even while the bars look unchanged.
+            int messagesId = 31 * (31 * messages.hashCode() + preInt) + postInt;
+            if (cachedList != null && cachedList.isMatch(barList, messagesId) && cachedList.getCachedMessageList() != null) {
                 return cachedList.getCachedMessageList();
             }
 
@@ -183,7 +187,7 @@ namespace com.telnenix.fa.data.chart.studies
                     }
                 }
             }
-            cachedList = new ReorderedOEMessageListCache(barList, messageArray);
+            cachedList = new ReorderedOEMessageListCache(barList, messageArray, messagesId);
             return messageArray;
         }
 
