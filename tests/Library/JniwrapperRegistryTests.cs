@@ -7,7 +7,7 @@ namespace Security.Tests.Library
     /// The jniwrapper library's shared registry value transformers, one for each kind of registry
     /// value; only the type checks, which need no native code.
     /// </summary>
-    public sealed class JniwrapperStructureTests
+    public sealed class JniwrapperRegistryTests
     {
         [Fact]
         public void SharedRegistryTransformersTellTheValuesTheyTake()
