@@ -782,12 +782,13 @@ namespace com.telnenix.fa.data.oe.consolidator
 		public static void setPriceCodeFields(OEMessage orderMessage, SymbolData symbolData, Map editedValues)
 		{
 			CalculatorValue priceValue = (CalculatorValue)editedValues.get(TargetUtil.PRICE_FID);
-			// priceValue must be present, because getDouble below is called on it without a null
-			// check.
+			// Edited values without a price (the order keeps its own, or has none) count as
+			// unpriced.
+			double price = (priceValue != null) ? priceValue.getDouble() : 0.0;
 			string priceText = java.lang.String.valueOf(priceValue);
 			// A price at or below VERY_SMALL counts as unpriced, and the price-type text is used
 			// in place of the number.
-			if (priceValue.getDouble() <= TargetUtil.VERY_SMALL)
+			if (price <= TargetUtil.VERY_SMALL)
 			{
 				priceText = "";
 				CalculatorValue priceTypeValue = (CalculatorValue)editedValues.get(TargetUtil.PRICE_TYPE_FID);
@@ -820,7 +821,6 @@ namespace com.telnenix.fa.data.oe.consolidator
 						priceCode = PriceCodeUtil.getPriceCode(orderTypeValue.getInteger(), priceType, false);
 					}
 				}
-				double price = priceValue.getDouble();
 				OEFieldLong offsetField = orderMessage.getLong(65281);
 				int offset = 0;
 				if (offsetField != null)
