@@ -1,11 +1,17 @@
+using System.Reflection;
 using com.telnenix.connection;
+using com.telnenix.fa.data.oe;
+using com.telnenix.fa.data.oe.pending.server;
+using com.telnenix.fa.data.risk;
+using com.telnenix.fa.msg.FxTrading;
 using Xunit;
 
 namespace Security.Tests.Sdk
 {
     /// <summary>
     /// The rules under the market-data connection: the low-byte-first framing of the packets and the
-    /// names of the servers' error codes that the add-in shows.
+    /// names of the servers' error codes that the add-in shows; and how the order-entry connection's
+    /// messages are taken: quote replies, the reissue of pending queries and the clear of risk positions.
     /// </summary>
     public sealed class ConnectionRulesTests
     {
@@ -37,6 +43,38 @@ namespace Security.Tests.Sdk
             Assert.Equal("NERR_SUCCESS", ServerConstants.getNameOfError(0));
             Assert.Equal("NERR_SUB_INVALIDREQ", ServerConstants.getNameOfError(8210));
             Assert.Equal("Unknown error 0x1600", ServerConstants.getNameOfError(5632));
+        }
+
+        [Fact]
+        public void AQuoteReplyCarriesALongBeyondTheIntRange()
+        {
+            OEMessage reply = OEMessageFactory.createOEMessage(QuoteReply.MSG_ID);
+            reply.addField(new OEFieldLong(49, 5000000000L));
+            OEMessage copy = OEMessageFactory.createOEMessage(QuoteReply.MSG_ID);
+            new QuoteReply(reply).toOEMessage(copy);
+            Assert.Equal(5000000000L, ((OEFieldLong)copy.findField(49)).getLongInteger());
+        }
+
+        [Fact]
+        public void AReconnectIsQueuedForTheReissueOfThePendingQueries()
+        {
+            const BindingFlags any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+            System.Type handler = typeof(PendingDataCollection).GetNestedType("LogOffHandler", BindingFlags.NonPublic);
+            System.Type worker = handler.GetNestedType("ClearOrReissuePendingThread", BindingFlags.NonPublic);
+            object thread = System.Activator.CreateInstance(worker, any, null, new object[] { null }, null);
+            object reissue = System.Activator.CreateInstance(handler.GetNestedType("ClearOrReissuePending", BindingFlags.NonPublic), null, false, null);
+            worker.GetMethod("put").Invoke(thread, new[] { reissue });
+            Assert.Equal(1, ((java.util.Collection)worker.GetField("eventList", any).GetValue(thread)).size());
+        }
+
+        [Fact]
+        public void AClearedPositionWaitsFromTheTimeItsClearCame()
+        {
+            const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
+            var model = new RiskControlDataModel();
+            long before = java.lang.System.currentTimeMillis();
+            typeof(RiskControlDataModel).GetMethod("processClearPosition", any).Invoke(model, new object[] { OEMessageFactory.createOEMessage(24576) });
+            Assert.InRange((long)typeof(RiskControlDataModel).GetField("clearPositionTime", any).GetValue(model), before, java.lang.System.currentTimeMillis());
         }
     }
 }

@@ -29,9 +29,8 @@ namespace com.telnenix.fa.msg
 				OEField field = msg.findField(fid);
 				if (field is OEFieldLong)
 				{
-					// The value is read through getDataAsInt, so it is limited to what that
-					// accessor returns.
-					result = global::java.lang.Long.valueOf(((OEFieldLong)field).getDataAsInt());
+					// Read as the long setLong writes; a 4-byte value reads as before.
+					result = global::java.lang.Long.valueOf(((OEFieldLong)field).getLongInteger());
 				}
 			}
 			catch (global::System.Exception ex) when (global::ikvm.runtime.Util.mapException(ex) is global::java.lang.Exception)

@@ -341,9 +341,9 @@ namespace com.telnenix.fa.data.risk {
         // new one replaces it.
         if (this.clearPosition != null)
           this.removePosition();
-        // clearPositionTime is not set here, so the 1000 ms age check in the listen thread
-        // measures from whatever value that field already holds.
+        // The listen thread's 1000 ms age check measures from the time the clear is queued.
         this.clearPosition = message;
+        this.clearPositionTime = java.lang.System.currentTimeMillis();
       }
     }
 

@@ -778,19 +778,19 @@ namespace com.telnenix.fa.data.oe.pending.server
                                      })]
                 public void put(ClearOrReissuePending event1)
                 {
-                    // Only clear events are queued here; any other event is dropped. A clear
-                    // discards whatever is still waiting, so at most the latest clear is run.
+                    // A clear discards whatever is still waiting, so a pending reissue cannot run
+                    // after a log-off that came later.
                     if (event1.isClear())
                     {
                         eventList.clear();
-                        try
-                        {
-                            eventList.put(event1);
-                        }
-                        catch (InterruptedException exception)
-                        {
-                            StringOut.printException(exception);
-                        }
+                    }
+                    try
+                    {
+                        eventList.put(event1);
+                    }
+                    catch (InterruptedException exception)
+                    {
+                        StringOut.printException(exception);
                     }
                 }
 
