@@ -130,6 +130,22 @@ namespace Security.Tests.Sdk
             Assert.False(row.equals(new com.telnenix.fa.data.MessageTableRowAdaptor(new com.telnenix.fa.data.oe.OEMessage())));
         }
 
+        [Fact]
+        public void PromptAndOptionStrategyEventsGiveTheirOwnKey()
+        {
+            var message = new com.telnenix.fa.data.oe.OEMessage();
+            Assert.Equal(com.telnenix.fa.@event.oe.AGPromptReceivedEvent.EVENT_STRING, new com.telnenix.fa.@event.oe.AGPromptReceivedEvent(this, message).getEventKey());
+            Assert.Equal(com.telnenix.fa.@event.oe.SynOptReceivedEvent.EVENT_STRING, new com.telnenix.fa.@event.oe.SynOptReceivedEvent(this, message).getEventKey());
+        }
+
+        [Fact]
+        public void TheLoadAwayItemCountErrorNamesItsLine()
+        {
+            string text = new com.telnenix.fa.resources.lang.DoneAwayLangBundle().getString("OEALA_WrongCount");
+            Assert.Equal("The number of data items on line 7 does not match defined fields!",
+                java.text.MessageFormat.format(text, new object[] { java.lang.Integer.valueOf(7) }));
+        }
+
         private static java.util.Calendar Later(java.util.Calendar c, int hours)
         {
             java.util.Calendar later = java.util.Calendar.getInstance();

@@ -6,7 +6,7 @@ namespace com.telnenix.jna.win32
 	public interface Kernel32 : com.sun.jna.win32.StdCallLibrary
 	{
 		// Bound handle to the native library that the interface's calls go through.
-		public static readonly com.telnenix.jna.win32.Kernel32 INSTANCE;
+		public static readonly com.telnenix.jna.win32.Kernel32 INSTANCE = (com.telnenix.jna.win32.Kernel32)com.sun.jna.Native.loadLibrary("kernel32", global::ikvm.@internal.ClassLiteral<com.telnenix.jna.win32.Kernel32>.Value);
 		
 		// Returns false on failure; dwLength must hold the structure's byte size before the call.
 		bool GlobalMemoryStatusEx(com.telnenix.jna.win32.Kernel32.MEMORYSTATUSEX kmemorystatusex);

@@ -15,6 +15,11 @@ namespace com.telnenix.fa.@event.oe
 		{
 		}
 
+		public override global::System.String getEventKey()
+		{
+			return EVENT_STRING;
+		}
+
         [global::IKVM.Attributes.LineNumberTableAttribute(20)]
         static SynOptReceivedEvent()
         {
