@@ -5,7 +5,12 @@ using com.telnenix.fa.data.tm.calculator;
 using com.telnenix.fa.data.tm.calculator.position;
 using com.telnenix.fa.data.tm.calculator.provider;
 using com.telnenix.fa.data.tm.calculator.value;
+using com.telnenix.fa.data.tm.composite;
 using com.telnenix.fa.data.tm.field;
+using com.telnenix.fa.data.tm.field.format;
+using com.telnenix.fa.data.tm.symbol;
+using com.telnenix.fa.data.tm.template;
+using com.telnenix.fa.data.tm.template.action;
 using System.Reflection;
 using Xunit;
 using Domain = com.telnenix.fa.data.tm.calculator.provider.AbstractCalculatorProvider.Domain;
@@ -162,6 +167,91 @@ namespace Security.Tests.Library
 
             Assert.False(symbol.isMarketOpen());
             Assert.Equal(100.0, ProfitLossDayCalculator.getRealizedDayPandL(position, symbol, null), 9);
+        }
+
+        // The trade manager's symbol groups and templates read the master user; without a login
+        // it is a dummy.
+        private static void AsDummyUser(System.Action test)
+        {
+            DataSource master = UserData.getMasterUser();
+            UserData.createDummyUserData();
+            try { test(); }
+            finally { UserDataImpl.setMasterUser(master); }
+        }
+
+        private static OrderCalculatorProvider Order(string id, Domain domain, OEMessage message) =>
+            new OrderCalculatorProvider(id, domain, message, SymbolGroup.builder(RequestSymbolKey.createEmpty()).build());
+
+        [Fact]
+        public void AGroupsClearingBrokerIsItsOrdersBrokerWhenAnOrderHasNone()
+        {
+            var fid = new CBFieldID(826, "Clearing broker");
+            fid.setFidCalculator(new TMClearBroker());
+            var withBroker = new OEMessage();
+            withBroker.setString(826, "GS");
+            var withoutBroker = new OEMessage();
+            withoutBroker.setString(826, "");         // the account has no prime broker
+            AsDummyUser(() =>
+            {
+                var group = new UnitComposite("g", new java.util.ArrayList(), java.util.Arrays.asList(Order("1", Domain.ORDER_PENDING, withoutBroker), Order("2", Domain.ORDER_PENDING, withBroker)), new java.util.ArrayList(), new java.util.ArrayList());
+                Assert.Equal("GS", fid.getFidCalculator().calculateCompositeValue(fid, group).getRawValue());
+            });
+        }
+
+        [Fact]
+        public void AGroupWithASyntheticIsATailWhenOneOfItsOrdersIsAnMlsLeg()
+        {
+            var leg = new OEMessage();
+            leg.setLong(681, 131072);                 // a multileg spread's
+            leg.setString(684, "P1");                 // leg, of parent P1
+            var synthetic = new OEMessage();
+            synthetic.setLong(681, 131072);
+            synthetic.setLong(682, 1);
+            AsDummyUser(() =>
+            {
+                var group = new UnitComposite("g", new java.util.ArrayList(), java.util.Arrays.asList(Order("1", Domain.ORDER_PENDING, leg)), new java.util.ArrayList(), java.util.Arrays.asList(Order("2", Domain.SYNTHETIC, synthetic)));
+                Assert.True(group.isTailFor(com.telnenix.fa.data.tm.calculator.Multileg.MLS));
+            });
+        }
+
+        [Fact]
+        public void AUsersDateFormatNamesTheMonthInTheUsersLanguage()
+        {
+            var user = new com.telnenix.util.UserContext("LANGUAGE=fr,COUNTRY=FR,TIMEZONE=UTC");
+            Assert.Equal("janvier", new SimpleDateFormatLoader("MMMM").getFormat(user).format(new java.util.Date(0L)));
+        }
+
+        [Fact]
+        public void ASymbolGroupPolledOftenIsAssumedCompleteFifteenSecondsAfterItWasMade()
+        {
+            AsDummyUser(() =>
+            {
+                SymbolData symbol = SymbolDataFactory.newInstance("IBM");
+                symbol.setRequestComplete(false);     // the request never completes
+                var group = SymbolGroup.builder(RequestSymbolKey.createEmpty()).primary(new CompleteSymbolKey(RequestSymbolKey.createEmpty(), symbol, AbstractCalculatorProvider.SymbolDomain.PRIMARY)).build();
+                // Made 14.7 s ago.
+                typeof(SymbolGroup).GetField("lastPrimaryTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(group, java.lang.System.currentTimeMillis() - 14700);
+
+                Assert.False(group.isResolved());
+                System.Threading.Thread.Sleep(500);
+                Assert.True(group.isResolved());
+            });
+        }
+
+        [Fact]
+        public void ClearingATemplateThatIsNotTheDefaultKeepsTheDefault()
+        {
+            AsDummyUser(() =>
+            {
+                var manager = TemplateManager.getInstance();
+                var chosen = TemplateLayout.newTemplateLayout(com.telnenix.fa.data.tm.BasketType.ORDERS, "Chosen");
+                var other = TemplateLayout.newTemplateLayout(com.telnenix.fa.data.tm.BasketType.ORDERS, "Other");
+                manager.handleTemplateAction(new TemplateAction(chosen, null, TemplateAction.Instruction.DEFAULT_SET));
+                manager.handleTemplateAction(new TemplateAction(other, null, TemplateAction.Instruction.DEFAULT_CLEAR));
+                Assert.Same(chosen, manager.getDefaultTemplate(chosen.getTemplateType()).orNull());
+                manager.handleTemplateAction(new TemplateAction(chosen, null, TemplateAction.Instruction.DEFAULT_CLEAR));
+                Assert.False(manager.getDefaultTemplate(chosen.getTemplateType()).isPresent());
+            });
         }
     }
 }

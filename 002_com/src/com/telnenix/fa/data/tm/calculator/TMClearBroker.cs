@@ -21,7 +21,7 @@ namespace com.telnenix.fa.data.tm.calculator
 			java.lang.Iterable orders = compositeProvider.getOrders();
 			if (!com.google.common.collect.Iterables.isEmpty(orders))
 			{
-				return com.telnenix.fa.data.tm.calculator.value.CalculatorValues.sumValue(fid, orders);
+				return com.telnenix.fa.data.tm.calculator.value.CalculatorValues.rollupValue(fid, orders);
 			}
 			return base.calculateCompositeValue(fid, compositeProvider);
 		}

@@ -149,15 +149,15 @@ namespace com.telnenix.fa.data.tm.composite
             return num != 0;
         }
 
-        // The mirror of the head test: any composite with synthetics is never a tail. Otherwise it
-        // is a tail when one of its orders matches the multileg predicate.
+        // The mirror of the head test: a composite is a tail only if it has orders and at least
+        // one of them matches the multileg predicate. Without orders the result is false without
+        // iterating.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 37, 170, 107, 106, 230, 61, 225, 69 })]
         public static bool isTailProvider(CompositeProvider compositeProvider, com.telnenix.fa.data.tm.calculator.Multileg multileg)
         {
-            // Heads and tails are exclusive, because a composite with synthetics returns false
-            // here before its orders are examined.
-            if (compositeProvider.hasSynthetics())
+            // Checked first so getOrders() is never iterated for composites that have none.
+            if (!compositeProvider.hasOrders())
                 return false;
             int num = com.google.common.collect.FluentIterable.from((java.lang.Iterable)compositeProvider.getOrders()).transform(com.telnenix.fa.data.tm.calculator.provider.CalculatorProviders.ToOrderMessageMapping).anyMatch((com.google.common.@base.Predicate)multileg) ? 1 : 0;
             return num != 0;

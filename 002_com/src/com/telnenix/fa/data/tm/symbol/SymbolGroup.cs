@@ -193,8 +193,8 @@ namespace com.telnenix.fa.data.tm.symbol
 		[LineNumberTable(new byte[] {88, 106, 106, 138})]
 		public virtual bool isResolved()
 		{
-			// Short-circuit order matters: the legs are polled, and their timeout clock advanced,
-			// only once the primary reports resolved.
+			// Short-circuit order matters: the legs are polled only once the primary reports
+			// resolved.
 			return this.isPrimaryResolved() && this.isHedgeResolved() && this.isLegsResolved();
 		}
 
@@ -298,9 +298,8 @@ namespace com.telnenix.fa.data.tm.symbol
 			bool flag = symbolData.isRequestComplete();
 			if (!flag)
 			{
-				// The time since the last incomplete check is measured, not the time since
-				// construction. For example, polling every 1000 ms never exceeds 15000, while one
-				// gap of 16000 ms does.
+				// The time since construction is measured, however often the group is polled. For
+				// example, polling every 1000 ms times out on the poll after 15000 ms.
 				long currentTimeMillis = global::java.lang.System.currentTimeMillis();
 				long num = currentTimeMillis - this.lastPrimaryTime;
 				if (num > global::com.telnenix.fa.data.tm.symbol.SymbolGroup.IS_REQUEST_COMPLETE_TIMEOUT)
@@ -309,10 +308,9 @@ namespace com.telnenix.fa.data.tm.symbol
 					// After a timeout, the data is treated as complete and the warning is logged
 					// only once, because the flag below short-circuits later calls.
 					flag = true;
+					// The clock restarts only on a timeout, not on each incomplete poll.
+					this.lastPrimaryTime = currentTimeMillis;
 				}
-				// Reset on every incomplete check, so each timeout window starts at the latest
-				// poll.
-				this.lastPrimaryTime = currentTimeMillis;
 			}
 			if (flag)
 			{
@@ -368,10 +366,9 @@ namespace com.telnenix.fa.data.tm.symbol
 				{
 					global::com.telnenix.util.StringOut.println(new global::java.lang.StringBuilder().append(global::java.lang.Object.instancehelper_getClass(this).getSimpleName()).append(" WARNING: The call to \"isRequestComplete()\" on leg symbols ").append(this.legs.values()).append(" timed out after ").append(global::com.telnenix.fa.data.tm.symbol.SymbolGroup.IS_REQUEST_COMPLETE_TIMEOUT / 1000).append(" seconds.  Symbol information may be inconsistent or incorrent.").toString());
 					flag = true;
+					// As with the primary, the clock restarts only on a timeout.
+					this.lastLegsTime = currentTimeMillis;
 				}
-				// As with the primary, the time is reset on every incomplete check, so the timeout
-				// fires only when two checks are more than 15000 ms apart.
-				this.lastLegsTime = currentTimeMillis;
 			}
 			if (flag)
 			{

@@ -213,11 +213,12 @@ namespace com.telnenix.fa.data.tm.template {
         {
             var template = templateAction.getTemplate();
             var templateType = template.getTemplateType();
-            // The current default is removed before it is compared. If it differs from the given
-            // template it stays removed in memory, but the settings are not rewritten.
-            var templateLayout = (TemplateLayout) this.defaultTemplates.remove((object) templateType);
+            // Only the given template is cleared: if it is not the current default of its type,
+            // the default stays, in memory and in the settings.
+            var templateLayout = (TemplateLayout) this.defaultTemplates.get((object) templateType);
             if (templateLayout == null || !templateLayout.Equals((object) template))
                 return;
+            this.defaultTemplates.remove((object) templateType);
             this.saveDefaultTemplates();
         }
         [LineNumberTable(new byte[] { 160, 111, 103, 103, 110 })]

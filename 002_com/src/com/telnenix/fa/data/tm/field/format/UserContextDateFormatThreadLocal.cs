@@ -31,9 +31,9 @@ namespace com.telnenix.fa.data.tm.@field.format
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override object initialValue()
 		{
-			// A null pattern gives the platform default pattern. The user's locale is not applied
-			// here; only the time zone is set.
-			java.text.SimpleDateFormat simpleDateFormat = formatLoader.getPattern() == null ? new java.text.SimpleDateFormat() : new java.text.SimpleDateFormat(formatLoader.getPattern());
+			// A null pattern gives the platform default pattern. A loader's pattern takes its month
+			// and day names and symbols from the user's locale, as the user's number formats do.
+			java.text.SimpleDateFormat simpleDateFormat = formatLoader.getPattern() == null ? new java.text.SimpleDateFormat() : new java.text.SimpleDateFormat(formatLoader.getPattern(), userContext.getLocale());
 			// Dates are rendered in the user's time zone rather than the server's.
 			simpleDateFormat.setTimeZone(userContext.getTimeZone());
 			return simpleDateFormat;
