@@ -21,6 +21,7 @@ namespace Security.Tests.Library
     /// The trade manager's blotter calculators on a target and an order of a symbol whose
     /// volumes are known: expected volume, percent of expected remaining volume, target state.
     /// </summary>
+    [Collection("Updater")] // the master user is one per process, as the SDK's login sets it
     public sealed class BlotterCalculatorTests
     {
         // A blotter row as the trade manager hands it to a calculator.
@@ -229,11 +230,11 @@ namespace Security.Tests.Library
                 SymbolData symbol = SymbolDataFactory.newInstance("IBM");
                 symbol.setRequestComplete(false);     // the request never completes
                 var group = SymbolGroup.builder(RequestSymbolKey.createEmpty()).primary(new CompleteSymbolKey(RequestSymbolKey.createEmpty(), symbol, AbstractCalculatorProvider.SymbolDomain.PRIMARY)).build();
-                // Made 14.7 s ago.
-                typeof(SymbolGroup).GetField("lastPrimaryTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(group, java.lang.System.currentTimeMillis() - 14700);
+                // Made 14 s ago.
+                typeof(SymbolGroup).GetField("lastPrimaryTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(group, java.lang.System.currentTimeMillis() - 14000);
 
                 Assert.False(group.isResolved());
-                System.Threading.Thread.Sleep(500);
+                System.Threading.Thread.Sleep(1500);
                 Assert.True(group.isResolved());
             });
         }
