@@ -76,6 +76,31 @@ namespace Security.Tests.Library
         }
 
         [Fact]
+        public void YieldParityReturnByDatesAndErfcFollowTheirFormulas()
+        {
+            // C - P = S e^(-qT) - K e^(-rT): counterpart 5, strike 100, underlying 105, r 5%, q 3%, one year.
+            var parity = new PutCallParity();
+            double carry = 105 * Math.Exp(-0.03) - 100 * Math.Exp(-0.05);
+            Assert.Equal(5 + carry, parity.callEuropeanWithDividends(5, 0.05, 100, 105, 0.03, 1), 12);
+            Assert.Equal(5 - carry, parity.putEuropeanWithDividends(5, 0.05, 100, 105, 0.03, 1), 12);
+            // Monthly prices 100, 105, 110 rise 60 a year against the time since the first date: 0.6 of the first price.
+            java.util.Date[] dates = { Day(2026, 1, 1), Day(2026, 2, 1), Day(2026, 3, 1) };
+            double[] prices = { 100, 105, 110 };
+            Assert.Equal(0.6, new PriceRange().expectedReturnEstimateDates(dates, prices), 12);
+            var stateful = new PriceRangeStateful();
+            stateful.setPriceValuesDates(dates, prices);
+            Assert.Equal(0.6, stateful.getExpectedReturn(), 12);
+            // erfc(1) through the incomplete gamma function, in each copy of the log-gamma series.
+            var com = typeof(PriceRange).Assembly;
+            foreach (var name in new[] { "priretec.lib.finance.options.exotic.Util", "priretec.lib.finance.pricing.core.util.Util",
+                "priretec.lib.finance.options.exotic.BlackScholes+BlackScholesImplementation+Util" })
+            {
+                var erfc = com.GetType(name, true).GetMethod("erffc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                Assert.Equal(0.15729920705028513, (double)erfc.Invoke(null, new object[] { 1.0 }), 1e-9);
+            }
+        }
+
+        [Fact]
         public void ZeroVolatilityIsTheLimitOfEachFormula()
         {
             var eval = new EuropeanEvaluation();
@@ -286,7 +311,7 @@ namespace Security.Tests.Library
         }
 
         [Fact]
-        public void CanadaAndBrazilKeepTheirNationalHolidays()
+        public void CanadaBrazilAndTokyoKeepTheirNationalHolidays()
         {
             // Canada Day (1 July) and Brazil's independence day (7 September) are off; other 1sts and 21 September are not.
             var canada = BusinessCalendarUtilities.getInstance("Canada");
@@ -295,6 +320,11 @@ namespace Security.Tests.Library
             Assert.True(canada.isWorkingDay(Day(2026, 9, 1)));
             Assert.True(brazil.isHoliday(Day(2026, 9, 7)));
             Assert.True(brazil.isWorkingDay(Day(2026, 9, 21)));
+            // Tokyo: Marine Day is the third Monday of July from 2003 (19 July 2010, not Tuesday the 20th);
+            // the Showa Emperor's funeral closed Friday 24 February 1989.
+            var tokyo = BusinessCalendarUtilities.getInstance("Tokyo");
+            Assert.False(tokyo.isHoliday(Day(2010, 7, 20)));
+            Assert.True(tokyo.isHoliday(Day(1989, 2, 24)));
         }
     }
 }

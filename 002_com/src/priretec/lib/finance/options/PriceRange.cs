@@ -245,14 +245,13 @@ namespace priretec.lib.finance.options
                 161, 240, 104, 104, 100, 50, 169})]
             public double expectedReturnEstimateDates(global::java.util.Date[] t, double[] S)
             {
-                // Each x value is the gap from the previous date, and the first is 0. They are not
-                // cumulative times from t[0]. An empty date array fails on the array[0] assignment
-                // before the check in addValues is reached.
+                // Each x value is the time elapsed since t[0], so the first is 0. An empty date
+                // array fails on the array[0] assignment before the check in addValues is reached.
                 double[] array = new double[t.Length];
                 array[0] = 0.0;
                 for (int i = 1; i < array.Length; i++)
                 {
-                    array[i] = this.timeBetweenDates(t[i - 1], t[i]);
+                    array[i] = this.timeBetweenDates(t[0], t[i]);
                 }
                 return this.expectedReturnEstimate(array, S);
             }

@@ -519,8 +519,8 @@ namespace priretec.lib.finance.options{
 		}
 
 		/// <summary>
-		/// Each time entry is the gap from the previous date, not the time since the first date,
-		/// and the first entry is 0. An empty date array fails at array[0].
+		/// Each time entry is the time elapsed since the first date, so the first entry is 0. An
+		/// empty date array fails at array[0].
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void setPriceValuesDates(j::util.Date[] darr1, double[] darr2)
@@ -529,7 +529,7 @@ namespace priretec.lib.finance.options{
             array[0] = 0.0;
             for (int i = 1; i < darr1.Length; i++)
             {
-                array[i] = timeBetweenDates(darr1[i - 1], darr1[i]);
+                array[i] = timeBetweenDates(darr1[0], darr1[i]);
             }
             setPriceValues(array, darr2);
         }

@@ -160,12 +160,12 @@ namespace priretec.lib.finance.options
       /// </summary>
       public double callEuropeanWithDividends(double S, double r, double X, double PV, double d, double t)
       {
-        return S + X * java.lang.Math.exp(-r * t) - PV * java.lang.Math.exp(-d * t);
+        return S - X * java.lang.Math.exp(-r * t) + PV * java.lang.Math.exp(-d * t);
       }
 
       public double putEuropeanWithDividends(double S, double r, double X, double PV, double d, double t)
       {
-        return S - X * java.lang.Math.exp(-r * t) + PV * java.lang.Math.exp(-d * t);
+        return S + X * java.lang.Math.exp(-r * t) - PV * java.lang.Math.exp(-d * t);
       }
     }
   }

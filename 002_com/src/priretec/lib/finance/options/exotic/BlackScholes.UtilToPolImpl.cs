@@ -23,16 +23,15 @@ namespace priretec.lib.finance.options.exotic
 
                 static Util()
                 {
-                    // Six fixed series coefficients filled once when the class is first touched;
-                    // only the values given here are shown, so they must be left exactly as
-                    // written.
+                    // The six Lanczos series coefficients of LogGamma, filled once when the class
+                    // is first touched.
                     BlackScholes.BlackScholesImplementation.Util.Coefficients = new double[6] {
                             76.18009172947146,
                             -86.50532032941678,
                             24.01409824083091,
                             -1.231739572450155,
                             0.001208650973866179,
-                            5.395239384953e-06};
+                            -5.395239384953e-06};
                 }
             }
 

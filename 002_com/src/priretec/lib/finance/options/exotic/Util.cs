@@ -223,7 +223,7 @@ namespace priretec.lib.finance.options.exotic
 			array[2] = 24.014098240830911;
 			array[3] = -1.2317395724501551;
 			array[4] = 0.0012086509738661791;
-			array[5] = 5.3952393849530003E-06;
+			array[5] = -5.3952393849530003E-06;
 			Coefficients = array;
 		}
 
