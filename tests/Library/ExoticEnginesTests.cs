@@ -8,7 +8,8 @@ namespace Security.Tests.Library
     /// <summary>
     /// The exotic-option engines against closed forms worked out here: the finite-difference
     /// prices of the BlackScholes facade (and the implied volatility searched on them) and the
-    /// Monte Carlo engine.
+    /// Monte Carlo engine; and curves, a rate model and an Asian payoff of the pricing library
+    /// on inputs worked by hand.
     /// </summary>
     public sealed class ExoticEnginesTests
     {
@@ -81,6 +82,29 @@ namespace Security.Tests.Library
             Assert.Equal(N(d1), mc.singleMonteCarloDelta(20, -1, T, S, 5, 0, R, V, 40000), 0.15);
             // Walks until the error is within 2% at 95% confidence (about 20000 walks).
             Assert.Equal(call, mc.singleMonteCarloWithErrorControl(20, -1, T, S, 0, R, V, 200000, 0.02, 0.95), 0.6);
+        }
+
+        [Fact]
+        public void RateModelsCurvesAndAsianPayoffsHoldWhatTheyAreGiven()
+        {
+            // A spline curve from time zero goes through its knots (a second knot at zero gave NaN).
+            var employee = new priretec.lib.finance.options.trees.EmployeeOptions();
+            employee.setConstantYieldCurveModelUsingZeroRates(new[] { 0.04, 0.05, 0.06 }, new double[] { 0, 1, 2 }, 3);
+            Assert.Equal(0.05, employee.getZeroRateModel().getValueAt(1), 12);
+            // Fong-Vasicek with the rate at its mean: one unit shock over a year moves the rate by
+            // sqrt(volatility), which is the model's second variable, 0.2.
+            var fv = new priretec.lib.finance.pricing.models.rate.FongVasicek("r", 0.05, 0.04, 0.5, 0.3, 0.1, 0.05, 0.2);
+            var moved = fv.ComputeDerivative(fv.getInitialContext(), 0, 1, new priretec.lib.finance.pricing.core.util.ConstGenerator(new[] { 1.0, 0.0 }), null);
+            Assert.Equal(0.2, moved.getVariable(0), 12);
+            // A rate call struck at 0 pays the average of the prices 100, 110, 120 seen at 1, 1.5, 2:
+            // with 80 averaged over the two half-year steps from 0, (2*80 + 330)/5 = 98; with
+            // averaging from 1.5 on, (110 + 120)/2 = 115.
+            var path = new priretec.lib.finance.pricing.core.contracts.PathSupplier(new priretec.lib.finance.pricing.core.contexts.GenericPriceContext("S", 0).contextGraph, 3, 0.5, 1);
+            for (int k = 0; k < 3; k++)
+                path.setContextGraph(k, new priretec.lib.finance.pricing.core.contexts.GenericPriceContext("S", 100 + 10 * k).contextGraph);
+            Func<double, double, double> asian = (start, seed) => new priretec.lib.finance.pricing.contracts.standard.AsianOptionPathDependent(0, 3, 4, 2, 0, false, 0.5, start, 2, seed).getPayoff(0, null, path, null);
+            Assert.Equal(98, asian(0, 80), 9);
+            Assert.Equal(115, asian(1.5, 80), 9);
         }
     }
 }

@@ -447,12 +447,12 @@ namespace priretec.lib.finance.options.exotic
 						(-firstReversionSpeed, new int[] { 1, 0, 0 });
 					driftTerm0 = (BlackScholes.BlackScholesImplementation.Polynomial)((BlackScholes.BlackScholesImplementation.RingElement
 						)monomial).Add(constant);
-					// Diffusion of process 0 is x1^(1/2), the square root of the second variable,
-					// with coefficient 1. The third exponent is 0, so that variable does not
-					// appear.
+					// Diffusion of process 0 is x1, the second variable (the square root of the
+					// volatility), with coefficient 1. The third exponent is 0, so that variable
+					// does not appear.
 					diffusionTerm0 = new BlackScholes.BlackScholesImplementation.MonImpl(1.0, new BlackScholes.BlackScholesImplementation.Rational
 						[] { new BlackScholes.BlackScholesImplementation.Rational(0), new BlackScholes.BlackScholesImplementation.Rational
-						(1, 2), new BlackScholes.BlackScholesImplementation.Rational(0) });
+						(1), new BlackScholes.BlackScholesImplementation.Rational(0) });
 					// Process 1 has drift diffusionCoefficient * (longTermMean - x1), a mean
 					// reversion of the volatility variable toward longTermMean.
 					constant = new BlackScholes.BlackScholesImplementation.ConstFImpl(diffusionCoefficient * longTermMean
@@ -461,8 +461,8 @@ namespace priretec.lib.finance.options.exotic
 						{ 0, 1, 0 });
 					driftTerm1 = (BlackScholes.BlackScholesImplementation.Polynomial)((BlackScholes.BlackScholesImplementation.RingElement
 						)monomial).Add(constant);
-					// Diffusion of process 1 is exponentFactor * x1^(1/2), the same square-root
-					// form as process 0 but scaled.
+					// Diffusion of process 1 is exponentFactor * x1^(1/2), a square-root form on
+					// its own level.
 					diffusionTerm1 = new BlackScholes.BlackScholesImplementation.MonImpl(exponentFactor, new BlackScholes.BlackScholesImplementation.Rational
 						[] { new BlackScholes.BlackScholesImplementation.Rational(0), new BlackScholes.BlackScholesImplementation.Rational
 						(1, 2), new BlackScholes.BlackScholesImplementation.Rational(0) });

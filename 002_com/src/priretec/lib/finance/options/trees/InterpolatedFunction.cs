@@ -33,8 +33,7 @@ namespace priretec.lib.finance.options.trees
 			XValues = xValues;
 			YValues = yValues;
 			interpolationType = type;
-			// Empty arrays pass these checks but fail below, when the first y is copied into the
-			// extra knot.
+			// Empty arrays pass these checks but fail below, when the first x is read.
 			if (xValues.Length != yValues.Length) {
 				throw new IllegalArgumentException("x and y arrays must have the same length");
 			}
@@ -47,13 +46,15 @@ namespace priretec.lib.finance.options.trees
 
 			// The copies carry one extra leading knot at x = 0 that repeats the first y, so the
 			// spline runs flat from zero to the first given point; e.g. x {1,2}, y {5,7} becomes x
-			// {0,1,2}, y {5,5,7}.
-			shifted_x = new double[xValues.Length + 1];
-			shifted_y = new double[yValues.Length + 1];
-			IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_8(xValues, 0, shifted_x, 1, xValues.Length);
-			IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_8(yValues, 0, shifted_y, 1, yValues.Length);
+			// {0,1,2}, y {5,5,7}. A first x of 0 already is that knot, and a second one would
+			// make the spline divide zero by zero, so then the copies are plain.
+			int lead = xValues[0] == 0f ? 0 : 1;
+			shifted_x = new double[xValues.Length + lead];
+			shifted_y = new double[yValues.Length + lead];
+			IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_8(xValues, 0, shifted_x, lead, xValues.Length);
+			IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_8(yValues, 0, shifted_y, lead, yValues.Length);
 			shifted_x[0] = 0f;
-			shifted_y[0] = shifted_y[1];
+			shifted_y[0] = shifted_y[lead];
 			// Infinite end slopes select natural end conditions in Interp.spline, with the second
 			// derivative zero at both ends. The spline is computed once here, so later writes to
 			// XValues or YValues change the constant and linear results but not the spline.

@@ -90,13 +90,15 @@ namespace priretec.lib.finance.pricing.contracts.standard
 			double step = System.Math.Max(pathLength, updatingInterval);
 			double ptime = p.getTime(0);
 			double runningAverage;
-			// initialAverage seeds the average when averaging began before the path starts.
-			// Otherwise the seed is 1.
+			// initialAverage seeds the average when averaging began before the path starts,
+			// weighted by the steps averaged before it. Otherwise the seed is 1, with no weight.
 			if (startOfAveragingPeriod < ptime)
 				runningAverage = initialAverage;
 			else
 				runningAverage = 1;
-			int iTime = 0;
+			int iTime = startOfAveragingPeriod < ptime ? (int)System.Math.Round((ptime - startOfAveragingPeriod) / step) : 0;
+			// Averaging that starts after the path start takes its first sample at its start.
+			ptime = System.Math.Max(ptime, startOfAveragingPeriod);
 			for (; ; )
 			{
 				averageUnderlyingValue = Contracts.getHistoricalUnderlyingValue(ptime, p, sdm, underlyingContextName, underlyingContract, underlyingPricer, 2);

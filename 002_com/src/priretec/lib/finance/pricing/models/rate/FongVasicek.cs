@@ -39,9 +39,8 @@ namespace priretec.lib.finance.pricing.models.rate
             priretec.lib.finance.pricing.core.util.functions.ConstFImpl constantTerm = new priretec.lib.finance.pricing.core.util.functions.ConstFImpl(a * this.shortTermMean, 3);
             priretec.lib.finance.pricing.core.util.functions.MonImpl linearTerm = new priretec.lib.finance.pricing.core.util.functions.MonImpl(-a, new int[] {1, 0, 0});
             this.dt0 = (priretec.lib.finance.pricing.core.util.functions.IPolynomial)linearTerm.add(constantTerm);
-            // The diffusion of the spot rate is x1 raised to 1/2, so it scales with the square
-            // root of variable 1.
-            this.dW0 = new priretec.lib.finance.pricing.core.util.functions.MonImpl(1, new priretec.lib.finance.pricing.core.util.functions.Rational[] {new priretec.lib.finance.pricing.core.util.functions.Rational(0), new priretec.lib.finance.pricing.core.util.functions.Rational(1, 2), new priretec.lib.finance.pricing.core.util.functions.Rational(0)});
+            // The diffusion of the spot rate is x1 itself, the square root of the volatility.
+            this.dW0 = new priretec.lib.finance.pricing.core.util.functions.MonImpl(1, new priretec.lib.finance.pricing.core.util.functions.Rational[] {new priretec.lib.finance.pricing.core.util.functions.Rational(0), new priretec.lib.finance.pricing.core.util.functions.Rational(1), new priretec.lib.finance.pricing.core.util.functions.Rational(0)});
             constantTerm = new priretec.lib.finance.pricing.core.util.functions.ConstFImpl(b * this.longTermMean, 3);
             // The drift of process 1 is b*longTermMean - b*x1, mean-reverting on variable 1
             // itself.
