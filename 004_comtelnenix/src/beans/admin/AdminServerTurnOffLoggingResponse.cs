@@ -33,7 +33,7 @@ namespace com.telnenix.beans.admin
             return errorCode;
         }
 
-        // Fixed wire id for this response; it must stay unique among the message beans.
+        // Fixed wire id for this response; the request shares it, as every admin pair does.
         public virtual int getMessageId()
         {
             return 4226;

@@ -23,7 +23,7 @@ namespace com.telnenix.beans.admin
 
         public virtual int getMessageId()
         {
-            // Fixed id 4236 tags this request; it must stay unique among the admin ids.
+            // Fixed id 4236 tags this request; the response shares it, as every admin pair does.
             return 4236;
         }
 

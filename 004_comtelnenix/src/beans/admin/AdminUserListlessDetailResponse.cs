@@ -123,8 +123,8 @@ namespace com.telnenix.beans.admin
 		{
 			return this.errorCode;
 		}
-		// Fixed id that tells peers this is a user-detail response. It must differ from every
-		// other bean's id, and both ends must agree on it.
+		// Fixed id that tells peers this is a user-detail response. The request shares it, and
+		// both ends must agree on it.
 		public virtual int getMessageId()
 		{
 			return 4236;

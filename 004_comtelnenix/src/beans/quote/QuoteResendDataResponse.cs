@@ -51,11 +51,11 @@ namespace com.telnenix.beans.quote
       }
 
       /** 
-       * @return com.telnenix.serialization.Cerealizable.MessageType.REQUEST
+       * @return com.telnenix.serialization.Cerealizable.MessageType.RESPONSE
        */
       public virtual MessageType getMessageType()
       {
-         return MessageType.REQUEST;
+         return MessageType.RESPONSE;
       }
    }
 }

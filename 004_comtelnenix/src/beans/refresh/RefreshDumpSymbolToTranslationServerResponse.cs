@@ -50,8 +50,8 @@ namespace com.telnenix.beans.refresh
 
         public virtual int getMessageId()
         {
-            // Message id 1542 identifies this response on the wire. It has to stay unique among
-            // broker-14 messages and match the peer's table.
+            // Message id 1542 identifies this response on the wire. It is the request's id, like
+            // every broker-14 pair, and has to match the peer's table.
             return 1542;
         }
 
