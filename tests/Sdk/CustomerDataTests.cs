@@ -299,6 +299,22 @@ namespace Security.Tests.Sdk
             }
         }
 
+        [Fact]
+        public void AltIdPagingTokenRequestWithUnsetFieldsEqualsAndHashesLikeItsTwin()
+        {
+            // only the match string and token are set; the alt id type, exchanges and symbol type stay null
+            Func<com.telnenix.beans.translation.SymbolLookupWithAltIdExchangesPagingTokenRequest> make = () =>
+            {
+                var r = new com.telnenix.beans.translation.SymbolLookupWithAltIdExchangesPagingTokenRequest();
+                r.setMatchString("IBM");
+                r.setClientToken(7);
+                return r;
+            };
+            var a = make();
+            Assert.True(a.equals(make()));
+            Assert.Equal(a.hashCode(), make().hashCode());
+        }
+
         // ---- the add-in's way of building and writing the lists ----
 
         internal static CustomFieldsDataAggrValueInformation Aggregate(int field, string ticker, DataType type, Action<CustomFieldsDataType> value)

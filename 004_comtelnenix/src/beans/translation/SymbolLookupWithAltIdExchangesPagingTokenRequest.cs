@@ -50,10 +50,10 @@ namespace com.telnenix.beans.translation
 			num = 31 * num + this.getMessageId();
 			num = 31 * num + this.getWildSpecification();
 			num = 31 * num + this.getBrokerKey();
-			num = 31 * num + global::java.lang.String.instancehelper_hashCode(this.getAltIdType());
-			num = 31 * num + global::java.lang.String.instancehelper_hashCode(this.getExchanges());
-			num = 31 * num + global::java.lang.String.instancehelper_hashCode(this.getMatchString());
-			num = 31 * num + global::java.lang.String.instancehelper_hashCode(this.getSymbolType());
+			num = 31 * num + (this.getAltIdType() == null ? 0 : global::java.lang.String.instancehelper_hashCode(this.getAltIdType()));
+			num = 31 * num + (this.getExchanges() == null ? 0 : global::java.lang.String.instancehelper_hashCode(this.getExchanges()));
+			num = 31 * num + (this.getMatchString() == null ? 0 : global::java.lang.String.instancehelper_hashCode(this.getMatchString()));
+			num = 31 * num + (this.getSymbolType() == null ? 0 : global::java.lang.String.instancehelper_hashCode(this.getSymbolType()));
 			// getMessageType() must not be null here or in equals, since it is called directly.
 			return 31 * num + this.getMessageType().hashCode();
 		}
@@ -68,7 +68,7 @@ namespace com.telnenix.beans.translation
 				return false;
 			}
 			com.telnenix.beans.translation.SymbolLookupWithAltIdExchangesPagingTokenRequest symbolLookupWithAltIdExchangesPagingTokenRequest = (com.telnenix.beans.translation.SymbolLookupWithAltIdExchangesPagingTokenRequest)otherObject;
-			return symbolLookupWithAltIdExchangesPagingTokenRequest.getClientToken() == this.getClientToken() && global::java.lang.String.instancehelper_equals(symbolLookupWithAltIdExchangesPagingTokenRequest.getAltIdType(), this.getAltIdType()) && symbolLookupWithAltIdExchangesPagingTokenRequest.getBeginIndex() == this.getBeginIndex() && global::java.lang.String.instancehelper_equals(symbolLookupWithAltIdExchangesPagingTokenRequest.getExchanges(), this.getExchanges()) && global::java.lang.String.instancehelper_equals(symbolLookupWithAltIdExchangesPagingTokenRequest.getMatchString(), this.getMatchString()) && symbolLookupWithAltIdExchangesPagingTokenRequest.getMaxSymbols() == this.getMaxSymbols() && symbolLookupWithAltIdExchangesPagingTokenRequest.getMessageId() == this.getMessageId() && global::java.lang.String.instancehelper_equals(symbolLookupWithAltIdExchangesPagingTokenRequest.getSymbolType(), this.getSymbolType()) && symbolLookupWithAltIdExchangesPagingTokenRequest.getWildSpecification() == this.getWildSpecification() && symbolLookupWithAltIdExchangesPagingTokenRequest.getBrokerKey() == this.getBrokerKey() && symbolLookupWithAltIdExchangesPagingTokenRequest.getMessageType().equals(this.getMessageType());
+			return symbolLookupWithAltIdExchangesPagingTokenRequest.getClientToken() == this.getClientToken() && object.Equals(symbolLookupWithAltIdExchangesPagingTokenRequest.getAltIdType(), this.getAltIdType()) && symbolLookupWithAltIdExchangesPagingTokenRequest.getBeginIndex() == this.getBeginIndex() && object.Equals(symbolLookupWithAltIdExchangesPagingTokenRequest.getExchanges(), this.getExchanges()) && object.Equals(symbolLookupWithAltIdExchangesPagingTokenRequest.getMatchString(), this.getMatchString()) && symbolLookupWithAltIdExchangesPagingTokenRequest.getMaxSymbols() == this.getMaxSymbols() && symbolLookupWithAltIdExchangesPagingTokenRequest.getMessageId() == this.getMessageId() && object.Equals(symbolLookupWithAltIdExchangesPagingTokenRequest.getSymbolType(), this.getSymbolType()) && symbolLookupWithAltIdExchangesPagingTokenRequest.getWildSpecification() == this.getWildSpecification() && symbolLookupWithAltIdExchangesPagingTokenRequest.getBrokerKey() == this.getBrokerKey() && symbolLookupWithAltIdExchangesPagingTokenRequest.getMessageType().equals(this.getMessageType());
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
