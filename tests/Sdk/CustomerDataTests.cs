@@ -374,7 +374,7 @@ namespace Security.Tests.Sdk
         }
 
         /// <summary>A message as the brokers hand it to a serializer: a bean to write or a payload to read.</summary>
-        private sealed class Message : java.lang.Object, Cerealizable
+        internal sealed class Message : java.lang.Object, Cerealizable
         {
             private readonly HashedHeader header = new TeeHashedHeaderImpl();
             private object bean;

@@ -151,34 +151,9 @@ namespace Security.Tests.Sdk
         {
             var reply = new com.telnenix.beans.quote.QuoteResendDataResponse();
             reply.setErrorCode(3);
-            var message = new BeanMessage(reply);
+            var message = new CustomerDataTests.Message(reply, null);
             com.telnenix.serialization.serializers.quote.pmd40.PMD40QuoteResendDataResponseSerializer.getInstance().serialize(message, null);
             Assert.Equal(3, message.getHeader().getInt(com.telnenix.serialization.constants.ResponseHeaderConst.RESP_HDR_ERROR_CODE));
-        }
-
-        /// <summary>A reply bean handed to its serializer, with the header fields the serializer reads.</summary>
-        private sealed class BeanMessage : java.lang.Object, com.telnenix.serialization.Cerealizable
-        {
-            private readonly com.telnenix.serialization.HashedHeader header = new com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage.TeeHashedHeaderImpl();
-            private readonly object bean;
-
-            public BeanMessage(object bean)
-            {
-                this.bean = bean;
-                header.setInt(com.telnenix.serialization.constants.BrokerConst.HDR_PAYLOAD_SIZE, 0);
-                header.setInt(com.telnenix.serialization.constants.ResponseHeaderConst.RESP_HDR_ERROR_CODE, 0);
-            }
-
-            public com.telnenix.serialization.HashedHeader getHeader() => header;
-            public int getSerializeSize() => 0;
-            public java.nio.ByteBuffer getPayload() => null;
-            public void setPayload(java.nio.ByteBuffer bb) { }
-            public bool isPayloadNull() => true;
-            public bool isBeanNull() => false;
-            public java.nio.ByteBuffer getPayload(java.nio.ByteBuffer bb) => bb;
-            public void setHeader(com.telnenix.serialization.HashedHeader hh) { }
-            public object getBean() => bean;
-            public void setBean(object obj) { }
         }
 
         private static java.util.Calendar Later(java.util.Calendar c, int hours)
