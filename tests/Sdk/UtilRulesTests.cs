@@ -156,6 +156,43 @@ namespace Security.Tests.Sdk
             Assert.Equal(3, message.getHeader().getInt(com.telnenix.serialization.constants.ResponseHeaderConst.RESP_HDR_ERROR_CODE));
         }
 
+        [Fact]
+        public void ReleaseUserRequestsAndMobileHeadersReadBackAsWritten()
+        {
+            var release = new com.telnenix.serialization.serializers.auth.PMD40AuthReleaseUserRequestSerializer();
+            var written = release.serialize(new CustomerDataTests.Message(new com.telnenix.beans.auth.AuthReleaseUserRequest(42, "bob", 2, 3, 7, "dm", java.lang.Long.valueOf(9L)), null), null);
+            var read = (com.telnenix.beans.auth.AuthReleaseUserRequest)release.deserialize(new CustomerDataTests.Message(null, written));
+            Assert.Equal(new object[] { 42, "bob", 2, 3, 7, "dm", 9L },
+                new object[] { read.getUserId(), read.getUserName(), read.getLoginType(), read.getSubType(), read.getDomainId(), read.getDomain(), read.getSecondaryLoginToken().longValue() });
+
+            var factory = com.telnenix.serialization.ObjectFactory.getObjectFactory();
+            com.telnenix.serialization.ObjectFactory.setObjectFactory(new Headers());
+            try
+            {
+                var message = new CustomerDataTests.Message(new object(), null);
+                message.getHeader().setInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID, 4200);
+                message.getHeader().setInt(com.telnenix.serialization.constants.BrokerConst.HDR_REQUEST_ID, 17);
+                message.getHeader().setInt(com.telnenix.serialization.constants.BrokerConst.HDR_PAYLOAD_SIZE, 3);
+                message.getHeader().setInt(com.telnenix.serialization.constants.RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID, 5);
+                var mobile = (com.telnenix.serialization.serializers.header.mobile.PMC10PacketHeaderSerializer)com.telnenix.serialization.serializers.header.mobile.PMC10PacketHeaderSerializer.getInstance();
+                var packet = mobile.serialize(message, null).put(new byte[] { 1, 2, 3 });
+                packet.flip();
+                var header = mobile.deserialize(packet);
+                Assert.Equal(new[] { 4200, 17, 5 }, new[] { header.getInt(com.telnenix.serialization.constants.BrokerConst.HDR_MSG_ID), header.getInt(com.telnenix.serialization.constants.BrokerConst.HDR_REQUEST_ID), header.getInt(com.telnenix.serialization.constants.RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID) });
+                Assert.Equal(new byte[] { 1, 2, 3 }, mobile.readRemainderOfVariableHeader(header, packet).array());
+            }
+            finally
+            {
+                com.telnenix.serialization.ObjectFactory.setObjectFactory(factory);
+            }
+        }
+
+        private sealed class Headers : java.lang.Object, com.telnenix.serialization.BrokerManagerObjectFactory
+        {
+            public com.telnenix.serialization.HashedHeader createHashedHeader() => new com.telnenix.serialization.serializers.tee.pmd40.frameworkMessage.TeeHashedHeaderImpl();
+            public com.telnenix.serialization.Cerealizable createCerealizable(com.telnenix.serialization.HashedHeader header) => null;
+        }
+
         private static java.util.Calendar Later(java.util.Calendar c, int hours)
         {
             java.util.Calendar later = java.util.Calendar.getInstance();

@@ -184,7 +184,7 @@ namespace com.telnenix.serialization.serializers.auth {
 			addField(buffer, 0x00000004, userReq.getUserName());
 			addField(buffer, 0x00000005, userReq.getLoginType());
 			addField(buffer, 0x00000006, userReq.getSubType());
-			addField(buffer, 0x00000007, userReq.getSubType());
+			addField(buffer, 0x00000007, userReq.getDomainId());
 			addField(buffer, 0x00000008, userReq.getDomain());
 			addField(buffer, 0x00000405, token);
 			
@@ -209,9 +209,9 @@ namespace com.telnenix.serialization.serializers.auth {
 		/// </exception>
 		protected internal override System.Object deserializeBean(java.nio.ByteBuffer buffer)
 		{
-			// Reads the tag of the first field, then skips one int.
+			// Reads the tag and the length of the first field.
 			System.Int32 tag = buffer.getInt();
-			buffer.getInt();
+			System.Int32 length = buffer.getInt();
 			
 			// A field that never appears keeps the default set here: 0 for numbers and null for
 			// strings.
@@ -224,8 +224,8 @@ namespace com.telnenix.serialization.serializers.auth {
 			System.Int64 token = 0;
 			
 			// Reading stops at tag 0x0f. If that tag never arrives, getInt eventually throws
-			// BufferUnderflowException. A tag with no matching case reads nothing before the next
-			// tag is read.
+			// BufferUnderflowException. A tag with no matching case, such as the size in tag 1,
+			// has its value skipped by its length.
 			while (tag != 0x0000000f)
 			{
 				switch (tag)
@@ -252,7 +252,7 @@ namespace com.telnenix.serialization.serializers.auth {
 						break;
 					
 					case 0x00000007: 
-						//count
+						//domain id
 						cnt = buffer.getInt();
 						break;
 					
@@ -265,9 +265,14 @@ namespace com.telnenix.serialization.serializers.auth {
 						//token
 						token = buffer.getLong();
 						break;
+					
+					default:
+						buffer.position(buffer.position() + length);
+						break;
 				}
 				
 				tag = buffer.getInt();
+				length = buffer.getInt();
 			}
 			
 			// The token is always boxed, so the bean never receives a null token. An absent token

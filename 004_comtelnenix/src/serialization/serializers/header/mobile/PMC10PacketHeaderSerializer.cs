@@ -72,10 +72,11 @@ namespace com.telnenix.serialization.serializers.header.mobile
                 buffer = ByteBufferHelper.expandToFit(buffer, num3);
             }
             buffer.order(ByteOrder.BIG_ENDIAN);
-            buffer.putInt(2100);
-            buffer.putInt(8);
             buffer.putInt(num);
             buffer.putInt(num2);
+            buffer.putInt(header.getInt(BrokerConst.HDR_MSG_ID));
+            buffer.putInt(header.getInt(BrokerConst.HDR_REQUEST_ID));
+            buffer.putInt(header.keyExists(RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID) ? header.getInt(RequestHeaderConst.REQ_HDR_CLIENT_CONNECTING_ID) : 0);
             return buffer;
         }
 
