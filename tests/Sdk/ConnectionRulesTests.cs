@@ -76,5 +76,28 @@ namespace Security.Tests.Sdk
             typeof(RiskControlDataModel).GetMethod("processClearPosition", any).Invoke(model, new object[] { OEMessageFactory.createOEMessage(24576) });
             Assert.InRange((long)typeof(RiskControlDataModel).GetField("clearPositionTime", any).GetValue(model), before, java.lang.System.currentTimeMillis());
         }
+
+        [Fact]
+        public void AMonthDayYearDateGivesItsDayOfTheYear()
+        {
+            var date = new com.telnenix.utility.DateConverter();
+            Assert.Equal(84032, date.calendarToYearDay("2", "1", "2024")); // 1 February 2024, the 32nd day
+            Assert.Equal("2/1", date.yearDayToString());
+        }
+
+        [Fact]
+        public void AnAttributeOfAnAbsentMBeanReadsAsZeroOrFalse()
+        {
+            new Jmx(); // a server without the ParNew collector
+            Assert.Equal(0L, com.telnenix.beans.admin.jmx.JmxSystemAttributes.getGcParNewCollectionCount());
+            Assert.False(com.telnenix.beans.admin.jmx.JmxSystemAttributes.isGcParNewValid());
+        }
+
+        private sealed class Jmx : com.telnenix.beans.admin.jmx.JmxSystemAttributes
+        {
+            private readonly javax.management.MBeanServer server = javax.management.MBeanServerFactory.newMBeanServer();
+
+            protected override javax.management.MBeanServer getMBeanServer() => server;
+        }
     }
 }

@@ -54,9 +54,8 @@ namespace com.telnenix.utility
 			int day = Integer.parseInt(dayStr);
 			int year = Integer.parseInt(yearStr);
 			GregorianCalendar cal = new GregorianCalendar();
-			// Calendar.MONTH counts from zero, so the parsed month is used as given; a month
-			// string of "1" selects February.
-			cal.set(Calendar.MONTH, month);
+			// Calendar.MONTH counts from zero, so the parsed month (1 for January) is taken one down.
+			cal.set(Calendar.MONTH, month - 1);
 			cal.set(Calendar.DAY_OF_MONTH, day);
 			cal.set(Calendar.YEAR, year);
 			return cal;

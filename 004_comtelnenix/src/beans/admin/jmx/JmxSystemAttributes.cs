@@ -613,6 +613,7 @@ namespace com.telnenix.beans.admin.jmx
             {
                 log.error("getAttribute for " + on.getCanonicalName() + " " + attrId + " failed", exc);
 
+                // the numeric and boolean accessors read this as 0 or false, as getStatus does
                 return null;
             }
         }
@@ -725,22 +726,22 @@ namespace com.telnenix.beans.admin.jmx
 
         public static int getLoadedClassCount()
         {
-            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "ClassLoading", null, "LoadedClassCount")).intValue();
+            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "ClassLoading", null, "LoadedClassCount"))?.intValue() ?? 0;
         }
 
         public static long getUnloadedClassCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "ClassLoading", null, "UnloadedClassCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "ClassLoading", null, "UnloadedClassCount"))?.longValue() ?? 0L;
         }
 
         public static long getTotalLoadedClassCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "ClassLoading", null, "TotalLoadedClassCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "ClassLoading", null, "TotalLoadedClassCount"))?.longValue() ?? 0L;
         }
 
         public static bool isClassLoadingVerbose()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "ClassLoading", null, "Verbose")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "ClassLoading", null, "Verbose"))?.booleanValue() ?? false;
         }
 
         // Compilation - the JVM java.lang.compiler object instance - in java.lang domain ( get )
@@ -752,12 +753,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isCompilationTimeMonitoringSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Compilation", null, "CompilationTimeMonitoringSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Compilation", null, "CompilationTimeMonitoringSupported"))?.booleanValue() ?? false;
         }
 
         public static long getTotalCompilationTime()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Compilation", null, "TotalCompilationTime")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Compilation", null, "TotalCompilationTime"))?.longValue() ?? 0L;
         }
 
         // GarbageCollector - the JVM java.lang.garbagecollector object instance - in java.lang domain ( get )
@@ -769,12 +770,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getGcConcurrentMarkSweepCollectionCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "GarbageCollector", "ConcurrentMarkSweep", "CollectionCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "GarbageCollector", "ConcurrentMarkSweep", "CollectionCount"))?.longValue() ?? 0L;
         }
 
         public static long getGcConcurrentMarkSweepCollectionTime()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "GarbageCollector", "ConcurrentMarkSweep", "CollectionTime")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "GarbageCollector", "ConcurrentMarkSweep", "CollectionTime"))?.longValue() ?? 0L;
         }
 
         public static string getGcConcurrentMarkSweepName()
@@ -784,7 +785,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isGcConcurrentMarkSweepValid()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "GarbageCollector", "ConcurrentMarkSweep", "Valid")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "GarbageCollector", "ConcurrentMarkSweep", "Valid"))?.booleanValue() ?? false;
         }
 
         public static string[] getGcConcurrentMarkSweepMemoryPoolNames()
@@ -799,12 +800,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getGcParNewCollectionCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "GarbageCollector", "ParNew", "CollectionCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "GarbageCollector", "ParNew", "CollectionCount"))?.longValue() ?? 0L;
         }
 
         public static long getGcParNewCollectionTime()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "GarbageCollector", "ParNew", "CollectionTime")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "GarbageCollector", "ParNew", "CollectionTime"))?.longValue() ?? 0L;
         }
 
         public static string getGcParNewName()
@@ -814,7 +815,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isGcParNewValid()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "GarbageCollector", "ParNew", "Valid")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "GarbageCollector", "ParNew", "Valid"))?.booleanValue() ?? false;
         }
 
         public static string[] getGcParNewMemoryPoolNames()
@@ -826,7 +827,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isMemoryVerbose()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Memory", null, "Verbose")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Memory", null, "Verbose"))?.booleanValue() ?? false;
         }
 
         public static global::javax.management.openmbean.CompositeData getHeapMemoryUsage()
@@ -841,7 +842,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static int ObjectPendingFinalizationCount()
         {
-            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "Memory", null, "ObjectPendingFinalizationCount")).intValue();
+            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "Memory", null, "ObjectPendingFinalizationCount"))?.intValue() ?? 0;
         }
 
         // MemoryManager
@@ -853,7 +854,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isCodeCacheManagerValid()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryManager", "CodeCacheManager", "Valid")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryManager", "CodeCacheManager", "Valid"))?.booleanValue() ?? false;
         }
 
         public static string[] getCodeCacheManagerMemoryPoolNames()
@@ -868,12 +869,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getConcurrentMarkSweepCollectionCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryManager", "ConcurrentMarkSweep", "CollectionCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryManager", "ConcurrentMarkSweep", "CollectionCount"))?.longValue() ?? 0L;
         }
 
         public static long getConcurrentMarkSweepCollectionTime()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryManager", "ConcurrentMarkSweep", "CollectionTime")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryManager", "ConcurrentMarkSweep", "CollectionTime"))?.longValue() ?? 0L;
         }
 
         public static string getConcurrentMarkSweepName()
@@ -883,7 +884,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isConcurrentMarkSweepValid()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryManager", "ConcurrentMarkSweep", "Valid")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryManager", "ConcurrentMarkSweep", "Valid"))?.booleanValue() ?? false;
         }
 
         public static string[] getConcurrentMarkSweepMemoryPoolNames()
@@ -898,12 +899,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getParNewCollectionCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryManager", "ParNew", "CollectionCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryManager", "ParNew", "CollectionCount"))?.longValue() ?? 0L;
         }
 
         public static long getParNewCollectionTime()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryManager", "ParNew", "CollectionTime")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryManager", "ParNew", "CollectionTime"))?.longValue() ?? 0L;
         }
 
         public static string getParNewName()
@@ -913,7 +914,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isParNewValid()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryManager", "ParNew", "Valid")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryManager", "ParNew", "Valid"))?.booleanValue() ?? false;
         }
 
         public static string[] getParNewMemoryPoolNames()
@@ -935,7 +936,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isCmsOldGenValid()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "Valid")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "Valid"))?.booleanValue() ?? false;
         }
 
         public static global::javax.management.openmbean.CompositeData getCmsOldGenCollectionUsage()
@@ -945,12 +946,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getCmsOldGenCollectionUsageThreshold()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "CollectionUsageThreshold")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "CollectionUsageThreshold"))?.longValue() ?? 0L;
         }
 
         public static long getCmsOldGenCollectionUsageThresholdCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "CollectionUsageThresholdCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "CollectionUsageThresholdCount"))?.longValue() ?? 0L;
         }
 
         public static string[] getCmsOldGenMemoryManagerNames()
@@ -970,32 +971,32 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getCmsOldGenUsageThreshold()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "UsageThreshold")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "UsageThreshold"))?.longValue() ?? 0L;
         }
 
         public static long getCmsOldGenUsageThresholdCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "UsageThresholdCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "UsageThresholdCount"))?.longValue() ?? 0L;
         }
 
         public static bool isCmsOldGenCollectionUsageThresholdExceeded()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "CollectionUsageThresholdExceeded")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "CollectionUsageThresholdExceeded"))?.booleanValue() ?? false;
         }
 
         public static bool isCmsOldGenCollectionUsageThresholdSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "CollectionUsageThresholdSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "CollectionUsageThresholdSupported"))?.booleanValue() ?? false;
         }
 
         public static bool isCmsOldGenUsageThresholdExceeded()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "UsageThresholdExceeded")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "UsageThresholdExceeded"))?.booleanValue() ?? false;
         }
 
         public static bool isCmsOldGenUsageThresholdSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "UsageThresholdSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Old Gen", "UsageThresholdSupported"))?.booleanValue() ?? false;
         }
 
         public static string getCmsPermGenName()
@@ -1010,7 +1011,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isCmsPermGenValid()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "Valid")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "Valid"))?.booleanValue() ?? false;
         }
 
         public static global::javax.management.openmbean.CompositeData getCmsPermGenCollectionUsage()
@@ -1020,12 +1021,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getCmsPermGenCollectionUsageThreshold()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "CollectionUsageThreshold")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "CollectionUsageThreshold"))?.longValue() ?? 0L;
         }
 
         public static long getCmsPermGenCollectionUsageThresholdCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "CollectionUsageThresholdCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "CollectionUsageThresholdCount"))?.longValue() ?? 0L;
         }
 
         public static string[] getCmsPermGenMemoryManagerNames()
@@ -1045,32 +1046,32 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getCmsPermGenUsageThreshold()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "UsageThreshold")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "UsageThreshold"))?.longValue() ?? 0L;
         }
 
         public static long getCmsPermGenUsageThresholdCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "UsageThresholdCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "UsageThresholdCount"))?.longValue() ?? 0L;
         }
 
         public static bool isCmsPermGenCollectionUsageThresholdExceeded()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "CollectionUsageThresholdExceeded")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "CollectionUsageThresholdExceeded"))?.booleanValue() ?? false;
         }
 
         public static bool isCmsPermGenCollectionUsageThresholdSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "CollectionUsageThresholdSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "CollectionUsageThresholdSupported"))?.booleanValue() ?? false;
         }
 
         public static bool isCmsPermGenUsageThresholdExceeded()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "UsageThresholdExceeded")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "UsageThresholdExceeded"))?.booleanValue() ?? false;
         }
 
         public static bool isCmsPermGenUsageThresholdSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "UsageThresholdSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "CMS Perm Gen", "UsageThresholdSupported"))?.booleanValue() ?? false;
         }
 
         public static string getCodeCacheName()
@@ -1085,7 +1086,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isCodeCacheValid()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "Valid")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "Valid"))?.booleanValue() ?? false;
         }
 
         public static global::javax.management.openmbean.CompositeData getCodeCacheCollectionUsage()
@@ -1095,12 +1096,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getCodeCacheCollectionUsageThreshold()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "CollectionUsageThreshold")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "CollectionUsageThreshold"))?.longValue() ?? 0L;
         }
 
         public static long getCodeCacheCollectionUsageThresholdCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "CollectionUsageThresholdCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "CollectionUsageThresholdCount"))?.longValue() ?? 0L;
         }
 
         public static string[] getCodeCacheMemoryManagerNames()
@@ -1120,32 +1121,32 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getCodeCacheUsageThreshold()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "UsageThreshold")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "UsageThreshold"))?.longValue() ?? 0L;
         }
 
         public static long getCodeCacheUsageThresholdCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "UsageThresholdCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "UsageThresholdCount"))?.longValue() ?? 0L;
         }
 
         public static bool isCodeCacheCollectionUsageThresholdExceeded()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "CollectionUsageThresholdExceeded")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "CollectionUsageThresholdExceeded"))?.booleanValue() ?? false;
         }
 
         public static bool isCodeCacheCollectionUsageThresholdSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "CollectionUsageThresholdSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "CollectionUsageThresholdSupported"))?.booleanValue() ?? false;
         }
 
         public static bool isCodeCacheUsageThresholdExceeded()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "UsageThresholdExceeded")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "UsageThresholdExceeded"))?.booleanValue() ?? false;
         }
 
         public static bool isCodeCacheUsageThresholdSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "UsageThresholdSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Code Cache", "UsageThresholdSupported"))?.booleanValue() ?? false;
         }
 
         public static string getParEdenSpaceName()
@@ -1160,7 +1161,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isParEdenSpaceValid()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "Valid")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "Valid"))?.booleanValue() ?? false;
         }
 
         public static global::javax.management.openmbean.CompositeData getParEdenSpaceCollectionUsage()
@@ -1170,12 +1171,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getParEdenSpaceCollectionUsageThreshold()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "CollectionUsageThreshold")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "CollectionUsageThreshold"))?.longValue() ?? 0L;
         }
 
         public static long getParEdenSpaceCollectionUsageThresholdCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "CollectionUsageThresholdCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "CollectionUsageThresholdCount"))?.longValue() ?? 0L;
         }
 
         public static string[] getParEdenSpaceMemoryManagerNames()
@@ -1195,32 +1196,32 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getParEdenSpaceUsageThreshold()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "UsageThreshold")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "UsageThreshold"))?.longValue() ?? 0L;
         }
 
         public static long getParEdenSpaceUsageThresholdCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "UsageThresholdCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "UsageThresholdCount"))?.longValue() ?? 0L;
         }
 
         public static bool isParEdenSpaceCollectionUsageThresholdExceeded()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "CollectionUsageThresholdExceeded")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "CollectionUsageThresholdExceeded"))?.booleanValue() ?? false;
         }
 
         public static bool isParEdenSpaceCollectionUsageThresholdSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "CollectionUsageThresholdSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "CollectionUsageThresholdSupported"))?.booleanValue() ?? false;
         }
 
         public static bool isParEdenSpaceUsageThresholdExceeded()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "UsageThresholdExceeded")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "UsageThresholdExceeded"))?.booleanValue() ?? false;
         }
 
         public static bool isParEdenSpaceUsageThresholdSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "UsageThresholdSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Eden Space", "UsageThresholdSupported"))?.booleanValue() ?? false;
         }
 
         public static string getParSurvivorSpaceName()
@@ -1235,7 +1236,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isParSurvivorSpaceValid()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "Valid")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "Valid"))?.booleanValue() ?? false;
         }
 
         public static global::javax.management.openmbean.CompositeData getParSurvivorSpaceCollectionUsage()
@@ -1245,12 +1246,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getParSurvivorSpaceCollectionUsageThreshold()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "CollectionUsageThreshold")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "CollectionUsageThreshold"))?.longValue() ?? 0L;
         }
 
         public static long getParSurvivorSpaceCollectionUsageThresholdCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "CollectionUsageThresholdCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "CollectionUsageThresholdCount"))?.longValue() ?? 0L;
         }
 
         public static string[] getParSurvivorSpaceMemoryManagerNames()
@@ -1270,64 +1271,64 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getParSurvivorSpaceUsageThreshold()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "UsageThreshold")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "UsageThreshold"))?.longValue() ?? 0L;
         }
 
         public static long getParSurvivorSpaceUsageThresholdCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "UsageThresholdCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "UsageThresholdCount"))?.longValue() ?? 0L;
         }
 
         public static bool isParSurvivorSpaceCollectionUsageThresholdExceeded()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "CollectionUsageThresholdExceeded")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "CollectionUsageThresholdExceeded"))?.booleanValue() ?? false;
         }
 
         public static bool isParSurvivorSpaceCollectionUsageThresholdSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "CollectionUsageThresholdSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "CollectionUsageThresholdSupported"))?.booleanValue() ?? false;
         }
 
         public static bool isParSurvivorSpaceUsageThresholdExceeded()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "UsageThresholdExceeded")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "UsageThresholdExceeded"))?.booleanValue() ?? false;
         }
 
         public static bool isParSurvivorSpaceUsageThresholdSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "UsageThresholdSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "MemoryPool", "Par Survivor Space", "UsageThresholdSupported"))?.booleanValue() ?? false;
         }
 
         // OperatingSystem - in java.lang domain ( get )
 
         public static long getCommittedVirtualMemorySize()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "CommittedVirtualMemorySize")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "CommittedVirtualMemorySize"))?.longValue() ?? 0L;
         }
 
         public static long getFreePhysicalMemorySize()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "FreePhysicalMemorySize")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "FreePhysicalMemorySize"))?.longValue() ?? 0L;
         }
 
         public static long getFreeSwapSpaceSize()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "FreeSwapSpaceSize")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "FreeSwapSpaceSize"))?.longValue() ?? 0L;
         }
 
         public static long getProcessCpuTime()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "ProcessCpuTime")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "ProcessCpuTime"))?.longValue() ?? 0L;
         }
 
         public static long getTotalPhysicalMemorySize()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "TotalPhysicalMemorySize")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "TotalPhysicalMemorySize"))?.longValue() ?? 0L;
         }
 
         public static long getTotalSwapSpaceSize()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "TotalSwapSpaceSize")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "OperatingSystem", null, "TotalSwapSpaceSize"))?.longValue() ?? 0L;
         }
 
         public static string getOperatingSystemName()
@@ -1342,7 +1343,7 @@ namespace com.telnenix.beans.admin.jmx
 
         public static int getAvailableProcessors()
         {
-            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "OperatingSystem", null, "AvailableProcessors")).intValue();
+            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "OperatingSystem", null, "AvailableProcessors"))?.intValue() ?? 0;
         }
 
         public static string getOperatingSystemArch()
@@ -1352,7 +1353,8 @@ namespace com.telnenix.beans.admin.jmx
 
         public static double getSystemLoadAverage()
         {
-            return  ((global::java.lang.Double) getAttribute(JavaLangDomain, "OperatingSystem", null, "SystemLoadAverage")).doubleValue();
+            // negative when unavailable, as the attribute itself reports it
+            return  ((global::java.lang.Double) getAttribute(JavaLangDomain, "OperatingSystem", null, "SystemLoadAverage"))?.doubleValue() ?? -1.0;
         }
 
 
@@ -1395,12 +1397,12 @@ namespace com.telnenix.beans.admin.jmx
 
         public static bool isRuntimeBootClassPathSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Runtime", null, "BootClassPathSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Runtime", null, "BootClassPathSupported"))?.booleanValue() ?? false;
         }
 
         public static long getRuntimeStartTime()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Runtime", null, "StartTime")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Runtime", null, "StartTime"))?.longValue() ?? 0L;
         }
 
         public static string[] getRuntimeInputArguments()
@@ -1435,49 +1437,49 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getRuntimeUptime()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Runtime", null, "Uptime")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Runtime", null, "Uptime"))?.longValue() ?? 0L;
         }
 
         // Threading - in java.lang domain ( get )
 
         public static int getDaemonThreadCount()
         {
-            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "Threading", null, "DaemonThreadCount")).intValue();
+            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "Threading", null, "DaemonThreadCount"))?.intValue() ?? 0;
         }
 
         public static int getPeakThreadCount()
         {
-            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "Threading", null, "PeakThreadCount")).intValue();
+            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "Threading", null, "PeakThreadCount"))?.intValue() ?? 0;
         }
 
         public static bool isCurrentThreadCpuTimeSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "CurrentThreadCpuTimeSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "CurrentThreadCpuTimeSupported"))?.booleanValue() ?? false;
         }
 
         public static bool isObjectMonitorUsageSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "ObjectMonitorUsageSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "ObjectMonitorUsageSupported"))?.booleanValue() ?? false;
         }
 
         public static bool isSynchronizerUsageSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "SynchronizerUsageSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "SynchronizerUsageSupported"))?.booleanValue() ?? false;
         }
 
         public static bool isThreadContentionMonitoringEnabled()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "ThreadContentionMonitoringEnabled")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "ThreadContentionMonitoringEnabled"))?.booleanValue() ?? false;
         }
 
         public static bool isThreadContentionMonitoringSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "ThreadContentionMonitoringSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "ThreadContentionMonitoringSupported"))?.booleanValue() ?? false;
         }
 
         public static bool isThreadCpuTimeEnabled()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "ThreadCpuTimeEnabled")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "ThreadCpuTimeEnabled"))?.booleanValue() ?? false;
         }
 
         public static int[] getAllThreadIds()
@@ -1497,27 +1499,27 @@ namespace com.telnenix.beans.admin.jmx
 
         public static long getCurrentThreadCpuTime()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Threading", null, "CurrentThreadCpuTime")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Threading", null, "CurrentThreadCpuTime"))?.longValue() ?? 0L;
         }
 
         public static long getCurrentThreadUserTime()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Threading", null, "CurrentThreadUserTime")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Threading", null, "CurrentThreadUserTime"))?.longValue() ?? 0L;
         }
 
         public static int getThreadCount()
         {
-            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "Threading", null, "ThreadCount")).intValue();
+            return  ((global::java.lang.Integer) getAttribute(JavaLangDomain, "Threading", null, "ThreadCount"))?.intValue() ?? 0;
         }
 
         public static long getTotalStartedThreadCount()
         {
-            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Threading", null, "TotalStartedThreadCount")).longValue();
+            return  ((global::java.lang.Long) getAttribute(JavaLangDomain, "Threading", null, "TotalStartedThreadCount"))?.longValue() ?? 0L;
         }
 
         public static bool isThreadCpuTimeSupported()
         {
-            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "ThreadCpuTimeSupported")).booleanValue();
+            return  ((global::java.lang.Boolean) getAttribute(JavaLangDomain, "Threading", null, "ThreadCpuTimeSupported"))?.booleanValue() ?? false;
         }
 
         public static void discovery()

@@ -154,8 +154,12 @@ namespace com.jniwrapper.win32.system
 		public static void setSystemTime (SystemTime value)
 		{
 			Function function = Kernel32.getInstance().getFunction(FUNCTION_SetSystemTime);
-			// The result of SetSystemTime is not read, so a failed call raises no error here.
-			function.invoke(null, new Pointer(value));
+			Bool result = new Bool();
+			long errorCode = function.invoke(result, new Pointer(value));
+			if (!result.getValue())
+			{
+				throw new LastErrorException(errorCode, "Failed to set system time.");
+			}
 		}
 
 		public override string toString ()
