@@ -49,6 +49,10 @@ namespace Security.Tests.Library
             fills.add(Fill(earlier));
             Assert.Equal(1, study.Place(bars, fills, false)[0].size());
             Assert.Equal(2, study.Place(bars, fills, true)[0].size());
+            // A chart that keeps buffer bars has none yet before its history comes: the fill goes nowhere.
+            BarCollection none = BarCollectionFactory.getInstance();
+            none.setDoBufferBars(true);
+            Assert.Empty(new Study().Place(none, fills, false));
         }
     }
 }

@@ -110,7 +110,10 @@ namespace Security.Tests.Sdk
         }
     }
 
-    /// <summary>The rules an alert or filter row tests (RuleTest), on symbol data filled here.</summary>
+    /// <summary>
+    /// The rules an alert or filter row tests (RuleTest), on symbol data filled here; and the alert
+    /// schemes read from settings text.
+    /// </summary>
     [Collection("Updater")]
     public sealed class AlertRuleTests
     {
@@ -161,6 +164,25 @@ namespace Security.Tests.Sdk
         public void TextWithASpaceBeforeItsNumberIsThatNumber()
         {
             Assert.Equal(12.5, new com.telnenix.jexl.NJexlArithmetic(true).toDouble(" 12.5"));
+        }
+
+        [Fact]
+        public void SettingsTextThatCannotBeReadKeepsTheSchemesThere()
+        {
+            var scheme = new AlertScheme();
+            scheme.setKey("mine");
+            var schemes = new java.util.ArrayList();
+            schemes.add(scheme);
+            AlertSchemeCollection.instance().updateAllSchemes(schemes);
+            try
+            {
+                AlertSettings.parseJSONSettings("{\"schemes\": ["); // cut off
+                Assert.Same(scheme, AlertSchemeCollection.instance().get("mine"));
+            }
+            finally
+            {
+                AlertSchemeCollection.instance().updateAllSchemes(new java.util.ArrayList());
+            }
         }
     }
 

@@ -315,6 +315,57 @@ namespace Security.Tests.Sdk
             Assert.Equal(a.hashCode(), make().hashCode());
         }
 
+        [Fact]
+        public void AnOptionRowsSymbolShorterThanItsTailIsKeptBeforeItsExpiry()
+        {
+            var message = new com.telnenix.fa.data.oe.OEMessage();
+            message.setString(19, "IBM"); // no ';' and shorter than the 12-character tail
+            message.setString(836, "20250117");
+            message.setString(378, "C");
+            message.setString(379, "150");
+            Assert.Equal("IBM250117  C  150", new com.telnenix.fa.data.MessageTableRowAdaptor(message).findField(61770).toString());
+        }
+
+        [Fact]
+        public void RenamingAnInputRenamesEveryFlexParameterAssignedIt()
+        {
+            var node = new com.telnenix.fa.data.algoGenetics.FlexNodeData("VWAP");
+            var assignments = (java.util.Map)node.getParamAssignments();
+            assignments.put("StartTime", "Open");
+            assignments.put("EndTime", "Open");
+            assignments.put("Volume", "Size");
+            node.renameInputParameter("Open", "SessionOpen");
+            Assert.Equal(new object[] { "SessionOpen", "SessionOpen", "Size" },
+                new[] { assignments.get("StartTime"), assignments.get("EndTime"), assignments.get("Volume") });
+        }
+
+        [Fact]
+        public void TrendLinesOfOneSymbolWithOtherIntervalAndBarSizeAreKeptApart()
+        {
+            Func<int, int, com.telnenix.fa.data.chart.HistoryRequestOptions> options = (interval, barSize) =>
+            {
+                var o = new com.telnenix.fa.data.chart.HistoryRequestOptions();
+                o.setTimeInterval(interval);
+                o.setBarSize(barSize);
+                return o;
+            };
+            var lines = new com.telnenix.fa.data.chart.TrendLineCollection((com.telnenix.fa.data.DataSource)new NoServer().GetTransparentProxy(),
+                new com.telnenix.fa.data.SettingsCollection());
+            com.telnenix.fa.data.SymbolData symbol = com.telnenix.fa.data.symbol.SymbolDataFactory.newInstance();
+            symbol.setSymbolString("IBM");
+            lines.addTrendLine(new com.telnenix.fa.data.chart.TrendLineData(), symbol, options(1, 15));
+            Assert.Equal(1, lines.getTrendLines(symbol, options(1, 15)).size());
+            Assert.Null(lines.getTrendLines(symbol, options(11, 5)));
+        }
+
+        /// <summary>A user without a server: saving and deleting settings does nothing.</summary>
+        private sealed class NoServer : System.Runtime.Remoting.Proxies.RealProxy
+        {
+            public NoServer() : base(typeof(com.telnenix.fa.data.DataSource)) { }
+            public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage call) =>
+                new System.Runtime.Remoting.Messaging.ReturnMessage(null, null, 0, null, (System.Runtime.Remoting.Messaging.IMethodCallMessage)call);
+        }
+
         // ---- the add-in's way of building and writing the lists ----
 
         internal static CustomFieldsDataAggrValueInformation Aggregate(int field, string ticker, DataType type, Action<CustomFieldsDataType> value)

@@ -188,7 +188,7 @@ namespace com.telnenix.fa.data
                 string sfix = oe836.toString();
                 // A ';' in the symbol wins: everything from it onward is dropped and field 836 is
                 // ignored. Otherwise the last 12 characters are replaced by field 836 minus its
-                // first two characters.
+                // first two characters; a shorter symbol is kept whole before it.
                 int ind = symStr.IndexOf(';');
                 if (ind >= 0)
                 {
@@ -196,9 +196,7 @@ namespace com.telnenix.fa.data
                 }
                 else if (sfix != null && sfix.Length != 0)
                 {
-                    // This branch does not check that the symbol has at least 12 characters,
-                    // unlike the branch below.
-                    symStr = symStr.Substring(0, symStr.Length - 12) + sfix.Substring(2);
+                    symStr = (symStr.Length >= 12 ? symStr.Substring(0, symStr.Length - 12) : symStr) + sfix.Substring(2);
                 }
                 else
                 {

@@ -46,7 +46,7 @@ namespace com.telnenix.fa.data.alert
 		public static void parseJSONSettings(string content)
 		{
 			// Schemes are gathered here and handed over once after parsing, so a parse or read
-			// failure part-way still replaces the collection with whatever was built before it.
+			// failure part-way leaves the collection's schemes as they were.
 			ArrayList arrayList = new ArrayList();
 			try
 			{
@@ -202,6 +202,7 @@ namespace com.telnenix.fa.data.alert
 					AlertScheme item2 = alertScheme;
 					list2.add(item2);
 				}
+				AlertSchemeCollection.instance().updateAllSchemes(arrayList);
 			}
 			catch (JsonParseException ex)
 			{
@@ -211,9 +212,6 @@ namespace com.telnenix.fa.data.alert
 			{
 				StringOut.printException(ex2);
 			}
-			// Runs even after a caught failure, so unreadable content leaves the collection with
-			// an empty or partial scheme list.
-			AlertSchemeCollection.instance().updateAllSchemes(arrayList);
 		}
 
 		/// <summary>

@@ -80,9 +80,6 @@ namespace com.telnenix.fa.data.algoGenetics
 					((java.util.Map) paramAssignments).remove(param.getKey());
 					// Then update/add
 					((java.util.Map) paramAssignments).put((string) param.getKey(), newValue);
-					// Stop after the first match; iteration order over a ConcurrentHashMap is not
-					// fixed, so with several matches which one changes is not predictable.
-					break;
 				}
 			}
 		}

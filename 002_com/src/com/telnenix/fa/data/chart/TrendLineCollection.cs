@@ -90,9 +90,10 @@ namespace com.telnenix.fa.data.chart
 		
 		private System.String calcHashKey(SymbolData symbolData, HistoryRequestOptions hro)
 		{
-			// The key joins the subscribed string, interval and bar size without separators; for
-			// example symbol "AB", interval 1 and bar size 15 give "AB115".
-			System.String calcHashKey = getSymbolKey(symbolData) + java.lang.Integer.toString(hro.getTimeInterval()) + java.lang.Integer.toString(hro.getBarSize());
+			// The key joins the subscribed string (which ends in "|"), interval and bar size, with a
+			// "|" between the two numbers; for example "T|MSFT|S|N|ny||", interval 1 and bar size 15
+			// give "T|MSFT|S|N|ny||1|15".
+			System.String calcHashKey = getSymbolKey(symbolData) + java.lang.Integer.toString(hro.getTimeInterval()) + "|" + java.lang.Integer.toString(hro.getBarSize());
 			return calcHashKey;
 		}
 		

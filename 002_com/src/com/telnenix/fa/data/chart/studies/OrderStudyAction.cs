@@ -147,7 +147,7 @@ namespace com.telnenix.fa.data.chart.studies
                     {
                         vector = postInt;
                     }
-                    if (vector != 0) 
+                    if (vector != 0 && messageArray.Length > 0) 
                     {
                         // Each tick bar can take one exact match; tmpArray marks it as used so
                         // that a repeated identical fill moves on to the next equal tick.
@@ -164,8 +164,8 @@ namespace com.telnenix.fa.data.chart.studies
                         else 
                         {
                             // With no matching tick, the fill goes on the last tick at or before
-                            // its time. It falls back to bar 0 when every tick is later, and an
-                            // empty collection would throw there.
+                            // its time. It falls back to bar 0 when every tick is later; an empty
+                            // collection places no fill.
                             idx = findNearestTick(barList, getCal(message));
                             if (idx >= 0) 
                             {
