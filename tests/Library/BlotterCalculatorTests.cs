@@ -170,6 +170,21 @@ namespace Security.Tests.Library
             Assert.Equal(100.0, ProfitLossDayCalculator.getRealizedDayPandL(position, symbol, null), 9);
         }
 
+        [Fact]
+        public void AnOptionChainsUnquotedAskSitsAtTheFarEndAndAWildcardRootFiltersEveryType()
+        {
+            // An exchange's ask row of an option whose symbol has no ask quote and no ask size.
+            var ask = (com.telnenix.fa.data.oc.OCMMEntry)System.Activator.CreateInstance(typeof(com.telnenix.fa.data.oc.OCMMEntry), true);
+            ask.setIsSell(true);
+            typeof(com.telnenix.fa.data.oc.OCMMEntry).GetField("symbolData", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ask, SymbolDataFactory.newInstance());
+            Assert.Equal(2147483646L, ask.getPrice());
+
+            // A root whose option type is not known yet (-1) matches every type.
+            var root = new com.telnenix.fa.data.oc.OptionRootData(new com.telnenix.fa.data.oc.OptionData(null, null));
+            var filter = com.telnenix.fa.data.oc.OptionRootData.getOptionFilter(-1, null, null, null, null, root);
+            Assert.Equal("{0, 1, 2, 3, 4, 5, 6, 7, 8}", filter.getOptionTypeBitSet().toString());
+        }
+
         // The trade manager's symbol groups and templates read the master user; without a login
         // it is a dummy.
         private static void AsDummyUser(System.Action test)

@@ -59,8 +59,8 @@ namespace com.telnenix.fa.data.oc
 		
 		public override long getPrice()
 		{
-			// Without symbol data or a quote, price defaults to 1.
-			long priceLong = 1L;
+			// Without symbol data or a quote, price defaults to 0.
+			long priceLong = 0L;
 			if (this.symbolData != null)
 			{
 				int tag = getIsSell()?34:35;

@@ -144,12 +144,14 @@ namespace com.telnenix.fa.data.oc
         public static OptionTypeBitSet getOptionTypeBitSet(OptionRootData rootData)
         {
             OptionTypeBitSet optionTypeBitSet;
-            // The option type is passed to set unchanged, so a -1 wildcard reaches the bit set as
-            // -1.
+            // A -1 wildcard option type matches every type, so it sets every bit.
             if (rootData != null)
             {
                 optionTypeBitSet = new OptionTypeBitSet();
-                optionTypeBitSet.set(rootData.getRootOptionType());
+                if (rootData.getRootOptionType() == -1)
+                    optionTypeBitSet.setAll();
+                else
+                    optionTypeBitSet.set(rootData.getRootOptionType());
                 return optionTypeBitSet;
             }
             // With no root data, only bit 0 is set.
