@@ -799,15 +799,16 @@ namespace com.telnenix.fa.data.oe.consolidator
 			}
 			CalculatorValue orderTypeValue = (CalculatorValue)editedValues.get(TargetUtil.ORDER_TYPE_FID);
 			string orderTypeName = OEFieldOrderType.mapOrderTypeName(orderTypeValue.getInteger());
+			string priceCode;
 			if (!PriceCodeUtil.isLimit(orderTypeName))
 			{
-				PriceCodeUtil.getValidPriceCode(orderTypeName, symbolData);
+				priceCode = PriceCodeUtil.getValidPriceCode(orderTypeName, symbolData);
 			}
 			else
 			{
 				// Builds the code as order type and price text, for example "LMT 12.5", then
 				// checks it against the symbol.
-				string priceCode = new java.lang.StringBuilder(java.lang.String.valueOf(java.lang.String.valueOf(orderTypeName))).append(" ").append(java.lang.String.valueOf(priceText)).toString();
+				priceCode = new java.lang.StringBuilder(java.lang.String.valueOf(java.lang.String.valueOf(orderTypeName))).append(" ").append(java.lang.String.valueOf(priceText)).toString();
 				priceCode = PriceCodeUtil.getValidPriceCode(priceCode, symbolData);
 				OEFieldLong priceTypeField = orderMessage.getLong(65328);
 				if (priceTypeField != null)
@@ -827,7 +828,12 @@ namespace com.telnenix.fa.data.oe.consolidator
 				{
 					offset = offsetField.getInteger();
 				}
-				PriceCodeUtil.processPriceCode(priceCode, price, offset);
+				priceCode = PriceCodeUtil.processPriceCode(priceCode, price, offset);
+			}
+			// The checked code goes in the order's price code field (65464), as a row keeps its own.
+			if (priceCode != null && java.lang.String.instancehelper_length(priceCode) > 0)
+			{
+				orderMessage.setString(65464, priceCode);
 			}
 		}
 
