@@ -1,6 +1,12 @@
 using com.telnenix.allocationBunching.data.commission;
 using com.telnenix.fa.data;
+using com.telnenix.fa.data.oc;
 using com.telnenix.fa.data.oe;
+using com.telnenix.fa.data.oe.consolidator.util;
+using com.telnenix.fa.data.oe.currencies;
+using com.telnenix.fa.data.tm;
+using com.telnenix.fa.data.tm.portfolio.request;
+using com.telnenix.fa.data.tm.template;
 using Xunit;
 
 namespace Security.Tests.Library
@@ -90,6 +96,74 @@ namespace Security.Tests.Library
                 schedules.remove(setting);
                 UserDataImpl.setMasterUser(master);
             }
+        }
+
+        [Fact]
+        public void OptionTargetsAndRenamedTemplatesKeepWhatTheyHold()
+        {
+            // An option target's expiry month text sets day, month and day of month when one of
+            // the accepted patterns reads it, and is left out when none does. Without a login the
+            // master user is a dummy, and the startup settings name no order-entry server.
+            DataSource master = UserData.getMasterUser();
+            java.util.Properties startup = UserDataImpl.getStartupProperties();
+            UserData.createDummyUserData();
+            UserDataImpl.setStartupProperties(new java.util.Properties());
+            try
+            {
+                OEMessage parsed = new PortfolioTargetCreate.Builder(new OptionTarget("21Mar25")).build().getMessage();
+                Assert.Equal("20250321", parsed.getString(836));
+                Assert.Equal("MAR25", parsed.getString(377));
+                Assert.Equal(21L, parsed.getLongValue(830).longValue());
+                OEMessage unparsed = new PortfolioTargetCreate.Builder(new OptionTarget("March 2025")).build().getMessage();
+                Assert.Null(unparsed.getString(836));
+                Assert.Null(unparsed.getString(377));
+                Assert.Equal("IBM 250321C140", unparsed.getString(19));
+            }
+            finally
+            {
+                UserDataImpl.setStartupProperties(startup);
+                UserDataImpl.setMasterUser(master);
+            }
+
+            // Renaming a template renames its name where keys and values start with it
+            // ("<name>.<view>.<pref>"), not where the name stands inside other words.
+            TemplateLayout template = TemplateLayout.newTemplateLayout(BasketType.PORTFOLIO, "a");
+            template.putString("a.POSITION_DETAILS.title", "data");
+            template.putString("a.POSITION_DETAILS.layout", "a.POSITION_SUMMARY");
+            TemplateLayout renamed = TemplateLayout.renameTemplateLayout("b", template);
+            Assert.Equal("user_template_id::portfolio::b", renamed.getTemplateId());
+            Assert.Equal("data", renamed.getString(BasketType.PORTFOLIO, "b.POSITION_DETAILS.title"));
+            Assert.Equal("b.POSITION_SUMMARY", renamed.getString(BasketType.PORTFOLIO, "b.POSITION_DETAILS.layout"));
+        }
+
+        /// <summary>An option target on IBM whose option data is not complete, with its expiry month as text.</summary>
+        private sealed class OptionTarget : TargetCreateFieldProvider
+        {
+            private readonly string expiry;
+            public OptionTarget(string expiry) { this.expiry = expiry; }
+            public string getOptionExpire() => expiry;
+            public OptionData getOptionData() => new OptionData(null, null);
+            public string getSymbolText() => "IBM 250321C140";
+            public string getUnderlier() => "IBM";
+            public string getStrikePrice() => "140";
+            public string getCallPut() => "call";
+            public int getSecurityType() => 2;
+            public string getUserName() => "trader";
+            public int getAccount() => 1001;
+            public int getSide() => 1;
+            public int getShares() => 10;
+            public double getPrice() => 2.5;
+            public Currency getCurrency() => null;
+            public OEFieldPortfolioId getPortfolioIdField() => null;
+            public SymbolData getSymbolData() => null;
+            public java.util.Date getExpireDate() => null;
+            public TargetOptionEditor.TargetOption getTargetOption() => null;
+            public string getHedgeSymbol() => ""; public string getTargetInfo() => ""; public string getExternalNotes() => "";
+            public string getRefIDText() => ""; public string getStrategyRefText() => ""; public string getUserNameRefText() => "";
+            public string getExpireText() => ""; public string getShortLocate() => ""; public string getExchange() => "";
+            public string getCustomTargetField1() => ""; public string getCustomTargetField2() => ""; public string getCustomTargetField3() => "";
+            public string getCustomTargetField4() => ""; public string getCustomTargetField5() => ""; public string getZALVOLORTargetState() => "";
+            public string getTargetDestination() => ""; public string getBrokerInstructions() => "";
         }
     }
 }

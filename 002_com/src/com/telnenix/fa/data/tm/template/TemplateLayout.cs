@@ -256,12 +256,12 @@ public class TemplateLayout : Comparable, Predicate
 		{
 			java.util.Map.Entry e = (java.util.Map.Entry)i.next();
 			string key = e.getKey().ToString();
-			// Plain substring replacement: every occurrence of the old name is rewritten,
-			// including ones inside unrelated words, e.g. renaming "a" to "b" turns key "data"
-			// into "dbtb".
-			string newKey = key.Replace(copiedFromName, newName);
+			// Only the leading name part ("<name>" or "<name>.<rest>", the layout id form) is
+			// rewritten, e.g. renaming "a" to "b" turns key "a.POSITION_DETAILS.x" into
+			// "b.POSITION_DETAILS.x" and leaves a value "data" as it is.
+			string newKey = key == copiedFromName || key.StartsWith(copiedFromName + ".", StringComparison.Ordinal) ? newName + key.Substring(copiedFromName.Length) : key;
 			string value = e.getValue().ToString();
-			string newValue = value.Replace(copiedFromName, newName);
+			string newValue = value == copiedFromName || value.StartsWith(copiedFromName + ".", StringComparison.Ordinal) ? newName + value.Substring(copiedFromName.Length) : value;
 			// The copy exists only locally until writeToNetwork is called; the source template is
 			// left unchanged.
 			sd.put(newKey, newValue);

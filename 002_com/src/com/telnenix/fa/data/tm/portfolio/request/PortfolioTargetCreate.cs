@@ -165,11 +165,15 @@ namespace com.telnenix.fa.data.tm.portfolio.request
 					if (expireMonthText != null && !global::java.lang.String.instancehelper_isEmpty(expireMonthText))
 					{
 						global::java.util.Date expMonthDate = builder.getExpMonthDate(expireMonthText);
-						global::java.util.GregorianCalendar gregorianCalendar = new global::java.util.GregorianCalendar();
-						((global::java.util.Calendar)gregorianCalendar).setTime(expMonthDate);
-						expireDay = com.telnenix.fa.data.oc.OptionData.getExpireDayOEString(gregorianCalendar);
-						expireMonth = com.telnenix.fa.data.oc.OptionData.getExpireMonthOEString(gregorianCalendar);
-						expireDayOfMonth = global::java.lang.String.instancehelper_substring(expireDay, 6);
+						// Text that none of the patterns reads leaves the expiry fields unset, as no text does.
+						if (expMonthDate != null)
+						{
+							global::java.util.GregorianCalendar gregorianCalendar = new global::java.util.GregorianCalendar();
+							((global::java.util.Calendar)gregorianCalendar).setTime(expMonthDate);
+							expireDay = com.telnenix.fa.data.oc.OptionData.getExpireDayOEString(gregorianCalendar);
+							expireMonth = com.telnenix.fa.data.oc.OptionData.getExpireMonthOEString(gregorianCalendar);
+							expireDayOfMonth = global::java.lang.String.instancehelper_substring(expireDay, 6);
+						}
 					}
 				}
 				int openClose = 0;
