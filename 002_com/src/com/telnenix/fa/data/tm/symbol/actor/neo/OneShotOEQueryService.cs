@@ -109,13 +109,14 @@ namespace com.telnenix.fa.data.tm.symbol.actor.neo
             timeUnit = TimeUnit.SECONDS;
             isDisposed = new AtomicBoolean(false);
             oeMessageQuery = messageQuery;
-            // The ID is captured here. Replies are matched against it, so it must be set before
-            // the listener can fire.
+            // The ID is captured here. Replies are matched against it and settle the future, so
+            // both must be set before the listener can fire.
             requestedMessageId = messageQuery.getID();
+            futureMessage = SettableFuture.create();
             OEMessageReceivedListener oeMessageReceivedListener = OEMessageReceivedListener.newListener(this, this);
             EventRegistry.addListener("OEMessageReceivedEvent", oeMessageReceivedListener);
-            futureMessage = SettableFuture.create();
-            // The callback runs when the future is set or failed, on whichever thread does that.
+            // The callback runs when the future is set or failed, on whichever thread does that
+            // (here, if a reply or disconnect already settled it).
             Futures.addCallback(futureMessage, callback);
         }
 
