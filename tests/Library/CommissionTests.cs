@@ -2,8 +2,6 @@ using com.telnenix.allocationBunching.data.commission;
 using com.telnenix.fa.data;
 using com.telnenix.fa.data.oc;
 using com.telnenix.fa.data.oe;
-using com.telnenix.fa.data.oe.consolidator.util;
-using com.telnenix.fa.data.oe.currencies;
 using com.telnenix.fa.data.tm;
 using com.telnenix.fa.data.tm.portfolio.request;
 using com.telnenix.fa.data.tm.template;
@@ -117,7 +115,7 @@ namespace Security.Tests.Library
                 OEMessage unparsed = new PortfolioTargetCreate.Builder(new OptionTarget("March 2025")).build().getMessage();
                 Assert.Null(unparsed.getString(836));
                 Assert.Null(unparsed.getString(377));
-                Assert.Equal("IBM 250321C140", unparsed.getString(19));
+                Assert.Equal("T|IBM 250321C140|||||", unparsed.getString(19));
             }
             finally
             {
@@ -136,34 +134,22 @@ namespace Security.Tests.Library
             Assert.Equal("b.POSITION_SUMMARY", renamed.getString(BasketType.PORTFOLIO, "b.POSITION_DETAILS.layout"));
         }
 
-        /// <summary>An option target on IBM whose option data is not complete, with its expiry month as text.</summary>
-        private sealed class OptionTarget : TargetCreateFieldProvider
+        /// <summary>The API's target request for an option on IBM whose option data is not complete, with its expiry month as text.</summary>
+        private sealed class OptionTarget : com.telnenix.api.portfolio.TargetDataRecordCreate.Builder
         {
             private readonly string expiry;
-            public OptionTarget(string expiry) { this.expiry = expiry; }
-            public string getOptionExpire() => expiry;
-            public OptionData getOptionData() => new OptionData(null, null);
-            public string getSymbolText() => "IBM 250321C140";
-            public string getUnderlier() => "IBM";
-            public string getStrikePrice() => "140";
-            public string getCallPut() => "call";
-            public int getSecurityType() => 2;
-            public string getUserName() => "trader";
-            public int getAccount() => 1001;
-            public int getSide() => 1;
-            public int getShares() => 10;
-            public double getPrice() => 2.5;
-            public Currency getCurrency() => null;
-            public OEFieldPortfolioId getPortfolioIdField() => null;
-            public SymbolData getSymbolData() => null;
-            public java.util.Date getExpireDate() => null;
-            public TargetOptionEditor.TargetOption getTargetOption() => null;
-            public string getHedgeSymbol() => ""; public string getTargetInfo() => ""; public string getExternalNotes() => "";
-            public string getRefIDText() => ""; public string getStrategyRefText() => ""; public string getUserNameRefText() => "";
-            public string getExpireText() => ""; public string getShortLocate() => ""; public string getExchange() => "";
-            public string getCustomTargetField1() => ""; public string getCustomTargetField2() => ""; public string getCustomTargetField3() => "";
-            public string getCustomTargetField4() => ""; public string getCustomTargetField5() => ""; public string getZALVOLORTargetState() => "";
-            public string getTargetDestination() => ""; public string getBrokerInstructions() => "";
+            public OptionTarget(string expiry)
+                : base(new com.telnenix.fa.@event.SymbologyInfo("IBM 250321C140"), com.telnenix.api.orders.OrderSideEnum.BUY, 10, new com.telnenix.api.account.AccountRecord(new OEMessageAccount()))
+            {
+                this.expiry = expiry;
+            }
+            public override string getOptionExpire() => expiry;
+            public override OptionData getOptionData() => new OptionData(null, null);
+            public override int getSecurityType() => 2;
+            public override string getUnderlier() => "IBM";
+            public override string getStrikePrice() => "140";
+            public override string getCallPut() => "call";
+            public override string getUserName() => "trader"; // the order-entry login's user, without one
         }
     }
 }

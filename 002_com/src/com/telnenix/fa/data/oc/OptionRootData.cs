@@ -149,9 +149,13 @@ namespace com.telnenix.fa.data.oc
             {
                 optionTypeBitSet = new OptionTypeBitSet();
                 if (rootData.getRootOptionType() == -1)
+                {
                     optionTypeBitSet.setAll();
+                }
                 else
+                {
                     optionTypeBitSet.set(rootData.getRootOptionType());
+                }
                 return optionTypeBitSet;
             }
             // With no root data, only bit 0 is set.
